@@ -1,0 +1,34 @@
+using devDept.Geometry;
+using System;
+using System.Collections.Generic;
+
+namespace FendeVio.Models.Comparers
+{
+    /// <summary>
+    /// Treats points as equal when every coordinate differs by less than 1E-05.
+    /// </summary>
+    public class Point3DComparer : IEqualityComparer<Point3D>
+    {
+        public const double EPSILON = 1E-05;
+        public const int ROUND_PRECISION = 5;
+
+        public bool Equals(Point3D p1, Point3D p2)
+        {
+            return Math.Abs(p1.X - p2.X) < EPSILON &&
+                    Math.Abs(p1.Y - p2.Y) < EPSILON &&
+                    Math.Abs(p1.Z - p2.Z) < EPSILON;
+        }
+
+        public int GetHashCode(Point3D point)
+        {
+            if (Object.ReferenceEquals(point, null)) return 0;
+
+            // Coordinates are rounded to 5 decimals, the same scale as EPSILON, before hashing.
+            int hashX = Math.Round(point.X, ROUND_PRECISION).GetHashCode();
+            int hashY = Math.Round(point.Y, ROUND_PRECISION).GetHashCode();
+            int hashZ = Math.Round(point.Z, ROUND_PRECISION).GetHashCode();
+
+            return hashX ^ hashY ^ hashZ;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace FendeVio.Core.Metadata;
+
+/// <summary>
+/// Explicit values keep stored receptor kinds stable.
+/// </summary>
+public enum ReceptorType
+{
+    SillReceptor = 0,
+    HeadReceptor = 1
+}

@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using devDept.CustomControls.Controls.Addons;
+using devDept.CustomControls.Controls.Generic;
+using devDept.Eyeshot;
+using devDept.Serialization;
+
+namespace devDept.CustomControls.Controls.Drafting
+{
+	/// <summary>
+	/// Object snap modes. None is 0, so snapping is off by default.
+	/// </summary>
+	public enum objectSnapType
+	{ 
+		None,
+		Point,
+		End,
+		Mid,
+		Center,
+		Quad
+	};
+}

@@ -1,0 +1,28 @@
+namespace devDept.CustomControls
+{
+
+    /// <summary>
+    /// Class containing element properties
+    /// </summary>
+    public class IfcPlate : IfcPart
+    {
+
+        #region Constructors
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public IfcPlate()
+        {
+
+            // Type is stored in the identification created by the IfcObject base constructor.
+            Type = IfcObjectType.IfcPlate;
+
+            // The image key is the enum name, so an image list needs that exact key.
+            ImageKey = Type.ToString();
+
+        }
+        #endregion
+    }
+
+}

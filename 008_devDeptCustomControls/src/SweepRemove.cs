@@ -1,0 +1,24 @@
+using System.Drawing;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+
+namespace devDept.CustomControls
+{
+    /// <summary>
+    /// Shown in red; its saved element name is the same as SweepAdd's.
+    /// </summary>
+    public class SweepRemove<T> : SweepBoolean<T> where T : Entity
+    {
+        protected override string ElementName => "SweepAdd";
+
+        protected override Color VisualRepresentationColor => Color.Red;
+
+        public SweepRemove()
+        {
+        }
+
+        public SweepRemove(FeatureBase prevFeature, SketchEntity sketchEntity, SketchEntity rail, double sweepTolerance, double curveGap) : base(prevFeature, sketchEntity, rail, sweepTolerance, curveGap)
+        {
+        }
+    }
+}

@@ -1,0 +1,3 @@
+using System;
+using System.Runtime.CompilerServices;
+[assembly: CLSCompliant(false)]

@@ -1,0 +1,69 @@
+using devDept.Geometry;
+
+internal sealed class ElementIntegrator
+{
+	public ElementIntegrator()
+	{
+	}
+	/// <summary>
+	/// When skip is true only the vertex term is written to output and the triangle is never read.
+	/// </summary>
+	public void Integrate(CoordinateFrame frame, uint index, MatrixView view, BufferPair buffers, InterpolationMath interpolation, double blend, bool skip, uint offset, Options options, double[] output)
+	{
+		double sum;
+		ajl triangle;
+		uint side;
+		double correction;
+		double weight;
+		double factor = blend;
+		Options first;
+		double[] edge;
+		Options second;
+		uint startVertex;
+		uint endVertex;
+		uint vertex = view.ValueAt(index + offset);
+		triangle = new ajl();
+		double[] centroid = new double[3];
+		edge = new double[3];
+		sum = 0.0;
+		correction = 0.0;
+		first = new Options();
+		second = new Options();
+		BitPatcher.etn(frame.oam(vertex), output);
+		if (skip)
+		{
+			return;
+		}
+		Bits.sdj(offset, index, view, 0u, triangle.nwi());
+		triangle.lls(frame, ref centroid);
+		side = 0u;
+		// Each side pairs vertex i with vertex (i+1) mod 3, so side 2 closes the loop back to
+		// vertex 0.
+		while (side < 3u)
+		{
+			startVertex = triangle.lli(side);
+			endVertex = triangle.lli((side + 1u) % 3u);
+			buffers.jts(startVertex, first);
+			buffers.jts(endVertex, second);
+			BitPatcher.ett(frame.oam(startVertex), frame.oam(endVertex), edge);
+			double length = ArrayCopier2.osj(edge);
+			sum += length * (options.ulr() + first.ulr() + second.ulr());
+			if (factor < 1.0)
+			{
+				correction += InterpolationMath.ComputeCorrection(first.ulo(), options.ulo());
+			}
+			side += 1u;
+		}
+		sum *= 0.3333333333333333;
+		weight = sum;
+		// A blend below 1 mixes between the correction and the edge sum; for example blend 0.25,
+		// sum 8 and correction 4 give 4 + 0.25 * 4 = 5.
+		if (factor < 1.0)
+		{
+			weight = correction + factor * (sum - correction);
+		}
+		weight *= 0.3333333333333333 * Bits.sdq();
+		triangle.llz(frame, output);
+		BitPatcher.eua(weight, 0u, centroid, 0u, output);
+	}
+}

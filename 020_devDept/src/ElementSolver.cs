@@ -1,0 +1,97 @@
+using devDept.Geometry;
+
+internal sealed class ElementSolver
+{
+	/// <summary>
+	/// Validates the shapes and returns 0 on success or when there is nothing to do, and a negative
+	/// code for the first check that fails; both mismatches of the new view give -3.
+	/// </summary>
+	public static int Solve(CoordinateFrame wnd, MatrixView _trims, MatrixView _trimsNew, ElementCollector _arrayInd, CopyMode xyzTolNew, ElementCollector _arrayIndOnTargetSkin, bool reversedSkin)
+	{
+		uint narr = wnd.oar();
+		// The empty check runs before the frame checks, so an empty skin list returns 0 even when
+		// the other inputs are malformed.
+		if (_arrayIndOnTargetSkin.IsEmpty()) {
+			return 0;
+		}
+		if (wnd.oaq() != 3u) {
+			return -1;
+		}
+		if (_trims.uqr() != 4u) {
+			return -2;
+		}
+		if (_trimsNew.uqr() != 4u) {
+			return -3;
+		}
+		if (_trims.uqs() != _trimsNew.uqs()) {
+			return -3;
+		}
+		if (_arrayInd.Length() != narr) {
+			return -4;
+		}
+		if (xyzTolNew.__n9e934420c4a5796183e6a002() != narr) {
+			return -5;
+		}
+		if (!ArrayValidator.tua(_arrayIndOnTargetSkin, narr)) {
+			return -6;
+		}
+		// Each tolerance is viewed with a stride of three values per point.
+		OrderTag arrref3 = new OrderTag(3u);
+		BufferPair arrPar = new BufferPair(xyzTolNew, arrref3);
+		SolveCore(wnd, _trims, _trimsNew, _arrayInd, arrPar, _arrayIndOnTargetSkin, reversedSkin);
+		return 0;
+	}
+
+	/// <summary>
+	/// For each skin point still holding the unassigned marker, looks up its nearest trim and
+	/// writes a tolerance from the match.
+	/// </summary>
+	private static void SolveCore(CoordinateFrame wnd, MatrixView trims, MatrixView trimsNew, ElementCollector ArrayInd, BufferPair XYZtol, ElementCollector arrayIndOnTargetSkin, bool reversedSkin)
+	{
+		uint idx3d3;
+		uint indtrim3d3;
+		double[] pt3d3;
+		double[] parrptparTarget3d3;
+		Options arrTypeTarget3d3;
+		bool flag3d3;
+		uint idpntInputArrTrimPnt3d3;
+		uint idxInTargArr3d3;
+		ali kdtrees3d3;
+		uint pointCount = wnd.oar();
+		kdtrees3d3 = new ali(wnd, trims, trimsNew, ArrayInd);
+		arrTypeTarget3d3 = new Options();
+		pt3d3 = new double[3];
+		parrptparTarget3d3 = new double[3];
+		bcy pars = new bcy(new aqf(1u), 4u);
+		// uint.MaxValue marks an index as unassigned, both in ArrayInd and in the search results.
+		idxInTargArr3d3 = uint.MaxValue;
+		kdtrees3d3.mgx();
+		XYZtol.jtq(pointCount);
+		for (idx3d3 = 0u; idx3d3 < arrayIndOnTargetSkin.Length(); idx3d3 += 1u) {
+			indtrim3d3 = arrayIndOnTargetSkin.ValueAt(idx3d3);
+			if (ArrayInd[indtrim3d3] != idxInTargArr3d3) {
+				continue;
+			}
+			XYZtol.jts(indtrim3d3, arrTypeTarget3d3);
+			// With a reversed skin, points whose option flag is set are skipped.
+			if (!reversedSkin || !arrTypeTarget3d3.ull()) {
+				uint nearestIndex = idxInTargArr3d3;
+				BitPatcher.etl(wnd.oan(indtrim3d3), wnd, 0u, pt3d3);
+				flag3d3 = kdtrees3d3.mhh(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);
+				if (flag3d3) {
+					Bits par = new Bits(trims.uqo(nearestIndex), trims);
+					flag3d3 = bjn.tcx(parrptparTarget3d3, par, arrTypeTarget3d3, XYZtol);
+				} else {
+					idpntInputArrTrimPnt3d3 = kdtrees3d3.mhe(pt3d3);
+					flag3d3 = idpntInputArrTrimPnt3d3 != idxInTargArr3d3;
+					if (flag3d3) {
+						XYZtol.jts(idpntInputArrTrimPnt3d3, arrTypeTarget3d3);
+					}
+				}
+				if (flag3d3) {
+					XYZtol.jtt(indtrim3d3, (double)arrTypeTarget3d3);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,122 @@
+using System;
+
+/// <summary>
+/// Index data plus three mode values and an optional payload read from a binary stream.
+/// </summary>
+internal sealed class Header
+{
+    private IndexSource indices;
+
+    private int firstMode;
+
+    private int secondMode;
+
+    private int thirdMode;
+
+    private Payload payload;
+
+    public Header(IndexSource source, int first, int second, int third, Payload data)
+    {
+        indices = source;
+        firstMode = first;
+        secondMode = second;
+        thirdMode = third;
+        payload = data;
+    }
+
+    /// <summary>
+    /// Mode, start and end are accepted but not stored, so the three mode fields keep their default
+    /// of zero.
+    /// </summary>
+    public Header(IndexSource source, int mode, long start, Payload data, long end)
+    {
+        indices = source;
+        payload = data;
+    }
+
+    public int GetFlagCount()
+    {
+        return indices.__nb7618d24c3100510a08581e3();
+    }
+
+    public int[] GetIndexList()
+    {
+        return indices.__n35e3682f704c6ebd7a3ec294();
+    }
+
+    public int[] GetSecondaryIndexList()
+    {
+        return indices.__n627ccdcd2cdeca2f0ca194c4();
+    }
+
+    public Header CloneDeep()
+    {
+        // Copies the index source and the payload, where present, instead of sharing them.
+        return new Header(indices.__n9c0feb21e672bad26ce6cc48(), firstMode, secondMode, thirdMode, (payload != null) ? payload.__n9c0feb21e672bad26ce6cc48() : null);
+    }
+
+    /// <summary>
+    /// The version read from the stream picks the layout: 10.0 and up, 9.0 and up, or older streams
+    /// with three modes.
+    /// </summary>
+    public static Header Deserialize(BitReader reader, bool skipModes)
+    {
+        ValueReader values = reader.__nfd2cc5f059e2ca66631ba2d2();
+        int mode;
+        int first;
+        int second;
+        int third;
+        IndexSource source = IndexSource.oqm(reader);
+        long end;
+        Payload data;
+        if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0)
+        {
+            int currentMode = reader.__n36c1e784acbdd1933d63745c();
+            long currentStart = values.luu();
+            return new Header(source, currentMode, currentStart, null, -1L);
+        }
+        if (reader.__n64db0980a9193c3c67f8eb50() >= 9.0)
+        {
+            mode = reader.__n36c1e784acbdd1933d63745c();
+            // Version 9 modes must be 0, 1 or 2; mode 1 has no end value in the stream.
+            if (mode < 0 || mode > 2)
+            {
+                throw new ArgumentException(StringTable.GetString(-1373309320) + mode);
+            }
+            long start = values.luu();
+            Payload modePayload = Payload.qlo(reader);
+            end = -1L;
+            if (mode != 1)
+            {
+                end = values.luu();
+            }
+            return new Header(source, mode, start, modePayload, end);
+        }
+        // All three modes stay at -1 and the payload stays null when skipModes is set.
+        first = -1;
+        second = -1;
+        third = -1;
+        data = null;
+        if (!skipModes)
+        {
+            first = values.lus();
+            // Each older mode must lie in 0..3, or the read fails with ArgumentException.
+            if (first < 0 || first > 3)
+            {
+                throw new ArgumentException(StringTable.GetString(-1373308419) + first);
+            }
+            second = values.lus();
+            if (second < 0 || second > 3)
+            {
+                throw new ArgumentException(StringTable.GetString(-1373308458) + second);
+            }
+            third = values.lus();
+            if (third < 0 || third > 3)
+            {
+                throw new ArgumentException(StringTable.GetString(-1373308505) + third);
+            }
+            data = Payload.qlo(reader);
+        }
+        return new Header(source, first, second, third, data);
+    }
+}

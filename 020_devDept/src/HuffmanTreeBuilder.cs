@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+
+internal sealed class HuffmanTreeBuilder
+{
+    /// <summary>
+    /// Builds one code tree per table in the reader's context, then decodes the bit stream with
+    /// those trees.
+    /// </summary>
+    public static IList<int> Build(BitChunkReader reader)
+    {
+        int i;
+        var trees = new List<HuffmanNode>();
+        List<PathCode> codes;
+        HuffmanNode root;
+        int tableCount = reader.GetContext().__na383f254f698e2eab91a370e();
+        codes = new List<PathCode>();
+        for (i = 0; i < tableCount; i++)
+        {
+            root = BuildTree(reader.GetContext().__n5506223416d4733d5b64cb5f(i));
+            codes.Add(new PathCode());
+            AssignCodes(root, codes[i]);
+            // Inserting at i is the same as appending here, so trees[i] and codes[i] belong to the
+            // same table.
+            trees.Insert(i, root);
+        }
+        return Decode(reader, trees);
+    }
+
+    /// <summary>
+    /// Greedy merge: the two lightest nodes from the min-heap become children of a new node
+    /// weighted by their sum. This repeats until one root remains.
+    /// </summary>
+    private static HuffmanNode BuildTree(List<SourceSymbol> symbols)
+    {
+        HuffmanNode node = null;
+        var heap = new MinHeap();
+        HuffmanNode left, right;
+
+        int count = symbols.Count;
+        for (int i = 0; i < count; i++)
+        {
+            SourceSymbol symbol = symbols[i];
+            node = new HuffmanNode();
+            node.__nb64d0d23c94bbf88beec1cca().__n0497f73c31fda4b533069482(symbol.__nbcdfe91d3bd817492ede9936());
+            node.__na0fe0dffb2e2d6347dd93559(symbol.__n178a775f3bb65a3d4c73e0d2());
+            node.__nad8ca88537aa66a3c46b5c80(symbol.__n5a4e4d16092c1a1d5b2b539e());
+            node.__n7e7db24e58b26ea7f9534ea6(null);
+            node.__nb5ea3b12904b5fd4ff26426c(null);
+            heap.Enqueue(node);
+        }
+
+        while (heap.Count() > 1)
+        {
+            left = heap.Dequeue();
+            right = heap.Dequeue();
+            node = new HuffmanNode();
+            // Internal nodes carry a fixed marker in place of a real symbol value.
+            node.__nb64d0d23c94bbf88beec1cca().__n0497f73c31fda4b533069482(-559038737);
+            node.__n7e7db24e58b26ea7f9534ea6(left);
+            node.__nb5ea3b12904b5fd4ff26426c(right);
+            node.__na0fe0dffb2e2d6347dd93559(left.__n66e5dbec6dd78baf13b2c382() + right.__n66e5dbec6dd78baf13b2c382());
+            heap.Enqueue(node);
+        }
+
+        return heap.Dequeue();
+    }
+
+    /// <summary>
+    /// Depth-first walk with one shared PathCode. Each step appends a bit and raises the length,
+    /// then undoes both on return, so siblings start from the same prefix. The first child gets bit
+    /// 1 and the second bit 0.
+    /// </summary>
+    private static void AssignCodes(HuffmanNode node, PathCode code)
+    {
+        if (node.__na3871473c3df39647f854a47() != null)
+        {
+            // Codes are masked to 16 bits, so paths deeper than that lose their leading bits.
+            code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() << 1) & 65535L);
+            code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() | 1L) & 65535L);
+            code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() + 1);
+            AssignCodes(node.__na3871473c3df39647f854a47(), code);
+            code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() - 1);
+            code.__n4cacdf3c1e6f526c31bcff5a(code.__n32d8fa6b23da57b5a46ff0cd() >>> 1);
+        }
+
+        if (node.__n2e350a07c89ebdae2b669a2c() != null)
+        {
+            code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() << 1) & 65535L);
+            code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() + 1);
+            AssignCodes(node.__n2e350a07c89ebdae2b669a2c(), code);
+            code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() - 1);
+            code.__n4cacdf3c1e6f526c31bcff5a(code.__n32d8fa6b23da57b5a46ff0cd() >>> 1);
+        }
+
+        // Only nodes without this child count as leaves and receive the current code.
+        if (node.__n2e350a07c89ebdae2b669a2c() != null)
+            return;
+
+        node.__nb64d0d23c94bbf88beec1cca().__n9e7cf62e59206e0df0bc9adb(code.__n32d8fa6b23da57b5a46ff0cd());
+        node.__nb64d0d23c94bbf88beec1cca().__n3125e57d9b1e410aec9b0834(code.__n6011ebd7f076c2e36623121a());
+        // Entries are inserted at the front, so the list ends up in reverse visiting order.
+        code.__nee93e8b8fbb9aa564ae30589().Insert(0, new CodeEntry(node.__nb64d0d23c94bbf88beec1cca().__nbcdfe91d3bd817492ede9936(), node.__nb64d0d23c94bbf88beec1cca().__n028c1adad4c7422004cde287(), node.__nb64d0d23c94bbf88beec1cca().__ne61ed67584575e2d736fa139()));
+    }
+
+    private static List<int> Decode(BitChunkReader reader, List<HuffmanNode> trees)
+    {
+        HuffmanNode node;
+        var result = new List<int>();
+        int symbolIndex;
+        BitReader2 bits = reader.GetReader();
+        symbolIndex = 0;
+        IList<int> symbols = reader.GetSymbols();
+
+        foreach (HuffmanNode root in trees)
+        {
+            node = root;
+            while (bits.__n6a710ed76a596f93ae75f8f7() < reader.GetBitCount())
+            {
+                // A 1 bit follows the child that AssignCodes extended with 1, so decoding mirrors
+                // the assigned codes.
+                node = bits.__na88a7416872967b609486736(1) == 1 ? node.__na3871473c3df39647f854a47() : node.__n2e350a07c89ebdae2b669a2c();
+                if (node.__n588f622f8fe72a29f765aab1())
+                {
+                    // A leaf with symbol -2 is an escape. Its value is taken in order from the
+                    // reader's literal list, and running out of literals throws.
+                    if (node.__nb64d0d23c94bbf88beec1cca().__nbcdfe91d3bd817492ede9936() == -2)
+                    {
+                        if (symbolIndex < symbols.Count)
+                            result.Add(symbols[symbolIndex++]);
+                        else
+                            throw new ArgumentException(StringTable.GetString(-1373309867));
+                    }
+                    else
+                    {
+                        result.Add(node.__n5a4e4d16092c1a1d5b2b539e());
+                    }
+                    // Each decoded symbol restarts from the root.
+                    node = root;
+                }
+            }
+        }
+
+        return result;
+    }
+}

@@ -1,0 +1,307 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using System.Threading.Tasks;
+using devDept.Eyeshot.Milling;
+using devDept.Geometry;
+
+/// <summary>
+/// Counts how many cut paths each circle sweep produces against workpiece triangles, and records
+/// each accepted path on its sweep.
+/// </summary>
+internal sealed class MillingCutCounter : MillingBase
+{
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+    private devDept.Eyeshot.Milling.Setup setup;
+
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+    private devDept.Eyeshot.Milling.Geometry3D workpiece;
+
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+    private QueryBox limits;
+
+    public MillingCutCounter()
+    {
+    }
+
+    /// <summary>
+    /// One list per thread, so parallel sweeps in CountCuts never share a buffer. It is cleared at
+    /// the start of each CollectCuts call and reused afterwards.
+    /// </summary>
+    [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+    private static readonly ThreadLocal<List<CutPath>> cutBuffer = new ThreadLocal<List<CutPath>>(ListFactory.Instance.CreateList);
+
+    /// <summary>
+    /// Must be called before any CountCuts overload, because CollectCuts reads all three fields. A
+    /// null limits value means no clipping to a query box.
+    /// </summary>
+    public void SetContext(devDept.Eyeshot.Milling.Setup setup, devDept.Eyeshot.Milling.Geometry3D workpiece, QueryBox limits)
+    {
+        this.setup = setup;
+        this.workpiece = workpiece;
+        this.limits = limits;
+    }
+
+    /// <summary>
+    /// Runs the sweeps in parallel and, for that reason, takes no visited list. The partial counts
+    /// go into a local through Interlocked.Add, because a ref parameter can't be captured by the
+    /// lambda. They are added to count only after every sweep finishes.
+    /// </summary>
+    public void CountCuts(double step, double depth, ref int count)
+    {
+        double localStep = step;
+        double localDepth = depth;
+        int total = 0;
+
+        Parallel.ForEach<CircleSweep>(this.pms, delegate (CircleSweep sweep)
+        {
+            int value = this.CollectCuts(sweep, localStep, localDepth, null);
+            Interlocked.Add(ref total, value);
+        });
+        count += total;
+    }
+
+    /// <summary>
+    /// Runs sequentially so the shared visited list is never touched from more than one thread.
+    /// </summary>
+    public void CountCuts(double step, double depth, ref int count, List<CandidateTriangle> visited)
+    {
+        foreach (CircleSweep sweep in this.pms)
+        {
+            count += this.CollectCuts(sweep, step, depth, visited);
+        }
+    }
+
+    public void CountCuts(CircleSweep sweep, double step, double depth, ref int count, List<CandidateTriangle> visited)
+    {
+        count += this.CollectCuts(sweep, step, depth, visited);
+    }
+
+    /// <summary>
+    /// Returns the number of cut paths kept for this sweep and calls sweep.sfl on each one. When
+    /// pmt is false and pmu is false, the range's X bounds keep their defaults.
+    /// </summary>
+    private int CollectCuts(CircleSweep sweep, double step, double depth, List<CandidateTriangle> visited)
+    {
+        double tolerance = kue.GetTolerance();
+        BoundingBox range = new BoundingBox();
+        if (pmt)
+        {
+            double center = sweep.sfh.Y;
+            range.MinX = center - tolerance;
+            range.MaxX = center + tolerance;
+            if (limits != null)
+            {
+                Interval sweepInterval = new Interval(center - tolerance, center + tolerance);
+                Interval limitInterval = new Interval(limits.sfx.Y, limits.sfw.Y);
+                Interval interval = Interval.Intersection(sweepInterval, limitInterval);
+                // The sweep band and the limits box don't overlap, so no triangle can be hit.
+                if (interval.Length == 0.0)
+                {
+                    return 0;
+                }
+                range.MinX = interval.Low;
+                range.MaxX = interval.High;
+            }
+        }
+        else if (pmu)
+        {
+            double center = sweep.sfh.X;
+            range.MinX = center - tolerance;
+            range.MaxX = center + tolerance;
+            if (limits != null)
+            {
+                Interval sweepInterval = new Interval(center - tolerance, center + tolerance);
+                Interval limitInterval = new Interval(limits.sfx.X, limits.sfw.X);
+                Interval interval2 = Interval.Intersection(sweepInterval, limitInterval);
+                if (interval2.Length == 0.0)
+                {
+                    return 0;
+                }
+                range.MinX = interval2.Low;
+                range.MaxX = interval2.High;
+            }
+        }
+        range.MinY = sweep.sfh.Z;
+        // The vertical range is depth + step when depth is positive, otherwise the tool radius.
+        // For example, sfh.Z = 5, depth = 2 and step = 0.5 give a range of 5 to 7.5.
+        range.MaxY = sweep.sfh.Z + ((depth > 0.0) ? (depth + step) : kue.GetRadius());
+        IEnumerable<CandidateTriangle> candidates = pmt ? this.workpiece.acts(this.setup, range) : this.workpiece.actt(this.setup, range);
+        devDept.Geometry.Point3D[] vertices = this.workpiece.GetVertices(this.setup);
+        List<CutPath> list = cutBuffer.Value;
+        list.Clear();
+        using (IEnumerator<CandidateTriangle> enumerator = candidates.GetEnumerator())
+        {
+            while (enumerator.MoveNext())
+            {
+                CandidateTriangle triangle = enumerator.Current;
+                if (pmt)
+                {
+                    double low = triangle.pjr.lyp.sfx.X - tolerance;
+                    double high = triangle.pjr.lyp.sfw.X + tolerance;
+                    // Skip triangles whose widened extent along the sweep axis lies fully outside
+                    // the span from sfh to sfi.
+                    if (low > sweep.sfi.X || high < sweep.sfh.X)
+                    {
+                        continue;
+                    }
+                    Vector33 lowPoint = sweep.sfo(low, sweep.sfh.Y, 0.0);
+                    Vector33 highPoint = sweep.sfo(high, sweep.sfh.Y, 0.0);
+                    if (sweep.sfm(lowPoint, highPoint))
+                    {
+                        continue;
+                    }
+                }
+                else
+                {
+                    double low = triangle.pjr.lyp.sfx.Y - tolerance;
+                    double high = triangle.pjr.lyp.sfw.Y + tolerance;
+                    if (low > sweep.sfi.Y || high < sweep.sfh.Y)
+                    {
+                        continue;
+                    }
+                    Vector33 lowPoint = sweep.sfo(sweep.sfh.X, low, 0.0);
+                    Vector33 highPoint = sweep.sfo(sweep.sfh.X, high, 0.0);
+                    if (sweep.sfm(lowPoint, highPoint))
+                    {
+                        continue;
+                    }
+                }
+                // Skip triangles whose top Z lies within step/10 of the sweep height. With step =
+                // 1, that tolerance is 0.1.
+                if (Machining.AreEqualZ(triangle.pjr.lyp.sfw.Z, sweep.sfh.Z, step / 10.0))
+                {
+                    continue;
+                }
+                // Contains is a linear search, so recording visited triangles costs O(n) per
+                // triangle.
+                if (visited != null && !visited.Contains(triangle))
+                {
+                    visited.Add(triangle);
+                }
+                CutPath path = new CutPath();
+                // Every test writes into the same path: the facet plane, the three edges, the
+                // three vertices, and, for a cylinder tool, the slice of the triangle at the sweep
+                // height.
+                this.kue.TestFacetPlaneHits(sweep, path, triangle.pjr, vertices);
+                devDept.Geometry.Point3D point1 = vertices[triangle.pjr.V1];
+                devDept.Geometry.Point3D point2 = vertices[triangle.pjr.V2];
+                devDept.Geometry.Point3D point3 = vertices[triangle.pjr.V3];
+                Vector33 v1 = new Vector33(point1.X, point1.Y, point1.Z);
+                Vector33 v2 = new Vector33(point2.X, point2.Y, point2.Z);
+                Vector33 v3 = new Vector33(point3.X, point3.Y, point3.Z);
+                this.kue.TestEdgeSegment(sweep, path, v1, v2);
+                this.kue.TestEdgeSegment(sweep, path, v2, v3);
+                this.kue.TestEdgeSegment(sweep, path, v3, v1);
+                this.kue.CheckCircleHit(sweep, path, v1, PickType.VERTEX);
+                this.kue.CheckCircleHit(sweep, path, v2, PickType.VERTEX);
+                this.kue.CheckCircleHit(sweep, path, v3, PickType.VERTEX);
+                CylinderBound cylinder = this.kue as CylinderBound;
+                if (cylinder != null)
+                {
+                    Vector33 maxValue = new Vector33();
+                    Vector33 maxValue2 = new Vector33();
+                    if (triangle.pjr.lyr(ref maxValue, ref maxValue2, sweep.sfh.Z, vertices))
+                    {
+                        // The slice points are placed on the sweep plane before the hit test.
+                        maxValue.Z = sweep.sfh.Z;
+                        maxValue2.Z = sweep.sfh.Z;
+                        this.kue.CheckCircleHit(sweep, path, maxValue, PickType.VERTEX_CYL);
+                        this.kue.CheckCircleHit(sweep, path, maxValue2, PickType.VERTEX_CYL);
+                    }
+                }
+                // IsOutOfRange can also clamp path.pzt or path.pzs, so paths are added only after
+                // that check.
+                if (!this.IsOutOfRange(sweep, path))
+                {
+                    list.Add(path);
+                }
+            }
+        }
+        // Results go to the sweep only after enumeration ends, so sfl never runs while candidates
+        // are still being read.
+        foreach (CutPath curveFigure in list)
+        {
+            sweep.sfl(curveFigure);
+        }
+        return list.Count;
+    }
+
+    /// <summary>
+    /// Returns true when the path lies wholly outside the span from sfh to sfi along the sweep
+    /// axis. For a path that only partly overlaps, the start parameter is clamped to 0 or the end
+    /// parameter to 1.
+    /// </summary>
+    private bool IsOutOfRange(CircleSweep sweep, CutPath path)
+    {
+        if (pmt)
+        {
+            Vector33 vertex = sweep.sfp(path.pzt);
+            if (vertex.X < sweep.sfh.X)
+            {
+                path.pzt = 0.0;
+            }
+            if (vertex.X >= sweep.sfi.X)
+            {
+                return true;
+            }
+            Vector33 vertex2 = sweep.sfp(path.pzs);
+            if (vertex2.X > sweep.sfi.X)
+            {
+                path.pzs = 1.0;
+            }
+            if (vertex2.X <= sweep.sfh.X)
+            {
+                return true;
+            }
+        }
+        else
+        {
+            Vector33 vertex = sweep.sfp(path.pzt);
+            if (vertex.Y < sweep.sfh.Y)
+            {
+                path.pzt = 0.0;
+            }
+            if (vertex.Y >= sweep.sfi.Y)
+            {
+                return true;
+            }
+            Vector33 vertex2 = sweep.sfp(path.pzs);
+            if (vertex2.Y > sweep.sfi.Y)
+            {
+                path.pzs = 1.0;
+            }
+            if (vertex2.Y <= sweep.sfh.Y)
+            {
+                return true;
+            }
+        }
+        return false;
+    }
+
+    [Serializable]
+    private sealed class ListFactory
+    {
+        public ListFactory()
+        {
+        }
+
+        internal List<CutPath> CreateList()
+        {
+            return new List<CutPath>();
+        }
+
+        public static readonly ListFactory Instance = new ListFactory();
+    }
+
+    private sealed class ParallelArgs
+    {
+        public MillingCutCounter Owner;
+
+        public double Start;
+
+        public double End;
+
+        public int Steps;
+    }
+}

@@ -1,0 +1,92 @@
+#pragma warning disable 1591
+
+internal sealed class ModelRecord : ModelComponent
+{
+    private ModelSource source;
+    private int flags;
+    private string label;
+    private float[][] rows;
+    private float scale;
+    private int[] primaryIndices;
+    private int[] secondaryIndices;
+    private int[] tertiaryIndices;
+    private float[][] extraRows;
+
+    public ModelRecord(ModelSource a, int b, string c, float[][] d, float e,
+               int[] f, int[] g, int[] h, float[][] i)
+    {
+        source = a;
+        flags = b;
+        label = c;
+        rows = d;
+        scale = e;
+        primaryIndices = f;
+        secondaryIndices = g;
+        tertiaryIndices = h;
+        extraRows = i;
+    }
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public override int Dimension() => source.__nb7618d24c3100510a08581e3();
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public override int[] FirstIndices() => source.__n35e3682f704c6ebd7a3ec294();
+
+    [System.Runtime.CompilerServices.SpecialName]
+    public override int[] __n627ccdcd2cdeca2f0ca194c4() => source.__n627ccdcd2cdeca2f0ca194c4();
+
+    public string GetLabel() => label;
+
+    public override ModelComponent Clone(ModelComponent a)
+    {
+        // Arrays are copied so the clone does not share them; children are cloned with the new
+        // record as parent.
+        var b = new ModelRecord(
+            source.__n9c0feb21e672bad26ce6cc48(),
+            flags,
+            label,
+            ArrayCopier.mae(rows),
+            scale,
+            ArrayCopier.mae(primaryIndices),
+            ArrayCopier.mae(secondaryIndices),
+            ArrayCopier.mae(tertiaryIndices),
+            ArrayCopier.mae(extraRows)
+        );
+        b.__n63bcc205619b6749d08ef82a(__n5e36d3ee8bbcc5fccd1367b4());
+        b.__n0bd8247d92e1c99df4528347(__n3a182aaf42bfb0873a7c55f7());
+        b.__nbfe271cd6b3473cfe79943a9(a);
+
+        foreach (ModelComponent d in __nce9aca67314631fb305899de())
+        {
+            b.__n123d5970c82b5ed8283e823e(d.Clone(b));
+        }
+        return b;
+    }
+
+    public static ModelRecord ReadFrom(BitReader a)
+    {
+        var c2 = a.__nfd2cc5f059e2ca66631ba2d2();
+        ModelSource d2 = ModelSource.jin(a);
+        // Only data at version 10 or above carries the extra field read here.
+        if (a.__n64db0980a9193c3c67f8eb50() >= 10d)
+        {
+            c2.lux();
+        }
+        // The order of reads below must match the stored layout exactly.
+        int e2 = c2.lus();
+        float[][] f2;
+        string h2;
+        h2 = c2.lui();
+        f2 = c2.lvc();
+        float i2 = c2.lum();
+        int[] j2 = c2.lvd();
+        int[] k2 = c2.lvd();
+        int[] l2 = c2.lvd();
+        float[][] m2 = null;
+        // Bit 0 of the flags says whether the extra row block is present; otherwise it stays null.
+        if ((e2 & 1) != 0)
+            m2 = c2.lvc();
+
+        return new ModelRecord(d2, e2, h2, f2, i2, j2, k2, l2, m2);
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Runtime.CompilerServices;
+
+internal sealed class ModelSource
+{
+	private FileHeader2 header;
+
+	private int[] dimensions;
+
+	public ModelSource(FileHeader2 header, int[] dimensions)
+	{
+		this.header = header;
+		this.dimensions = dimensions;
+	}
+
+	public int Rank()
+	{
+		return header.GetVersion();
+	}
+
+	public int[] Dimensions()
+	{
+		return dimensions;
+	}
+
+	public int[] HeaderShape()
+	{
+		return header.__n627ccdcd2cdeca2f0ca194c4();
+	}
+
+	public ModelSource Copy()
+	{
+		return new ModelSource(header.CopyHeader(), ArrayCopier.mae(dimensions));
+	}
+
+	public static ModelSource Read(BitReader reader)
+	{
+		ValueReader source = reader.__nfd2cc5f059e2ca66631ba2d2();
+		FileHeader2 header = FileHeader2.Read(reader);
+		int flag = -1;
+		if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0) {
+			flag = source.lux();
+		} else if (reader.__n64db0980a9193c3c67f8eb50() >= 9.0) {
+			flag = source.lut();
+		}
+		if (flag != -1 && flag != 1)
+			throw new ArgumentException(StringTable.GetString(-1373309320) + flag.ToString());
+		var dimensions = new int[source.lus()];
+		for (int index = 0; index < dimensions.Length; index = index + 1) {
+			dimensions[index] = source.lus();
+		}
+		return new ModelSource(header, dimensions);
+	}
+}

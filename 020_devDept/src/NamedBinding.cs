@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+
+internal sealed class NamedBinding : ScopedEntry
+{
+	private string name;
+	private string description;
+	private string label;
+	private int scopeId = -1;
+	/// <summary>
+	/// Reads three strings, a value and a scope id; the scope is looked up later in ResolveTarget.
+	/// </summary>
+	internal NamedBinding(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool strict) : base(data, entries, ref position, strict)
+	{
+		label = data.GetText(0);
+		name = data.GetText(1);
+		description = data.GetText(2);
+		value = data.GetValue(0, 0);
+		scopeId = data.GetReference(0, 0);
+	}
+
+	/// <summary>
+	/// An entry that is not a UnitsScope sets scope to null; a missing id leaves scope unchanged.
+	/// </summary>
+	internal override void ResolveTarget(Dictionary<int, EntryBase> entries, bool strict)
+	{
+		EntryBase entry = EntryBase.FindById(scopeId, entries);
+		if (entry != null)
+		{
+			scope = entry as UnitsScope;
+		}
+	}
+}

@@ -1,0 +1,76 @@
+using System.Runtime.CompilerServices;
+
+internal sealed class RecordHeader
+{
+	private int code;
+
+	private TerminatorRecord header;
+
+	private ValueReader stream;
+
+	private int count;
+
+	public RecordHeader(int code, TerminatorRecord header, int value, ValueReader stream)
+	{
+		stream.lug(code);
+		this.code = code;
+		this.header = header;
+		this.stream = stream;
+	}
+
+	public RecordHeader(int code, TerminatorRecord header, int value, long method, int level, int count, ValueReader stream)
+	{
+		stream.lug(count);
+		this.code = code;
+		this.header = header;
+		this.count = count;
+		this.stream = stream;
+	}
+
+	public TerminatorRecord Header()
+	{
+		return header;
+	}
+
+	public int Code()
+	{
+		return code;
+	}
+
+	public int Count()
+	{
+		return count;
+	}
+
+	public ValueReader Stream()
+	{
+		return stream;
+	}
+
+	public static RecordHeader Read(BitReader reader, bool expand)
+	{
+		ValueReader source = reader.__nfd2cc5f059e2ca66631ba2d2();
+		if (!reader.__n1e18cdc1df4f51b3c646f995().rar() || !expand)
+			return new RecordHeader(source.lus(), TerminatorRecord.ovf(reader), source.lux(), source);
+		int method = source.lus();
+		int packedLength = source.lus() - 1;
+		int level = source.lux();
+		bool firstKind = method == 2 && level == 2;
+		bool secondKind = method == 3 && level == 3;
+		if (!firstKind && !secondKind)
+			return new RecordHeader(source.lus(), TerminatorRecord.ovf(reader), source.lux(), source);
+		byte[] packed = new byte[packedLength];
+		source.ltq(packed, 0, packed.Length);
+		byte[] unpacked = firstKind ? ArrayCopier.maf(packed) : ArrayCopier.mag(packed);
+		ValueReader expanded = ValueReader.ltf(unpacked.Length, source.lte);
+		expanded.ltr(unpacked, 0, unpacked.Length);
+		expanded.ltl();
+		expanded.lts(source.lts());
+		BitReader expandedReader = reader.__n044bae9ccd260df56b731229();
+		expandedReader.__n0e71bae9af54976bdfe3b26e(expanded);
+		int code = expanded.lus();
+		TerminatorRecord header = TerminatorRecord.ovf(expandedReader);
+		int value = expanded.lux();
+		return new RecordHeader(code, header, value, (long)method, level, packedLength, expanded);
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+
+internal sealed class ReferenceObject
+  {
+      public OffsetNode2 Handle;
+
+      /// <summary>
+      /// Only NodeKind.Reference is accepted; any other kind throws.
+      /// </summary>
+      public ReferenceObject(EntityRef entityRef)
+      {
+          if (entityRef.GetBounds() == NodeKind.Reference)
+          {
+              OffsetNode2 node = entityRef.Entity as OffsetNode2;
+              Handle = node;
+          }
+          else
+          {
+              throw new Exception();
+          }
+      }
+
+      public long GetLength()
+      {
+          return Handle.ReadStartOffset();
+      }
+
+      /// <summary>
+      /// Wraps the handle's parent in a new EntityRef.
+      /// </summary>
+      public EntityRef CreateCopy()
+      {
+          return new EntityRef(Handle.ReadParent());
+      }
+
+      public ReadResult Evaluate(List<ChunkStream> intset)
+      {
+          List<ChunkStream> streams = intset;
+          return new ReadResult(Handle.CreateGroup(streams));
+      }
+  }

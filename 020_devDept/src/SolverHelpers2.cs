@@ -1,0 +1,53 @@
+using devDept.Geometry;
+
+internal sealed class SolverHelpers2
+{
+	internal sealed class SolverFacade
+	{
+		public bool IsUnsupported()
+		{
+			return false;
+		}
+
+		/// <summary>
+		/// Resizes the values to the given size, filling with zeros, and reports whether that
+		/// succeeded.
+		/// </summary>
+		public static bool CheckValue(CopyMode values, uint size)
+		{
+			return values.gvv(size, 0d);
+		}
+
+		/// <summary>
+		/// Grows the values to cover the largest index plus one, gathers the indexed entries, and
+		/// copies them over the front of the array.
+		/// </summary>
+		public static bool PrepareSubset(CopyMode values, ElementCollector indices)
+		{
+			CopyMode selected = new CopyMode();
+			CopyMode head = new CopyMode();
+			// Empty input counts as success and is left untouched.
+			if (values.__na9dd4144a4380c236ab0451d() || indices.IsEmpty()) {
+				return true;
+			}
+			uint required = ArrayCopier2.osc(indices) + 1u;
+			if (!values.gvv(System.Math.Max(values.__n9e934420c4a5796183e6a002(), required), 0d)) {
+				return false;
+			}
+			if (!BitPatcher.eur(values, indices, selected)) {
+				return false;
+			}
+			head = values.gvy(0u, selected.__n9e934420c4a5796183e6a002());
+			BitPatcher.etn(selected, head);
+			return true;
+		}
+
+		/// <summary>
+		/// Always runs the solver with the reversed-skin flag set.
+		/// </summary>
+		public static int SolveChecked(CoordinateFrame wnd, MatrixView _trims, MatrixView _trimsNew, ElementCollector _arrayInd, CopyMode xyzTolNew, ElementCollector _arrayIndOnTargetSkin)
+		{
+			return ElementSolver.Solve(wnd, _trims, _trimsNew, _arrayInd, xyzTolNew, _arrayIndOnTargetSkin, true);
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// Binds to a PointRef when either id resolves to one. Only when neither does, it falls back to a
+/// Curve2.
+/// </summary>
+internal sealed class TargetBinder : EntryBase
+{
+    internal PointRef TargetPoint;
+    internal Curve2 TargetName;
+    private int firstId = -1;
+    private int secondId = -1;
+
+    internal TargetBinder(ObjectData data, Dictionary<int, EntryBase> entries, ref int nextHandle, bool flag)
+        : base(data.qmi, data.qmh, string.Empty, entries, ref nextHandle, flag)
+    {
+        // Both ids come from the first value of the first and second fields of the record.
+        firstId = data.qmz(0, 0);
+        secondId = data.qmz(1, 0);
+        tvn = new double[3];
+    }
+
+    internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
+    {
+        // The first id is preferred, and the second is used only if the first is not a PointRef.
+        PointRef point = EntryBase.tvr(firstId, entries) as PointRef ?? EntryBase.tvr(secondId, entries) as PointRef;
+
+        if (point != null)
+        {
+            TargetPoint = point;
+            tvo = TargetPoint.tvi;
+            // Copies the point's three coordinates into tvn at the time of binding.
+            tvn[0] = TargetPoint.gwy;
+            tvn[1] = TargetPoint.gwz;
+            tvn[2] = TargetPoint.gxa;
+            return;
+        }
+
+        Curve2 curve = EntryBase.tvr(firstId, entries) as Curve2 ?? EntryBase.tvr(secondId, entries) as Curve2;
+
+        if (curve != null)
+        {
+            TargetName = curve;
+            tvo = TargetName.ljk;
+        }
+    }
+}

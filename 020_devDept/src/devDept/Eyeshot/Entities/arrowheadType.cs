@@ -1,0 +1,29 @@
+namespace devDept.Eyeshot.Entities
+{
+	/// <summary>
+	/// Defines the type of arrowhead to be drawn.
+	/// </summary>
+	public enum arrowheadType : byte
+	{
+		/// <summary>
+		/// No arrowhead.
+		/// </summary>
+		None = 0,
+		/// <summary>
+		/// Arrow.
+		/// </summary>
+		Arrow = 1,
+		/// <summary>
+		/// Tick.
+		/// </summary>
+		Tick = 2,
+		/// <summary>
+		/// Dot.
+		/// </summary>
+		Dot = 3,
+		/// <summary>
+		/// Oblique stroke.
+		/// </summary>
+		Oblique = 4
+	}
+}

@@ -1,0 +1,21 @@
+namespace devDept.Eyeshot.Entities
+{
+	/// <summary>
+	/// Defines the placement of the terminators of the dimension (inside or outside).
+	/// </summary>
+	public enum elementPositionType : byte
+	{
+		/// <summary>
+		/// Auto-fit mode.
+		/// </summary>
+		Auto = 0,
+		/// <summary>
+		/// Terminators are set inside.
+		/// </summary>
+		Inside = 1,
+		/// <summary>
+		/// Terminators are set outside.
+		/// </summary>
+		Outside = 2
+	}
+}

@@ -1,0 +1,29 @@
+namespace devDept.Eyeshot.Entities
+{
+	/// <summary>
+	/// Defines the nature type of the entity.
+	/// </summary>
+	public enum entityNatureType : byte
+	{
+		/// <summary>
+		/// No nature.
+		/// </summary>
+		None = 0,
+		/// <summary>
+		/// It will be displayed as a set of points.
+		/// </summary>
+		Point = 1,
+		/// <summary>
+		/// It will be displayed as a wire frame.
+		/// </summary>
+		Wire = 2,
+		/// <summary>
+		/// It will be displayed as a <see cref="Polygon"/> and can be shaded.
+		/// </summary>
+		Polygon = 3,
+		/// <summary>
+		/// It will be displayed as a <see cref="Polygon"/>, can be shaded and participate in shadow mapping if it is enabled.
+		/// </summary>
+		RichPolygon = 4
+	}
+}

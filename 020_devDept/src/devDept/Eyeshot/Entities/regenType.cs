@@ -1,0 +1,21 @@
+namespace devDept.Eyeshot.Entities
+{
+	/// <summary>
+	/// Defines the compilation and regeneration stage of the entity.
+	/// </summary>
+	public enum regenType : byte
+	{
+		/// <summary>
+		/// No regeneration is needed.
+		/// </summary>
+		NotNeeded = 0,
+		/// <summary>
+		/// Entity needs to be regenerated (recalculated).
+		/// </summary>
+		RegenAndCompile = 1,
+		/// <summary>
+		/// Entity needs to be compiled (redrawn).
+		/// </summary>
+		CompileOnly
+	}
+}

@@ -1,0 +1,530 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Xbim.Ifc4.Interfaces;
+using IfcClothoid = Xbim.Ifc4x3.GeometryResource.IfcClothoid;
+using IfcCompositeCurve = Xbim.Ifc4x3.GeometryResource.IfcCompositeCurve;
+using IfcCurveSegment = Xbim.Ifc4x3.GeometryResource.IfcCurveSegment;
+using IfcGradientCurve = Xbim.Ifc4x3.GeometryResource.IfcGradientCurve;
+using IfcLineIndex = Xbim.Ifc4.GeometryResource.IfcLineIndex;
+using IfcArcIndex = Xbim.Ifc4.GeometryResource.IfcArcIndex;
+
+namespace devDept.Eyeshot.Translators
+{
+	/// <summary>
+	/// Reads an IFC file.
+	/// </summary>
+	public partial class ReadIFC : ReadFileAsync
+	{
+		/// <summary>
+		/// Returns the cached (index, point) for this IFC point label, adding it with the next
+		/// dense index c.Count when absent, so points shared by several loops keep one index.
+		/// </summary>
+		private (int, Geometry.Point3D) GetOrAddVertex(IIfcCartesianPoint a, IDictionary<int, (int, Geometry.Point3D)> c)
+		{
+			if (!c.TryGetValue(a.EntityLabel, out var l0050))
+			{
+				l0050 = (c.Count, new Entities.Brep.Vertex(ToPoint3D(a).ToArray()));
+				c[a.EntityLabel] = l0050;
+			}
+			return l0050;
+		}
+
+		/// <summary>
+		/// Caches by the label of the edge as passed in; an oriented edge is then unwrapped so the
+		/// Brep edge is built from its underlying EdgeElement and also stored under that element's
+		/// label.
+		/// </summary>
+		private (int, Entities.Brep.Edge) GetOrAddEdge(IIfcEdge a, IDictionary<int, (int, Entities.Brep.Edge)> e, ref int f, IDictionary<int, (int, Geometry.Point3D)> g)
+		{
+			if (e.TryGetValue(a.EntityLabel, out var l0095))
+			{
+				return l0095;
+			}
+			var h = a as IIfcOrientedEdge;
+			if (h != null)
+			{
+				a = h.EdgeElement;
+			}
+			// f is the running edge index; it only advances when a new edge is created.
+			l0095 = e[a.EntityLabel] = (f++, CreateBrepEdge(a, g));
+			return l0095;
+		}
+
+		/// <summary>
+		/// Rebuilds an array ordered by the stored indices; assumes those indices are exactly
+		/// 0..Count-1, as GetOrAddVertex and GetOrAddEdge produce.
+		/// </summary>
+		private static T[] ToIndexedArray<T>(Dictionary<int, (int, T)> b)
+		{
+			T[] l0190 = new T[b.Count];
+			foreach (var l0194 in b.Values)
+			{
+				l0190[l0194.Item1] = l0194.Item2;
+			}
+			return l0190;
+		}
+
+		/// <summary>
+		/// Returns null when the item is not a connected face set; otherwise one planar mesh per
+		/// outer loop of each face.
+		/// </summary>
+		List<Entities.Mesh> ConvertFaceSetToMeshes(IIfcTopologicalRepresentationItem a)
+		{
+			if (a is IIfcConnectedFaceSet l0137)
+			{
+				var l0501 = l0137.CfsFaces;
+				var l0414 = new List<Entities.Mesh>(l0501.Count);
+				foreach (var l0505 in l0501)
+				{
+					var l0449 = new List<IList<Geometry.Point3D>>(); // holes
+					var l0450 = new List<Geometry.Point3D[]>(); // outer loops
+					// With a single bound the kind of bound is not checked and it is always taken
+					// as the outer loop.
+					if (l0505.Bounds.Count == 1)
+					{
+						var l0452 = ConvertLoopToPoints(l0505.Bounds.First().Bound);
+						if (l0452 != null)
+						{
+							// A false orientation means the loop runs opposite to the face, so its
+							// points are reversed before use.
+							if (!l0505.Bounds.First().Orientation)
+								Array.Reverse(l0452);
+							l0450.Add(l0452);
+						}
+					}
+					else
+					{
+						foreach (var l0509 in l0505.Bounds)
+						{
+							if (l0509 is IIfcFaceOuterBound)
+							{
+								var l0453 = ConvertLoopToPoints(l0509.Bound);
+								if (l0453 != null)
+								{
+									if (!l0509.Orientation)
+										Array.Reverse(l0453);
+									l0450.Add(l0453);
+								}
+							}
+							else
+							{
+								var l0455 = ConvertLoopToPoints(l0509.Bound);
+								if (l0455 != null)
+								{
+									if (!l0509.Orientation)
+										Array.Reverse(l0455);
+									l0449.Add(l0455.ToList());
+								}
+							}
+						}
+					}
+					// Every hole is tested against each outer loop; a hole that fails is removed
+					// from the shared list, so later outer loops never see it.
+					for (int l0520 = 0; l0520 < l0450.Count; l0520++)
+					{
+						var l0526 = l0450[l0520];
+						var l0527 = Geometry.Utility.GetContourPlane(l0526);
+						Geometry.Point2D[] l0530 = new Geometry.Point2D[l0526.Length];
+						for (int l0531 = 0; l0531 < l0526.Length; l0531++)
+						{
+							l0530[l0531] = l0527.Project(l0526[l0531]);
+						}
+						// Deviation from the outer contour serves as tolerance for both the
+						// parallelism and the coplanarity test below.
+						var l0534 = ComputeDeviation(l0526);
+						for (int l0535 = l0449.Count - 1; l0535 >= 0; l0535--)
+						{
+							// The hole plane is flipped because a hole winds opposite to its outer
+							// loop; after the flip matching normals give a near-zero cross
+							// product.
+							var l0536 = Geometry.Utility.GetContourPlane(l0449[l0535]);
+							l0536.Flip();
+							var l0537 = Geometry.Vector3D.Cross(l0527.AxisZ, l0536.AxisZ);
+							// Sum of absolute cross components, e.g. (0.001, 0, 0.002) gives
+							// 0.003; below the deviation the planes count as parallel.
+							var l0538 = Math.Abs(l0537.X) + Math.Abs(l0537.Y) + Math.Abs(l0537.Z);
+							if (l0538 < l0534)
+							{
+								var l0539 = Geometry.Vector3D.Subtract(l0536.Origin, l0527.Origin);
+								// Dropped if the offset along the outer normal does not compare
+								// equal to the deviation under Utility.Compare.
+								if (Geometry.Utility.Compare(l0534, l0527.AxisZ * l0539) == 0)
+								{
+									Geometry.Point2D[] l0541 = new Geometry.Point2D[l0449[l0535].Count];
+									for (int l0542 = 0; l0542 < l0449[l0535].Count; l0542++)
+										l0541[l0542] = l0527.Project(l0449[l0535][l0542]);
+									// A hole is kept only if its projection onto the outer plane
+									// is not self-intersecting; otherwise it falls through and is
+									// removed.
+									if (!Geometry.Utility.IsPolygonSelfIntersecting(l0541))
+										continue;
+								}
+							}
+							l0449.RemoveAt(l0535);
+						}
+						l0414.Add(Entities.Mesh.CreatePlanar(l0526, l0449, Entities.Mesh.natureType.Smooth));
+					}
+				}
+				return l0414;
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// Only poly loops are handled; any other loop kind fails the cast. Returns null under
+		/// three points or when fewer than three distinct points remain after closing.
+		/// </summary>
+		private Geometry.Point3D[]? ConvertLoopToPoints(IIfcLoop a)
+		{
+			var l0229 = ((IIfcPolyLoop)a).Polygon;
+			var l0611 = l0229.Count;
+			if (l0611 < 3)
+			{
+				return null;
+			}
+			var l0230 = new List<Geometry.Point3D>(l0611);
+			l0230.Add(ToPoint3D(l0229[0]));
+			for (int l0612 = 1; l0612 < l0611; l0612++)
+			{
+				var l0539 = ToPoint3D(l0229[l0612]);
+				// Consecutive duplicate points are skipped; only neighbouring repeats are removed.
+				if (!l0539.Equals(l0230.Last()))
+				{
+					l0230.Add(l0539);
+				}
+			}
+			var lastIndex = l0230.Count - 1;
+			// If the first and last segments almost meet, the last point is snapped onto the
+			// first, so the closing step below adds no extra tiny edge.
+			if (!l0230[0].Equals(l0230[lastIndex]) && l0230.Count > 3)
+			{
+				var seg1 = new Geometry.Segment3D(l0230[0], l0230[1]);
+				var seg2 = new Geometry.Segment3D(l0230[lastIndex], l0230[lastIndex - 1]);
+				if (Geometry.Segment3D.Intersection(seg1, seg2, false, out Geometry.Point3D iPoint, out Geometry.Point3D iPoint2))
+				{
+					double minSegLength = seg1.Length < seg2.Length ? seg1.Length : seg2.Length;
+					// The tolerance scales with the shorter segment, so short end segments need a
+					// tighter near-miss.
+					if (Geometry.Point3D.Distance(iPoint, iPoint2) < minSegLength * Geometry.Utility.IntersectionTolerance)
+					{
+						l0230[lastIndex] = (Geometry.Point3D)l0230[0].Clone();
+					}
+				}
+			}
+			if (!l0230[0].Equals(l0230[lastIndex]))
+			{
+				l0230.Add((Geometry.Point3D)l0230[0].Clone());
+			}
+			// A closed list of three points is only two distinct points plus the repeat, so it is
+			// rejected.
+			if (l0230.Count <= 3)
+			{
+				return null;
+			}
+			return l0230.ToArray();
+		}
+
+		/// <summary>
+		/// Looks up entityCache by entity label; a hit returns a clone so callers can transform the
+		/// result without changing the cached copy. A null result is logged with the type name and
+		/// label and is never cached.
+		/// </summary>
+		private Entities.ICurve? ConvertCurve(IIfcCurve a, bool b, IList<Geometry.Point3D> c, List<double> d)
+		{
+			Entities.ICurve? l0097 = null;
+			if (!entityCache.TryGetValue(a.EntityLabel, out var l0400))
+			{
+				if (a is IfcClothoid l0402)
+				{
+					l0097 = new ClothoidCurve(ReadPlacementPlane((IIfcPlacement)l0402.Position), l0402.ClothoidConstant);
+				}
+				else if (a is IIfcConic l0575)
+				{
+					var l0576 = ReadPlacementPlane((IIfcPlacement)l0575.Position);
+					if (l0575 is IIfcCircle l05760)
+						l0097 = new Entities.Circle(l0576, l05760.Radius);
+					else
+					{
+						var l05764 = (IIfcEllipse)l0575;
+						l0097 = new Entities.Ellipse(l0576, l0576.Origin, l05764.SemiAxis1, l05764.SemiAxis2);
+					}
+				}
+				else if (a is IIfcLine l0404)
+				{
+					var l0578 = ToPoint3D(l0404.Pnt);
+					var l0579 = DirectionConverter.ToVector3D(l0404.Dir);
+					var l0580 = l0578 + l0579;
+					l0097 = new Entities.Line(l0578, l0580);
+				}
+				else if (a is IIfcPolyline l0407)
+				{
+					l0097 = CreatePolylineCurve(l0407.Points, b);
+				}
+				else if (a is IfcCompositeCurve l0848)
+				{
+					// The segment type of the first segment decides how the whole composite is
+					// read.
+					if (l0848.Segments[0] is IfcCurveSegment)
+					{
+						var l0850 = new Entities.CompositeCurve();
+						foreach (IfcCurveSegment l0854 in l0848.Segments)
+						{
+							var l0855 = ConvertCurve(l0854.ParentCurve, false, null, null);
+							if (l0855 != null)
+							{
+								double l0856 = ResolveCurveParameter(l0855, l0854.SegmentStart);
+								double l0588 = ResolveCurveParameter(l0855, l0854.SegmentLength);
+								// A negative segment length means the parent curve is walked
+								// backwards: the curve is reversed and the start is mirrored into
+								// the reversed domain, or simply negated when the domain is
+								// infinite.
+								if (l0588 < 0.0)
+								{
+									l0855.Reverse();
+									if (l0855.Domain.Length == double.PositiveInfinity)
+									{
+										l0856 = -l0856;
+									}
+									else
+									{
+										l0856 = l0855.Domain.Length - l0856;
+									}
+									l0588 = -l0588;
+								}
+								l0855.SubCurve(l0856, l0856 + l0588, out Entities.ICurve l0857);
+								var l0859 = ReadPlacementPlane(l0854.Placement);
+								((Entities.Entity)l0857).Rotate(Geometry.Vector3D.AngleBetween(l0859.AxisX, l0857.StartTangent), Geometry.Vector3D.Cross(l0857.StartTangent, l0859.AxisX), l0857.StartPoint);
+								((Entities.Entity)l0857).Translate(l0859.Origin.X - l0857.StartPoint.X, l0859.Origin.Y - l0857.StartPoint.Y, l0859.Origin.Z - l0857.StartPoint.Z);
+								l0850.CurveList.Add(l0857);
+							}
+						}
+						l0097 = l0850;
+					}
+					else
+					{
+						l0097 = ConvertCompositeCurve(l0848);
+					}
+					// For a gradient curve the converted segments give the height profile, with
+					// height in Y; base curve sample points are lifted by the profile height at
+					// the proportional length.
+					if (l0848 is IfcGradientCurve l0860)
+					{
+						var l0861 = l0097;
+						var l0862 = ConvertCurve(l0860.BaseCurve, false, null, null);
+						SplitCurvePoints(l0862, out IList<Geometry.Point3D> l0864, out var l0865);
+						double l0866 = l0862.Length();
+						double l0867 = l0861.Length();
+						int l0869 = l0864.Count();
+						for (int l0870 = 0; l0870 < l0869; l0870++)
+						{
+							// Scales length along the base curve to length along the profile, e.g.
+							// 50 of 100 on a 200 profile samples at 100.
+							double l0871 = l0865[l0870] * (l0867 / l0866);
+							l0861.GetParamFromLength(l0871, out double l0872);
+							var l0873 = l0861.PointAt(l0872);
+							l0864[l0870].Z += l0873.Y;
+						}
+						var l0874 = l0861.GetIndividualCurves()[l0861.GetIndividualCurves().Count() - 1];
+						var l0875 = l0862.GetIndividualCurves()[l0862.GetIndividualCurves().Count() - 1];
+						// The sampling does not include the end point, so the end of the base
+						// curve raised by the end height of the profile is added before
+						// interpolating a degree 3 curve.
+						l0864.Add(l0875.PointAt(l0875.Domain.High) + new Geometry.Point3D(0, 0, l0874.PointAt(l0874.Domain.High).Y));
+						l0097 = Entities.Curve.GlobalInterpolation(l0864, 3);
+					}
+
+				}
+				else if (a is IIfcCompositeCurve l0582)
+				{
+					l0097 = ConvertCompositeCurve(l0582);
+				}
+				else if (a is IIfcTrimmedCurve l0409)
+				{
+					var l0584 = ConvertCurve(l0409.BasisCurve, false, null, null);
+					if (l0584 != null)
+					{
+						ReadTrimmingValues(l0409.Trim1, out double l05840, out IIfcCartesianPoint l05841);
+						ReadTrimmingValues(l0409.Trim2, out double l05842, out IIfcCartesianPoint l05843);
+						// The parameter path is used unless Cartesian trimming is preferred; a
+						// value of -1 or below from ReadTrimmingValues also makes it fall back to
+						// the trimming points.
+						if (l0409.MasterRepresentation != IfcTrimmingPreference.CARTESIAN && l05840 > -1)
+						{
+							double l0587 = ParameterToLength(l0584, l05840);
+							double l0588 = ParameterToLength(l0584, l05842);
+							if (l0409.SenseAgreement.Value)
+							{
+								l0584.SubCurve(l0587, l0588, out l0097);
+								// When start exceeds end on a closed conic, a full turn (2π) is
+								// subtracted from the start to retry the span across the seam.
+								if (l0097 == null && l0587 > l0588 && (l0584 is Entities.Circle || l0584 is Entities.Ellipse))
+								{
+									l0587 -= Math.PI * 2;
+									l0584.SubCurve(l0587, l0588, out l0097);
+								}
+							}
+							else
+							{
+								l0584.SubCurve(l0588, l0587, out l0097);
+								if (l0097 == null && l0588 > l0587)
+								{
+									if (l0584 is Entities.Circle || l0584 is Entities.Ellipse)
+									{
+										l0588 -= Math.PI * 2;
+										l0584.SubCurve(l0588, l0587, out l0097);
+									}
+								}
+								l0097.Reverse();
+							}
+						}
+						else
+						{
+							var l0841 = ToPoint3D(l05841);
+							var l0842 = ToPoint3D(l05843);
+							if (l0409.SenseAgreement.Value)
+								l0584.SubCurve(l0841, l0842, out l0097);
+							else
+							{
+								// On an open curve the points are taken in forward order and the
+								// result is reversed instead.
+								if (l0584.IsClosed)
+									l0584.SubCurve(l0842, l0841, out l0097);
+								else
+									l0584.SubCurve(l0841, l0842, out l0097);
+								l0097.Reverse();
+							}
+							// A near-zero line result is rebuilt from the two trimming points
+							// projected onto the basis line.
+							if (l0584 is Entities.Line && l0097.Length() < 1e-12)
+							{
+								l0584.Project(l0841, out double l0591);
+								l0584.Project(l0842, out double l0593);
+								l0097 = new Entities.Line(l0584.PointAt(l0591), l0584.PointAt(l0593));
+							}
+						}
+					}
+				}
+				else if (a is IIfcIndexedPolyCurve l0411)
+				{
+					Geometry.Point3D[] l0595;
+					if (l0411.Points is IIfcCartesianPointList2D l0596)
+					{
+						var l0597 = l0596.CoordList;
+						l0595 = new Geometry.Point3D[l0597.Count];
+						for (var l05970 = 0; l05970 < l0597.Count; l05970++)
+						{
+							l0595[l05970] = new Geometry.Point3D(l0597[l05970][0], l0597[l05970][1]);
+						}
+					}
+					else
+					{
+						var l0598 = ((IIfcCartesianPointList3D)l0411.Points).CoordList;
+						l0595 = new Geometry.Point3D[l0598.Count];
+						for (var l05970 = 0; l05970 < l0598.Count; l05970++)
+						{
+							var l0599 = l0598[l05970];
+							l0595[l05970] = new Geometry.Point3D(l0599[0], l0599[1], l0599[2]);
+						}
+					}
+					if (l0411.Segments != null && l0411.Segments.Count > 0)
+					{
+						var l0601 = l0411.Segments;
+						var l0602 = new List<Entities.ICurve>(l0601.Count);
+						for (int l06020 = 0; l06020 < l0601.Count; l06020++)
+						{
+							var l0603 = l0601[l06020];
+							if (l0603 is IfcLineIndex)
+							{
+								var l0604 = ((IfcLineIndex)l0603).Value;
+								var l0605 = new Geometry.Point3D[l0604.Count];
+								for (int l0606 = 0; l0606 < l0604.Count; l0606++)
+								{
+									// Segment indices are 1-based into the point list.
+									l0605[l0606] = l0595[l0604[l0606] - 1];
+								}
+								if (l0605.Length == 2)
+									l0602.Add(new Entities.Line(l0605[0], (Geometry.Point3D)l0605[1].Clone()));
+								else if (l0605.Length > 1)
+								{
+									var l0780 = new Entities.LinearPath(Geometry.Utility.RemoveDuplicates(l0605));
+									l0602.Add(l0780);
+								}
+							}
+							else
+							{
+								var l0609 = ((IfcArcIndex)l0603).Value;
+								l0602.Add(new Entities.Arc(l0595[l0609[0] - 1], l0595[l0609[1] - 1], l0595[l0609[2] - 1], false));
+							}
+						}
+						// A single segment is returned as is rather than wrapped in a composite
+						// curve.
+						l0097 = l0602.Count <= 1 ? l0602[0] : (Entities.ICurve)new Entities.CompositeCurve(l0602);
+					}
+					else if (l0595.Length > 1)
+					{
+						l0097 = new Entities.LinearPath(Geometry.Utility.RemoveDuplicates(l0595));
+					}
+				}
+				else if (a is IIfcBSplineCurveWithKnots l0823)
+				{
+					double[] l0824 = DirectionConverter.ToDoubleArray(l0823.Knots);
+					var l0825 = ((IIfcBSplineCurve)l0823).ControlPointsList;
+					int l0826 = (int)((IIfcBSplineCurve)l0823).Degree;
+					Geometry.Point4D[] l0827 = new Geometry.Point4D[l0825.Count];
+					double[] l0828 = new double[l0825.Count];
+					if (l0823 is IIfcRationalBSplineCurveWithKnots l08280)
+					{
+						for (int l0829 = 0; l0829 < l0828.Length; l0829++)
+						{
+							l0828[l0829] = l08280.WeightsData[l0829];
+						}
+					}
+					else
+					{
+						for (int l0829 = 0; l0829 < l0828.Length; l0829++)
+						{
+							l0828[l0829] = 1;
+						}
+					}
+					for (int i = 0; i < l0827.Length; i++)
+					{
+						// A missing Z (NaN) becomes 0 so 2D control points lie in the XY plane.
+						l0827[i] = new Geometry.Point4D(l0825[i].X, l0825[i].Y, Double.IsNaN(l0825[i].Z) ? 0 : l0825[i].Z, l0828[i]);
+					}
+					using (new LicenseScope())
+					{
+						// The file's knot list is used only when its length equals degree +
+						// control points + 1; otherwise a uniform knot vector is generated.
+						Entities.Curve l0831 = new Entities.Curve(l0826, l0824.Length == l0826 + l0825.Count + 1 ? l0824 : 
+							Entities.NurbsBase.UniformKnotVector(l0826, l0825.Count), l0827, true);
+						l0097 = l0831;
+					}
+				}
+				if (l0097 != null)
+					entityCache.Add(a.EntityLabel, ((Entities.Entity)l0097.Clone(), null));
+			}
+			else
+			{
+				l0097 = (Entities.ICurve)l0400.Item1.Clone();
+			}
+			if (l0097 == null)
+			{
+				log.AppendLine($"{StringTable.GetString(-1373302853)}{a.ExpressType.ExpressName}{StringTable.GetString(-1373253280)}{a.EntityLabel}");
+			}
+			return l0097;
+		}
+
+		private static void SplitCurvePoints(Entities.ICurve c, out IList<Geometry.Point3D> spts, out List<double> v)
+		{
+			var l05990 = new List<double>();
+			spts = new List<Geometry.Point3D>();
+			v = new List<double>();
+			var l06000 = c.GetIndividualCurves();
+			for (int l06020 = 0; l06020 < l06000.Length; l06020++)
+			{
+				SampleCurvePoints(spts, v, l06020, l05990, l06000[l06020]);
+			}
+		}
+	}
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace devDept.Geometry.ConstraintSolver
+{
+	/// <summary>
+	/// Keeps three sketch points on a single line.
+	/// </summary>
+	[Serializable]
+	public class CollinearPointsConstraint : HVConstraint
+	{
+		internal CollinearPointsConstraint(ConstraintSketch a) : base(a)
+		{
+		}
+
+		internal CollinearPointsConstraint(ConstraintSketch a, SketchCurve b, SketchCurve c, SketchCurve d) : base(a)
+		{
+			this.aher<SketchCurve>(b);
+			this.aher<SketchCurve>(c);
+			this.aher<SketchCurve>(d);
+		}
+
+		protected CollinearPointsConstraint(CollinearPointsConstraint another) : base(another)
+		{
+		}
+
+		protected CollinearPointsConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		internal ExpVector GetThirdPointVector()
+		{
+			return GetPointVector(2, __n0ad47884d92ea4034accd86f().solverState);
+		}
+
+		internal override IEnumerable<Scalar> GetResiduals()
+		{
+			ExpVector first = PointMath.nmr(ahfb(), ahic());
+			ExpVector second = PointMath.nmr(ahfb(), ahid());
+			ExpVector third = PointMath.nmr(ahfb(), GetThirdPointVector());
+			// This is the 2D cross product of the steps first to second and second to third. For
+			// example (0,0),(1,1),(2,2) gives 1*1 - 1*1 = 0. When two of the points coincide it is
+			// always zero.
+			yield return (second.x - first.x) * (third.y - second.y) - (second.y - first.y) * (third.x - second.x);
+		}
+
+		internal override ExpVector GetPointVector(int a, IVectorSource b)
+		{
+			return SketchGeometryMath.lej(this.ahey<SketchPoint>(a), b);
+		}
+
+		public override object Clone()
+		{
+			return new CollinearPointsConstraint(this);
+		}
+
+		public override devDept.Serialization.SketchItemSurrogate ConvertToSurrogate()
+		{
+			return new devDept.Serialization.CollinearPointsConstraintSurrogate(this);
+		}
+	}
+}

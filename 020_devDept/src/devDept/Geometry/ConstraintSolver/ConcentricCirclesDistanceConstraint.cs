@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Runtime.Serialization;
+
+namespace devDept.Geometry.ConstraintSolver
+{
+	/// <summary>
+	/// Fixes the radial gap between two concentric circles at the constraint value.
+	/// </summary>
+	[Serializable]
+	public class ConcentricCirclesDistanceConstraint : ValueConstraint
+	{
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		internal AxisKind? axisKind;
+
+		internal ConcentricCirclesDistanceConstraint(ConstraintSketch a) : base(a)
+		{
+		}
+
+		protected ConcentricCirclesDistanceConstraint(ConcentricCirclesDistanceConstraint another) : base(another)
+		{
+		}
+
+		internal ConcentricCirclesDistanceConstraint(ConstraintSketch a, SketchCurve b, SketchCurve c) : base(a)
+		{
+			this.aher<SketchCurve>(b);
+			this.aher<SketchCurve>(c);
+			// Runs once both circles have been attached, so it can rely on both being present.
+			this.ahwp();
+		}
+
+		protected ConcentricCirclesDistanceConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		public SketchCurve FirstCircle
+		{
+			get
+			{
+				return this.ahet(0);
+			}
+			set
+			{
+				this.ahez(0, value);
+			}
+		}
+
+		public SketchCurve SecondCircle
+		{
+			get
+			{
+				return this.ahet(1);
+			}
+			set
+			{
+				this.ahez(1, value);
+			}
+		}
+
+		internal ExpVector GetFirstCircleVector()
+		{
+			return SketchGeometryMath.lel(FirstCircle, __n0ad47884d92ea4034accd86f().solverState).ToArray<ExpVector>()[0];
+		}
+
+		internal override IEnumerable<Scalar> GetResiduals()
+		{
+			// This is signed: the first circle's value minus the second's minus ahwk. For example
+			// with radii 10 and 4 it is zero only when ahwk is 6, so swapping the circles changes
+			// the sign the value must have.
+			yield return FirstCircle.__nc7c9b2f3fcfa40f09f20edb5() - SecondCircle.__nc7c9b2f3fcfa40f09f20edb5() - (Scalar)ahwk;
+		}
+
+		public override object Clone()
+		{
+			return new ConcentricCirclesDistanceConstraint(this);
+		}
+
+		/// <summary>
+		/// b defaults to null but is passed straight through; the constructor attaches it like any
+		/// other circle.
+		/// </summary>
+		internal override Constraint CreateInstance(SketchCurve a, SketchCurve b = null)
+		{
+			return new ConcentricCirclesDistanceConstraint(__n0ad47884d92ea4034accd86f(), a, b);
+		}
+
+		public override devDept.Serialization.SketchItemSurrogate ConvertToSurrogate()
+		{
+			return new devDept.Serialization.ConcentricCirclesDistanceConstraintSurrogate(this);
+		}
+	}
+}

@@ -1,0 +1,1228 @@
+#nullable disable
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Text;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+
+internal sealed class Contour3 : ICloneable
+{
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private bool _closed;
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private Contour3 _parent;
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private List<BulgeVertex> _vertices = new List<BulgeVertex>();
+
+	public Contour3()
+	{
+		SetClosed(false);
+		_vertices = new List<BulgeVertex>();
+	}
+
+	public Contour3(Contour3 parent)
+	{
+		_parent = parent;
+	}
+
+	public Contour3(bool closed, List<BulgeVertex> vertices)
+	{
+		SetClosed(closed);
+		_vertices = vertices;
+	}
+
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	public BulgeVertex this[int index]
+	{
+		get { return _vertices[index]; }
+		set { _vertices[index] = value; }
+	}
+
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	public BulgeVertex this[uint index]
+	{
+		get { return _vertices[(int)index]; }
+		set { _vertices[(int)index] = value; }
+	}
+
+	public bool IsClosed()
+	{
+		return _closed;
+	}
+
+	public void SetClosed(bool closed)
+	{
+		_closed = closed;
+	}
+
+	public bool IsLoop()
+	{
+		return IsClosed();
+	}
+
+	public void AddVertex(double x, double y, double bulge, Curve curve, bool linked, object startData, object endData)
+	{
+		List<BulgeVertex> vertices = _vertices;
+		BulgeVertex vertex = new BulgeVertex(x, y, bulge);
+		vertex.htq(curve);
+		vertex.htd(linked);
+		vertex.hsz(startData);
+		vertex.htb(endData);
+		vertices.Add(vertex);
+	}
+
+	public void AddVertex(BulgeVertex vertex)
+	{
+		AddVertex(vertex.hte(), vertex.htg(), vertex.hti(), vertex.htp(), vertex.htc(), vertex.hsy(), vertex.hta());
+	}
+
+	public uint VertexCount()
+	{
+		return (uint)_vertices.Count;
+	}
+
+	public BulgeVertex GetLastVertex()
+	{
+		return _vertices[_vertices.Count - 1];
+	}
+
+	public BulgeVertex PeekLastVertex()
+	{
+		return _vertices[_vertices.Count - 1];
+	}
+
+	public void SetLastVertex(BulgeVertex vertex)
+	{
+		_vertices[_vertices.Count - 1] = vertex;
+	}
+
+	public void ReplaceLastVertex(BulgeVertex vertex)
+	{
+		_vertices[_vertices.Count - 1] = vertex;
+	}
+
+	public List<BulgeVertex> GetVertices()
+	{
+		return _vertices;
+	}
+
+	public List<BulgeVertex> CopyVertices()
+	{
+		return new List<BulgeVertex>(_vertices);
+	}
+
+	public void SetVertices(List<BulgeVertex> vertices)
+	{
+		_vertices = vertices;
+	}
+
+	/// <summary>
+	/// The segment walks share one shape. A closed contour starts with the edge from the last
+	/// vertex to vertex 0. An open contour starts with edge 0→1. A walk stops early if the callback
+	/// returns false.
+	/// </summary>
+	public void ForEachSegment(ref double length, Contour3 contour)
+	{
+		if (_vertices.Count < 2)
+			return;
+
+		uint current, previous;
+		if (IsClosed())
+		{
+			current = 0u;
+			previous = (uint)(_vertices.Count - 1);
+		}
+		else
+		{
+			current = 1u;
+			previous = 0u;
+		}
+
+		while (current < _vertices.Count && AddSegmentLength(previous, current, ref length, contour))
+		{
+			previous = current;
+			current++;
+		}
+	}
+
+	public void ForEachSegment(Contour3 contour, Vector2 point, ref int winding)
+	{
+		uint current, previous;
+		if (IsClosed())
+		{
+			current = 0u;
+			previous = (uint)(_vertices.Count - 1);
+		}
+		else
+		{
+			current = 1u;
+			previous = 0u;
+		}
+
+		while (current < _vertices.Count && CountCrossings(contour, previous, current, point, ref winding))
+		{
+			previous = current;
+			current++;
+		}
+	}
+
+	public void ForEachSegment(Contour3 contour, ref double area)
+	{
+		// Open contours, empty ones, and single vertices that are not a free curve have no area.
+		// The same guard appears in ComputeArea and ComputeWindingNumber.
+		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].htt() != 2)
+			return;
+
+		uint current, previous;
+		if (IsClosed())
+		{
+			current = 0u;
+			previous = (uint)(_vertices.Count - 1);
+		}
+		else
+		{
+			current = 1u;
+			previous = 0u;
+		}
+
+		while (current < _vertices.Count && AddSegmentArea(previous, current, contour, ref area))
+		{
+			previous = current;
+			current++;
+		}
+	}
+
+	internal void ForEachSegment(Contour3 contour, Bounds4 bounds)
+	{
+		if (_vertices.Count < 2)
+			return;
+
+		uint current, previous;
+		if (IsClosed())
+		{
+			current = 0u;
+			previous = (uint)(_vertices.Count - 1);
+		}
+		else
+		{
+			current = 1u;
+			previous = 0u;
+		}
+
+		while (current < _vertices.Count && ExpandBounds(previous, current, contour, bounds))
+		{
+			previous = current;
+			current++;
+		}
+	}
+
+	public void ForEachSegment(Contour3 contour, Vector2 point)
+	{
+		if (_vertices.Count < 2)
+			return;
+
+		uint current, previous;
+		if (IsClosed())
+		{
+			current = 0u;
+			previous = (uint)(_vertices.Count - 1);
+		}
+		else
+		{
+			current = 1u;
+			previous = 0u;
+		}
+
+		while (current < _vertices.Count && NearestPointFinder.TestSegment(previous, current, contour, point))
+		{
+			previous = current;
+			current++;
+		}
+	}
+
+	internal void ForEachSegment(Contour3 first, Contour3 second, Graph graph, List<uint> firstIndices, List<uint> secondIndices, List<IntersectionTester> testers, List<BlockRecord> records, HashSet<uint> firstVisited, HashSet<uint> secondVisited)
+	{
+		uint current, previous;
+		if (IsClosed())
+		{
+			current = 0u;
+			previous = (uint)(_vertices.Count - 1);
+		}
+		else
+		{
+			current = 1u;
+			previous = 0u;
+		}
+
+		while (current < _vertices.Count && IntersectionTester.gee(first, second, graph, firstIndices, secondIndices, testers, records, previous, current, firstVisited, secondVisited))
+		{
+			previous = current;
+			current++;
+		}
+	}
+
+	public void ForEachSegment(Contour3 source, Contour3 target, double tolerance)
+	{
+		if (_vertices.Count < 2)
+			return;
+
+		uint current, previous;
+		if (IsClosed())
+		{
+			current = 0u;
+			previous = (uint)(_vertices.Count - 1);
+		}
+		else
+		{
+			current = 1u;
+			previous = 0u;
+		}
+
+		while (current < _vertices.Count && OffsetSegment(source, target, tolerance, previous, current))
+		{
+			previous = current;
+			current++;
+		}
+	}
+
+	internal static Bounds4 GetBounds(Contour3 contour)
+	{
+		// An empty contour gives inverted infinite bounds, so any later union with it ignores it.
+		if (contour.VertexCount() == 0u)
+			return new Bounds4(double.PositiveInfinity, double.PositiveInfinity, double.NegativeInfinity, double.NegativeInfinity);
+
+		Bounds4 bounds = new Bounds4(contour._vertices[0].hte(), contour._vertices[0].htg(), contour._vertices[0].hte(), contour._vertices[0].htg());
+		contour.ForEachSegment(contour, bounds);
+		return bounds;
+	}
+
+	internal static bool ExpandBounds(uint startIndex, uint endIndex, Contour3 contour, Bounds4 bounds)
+	{
+		BulgeVertex start = contour._vertices[(int)startIndex];
+		BulgeVertex end = contour._vertices[(int)endIndex];
+
+		// Kind 0 is a line. Only the end vertex is added, because the start was added by the
+		// previous edge or by GetBounds.
+		if (start.htt() == 0)
+		{
+			// An else-if is used, so a point that is below min cannot also raise max. This is
+			// correct as long as bounds already satisfies min <= max.
+			if (end.hte() < bounds.rik)
+				bounds.rik = end.hte();
+			else if (end.hte() > bounds.rim)
+				bounds.rim = end.hte();
+
+			if (end.htg() < bounds.ril)
+				bounds.ril = end.htg();
+			else if (end.htg() > bounds.rin)
+				bounds.rin = end.htg();
+		}
+		else if (start.htt() == 1)
+		{
+			Bounds4 arcBounds = new Bounds4();
+			if (start.hte() < end.hte())
+			{
+				arcBounds.rik = start.hte();
+				arcBounds.rim = end.hte();
+			}
+			else
+			{
+				arcBounds.rik = end.hte();
+				arcBounds.rim = start.hte();
+			}
+			if (start.htg() < end.htg())
+			{
+				arcBounds.ril = start.htg();
+				arcBounds.rin = end.htg();
+			}
+			else
+			{
+				arcBounds.ril = end.htg();
+				arcBounds.rin = start.htg();
+			}
+
+			// The arc's bounds start from its chord's box. Each extreme of the circle (left,
+			// right, bottom, top) that the arc passes is then added. That is found from the
+			// quadrants of the endpoints and the arc direction.
+			ArcCircle arc = ArcBuilder.qrp(start, end);
+			Vector2 right = new Vector2(arc.kic.tum() + arc.kib, arc.kic.tuo());
+			Vector2 top = new Vector2(arc.kic.tum(), arc.kic.tuo() + arc.kib);
+
+			// When the start shares the centre's x, the start is at the top or bottom of the
+			// circle. The direction then decides whether the arc sweeps to the left or right
+			// extreme.
+			if (GeometryMath2.gha(start.hte(), arc.kic.tum()))
+			{
+				if (start.htg() > end.htg() ^ start.htl())
+					arcBounds.rik = arc.kic.tum() - arc.kib;
+				else
+					arcBounds.rim = right.tum();
+			}
+			else if (GeometryMath2.gha(start.htg(), arc.kic.tuo()))
+			{
+				if (start.hte() > end.hte() ^ start.htm())
+					arcBounds.ril = arc.kic.tuo() - arc.kib;
+				else
+					arcBounds.rin = top.tuo();
+			}
+			else
+			{
+				int startQuadrant = ClassifyEndpoint(start.htn(), arc, right, top);
+				int endQuadrant = ClassifyEndpoint(end.htn(), arc, right, top);
+
+				if (startQuadrant == 1)
+				{
+					if (endQuadrant == 2)
+					{
+						arcBounds.rin = top.tuo();
+					}
+					else if (endQuadrant == 3)
+					{
+						if (start.htl())
+						{
+							arcBounds.rim = right.tum();
+							arcBounds.ril = arc.kic.tuo() - arc.kib;
+						}
+						else
+						{
+							arcBounds.rin = top.tuo();
+							arcBounds.rik = arc.kic.tum() - arc.kib;
+						}
+					}
+					else if (endQuadrant == 4)
+					{
+						arcBounds.rim = right.tum();
+					}
+				}
+				else if (startQuadrant == 2)
+				{
+					if (endQuadrant == 1)
+					{
+						arcBounds.rin = top.tuo();
+					}
+					else if (endQuadrant == 3)
+					{
+						arcBounds.rik = arc.kic.tum() - arc.kib;
+					}
+					else if (endQuadrant == 4)
+					{
+						if (start.htl())
+						{
+							arcBounds.rin = top.tuo();
+							arcBounds.rim = right.tum();
+						}
+						else
+						{
+							arcBounds.rik = arc.kic.tum() - arc.kib;
+							arcBounds.ril = arc.kic.tuo() - arc.kib;
+						}
+					}
+				}
+				else if (startQuadrant == 3)
+				{
+					if (endQuadrant == 1)
+					{
+						if (start.htl())
+						{
+							arcBounds.rik = arc.kic.tum() - arc.kib;
+							arcBounds.rin = top.tuo();
+						}
+						else
+						{
+							arcBounds.ril = arc.kic.tuo() - arc.kib;
+							arcBounds.rim = right.tum();
+						}
+					}
+					else if (endQuadrant == 2)
+					{
+						arcBounds.rik = arc.kic.tum() - arc.kib;
+					}
+					else if (endQuadrant == 4)
+					{
+						arcBounds.ril = arc.kic.tuo() - arc.kib;
+					}
+				}
+				else if (endQuadrant == 1)
+				{
+					arcBounds.rim = right.tum();
+				}
+				else if (endQuadrant == 2)
+				{
+					if (start.htl())
+					{
+						arcBounds.ril = arc.kic.tuo() - arc.kib;
+						arcBounds.rik = arc.kic.tum() - arc.kib;
+					}
+					else
+					{
+						arcBounds.rim = right.tum();
+						arcBounds.rin = top.tuo();
+					}
+				}
+				else if (endQuadrant == 3)
+				{
+					arcBounds.ril = arc.kic.tuo() - arc.kib;
+				}
+			}
+
+			bounds.rik = Math.Min(bounds.rik, arcBounds.rik);
+			bounds.ril = Math.Min(bounds.ril, arcBounds.ril);
+			bounds.rim = Math.Max(bounds.rim, arcBounds.rim);
+			bounds.rin = Math.Max(bounds.rin, arcBounds.rin);
+		}
+		else
+		{
+			Point3D min, max;
+			start.htr().GetTightBBox(out min, out max);
+			bounds.rik = Math.Min(bounds.rik, min.X);
+			bounds.ril = Math.Min(bounds.ril, min.Y);
+			bounds.rim = Math.Max(bounds.rim, max.X);
+			bounds.rin = Math.Max(bounds.rin, max.Y);
+		}
+		return true;
+	}
+
+	/// <summary>
+	/// Quadrant of point relative to the centre, using its side of the centre→right and centre→top
+	/// lines. Returns 1 to 4.
+	/// </summary>
+	internal static int ClassifyEndpoint(Vector2 point, ArcCircle arc, Vector2 right, Vector2 top)
+	{
+		if (PointSide.hya(arc.kic, right, point))
+		{
+			if (PointSide.hya(arc.kic, top, point))
+				return 2;
+			return 1;
+		}
+		if (PointSide.hya(arc.kic, top, point))
+			return 3;
+		return 4;
+	}
+
+	public static int ComputeWindingNumber(Contour3 contour, Vector2 point)
+	{
+		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].htt() != 2)
+			return 0;
+
+		int winding = 0;
+		contour.ForEachSegment(contour, point, ref winding);
+		return winding;
+	}
+
+	/// <summary>
+	/// Adds the signed crossings of the edge from startIndex to endIndex with a horizontal ray
+	/// running in the +x direction from point. The vertex kind picks line, arc or curve handling.
+	/// </summary>
+	public static bool CountCrossings(Contour3 contour, uint startIndex, uint endIndex, Vector2 point, ref int winding)
+	{
+		BulgeVertex start = contour._vertices[(int)startIndex];
+		BulgeVertex end = contour._vertices[(int)endIndex];
+
+		if (start.htt() == 0)
+			CountLineCrossings(point, start, end, ref winding);
+		else if (start.htt() == 1)
+			CountArcCrossings(start, end, point, ref winding);
+		else
+			CountCurveCrossings(start, end, point, ref winding);
+
+		return true;
+	}
+
+	private static void CountCurveCrossings(BulgeVertex start, BulgeVertex end, Vector2 point, ref int winding)
+	{
+		double maxX = double.MinValue;
+		foreach (Point4D controlPoint in start.htr().ControlPoints2)
+		{
+			Point3D euclid = controlPoint.Euclid;
+			if (euclid.X > maxX)
+				maxX = euclid.X;
+		}
+
+		if (point.tum() > maxX)
+			return;
+
+		// The ray ends 10% past the farthest control point in x, and beyond the curve's hull, so
+		// every crossing is reachable. If maxX is 0 the extension is 0, and the ray may collapse;
+		// the next check returns early then.
+		double rayEnd = maxX + 0.1 * Math.Abs(maxX);
+		if (rayEnd - point.tum() < 1e-12)
+			return;
+
+		Line ray = new Line(point.tum(), point.tuo(), rayEnd, point.tuo());
+		Curve curve = start.htr();
+
+		Circle arc;
+		if (curve.TryGetArc(out arc))
+		{
+			bool clockwise = Utility.aien((ICurve)arc, Plane.XY);
+			double sweep = arc.Domain.Length;
+			if (clockwise)
+				sweep = -sweep;
+
+			BulgeVertex last = new BulgeVertex(end.htn(), 0d);
+
+			// A sweep above π is split at the middle of the domain so that each half has a bulge
+			// below 1. Each half uses tan(sweep/8), for example sweep 3π/2 gives tan(3π/16).
+			if (Math.Abs(sweep) > Math.PI)
+			{
+				double halfBulge = Math.Tan(sweep / 8d);
+				Point2D mid = arc.PointAt(arc.Domain.Mid);
+				BulgeVertex first = new BulgeVertex(start.htn(), halfBulge);
+				BulgeVertex middle = new BulgeVertex(mid.X, mid.Y, halfBulge);
+				CountArcCrossings(first, middle, point, ref winding);
+				CountArcCrossings(middle, last, point, ref winding);
+				return;
+			}
+
+			double bulge = Math.Tan(sweep / 4d);
+			CountArcCrossings(new BulgeVertex(start.htn(), bulge), last, point, ref winding);
+			return;
+		}
+
+		Point3D curveMin, curveMax;
+		curve.ControlBoundingBox(out curveMin, out curveMax);
+		Point3D rayMin, rayMax;
+		ray.GetNurbsForm().ControlBoundingBox(out rayMin, out rayMax);
+
+		double curveDiagonal = new Size3D(curveMin, curveMax).Diagonal;
+		double rayDiagonal = new Size3D(rayMin, rayMax).Diagonal;
+		double minDiagonal = Math.Min(curveDiagonal, rayDiagonal);
+
+		Point3D[] hits = Utility.aidv(curve, ray.GetNurbsForm(), 1e-08, minDiagonal, true, 0d, null);
+		double tolerance = 1e-06;
+		Vector3D[] tangents = new Vector3D[hits.Length];
+		bool[] skipped = new bool[hits.Length];
+		Point4D[] controlPoints = curve.ControlPoints;
+		int lastIndex = controlPoints.Length - 1;
+		bool boxPending = true;
+		Point3D boxMin = null;
+		Point3D boxMax = null;
+		double parameterTolerance = curve.Domain.Length * 0.0001;
+
+		for (int i = 0; i < hits.Length; i++)
+		{
+			double t;
+			curve.Project(hits[i], out t);
+			// Intersection hits that do not project back onto the curve within the squared
+			// tolerance are dropped.
+			if (Point3D.DistanceSquared(hits[i], curve.PointAt(t)) > tolerance)
+			{
+				skipped[i] = true;
+			}
+			else
+			{
+				InterPoint hit = (InterPoint)hits[i];
+				tangents[i] = curve.TangentAt(hit.u);
+
+				// A hit at the open curve's start, lying at the start's height, is replaced by a
+				// short line test from the start vertex. This keeps the half-open vertex rule
+				// consistent with the adjacent edges.
+				if (Math.Abs(hit.Y - controlPoints[0].Euclid.Y) < tolerance)
+				{
+					if (Math.Abs(hit.u - curve.Domain.Low) < parameterTolerance && !curve.IsClosed)
+					{
+						skipped[i] = true;
+						Point3D near = curve.PointAt(curve.Domain.Low + curve.Domain.Length * 0.001);
+						BulgeVertex from = new BulgeVertex(start);
+						BulgeVertex to = new BulgeVertex(near.X, near.Y, 0d);
+						CountLineCrossings(point, from, to, ref winding);
+					}
+				}
+
+				if (Math.Abs(hit.Y - controlPoints[lastIndex].Euclid.Y) < tolerance)
+				{
+					if (Math.Abs(hit.u - curve.Domain.High) < parameterTolerance && !curve.IsClosed)
+					{
+						skipped[i] = true;
+						Point3D near = curve.PointAt(curve.Domain.High - curve.Domain.Length * 0.001);
+						BulgeVertex from = new BulgeVertex(near.X, near.Y, 0d);
+						BulgeVertex to = new BulgeVertex(end);
+						CountLineCrossings(point, from, to, ref winding);
+					}
+				}
+
+				// A tangent touch at the curve's lowest or highest y does not cross the ray. For a
+				// closed curve the whole curve is then ignored.
+				if (hit.IsTangent)
+				{
+					if (boxPending)
+					{
+						boxPending = false;
+						curve.GetTightBBox(out boxMin, out boxMax);
+					}
+
+					bool atBottom = boxMin.Y - hit.Y >= -1e-08;
+					bool atTop = hit.Y - boxMax.Y >= -1e-08;
+					if (atBottom | atTop)
+					{
+						if (curve.IsClosed)
+							return;
+						skipped[i] = true;
+					}
+				}
+			}
+		}
+
+		for (int i = 0; i < hits.Length; i++)
+		{
+			if (skipped[i])
+				continue;
+
+			// The direction of each remaining crossing comes from the sign of the tangent's y:
+			// upward adds one, downward removes one.
+			if (tangents[i].Y > 0d)
+				winding = winding + 1;
+			else
+				winding = winding - 1;
+		}
+	}
+
+	/// <summary>
+	/// Uses a half-open rule: an upward edge counts when start.y &lt;= y &lt; end.y, and a downward
+	/// edge when end.y &lt;= y &lt; start.y. A vertex lying exactly on the ray's height is
+	/// therefore counted once, not twice.
+	/// </summary>
+	public static void CountLineCrossings(Vector2 point, BulgeVertex start, BulgeVertex end, ref int winding)
+	{
+		if (start.htg() <= point.tuo())
+		{
+			if (end.htg() > point.tuo() && PointSide.hya(start.htn(), end.htn(), point))
+			{
+				winding = winding + 1;
+				return;
+			}
+		}
+		else if (end.htg() <= point.tuo() && !PointSide.hya(start.htn(), end.htn(), point))
+		{
+			winding = winding - 1;
+		}
+	}
+
+	public static bool IsWithinArcRadius(BulgeVertex start, BulgeVertex end, Vector2 point)
+	{
+		ArcCircle arc = ArcBuilder.qrp(start, end);
+		return PointSide.hxu(arc.kic, point) < arc.kib * arc.kib;
+	}
+
+	/// <summary>
+	/// An arc can cross the ray where its chord does not. The side of the chord and whether point
+	/// lies inside the circle decide whether the arc bulges over point.
+	/// </summary>
+	public static void CountArcCrossings(BulgeVertex start, BulgeVertex end, Vector2 point, ref int winding)
+	{
+		bool counterClockwise = start.htm();
+		bool side = counterClockwise ? PointSide.hya(start.htn(), end.htn(), point) : PointSide.hyb(start.htn(), end.htn(), point);
+
+		if (start.htg() <= point.tuo())
+		{
+			if (end.htg() > point.tuo())
+			{
+				if (counterClockwise)
+				{
+					if (side)
+					{
+						winding = winding + 1;
+						return;
+					}
+					if (IsWithinArcRadius(start, end, point))
+					{
+						winding = winding + 1;
+						return;
+					}
+				}
+				else if (side && !IsWithinArcRadius(start, end, point))
+				{
+					winding = winding + 1;
+					return;
+				}
+			}
+			else if (counterClockwise && !side)
+			{
+				// Both ends lie on or below the ray but the arc can still rise above point. It
+				// counts only when point lies between the ends in x and inside the circle.
+				if (end.hte() < point.tum() && point.tum() < start.hte() && IsWithinArcRadius(start, end, point))
+				{
+					winding = winding + 1;
+					return;
+				}
+			}
+			else if (!counterClockwise && side && start.hte() < point.tum() && point.tum() < end.hte() && IsWithinArcRadius(start, end, point))
+			{
+				winding = winding - 1;
+				return;
+			}
+		}
+		else if (end.htg() <= point.tuo())
+		{
+			if (counterClockwise)
+			{
+				if (!side && !IsWithinArcRadius(start, end, point))
+				{
+					winding = winding - 1;
+					return;
+				}
+			}
+			else if (side)
+			{
+				if (IsWithinArcRadius(start, end, point))
+				{
+					winding = winding - 1;
+					return;
+				}
+			}
+			else
+			{
+				winding = winding - 1;
+				return;
+			}
+		}
+		else if (counterClockwise && !side)
+		{
+			if (start.hte() < point.tum() && point.tum() < end.hte() && IsWithinArcRadius(start, end, point))
+			{
+				winding = winding + 1;
+				return;
+			}
+		}
+		else if (!counterClockwise && side && end.hte() < point.tum() && point.tum() < start.hte() && IsWithinArcRadius(start, end, point))
+		{
+			winding = winding - 1;
+		}
+	}
+
+	internal static Graph BuildIndex(Contour3 contour)
+	{
+		return BuildIndex(new Contour3[] { contour }, false)[0];
+	}
+
+	internal static Graph[] BuildIndex(IList<Contour3> contours, bool close)
+	{
+		Graph[] graphs = new Graph[contours.Count];
+		for (int index = 0; index < contours.Count; index++)
+		{
+			Contour3 contour = contours[index];
+			if (close)
+				contour.SetClosed(true);
+
+			// A loop has one more segment than an open contour: the closing edge from the last
+			// vertex to the first.
+			uint segmentCount = contour.IsLoop() ? contour.VertexCount() : contour.VertexCount() - 1u;
+			graphs[index] = new Graph(segmentCount);
+
+			// With zero vertices, VertexCount()-1 wraps to uint.MaxValue, so callers must pass
+			// contours that have vertices.
+			for (uint i = 0u; i < contour.VertexCount() - 1u; i++)
+			{
+				Bounds4 segmentBounds = ArcBuilder.qru(contour._vertices[(int)i], contour._vertices[(int)i + 1]);
+				graphs[index].twx(segmentBounds.rik, segmentBounds.ril, segmentBounds.rim, segmentBounds.rin);
+			}
+
+			if (contour.IsLoop())
+			{
+				Bounds4 closingBounds = ArcBuilder.qru(contour.GetLastVertex(), contour._vertices[0]);
+				graphs[index].twx(closingBounds.rik, closingBounds.ril, closingBounds.rim, closingBounds.rin);
+			}
+
+			graphs[index].twy();
+		}
+		return graphs;
+	}
+
+	public static double ComputeArea(Contour3 contour)
+	{
+		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].htt() != 2)
+			return 0d;
+
+		double area = 0d;
+		contour.ForEachSegment(contour, ref area);
+		return area / 2d;
+	}
+
+	/// <summary>
+	/// Adds twice the signed area contributed by the edge from startIndex to endIndex; ComputeArea
+	/// halves the total. Always returns true so the segment walk visits every edge.
+	/// </summary>
+	public static bool AddSegmentArea(uint startIndex, uint endIndex, Contour3 contour, ref double area)
+	{
+		BulgeVertex start = contour._vertices[(int)startIndex];
+		BulgeVertex end = contour._vertices[(int)endIndex];
+
+		// A free curve is regenerated into a polyline and its edges are summed. The edge to the
+		// next vertex is not added here; with one vertex of kind 2 the curve carries the whole
+		// loop.
+		if (start.htt() == 2)
+		{
+			start.htr().Regen(Utility.aici);
+			Vector2[] points = start.htr().Vertices.Select(p => new Vector2(p.X, p.Y)).ToArray();
+			for (int i = 1; i < points.Length; i++)
+			{
+				area = area + Cross(points[i - 1].tum(), points[i - 1].tuo(), points[i].tum(), points[i].tuo());
+			}
+			return true;
+		}
+
+		// Shoelace term for the chord. For (0,0) to (2,0) it is 0, so only the bulge correction
+		// below adds area.
+		double segmentArea = start.hte() * end.htg() - start.htg() * end.hte();
+
+		if (!start.htk())
+		{
+			// The bulge is the tangent of a quarter of the sweep, so the sweep is 4·atan(|bulge|).
+			// A bulge of 1 gives a half circle: angle π, radius equal to half the chord.
+			double bulge = Math.Abs(start.hti());
+			double angle = 4d * Math.Atan(bulge);
+			double chord = Vector2.tut(Vector2.tux(end.htn(), start.htn()));
+			// Radius from chord and bulge. With chord 2 and bulge 1 this gives 2·2/4 = 1.
+			double radius = chord * (bulge * bulge + 1d) / (4d * bulge);
+			double sagitta = bulge * chord / 2d;
+			double apothem = radius - sagitta;
+			// angle·r² is twice the sector area, which matches the doubled shoelace sum.
+			// chord·apothem is twice the triangle from the centre to the chord.
+			double sector = angle * radius * radius;
+			double triangle = chord * apothem;
+			double segment = sector - triangle;
+			// The sign of the circular segment follows the arc direction, so a clockwise arc
+			// removes area.
+			if (start.htl())
+				segment = -segment;
+			segmentArea += segment;
+		}
+
+		area = area + segmentArea;
+		return true;
+	}
+
+	private static double Cross(double x1, double y1, double x2, double y2)
+	{
+		return x1 * y2 - x2 * y1;
+	}
+
+	/// <summary>
+	/// A vertex that coincides with the last one, within GeometryMath2.ggx, replaces the outgoing
+	/// edge data instead of adding a zero-length edge.
+	/// </summary>
+	public static void AddOrMerge(Contour3 contour, BulgeVertex vertex)
+	{
+		double tolerance = GeometryMath2.ggx;
+
+		if (contour.VertexCount() == 0u)
+		{
+			contour.AddVertex(vertex);
+			return;
+		}
+
+		if (Vector2.tuw(contour.GetLastVertex().htn(), vertex.htn(), tolerance))
+		{
+			contour.GetLastVertex().htj(vertex.hti());
+			contour.GetLastVertex().htd(vertex.htc());
+			contour.GetLastVertex().hsz(vertex.hsy());
+			contour.GetLastVertex().htb(vertex.hta());
+			return;
+		}
+
+		contour.AddVertex(vertex);
+	}
+
+	/// <summary>
+	/// Reverses in place. The linked flags are moved forward so each linked run stays attached to
+	/// the same geometry. Then the order of the vertices is reversed. Each bulge and curve is
+	/// shifted to the previous vertex and negated or reversed, because they describe the edge that
+	/// leaves a vertex. Finally the start and end data are swapped.
+	/// </summary>
+	public static void Reverse2(Contour3 contour)
+	{
+		if (contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].htt() != 2)
+			return;
+
+		List<BulgeVertex> copy = contour.CopyVertices();
+		for (int index = 0; index < copy.Count; index++)
+		{
+			if (!copy[index].htc())
+				continue;
+
+			int previous = (index + copy.Count - 1) % copy.Count;
+			copy[index].htd(false);
+			copy[index].htb(copy[previous].hsy());
+
+			do
+			{
+				index = (index + 1) % copy.Count;
+			}
+			while (copy[index].htc() && index != 0);
+
+			if (index == 0)
+			{
+				if (contour.IsClosed())
+					copy[index].htd(true);
+				break;
+			}
+
+			copy[index].htd(true);
+		}
+
+		List<BulgeVertex> vertices = contour.GetVertices();
+		ArrayHelper.qca(0, contour.CopyVertices().Count, vertices);
+		contour.SetVertices(vertices);
+
+		double firstBulge = contour._vertices[0].hti();
+		Curve firstCurve = contour._vertices[0].htp();
+
+		// This must run after the reversal. The edge that left vertex i now leaves vertex i-1,
+		// running the other way.
+		for (uint i = 1u; i < contour.VertexCount(); i++)
+		{
+			BulgeVertex previousVertex = contour._vertices[(int)i - 1];
+			BulgeVertex currentVertex = contour._vertices[(int)i];
+			previousVertex.htj(-currentVertex.hti());
+			previousVertex.htq(currentVertex.htp());
+			if (previousVertex.htp() != null)
+				previousVertex.htp().Reverse();
+		}
+
+		contour.GetLastVertex().htj(-firstBulge);
+		contour.GetLastVertex().htq(firstCurve);
+		if (firstCurve != null)
+			firstCurve.Reverse();
+
+		foreach (BulgeVertex vertex in contour._vertices)
+		{
+			object startData = vertex.hsy();
+			vertex.hsz(vertex.hta());
+			vertex.htb(startData);
+		}
+	}
+
+	public static Contour3 Linearize(Contour3 contour, double tolerance)
+	{
+		Contour3 result = new Contour3();
+		result.SetClosed(contour.IsLoop());
+		contour.ForEachSegment(contour, result, tolerance);
+		if (!contour.IsLoop())
+			result.AddVertex(contour.GetLastVertex());
+		return result;
+	}
+
+	/// <summary>
+	/// Appends the start vertex and the interior chord points of the edge. The end point is left
+	/// for the next edge, or for Linearize to add. Lines and arcs smaller than the tolerance are
+	/// copied as they are.
+	/// </summary>
+	public static bool OffsetSegment(Contour3 source, Contour3 target, double tolerance, uint startIndex, uint endIndex)
+	{
+		BulgeVertex start = source._vertices[(int)startIndex];
+		BulgeVertex end = source._vertices[(int)endIndex];
+
+		if (start.htk())
+		{
+			target.AddVertex(start);
+			return true;
+		}
+
+		ArcCircle arc = ArcBuilder.qrp(start, end);
+		if (arc.kib < tolerance + 1e-08)
+		{
+			target.AddVertex(start);
+			return true;
+		}
+
+		double startAngle = PointSide.hxv(arc.kic, start.htn());
+		double endAngle = PointSide.hxv(arc.kic, end.htn());
+		double sweep = Math.Abs(GeometryMath2.ghj(startAngle, endAngle));
+		tolerance = Math.Abs(tolerance);
+		// Step angle for a chord sagitta of at most tolerance: 2·acos(1 − tol/r). With r=10 and
+		// tol=0.1 this is about 0.283 rad, so a quarter arc gives 6 steps.
+		double step = Math.Abs(2d * Math.Acos(1d - tolerance / arc.kib));
+		uint count = (uint)Math.Ceiling(sweep / step);
+		step = sweep / count;
+		if (start.htl())
+			step = -step;
+
+		target.AddVertex(start.hte(), start.htg(), 0d, null, false, null, null);
+		for (uint i = 1u; i < count; i++)
+		{
+			double angle = i * step + startAngle;
+			target.AddVertex(arc.kib * Math.Cos(angle) + arc.kic.tum(), arc.kib * Math.Sin(angle) + arc.kic.tuo(), 0d, null, false, null, null);
+		}
+		return true;
+	}
+
+	public static Contour3 Simplify(Contour3 contour, double tolerance)
+	{
+		Contour3 result = new Contour3();
+		result.SetClosed(contour.IsLoop());
+
+		if (contour.VertexCount() == 0u)
+			return result;
+
+		result.GetVertices().Capacity = (int)contour.VertexCount();
+		result.AddVertex(contour._vertices[0]);
+
+		for (uint i = 1u; i < contour.VertexCount(); i++)
+		{
+			if (Vector2.tuw(result.GetLastVertex().htn(), contour._vertices[(int)i].htn()))
+				result.GetLastVertex().htj(contour._vertices[(int)i].hti());
+			else
+				result.AddVertex(contour._vertices[(int)i]);
+		}
+
+		// For a loop, a last vertex equal to the first would form a zero-length closing edge, so
+		// it is removed.
+		if (result.IsLoop() && result.VertexCount() > 1u && Vector2.tuw(result.GetLastVertex().htn(), result._vertices[0].htn()))
+		{
+			List<BulgeVertex> vertices = result.CopyVertices();
+			vertices.RemoveAt(result.GetVertices().Count - 1);
+			result.SetVertices(vertices);
+		}
+
+		return result;
+	}
+
+	public static double ComputeLength(Contour3 contour)
+	{
+		if (contour.VertexCount() < 2u)
+			return 0d;
+
+		double length = 0d;
+		contour.ForEachSegment(ref length, contour);
+		return length;
+	}
+
+	public static bool AddSegmentLength(uint startIndex, uint endIndex, ref double length, Contour3 contour)
+	{
+		length = length + ArcBuilder.qrv(contour._vertices[(int)startIndex], contour._vertices[(int)endIndex]);
+		return true;
+	}
+
+	public override string ToString()
+	{
+		StringBuilder builder = new StringBuilder();
+		if (IsClosed())
+			builder.AppendLine(StringTable.GetString(-1373368617));
+
+		foreach (BulgeVertex vertex in CopyVertices())
+		{
+			builder.AppendLine($"{StringTable.GetString(-1373338657)}{vertex.htn().tum()}{StringTable.GetString(-1373325966)}{vertex.htn().tuo()}{StringTable.GetString(-1373325966)}{vertex.hsu}{StringTable.GetString(-1373338665)}");
+		}
+
+		return builder.ToString();
+	}
+
+	/// <summary>
+	/// Each vertex is re-added through AddVertex, so the copy gets new BulgeVertex objects. The
+	/// curve and data objects are still shared.
+	/// </summary>
+	public object Clone()
+	{
+		Contour3 copy = new Contour3();
+		copy.SetClosed(IsClosed());
+		for (int i = 0; i < _vertices.Count; i++)
+		{
+			copy.AddVertex(_vertices[i]);
+		}
+		return copy;
+	}
+}
+
+internal sealed class FileHeader2
+{
+	private int _version;
+	private long _position;
+	private int[] _values;
+
+	public FileHeader2(int version, long position, int[] values)
+	{
+		_version = version;
+		_position = position;
+		_values = values;
+	}
+
+	public int GetVersion()
+	{
+		return _version;
+	}
+
+	public int[] GetValues()
+	{
+		return _values;
+	}
+
+	public FileHeader2 CopyHeader()
+	{
+		return new FileHeader2(_version, _position, ArrayCopier.mae(_values));
+	}
+
+	public static FileHeader2 Read(BitReader reader)
+	{
+		ValueReader values = reader.__nfd2cc5f059e2ca66631ba2d2();
+		int version = values.lus();
+
+		int flag = -1;
+		if (reader.__n64db0980a9193c3c67f8eb50() >= 10d)
+			flag = values.lux();
+		else if (reader.__n64db0980a9193c3c67f8eb50() >= 9d)
+			flag = values.lut();
+
+		// Only the flag values -1 (absent in old formats) and 1 are accepted.
+		if (flag != -1 && flag != 1)
+			throw new ArgumentException(StringTable.GetString(-1373309320) + flag.ToString());
+
+		long position = values.luv();
+		int count = values.lus();
+		// A negative count is rejected before the list is built.
+		if (count < 0)
+			throw new ArgumentException("Invalid item count: " + count.ToString());
+
+		List<int> items = new List<int>();
+		for (int i = 0; i < count; i++)
+		{
+			items.Add(values.lus());
+		}
+
+		return new FileHeader2(version, position, items.ToArray());
+	}
+}
+
+internal sealed class Extent
+{
+	private double _minX;
+	private double _minY;
+	private double _maxX;
+	private double _maxY;
+
+	public Extent(double minX, double minY, double maxX, double maxY)
+	{
+		_minX = minX;
+		_minY = minY;
+		_maxX = maxX;
+		_maxY = maxY;
+	}
+
+	public double GetMinX()
+	{
+		return _minX;
+	}
+
+	public double GetMinY()
+	{
+		return _minY;
+	}
+
+	public double GetMaxX()
+	{
+		return _maxX;
+	}
+
+	public double GetMaxY()
+	{
+		return _maxY;
+	}
+}
+
+internal class UnimplementedRecord : AngleEvaluator
+{
+	public UnimplementedRecord()
+	{
+	}
+}
