@@ -24,6 +24,14 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// It will be displayed as a <see cref="Polygon"/>, can be shaded and participate in shadow mapping if it is enabled.
 		/// </summary>
-		RichPolygon = 4
+		RichPolygon = 4,
+		/// <summary>
+		/// Any other nature, decided by the entity itself.
+		/// </summary>
+		Other = 5,
+		/// <summary>
+		/// It will be displayed as a closed solid.
+		/// </summary>
+		Solid = 6
 	}
 }

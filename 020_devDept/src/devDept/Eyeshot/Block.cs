@@ -1,0 +1,22 @@
+using System;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot
+{
+    /// <summary>A named group of entities that block references place in the document.</summary>
+    [Serializable]
+    public class Block
+    {
+        public string Name { get; set; }
+        public EntityList Entities { get; } = new EntityList();
+        /// <summary>The point of the block that a reference's insertion point coincides with.</summary>
+        public Point3D BasePoint { get; set; } = Point3D.Origin;
+        public linearUnitsType Units { get; set; } = linearUnitsType.Unitless;
+        public string FilePath { get; set; }
+
+        public Block(string name) { Name = name; }
+        public Block(string name, Point3D basePoint) { Name = name; BasePoint = basePoint; }
+
+        public override string ToString() => Name;
+    }
+}

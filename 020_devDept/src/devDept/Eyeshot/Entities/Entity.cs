@@ -1,0 +1,222 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Runtime.Serialization;
+using devDept.Geometry;
+using devDept.Graphics;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>
+    /// The base of every entity: attributes (layer, color, line type and weight, material), vertices,
+    /// bounding box and the transformations. Drawing goes through the <c>Draw*</c> virtuals, which the
+    /// viewport stand-in calls; the base ones draw nothing.
+    /// </summary>
+    [Serializable]
+    public abstract partial class Entity : ICloneable, IDisposable
+    {
+        /// <summary>The points of the entity (the tessellation of a curve, the vertices of a mesh).</summary>
+        protected internal Point3D[] _vertices;
+        /// <summary>The bounding box corners in the entity's own coordinates, as the last regeneration left them.</summary>
+        protected internal Point3D localMin, localMax;
+        /// <summary>How the entity is displayed.</summary>
+        protected internal entityNatureType entityNature;
+
+        protected Entity() : this(entityNatureType.Wire) { }
+
+        protected Entity(entityNatureType nature)
+        {
+            entityNature = nature;
+            _vertices = new Point3D[0];
+        }
+
+        /// <summary>A copy of another entity's attributes (the geometry is copied by the subclass).</summary>
+        protected Entity(Entity another, bool keepTessellation = false) : this(another.entityNature)
+        {
+            CopyAttributes(another);
+            if (another.localMin != null) localMin = (Point3D)another.localMin.Clone();
+            if (another.localMax != null) localMax = (Point3D)another.localMax.Clone();
+            RegenMode = regenType.RegenAndCompile;
+        }
+
+        protected Entity(SerializationInfo info, StreamingContext context) : this(entityNatureType.Wire)
+        {
+            LayerName = info.GetString(nameof(LayerName));
+            Color = Color.FromArgb(info.GetInt32(nameof(Color)));
+            ColorMethod = (colorMethodType)info.GetByte(nameof(ColorMethod));
+            Visible = info.GetBoolean(nameof(Visible));
+            MaterialName = info.GetString(nameof(MaterialName));
+        }
+
+        public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            info.AddValue(nameof(LayerName), LayerName);
+            info.AddValue(nameof(Color), Color.ToArgb());
+            info.AddValue(nameof(ColorMethod), (byte)ColorMethod);
+            info.AddValue(nameof(Visible), Visible);
+            info.AddValue(nameof(MaterialName), MaterialName);
+        }
+
+        #region Attributes
+        /// <summary>The name of the layer the entity belongs to.</summary>
+        public virtual string LayerName { get; set; } = "Default";
+        /// <summary>The entity's own color, used when <see cref="ColorMethod"/> is byEntity.</summary>
+        public virtual Color Color { get; set; } = Color.Black;
+        public virtual colorMethodType ColorMethod { get; set; } = colorMethodType.byLayer;
+        public virtual string LineTypeName { get; set; }
+        public virtual colorMethodType LineTypeMethod { get; set; } = colorMethodType.byLayer;
+        public virtual float LineWeight { get; set; } = 1;
+        public virtual colorMethodType LineWeightMethod { get; set; } = colorMethodType.byLayer;
+        public virtual string MaterialName { get; set; }
+        public virtual bool Visible { get; set; } = true;
+        public virtual bool Selected { get; set; }
+        public virtual bool Selectable { get; set; } = true;
+        /// <summary>Any object the program attaches to the entity.</summary>
+        public object EntityData { get; set; }
+        public int GroupIndex { get; set; } = -1;
+        /// <summary>Whether the entity needs to be regenerated or compiled before it is drawn.</summary>
+        public regenType RegenMode { get; set; } = regenType.RegenAndCompile;
+
+        /// <summary>Copies layer, colors, line type and weight, material, visibility and data from another entity.</summary>
+        public virtual void CopyAttributes(Entity another)
+        {
+            LayerName = another.LayerName;
+            Color = another.Color;
+            ColorMethod = another.ColorMethod;
+            LineTypeName = another.LineTypeName;
+            LineTypeMethod = another.LineTypeMethod;
+            LineWeight = another.LineWeight;
+            LineWeightMethod = another.LineWeightMethod;
+            MaterialName = another.MaterialName;
+            Visible = another.Visible;
+            Selectable = another.Selectable;
+            EntityData = another.EntityData;
+            GroupIndex = another.GroupIndex;
+        }
+        #endregion
+
+        #region Geometry
+        /// <summary>The points of the entity.</summary>
+        public virtual Point3D[] Vertices
+        {
+            get => _vertices;
+            set { _vertices = value; RegenMode = regenType.RegenAndCompile; }
+        }
+
+        /// <summary>The smallest corner of the axis-aligned bounding box (null for an entity without points).</summary>
+        public Point3D BoxMin { get { GetBoundingBox(out Point3D min, out _); return min; } }
+        /// <summary>The largest corner of the axis-aligned bounding box (null for an entity without points).</summary>
+        public Point3D BoxMax { get { GetBoundingBox(out _, out Point3D max); return max; } }
+        /// <summary>The size of the bounding box.</summary>
+        public Vector3D BoxSize
+        {
+            get
+            {
+                GetBoundingBox(out Point3D min, out Point3D max);
+                return min == null ? new Vector3D() : new Vector3D(min, max);
+            }
+        }
+
+        /// <summary>The points that bound the entity; a curve gives enough points of itself for its box.</summary>
+        protected virtual IEnumerable<Point3D> GetBoundingPoints()
+        {
+            if (_vertices == null || _vertices.Length == 0) Regen(0.01);
+            return _vertices ?? new Point3D[0];
+        }
+
+        /// <summary>Computes the axis-aligned bounding box of the entity (nulls when it has no points).</summary>
+        protected internal virtual void GetBoundingBox(out Point3D min, out Point3D max)
+        {
+            min = max = null;
+            double x0 = double.MaxValue, y0 = double.MaxValue, z0 = double.MaxValue;
+            double x1 = double.MinValue, y1 = double.MinValue, z1 = double.MinValue;
+            bool any = false;
+            foreach (var p in GetBoundingPoints())
+            {
+                if (p == null) continue;
+                any = true;
+                if (p.X < x0) x0 = p.X; if (p.X > x1) x1 = p.X;
+                if (p.Y < y0) y0 = p.Y; if (p.Y > y1) y1 = p.Y;
+                if (p.Z < z0) z0 = p.Z; if (p.Z > z1) z1 = p.Z;
+            }
+            if (!any) return;
+            min = new Point3D(x0, y0, z0);
+            max = new Point3D(x1, y1, z1);
+        }
+
+        /// <summary>Recomputes <see cref="localMin"/> and <see cref="localMax"/>.</summary>
+        public virtual void UpdateBoundingBox()
+        {
+            GetBoundingBox(out localMin, out localMax);
+        }
+
+        /// <summary>Recomputes the tessellation (<see cref="Vertices"/>) with the given chordal error; the base keeps the vertices.</summary>
+        public virtual void Regen(double chordalErr)
+        {
+            Regen(new RegenParams(chordalErr));
+        }
+
+        public virtual void Regen(RegenParams data)
+        {
+            UpdateBoundingBox();
+            RegenMode = regenType.CompileOnly;
+        }
+
+        /// <summary>Applies a transformation to the entity; the base transforms every vertex.</summary>
+        public virtual void TransformBy(Transformation transform)
+        {
+            if (_vertices != null)
+                foreach (var p in _vertices) p?.TransformBy(transform);
+            RegenMode = regenType.RegenAndCompile;
+        }
+
+        public void Translate(double dx, double dy, double dz = 0) => TransformBy(new Translation(dx, dy, dz));
+        public void Translate(Vector3D amount) => TransformBy(new Translation(amount));
+        public void Rotate(double angleInRadians, Vector3D axis) => TransformBy(new Rotation(angleInRadians, axis));
+        public void Rotate(double angleInRadians, Vector3D axis, Point3D center) => TransformBy(new Rotation(angleInRadians, axis, center));
+        public void Scale(double factor) => TransformBy(new Scaling(factor));
+        public void Scale(Point3D center, double factor) => TransformBy(new Scaling(center, factor));
+        public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
+        public void Scale(Point3D center, double sx, double sy, double sz) => TransformBy(new Scaling(center, sx, sy, sz));
+
+        /// <summary>True when the entity has a usable geometry.</summary>
+        public virtual bool IsValid() => true;
+
+        public abstract object Clone();
+        #endregion
+
+        #region Drawing (the viewport stand-in draws nothing; these are the points it calls)
+        protected internal virtual void InitGraphicsData(RenderContextBase renderContext) { }
+        public virtual void Compile(CompileParams data) { RegenMode = regenType.NotNeeded; }
+        protected internal virtual void Draw(DrawParams data) { }
+        protected internal virtual void DrawEdges(DrawParams data) { }
+        protected internal virtual void DrawFlat(DrawParams data) { }
+        protected internal virtual void DrawWireframe(DrawParams data) { }
+        protected internal virtual void DrawSelected(DrawParams data) { }
+        protected internal virtual void DrawHiddenLines(DrawParams data) { }
+        protected internal virtual void DrawIsocurves(DrawParams data) { }
+        protected internal virtual void DrawNormals(DrawParams data) { }
+        protected internal virtual void SetShader(DrawParams data) { }
+        protected internal virtual void SetLineWeightForEdges(DrawParams data) { }
+        protected internal virtual void Render(RenderParams data) { }
+        protected internal virtual void DrawForShadow(RenderParams data) { }
+        protected internal virtual void DrawHiddenLinesMaterial(RenderParams data) { }
+        #endregion
+
+        /// <summary>A text description of the entity.</summary>
+        public virtual string Dump(linearUnitsType linearUnits = linearUnitsType.Unitless, massUnitsType massUnits = massUnitsType.Unitless,
+            LayerKeyedCollection layers = null, MaterialKeyedCollection materials = null, BlockKeyedCollection blocks = null)
+        {
+            var sb = new System.Text.StringBuilder();
+            sb.AppendLine($"Type: {GetType().Name}");
+            sb.AppendLine($"Layer: {LayerName}");
+            sb.AppendLine($"Color: {Color} ({ColorMethod})");
+            if (BoxMin != null) sb.AppendLine($"Bounding box: {BoxMin} - {BoxMax}");
+            return sb.ToString();
+        }
+
+        public virtual void Dispose() { }
+
+        public override string ToString() => GetType().Name;
+    }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Drawing;
+
+namespace devDept.Eyeshot
+{
+    /// <summary>A named layer: the color, line type and weight that entities drawn byLayer take, and its visibility.</summary>
+    [Serializable]
+    public class Layer : ICloneable
+    {
+        public string Name { get; set; }
+        public Color Color { get; set; } = Color.Black;
+        public string LineTypeName { get; set; }
+        public float LineWeight { get; set; } = 1;
+        public string MaterialName { get; set; }
+        public bool Visible { get; set; } = true;
+        public bool Locked { get; set; }
+
+        public Layer(string name) { Name = name; }
+        public Layer(string name, Color color) { Name = name; Color = color; }
+        public Layer(string name, Color color, string lineTypeName) { Name = name; Color = color; LineTypeName = lineTypeName; }
+        public Layer(string name, Color color, string lineTypeName, float lineWeight, bool visible = true)
+        { Name = name; Color = color; LineTypeName = lineTypeName; LineWeight = lineWeight; Visible = visible; }
+
+        public object Clone() => MemberwiseClone();
+        public override string ToString() => Name;
+    }
+}

@@ -1,0 +1,11 @@
+namespace devDept.Eyeshot
+{
+    /// <summary>What an entity's Regen method receives: the chordal error of the tessellation.</summary>
+    public partial class RegenParams
+    {
+        /// <summary>The largest distance allowed between a curve and its tessellation.</summary>
+        public double ChordalErr { get; set; }
+
+        public RegenParams(double chordalErr) { ChordalErr = chordalErr; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace devDept.Geometry
+{
+    /// <summary>The identity transformation.</summary>
+    [Serializable]
+    public class Identity : Transformation
+    {
+        public Identity() { }
+    }
+}

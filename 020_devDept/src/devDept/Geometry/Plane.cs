@@ -1,0 +1,152 @@
+using System;
+
+namespace devDept.Geometry
+{
+    /// <summary>
+    /// A plane: an origin and three orthonormal axes (AxisZ is the normal).
+    /// </summary>
+    [Serializable]
+    public class Plane : ICloneable, IEquatable<Plane>
+    {
+        private Point3D _origin = new Point3D();
+        private Vector3D _axisX = Vector3D.AxisX, _axisY = Vector3D.AxisY, _axisZ = Vector3D.AxisZ;
+
+        /// <summary>The XY plane through the origin.</summary>
+        public Plane() { }
+
+        /// <summary>The plane through <paramref name="origin"/> with the given normal; AxisX follows the arbitrary-axis rule.</summary>
+        public Plane(Point3D origin, Vector3D normal)
+        {
+            var n = new Vector3D(normal);
+            if (!n.Normalize()) throw new ArgumentException("The normal is a zero vector.", nameof(normal));
+            const double limit = 1.0 / 64;
+            Vector3D x = Math.Abs(n.X) < limit && Math.Abs(n.Y) < limit ? Vector3D.Cross(Vector3D.AxisY, n) : Vector3D.Cross(Vector3D.AxisZ, n);
+            x.Normalize();
+            Set(origin, x, Vector3D.Cross(n, x), n);
+        }
+
+        /// <summary>The plane through three points: origin at <paramref name="p1"/>, AxisX toward <paramref name="p2"/>, <paramref name="p3"/> on the positive Y side.</summary>
+        public Plane(Point3D p1, Point3D p2, Point3D p3)
+        {
+            var x = new Vector3D(p1, p2);
+            var z = Vector3D.Cross(x, new Vector3D(p1, p3));
+            if (!x.Normalize() || !z.Normalize()) throw new ArgumentException("The three points are aligned.");
+            Set(p1, x, Vector3D.Cross(z, x), z);
+        }
+
+        /// <summary>The plane through <paramref name="origin"/> spanned by two directions (made orthonormal, X kept).</summary>
+        public Plane(Point3D origin, Vector3D xAxis, Vector3D yAxis)
+        {
+            var x = new Vector3D(xAxis);
+            var z = Vector3D.Cross(xAxis, yAxis);
+            if (!x.Normalize() || !z.Normalize()) throw new ArgumentException("The two axes are parallel.");
+            Set(origin, x, Vector3D.Cross(z, x), z);
+        }
+
+        /// <summary>The plane A x + B y + C z + D = 0.</summary>
+        public Plane(PlaneEquation equation)
+            : this(new Point3D(0, 0, 0) - new Vector3D(equation.A, equation.B, equation.C) * (equation.D / (equation.A * equation.A + equation.B * equation.B + equation.C * equation.C)),
+                   new Vector3D(equation.A, equation.B, equation.C)) { }
+
+        private void Set(Point3D origin, Vector3D x, Vector3D y, Vector3D z)
+        {
+            _origin = new Point3D(origin.X, origin.Y, origin.Z);
+            _axisX = x; _axisY = y; _axisZ = z;
+        }
+
+        public static Plane XY => new Plane();
+        public static Plane XZ => new Plane(Point3D.Origin, Vector3D.AxisX, Vector3D.AxisZ);
+        public static Plane YZ => new Plane(Point3D.Origin, Vector3D.AxisY, Vector3D.AxisZ);
+        public static Plane ZX => new Plane(Point3D.Origin, Vector3D.AxisZ, Vector3D.AxisX);
+        public static Plane YX => new Plane(Point3D.Origin, Vector3D.AxisY, Vector3D.AxisX);
+
+        public Point3D Origin { get => _origin; set => _origin = value; }
+        public Vector3D AxisX { get => _axisX; set => _axisX = value; }
+        public Vector3D AxisY { get => _axisY; set => _axisY = value; }
+        public Vector3D AxisZ { get => _axisZ; set => _axisZ = value; }
+        /// <summary>Same as AxisZ.</summary>
+        public Vector3D Normal => _axisZ;
+
+        /// <summary>The implicit equation A x + B y + C z + D = 0 (A, B, C the unit normal).</summary>
+        public PlaneEquation Equation => new PlaneEquation(_axisZ.X, _axisZ.Y, _axisZ.Z, -Vector3D.Dot(_axisZ, _origin.AsVector));
+
+        public object Clone()
+        {
+            var p = new Plane();
+            p.Set(_origin, new Vector3D(_axisX), new Vector3D(_axisY), new Vector3D(_axisZ));
+            return p;
+        }
+
+        /// <summary>The coordinates of the point's projection in this plane's frame.</summary>
+        public Point2D Project(Point3D p)
+        {
+            var v = new Vector3D(_origin, p);
+            return new Point2D(Vector3D.Dot(v, _axisX), Vector3D.Dot(v, _axisY));
+        }
+
+        /// <summary>The 3D point at plane coordinates (u, v).</summary>
+        public Point3D PointAt(double u, double v)
+            => new Point3D(_origin.X + u * _axisX.X + v * _axisY.X, _origin.Y + u * _axisX.Y + v * _axisY.Y, _origin.Z + u * _axisX.Z + v * _axisY.Z);
+
+        public Point3D PointAt(Point2D p) => PointAt(p.X, p.Y);
+
+        /// <summary>The orthogonal projection of a point onto the plane, in 3D.</summary>
+        public Point3D ProjectAt(Point3D p) => PointAt(Project(p));
+
+        /// <summary>The signed distance of the point from the plane (positive on the AxisZ side).</summary>
+        public double DistanceTo(Point3D p) => Vector3D.Dot(new Vector3D(_origin, p), _axisZ);
+
+        /// <summary>Reverses the normal (AxisY is reversed too, AxisX kept).</summary>
+        public void Flip()
+        {
+            _axisY = -_axisY;
+            _axisZ = -_axisZ;
+        }
+
+        public void Translate(double dx, double dy, double dz) => _origin = new Point3D(_origin.X + dx, _origin.Y + dy, _origin.Z + dz);
+        public void Translate(Vector3D v) => Translate(v.X, v.Y, v.Z);
+
+        /// <summary>Moves the plane along its normal.</summary>
+        public void Offset(double amount) => Translate(_axisZ * amount);
+
+        public void Rotate(double angle, Vector3D axis) => TransformBy(new Rotation(angle, axis));
+        public void Rotate(double angle, Vector3D axis, Point3D center) => TransformBy(new Rotation(angle, axis, center));
+
+        public void TransformBy(Transformation t)
+        {
+            var o = t * _origin;
+            var x = t * _axisX; var y = t * _axisY;
+            var z = Vector3D.Cross(x, y);
+            x.Normalize(); z.Normalize();
+            Set(o, x, Vector3D.Cross(z, x), z);
+        }
+
+        /// <summary>The intersection line of two planes, or false when they are parallel.</summary>
+        public static bool Intersection(Plane p1, Plane p2, out Segment3D line)
+        {
+            var dir = Vector3D.Cross(p1._axisZ, p2._axisZ);
+            line = null;
+            double d2 = dir.LengthSquared;
+            if (d2 < 1e-20) return false;
+            double h1 = Vector3D.Dot(p1._axisZ, p1._origin.AsVector), h2 = Vector3D.Dot(p2._axisZ, p2._origin.AsVector);
+            // The point on both planes nearest the origin: ((h1 n2 - h2 n1) x (n1 x n2)) / |n1 x n2|^2.
+            var a = Vector3D.Cross(p2._axisZ * h1 - p1._axisZ * h2, dir) / d2;
+            var p = a.AsPoint;
+            dir.Normalize();
+            line = new Segment3D(p, p + dir);
+            return true;
+        }
+
+        public static bool operator ==(Plane a, Plane b)
+        {
+            if (ReferenceEquals(a, b)) return true;
+            if (a is null || b is null) return false;
+            return a._origin == b._origin && a._axisX == b._axisX && a._axisY == b._axisY && a._axisZ == b._axisZ;
+        }
+        public static bool operator !=(Plane a, Plane b) => !(a == b);
+        public bool Equals(Plane other) => this == other;
+        public override bool Equals(object obj) => obj is Plane p && this == p;
+        public override int GetHashCode() => _origin.GetHashCode() ^ _axisZ.GetHashCode();
+        public override string ToString() => $"Origin: {_origin} Normal: {_axisZ}";
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+
+namespace devDept.Geometry
+{
+    /// <summary>
+    /// A point in 3D space. A reference type: use <see cref="Clone"/> to copy it.
+    /// </summary>
+    [Serializable]
+    public class Point3D : IVertex, ICloneable, IEquatable<Point3D>
+    {
+        /// <summary>The X coordinate.</summary>
+        public double X { get; set; }
+        /// <summary>The Y coordinate.</summary>
+        public double Y { get; set; }
+        /// <summary>The Z coordinate.</summary>
+        public double Z { get; set; }
+
+        public Point3D() { }
+        public Point3D(double x, double y) { X = x; Y = y; }
+        public Point3D(double x, double y, double z) { X = x; Y = y; Z = z; }
+        public Point3D(double[] xyz) { X = xyz[0]; Y = xyz[1]; if (xyz.Length > 2) Z = xyz[2]; }
+        public Point3D(Point3D other) { X = other.X; Y = other.Y; Z = other.Z; }
+
+        /// <summary>A new point at 0,0,0.</summary>
+        public static Point3D Origin => new Point3D(0, 0, 0);
+        public static Point3D MinValue => new Point3D(double.MinValue, double.MinValue, double.MinValue);
+        public static Point3D MaxValue => new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
+
+        /// <summary>The vector from the origin to this point.</summary>
+        public Vector3D AsVector => new Vector3D(X, Y, Z);
+
+        /// <summary>Gets or sets a coordinate by index (0 = X, 1 = Y, 2 = Z).</summary>
+        public double this[int index]
+        {
+            get { switch (index) { case 0: return X; case 1: return Y; case 2: return Z; default: throw new IndexOutOfRangeException(); } }
+            set { switch (index) { case 0: X = value; break; case 1: Y = value; break; case 2: Z = value; break; default: throw new IndexOutOfRangeException(); } }
+        }
+
+        public virtual object Clone() => new Point3D(X, Y, Z);
+
+        public double[] ToArray() => new[] { X, Y, Z };
+
+        public double DistanceTo(Point3D other) => Distance(this, other);
+
+        public static double Distance(Point3D p1, Point3D p2) => Math.Sqrt(DistanceSquared(p1, p2));
+
+        public static double DistanceSquared(Point3D p1, Point3D p2)
+        {
+            double dx = p1.X - p2.X, dy = p1.Y - p2.Y, dz = p1.Z - p2.Z;
+            return dx * dx + dy * dy + dz * dz;
+        }
+
+        public static Point3D MidPoint(Point3D p1, Point3D p2) => new Point3D((p1.X + p2.X) / 2, (p1.Y + p2.Y) / 2, (p1.Z + p2.Z) / 2);
+
+        /// <summary>True when the two points are closer than the tolerance on every coordinate.</summary>
+        public static bool AreEqual(Point3D p1, Point3D p2, double tol = 1e-10)
+            => Math.Abs(p1.X - p2.X) <= tol && Math.Abs(p1.Y - p2.Y) <= tol && Math.Abs(p1.Z - p2.Z) <= tol;
+
+        /// <summary>Applies the transformation to this point.</summary>
+        public virtual void TransformBy(Transformation transformation)
+        {
+            double x = X, y = Y, z = Z;
+            var m = transformation.Matrix;
+            double w = m[3, 0] * x + m[3, 1] * y + m[3, 2] * z + m[3, 3];
+            if (w == 0) w = 1;
+            X = (m[0, 0] * x + m[0, 1] * y + m[0, 2] * z + m[0, 3]) / w;
+            Y = (m[1, 0] * x + m[1, 1] * y + m[1, 2] * z + m[1, 3]) / w;
+            Z = (m[2, 0] * x + m[2, 1] * y + m[2, 2] * z + m[2, 3]) / w;
+        }
+
+        /// <summary>Projects the point onto the plane and returns its 2D coordinates there.</summary>
+        public Point2D ProjectTo(Plane plane) => plane.Project(this);
+
+        /// <summary>True when the point lies on the curve within the tolerance.</summary>
+        public bool IsOnCurve(Eyeshot.Entities.ICurve curve, double tolerance)
+        {
+            return curve.ClosestPointTo(this, out double t) && DistanceTo(curve.PointAt(t)) <= tolerance;
+        }
+
+        public static Point3D operator +(Point3D p, Point3D q) => new Point3D(p.X + q.X, p.Y + q.Y, p.Z + q.Z);
+        public static Point3D operator +(Point3D p, Vector3D v) => new Point3D(p.X + v.X, p.Y + v.Y, p.Z + v.Z);
+        public static Vector3D operator -(Point3D p, Point3D q) => new Vector3D(p.X - q.X, p.Y - q.Y, p.Z - q.Z);
+        public static Point3D operator -(Point3D p, Vector3D v) => new Point3D(p.X - v.X, p.Y - v.Y, p.Z - v.Z);
+        public static Point3D operator -(Point3D p) => new Point3D(-p.X, -p.Y, -p.Z);
+        public static Point3D operator *(Point3D p, double d) => new Point3D(p.X * d, p.Y * d, p.Z * d);
+        public static Point3D operator *(double d, Point3D p) => new Point3D(p.X * d, p.Y * d, p.Z * d);
+        public static Point3D operator /(Point3D p, double d) => new Point3D(p.X / d, p.Y / d, p.Z / d);
+
+        public static bool operator ==(Point3D p, Point3D q)
+        {
+            if (ReferenceEquals(p, q)) return true;
+            if (p is null || q is null) return false;
+            return p.X == q.X && p.Y == q.Y && p.Z == q.Z;
+        }
+        public static bool operator !=(Point3D p, Point3D q) => !(p == q);
+
+        public bool Equals(Point3D other) => this == other;
+        public override bool Equals(object obj) => obj is Point3D p && GetType() == p.GetType() && this == p;
+        public override int GetHashCode() => X.GetHashCode() ^ (Y.GetHashCode() * 397) ^ (Z.GetHashCode() * 7919);
+
+        public override string ToString() => FormattableString.Invariant($"{X}, {Y}, {Z}");
+    }
+}

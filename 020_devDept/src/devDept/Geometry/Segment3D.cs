@@ -1,0 +1,72 @@
+using System;
+
+namespace devDept.Geometry
+{
+    /// <summary>A straight segment between two 3D points.</summary>
+    [Serializable]
+    public class Segment3D : ICloneable
+    {
+        public Point3D P0 { get; set; }
+        public Point3D P1 { get; set; }
+
+        public Segment3D() { P0 = new Point3D(); P1 = new Point3D(); }
+        public Segment3D(Point3D p0, Point3D p1) { P0 = p0; P1 = p1; }
+
+        public double Length => P0.DistanceTo(P1);
+        public Point3D MidPoint => Point3D.MidPoint(P0, P1);
+        public Vector3D Direction { get { var v = new Vector3D(P0, P1); v.Normalize(); return v; } }
+
+        /// <summary>The point at t in [0, 1] from P0 to P1.</summary>
+        public Point3D PointAt(double t) => new Point3D(P0.X + t * (P1.X - P0.X), P0.Y + t * (P1.Y - P0.Y), P0.Z + t * (P1.Z - P0.Z));
+
+        /// <summary>The parameter of the closest point on the infinite line through the segment.</summary>
+        public double Project(Point3D p)
+        {
+            var d = new Vector3D(P0, P1);
+            double l2 = d.LengthSquared;
+            return l2 == 0 ? 0 : Vector3D.Dot(new Vector3D(P0, p), d) / l2;
+        }
+
+        /// <summary>The closest point of the segment to <paramref name="p"/>.</summary>
+        public Point3D ClosestPointTo(Point3D p) => PointAt(Math.Max(0, Math.Min(1, Project(p))));
+
+        /// <summary>
+        /// The closest points between the two infinite lines through the segments, as parameters on each.
+        /// False when the lines are parallel.
+        /// </summary>
+        public static bool ClosestParameters(Segment3D a, Segment3D b, out double s, out double t)
+        {
+            var u = new Vector3D(a.P0, a.P1); var v = new Vector3D(b.P0, b.P1); var w = new Vector3D(b.P0, a.P0);
+            double aa = Vector3D.Dot(u, u), bb = Vector3D.Dot(u, v), cc = Vector3D.Dot(v, v), dd = Vector3D.Dot(u, w), ee = Vector3D.Dot(v, w);
+            double den = aa * cc - bb * bb;
+            s = t = 0;
+            if (Math.Abs(den) < 1e-20 * Math.Max(1, aa * cc)) return false;
+            s = (bb * ee - cc * dd) / den;
+            t = (aa * ee - bb * dd) / den;
+            return true;
+        }
+
+        /// <summary>The intersection point of two segments (within the tolerance), or null.</summary>
+        public Point3D IntersectWith(Segment3D other, double tolerance = 1e-6)
+        {
+            if (!ClosestParameters(this, other, out double s, out double t)) return null;
+            double e = 1e-12;
+            if (s < -e || s > 1 + e || t < -e || t > 1 + e) return null;
+            var p = PointAt(s); var q = other.PointAt(t);
+            return p.DistanceTo(q) <= tolerance ? p : null;
+        }
+
+        public static bool operator ==(Segment3D a, Segment3D b)
+        {
+            if (ReferenceEquals(a, b)) return true;
+            if (a is null || b is null) return false;
+            return a.P0 == b.P0 && a.P1 == b.P1;
+        }
+        public static bool operator !=(Segment3D a, Segment3D b) => !(a == b);
+        public override bool Equals(object obj) => obj is Segment3D s && this == s;
+        public override int GetHashCode() => P0.GetHashCode() ^ (P1.GetHashCode() * 31);
+
+        public object Clone() => new Segment3D((Point3D)P0.Clone(), (Point3D)P1.Clone());
+        public override string ToString() => $"{P0} - {P1}";
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace devDept.Geometry
+{
+    /// <summary>A translation.</summary>
+    [Serializable]
+    public class Translation : Transformation
+    {
+        public Translation(double dx, double dy, double dz) { Translation(dx, dy, dz); }
+        public Translation(double dx, double dy) { Translation(dx, dy, 0); }
+        public Translation(Vector3D vector) { Translation(vector); }
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+
+namespace devDept.Geometry
+{
+    /// <summary>
+    /// A vector in 3D space. A reference type: use <see cref="Clone"/> to copy it.
+    /// </summary>
+    [Serializable]
+    public class Vector3D : IVertex, ICloneable, IEquatable<Vector3D>
+    {
+        public double X { get; set; }
+        public double Y { get; set; }
+        public double Z { get; set; }
+
+        public Vector3D() { }
+        public Vector3D(double x, double y) { X = x; Y = y; }
+        public Vector3D(double x, double y, double z) { X = x; Y = y; Z = z; }
+        public Vector3D(double[] xyz) { X = xyz[0]; Y = xyz[1]; if (xyz.Length > 2) Z = xyz[2]; }
+        public Vector3D(Vector3D other) { X = other.X; Y = other.Y; Z = other.Z; }
+        /// <summary>The vector from <paramref name="from"/> to <paramref name="to"/>.</summary>
+        public Vector3D(Point3D from, Point3D to) { X = to.X - from.X; Y = to.Y - from.Y; Z = to.Z - from.Z; }
+        /// <summary>The unit normal of the plane through three points (right-hand rule).</summary>
+        public Vector3D(Point3D p1, Point3D p2, Point3D p3)
+        {
+            var n = Cross(new Vector3D(p1, p2), new Vector3D(p1, p3));
+            n.Normalize();
+            X = n.X; Y = n.Y; Z = n.Z;
+        }
+
+        public static Vector3D AxisX => new Vector3D(1, 0, 0);
+        public static Vector3D AxisY => new Vector3D(0, 1, 0);
+        public static Vector3D AxisZ => new Vector3D(0, 0, 1);
+        public static Vector3D AxisMinusX => new Vector3D(-1, 0, 0);
+        public static Vector3D AxisMinusY => new Vector3D(0, -1, 0);
+        public static Vector3D AxisMinusZ => new Vector3D(0, 0, -1);
+        public static Vector3D Zero => new Vector3D(0, 0, 0);
+
+        public double this[int index]
+        {
+            get { switch (index) { case 0: return X; case 1: return Y; case 2: return Z; default: throw new IndexOutOfRangeException(); } }
+            set { switch (index) { case 0: X = value; break; case 1: Y = value; break; case 2: Z = value; break; default: throw new IndexOutOfRangeException(); } }
+        }
+
+        public double Length => Math.Sqrt(X * X + Y * Y + Z * Z);
+        public double LengthSquared => X * X + Y * Y + Z * Z;
+        public bool IsZero => Math.Abs(X) < 1e-12 && Math.Abs(Y) < 1e-12 && Math.Abs(Z) < 1e-12;
+        public bool IsUnit => Math.Abs(Length - 1) < 1e-9;
+
+        /// <summary>The angle of the vector's projection on XY, counter-clockwise from X, in [0, 2π).</summary>
+        public double Angle
+        {
+            get
+            {
+                double a = Math.Atan2(Y, X);
+                return a < 0 ? a + 2 * Math.PI : a;
+            }
+        }
+
+        /// <summary>The angle between the vector and the XY plane, in radians (positive toward +Z).</summary>
+        public double AngleFromXY => Math.Atan2(Z, Math.Sqrt(X * X + Y * Y));
+        /// <summary>Same as <see cref="Angle"/>.</summary>
+        public double AngleInXY => Angle;
+
+        public Point3D AsPoint => new Point3D(X, Y, Z);
+
+        public object Clone() => new Vector3D(X, Y, Z);
+        public double[] ToArray() => new[] { X, Y, Z };
+
+        /// <summary>Makes the vector unit length; a zero vector stays zero. Returns false for a zero vector.</summary>
+        public bool Normalize()
+        {
+            double l = Length;
+            if (l == 0) return false;
+            X /= l; Y /= l; Z /= l;
+            return true;
+        }
+
+        public void Negate() { X = -X; Y = -Y; Z = -Z; }
+
+        /// <summary>Sets this vector to a unit vector perpendicular to <paramref name="v"/>.</summary>
+        public void PerpendicularTo(Vector3D v)
+        {
+            Vector3D r = Math.Abs(v.X) < 0.9 * v.Length ? Cross(AxisX, v) : Cross(AxisY, v);
+            r.Normalize();
+            X = r.X; Y = r.Y; Z = r.Z;
+        }
+
+        /// <summary>Applies the linear part of the transformation (no translation).</summary>
+        public void TransformBy(Transformation transformation)
+        {
+            var m = transformation.Matrix;
+            double x = X, y = Y, z = Z;
+            X = m[0, 0] * x + m[0, 1] * y + m[0, 2] * z;
+            Y = m[1, 0] * x + m[1, 1] * y + m[1, 2] * z;
+            Z = m[2, 0] * x + m[2, 1] * y + m[2, 2] * z;
+        }
+
+        public static Vector3D Cross(Vector3D a, Vector3D b)
+            => new Vector3D(a.Y * b.Z - a.Z * b.Y, a.Z * b.X - a.X * b.Z, a.X * b.Y - a.Y * b.X);
+        public static double Dot(Vector3D a, Vector3D b) => a.X * b.X + a.Y * b.Y + a.Z * b.Z;
+        public static Vector3D Subtract(Vector3D a, Vector3D b) => new Vector3D(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+        public static Vector3D Subtract(Point3D a, Point3D b) => new Vector3D(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+
+        /// <summary>The angle between two vectors, in [0, π].</summary>
+        public static double AngleBetween(Vector3D a, Vector3D b)
+        {
+            double l = a.Length * b.Length;
+            if (l == 0) return 0;
+            double c = Dot(a, b) / l;
+            return Math.Acos(Math.Max(-1, Math.Min(1, c)));
+        }
+
+        public static bool AreCoincident(Vector3D a, Vector3D b, double tol = 1e-10)
+            => Math.Abs(a.X - b.X) <= tol && Math.Abs(a.Y - b.Y) <= tol && Math.Abs(a.Z - b.Z) <= tol;
+        public static bool AreParallel(Vector3D a, Vector3D b, double tol = 1e-10)
+            => Cross(Unit(a), Unit(b)).Length <= tol;
+        public static bool AreOpposite(Vector3D a, Vector3D b, double tol = 1e-10)
+            => AreParallel(a, b, tol) && Dot(a, b) < 0;
+        public static bool AreOrthogonal(Vector3D a, Vector3D b, double tol = 1e-10)
+            => Math.Abs(Dot(Unit(a), Unit(b))) <= tol;
+
+        private static Vector3D Unit(Vector3D v)
+        {
+            var u = new Vector3D(v);
+            u.Normalize();
+            return u;
+        }
+
+        public static Vector3D operator +(Vector3D a, Vector3D b) => new Vector3D(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
+        public static Vector3D operator -(Vector3D a, Vector3D b) => new Vector3D(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
+        public static Vector3D operator -(Vector3D a) => new Vector3D(-a.X, -a.Y, -a.Z);
+        public static Vector3D operator *(Vector3D a, double d) => new Vector3D(a.X * d, a.Y * d, a.Z * d);
+        public static Vector3D operator *(double d, Vector3D a) => new Vector3D(a.X * d, a.Y * d, a.Z * d);
+        /// <summary>Dot product.</summary>
+        public static double operator *(Vector3D a, Vector3D b) => Dot(a, b);
+        public static Vector3D operator /(Vector3D a, double d) => new Vector3D(a.X / d, a.Y / d, a.Z / d);
+
+        public static bool operator ==(Vector3D a, Vector3D b)
+        {
+            if (ReferenceEquals(a, b)) return true;
+            if (a is null || b is null) return false;
+            return a.X == b.X && a.Y == b.Y && a.Z == b.Z;
+        }
+        public static bool operator !=(Vector3D a, Vector3D b) => !(a == b);
+
+        public bool Equals(Vector3D other) => this == other;
+        public override bool Equals(object obj) => obj is Vector3D v && this == v;
+        public override int GetHashCode() => X.GetHashCode() ^ (Y.GetHashCode() * 397) ^ (Z.GetHashCode() * 7919);
+        public override string ToString() => FormattableString.Invariant($"{X}, {Y}, {Z}");
+    }
+}
