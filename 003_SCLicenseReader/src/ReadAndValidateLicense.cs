@@ -173,17 +173,17 @@ namespace SC_LicenseReader
             }
         }
 
-        public static (bool, string) Validate(string appName)
+        public static (bool IsValid, string Reason, string LicensePath) Validate(string appName)
         {
             string filePath = GetOrCreateLicensePath(appName);
             if (filePath == null)
             {
-                return (false, "No valid License was found");
+                return (false, "No valid License was found", filePath);
             }
 
             if (!File.Exists(filePath))
             {
-                return (false, "License file not found.");
+                return (false, "License file not found.", filePath);
             }
 
             try
@@ -193,14 +193,14 @@ namespace SC_LicenseReader
 
                     if (keydata.islicense == Constants.PROT_ISLICENSE && keydata.int2 - Constants.INT2_VAL == Constants.CDUMMY1_VAL)
                     {
-                        return (true, "License is valid.");
+                        return (true, "License is valid.", filePath);
                     }                
-                return (false, "No valid License was found");
+                return (false, "No valid License was found", filePath);
             }
             catch (Exception ex)
             {
                 Console.WriteLine($"Exception occurred: {ex.Message}");
-                return (false, $"Exception occurred: {ex.Message}");
+                return (false, $"Exception occurred: {ex.Message}", filePath);
             }
         }
     }
