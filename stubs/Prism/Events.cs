@@ -1,0 +1,71 @@
+// Stand-in for the event-aggregation part of the MVVM framework the engine libraries use
+// (not served by the NuGet proxy): an aggregator that hands out one event object per type,
+// and events that call their subscribers when published. Written from the callers in 007.
+using System;
+using System.Collections.Generic;
+
+namespace Prism.Events
+{
+    public interface IEventAggregator
+    {
+        TEventType GetEvent<TEventType>() where TEventType : EventBase, new();
+    }
+
+    public class EventAggregator : IEventAggregator
+    {
+        private readonly Dictionary<Type, EventBase> _events = new Dictionary<Type, EventBase>();
+
+        public TEventType GetEvent<TEventType>() where TEventType : EventBase, new()
+        {
+            lock (_events)
+            {
+                if (!_events.TryGetValue(typeof(TEventType), out EventBase existing))
+                {
+                    existing = new TEventType();
+                    _events[typeof(TEventType)] = existing;
+                }
+                return (TEventType)existing;
+            }
+        }
+    }
+
+    public abstract class EventBase
+    {
+    }
+
+    /// <summary>An event without a payload.</summary>
+    public class PubSubEvent : EventBase
+    {
+        private readonly List<Action> _subscribers = new List<Action>();
+
+        public void Subscribe(Action action)
+        {
+            lock (_subscribers) _subscribers.Add(action);
+        }
+
+        public void Publish()
+        {
+            Action[] current;
+            lock (_subscribers) current = _subscribers.ToArray();
+            foreach (Action action in current) action();
+        }
+    }
+
+    /// <summary>An event carrying a payload of type <typeparamref name="TPayload"/>.</summary>
+    public class PubSubEvent<TPayload> : EventBase
+    {
+        private readonly List<Action<TPayload>> _subscribers = new List<Action<TPayload>>();
+
+        public void Subscribe(Action<TPayload> action)
+        {
+            lock (_subscribers) _subscribers.Add(action);
+        }
+
+        public void Publish(TPayload payload)
+        {
+            Action<TPayload>[] current;
+            lock (_subscribers) current = _subscribers.ToArray();
+            foreach (Action<TPayload> action in current) action(payload);
+        }
+    }
+}
