@@ -1,4 +1,3 @@
-using C1.Util.Licensing;
 using C1.Win.Ribbon;
 using ClassLibrary_GM3D;
 using ClassLibrary_Stratigrafia3D;

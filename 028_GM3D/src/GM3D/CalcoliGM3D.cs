@@ -1,4 +1,3 @@
-using C1.Win.Themes;
 using ClassLibrary_Stratigrafia3D;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;

@@ -13,7 +13,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using C1.Win.Ribbon;
-using C1.Win.Themes;
 using Microsoft.VisualBasic;
 using Newtonsoft.Json;
 using devDept.Eyeshot;

@@ -7,8 +7,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using C1.Win.Foundation;
-using C1.Win.Themes;
 using C1.Win.Ribbon;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;

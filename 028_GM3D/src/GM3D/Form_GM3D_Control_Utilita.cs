@@ -1,5 +1,4 @@
 using C1.Win.Ribbon;
-using C1.Win.Themes;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
