@@ -2,7 +2,7 @@ using devDept.Eyeshot.Entities;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using devDept.Geometry;
-using SCLReader;
+using SC_LicenseReader;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -714,9 +714,9 @@ namespace NestingPrototype
 
                         result = new NestingVariant
                             (
-                                description: $"Util: {(nesting.Context.MaterialUtilization*100).ToString("0.00") + "% Parts: " + nesting.Context.PlacedPartsCount.ToString() + " Sheets: " + nesting.Context.Sheets.Count().ToString()}",
-                                sheets: nesting.Context.Sheets,
-                                polygons: nesting.Context.Polygons
+                                _nestingName: $"Util: {(nesting.Context.MaterialUtilization*100).ToString("0.00") + "% Parts: " + nesting.Context.PlacedPartsCount.ToString() + " Sheets: " + nesting.Context.Sheets.Count().ToString()}",
+                                _sheets: nesting.Context.Sheets,
+                                _polygons: nesting.Context.Polygons
                             );
 
                         NestingVariants.Add(result);

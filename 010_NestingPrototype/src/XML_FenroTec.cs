@@ -275,7 +275,7 @@ namespace NestingPrototype
                             }
 
                             // Return Values
-                            lstCentersWithClosestPt.TryAdd(ptToCompare, (closestPointInfo.Item1, closestPointInfo.Item2));
+                            if (!lstCentersWithClosestPt.ContainsKey(ptToCompare)) lstCentersWithClosestPt.Add(ptToCompare, (closestPointInfo.Item1, closestPointInfo.Item2));
                         }
 
                         // Create Lead Loops from Centers and Closest Points
