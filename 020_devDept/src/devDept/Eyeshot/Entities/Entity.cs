@@ -117,12 +117,8 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        /// <summary>The points that bound the entity; a curve gives enough points of itself for its box.</summary>
-        protected virtual IEnumerable<Point3D> GetBoundingPoints()
-        {
-            if (_vertices == null || _vertices.Length == 0) Regen(0.01);
-            return _vertices ?? new Point3D[0];
-        }
+        /// <summary>The points that bound the entity (its vertices).</summary>
+        protected virtual IEnumerable<Point3D> GetBoundingPoints() => _vertices ?? new Point3D[0];
 
         /// <summary>Computes the axis-aligned bounding box of the entity (nulls when it has no points).</summary>
         protected internal virtual void GetBoundingBox(out Point3D min, out Point3D max)

@@ -1,0 +1,110 @@
+using System;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>
+    /// A circular arc: the part of a circle between two angles, counter-clockwise about the plane's
+    /// normal (<see cref="Circle.Domain"/> = [start angle, end angle], end greater than start).
+    /// </summary>
+    [Serializable]
+    public class Arc : Circle
+    {
+        private double _start, _end;
+
+        /// <summary>An arc on the XY plane about <paramref name="center"/>, from <paramref name="startAngle"/> to <paramref name="endAngle"/> (radians; taken in increasing order).</summary>
+        public Arc(Point3D center, double radius, double startAngle, double endAngle) : this(Plane.XY, center, radius, startAngle, endAngle) { }
+
+        /// <summary>An arc on a plane through <paramref name="center"/> parallel to <paramref name="plane"/>, angles in increasing order.</summary>
+        public Arc(Plane plane, Point3D center, double radius, double startAngle, double endAngle) : base(plane, center, 0)
+        {
+            if (endAngle < startAngle) { double t = startAngle; startAngle = endAngle; endAngle = t; }
+            _start = startAngle; _end = endAngle;
+            Radius = radius;
+        }
+
+        /// <summary>An arc on the XY plane about <paramref name="center"/>, counter-clockwise from the start point to the end point's direction.</summary>
+        public Arc(Point3D center, Point3D start, Point3D end) : this(Plane.XY, center, start, end) { }
+
+        /// <summary>An arc on a plane through <paramref name="center"/> parallel to <paramref name="plane"/>, counter-clockwise from the start point to the end point's direction.</summary>
+        public Arc(Plane plane, Point3D center, Point3D start, Point3D end) : base(plane, center, 0)
+        {
+            var s = Plane.Project(start); var e = Plane.Project(end);
+            _start = Math.Atan2(s.Y, s.X);
+            _end = Math.Atan2(e.Y, e.X);
+            while (_end <= _start + 1e-12) _end += 2 * Math.PI;
+            Radius = Math.Sqrt(s.X * s.X + s.Y * s.Y);
+        }
+
+        /// <summary>As <see cref="Arc(Plane, Point3D, Point3D, Point3D)"/> with the points in the plane's coordinates.</summary>
+        public Arc(Plane plane, Point2D center, Point2D start, Point2D end) : this(plane, plane.PointAt(center), plane.PointAt(start), plane.PointAt(end)) { }
+
+        /// <summary>
+        /// The arc through three points, from <paramref name="first"/> through <paramref name="mid"/>
+        /// to <paramref name="last"/>; with <paramref name="flip"/> the other arc of the same circle
+        /// between the first and the last point.
+        /// </summary>
+        public Arc(Plane plane, Point3D first, Point3D mid, Point3D last, bool flip) : base(plane, CircumCenter(plane, first, mid, last), 0)
+        {
+            var a = Plane.Project(first); var m = Plane.Project(mid); var b = Plane.Project(last);
+            double aa = Math.Atan2(a.Y, a.X), am = Math.Atan2(m.Y, m.X), ab = Math.Atan2(b.Y, b.X);
+            double twoPi = 2 * Math.PI;
+            double toMid = ((am - aa) % twoPi + twoPi) % twoPi, toLast = ((ab - aa) % twoPi + twoPi) % twoPi;
+            bool ccw = toMid < toLast;
+            if (flip) ccw = !ccw;
+            if (ccw) { _start = aa; _end = aa + toLast; }
+            else
+            {
+                // Clockwise from first to last: the arc is the counter-clockwise one from last to first.
+                var p = (Plane)Plane.Clone(); p.Flip(); Plane = p;
+                var a2 = Plane.Project(first); var b2 = Plane.Project(last);
+                _start = Math.Atan2(a2.Y, a2.X);
+                _end = Math.Atan2(b2.Y, b2.X);
+                while (_end <= _start + 1e-12) _end += twoPi;
+            }
+            Radius = Math.Sqrt(a.X * a.X + a.Y * a.Y);
+        }
+
+        protected Arc(Arc another) : base(another)
+        {
+            _start = another._start; _end = another._end;
+        }
+
+        private static Point3D CircumCenter(Plane plane, Point3D p1, Point3D p2, Point3D p3)
+        {
+            var a = plane.Project(p1); var b = plane.Project(p2); var c = plane.Project(p3);
+            double d = 2 * (a.X * (b.Y - c.Y) + b.X * (c.Y - a.Y) + c.X * (a.Y - b.Y));
+            if (Math.Abs(d) < 1e-300) throw new ArgumentException("The three points are aligned.");
+            double a2 = a.X * a.X + a.Y * a.Y, b2 = b.X * b.X + b.Y * b.Y, c2 = c.X * c.X + c.Y * c.Y;
+            double ux = (a2 * (b.Y - c.Y) + b2 * (c.Y - a.Y) + c2 * (a.Y - b.Y)) / d;
+            double uy = (a2 * (c.X - b.X) + b2 * (a.X - c.X) + c2 * (b.X - a.X)) / d;
+            return plane.PointAt(ux, uy);
+        }
+
+        public override Interval Domain => new Interval(_start, _end);
+        public override bool IsClosed => false;
+
+        /// <summary>The angle the arc spans, in radians.</summary>
+        public double AngleInRadians => _end - _start;
+
+        public Point3D MidPoint => PointAt((_start + _end) / 2);
+
+        public override void Reverse()
+        {
+            // The flipped plane sees the angles mirrored: a becomes -a.
+            double s = _start, e = _end;
+            _start = -e; _end = -s;
+            base.Reverse();
+        }
+
+        public override bool SubCurve(double t0, double t1, out ICurve subCurve)
+        {
+            subCurve = null;
+            if (Math.Abs(t1 - t0) < 1e-12) return false;
+            subCurve = new Arc(Plane, Center, Radius, Math.Min(t0, t1), Math.Max(t0, t1));
+            return true;
+        }
+
+        public override object Clone() => new Arc(this);
+    }
+}

@@ -1,0 +1,295 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>
+    /// The shared algorithms of the curves: a curve seen as straight segments and circular arcs
+    /// (for exact intersections), tessellation by length, closest points.
+    /// </summary>
+    internal static class CurveGeometry
+    {
+        internal const double DefaultTolerance = 1e-9;
+
+        /// <summary>A straight piece or a circular piece of a curve, with the curve's own parameter range.</summary>
+        internal sealed class Piece
+        {
+            public Segment3D Segment;               // straight piece
+            public Plane Plane; public double Radius; public double A0, A1;  // circular piece (angles in Plane)
+            public double T0, T1;                    // the range of the owner curve's parameter
+            public bool IsArc => Segment == null;
+
+            public Point3D ArcPoint(double angle) => Plane.PointAt(Radius * Math.Cos(angle), Radius * Math.Sin(angle));
+        }
+
+        /// <summary>The straight and circular pieces of a curve; other curves are split into short segments.</summary>
+        internal static IEnumerable<Piece> Pieces(ICurve curve)
+        {
+            switch (curve)
+            {
+                case Line l:
+                    yield return new Piece { Segment = new Segment3D(l.StartPoint, l.EndPoint), T0 = l.Domain.Low, T1 = l.Domain.High };
+                    break;
+                case Arc a:
+                    yield return new Piece { Plane = a.Plane, Radius = a.Radius, A0 = a.Domain.Low, A1 = a.Domain.High, T0 = a.Domain.Low, T1 = a.Domain.High };
+                    break;
+                case Circle c:
+                    yield return new Piece { Plane = c.Plane, Radius = c.Radius, A0 = 0, A1 = 2 * Math.PI, T0 = 0, T1 = 2 * Math.PI };
+                    break;
+                case LinearPath p:
+                    for (int i = 0; i + 1 < p.Vertices.Length; i++)
+                        yield return new Piece { Segment = new Segment3D(p.Vertices[i], p.Vertices[i + 1]), T0 = i, T1 = i + 1 };
+                    break;
+                case CompositeCurve cc:
+                    double offset = 0;
+                    foreach (var sub in cc.CurveList)
+                    {
+                        double len = sub.Domain.Length;
+                        foreach (var piece in Pieces(sub))
+                        {
+                            piece.T0 = offset + piece.T0 - sub.Domain.Low;
+                            piece.T1 = offset + piece.T1 - sub.Domain.Low;
+                            yield return piece;
+                        }
+                        offset += len;
+                    }
+                    break;
+                default:
+                    var pts = curve.GetPointsByChordalError(1e-3);
+                    var d = curve.Domain;
+                    for (int i = 0; i + 1 < pts.Length; i++)
+                        yield return new Piece { Segment = new Segment3D(pts[i], pts[i + 1]), T0 = d.ParameterAt((double)i / (pts.Length - 1)), T1 = d.ParameterAt((double)(i + 1) / (pts.Length - 1)) };
+                    break;
+            }
+        }
+
+        /// <summary>The points where two curves meet, ordered along the first one.</summary>
+        internal static Point3D[] Intersect(ICurve a, ICurve b, double tolerance, bool ignoreZ)
+        {
+            if (tolerance <= 0) tolerance = DefaultTolerance;
+            var found = new List<(double t, Point3D p)>();
+            var pb = Pieces(b).ToList();
+            foreach (var x in Pieces(a))
+                foreach (var y in pb)
+                    foreach (var (t, p) in IntersectPieces(Flat(x, ignoreZ), Flat(y, ignoreZ), tolerance))
+                        if (!found.Any(f => f.p.DistanceTo(p) <= Math.Max(tolerance, 1e-9))) found.Add((t, p));
+            return found.OrderBy(f => f.t).Select(f => f.p).ToArray();
+        }
+
+        private static Piece Flat(Piece p, bool ignoreZ)
+        {
+            if (!ignoreZ) return p;
+            if (!p.IsArc)
+                return new Piece { Segment = new Segment3D(new Point3D(p.Segment.P0.X, p.Segment.P0.Y), new Point3D(p.Segment.P1.X, p.Segment.P1.Y)), T0 = p.T0, T1 = p.T1 };
+            if (Math.Abs(Math.Abs(p.Plane.AxisZ.Z) - 1) > 1e-9) return p; // a tilted circle is not flattened
+            var pl = (Plane)p.Plane.Clone();
+            pl.Origin = new Point3D(pl.Origin.X, pl.Origin.Y, 0);
+            return new Piece { Plane = pl, Radius = p.Radius, A0 = p.A0, A1 = p.A1, T0 = p.T0, T1 = p.T1 };
+        }
+
+        private static double Map(Piece p, double local) => p.T0 + local * (p.T1 - p.T0);
+
+        private static IEnumerable<(double, Point3D)> IntersectPieces(Piece x, Piece y, double tol)
+        {
+            if (!x.IsArc && !y.IsArc)
+            {
+                var s = x.Segment; var u = y.Segment;
+                if (Segment3D.ClosestParameters(s, u, out double ps, out double pu))
+                {
+                    double e = tol / Math.Max(s.Length, 1e-300), f = tol / Math.Max(u.Length, 1e-300);
+                    if (ps >= -e && ps <= 1 + e && pu >= -f && pu <= 1 + f)
+                    {
+                        ps = Math.Max(0, Math.Min(1, ps)); pu = Math.Max(0, Math.Min(1, pu));
+                        var p = s.PointAt(ps);
+                        if (p.DistanceTo(u.PointAt(pu)) <= Math.Max(tol, 1e-9 * (1 + s.Length))) yield return (Map(x, ps), p);
+                    }
+                }
+                else
+                {
+                    // Parallel: only collinear overlaps meet; give the ends of the common part.
+                    foreach (var q in new[] { u.P0, u.P1 })
+                    {
+                        double t = s.Project(q);
+                        if (t >= 0 && t <= 1 && s.PointAt(t).DistanceTo(q) <= Math.Max(tol, 1e-9)) yield return (Map(x, t), (Point3D)q.Clone());
+                    }
+                    foreach (var (q, t) in new[] { (s.P0, 0.0), (s.P1, 1.0) })
+                    {
+                        double tu = u.Project(q);
+                        if (tu > 0 && tu < 1 && u.PointAt(tu).DistanceTo(q) <= Math.Max(tol, 1e-9)) yield return (Map(x, t), (Point3D)q.Clone());
+                    }
+                }
+                yield break;
+            }
+            if (x.IsArc && !y.IsArc)
+            {
+                foreach (var (angle, segT, p) in SegmentArc(y, x, tol))
+                    yield return (Map(x, (angle - x.A0) / (x.A1 - x.A0)), p);
+                yield break;
+            }
+            if (!x.IsArc && y.IsArc)
+            {
+                foreach (var (angle, segT, p) in SegmentArc(x, y, tol))
+                    yield return (Map(x, segT), p);
+                yield break;
+            }
+            foreach (var (a1, p) in ArcArc(x, y, tol))
+                yield return (Map(x, (a1 - x.A0) / (x.A1 - x.A0)), p);
+        }
+
+        /// <summary>The angle normalized into the arc's range, or NaN when it is outside.</summary>
+        internal static double InRange(double angle, double a0, double a1, double tolAngle)
+        {
+            double twoPi = 2 * Math.PI;
+            double a = angle;
+            while (a < a0 - tolAngle) a += twoPi;
+            while (a > a0 + twoPi - tolAngle) a -= twoPi;
+            if (a <= a1 + tolAngle) return Math.Min(Math.Max(a, a0), a1);
+            // Near the start from the other side.
+            if (Math.Abs(a - twoPi - a0) <= tolAngle) return a0;
+            return double.NaN;
+        }
+
+        private static IEnumerable<(double angle, double segT, Point3D p)> SegmentArc(Piece seg, Piece arc, double tol)
+        {
+            var s = seg.Segment; var pl = arc.Plane;
+            double d0 = pl.DistanceTo(s.P0), d1 = pl.DistanceTo(s.P1);
+            var hits = new List<double>();
+            if (Math.Abs(d0) <= tol && Math.Abs(d1) <= tol)
+            {
+                // In the arc's plane: solve |P0 + t (P1 - P0) - C| = r in plane coordinates.
+                var a = pl.Project(s.P0); var b = pl.Project(s.P1);
+                double dx = b.X - a.X, dy = b.Y - a.Y;
+                double A = dx * dx + dy * dy, B = 2 * (a.X * dx + a.Y * dy), C = a.X * a.X + a.Y * a.Y - arc.Radius * arc.Radius;
+                if (A == 0) yield break;
+                double disc = B * B - 4 * A * C;
+                double l = Math.Sqrt(A);
+                if (disc < 0 && disc > -4 * A * 2 * arc.Radius * tol) disc = 0;
+                if (disc < 0) yield break;
+                double sq = Math.Sqrt(disc);
+                hits.Add((-B - sq) / (2 * A));
+                if (sq > 0) hits.Add((-B + sq) / (2 * A));
+                foreach (double t in hits)
+                {
+                    double e = tol / l;
+                    if (t < -e || t > 1 + e) continue;
+                    double tt = Math.Max(0, Math.Min(1, t));
+                    var q = new Point2D(a.X + tt * dx, a.Y + tt * dy);
+                    double ang = InRange(Math.Atan2(q.Y, q.X), arc.A0, arc.A1, tol / arc.Radius);
+                    if (double.IsNaN(ang)) continue;
+                    yield return (ang, tt, s.PointAt(tt));
+                }
+                yield break;
+            }
+            if (d0 * d1 > 0 || d0 == d1) yield break;
+            // Crossing the plane: one candidate point.
+            double tc = d0 / (d0 - d1);
+            var pc = s.PointAt(tc);
+            var uv = pl.Project(pc);
+            if (Math.Abs(Math.Sqrt(uv.X * uv.X + uv.Y * uv.Y) - arc.Radius) > Math.Max(tol, 1e-9)) yield break;
+            double angle = InRange(Math.Atan2(uv.Y, uv.X), arc.A0, arc.A1, tol / arc.Radius);
+            if (!double.IsNaN(angle)) yield return (angle, tc, pc);
+        }
+
+        private static IEnumerable<(double, Point3D)> ArcArc(Piece x, Piece y, double tol)
+        {
+            var pl = x.Plane;
+            if (!Vector3D.AreParallel(pl.AxisZ, y.Plane.AxisZ, 1e-9) || Math.Abs(pl.DistanceTo(y.Plane.Origin)) > tol) yield break;
+            var c2 = pl.Project(y.Plane.Origin);
+            double d = Math.Sqrt(c2.X * c2.X + c2.Y * c2.Y), r1 = x.Radius, r2 = y.Radius;
+            if (d < 1e-12 || d > r1 + r2 + tol || d < Math.Abs(r1 - r2) - tol) yield break;
+            double a = (d * d + r1 * r1 - r2 * r2) / (2 * d);
+            double h2 = r1 * r1 - a * a;
+            double h = h2 > 0 ? Math.Sqrt(h2) : 0;
+            double ux = c2.X / d, uy = c2.Y / d;
+            var cand = new List<Point2D> { new Point2D(a * ux - h * uy, a * uy + h * ux) };
+            if (h > 0) cand.Add(new Point2D(a * ux + h * uy, a * uy - h * ux));
+            foreach (var q in cand)
+            {
+                var p = pl.PointAt(q);
+                double a1 = InRange(Math.Atan2(q.Y, q.X), x.A0, x.A1, tol / r1);
+                var q2 = y.Plane.Project(p);
+                double a2 = InRange(Math.Atan2(q2.Y, q2.X), y.A0, y.A1, tol / r2);
+                if (!double.IsNaN(a1) && !double.IsNaN(a2)) yield return (a1, p);
+            }
+        }
+
+        /// <summary>Points along a tessellated curve every <paramref name="length"/>, the first and last included.</summary>
+        internal static Point3D[] PointsByLength(Point3D[] polyline, double length)
+        {
+            var result = new List<Point3D>();
+            if (polyline.Length == 0) return result.ToArray();
+            result.Add((Point3D)polyline[0].Clone());
+            if (length <= 0) { result.Add((Point3D)polyline[polyline.Length - 1].Clone()); return result.ToArray(); }
+            double carried = 0;
+            for (int i = 0; i + 1 < polyline.Length; i++)
+            {
+                var a = polyline[i]; var b = polyline[i + 1];
+                double seg = a.DistanceTo(b), pos = length - carried;
+                while (pos < seg - 1e-12)
+                {
+                    double t = pos / seg;
+                    result.Add(new Point3D(a.X + t * (b.X - a.X), a.Y + t * (b.Y - a.Y), a.Z + t * (b.Z - a.Z)));
+                    pos += length;
+                }
+                carried = seg - (pos - length);
+            }
+            var last = polyline[polyline.Length - 1];
+            if (result[result.Count - 1].DistanceTo(last) > 1e-9) result.Add((Point3D)last.Clone());
+            return result.ToArray();
+        }
+
+        internal static double PolylineLength(IList<Point3D> pts)
+        {
+            double l = 0;
+            for (int i = 0; i + 1 < pts.Count; i++) l += pts[i].DistanceTo(pts[i + 1]);
+            return l;
+        }
+
+        /// <summary>The parameter of the point of the curve closest to <paramref name="point"/>, through its pieces.</summary>
+        internal static bool ClosestPoint(ICurve curve, Point3D point, out double t)
+        {
+            t = 0;
+            double best = double.MaxValue;
+            bool any = false;
+            foreach (var piece in Pieces(curve))
+            {
+                double local; Point3D q;
+                if (!piece.IsArc)
+                {
+                    local = Math.Max(0, Math.Min(1, piece.Segment.Project(point)));
+                    q = piece.Segment.PointAt(local);
+                }
+                else
+                {
+                    var uv = piece.Plane.Project(point);
+                    double ang = Math.Atan2(uv.Y, uv.X);
+                    double inr = InRange(ang, piece.A0, piece.A1, 0);
+                    if (double.IsNaN(inr))
+                    {
+                        var p0 = piece.ArcPoint(piece.A0); var p1 = piece.ArcPoint(piece.A1);
+                        inr = p0.DistanceTo(point) <= p1.DistanceTo(point) ? piece.A0 : piece.A1;
+                    }
+                    local = (inr - piece.A0) / (piece.A1 - piece.A0);
+                    q = piece.ArcPoint(inr);
+                }
+                double dist = q.DistanceTo(point);
+                if (dist < best) { best = dist; t = piece.T0 + local * (piece.T1 - piece.T0); any = true; }
+            }
+            return any;
+        }
+
+        /// <summary>Shoelace area of a closed polygon given in plane coordinates (positive when counter-clockwise).</summary>
+        internal static double SignedArea(IList<Point2D> pts)
+        {
+            double a = 0;
+            for (int i = 0; i < pts.Count; i++)
+            {
+                var p = pts[i]; var q = pts[(i + 1) % pts.Count];
+                a += p.X * q.Y - q.X * p.Y;
+            }
+            return a / 2;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>A straight segment. Its parameter runs from 0 at the start to the length at the end.</summary>
+    [Serializable]
+    public class Line : Entity, ICurve
+    {
+        public Line(Point3D start, Point3D end) : base(entityNatureType.Wire)
+        {
+            _vertices = new[] { start, end };
+        }
+
+        public Line(double x1, double y1, double x2, double y2) : this(new Point3D(x1, y1), new Point3D(x2, y2)) { }
+        public Line(double x1, double y1, double z1, double x2, double y2, double z2) : this(new Point3D(x1, y1, z1), new Point3D(x2, y2, z2)) { }
+        /// <summary>A segment between two points given in a plane's coordinates.</summary>
+        public Line(Plane plane, Point2D start, Point2D end) : this(plane.PointAt(start), plane.PointAt(end)) { }
+        public Line(Plane plane, double x1, double y1, double x2, double y2) : this(plane.PointAt(x1, y1), plane.PointAt(x2, y2)) { }
+
+        protected Line(Line another) : base(another)
+        {
+            _vertices = new[] { (Point3D)another.StartPoint.Clone(), (Point3D)another.EndPoint.Clone() };
+        }
+
+        public Point3D StartPoint { get => _vertices[0]; set { _vertices[0] = value; RegenMode = regenType.RegenAndCompile; } }
+        public Point3D EndPoint { get => _vertices[1]; set { _vertices[1] = value; RegenMode = regenType.RegenAndCompile; } }
+        public Point3D MidPoint => Point3D.MidPoint(StartPoint, EndPoint);
+
+        /// <summary>The unit vector from start to end.</summary>
+        public Vector3D Direction { get { var v = new Vector3D(StartPoint, EndPoint); v.Normalize(); return v; } }
+
+        public Vector3D StartTangent => Direction;
+        public Vector3D EndTangent => Direction;
+        public Interval Domain => new Interval(0, Length());
+        public bool IsClosed => false;
+
+        public double Length() => StartPoint.DistanceTo(EndPoint);
+
+        public Point3D PointAt(double t)
+        {
+            var d = Direction;
+            return new Point3D(StartPoint.X + t * d.X, StartPoint.Y + t * d.Y, StartPoint.Z + t * d.Z);
+        }
+
+        public Vector3D TangentAt(double t) => Direction;
+
+        public bool ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
+
+        public void Reverse()
+        {
+            _vertices = new[] { EndPoint, StartPoint };
+            RegenMode = regenType.RegenAndCompile;
+        }
+
+        public bool SubCurve(double t0, double t1, out ICurve subCurve)
+        {
+            subCurve = null;
+            if (Math.Abs(t1 - t0) < 1e-12) return false;
+            subCurve = new Line(PointAt(t0), PointAt(t1));
+            return true;
+        }
+
+        public ICurve[] GetIndividualCurves() => new ICurve[] { this };
+        public Point3D[] GetPointsByLength(double length) => CurveGeometry.PointsByLength(_vertices, length);
+        public Point3D[] GetPointsByChordalError(double chordalError) => new[] { (Point3D)StartPoint.Clone(), (Point3D)EndPoint.Clone() };
+
+        /// <summary>The points where this line meets another curve, ordered from the start.</summary>
+        public Point3D[] IntersectWith(ICurve other) => CurveGeometry.Intersect(this, other, 0, false);
+        public Point3D[] IntersectWith(ICurve other, double tolerance) => CurveGeometry.Intersect(this, other, tolerance, false);
+        /// <summary>As <see cref="IntersectWith(ICurve)"/>; with <paramref name="ignoreZ"/> both curves are looked at from above (on XY).</summary>
+        public Point3D[] IntersectWith(ICurve other, double tolerance, bool ignoreZ) => CurveGeometry.Intersect(this, other, tolerance, ignoreZ);
+
+        public override object Clone() => new Line(this);
+        public override string ToString() => $"Line {StartPoint} - {EndPoint}";
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>
+    /// A polyline through its <see cref="Entity.Vertices"/>. It is closed when its last vertex is its
+    /// first. Its parameter runs from 0 at the first vertex to n-1 at the last, one unit a segment.
+    /// </summary>
+    [Serializable]
+    public class LinearPath : Entity, ICurve
+    {
+        public LinearPath() : base(entityNatureType.Wire) { }
+
+        public LinearPath(params Point3D[] points) : base(entityNatureType.Wire)
+        {
+            _vertices = points ?? new Point3D[0];
+        }
+
+        public LinearPath(IList<Point3D> points) : this(points?.ToArray()) { }
+
+        public LinearPath(params Point2D[] points) : this(points.Select(p => new Point3D(p.X, p.Y)).ToArray()) { }
+
+        /// <summary>A polyline through points given in a plane's coordinates.</summary>
+        public LinearPath(Plane plane, params Point2D[] points) : this(points.Select(p => plane.PointAt(p)).ToArray()) { }
+
+        /// <summary>The closed rectangle of the given size with its first corner at (x, y).</summary>
+        public LinearPath(double x, double y, double width, double height)
+            : this(Plane.XY, x, y, width, height) { }
+
+        /// <summary>The closed rectangle of the given size with its first corner at (x, y) in the plane.</summary>
+        public LinearPath(Plane plane, double x, double y, double width, double height)
+            : this(plane.PointAt(x, y), plane.PointAt(x + width, y), plane.PointAt(x + width, y + height), plane.PointAt(x, y + height), plane.PointAt(x, y)) { }
+
+        protected LinearPath(LinearPath another) : base(another)
+        {
+            _vertices = another._vertices.Select(p => (Point3D)p.Clone()).ToArray();
+        }
+
+        public Point3D StartPoint => _vertices.Length > 0 ? _vertices[0] : null;
+        public Point3D EndPoint => _vertices.Length > 0 ? _vertices[_vertices.Length - 1] : null;
+
+        public Vector3D StartTangent => TangentAt(Domain.Low);
+        public Vector3D EndTangent => TangentAt(Domain.High);
+        public Interval Domain => new Interval(0, Math.Max(0, _vertices.Length - 1));
+        public bool IsClosed => _vertices.Length > 2 && Point3D.AreEqual(_vertices[0], _vertices[_vertices.Length - 1], 1e-9);
+
+        public double Length() => CurveGeometry.PolylineLength(_vertices);
+
+        public Point3D PointAt(double t)
+        {
+            int n = _vertices.Length;
+            if (n == 1) return (Point3D)_vertices[0].Clone();
+            int i = (int)Math.Floor(t);
+            i = Math.Max(0, Math.Min(n - 2, i));
+            double f = t - i;
+            var a = _vertices[i]; var b = _vertices[i + 1];
+            return new Point3D(a.X + f * (b.X - a.X), a.Y + f * (b.Y - a.Y), a.Z + f * (b.Z - a.Z));
+        }
+
+        public Vector3D TangentAt(double t)
+        {
+            int n = _vertices.Length;
+            int i = Math.Max(0, Math.Min(n - 2, (int)Math.Floor(t)));
+            var v = new Vector3D(_vertices[i], _vertices[i + 1]);
+            v.Normalize();
+            return v;
+        }
+
+        public bool ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
+
+        public void Reverse()
+        {
+            Array.Reverse(_vertices);
+            RegenMode = regenType.RegenAndCompile;
+        }
+
+        public bool SubCurve(double t0, double t1, out ICurve subCurve)
+        {
+            subCurve = null;
+            if (Math.Abs(t1 - t0) < 1e-12) return false;
+            double lo = Math.Min(t0, t1), hi = Math.Max(t0, t1);
+            var pts = new List<Point3D> { PointAt(lo) };
+            for (int i = (int)Math.Floor(lo) + 1; i < hi; i++) pts.Add((Point3D)_vertices[i].Clone());
+            pts.Add(PointAt(hi));
+            var sub = new LinearPath(pts);
+            if (t1 < t0) sub.Reverse();
+            subCurve = sub;
+            return true;
+        }
+
+        public ICurve[] GetIndividualCurves()
+        {
+            var lines = new ICurve[Math.Max(0, _vertices.Length - 1)];
+            for (int i = 0; i < lines.Length; i++) lines[i] = new Line((Point3D)_vertices[i].Clone(), (Point3D)_vertices[i + 1].Clone());
+            return lines;
+        }
+
+        public Point3D[] GetPointsByLength(double length) => CurveGeometry.PointsByLength(_vertices, length);
+        public Point3D[] GetPointsByChordalError(double chordalError) => _vertices.Select(p => (Point3D)p.Clone()).ToArray();
+
+        /// <summary>
+        /// True when the path turns clockwise seen from the plane's normal side (its area in the plane
+        /// is negative). The path is taken as closed.
+        /// </summary>
+        public bool IsOrientedClockwise(Plane plane) => CurveGeometry.SignedArea(_vertices.Select(plane.Project).ToList()) < 0;
+
+        public bool IsOrientedClockwise() => IsOrientedClockwise(Plane.XY);
+
+        public Point3D[] IntersectWith(ICurve other) => CurveGeometry.Intersect(this, other, 0, false);
+        public Point3D[] IntersectWith(ICurve other, double tolerance) => CurveGeometry.Intersect(this, other, tolerance, false);
+        public Point3D[] IntersectWith(ICurve other, double tolerance, bool ignoreZ) => CurveGeometry.Intersect(this, other, tolerance, ignoreZ);
+
+        /// <summary>The vertices are the path itself: nothing to tessellate.</summary>
+        public override void Regen(RegenParams data) => base.Regen(data);
+
+        public override object Clone() => new LinearPath(this);
+    }
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class RegionTests
+    {
+        private static Region Square(double x, double y, double size)
+            => new Region(new LinearPath(new Point3D(x, y), new Point3D(x + size, y), new Point3D(x + size, y + size), new Point3D(x, y + size), new Point3D(x, y)));
+
+        [Fact]
+        public void BooleansOfTwoOverlappingSquaresGiveTheRightAreas()
+        {
+            var a = Square(0, 0, 2);
+            var b = Square(1, 1, 2);
+
+            var union = Region.Union(a, b);
+            Assert.Single(union);
+            Assert.Equal(7, union[0].GetArea(out _), 9);
+
+            var difference = Region.Difference(a, b);
+            Assert.Single(difference);
+            Assert.Equal(3, difference[0].GetArea(out _), 9);
+
+            var intersection = Region.Intersection(a, b);
+            Assert.Single(intersection);
+            Assert.Equal(1, intersection[0].GetArea(out Point3D centroid), 9);
+            Assert.True(Point3D.AreEqual(new Point3D(1.5, 1.5), centroid, 1e-9));
+
+            // Apart: no intersection, a union of two pieces.
+            Assert.Empty(Region.Intersection(a, Square(5, 5, 1)));
+            Assert.Equal(2, Region.Union(a, Square(5, 5, 1)).Length);
+        }
+
+        [Fact]
+        public void DifferenceThatCutsAHoleKeepsItAndInsideTestsSeeIt()
+        {
+            var outer = Square(0, 0, 4);
+            var hole = Square(1, 1, 1);
+            var withHole = Region.Difference(outer, hole).Single();
+            Assert.Equal(2, withHole.ContourList.Count);
+            Assert.Equal(15, withHole.GetArea(out _), 9);
+            Assert.False(withHole.IsPointInside(new Point3D(1.5, 1.5)));
+            Assert.True(withHole.IsPointInside(new Point3D(3, 3)));
+            Assert.True(withHole.IsPointOnContour(new Point3D(2, 1.5), 1e-9));
+            // The outline is the outer boundary, its first point not repeated.
+            withHole.Regen(0.01);
+            Assert.Equal(4, withHole.Vertices.Length);
+        }
+
+        [Fact]
+        public void AreaIsNegativeForAClockwiseOutlineAndCirclesComeOutNearPiRSquared()
+        {
+            var clockwise = new Region(new LinearPath(new Point3D(0, 0), new Point3D(0, 1), new Point3D(1, 1), new Point3D(1, 0), new Point3D(0, 0)));
+            Assert.Equal(-1, clockwise.GetArea(out _), 9);
+
+            var disc = Region.CreateCircle(0, 0, 2);
+            disc.Regen(1e-4);
+            Assert.Equal(Math.PI * 4, disc.GetArea(out _), 2);
+        }
+
+        [Fact]
+        public void CurvesMeetWhereTheyCross()
+        {
+            var line = new Line(new Point3D(-5, 1), new Point3D(5, 1));
+            var circle = new Circle(Point3D.Origin, 2);
+            var hits = line.IntersectWith(circle);
+            Assert.Equal(2, hits.Length);
+            Assert.Equal(-Math.Sqrt(3), hits[0].X, 9);
+            Assert.Equal(Math.Sqrt(3), hits[1].X, 9);
+
+            // The upper half arc meets a vertical line once; the lower half not at all.
+            var upper = new Arc(Point3D.Origin, 2, Math.PI, 0);
+            Assert.Single(new Line(new Point3D(1, -5), new Point3D(1, 5)).IntersectWith(upper));
+            Assert.Equal(Math.PI * 2, upper.Length(), 9);
+
+            var path = new LinearPath(new Point3D(0, 0), new Point3D(4, 0), new Point3D(4, 4));
+            Assert.Equal(new Point3D(4, 2), path.IntersectWith(new Line(new Point3D(3, 2), new Point3D(6, 2)), 0, true).Single());
+            Assert.True(path.ClosestPointTo(new Point3D(5, 1), out double t));
+            Assert.Equal(1.25, t, 9);
+        }
+    }
+}
