@@ -16,6 +16,7 @@ namespace devDept.Eyeshot
 
         public Block(string name) { Name = name; }
         public Block(string name, Point3D basePoint) { Name = name; BasePoint = basePoint; }
+        public Block(string name, linearUnitsType units) { Name = name; Units = units; }
 
         public override string ToString() => Name;
     }

@@ -5,7 +5,32 @@ namespace devDept.Eyeshot
     /// <summary>The document's layers, found by name.</summary>
     public class LayerKeyedCollection : NamedKeyedCollection<Layer>
     {
+        /// <summary>The name of the layer that is always there.</summary>
+        public const string DefaultLayerName = "Default";
+
+        /// <summary>A collection that holds the Default layer.</summary>
+        public LayerKeyedCollection() { Add(new Layer(DefaultLayerName)); }
+
         protected override string GetKeyForItem(Layer item) => item.Name;
+
+        /// <summary>Removes every layer but keeps a fresh Default layer.</summary>
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Add(new Layer(DefaultLayerName));
+        }
+
+        /// <summary>Adds a layer of that name unless there is one.</summary>
+        public void Add(string name)
+        {
+            if (!Contains(name)) Add(new Layer(name));
+        }
+
+        /// <summary>Adds a layer of that name and color unless there is one.</summary>
+        public void Add(string name, System.Drawing.Color color)
+        {
+            if (!Contains(name)) Add(new Layer(name, color));
+        }
 
         /// <summary>Makes a layer visible; false when there is no layer of that name.</summary>
         public bool TurnOn(string name) => SetVisible(name, true);

@@ -16,6 +16,10 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// Terminators are set outside.
 		/// </summary>
-		Outside = 2
+		Outside = 2,
+		/// <summary>
+		/// Under the dimension line.
+		/// </summary>
+		Under = 3
 	}
 }

@@ -1,4 +1,6 @@
-namespace devDept.Graphics
+using devDept.Graphics;
+
+namespace devDept.Eyeshot
 {
     /// <summary>What an entity's Draw* methods receive: the render context.</summary>
     public partial class DrawParams

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace devDept.Geometry
+{
+    /// <summary>A closed 2D polygon (the last point may repeat the first) with its bounding rectangle.</summary>
+    [Serializable]
+    public class Polygon2D : ICloneable
+    {
+        public List<Point2D> Points { get; set; }
+        /// <summary>The lower-left corner of the bounding rectangle, after <see cref="UpdateBoundingRect"/>.</summary>
+        public Point2D Min { get; private set; }
+        /// <summary>The upper-right corner of the bounding rectangle, after <see cref="UpdateBoundingRect"/>.</summary>
+        public Point2D Max { get; private set; }
+        /// <summary>The size of the bounding rectangle, after <see cref="UpdateBoundingRect"/>.</summary>
+        public Size2D Size { get; private set; } = new Size2D(0, 0);
+
+        public Polygon2D(IEnumerable<Point2D> points) { Points = points.ToList(); }
+        /// <summary>A polygon from 3D points, Z dropped.</summary>
+        public Polygon2D(IEnumerable<Point3D> points) { Points = points.Select(p => new Point2D(p.X, p.Y)).ToList(); }
+
+        public void UpdateBoundingRect()
+        {
+            if (Points.Count == 0) { Min = Max = null; Size = new Size2D(0, 0); return; }
+            Min = new Point2D(Points.Min(p => p.X), Points.Min(p => p.Y));
+            Max = new Point2D(Points.Max(p => p.X), Points.Max(p => p.Y));
+            Size = new Size2D(Max.X - Min.X, Max.Y - Min.Y);
+        }
+
+        /// <summary>The points without a repeated closing point.</summary>
+        internal List<Point2D> OpenPoints()
+        {
+            var pts = Points.ToList();
+            if (pts.Count > 1 && Point2D.AreEqual(pts[0], pts[pts.Count - 1], 1e-12)) pts.RemoveAt(pts.Count - 1);
+            return pts;
+        }
+
+        /// <summary>The area, positive when the points run counter-clockwise.</summary>
+        public double SignedArea()
+        {
+            var pts = OpenPoints();
+            double a = 0;
+            for (int i = 0; i < pts.Count; i++)
+            {
+                var p = pts[i]; var q = pts[(i + 1) % pts.Count];
+                a += p.X * q.Y - q.X * p.Y;
+            }
+            return a / 2;
+        }
+
+        public bool IsOrientedClockwise() => SignedArea() < 0;
+
+        public void Reverse() => Points.Reverse();
+
+        public object Clone() => new Polygon2D(Points.Select(p => (Point2D)p.Clone()));
+    }
+
+    /// <summary>A 2D size.</summary>
+    [Serializable]
+    public class Size2D
+    {
+        public double Width { get; set; }
+        public double Height { get; set; }
+        public Size2D(double width, double height) { Width = width; Height = height; }
+        /// <summary>The length of the diagonal.</summary>
+        public double Diagonal => Math.Sqrt(Width * Width + Height * Height);
+        public override string ToString() => FormattableString.Invariant($"{Width} x {Height}");
+    }
+}
