@@ -23,7 +23,7 @@ internal static class SwapMode
         Require(parsed, "install");
         Require(parsed, "staging");
 
-        string selfPath = Process.GetCurrentProcess().MainModule!.FileName;
+        string selfPath = System.Reflection.Assembly.GetEntryAssembly().Location;
         string tempRoot = Path.Combine(Path.GetTempPath(), TempSubdir);
 
         if (!IsRunningFromTemp(selfPath, tempRoot))
@@ -67,7 +67,7 @@ internal static class SwapMode
             string logPath = Path.Combine(logDir, "swap-errors.log");
             Directory.CreateDirectory(Path.GetDirectoryName(logPath)!);
 
-            string body = $@"{DateTime.UtcNow:yyyy-MM-dd HH:mm:ss}Z PID={Environment.ProcessId} {ex.GetType().Name}: {ex.Message}{Environment.NewLine}{ex.StackTrace}{Environment.NewLine}{Environment.NewLine}";
+            string body = $@"{DateTime.UtcNow:yyyy-MM-dd HH:mm:ss}Z PID={Process.GetCurrentProcess().Id} {ex.GetType().Name}: {ex.Message}{Environment.NewLine}{ex.StackTrace}{Environment.NewLine}{Environment.NewLine}";
             File.AppendAllText(logPath, body);
         }
         catch {}
@@ -79,7 +79,7 @@ internal static class SwapMode
     private static void RelaunchFromTemp(string currentExe, string[] originalArgs, string tempRoot)
     {
         string installDir = Path.GetDirectoryName(currentExe)!;
-        string sessionDir = Path.Combine(tempRoot, $"swap-{Environment.ProcessId}-{DateTime.UtcNow.Ticks}");
+        string sessionDir = Path.Combine(tempRoot, $"swap-{Process.GetCurrentProcess().Id}-{DateTime.UtcNow.Ticks}");
         Directory.CreateDirectory(sessionDir);
 
         // Copy self + sibling assemblies (so we can load the implementation even after the install is rewritten).
@@ -101,8 +101,7 @@ internal static class SwapMode
             WorkingDirectory = sessionDir,
             CreateNoWindow = true
         };
-        psi.ArgumentList.Add("--swap-only");
-        foreach (var arg in originalArgs) psi.ArgumentList.Add(arg);
+        psi.Arguments = string.Join(" ", new[] { "--swap-only" }.Concat(originalArgs).Select(a => "\"" + a + (a.EndsWith("\\") ? "\\" : "") + "\""));
         Process.Start(psi);
     }
 
@@ -113,7 +112,8 @@ internal static class SwapMode
             var process = Process.GetProcessById(pid);
             if (!process.HasExited)
             {
-                process.WaitForExit(timeoutMs);
+                // Polled: under Mono, WaitForExit returns at once for a process that this one did not start.
+                for (int waited = 0; !process.HasExited && waited < timeoutMs; waited += 100) System.Threading.Thread.Sleep(100);
             }
         }
         catch (ArgumentException)
@@ -124,7 +124,7 @@ internal static class SwapMode
 
     private static void PruneStaleSessions(string tempRoot)
     {
-        string currentDir = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule!.FileName)!;
+        string currentDir = Path.GetDirectoryName(System.Reflection.Assembly.GetEntryAssembly().Location)!;
         try
         {
             foreach (var dir in Directory.EnumerateDirectories(tempRoot, "swap-*"))
@@ -156,7 +156,7 @@ internal static class SwapMode
         foreach (var arg in args)
         {
             if (!arg.StartsWith("--")) continue;
-            string body = arg[2..];
+            string body = arg.Substring(2);
             int eq = body.IndexOf('=');
             if (eq < 0)
             {
@@ -164,7 +164,7 @@ internal static class SwapMode
             }
             else
             {
-                result[body[..eq]] = body[(eq + 1)..];
+                result[body.Substring(0, eq)] = body.Substring(eq + 1);
             }
         }
         return result;
