@@ -700,6 +700,47 @@ namespace RenbeRel
             }
         }
 
+        /// <summary>
+        /// Sends the e-mail and the activation code to the activation server. Only its answer 200 stores
+        /// the activation (version, disk serial, expiry and duration, encrypted); any other answer leaves
+        /// the product as it was. The outcome is written on the activation window.
+        /// </summary>
+        public void ActivationAssembly()
+        {
+            string strMess;
+            var argStyle = MsgBoxStyle.ApplicationModal;
+            string argTitle = RenbeRel.My.MyProject.Application.Info.Title;
+            if (Strings.InStr(m_email, "@") == 0)
+                strMess = Res_Email_NonValida;
+            else if (Strings.Len(Strings.Trim(m_activationCode)) == 0)
+                strMess = Res_ActiovationCode_NonValido;
+            else
+            {
+                if (m_Activated && Interaction.MsgBox(Res_Riattivazione, MsgBoxStyle.YesNo | MsgBoxStyle.Question, argTitle) != MsgBoxResult.Yes)
+                    return;
+                string strParams = "email=" + URLEncode(m_email);
+                strParams = strParams + "&code=" + URLEncode(m_activationCode);
+                strParams = strParams + "&product_sku=" + URLEncode(Conversions.ToString(m_productID));
+                short status = default;
+                string activationRESPONSE = "";
+                string result = "";
+                string message = "";
+                if (!SendPOSTRequest(ref mURL_Activation, ref strParams, ref status, ref activationRESPONSE))
+                    return; // si è verificato errore di connessione
+                ActivationParse(ref activationRESPONSE, ref result, ref message, ref m_expirationDate_a, ref m_duration);
+                m_WebResult = result;
+                m_WebMessage = message;
+                if (status == (short)EActivationStatus.Ok)
+                {
+                    SalvaDatiAttivazione();
+                    SalvaRegistroVersioneAttuale();
+                }
+                strMess = getActivationStatusDescription(ref status);
+            }
+            MsgBoxOver(ref strMess, ref argStyle, ref argTitle);
+            Check();
+        }
+
         public bool DeActivate()
         {
             bool functionReturnValue = default;
@@ -1149,7 +1190,7 @@ namespace RenbeRel
             string char_Renamed;
             string Lic = "";
             short xx = checked((short)Strings.Len(vcode));
-            var loopTo = (short)(xx - 1);
+            var loopTo = xx;
             for (i = (short)1; i <= loopTo; i = checked((short)unchecked(i + 1)))
             {
                 char_Renamed = Strings.Mid(vcode, i, 1);
@@ -1579,6 +1620,57 @@ namespace RenbeRel
             return functionReturnValue;
 
 
+        }
+
+        // an object, from its '{' to its '}': each key with its value
+        private Hashtable parseObject(ref string Str_Renamed, ref int index)
+        {
+            var items = new Hashtable();
+            index = checked(index + 1);
+            while (index > 0 & index <= Strings.Len(Str_Renamed))
+            {
+                skipChar(ref Str_Renamed, ref index);
+                string tChar = Strings.Mid(Str_Renamed, index, 1);
+                if (tChar == "}")
+                {
+                    index = checked(index + 1);
+                    return items;
+                }
+                if (tChar == ",")
+                {
+                    index = checked(index + 1);
+                    continue;
+                }
+                string key = parseKey(ref Str_Renamed, ref index);
+                items[key] = parseValue(ref Str_Renamed, ref index);
+            }
+            psErrors = psErrors + "Missing '}' at position " + Conversions.ToString(index) + "\r\n";
+            return items;
+        }
+
+        // an array, from its '[' to its ']': its values in order
+        private Collection ParseArray(ref string Str_Renamed, ref int index)
+        {
+            var items = new Collection();
+            index = checked(index + 1);
+            while (index > 0 & index <= Strings.Len(Str_Renamed))
+            {
+                skipChar(ref Str_Renamed, ref index);
+                string tChar = Strings.Mid(Str_Renamed, index, 1);
+                if (tChar == "]")
+                {
+                    index = checked(index + 1);
+                    return items;
+                }
+                if (tChar == ",")
+                {
+                    index = checked(index + 1);
+                    continue;
+                }
+                items.Add(parseValue(ref Str_Renamed, ref index));
+            }
+            psErrors = psErrors + "Missing ']' at position " + Conversions.ToString(index) + "\r\n";
+            return items;
         }
 
         private object parseValue(ref string Str_Renamed, ref int index)
@@ -2110,6 +2202,34 @@ namespace RenbeRel
             }
         }
 
+        // JSON text of an array of any rank: dimension iBC (from 1) is written as a list for the indices of
+        // the outer dimensions in sPS ("i,j,..."); the innermost dimension holds the values.
+        private object multiArray(ref object aBD, ref object iBC, ref object sPS, ref object fPT)
+        {
+            var values = (System.Array)aBD;
+            int dimension = Conversions.ToInteger(iBC);
+            string outer = Conversions.ToString(sPS);
+            var tStr = new StringBuilder("[");
+            for (int i = values.GetLowerBound(dimension - 1); i <= values.GetUpperBound(dimension - 1); i++)
+            {
+                if (tStr.Length > 1)
+                    tStr.Append(",");
+                string indices = outer.Length == 0 ? Conversions.ToString(i) : outer + "," + Conversions.ToString(i);
+                if (dimension < values.Rank)
+                {
+                    object next = dimension + 1;
+                    object nextIndices = indices;
+                    tStr.Append(multiArray(ref aBD, ref next, ref nextIndices, ref fPT));
+                }
+                else
+                {
+                    object item = values.GetValue(Array.ConvertAll(indices.Split(','), int.Parse));
+                    tStr.Append(toString_Renamed(ref item));
+                }
+            }
+            return tStr.Append("]").ToString();
+        }
+
         private string Encode(ref object Str_Renamed)
         {
             string functionReturnValue;
@@ -2261,6 +2381,60 @@ namespace RenbeRel
         private void Class_Initialize_Renamed()
         {
             psErrors = "";
+        }
+
+        /// <summary>
+        /// Sets what the licence object needs before its first check: the registry key name under which
+        /// the activation is kept, the product id, the interface language (it loads ModulePub's texts)
+        /// and the addresses of the licence server and of the update server. The user's stored e-mail,
+        /// code, name and proxy are read back.
+        /// </summary>
+        public void Initialize(string keyRegName, int productID, string language, string licenceServerUrl, string updateServerUrl)
+        {
+            KEY_REG_NAME = keyRegName;
+            m_productID = productID;
+            m_Language = language;
+            ModulePub.LoadResourcesFromDictionary(ref m_Language);
+            mURL = licenceServerUrl;
+            mURL_Activation = licenceServerUrl + "activate";
+            mURL_Deactivation = licenceServerUrl + "deactivate";
+            mURL_Updates = updateServerUrl;
+
+            object text = "";
+            m_texttrial = ModulePub.Lr(19, ref text);
+            Res_A_field_is_missing = ModulePub.Lr(21, ref text);
+            Res_Activation_not_authorized = ModulePub.Lr(22, ref text);
+            Res_Order_Item_Not_Found = ModulePub.Lr(23, ref text);
+            Res_Multiple_matching = ModulePub.Lr(24, ref text);
+            Res_Success = ModulePub.Lr(25, ref text);
+            Res_Codice_Articolo = ModulePub.Lr(26, ref text);
+            Res_Riattivazione = ModulePub.Lr(27, ref text);
+            Res_Email_NonValida = ModulePub.Lr(28, ref text);
+            Res_ActiovationCode_NonValido = ModulePub.Lr(29, ref text);
+            Res_Versione_NonValida = ModulePub.Lr(30, ref text);
+
+            m_email = Interaction.GetSetting(KEY_REG_NAME, KEY_REG_SECTON, KEY_REG_EMAIL, "");
+            m_activationCode = Interaction.GetSetting(KEY_REG_NAME, KEY_REG_SECTON, KEY_REG_CODE, "");
+            m_NameUser = Interaction.GetSetting(KEY_REG_NAME, KEY_REG_SECTON, KEY_REG_NAMEUSER, "");
+            string address = "", port = "", user = "", pass = "";
+            ProxyGet(ref m_proxy_use, ref address, ref port, ref user, ref pass);
+            _FRM_ACTIVATION = new FRM_ACTIVATION();
+        }
+
+        /// <summary>
+        /// Deletes the activation data kept in the registry (the whole section) and checks again.
+        /// </summary>
+        public void settingDelete()
+        {
+            try
+            {
+                Interaction.DeleteSetting(KEY_REG_NAME, KEY_REG_SECTON);
+            }
+            catch (ArgumentException)
+            {
+                // nothing stored yet
+            }
+            Check();
         }
 
         public Class_WPActivation()

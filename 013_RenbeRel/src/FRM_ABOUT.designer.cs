@@ -663,6 +663,51 @@ internal partial class FRM_ABOUT : System.Windows.Forms.Form
 		this.AGGIORNAMENTOSCADUTO_RES = ModulePub.Lr(66, ref text);
 	}
 
+	/// <summary>
+	/// Shows the licence data, then, when the internet answers, the update data from the update server:
+	/// the version available, what the user may install, and the end of the maintenance plan.
+	/// </summary>
+	private void FRM_ABOUT_Activated(object eventSender, EventArgs eventArgs)
+	{
+		short isActive = 0;
+		bool updateAvailable = false;
+		bool userCanUpdate = false;
+		licenzaGPA_WP.CheckUpdateUserCor("", ref isActive, ref updateAvailable, ref userCanUpdate);
+		object registered = "";
+		string state = ModulePub.Lr(isActive == 1 ? 11 : 12, ref registered);
+		FlatEdit1.Text = PRODOTTOID_RES + ": " + licenzaGPA_WP.productID + "\r\n"
+			+ USERNAME_RES + ": " + licenzaGPA_WP.NameUser + "\r\n"
+			+ LICENSEDSTATE_RES + ": " + state + "\r\n"
+			+ ACTIVATIONCODE_RES + ": " + licenzaGPA_WP.ActivationCode + "\r\n"
+			+ ACTIVATION_DATE_RES + ": " + licenzaGPA_WP.DateLastActivation + "\r\n"
+			+ VERSIONE_RES + ": " + licenzaGPA_WP.version;
+		string connType = "";
+		if (!licenzaGPA_WP.IsWebConnected(ref connType))
+		{
+			FlatEdit2.Text = Conversions.ToString(CONNESSIONE_RES);
+			return;
+		}
+		licenzaGPA_WP.CheckUpdates();
+		FlatEdit2.Text = UPDATE_RES + ": " + licenzaGPA_WP.UpdateVersion + "\r\n"
+			+ UTENTEABILITATOUPDATE_RES + ": " + Conversions.ToString(licenzaGPA_WP.UserCanUpdate) + "\r\n"
+			+ ATTIVABILEFINOALLAVERSIONE_RES + ": " + licenzaGPA_WP.UpdateVersionForUser + "\r\n"
+			+ PIANOAGGIORAMENTI_RES + ": " + Conversions.ToString(licenzaGPA_WP.ExpirationForuser);
+		// The panel that applies takes the row at y 400; Load left the others outside the window.
+		Pict_UpdatedAvailable.Visible = licenzaGPA_WP.UpdateAvailable;
+		LblDisponibileUpdate.Visible = licenzaGPA_WP.UpdateAvailable;
+		if (!licenzaGPA_WP.UpdateAvailable)
+		{
+			Pict_Updated.Location = Pict_UpdatedAvailable.Location;
+		}
+		if (isActive == 1)
+		{
+			short days = licenzaGPA_WP.NumbeDaysRemainingUpdate;
+			LablAvviso.Text = days > 0 ? SCADENZA_AGGIORNAMENTI_RES + " " + Conversions.ToString(days) : Conversions.ToString(AGGIORNAMENTOSCADUTO_RES);
+			Pict_Alert.Left = 225;
+			Pict_Alert.Visible = true;
+		}
+	}
+
 	private void FRM_ABOUT_MouseMove(object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)
 	{
 	}

@@ -1003,6 +1003,65 @@ namespace RenbeRel
 				eventArgs.Handled = true;
 		}
 
+		private void BtnActive_Click(object eventSender, EventArgs eventArgs)
+		{
+			// The server gets the user, e-mail and key on screen, through the proxy set on screen.
+			SalvaProxy();
+			reg.NameUser = TBNameUser.Text;
+			reg.Email = TbEmail.Text;
+			reg.ActivationCode = Strings.Trim(TbLicense.Text);
+			this.Cursor = Cursors.WaitCursor;
+			reg.ActivationAssembly();
+			this.Cursor = Cursors.Default;
+			short IsActive = 0;
+			bool AgII = false;
+			bool AgII1 = false;
+			reg.CheckUpdateUserCor("", ref IsActive, ref AgII, ref AgII1);
+			bool attivato = IsActive == 1;
+			SoftwareAttivato(ref attivato);
+		}
+
+		private void BtnDeActive_Click(object eventSender, EventArgs eventArgs)
+		{
+			SalvaProxy();
+			this.Cursor = Cursors.WaitCursor;
+			reg.DeActivate();
+			this.Cursor = Cursors.Default;
+			short IsActive = 0;
+			bool AgII = false;
+			bool AgII1 = false;
+			reg.CheckUpdateUserCor("", ref IsActive, ref AgII, ref AgII1);
+			bool attivato = IsActive == 1;
+			SoftwareAttivato(ref attivato);
+		}
+
+		private void ChkProxy_CheckStateChanged(object eventSender, EventArgs eventArgs)
+		{
+			// The proxy fields count only while the box is checked, and the form then stays expanded
+			// (620) to show them.
+			bool proxy = ChkProxy.CheckState == CheckState.Checked;
+			TBProxyAdress.Enabled = proxy;
+			TBProxyPort.Enabled = proxy;
+			TBProxyUser.Enabled = proxy;
+			TBProxyPassword.Enabled = proxy;
+			if (proxy)
+			{
+				Height = 620;
+				WindowM = true;
+			}
+		}
+
+		// The proxy on screen is stored and used by the next request to the server.
+		private void SalvaProxy()
+		{
+			short use = (short)ChkProxy.CheckState;
+			string address = TBProxyAdress.Text;
+			string port = TBProxyPort.Text;
+			string user = TBProxyUser.Text;
+			string password = TBProxyPassword.Text;
+			reg.ProxySet(ref use, ref address, ref port, ref user, ref password);
+		}
+
 		private void TBNameUser_Validating(object eventSender, CancelEventArgs eventArgs)
 		{
 			// Cancel is read and written back unchanged, so validation never blocks focus from

@@ -51,6 +51,28 @@ namespace RenbeRel
         }
 
         public static ResourceType ResFile;
+
+        /// <summary>
+        /// The text with this ID in the table of the loaded language, or the default given when the
+        /// table is not loaded or has no text for it.
+        /// </summary>
+        public static string Lr(int id, ref object defaultText)
+        {
+            if (ResFile.Res != null)
+            {
+                for (int i = 1; i < ResFile.Res.Length; i++)
+                {
+                    if (ResFile.Res[i].ID == id && !string.IsNullOrEmpty(ResFile.Res[i].Value))
+                        return ResFile.Res[i].Value;
+                }
+            }
+            return Convert.ToString(defaultText);
+        }
+
+        public static short FileExists(ref string path)
+        {
+            return (short)(System.IO.File.Exists(path) ? 1 : 0);
+        }
         public static List<string> LngDictionary;
         /// <summary>
         /// Builds the lookup table ResFile for the language code Lng. The whole dictionary is
