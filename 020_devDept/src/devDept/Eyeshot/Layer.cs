@@ -14,6 +14,8 @@ namespace devDept.Eyeshot
         public string MaterialName { get; set; }
         public bool Visible { get; set; } = true;
         public bool Locked { get; set; }
+        /// <summary>Whether the layer's entities are written when the drawing is exported.</summary>
+        public bool Exportable { get; set; } = true;
 
         public Layer(string name) { Name = name; }
         public Layer(string name, Color color) { Name = name; Color = color; }

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>A named surface material: colors, transparency and an optional texture image.</summary>
     [Serializable]
-    public class Material : ICloneable
+    public partial class Material : ICloneable
     {
         public string Name { get; set; }
         public Color Ambient { get; set; } = Color.FromArgb(40, 40, 40);

@@ -48,6 +48,9 @@ namespace devDept.Geometry
             : this(new Point3D(0, 0, 0) - new Vector3D(equation.A, equation.B, equation.C) * (equation.D / (equation.A * equation.A + equation.B * equation.B + equation.C * equation.C)),
                    new Vector3D(equation.A, equation.B, equation.C)) { }
 
+        /// <summary>The plane a x + b y + c z + d = 0 from its four coefficients.</summary>
+        public Plane(double[] abcd) : this(new PlaneEquation(abcd[0], abcd[1], abcd[2], abcd[3])) { }
+
         private void Set(Point3D origin, Vector3D x, Vector3D y, Vector3D z)
         {
             _origin = new Point3D(origin.X, origin.Y, origin.Z);

@@ -19,5 +19,8 @@ namespace devDept.Geometry
         public double ValueAt(Point3D p) => A * p.X + B * p.Y + C * p.Z + D;
 
         public double[] ToArray() => new[] { A, B, C, D };
+
+        /// <summary>The normal part (A, B, C).</summary>
+        public static explicit operator Vector3D(PlaneEquation e) => new Vector3D(e.A, e.B, e.C);
     }
 }

@@ -3,7 +3,9 @@ using System;
 namespace devDept.Geometry
 {
     /// <summary>
-    /// A point in 2D space. A reference type: use <see cref="Clone"/> to copy it.
+    /// A point in 2D space, and the base of <see cref="Point3D"/> (so a 3D point can stand where a
+    /// 2D one is asked for: its Z is then not looked at). A reference type: use
+    /// <see cref="Clone"/> to copy it.
     /// </summary>
     [Serializable]
     public class Point2D : IVertex, ICloneable, IEquatable<Point2D>
@@ -21,7 +23,7 @@ namespace devDept.Geometry
         public Vector2D AsVector => new Vector2D(X, Y);
 
         public virtual object Clone() => new Point2D(X, Y);
-        public double[] ToArray() => new[] { X, Y };
+        public virtual double[] ToArray() => new[] { X, Y };
 
         public double DistanceTo(Point2D other) => Distance(this, other);
         public static double Distance(Point2D p1, Point2D p2) => Math.Sqrt(DistanceSquared(p1, p2));
@@ -34,7 +36,7 @@ namespace devDept.Geometry
             => Math.Abs(p1.X - p2.X) <= tol && Math.Abs(p1.Y - p2.Y) <= tol;
 
         /// <summary>Applies the transformation (its XY part) to this point.</summary>
-        public void TransformBy(Transformation transformation)
+        public virtual void TransformBy(Transformation transformation)
         {
             var p = new Point3D(X, Y, 0);
             p.TransformBy(transformation);
@@ -58,7 +60,7 @@ namespace devDept.Geometry
         public static bool operator !=(Point2D p, Point2D q) => !(p == q);
 
         public bool Equals(Point2D other) => this == other;
-        public override bool Equals(object obj) => obj is Point2D p && this == p;
+        public override bool Equals(object obj) => obj is Point2D p && GetType() == p.GetType() && this == p;
         public override int GetHashCode() => X.GetHashCode() ^ (Y.GetHashCode() * 397);
         public override string ToString() => FormattableString.Invariant($"{X}, {Y}");
     }

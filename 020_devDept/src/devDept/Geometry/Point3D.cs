@@ -6,28 +6,24 @@ namespace devDept.Geometry
     /// A point in 3D space. A reference type: use <see cref="Clone"/> to copy it.
     /// </summary>
     [Serializable]
-    public class Point3D : IVertex, ICloneable, IEquatable<Point3D>
+    public class Point3D : Point2D, IEquatable<Point3D>
     {
-        /// <summary>The X coordinate.</summary>
-        public double X { get; set; }
-        /// <summary>The Y coordinate.</summary>
-        public double Y { get; set; }
         /// <summary>The Z coordinate.</summary>
         public double Z { get; set; }
 
         public Point3D() { }
-        public Point3D(double x, double y) { X = x; Y = y; }
-        public Point3D(double x, double y, double z) { X = x; Y = y; Z = z; }
+        public Point3D(double x, double y) : base(x, y) { }
+        public Point3D(double x, double y, double z) : base(x, y) { Z = z; }
         public Point3D(double[] xyz) { X = xyz[0]; Y = xyz[1]; if (xyz.Length > 2) Z = xyz[2]; }
         public Point3D(Point3D other) { X = other.X; Y = other.Y; Z = other.Z; }
 
         /// <summary>A new point at 0,0,0.</summary>
-        public static Point3D Origin => new Point3D(0, 0, 0);
-        public static Point3D MinValue => new Point3D(double.MinValue, double.MinValue, double.MinValue);
-        public static Point3D MaxValue => new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
+        public static new Point3D Origin => new Point3D(0, 0, 0);
+        public static new Point3D MinValue => new Point3D(double.MinValue, double.MinValue, double.MinValue);
+        public static new Point3D MaxValue => new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
 
         /// <summary>The vector from the origin to this point.</summary>
-        public Vector3D AsVector => new Vector3D(X, Y, Z);
+        public new Vector3D AsVector => new Vector3D(X, Y, Z);
 
         /// <summary>Gets or sets a coordinate by index (0 = X, 1 = Y, 2 = Z).</summary>
         public double this[int index]
@@ -36,9 +32,9 @@ namespace devDept.Geometry
             set { switch (index) { case 0: X = value; break; case 1: Y = value; break; case 2: Z = value; break; default: throw new IndexOutOfRangeException(); } }
         }
 
-        public virtual object Clone() => new Point3D(X, Y, Z);
+        public override object Clone() => new Point3D(X, Y, Z);
 
-        public double[] ToArray() => new[] { X, Y, Z };
+        public override double[] ToArray() => new[] { X, Y, Z };
 
         public double DistanceTo(Point3D other) => Distance(this, other);
 
@@ -57,7 +53,7 @@ namespace devDept.Geometry
             => Math.Abs(p1.X - p2.X) <= tol && Math.Abs(p1.Y - p2.Y) <= tol && Math.Abs(p1.Z - p2.Z) <= tol;
 
         /// <summary>Applies the transformation to this point.</summary>
-        public virtual void TransformBy(Transformation transformation)
+        public override void TransformBy(Transformation transformation)
         {
             double x = X, y = Y, z = Z;
             var m = transformation.Matrix;
@@ -70,6 +66,9 @@ namespace devDept.Geometry
 
         /// <summary>Projects the point onto the plane and returns its 2D coordinates there.</summary>
         public Point2D ProjectTo(Plane plane) => plane.Project(this);
+
+        /// <summary>The foot of the perpendicular from this point on the infinite line through the segment.</summary>
+        public Point3D ProjectTo(Segment3D line) => line.PointAt(line.Project(this));
 
         /// <summary>True when the point lies on the curve within the tolerance.</summary>
         public bool IsOnCurve(Eyeshot.Entities.ICurve curve, double tolerance)

@@ -56,6 +56,16 @@ namespace devDept.Geometry
             return p.DistanceTo(q) <= tolerance ? p : null;
         }
 
+        /// <summary>The point where the segment crosses the plane; false when it does not reach it or lies parallel to it.</summary>
+        public bool IntersectWith(Plane plane, out Point3D intersection)
+        {
+            intersection = null;
+            double d0 = plane.DistanceTo(P0), d1 = plane.DistanceTo(P1);
+            if (d0 == d1 || (d0 > 0 && d1 > 0) || (d0 < 0 && d1 < 0)) return false;
+            intersection = PointAt(d0 / (d0 - d1));
+            return true;
+        }
+
         public static bool operator ==(Segment3D a, Segment3D b)
         {
             if (ReferenceEquals(a, b)) return true;

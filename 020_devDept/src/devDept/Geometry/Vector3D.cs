@@ -3,19 +3,16 @@ using System;
 namespace devDept.Geometry
 {
     /// <summary>
-    /// A vector in 3D space. A reference type: use <see cref="Clone"/> to copy it.
+    /// A vector in 3D space: a <see cref="Point3D"/> that transformations only turn and scale (no
+    /// translation). A reference type: use <see cref="Clone"/> to copy it.
     /// </summary>
     [Serializable]
-    public class Vector3D : IVertex, ICloneable, IEquatable<Vector3D>
+    public class Vector3D : Point3D, IEquatable<Vector3D>
     {
-        public double X { get; set; }
-        public double Y { get; set; }
-        public double Z { get; set; }
-
         public Vector3D() { }
-        public Vector3D(double x, double y) { X = x; Y = y; }
-        public Vector3D(double x, double y, double z) { X = x; Y = y; Z = z; }
-        public Vector3D(double[] xyz) { X = xyz[0]; Y = xyz[1]; if (xyz.Length > 2) Z = xyz[2]; }
+        public Vector3D(double x, double y) : base(x, y) { }
+        public Vector3D(double x, double y, double z) : base(x, y, z) { }
+        public Vector3D(double[] xyz) : base(xyz) { }
         public Vector3D(Vector3D other) { X = other.X; Y = other.Y; Z = other.Z; }
         /// <summary>The vector from <paramref name="from"/> to <paramref name="to"/>.</summary>
         public Vector3D(Point3D from, Point3D to) { X = to.X - from.X; Y = to.Y - from.Y; Z = to.Z - from.Z; }
@@ -35,13 +32,18 @@ namespace devDept.Geometry
         public static Vector3D AxisMinusZ => new Vector3D(0, 0, -1);
         public static Vector3D Zero => new Vector3D(0, 0, 0);
 
-        public double this[int index]
+        /// <summary>The length; setting it rescales the vector (a negative length also reverses it).</summary>
+        public double Length
         {
-            get { switch (index) { case 0: return X; case 1: return Y; case 2: return Z; default: throw new IndexOutOfRangeException(); } }
-            set { switch (index) { case 0: X = value; break; case 1: Y = value; break; case 2: Z = value; break; default: throw new IndexOutOfRangeException(); } }
+            get => Math.Sqrt(X * X + Y * Y + Z * Z);
+            set
+            {
+                double l = Length;
+                if (l == 0) return;
+                double f = value / l;
+                X *= f; Y *= f; Z *= f;
+            }
         }
-
-        public double Length => Math.Sqrt(X * X + Y * Y + Z * Z);
         public double LengthSquared => X * X + Y * Y + Z * Z;
         public bool IsZero => Math.Abs(X) < 1e-12 && Math.Abs(Y) < 1e-12 && Math.Abs(Z) < 1e-12;
         public bool IsUnit => Math.Abs(Length - 1) < 1e-9;
@@ -63,8 +65,7 @@ namespace devDept.Geometry
 
         public Point3D AsPoint => new Point3D(X, Y, Z);
 
-        public object Clone() => new Vector3D(X, Y, Z);
-        public double[] ToArray() => new[] { X, Y, Z };
+        public override object Clone() => new Vector3D(X, Y, Z);
 
         /// <summary>Makes the vector unit length; a zero vector stays zero. Returns false for a zero vector.</summary>
         public bool Normalize()
@@ -86,7 +87,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>Applies the linear part of the transformation (no translation).</summary>
-        public void TransformBy(Transformation transformation)
+        public override void TransformBy(Transformation transformation)
         {
             var m = transformation.Matrix;
             double x = X, y = Y, z = Z;
@@ -134,6 +135,9 @@ namespace devDept.Geometry
         /// <summary>Dot product.</summary>
         public static double operator *(Vector3D a, Vector3D b) => Dot(a, b);
         public static Vector3D operator /(Vector3D a, double d) => new Vector3D(a.X / d, a.Y / d, a.Z / d);
+
+        /// <summary>The XY part of the vector.</summary>
+        public static implicit operator Vector2D(Vector3D v) => new Vector2D(v.X, v.Y);
 
         public static bool operator ==(Vector3D a, Vector3D b)
         {

@@ -98,6 +98,7 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
         public ICurve[] GetIndividualCurves() => new ICurve[] { this };
 
         public Point3D[] GetPointsByLength(double length) => CurveGeometry.PointsByLength(GetPointsByChordalError(_radius * 1e-4), length);

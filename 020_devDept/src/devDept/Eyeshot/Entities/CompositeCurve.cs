@@ -90,6 +90,7 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
         public ICurve[] GetIndividualCurves() => CurveList.SelectMany(c => c.GetIndividualCurves()).ToArray();
 
         /// <summary>The sub-curves as separate entities.</summary>

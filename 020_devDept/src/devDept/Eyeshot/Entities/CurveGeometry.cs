@@ -240,6 +240,13 @@ namespace devDept.Eyeshot.Entities
             return result.ToArray();
         }
 
+        internal static LinearPath ToLinearPath(ICurve curve, double chordalError)
+        {
+            var path = new LinearPath(curve.GetPointsByChordalError(chordalError));
+            path.CopyAttributes((Entity)curve);
+            return path;
+        }
+
         internal static double PolylineLength(IList<Point3D> pts)
         {
             double l = 0;

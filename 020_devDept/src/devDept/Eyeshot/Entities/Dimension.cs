@@ -26,8 +26,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The number of decimals of the measure.</summary>
         public int Precision { get; set; } = 2;
         public double ArrowheadSize { get; set; } = 1;
-        public arrowheadType LeftArrowhead { get; set; } = arrowheadType.Arrow;
-        public arrowheadType RightArrowhead { get; set; } = arrowheadType.Arrow;
+        public arrowheadType LeftArrowhead { get; set; } = arrowheadType.DefaultFilled;
+        public arrowheadType RightArrowhead { get; set; } = arrowheadType.DefaultFilled;
         public linearDimensionUnitsType LinearDimensionUnits { get; set; } = linearDimensionUnitsType.Decimal;
         public elementPositionType TextLocation { get; set; } = elementPositionType.Auto;
 

@@ -108,12 +108,12 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The largest corner of the axis-aligned bounding box (null for an entity without points).</summary>
         public Point3D BoxMax { get { GetBoundingBox(out _, out Point3D max); return max; } }
         /// <summary>The size of the bounding box.</summary>
-        public Vector3D BoxSize
+        public Size3D BoxSize
         {
             get
             {
                 GetBoundingBox(out Point3D min, out Point3D max);
-                return min == null ? new Vector3D() : new Vector3D(min, max);
+                return min == null ? new Size3D(0, 0, 0) : new Size3D(min, max);
             }
         }
 
@@ -183,6 +183,7 @@ namespace devDept.Eyeshot.Entities
 
         #region Drawing (the viewport stand-in draws nothing; these are the points it calls)
         protected internal virtual void InitGraphicsData(RenderContextBase renderContext) { }
+        protected virtual void DrawEntity(RenderContextBase context, object myParams) { }
         public virtual void Compile(CompileParams data) { RegenMode = regenType.NotNeeded; }
         protected internal virtual void Draw(DrawParams data) { }
         protected internal virtual void DrawEdges(DrawParams data) { }

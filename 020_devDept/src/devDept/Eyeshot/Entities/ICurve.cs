@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Entities
     /// A parametric curve over <see cref="Domain"/>: points, tangents, length and the edits that
     /// curves share.
     /// </summary>
-    public interface ICurve
+    public interface ICurve : System.ICloneable
     {
         Point3D StartPoint { get; }
         Point3D EndPoint { get; }
@@ -33,6 +33,8 @@ namespace devDept.Eyeshot.Entities
         Point3D[] GetPointsByLength(double length);
         /// <summary>A tessellation of the curve within the chordal error.</summary>
         Point3D[] GetPointsByChordalError(double chordalError);
+        /// <summary>The curve as a polyline within the chordal error, with the curve's attributes.</summary>
+        LinearPath ConvertToLinearPath(double chordalError);
         /// <summary>Applies a transformation to the curve.</summary>
         void TransformBy(Transformation transform);
     }

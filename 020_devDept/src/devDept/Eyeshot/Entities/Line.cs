@@ -61,6 +61,7 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
         public ICurve[] GetIndividualCurves() => new ICurve[] { this };
         public Point3D[] GetPointsByLength(double length) => CurveGeometry.PointsByLength(_vertices, length);
         public Point3D[] GetPointsByChordalError(double chordalError) => new[] { (Point3D)StartPoint.Clone(), (Point3D)EndPoint.Clone() };

@@ -23,7 +23,7 @@ namespace devDept.Eyeshot.Entities
         protected LinearDim(LinearDim another) : base(another)
         {
             ExtLine1 = (Point3D)another.ExtLine1.Clone(); ExtLine2 = (Point3D)another.ExtLine2.Clone(); DimLinePosition = (Point3D)another.DimLinePosition.Clone();
-            ExtLineOffset = another.ExtLineOffset; ShowExtLine = another.ShowExtLine;
+            ExtLineOffset = another.ExtLineOffset; ShowExtLine1 = another.ShowExtLine1; ShowExtLine2 = another.ShowExtLine2;
         }
 
         public Point3D ExtLine1 { get; set; }
@@ -32,7 +32,8 @@ namespace devDept.Eyeshot.Entities
         public Point3D DimLinePosition { get; set; }
         /// <summary>The gap between the measured points and the start of the extension lines.</summary>
         public double ExtLineOffset { get; set; }
-        public bool ShowExtLine { get; set; } = true;
+        public bool ShowExtLine1 { get; set; } = true;
+        public bool ShowExtLine2 { get; set; } = true;
 
         /// <summary>The measured distance: the two points' separation along the plane's X axis.</summary>
         public double Distance => Math.Abs(Vector3D.Dot(new Vector3D(ExtLine1, ExtLine2), Plane.AxisX));

@@ -91,6 +91,7 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
         public ICurve[] GetIndividualCurves()
         {
             var lines = new ICurve[Math.Max(0, _vertices.Length - 1)];

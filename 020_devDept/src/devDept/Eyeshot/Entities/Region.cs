@@ -272,6 +272,13 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The common part of two coplanar regions (none, one or several regions).</summary>
         public static Region[] Intersection(Region a, Region b) => Boolean(a, b, (x, y) => x.Intersection(y));
+
+        /// <summary>The union of this region and another; this region is not changed.</summary>
+        public Region[] Union(Region other) => Union(this, other);
+        /// <summary>This region less another; this region is not changed.</summary>
+        public Region[] Difference(Region other) => Difference(this, other);
+        /// <summary>The common part of this region and another; this region is not changed.</summary>
+        public Region[] Intersection(Region other) => Intersection(this, other);
         #endregion
     }
 }

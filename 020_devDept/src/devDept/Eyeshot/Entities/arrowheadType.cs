@@ -24,6 +24,18 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// Oblique stroke.
 		/// </summary>
-		Oblique = 4
+		Oblique = 4,
+		/// <summary>
+		/// Closed arrowhead, not filled.
+		/// </summary>
+		Closed = 5,
+		/// <summary>
+		/// Closed filled arrowhead (the default).
+		/// </summary>
+		DefaultFilled = 6,
+		/// <summary>
+		/// Small dot.
+		/// </summary>
+		DotSmall = 7
 	}
 }

@@ -20,6 +20,14 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// Under the dimension line.
 		/// </summary>
-		Under = 3
+		Under = 3,
+		/// <summary>
+		/// Left of the element.
+		/// </summary>
+		Left = 4,
+		/// <summary>
+		/// Right of the element.
+		/// </summary>
+		Right = 5
 	}
 }
