@@ -175,6 +175,12 @@ namespace devDept.Eyeshot.Entities
         public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
         public void Scale(Point3D center, double sx, double sy, double sz) => TransformBy(new Scaling(center, sx, sy, sz));
 
+        /// <summary>Whether the entity, or for an entity with parts any of its parts, is selected.</summary>
+        protected internal virtual bool SelectedInternal() => Selected;
+
+        /// <summary>The number of parts that can be selected one by one (none for a plain entity).</summary>
+        internal virtual int GetSubItemCount() => 0;
+
         /// <summary>True when the entity has a usable geometry.</summary>
         public virtual bool IsValid() => true;
 
@@ -182,7 +188,7 @@ namespace devDept.Eyeshot.Entities
         #endregion
 
         #region Drawing (the viewport stand-in draws nothing; these are the points it calls)
-        protected internal virtual void InitGraphicsData(RenderContextBase renderContext) { }
+        protected virtual void InitGraphicsData(RenderContextBase renderContext) { }
         protected virtual void DrawEntity(RenderContextBase context, object myParams) { }
         public virtual void Compile(CompileParams data) { RegenMode = regenType.NotNeeded; }
         protected internal virtual void Draw(DrawParams data) { }
