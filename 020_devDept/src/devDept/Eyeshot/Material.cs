@@ -21,7 +21,8 @@ namespace devDept.Eyeshot
 
         public Material(string name) { Name = name; }
         public Material(string name, Color diffuse) { Name = name; Diffuse = diffuse; }
-        public Material(string name, Bitmap textureImage) { Name = name; TextureImage = textureImage; }
+        /// <summary>A textured material; the image is copied, so the caller may dispose its own.</summary>
+        public Material(string name, Bitmap textureImage) { Name = name; TextureImage = textureImage == null ? null : new Bitmap(textureImage); }
 
         public object Clone() => MemberwiseClone();
         public override string ToString() => Name;
