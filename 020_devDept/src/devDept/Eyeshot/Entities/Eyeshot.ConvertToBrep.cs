@@ -415,11 +415,11 @@ namespace devDept.Eyeshot.Entities
 
             var edges = new Brep.Edge[EdgeAdjacency.GetLength(0)];
             EdgeLookup lookup;
-            lookup.yvs = new Dictionary<(int, int), int>();
+            lookup.EdgeToIndex = new Dictionary<(int, int), int>();
             for (int i = 0; i < EdgeAdjacency.GetLength(0); i++)
             {
                 edges[i] = new Brep.Edge(new Line((Point3D)_vertices[EdgeAdjacency[i, 0]].Clone(), (Point3D)_vertices[EdgeAdjacency[i, 1]].Clone()), EdgeAdjacency[i, 0], EdgeAdjacency[i, 1]);
-                lookup.yvs[(EdgeAdjacency[i, 0], EdgeAdjacency[i, 1])] = i;
+                lookup.EdgeToIndex[(EdgeAdjacency[i, 0], EdgeAdjacency[i, 1])] = i;
             }
 
             var faces = new Brep.Face[TriangleBuffer.Length];
@@ -427,9 +427,9 @@ namespace devDept.Eyeshot.Entities
             {
                 IndexTriangle tri = TriangleBuffer[i];
                 var surface = new PlanarSurf(new Plane(_vertices[tri.V1], _vertices[tri.V2], _vertices[tri.V3]), 0);
-                int e1 = yvo(tri.V1, tri.V2, out bool sense1, ref lookup);
-                int e2 = yvo(tri.V2, tri.V3, out bool sense2, ref lookup);
-                int e3 = yvo(tri.V3, tri.V1, out bool sense3, ref lookup);
+                int e1 = FindEdgeIndex(tri.V1, tri.V2, out bool sense1, ref lookup);
+                int e2 = FindEdgeIndex(tri.V2, tri.V3, out bool sense2, ref lookup);
+                int e3 = FindEdgeIndex(tri.V3, tri.V1, out bool sense3, ref lookup);
                 var orientedEdges = new Brep.OrientedEdge[]
                 {
                     new Brep.OrientedEdge(e1, sense1),

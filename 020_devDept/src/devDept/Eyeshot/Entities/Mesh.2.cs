@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Entities
 	/// <summary>
 	/// Mesh entity.
 	/// </summary>
-	public partial class Mesh : Entity,IFace, System.ICloneable, ITriangles, IFaceSelectable, ISelectableSubItems
+	public partial class Mesh : Entity,IFace, System.ICloneable, ITriangles
 	{
 		#region StaticMethods
 
@@ -242,8 +242,8 @@ namespace devDept.Eyeshot.Entities
 		/// <param name="recomputeEdges">Whether to crate new edges (for rendering purposes only).</param>
 		public void MergeWith(Mesh mesh, bool weldNow = true, bool recomputeEdges = true)
 		{
-			// The two natures must match unless either one is Unknown.
-			if (Nature != natureType.Unknown && mesh.Nature != natureType.Unknown && Nature != mesh.Nature)
+			// The two natures must match unless either one is Undefined.
+			if (Nature != natureType.Undefined && mesh.Nature != natureType.Undefined && Nature != mesh.Nature)
 				throw new EyeshotException(LocalizationManager.Get("devDept.Eyeshot.Entities.Mesh.14")
 					+ Nature.ToString() + LocalizationManager.Get("devDept.Eyeshot.Entities.Mesh.15")
 					+ mesh.Nature.ToString()
@@ -864,7 +864,7 @@ namespace devDept.Eyeshot.Entities
 				LineBuffer = value;
 				// This only raises NoRegenNoCompile to CompileOnly, so a pending RegenAndCompile
 				// is kept.
-				if (RegenMode == regenType.NoRegenNoCompile) RegenMode = regenType.CompileOnly;
+				if (RegenMode == regenType.NotNeeded) RegenMode = regenType.CompileOnly;
 			}
 		}
 
@@ -927,7 +927,7 @@ namespace devDept.Eyeshot.Entities
 				NormalCache = value;
 				// Any state other than NoRegenNoCompile, CompileOnly included, becomes
 				// RegenAndCompile.
-				if (RegenMode == regenType.NoRegenNoCompile)
+				if (RegenMode == regenType.NotNeeded)
 					RegenMode = regenType.CompileOnly;
 				else
 					RegenMode = regenType.RegenAndCompile;
@@ -949,7 +949,7 @@ namespace devDept.Eyeshot.Entities
 			{
 				ScreenPoints = value;
 				// Regeneration follows the same rule as the Normals setter.
-				if (RegenMode == regenType.NoRegenNoCompile)
+				if (RegenMode == regenType.NotNeeded)
 					RegenMode = regenType.CompileOnly;
 				else
 					RegenMode = regenType.RegenAndCompile;
@@ -1226,7 +1226,7 @@ namespace devDept.Eyeshot.Entities
 
 				// A point on the axis has radius 0 and a zeroed direction, so every ring repeats
 				// its foot point.
-				if (distLength > 0) dist.Normalize(); else dist.Zero();
+				if (distLength > 0) dist.Normalize(); else dist = Vector3D.Zero;
 
 				Vector3D df = Vector3D.Cross(axis, dist);
 

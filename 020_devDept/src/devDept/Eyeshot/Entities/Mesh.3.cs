@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Entities
     /// <summary>
     /// Class that defines a mesh.
     /// </summary>
-	public partial class Mesh : Entity, IFace, ICloneable, ITriangles, IFaceSelectable, ISelectableSubItems
+	public partial class Mesh : Entity, IFace, ICloneable, ITriangles
     {
         /// <summary>
         /// This method creates a spherical mesh.
@@ -261,17 +261,6 @@ namespace devDept.Eyeshot.Entities
 			return ret;
 		}
 
-		private static void CutWithPlanes(Mesh m, Plane[] aliquotPlanes)
-		{
-			// Cuts run in array order, each one trimming what the previous cuts left. Null planes
-			// are skipped.
-			foreach (Plane plane in aliquotPlanes)
-			{
-				if (plane != null)
-					m.CutCore(plane, ClipMode.Trim);
-			}
-		}
-
 		#endregion Extruded Meshes
 
 		#region Tools
@@ -307,7 +296,7 @@ namespace devDept.Eyeshot.Entities
 
 		#region Create Torus
 		/// <summary>
-		/// Builds a mesh of type torus using default options (Mesh.natureType.PlainWireframe and Mesh.edgeStyleType.None).
+		/// Builds a mesh of type torus using default options (Mesh.natureType.Plain and Mesh.edgeStyleType.None).
 		/// </summary>
 		/// <param name="majorRadius">It's the radius measured from the center of the torus to the center of the tube.</param>
 		/// <param name="minorRadius">It's the radius of the tube.</param>
@@ -316,11 +305,11 @@ namespace devDept.Eyeshot.Entities
 		/// <returns>A new torus.</returns> 
 		public static Mesh CreateTorus(double majorRadius, double minorRadius, int sides, int rings)
 		{
-			return Mesh.CreateTorus<Mesh>(majorRadius, minorRadius, sides, rings, Mesh.natureType.PlainWireframe);
+			return Mesh.CreateTorus<Mesh>(majorRadius, minorRadius, sides, rings, Mesh.natureType.Plain);
 		}
 
 		/// <summary>
-		/// Builds a mesh of type torus using Mesh.natureType.PlainWireframe and Mesh.edgeStyleType.None.
+		/// Builds a mesh of type torus using Mesh.natureType.Plain and Mesh.edgeStyleType.None.
 		/// </summary>
 		/// <param name="majorRadius">It's the radius measured from the center of the torus to the center of the tube.</param>
 		/// <param name="minorRadius">It's the radius of the tube.</param>
@@ -329,7 +318,7 @@ namespace devDept.Eyeshot.Entities
 		/// <returns>A new torus.</returns> 
 		public static T CreateTorus<T>(double majorRadius, double minorRadius, int sides, int rings) where T : Mesh, new()
 		{
-            return Mesh.CreateTorus<T>(majorRadius, minorRadius, sides, rings, Mesh.natureType.PlainWireframe);
+            return Mesh.CreateTorus<T>(majorRadius, minorRadius, sides, rings, Mesh.natureType.Plain);
 		}
 
         /// <summary>
@@ -806,7 +795,7 @@ namespace devDept.Eyeshot.Entities
 		#region Create Arrow
 
 		/// <summary>
-		/// Builds the arrow mesh using Mesh.natureType and Mesh.edgeStyleType.Hidden (default options).
+		/// Builds the arrow mesh using Mesh.natureType and Mesh.edgeStyleType.None (default options).
 		/// </summary>
 		/// <param name="cylRadius">Radius of cylinder.</param>
         /// <param name="cylLength">Length of cylinder.</param>
@@ -817,11 +806,11 @@ namespace devDept.Eyeshot.Entities
         /// <returns>A mesh of type arrow.</returns>
         public static Mesh CreateArrow(double cylRadius, double cylLength, double coneRadius, double coneLength, int slices, natureType meshNature)
         {
-            return Mesh.CreateArrow<Mesh>(cylRadius, cylLength, coneRadius, coneLength, slices, meshNature, Mesh.edgeStyleType.Hidden);
+            return Mesh.CreateArrow<Mesh>(cylRadius, cylLength, coneRadius, coneLength, slices, meshNature, Mesh.edgeStyleType.None);
         }
 
 		/// <summary>
-		/// Builds the arrow mesh using Mesh.natureType and Mesh.edgeStyleType.Hidden (default options).
+		/// Builds the arrow mesh using Mesh.natureType and Mesh.edgeStyleType.None (default options).
 		/// </summary>
 		/// <param name="cylRadius">Radius of cylinder.</param>
 		/// <param name="cylLength">Length of cylinder.</param>
@@ -832,7 +821,7 @@ namespace devDept.Eyeshot.Entities
         /// <returns>A mesh of type arrow.</returns>
         public static T CreateArrow<T>(double cylRadius, double cylLength, double coneRadius, double coneLength, int slices, natureType meshNature) where T : Mesh, new()
         {
-            return Mesh.CreateArrow<T>(cylRadius, cylLength, coneRadius, coneLength, slices, meshNature, Mesh.edgeStyleType.Hidden);
+            return Mesh.CreateArrow<T>(cylRadius, cylLength, coneRadius, coneLength, slices, meshNature, Mesh.edgeStyleType.None);
         }
 
 		/// <summary>
@@ -1186,7 +1175,7 @@ namespace devDept.Eyeshot.Entities
 
         #region Create Spring
 		/// <summary>
-		/// Creates a spring mesh using defaul options (Mesh.natureType.PlainWireframe, spiral closed, and sharp edges). It uses the specified radius, radius, number of sides, number of rings, pitch, turns and twisting direction.
+		/// Creates a spring mesh using defaul options (Mesh.natureType.Plain, spiral closed, and sharp edges). It uses the specified radius, radius, number of sides, number of rings, pitch, turns and twisting direction.
 		/// </summary>
 		/// <param name="radius">Radius of torus.</param>
 		/// <param name="wireRadius">Wire radius.</param>
@@ -1202,7 +1191,7 @@ namespace devDept.Eyeshot.Entities
 		}
 
 		/// <summary>
-		/// Creates a spring mesh using defaul options (Mesh.natureType.PlainWireframe, spiral closed, and sharp edges). It uses the specified radius, radius, number of sides, number of rings, pitch, turns and twisting direction.
+		/// Creates a spring mesh using defaul options (Mesh.natureType.Plain, spiral closed, and sharp edges). It uses the specified radius, radius, number of sides, number of rings, pitch, turns and twisting direction.
 		/// </summary>
 		/// <param name="radius">Radius of torus.</param>
 		/// <param name="wireRadius">Wire radius.</param>
@@ -1214,7 +1203,7 @@ namespace devDept.Eyeshot.Entities
 		/// <returns>Spring mesh.</returns>
 		public static T CreateSpring<T>(double radius, double wireRadius, int sides, int rings, double pitch, double turns, bool reverseTwist) where T : Mesh, new()
 		{
-            return CreateSpring<T>(radius, wireRadius, sides, rings, pitch, turns, reverseTwist, true, Mesh.natureType.PlainWireframe);
+            return CreateSpring<T>(radius, wireRadius, sides, rings, pitch, turns, reverseTwist, true, Mesh.natureType.Plain);
 		}
 
         /// <summary>

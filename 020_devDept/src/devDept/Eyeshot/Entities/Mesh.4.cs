@@ -11,7 +11,7 @@ namespace devDept.Eyeshot.Entities
     /// <remarks>
     /// Meshes are defined by a list of vertices and a list of triangles indicating which verities make up each of the triangle which compose the surface.
     /// </remarks>
-    public partial class Mesh : Entity, IFace, ICloneable, ITriangles, IFaceSelectable, ISelectableSubItems
+    public partial class Mesh : Entity, IFace, ICloneable, ITriangles
     {
         /// <summary>
         /// The source list is left unchanged. reverse only affects the new array.
@@ -29,30 +29,6 @@ namespace devDept.Eyeshot.Entities
             return list;
         }
 
-        /// <summary>
-        /// A child is visited only when its parent's box crosses the plane. Indices are not
-        /// deduplicated.
-        /// </summary>
-        private static int[] CollectIntersectingIndices(Geometry.PlaneEquation plane, QuadEntityDataNode node)
-        {
-            System.Collections.Generic.List<int> indices = new System.Collections.Generic.List<int>();
-
-            Point2D bbMin;
-            Point2D bbMax;
-            node.GetBoudingBox(out bbMin, out bbMax);
-            if (BoundingBoxCrossesPlane(plane, (Point3D)bbMin, (Point3D)bbMax))
-            {
-                indices.AddRange(node.ElementsIndices);
-                if (node.HasChildren)
-                {
-                    foreach (Geometry.QuadEntityDataNode child in node.Children)
-                    {
-                        indices.AddRange(CollectIntersectingIndices(plane, child));
-                    }
-                }
-            }
-            return indices.ToArray();
-        }
         /// <summary>
         /// True when any corner's sign differs from the first corner's. A corner lying exactly on
         /// the plane counts as different from a corner off it. A box with all corners on one side,

@@ -5,7 +5,7 @@ using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
 {
-	public partial class Mesh : Entity, IFace, ICloneable, ITriangles, IFaceSelectable, ISelectableSubItems
+	public partial class Mesh : Entity, IFace, ICloneable, ITriangles
     {
         /// <summary>
         /// Builds a new mesh holding only the given triangles, renumbering vertices and texture
@@ -281,26 +281,26 @@ namespace devDept.Eyeshot.Entities
             
 			if (splitDisjoint)
 			{
-				// Halves left with no triangles are dropped, detected through the PlainMesh
+				// Halves left with no triangles are dropped, detected through the Undefined
 				// nature.
-				if (outMesh.MeshNature != natureType.PlainMesh)
+				if (outMesh.MeshNature != natureType.Undefined)
                 {
                     meshes.AddRange(outMesh.SplitDisjoint());
                 }
 
-                if (inMesh.MeshNature != natureType.PlainMesh)
+                if (inMesh.MeshNature != natureType.Undefined)
                 {
                     meshes.AddRange(inMesh.SplitDisjoint());
                 }
             }
 			else
 			{
-				if (outMesh.MeshNature != natureType.PlainMesh)
+				if (outMesh.MeshNature != natureType.Undefined)
                 {
                     meshes.Add(outMesh);
                 }
 
-                if (inMesh.MeshNature != natureType.PlainMesh)
+                if (inMesh.MeshNature != natureType.Undefined)
                 {
                     meshes.Add(inMesh);
                 }
@@ -485,7 +485,7 @@ namespace devDept.Eyeshot.Entities
 				case natureType.RichPlain:
 				case natureType.ColorPlain:
 				case natureType.MulticolorPlain:
-				case natureType.PlainWithWires:
+				case natureType.Plain:
 					normalIndex = -1;
 					break;
 				default:
@@ -654,367 +654,11 @@ namespace devDept.Eyeshot.Entities
 			return true;
 		}
 
-		internal Mesh GetCoplanarRegionsMesh(double angleTol)
-		{
-			// An empty mesh is returned as a copy with nothing to merge.
-			if (TriangleBuffer == null || TriangleBuffer.Length == 0)
-				return (Mesh)Clone();
-
-			Utility.ComputeBoundingBox(EstimateBoundingBox(null, null), out Point3D min, out Point3D max);
-			// The distance tolerance is one millionth of the bounding box diagonal, with 1e-6 as
-			// floor; a 1000-unit diagonal gives 0.001.
-			double dist = Math.Max(Point3D.Distance(min, max) * 1e-6, 1e-6);
-
-			//Trasformazione in coordinate locali
-			Point3D p = _vertices[0];
-			Vector3D v = new Vector3D(p.X, p.Y, p.Z);
-
-			// The mesh is moved so its first vertex sits at the origin, which keeps coordinates
-			// small during plane tests, and the result is moved back afterwards.
-			Mesh dataLoc = CreateCenteredMesh(v);
-
-			//conversione
-			Mesh bb = dataLoc.BuildCoplanarRegions(angleTol, dist);
-
-			//retrasformazione da coordinate locali
-			bb.Translate(v);
-
-			return bb;
-		}
-
-		Mesh BuildCoplanarRegions(double angleTol, double distTol)
-		{
-			SortTriangles();
-			
-			int nE = Triangles.Length;
-			if (EdgeAdjacency == null)
-				yqp();
-
-			int[][] adjacency = BuildEdgeAdjacency();
-
-			double cosTh = Math.Cos(angleTol);
-
-			#region Cria normali dei triangoli
-
-			double[] nnz = new double[3 * nE];
-			for (int t = 0; t < nE; ++t)
-            {
-                IndexTriangle fc = Triangles[t];
-
-                Point3D c1 = Vertices[fc.V1], c2 = Vertices[fc.V2], c3 = Vertices[fc.V3];
-
-                double E1x = c2.X - c1.X;
-                double E1y = c2.Y - c1.Y;
-                double E1z = c2.Z - c1.Z;
-                double E2x = c3.X - c1.X;
-                double E2y = c3.Y - c1.Y;
-                double E2z = c3.Z - c1.Z;
-
-                double cx = E1y * E2z - E1z * E2y;
-                double cy = E1z * E2x - E1x * E2z;
-                double cz = E1x * E2y - E1y * E2x;
-
-                double l = Math.Sqrt(cx * cx + cy * cy + cz * cz);
-                // Degenerate triangles of zero area keep a zero normal, so their dot product with
-                // any normal is 0 and they only join groups when cosTh is at most 0.
-                if (l > 0)
-                {
-                    int id1 = 3 * t;
-                    nnz[id1] = cx / l;
-                    nnz[id1 + 1] = cy / l;
-                    nnz[id1 + 2] = cz / l;
-                }
-            }
-
-            #endregion
-
-            //Computa il concatenamento dei triangoli
-
-            bool[] addedTs = new bool[Triangles.Length];
-
-			int nNewT = 0;
-
-			List<Point3D> pts2 = [];
-
-			List<IndexTriangle> trs2 = [];
-
-			bool[] flags = new bool[Triangles.Length];
-			List<int> group = [];
-			Stack<int> trToCheck = new Stack<int>();
-
-			for (int i = 0; i < Triangles.Length; ++i)
-			{
-				if (flags[i]) continue;//No
-
-				int t1 = 3 * i;
-				double nz1x = nnz[t1];
-				double nz1y = nnz[t1 + 1];
-				double nz1z = nnz[t1 + 2];
-
-				IndexTriangle tr1 = Triangles[i];
-				Point3D ptt = Vertices[tr1.V1];
-				double t1ptx = ptt.X; double t1pty = ptt.Y; double t1ptz = ptt.Z;
-
-				group.Clear();
-				trToCheck.Clear();
-				trToCheck.Push(i);
-
-				flags[i] = true;
-
-				while (trToCheck.Count > 0)
-				{
-					int tj = trToCheck.Pop();
-					group.Add(tj);
-
-					foreach (int j in adjacency[tj])
-					{
-						if (flags[j]) continue; //No
-						int t2 = 3 * j;
-						// Neighbours whose normal differs from the seed's normal by more than
-						// angleTol (dot product below its cosine) are not joined.
-						if (nnz[t2] * nz1x + nnz[t2 + 1] * nz1y + nnz[t2 + 2] * nz1z < cosTh) continue; //No
-
-						IndexTriangle tr2 = Triangles[j];
-
-						Point3D p1 = Vertices[tr2.V1];
-						Point3D p2 = Vertices[tr2.V2];
-						Point3D p3 = Vertices[tr2.V3];
-
-						// All three vertices must lie within distTol of the seed triangle's plane,
-						// measured against the seed, not the neighbour, so the group cannot drift
-						// along a gently curving surface.
-						if (Math.Max(Math.Max(
-							Math.Abs((p1.X - t1ptx) * nz1x + (p1.Y - t1pty) * nz1y + (p1.Z - t1ptz) * nz1z),
-							Math.Abs((p2.X - t1ptx) * nz1x + (p2.Y - t1pty) * nz1y + (p2.Z - t1ptz) * nz1z)),
-							Math.Abs((p3.X - t1ptx) * nz1x + (p3.Y - t1pty) * nz1y + (p3.Z - t1ptz) * nz1z))
-							> distTol) continue; //No
-
-						//--> Condividono angolo
-
-						flags[j] = true;
-						trToCheck.Push(j);
-					}
-				}
-
-				// Groups of fewer than three triangles are left untouched, as retriangulating them
-				// cannot reduce the count.
-				if (group.Count < 3) continue;
-
-				IndexTriangle tr = Triangles[i];
-
-				var plane = FitPlaneToRegion(group, nnz);
-
-				// When no plane can be fitted to the group, the seed triangle's plane is used; a
-				// degenerate seed skips the group.
-				if (plane == (Plane)null)
-				{
-					plane = new Plane();
-					bool ok = plane.CreateFromPoints(Vertices[tr.V1], Vertices[tr.V2], Vertices[tr.V3]);
-
-					if (!ok)
-						continue;
-				}
-
-				//Triangola Gruppo
-				bool ok2 = TriangulateRegion(group, plane, pts2, trs2);
-
-				if (ok2)
-				{
-					//Ok -> segna triangoli
-					foreach (int u in group)
-                    {
-                        addedTs[u] = true;
-                    }
-
-                    nNewT += group.Count;
-				}
-			}
-
-			return MergeWithTriangles(addedTs, nNewT, pts2, trs2);
-		}
-
-		struct PlanarProjectionState
-		{
-#pragma warning disable CA1051 // Do not declare visible instance fields
-			public Dictionary<(int, int), int> EdgeCount;
-			public Dictionary<(int, int), (int, int, int)> EdgeToOppositeTriangle;
-			public Dictionary<int, BoundaryVertex> BoundaryVertices;
-			public Plane ProjectionPlane;
-			public Mesh Owner;
-			public PlanarMeshBuilder Builder;
-			public List<int> VertexIndices;
-#pragma warning restore CA1051 // Do not declare visible instance fields
-		}
-
-		struct PlanarPointMap
-		{
-#pragma warning disable CA1051 // Do not declare visible instance fields
-			public Dictionary<int, Point2D> Cache;
-			public Plane ProjectionPlane;
-			public IList<Point3D> Points;
-#pragma warning restore CA1051 // Do not declare visible instance fields
-		}
-
-		bool TriangulateRegion(List<int> region, Plane plane, List<Point3D> newPoints, List<IndexTriangle> newTriangles)
-		{
-			PlanarProjectionState ctx = default;
-			ctx.ProjectionPlane = plane;
-			ctx.Owner = this;
-
-			if (region.Count < 3)
-				return false;
-
-			ctx.EdgeCount = new Dictionary<(int, int), int>();
-			ctx.EdgeToOppositeTriangle = new Dictionary<(int, int), (int, int, int)>();
-
-			foreach (int ti in region)
-			{
-				IndexTriangle t = Triangles[ti];
-				yvp(t.V1, t.V2, t.V3, ref ctx);
-				yvp(t.V2, t.V3, t.V1, ref ctx);
-				yvp(t.V1, t.V3, t.V2, ref ctx);
-			}
-
-			var directedBoundary = new List<(int, int)>();
-
-			foreach (var ec in ctx.EdgeCount)
-			{
-				// An edge used by exactly one triangle of the region is on the region's outline;
-				// edges shared by two are interior.
-				if (ec.Value == 1)
-				{
-					var (va, vb, opp) = ctx.EdgeToOppositeTriangle[ec.Key];
-					var p0 = ctx.ProjectionPlane.Project(Vertices[va]);
-					var p1 = ctx.ProjectionPlane.Project(Vertices[vb]);
-					var pOpp = ctx.ProjectionPlane.Project(Vertices[opp]);
-
-					// The sign of the 2D cross product tells on which side of the edge the
-					// triangle's third vertex lies; the edge is oriented so that vertex is on its
-					// left, giving consistent winding for all boundary edges.
-					double cross = (p1.X - p0.X) * (pOpp.Y - p0.Y) - (p1.Y - p0.Y) * (pOpp.X - p0.X);
-					directedBoundary.Add(cross >= 0 ? (va, vb) : (vb, va));
-				}
-			}
-
-			if (directedBoundary.Count < 3)
-				return false;
-
-			if (!ExtractBoundaryLoops(directedBoundary, ctx.ProjectionPlane, Vertices, out var loops))
-				return false;
-
-			int outerIdx = -1;
-			double maxArea = -1;
-
-			// The loop with the largest projected area (shoelace formula) is taken as the outer
-			// outline; all others are treated as holes.
-			for (int i = 0; i < loops.Count; i++)
-			{
-				var loop = loops[i];
-				double area = 0;
-
-				var prev = ctx.ProjectionPlane.Project(Vertices[loop[loop.Count - 1]]);
-
-				for (int j = 0; j < loop.Count; j++)
-				{
-					var cur = ctx.ProjectionPlane.Project(Vertices[loop[j]]);
-					area += (prev.X * cur.Y) - (cur.X * prev.Y);
-					prev = cur;
-				}
-
-				double absArea = Math.Abs(area) * 0.5;
-
-				if (absArea > maxArea)
-				{
-					maxArea = absArea;
-					outerIdx = i;
-				}
-			}
-
-			ctx.Builder = new PlanarMeshBuilder(directedBoundary.Count, true);
-			ctx.BoundaryVertices = new Dictionary<int, BoundaryVertex>();
-			ctx.VertexIndices = [];
-
-			IDocumentContent result;
-
-			// Any exception from the mesher makes the region stay as it was instead of aborting
-			// the whole simplification.
-			try
-			{
-				for (int li = 0; li < loops.Count; li++)
-				{
-					var loop = loops[li];
-					int N = loop.Count;
-					var bmNodes = new BoundaryVertex[N];
-
-					for (int j = 0; j < N; j++)
-					{
-						bmNodes[j] = yvq(loop[j], ref ctx);
-					}
-
-					for (int k = 0; k < N; k++)
-					{
-						ctx.Builder.AddElement(new EndpointPair(bmNodes[k], bmNodes[(k + 1) % N], 1), false);
-					}
-
-					// Only hole loops are added to the point list, so the mesher receives the
-					// outer loop by its edges alone.
-					if (li != outerIdx)
-					{
-						ctx.Builder.GetPoints().Add(new ContourLoop(bmNodes, 1, false).umx(5, 2e-05));
-					}
-				}
-
-				PlanarMeshBuilder builder = ctx.Builder;
-				MesherOptions options = new MesherOptions();
-				options.fff(false);
-				result = Utility.aihk(builder, options, null);
-			}
-			catch
-			{
-				return false;
-			}
-
-			// The result is rejected unless it has strictly fewer triangles than the region; for
-			// example a region of 10 triangles retriangulated into 10 or more brings no
-			// simplification.
-			if (result.GetLabels().Count >= region.Count)
-            {
-                return false;
-            }
-
-            // Mesher vertex indices below this count are the boundary vertices registered while
-            // building loops; higher indices are points the mesher added inside.
-            int cdtVertexOffset = ctx.VertexIndices.Count;
-			var cdtToFinal = new Dictionary<int, int>();
-
-			foreach (BoundaryVertex mv in result.GetEntities())
-			{
-				if (mv.hzb() < cdtVertexOffset)
-				{
-					cdtToFinal[mv.hzb()] = ctx.VertexIndices[mv.hzb()];
-				}
-				else
-				{
-					// Add new vertex for the triangle interior
-					int newIdx = Vertices.Length + newPoints.Count;
-					newPoints.Add(ctx.ProjectionPlane.PointAt(mv.hzd(), mv.hzf()));
-					cdtToFinal[mv.hzb()] = newIdx;
-				}
-			}
-
-			foreach (MeshCell t in result.GetLabels())
-			{
-				newTriangles.Add(new IndexTriangle(cdtToFinal[t.GetIndexOf(0)], cdtToFinal[t.GetIndexOf(1)], cdtToFinal[t.GetIndexOf(2)]));
-			}
-
-			return true;
-		}
-
 		static bool ExtractBoundaryLoops(List<(int, int)> edges, Plane plane, IList<Point3D> points, out List<List<int>> boundaryLoops)
 		{
 			PlanarPointMap projection;
-			projection.ProjectionPlane = plane;
-			projection.Points = points;
+			projection.Plane = plane;
+			projection.SourcePoints = points;
 			boundaryLoops = null;
 			var graph = new Dictionary<int, List<int>>();
 			var inDegree = new Dictionary<int, int>();
@@ -1051,7 +695,7 @@ namespace devDept.Eyeshot.Entities
 				}
 			}
 
-			projection.Cache = new Dictionary<int, Point2D>(graph.Count);
+			projection.ProjectedCache = new Dictionary<int, Point2D>(graph.Count);
 			var loops = new List<List<int>>();
 
 			foreach (var (Start, End) in edges)
@@ -1090,14 +734,14 @@ namespace devDept.Eyeshot.Entities
 						if (neighbors.Count > 1)
 						{
 							// Pick the neighbor that creates the leftmost turn to keep loops tight
-							var pCurrent = ProjectWithCache(currentNode, ref projection);
-							var pPrevDir = Math.Atan2(ProjectWithCache(prevNode, ref projection).Y - pCurrent.Y, ProjectWithCache(prevNode, ref projection).X - pCurrent.X);
+							var pCurrent = ProjectPoint(currentNode, ref projection);
+							var pPrevDir = Math.Atan2(ProjectPoint(prevNode, ref projection).Y - pCurrent.Y, ProjectPoint(prevNode, ref projection).X - pCurrent.X);
 
 							double minAngle = double.MaxValue;
 
 							for (int i = 0; i < neighbors.Count; i++)
 							{
-								var pNext = ProjectWithCache(neighbors[i], ref projection);
+								var pNext = ProjectPoint(neighbors[i], ref projection);
 								double angle = Math.Atan2(pNext.Y - pCurrent.Y, pNext.X - pCurrent.X) - pPrevDir;
 
 								// Angles are shifted into (0, 2π], so going straight back to the

@@ -11,7 +11,7 @@ namespace devDept.Eyeshot.Entities
     /// Normals and other texturing coordinates can be assigned to each vertex.
     /// Friendly Name: Mesh
     /// </summary>
-    public partial class Mesh : Entity, IFace, ICloneable, ITriangles, IFaceSelectable, ISelectableSubItems
+    public partial class Mesh : Entity, IFace, ICloneable, ITriangles
     {
         /// <summary>
         /// Removes and returns the last index stored for the given key. The key is removed when its list becomes empty.
@@ -56,43 +56,6 @@ namespace devDept.Eyeshot.Entities
                 sameDirection = false;
             }
             return index;
-        }
-
-        /// <summary>
-        /// Counts how many triangles use each undirected edge and keeps the corner order of the
-        /// first triangle that used it.
-        /// </summary>
-        private void RegisterEdge(int first, int second, int third, ref PlanarProjectionState state)
-        {
-            (int, int) key = (Math.Min(first, second), Math.Max(first, second));
-            if (!state.EdgeUseCount.ContainsKey(key))
-            {
-                state.EdgeUseCount[key] = 1;
-                // Only the first triangle is recorded. Later uses of the edge only raise the
-                // count.
-                state.EdgeTriangles[key] = (first, second, third);
-                return;
-            }
-            state.EdgeUseCount[key]++;
-        }
-
-        /// <summary>
-        /// Projects each mesh vertex at most once and adds it to the sink once.
-        /// </summary>
-        private BoundaryVertex GetProjectedVertex(int index, ref PlanarProjectionState state)
-        {
-            BoundaryVertex vertex;
-            if (!state.ProjectedVertices.TryGetValue(index, out vertex))
-            {
-                Point2D projected = state.Projection.Project(Vertices[index]);
-                vertex = new BoundaryVertex(projected.X, projected.Y, 1);
-                state.ProjectedVertices[index] = vertex;
-                state.Sink.AddVertex(vertex);
-                // VertexIndices keeps the order in which the sink received vertices. Entry i is
-                // the mesh index of the i-th vertex added.
-                state.VertexIndices.Add(index);
-            }
-            return vertex;
         }
 
         /// <summary>
@@ -357,25 +320,6 @@ namespace devDept.Eyeshot.Entities
             public IList<Point3D> SourcePoints;
         }
 
-        [StructLayout(LayoutKind.Auto)]
-        private struct PlanarProjectionState
-        {
-
-            public Dictionary<(int, int), int> EdgeUseCount;
-
-            public Dictionary<(int, int), (int, int, int)> EdgeTriangles;
-
-            public Dictionary<int, BoundaryVertex> ProjectedVertices;
-
-            public Plane Projection;
-
-            public Mesh Owner;
-
-            public PlanarMeshBuilder Sink;
-
-            public List<int> VertexIndices;
-        }
-
         /// <summary>
         /// Cached delegates used for sorting.
         /// </summary>
@@ -414,17 +358,6 @@ namespace devDept.Eyeshot.Entities
                     ? result
                     : x.GetEndVertex().CompareTo(y.GetEndVertex());
             }
-        }
-
-        /// <summary>
-        /// Used to store parameters passed internally by DrawEdges method.
-        /// </summary>
-        internal class DrawEdgesInternalParams
-        {
-            public double ampFactor;
-            public IndexLine[] lines;
-            public int Mode;
-            public int[] floatPerSingleVertex;
         }
 
         internal delegate void DrawCallback(DrawParams p);

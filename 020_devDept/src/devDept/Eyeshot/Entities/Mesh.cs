@@ -1,7 +1,5 @@
 using devDept.Geometry;
 using devDept.Graphics;
-using devDept.Serialization;
-using MIConvexHull;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -13,7 +11,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>Polygon mesh. Keeps information about Vertices and Triangles</summary>
     [Serializable]
-    public partial class Mesh : Entity, IFace, ICloneable, ITriangles, IFaceSelectable, ISelectableSubItems
+    public partial class Mesh : Entity, IFace, ICloneable, ITriangles
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         TextureMappingData textureMapping;
@@ -28,7 +26,7 @@ namespace devDept.Eyeshot.Entities
         /// The default smoothing angle is pi/6, which is 30 degrees.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        double SmoothingAngle = Math.PI / 6;
+        double normalAngleLimit = Math.PI / 6;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Vector3D[] NormalCache;
@@ -51,8 +49,6 @@ namespace devDept.Eyeshot.Entities
         FaceCollection faces;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         readonly List<SelectionInfoSubItems> subItemSelections = new List<SelectionInfoSubItems>();
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        selectionFilterType selectionFilter = selectionFilterType.Entity;
 
         /// <summary>Initializes a new instance of the <see cref="Mesh"/> class specifying no nature. Other properties are defaulted to null.</summary>
         public Mesh()
@@ -193,39 +189,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         #region Serialization
-        /// <summary>Used in deserialization for creating an instance from a MeshSurrogate.</summary>
-        protected internal Mesh(MeshSurrogate surrogate) : this(surrogate.GetMeshNature(), surrogate.GetEdgeStyle())
-        {
-        }
 
-        /// <summary>Initializes a new instance of the <see cref="Mesh"></see> class from serialization data.</summary>
-        /// <param name="info">The serialization information.</param>
-        /// <param name="ctxt">The context.</param>
-        public Mesh(SerializationInfo info, StreamingContext ctxt)
-            : base(info, ctxt)
-        {
-            // Values are looked up by name, so the read order does not need to match the write
-            // order. A missing name throws a SerializationException.
-            localMin = (Point3D)info.GetValue(StringTable.GetString(-1373270963), typeof(Point3D));
-            localMax = (Point3D)info.GetValue(StringTable.GetString(-1373270979), typeof(Point3D));
-            // The bounding box and CompileOnly mode are restored only when both saved corners are
-            // present.
-            if (localMin != null && localMax != null)
-            {
-                UpdateBoundingBoxSphere();
-                RegenMode = regenType.CompileOnly;
-            }
-            Nature = (natureType)info.GetValue(StringTable.GetString(-1373270995), typeof(natureType));
-            _vertices = (Point3D[])info.GetValue(StringTable.GetString(-1373349792), typeof(Point3D[]));
-            TriangleBuffer = (IndexTriangle[])info.GetValue(StringTable.GetString(-1373339714), typeof(IndexTriangle[]));
-            NormalAveraging = (normalAveragingType)info.GetValue(StringTable.GetString(-1373271013), typeof(normalAveragingType));
-            SmoothingAngle = info.GetDouble(StringTable.GetString(-1373270529));
-            NormalCache = (Vector3D[])info.GetValue(StringTable.GetString(-1373339730), typeof(Vector3D[]));
-            EdgeStyleKind = (edgeStyleType)info.GetValue(StringTable.GetString(-1373270551), typeof(edgeStyleType));
-            LineBuffer = (IndexLine[])info.GetValue(StringTable.GetString(-1373354031), typeof(IndexLine[]));
-            ScreenPoints = (PointF[])info.GetValue(StringTable.GetString(-1373270570), typeof(PointF[]));
-            LightWeightFlag = info.GetBoolean(StringTable.GetString(-1373270596));
-        }
         #endregion
 
         #region Serialization Utility
@@ -474,8 +438,6 @@ namespace devDept.Eyeshot.Entities
             {
                 case natureType.Plain:
                 case natureType.Smooth:
-                case natureType.Hybrid:
-                case natureType.Shiny:
                     {
                         // There is one normal per triangle, in triangle order. Each face's two
                         // triangles share a direction, with faces in this order: bottom, y = 0, x
@@ -740,10 +702,10 @@ namespace devDept.Eyeshot.Entities
             int numEdges;
             int slicesFactor;
             bool createFaceNormals = true;
-            // For these four natures no per-face normals are made, and vertex normals are computed
+            // For these two natures no per-face normals are made, and vertex normals are computed
             // by UpdateNormals at the end instead. All other natures get face normals from
             // Utility.CreateCone.
-            if (Nature == natureType.Plain || Nature == natureType.Smooth || Nature == natureType.Hybrid || Nature == natureType.Shiny) createFaceNormals = false;
+            if (Nature == natureType.Plain || Nature == natureType.Smooth) createFaceNormals = false;
 
             Utility.CreateCone(Nature, baseRadius, topRadius, height, slices, createFaceNormals,
                 out numEdges, out slicesFactor, out _vertices, out TriangleBuffer, out NormalCache);

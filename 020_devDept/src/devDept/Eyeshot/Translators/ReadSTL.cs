@@ -82,7 +82,7 @@ namespace devDept.Eyeshot.Translators
         /// Initializes a new instance of the <see cref="ReadSTL"/> class.
         /// </summary>
         /// <param name="filePath">The File path.</param>
-        public ReadSTL(string filePath) : this(filePath, false, Mesh.natureType.SmoothWithSharpEdges)
+        public ReadSTL(string filePath) : this(filePath, false, Mesh.natureType.Smooth)
         {
         }
 

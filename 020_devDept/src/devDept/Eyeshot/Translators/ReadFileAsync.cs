@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Translators
+{
+    /// <summary>
+    /// Base of the file readers: reads a file, given by its path or as a stream, into
+    /// <see cref="Entities"/> when <see cref="WorkUnit.DoWork()"/> runs.
+    /// </summary>
+    public abstract class ReadFileAsync : WorkUnit, IDisposable
+    {
+        private readonly string filePath;
+        private Stream stream;
+        private readonly bool ownsStream;
+
+        protected ReadFileAsync(string filePath)
+        {
+            this.filePath = filePath;
+            stream = File.OpenRead(filePath);
+            ownsStream = true;
+        }
+
+        protected ReadFileAsync(Stream stream)
+        {
+            this.stream = stream;
+        }
+
+        /// <summary>The path of the file read, null when reading from a stream.</summary>
+        public string FilePath => filePath;
+
+        /// <summary>The stream read.</summary>
+        protected Stream Stream => stream;
+
+        /// <summary>The entities read.</summary>
+        public List<Entity> Entities { get; } = new List<Entity>();
+
+        /// <summary>True when the reading completed.</summary>
+        public bool Result { get; protected set; }
+
+        /// <summary>The linear units the format can state.</summary>
+        public virtual supportedLinearUnitsType SupportedLinearUnitsType => supportedLinearUnitsType.Unitless;
+
+        protected string ReadingText => "Reading";
+
+        protected string ParsingText => "Parsing";
+
+        /// <summary>Closes the stream when the reader opened it from a path; a stream handed in stays open.</summary>
+        protected void CloseStream()
+        {
+            if (ownsStream)
+                stream?.Dispose();
+        }
+
+        /// <summary>Stops the reading when the licence edition is below <paramref name="neededProduct"/>.</summary>
+        protected void ReadOwns(byte neededProduct, object from, bool throwIfNotAvailable)
+        {
+            if (!EyeshotLicense.IsAvailable(neededProduct) && throwIfNotAvailable)
+                throw new EyeshotException(from.GetType().Name + " is not available with the current licence.");
+        }
+
+        /// <summary>Checks the licence for reading <paramref name="format"/> files.</summary>
+        protected void GenericParsingAlert(FormatType format)
+        {
+            EyeshotLicense.ValidateAndMaybeWarnFileTypeSupport(true);
+        }
+
+        public void Dispose()
+        {
+            CloseStream();
+        }
+
+        /// <summary>File formats read by the generic parsers.</summary>
+        protected enum FormatType
+        {
+            Nastran
+        }
+    }
+}

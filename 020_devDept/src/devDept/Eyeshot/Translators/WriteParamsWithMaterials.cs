@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Eyeshot.Translators
+{
+    /// <summary>The parameters of the writers that also write materials.</summary>
+    public class WriteParamsWithMaterials : WriteParams
+    {
+        public WriteParamsWithMaterials(Document document, bool selectedOnly = false, bool openBlockOnly = false) : base(document, selectedOnly, openBlockOnly)
+        {
+            Materials = document.Materials;
+        }
+
+        public WriteParamsWithMaterials(IList<Entity> entities, LayerKeyedCollection layers, BlockKeyedCollection blocks, MaterialKeyedCollection materials, bool selectedOnly = false)
+            : base(entities, layers, blocks, selectedOnly)
+        {
+            Materials = materials;
+        }
+
+        /// <summary>The materials.</summary>
+        public MaterialKeyedCollection Materials { get; set; } = new MaterialKeyedCollection();
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.Drawing;
+
+namespace devDept.Geometry
+{
+    /// <summary>A point with a color, the vertex of the multicolor meshes.</summary>
+    [Serializable]
+    public class PointRGB : Point3D
+    {
+        public PointRGB() { }
+
+        public PointRGB(double x, double y, double z) : base(x, y, z) { }
+
+        public PointRGB(double x, double y, double z, Color color) : base(x, y, z)
+        {
+            Color = color;
+        }
+
+        public Color Color { get; set; }
+
+        public override object Clone() => new PointRGB(X, Y, Z, Color);
+    }
+}

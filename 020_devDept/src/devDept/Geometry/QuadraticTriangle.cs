@@ -1,0 +1,27 @@
+using System;
+
+namespace devDept.Geometry
+{
+    /// <summary>A triangle with a node in the middle of each side: V4 on V1-V2, V5 on V2-V3 and V6 on V3-V1.</summary>
+    [Serializable]
+    public class QuadraticTriangle : IndexTriangle
+    {
+        public int V4 { get; set; }
+        public int V5 { get; set; }
+        public int V6 { get; set; }
+
+        public QuadraticTriangle() { }
+
+        public QuadraticTriangle(int v1, int v2, int v3, int v4, int v5, int v6) : base(v1, v2, v3)
+        {
+            V4 = v4;
+            V5 = v5;
+            V6 = v6;
+        }
+
+        public override bool Equals(IndexTriangle other)
+            => base.Equals(other) && other is QuadraticTriangle q && V4 == q.V4 && V5 == q.V5 && V6 == q.V6;
+
+        public override int GetHashCode() => base.GetHashCode();
+    }
+}
