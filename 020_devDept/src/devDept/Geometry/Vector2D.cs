@@ -22,15 +22,8 @@ namespace devDept.Geometry
         public double Length => Math.Sqrt(X * X + Y * Y);
         public bool IsZero => Math.Abs(X) < 1e-12 && Math.Abs(Y) < 1e-12;
 
-        /// <summary>The angle counter-clockwise from X, in [0, 2π).</summary>
-        public double Angle
-        {
-            get
-            {
-                double a = Math.Atan2(Y, X);
-                return a < 0 ? a + 2 * Math.PI : a;
-            }
-        }
+        /// <summary>The angle counter-clockwise from X, in (-π, π] (negative below the X axis).</summary>
+        public double Angle => Math.Atan2(Y, X);
 
         public object Clone() => new Vector2D(X, Y);
 

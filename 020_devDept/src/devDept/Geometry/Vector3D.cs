@@ -48,15 +48,8 @@ namespace devDept.Geometry
         public bool IsZero => Math.Abs(X) < 1e-12 && Math.Abs(Y) < 1e-12 && Math.Abs(Z) < 1e-12;
         public bool IsUnit => Math.Abs(Length - 1) < 1e-9;
 
-        /// <summary>The angle of the vector's projection on XY, counter-clockwise from X, in [0, 2π).</summary>
-        public double Angle
-        {
-            get
-            {
-                double a = Math.Atan2(Y, X);
-                return a < 0 ? a + 2 * Math.PI : a;
-            }
-        }
+        /// <summary>The angle of the vector's projection on XY, counter-clockwise from X, in (-π, π] (negative below the X axis).</summary>
+        public double Angle => Math.Atan2(Y, X);
 
         /// <summary>The angle between the vector and the XY plane, in radians (positive toward +Z).</summary>
         public double AngleFromXY => Math.Atan2(Z, Math.Sqrt(X * X + Y * Y));

@@ -190,8 +190,8 @@ namespace devDept.Eyeshot.Entities
             Tessellate();
         }
 
-        /// <summary>True when the region has an outer boundary that encloses some area.</summary>
-        public override bool IsValid() => ContourList.Count > 0 && ContourList[0].IsClosed && Math.Abs(GetArea()) > 0;
+        /// <summary>True when the region has an outer boundary (closed or closed by the region) that encloses some area.</summary>
+        public override bool IsValid() => ContourList.Count > 0 && Math.Abs(GetArea()) > 0;
         #endregion
 
         public override void TransformBy(Transformation transform)
