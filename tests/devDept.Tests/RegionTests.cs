@@ -63,6 +63,19 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void MovingARegionMovesCornersSharedByItsLinesOnce()
+        {
+            // As 027 builds its chart boxes: four lines that share their corner points.
+            Point3D p1 = new Point3D(0, 0), p2 = new Point3D(2, 0), p3 = new Point3D(2, 1), p4 = new Point3D(0, 1);
+            var box = new CompositeCurve(new Line(p1, p2), new Line(p2, p3), new Line(p3, p4), new Line(p4, p1));
+            var region = new Region(new ICurve[] { box }, Plane.XY);
+            region.Translate(10, 0, 0);
+            Assert.Equal(6, box.Length(), 9);
+            Assert.Equal(2, region.GetArea(out Point3D centroid), 9);
+            Assert.True(Point3D.AreEqual(new Point3D(11, 0.5), centroid, 1e-9));
+        }
+
+        [Fact]
         public void CurvesMeetWhereTheyCross()
         {
             var line = new Line(new Point3D(-5, 1), new Point3D(5, 1));

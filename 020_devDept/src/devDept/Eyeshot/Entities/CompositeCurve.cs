@@ -117,9 +117,15 @@ namespace devDept.Eyeshot.Entities
             base.Regen(data);
         }
 
+        /// <summary>Transforms the sub-curves; a point that two lines share is moved once.</summary>
         public override void TransformBy(Transformation transform)
         {
-            foreach (var c in CurveList) c.TransformBy(transform);
+            var done = NewPointSet();
+            foreach (var c in CurveList)
+            {
+                if (c is Line || c is LinearPath) TransformPoints(((Entity)c).Vertices, transform, done);
+                else c.TransformBy(transform);
+            }
             Regen(0);
         }
 

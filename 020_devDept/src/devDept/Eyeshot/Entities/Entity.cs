@@ -161,9 +161,26 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Applies a transformation to the entity; the base transforms every vertex.</summary>
         public virtual void TransformBy(Transformation transform)
         {
-            if (_vertices != null)
-                foreach (var p in _vertices) p?.TransformBy(transform);
+            TransformPoints(_vertices, transform, NewPointSet());
             RegenMode = regenType.RegenAndCompile;
+        }
+
+        /// <summary>A set of points compared by reference.</summary>
+        internal static HashSet<Point3D> NewPointSet() => new HashSet<Point3D>(ReferenceComparer.Instance);
+
+        /// <summary>Transforms each point once, even when the same point object stands twice (a closed path's ends, lines that share a corner).</summary>
+        internal static void TransformPoints(IEnumerable<Point3D> points, Transformation transform, HashSet<Point3D> done)
+        {
+            if (points == null) return;
+            foreach (var p in points)
+                if (p != null && done.Add(p)) p.TransformBy(transform);
+        }
+
+        private sealed class ReferenceComparer : IEqualityComparer<Point3D>
+        {
+            internal static readonly ReferenceComparer Instance = new ReferenceComparer();
+            public bool Equals(Point3D x, Point3D y) => ReferenceEquals(x, y);
+            public int GetHashCode(Point3D p) => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(p);
         }
 
         public void Translate(double dx, double dy, double dz = 0) => TransformBy(new Translation(dx, dy, dz));
