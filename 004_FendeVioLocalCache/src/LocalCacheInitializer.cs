@@ -154,6 +154,9 @@ public static class LocalCacheInitializer
     /// </summary>
     private static void DeleteDatabaseFiles(string databasePath)
     {
+        // Pooled connections keep the old file open, and the rebuild would run on it; close them.
+        SqliteConnection.ClearAllPools();
+
         string[] paths =
         [
             databasePath,
