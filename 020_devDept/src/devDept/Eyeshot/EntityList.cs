@@ -50,6 +50,9 @@ namespace devDept.Eyeshot
                 if (e.RegenMode != regenType.NotNeeded) e.Regen(chordalErr);
         }
 
+        /// <summary>Regenerates every entity that needs it with the options' chordal error (the default when null).</summary>
+        public void Regen(RegenOptions options) => Regen(options?.ChordalErr > 0 ? options.ChordalErr : 0.01);
+
         /// <summary>Unselects every entity.</summary>
         public void ClearSelection()
         {

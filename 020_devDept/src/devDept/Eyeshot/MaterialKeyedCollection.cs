@@ -4,5 +4,12 @@ namespace devDept.Eyeshot
     public class MaterialKeyedCollection : NamedKeyedCollection<Material>
     {
         protected override string GetKeyForItem(Material item) => item.Name;
+
+        /// <summary>Adds the material under the given name (the material takes that name).</summary>
+        public void Add(string name, Material material)
+        {
+            material.Name = name;
+            Add(material);
+        }
     }
 }

@@ -8,4 +8,10 @@ namespace devDept.Eyeshot
 
         public RegenParams(double chordalErr) { ChordalErr = chordalErr; }
     }
+
+    /// <summary>How a list of entities is regenerated: the chordal error of the tessellation (0 = each entity's default).</summary>
+    public class RegenOptions
+    {
+        public double ChordalErr { get; set; }
+    }
 }
