@@ -1,0 +1,110 @@
+using System.IO;
+using System.Linq;
+using System.Text;
+using devDept.Eyeshot.Entities;
+using devDept.Eyeshot.Translators;
+using devDept.Geometry;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class TranslatorTests
+    {
+        // The ascii STL keywords are hidden strings of the library. The string-table stand-in gives
+        // each key back as its number, so these are the keywords the reader looks for in this build.
+        private const string Solid = "-1373297546", Facet = "-1373297558", Normal = "-1373297609",
+            Outer = "-1373297583", Vertex = "-1373243010", EndLoop = "-1373297595", EndSolid = "-1373297570";
+
+        private static string AsciiFacet(string normal, params string[] vertices)
+        {
+            var sb = new StringBuilder();
+            sb.AppendLine("  " + Facet + " " + Normal + " " + normal);
+            sb.AppendLine("    " + Outer + " loop");
+            foreach (var v in vertices)
+                sb.AppendLine("      " + Vertex + " " + v);
+            sb.AppendLine("    " + EndLoop);
+            sb.AppendLine("  endfacet");
+            return sb.ToString();
+        }
+
+        [Fact]
+        public void ReadsAnAsciiStlIntoOneMeshPerSolid()
+        {
+            // Two facets of a unit square, then a second solid with one triangle.
+            string text = Solid + " square\n" +
+                          AsciiFacet("0 0 1", "0 0 0", "1 0 0", "1 1 0") +
+                          AsciiFacet("0 0 1", "0 0 0", "1 1 0", "0 1 0") +
+                          EndSolid + "\n" +
+                          Solid + " other\n" +
+                          AsciiFacet("0 0 1", "5 5 5", "6 5 5", "5.5 6 5.25E+000") +
+                          EndSolid + "\n";
+
+            var reader = new ReadSTL(new MemoryStream(Encoding.ASCII.GetBytes(text)));
+            reader.DoWork();
+
+            Assert.True(reader.Result);
+            Assert.Equal(2, reader.Entities.Count);
+            var square = (Mesh)reader.Entities[0];
+            // The shared corners are merged: 4 vertices for 2 triangles.
+            Assert.Equal(4, square.Vertices.Length);
+            Assert.Equal(2, square.Triangles.Length);
+            Assert.Equal(new Point3D(1, 1, 0), square.Vertices[square.Triangles[1].V2]);
+            var other = (Mesh)reader.Entities[1];
+            Assert.Single(other.Triangles);
+            Assert.Equal(5.25, other.Vertices[other.Triangles[0].V3].Z, 9);
+        }
+
+        [Fact]
+        public void ReadsABinaryStl()
+        {
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            w.Write(new byte[80]);
+            w.Write(2);
+            float[][] facets =
+            {
+                new float[] { 0, 0, 1, 0, 0, 0, 2, 0, 0, 2, 2, 0 },
+                new float[] { 0, 0, 1, 0, 0, 0, 2, 2, 0, 0, 2, 3 },
+            };
+            foreach (var f in facets)
+            {
+                foreach (var value in f) w.Write(value);
+                w.Write((ushort)0);
+            }
+            ms.Position = 0;
+
+            var reader = new ReadSTL(ms);
+            reader.DoWork();
+
+            var mesh = (Mesh)Assert.Single(reader.Entities);
+            Assert.Equal(2, mesh.Triangles.Length);
+            Assert.Equal(4, mesh.Vertices.Length);
+            Assert.Equal(Mesh.natureType.Smooth, mesh.MeshNature);
+            Assert.Equal(new Point3D(0, 2, 3), mesh.Vertices[mesh.Triangles[1].V3]);
+            Assert.True(reader.Result);
+        }
+
+        [Fact]
+        public void ShortOrEmptyStlFilesGiveNoMesh()
+        {
+            // A binary header that promises more facets than the file holds is logged, not thrown.
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            w.Write(new byte[80]);
+            w.Write(10);
+            w.Write(new byte[50]);
+            ms.Position = 0;
+            var reader = new ReadSTL(ms);
+            reader.DoWork();
+            Assert.Empty(reader.Entities);
+            Assert.False(reader.Result);
+            Assert.NotEmpty(reader.Log);
+
+            // An empty file is a success with no entities.
+            var empty = new ReadSTL(new MemoryStream());
+            empty.DoWork();
+            Assert.True(empty.Result);
+            Assert.Empty(empty.Entities);
+        }
+    }
+}
