@@ -3,7 +3,6 @@ using ClassLibrary_Stratigrafia3D;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using Dormeto.DataFormat.Services.Translator;

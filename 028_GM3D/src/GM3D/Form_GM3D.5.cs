@@ -24,7 +24,7 @@ using Dormeto.Translation.TranslateExt;
 using Dormeto.Updater;
 using GM3D.Update;
 using Microsoft.VisualBasic;
-using LayoutType = devDept.Graphics.LayoutType;
+using OpenFileDialog = System.Windows.Forms.OpenFileDialog;
 
 namespace GM3D
 {

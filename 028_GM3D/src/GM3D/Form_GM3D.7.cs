@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Point = System.Drawing.Point;
 using C1.Win.Ribbon;
 using ClassLibrary_Stratigrafia3D;
 using ClassRegistrazione_GPA_WP;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Rendering;
 using devDept.Geometry;
 using Eyeshot.ModelSummaryReport;
 using DormetoBars;
@@ -19,7 +19,6 @@ using Dormeto.OSM;
 using Dormeto.Translation;
 using Dormeto.Updater;
 using Dormeto.Web;
-using devDept.Concurrent;
 using CrashReport_Eyeshot;
 
 namespace GM3D

@@ -15,6 +15,7 @@ using System.IO.Compression;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using Point = System.Drawing.Point;
 using System.Xml.XPath;
 
 namespace GM3D
