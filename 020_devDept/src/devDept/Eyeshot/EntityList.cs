@@ -38,6 +38,11 @@ namespace devDept.Eyeshot
             foreach (var e in entities) Add(e, layerName);
         }
 
+        public void AddRange(IEnumerable<Entity> entities, Color color)
+        {
+            foreach (var e in entities) Add(e, color);
+        }
+
         public void AddRange(IEnumerable<Entity> entities, string layerName, Color color)
         {
             foreach (var e in entities) Add(e, layerName, color);
