@@ -63,6 +63,22 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void RegionWithAHoleBecomesAMeshAndASolid()
+        {
+            // As 028 does with a section: a region made into a flat mesh, and extruded into a slab.
+            var withHole = Region.Difference(Square(0, 0, 4), Square(1, 1, 1)).Single();
+            var flat = withHole.ConvertToMesh(0, 0, Mesh.natureType.Smooth, true);
+            double area = flat.Triangles.Sum(t => Vector3D.Cross(flat.Vertices[t.V2] - flat.Vertices[t.V1], flat.Vertices[t.V3] - flat.Vertices[t.V1]).Length / 2);
+            Assert.Equal(15, area, 9);
+
+            var slab = withHole.ExtrudeAsMesh(new Vector3D(0, 0, 2), 0.001, Mesh.natureType.Plain);
+            Assert.True(slab.IsClosed);
+            Assert.Equal(2, slab.BoxMax.Z, 9);
+            double volume = slab.Triangles.Sum(t => Vector3D.Dot(slab.Vertices[t.V1].AsVector, Vector3D.Cross(slab.Vertices[t.V2].AsVector, slab.Vertices[t.V3].AsVector)) / 6);
+            Assert.Equal(30, Math.Abs(volume), 9);
+        }
+
+        [Fact]
         public void MovingARegionMovesCornersSharedByItsLinesOnce()
         {
             // As 027 builds its chart boxes: four lines that share their corner points.

@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Region
+    {
+        /// <summary>The contours tessellated within the chordal error: the outer one and the holes, last point not repeated.</summary>
+        private void MeshInputs(double chordalError, out IList<Point3D> outer, out IList<IList<Point3D>> holes)
+        {
+            IList<Point3D> Points(ICurve c)
+            {
+                var pts = c.GetPointsByChordalError(chordalError > 0 ? chordalError : _chordalErr).ToList();
+                if (pts.Count > 1 && Point3D.AreEqual(pts[0], pts[pts.Count - 1], 1e-9)) pts.RemoveAt(pts.Count - 1);
+                return pts;
+            }
+            outer = Points(ContourList[0]);
+            holes = ContourList.Skip(1).Select(Points).ToList();
+        }
+
+        /// <summary>The region as a flat triangle mesh (holes left open), with the region's attributes.</summary>
+        public Mesh ConvertToMesh(double chordalError, Mesh.natureType meshNature)
+        {
+            MeshInputs(chordalError, out var outer, out var holes);
+            var mesh = Mesh.CreatePlanar(outer, holes, meshNature);
+            mesh.CopyAttributes(this);
+            return mesh;
+        }
+
+        /// <summary>
+        /// As <see cref="ConvertToMesh(double, Mesh.natureType)"/>. The triangulation shares the
+        /// vertices of the contours, so they are welded whatever <paramref name="weld"/> says; the
+        /// angular tolerance is not used by a flat region.
+        /// </summary>
+        public Mesh ConvertToMesh(double chordalError, double angularTolerance, Mesh.natureType meshNature, bool weld)
+            => ConvertToMesh(chordalError, meshNature);
+
+        /// <summary>The region as a flat mesh with the default tessellation.</summary>
+        public Mesh ConvertToMesh() => ConvertToMesh(0, Mesh.natureType.Plain);
+
+        /// <summary>The closed solid swept by the region along <paramref name="amount"/>: both faces and the side walls.</summary>
+        public Mesh ExtrudeAsMesh(Vector3D amount, double chordalError, Mesh.natureType meshNature)
+        {
+            var mesh = ConvertToMesh(chordalError, meshNature);
+            mesh.ExtrudePlanar(amount);
+            return mesh;
+        }
+
+        /// <summary>The closed solid swept by the region along its plane's normal by <paramref name="amount"/>.</summary>
+        public Mesh ExtrudeAsMesh(double amount, double chordalError, Mesh.natureType meshNature)
+            => ExtrudeAsMesh(Plane.AxisZ * amount, chordalError, meshNature);
+    }
+}
