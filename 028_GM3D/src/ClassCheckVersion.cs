@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Dormeto.Updater;
 using RenbeRel;
 using System.Runtime.InteropServices;
 

@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.IO;
-using Dormeto.Updater;
 using RenbeRel;
 
 public static class ClassRegistrazione
@@ -238,7 +237,12 @@ public static class ClassRegistrazione
         string password = "";
         for (long index = 1L; index <= lenght; index++)
         {
-            password += characters[RandomNumberGenerator.GetInt32(characters.Length)];
+            using (var generator = RandomNumberGenerator.Create())
+            {
+                byte[] random = new byte[4];
+                generator.GetBytes(random);
+                password += characters[(int)(BitConverter.ToUInt32(random, 0) % (uint)characters.Length)];
+            }
         }
         return password;
     }
