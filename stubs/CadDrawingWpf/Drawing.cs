@@ -1,4 +1,4 @@
-// Plain stand-in for the CAD library's WPF 2-D viewport control (devDept.Eyeshot.Control.Drawing).
+// Plain stand-in for the CAD library's WPF 2-D viewport control (its `Drawing` class, which 010's XAML names).
 // It is a renderer and is not rebuilt: it holds the entities the program hands it and draws
 // nothing. Only the members that NestingPrototype's MainWindow calls.
 using System.Windows.Controls;
