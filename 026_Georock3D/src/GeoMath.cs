@@ -1,4 +1,4 @@
-using Dormeto.Georock3D.Core;
+using static Dormeto.Georock3D.Core;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 

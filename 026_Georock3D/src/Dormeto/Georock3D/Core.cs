@@ -777,9 +777,9 @@ namespace Dormeto.Georock3D
                         NValori = Traiettorie[o].Punti.Length;
 
 
-                        x = new double[NValori - Convert.ToInt32(1) + 1];
-                        y = new double[(NValori - Convert.ToInt32(1)) + 1];
-                        z = new double[(NValori - Convert.ToInt32(1)) + 1];
+                        x = new double[NValori - Convert.ToInt32(1)];
+                        y = new double[(NValori - Convert.ToInt32(1))];
+                        z = new double[(NValori - Convert.ToInt32(1))];
 
                         IDX = Convert.ToInt16(Traiettorie[o].Punti.Length - 1);
                         i = 1;
@@ -812,9 +812,9 @@ namespace Dormeto.Georock3D
                         NValori = Traiettorie[o].Punti.Length;
 
 
-                        vx = new double[NValori - Convert.ToInt32(1) + 1];
-                        vy = new double[(NValori - Convert.ToInt32(1)) + 1];
-                        vz = new double[(NValori - Convert.ToInt32(1)) + 1];
+                        vx = new double[NValori - Convert.ToInt32(1)];
+                        vy = new double[(NValori - Convert.ToInt32(1))];
+                        vz = new double[(NValori - Convert.ToInt32(1))];
 
                         IDXvel = Convert.ToInt16(Traiettorie[o].Punti.Length - 1);
                         i = 1;
@@ -847,8 +847,8 @@ namespace Dormeto.Georock3D
                 {
                     int NValoriEnerg = StrutturaEnergia[Energ].vertici.Length;
 
-                    XX = new double[NValoriEnerg - Convert.ToInt32(1) + 1];
-                    YY = new double[(NValoriEnerg - Convert.ToInt32(1)) + 1];
+                    XX = new double[NValoriEnerg - Convert.ToInt32(1)];
+                    YY = new double[(NValoriEnerg - Convert.ToInt32(1))];
 
                     IDXener = Convert.ToInt16(StrutturaEnergia[Energ].vertici.Length - 1);
                     i = 1;
@@ -876,8 +876,8 @@ namespace Dormeto.Georock3D
                 while (Energa <= Alt)
                 {
                     int NValoriAltez = StrutturaAltezze[Energa].vertici.Length;
-                    XX = new double[NValoriAltez - Convert.ToInt32(1) + 1];
-                    YY = new double[(NValoriAltez - Convert.ToInt32(1)) + 1];
+                    XX = new double[NValoriAltez - Convert.ToInt32(1)];
+                    YY = new double[(NValoriAltez - Convert.ToInt32(1))];
 
                     var IDVertA = Convert.ToInt16(StrutturaAltezze[Energa].vertici.Length - 1);
                     i = 1;

@@ -1,0 +1,51 @@
+using System.Linq;
+using Dormeto.Georock3D;
+using Xunit;
+
+public class Georock3DTests
+{
+    // The ground z = 100 + 0.1 x over the square 0..10, as two triangles sharing the diagonal.
+    private static void Terreno(Sec sec)
+    {
+        sec.CostruisciTrinagolo(0, 0, 100, 10, 0, 101, 10, 10, 101, 0, false, 0, 0, "");
+        sec.CostruisciTrinagolo(0, 0, 100, 10, 10, 101, 0, 10, 100, 0, false, 0, 0, "");
+    }
+
+    [Fact]
+    public void SectionBetweenTwoBoreholesFollowsTheGroundInOrder()
+    {
+        // As GM3D's CalcoliGM3D.PuntiSezione_Georock3D_VBnet drives it, with two borehole heads.
+        var sec = new Sec();
+        sec.ControlloDatiInputCostruzioneSezione();
+        Terreno(sec);
+        sec.CoordinatePuntiSezione(2, 3, 100.2);
+        sec.CoordinatePuntiSezione(8, 6, 100.8);
+        sec.AvviaCalcoloSezione();
+
+        // The two heads and the crossing of the triangles' shared edge, along the section.
+        Assert.Equal(new[] { 2.0, 4.0, 8.0 }, sec.Lista_Sezione_X.Select(x => System.Math.Round(x, 6)));
+        Assert.Equal(new[] { 3.0, 4.0, 6.0 }, sec.Lista_Sezione_Y.Select(y => System.Math.Round(y, 6)));
+        Assert.Equal(new[] { 100.2, 100.4, 100.8 }, sec.Lista_Sezione_Z.Select(z => System.Math.Round(z, 6)));
+        Assert.Equal(0.0, sec.Lista_Sezione_Progressive[0], 6);
+        Assert.Equal(System.Math.Sqrt(45), sec.Lista_Sezione_Progressive[2], 6);
+    }
+
+    [Fact]
+    public void DroppedBlockBouncesToRestOnTheGround()
+    {
+        var core = new Core();
+        core.CostruisciMateriali("roccia", 0.5, 0.5, 0, 1);
+        core.CostruisciTrinagolo(0, 0, 0, 100, 0, 0, 100, 100, 0, 0, false, 0, 1, "");
+        core.CostruisciTrinagolo(0, 0, 0, 100, 100, 0, 0, 100, 0, 0, false, 0, 1, "");
+        core.CostruisciMasso(1, 50, 50, 10, 0, 0, 0, 0, 0, 0, 0, 1, 2700, 0, 1, "");
+        core.AvviaCalcolo();
+
+        var z = core.Lista_ofList_T_Z.Single();
+        Assert.All(core.Lista_ofList_T_X.Single(), x => Assert.Equal(50, x, 9));
+        Assert.True(z.Count > 2 && z.Count < 5000);
+        Assert.True(z.Min() >= 0);
+        Assert.Equal(0, z.Last(), 9);
+        // Its height above the ground ends at 0 as well.
+        Assert.Equal(0, core.Lista_ofList_Altezze_Y.Single().Last(), 6);
+    }
+}
