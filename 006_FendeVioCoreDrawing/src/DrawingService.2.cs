@@ -2,7 +2,6 @@ namespace FendeVio.Core.Drawing
 {
     using System;
     using System.Collections.Generic;
-    using System.Drawing;
     using System.Linq;
     using devDept.Eyeshot.Entities;
     using devDept.Geometry;
@@ -10,7 +9,6 @@ namespace FendeVio.Core.Drawing
     using Metadata;
     using Models;
     using Models.Assemblies;
-    using Models.SimpleTypes;
     using Point2D = devDept.Geometry.Point2D;
     using Region = devDept.Eyeshot.Entities.Region;
 

@@ -1,23 +1,13 @@
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
 using devDept.Geometry;
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
-using System.Reflection;
-using FendeVio.Core.Actions.Extensions;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
-using FendeVio.Core.Metadata.Generators.Enums;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Extensions;
-using FendeVio.Models.Interfaces;
-using FendeVio.Models.SimpleTypes;
-using FendeVio.Models.Util;
 using Math = System.Math;
 
 namespace FendeVio.Core.Drawing

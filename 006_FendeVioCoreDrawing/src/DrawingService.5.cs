@@ -5,7 +5,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
-using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 

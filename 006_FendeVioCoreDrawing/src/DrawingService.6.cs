@@ -8,7 +8,6 @@ using Metadata;
 using Metadata.Generators;
 using Models;
 using Models.Assemblies;
-using Processing;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -1,22 +1,11 @@
 using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
 using System.Drawing;
 
-using devDept.Eyeshot;
-using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
-using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 
-using FendeVio.Commons.Util;
-using FendeVio.Core.Drawing.DrawingSections;
 using FendeVio.Core.Metadata;
-using FendeVio.Core.Metadata.Generators;
-using FendeVio.Core.Util;
 using FendeVio.Models;
-using FendeVio.Models.Assemblies;
 
-using MetaFragment = FendeVio.Core.Metadata.MetaHorizontalFragment;
 
 namespace FendeVio.Core.Drawing
 {

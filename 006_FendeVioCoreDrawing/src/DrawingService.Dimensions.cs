@@ -1,4 +1,3 @@
-using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Metadata;
@@ -6,10 +5,6 @@ using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.SimpleTypes;
-using FendeVio.Processing;
-using FendeVio.Processing.Units;
-using Color = System.Drawing.Color;
 using Entity = devDept.Eyeshot.Entities.Entity;
 using LinearDim = devDept.Eyeshot.Entities.LinearDim;
 

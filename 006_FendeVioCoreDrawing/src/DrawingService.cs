@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 
-using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
 using devDept.Geometry;
 
-using FendeVio.Core.Drawing;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
-using FendeVio.Core.Metadata.MetaChildren;
-using FendeVio.Core.Services;
 using FendeVio.Models;
 
 namespace FendeVio.Core.Drawing

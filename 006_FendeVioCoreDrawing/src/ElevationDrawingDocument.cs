@@ -4,10 +4,8 @@ using devDept.Geometry;
 
 using System;
 using System.Drawing;
-using System.Linq;
 
 using FendeVio.Models;
-using FendeVio.Models.SimpleTypes;
 
 
 namespace FendeVio.Core.Drawing;

@@ -4,10 +4,7 @@ using System.Text;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using static devDept.Eyeshot.HiddenLinesView;
-using DrawingPlane = devDept.Geometry.Plane;
 using DrawingPoint3D = devDept.Geometry.Point3D;
-using DrawingVector2D = devDept.Geometry.Vector2D;
 
 namespace FendeVio.Core.Drawing;
 

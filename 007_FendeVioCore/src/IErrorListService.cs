@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Prism.Events;
-using FendeVio.Models.Nortetro;
 
 namespace FendeVio.Core;
 

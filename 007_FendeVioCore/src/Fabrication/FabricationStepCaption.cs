@@ -1,6 +1,5 @@
 using System.Globalization;
 using devDept.Geometry;
-using FendeVio.Models.SimpleTypes;
 
 namespace FendeVio.Core.Fabrication;
 

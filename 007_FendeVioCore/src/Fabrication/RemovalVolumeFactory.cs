@@ -1,5 +1,4 @@
 using devDept.Geometry;
-using FendeVio.Models.SimpleTypes;
 
 namespace FendeVio.Core.Fabrication;
 

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using FendeVio.Core.Entrances;
 using FendeVio.Core.Entrances.Geometry;
 using FendeVio.Core.Infrastructure;
 using FendeVio.Core.Metadata.Generators;

@@ -8,7 +8,6 @@ using FendeVio.Core.Metadata.Generators;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.SimpleTypes;
 
 namespace FendeVio.Core.Metadata
 {

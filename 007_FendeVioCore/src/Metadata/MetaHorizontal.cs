@@ -138,5 +138,28 @@ namespace FendeVio.Core.Metadata
             var maxX = BackMemberFragmentsUnspliced.SelectMany(f => f.RightPoints).Max(p => p.X);
             return spliceXPosition >= minX && spliceXPosition <= maxX;
         }
+    
+        /// <summary>Commands in which a horizontal can be left out of consideration.</summary>
+        public enum IgnoreInUse
+        {
+            Merge
+        }
+
+        /// <summary>The commands that leave this horizontal out (e.g. a merge does not stop at it).</summary>
+        public HashSet<IgnoreInUse> IgnoreInCommands { get; set; } = [];
+        /// <summary>The start panel of the entrance the horizontal belongs to (0 without an entrance), for ordering.</summary>
+        [JsonIgnore] public int EntranceNumber => Entrance?.PanelNumber ?? 0;
+        [JsonIgnore] public bool IsRake => IsRaked;
+        [JsonIgnore] public bool HasBreakPointDivisionOnTheLeftJamb => ContinuousHorizontalInterruptsLeftJamb;
+        [JsonIgnore] public bool HasBreakPointDivisionOnTheRightJamb => ContinuousHorizontalInterruptsRightJamb;
+        [JsonIgnore] public bool HasBreakPointHeadCommands => IsContinuousHorizontalCommand;
+        /// <summary>A raked horizontal is part of the pitch of the elevation's top or bottom.</summary>
+        [JsonIgnore] public bool IsPartOfPitch => IsRaked;
+        [JsonIgnore] public double MinY => Y;
+        [JsonIgnore] public bool IsHead => IsEffectiveHead;
+        [JsonIgnore] public bool IsInterior => !IsEffectiveHead && !IsEffectiveSill;
+        /// <summary>The header over a door is the sill of the transom above it.</summary>
+        [JsonIgnore] public bool IsTransomSill => IsTransomHeader;
+        [JsonIgnore] public string LineRole => IsEffectiveHead ? "Head" : IsEffectiveSill ? "Sill" : IsTransomHeader ? "TransomHeader" : "Intermediate";
     }
 }

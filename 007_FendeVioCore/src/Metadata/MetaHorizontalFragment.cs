@@ -1,17 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Translators;
 using devDept.Geometry;
-using Newtonsoft.Json;
 using FendeVio.Core.Metadata.Generators;
-using FendeVio.Core.Metadata.JsonConverters;
 using FendeVio.Core.Util;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Microdesigns;
-using FendeVio.Models.SimpleTypes;
 
 #nullable enable
 
@@ -24,6 +18,7 @@ namespace FendeVio.Core.Metadata
         public List<Point3D> LeftPoints { get; set; } = new();
         public List<Point3D> RightPoints { get; set; } = new();
         public int Precision { get; set; } = 4;
+        public Region CreateRegionFromLeftRightPoints(Region region, List<Point3D> leftPoints, List<Point3D> rightPoints) => region.CreateRegionFromLeftRightPoints(leftPoints, rightPoints);
         public HashSet<MetaLite> LitesAbove { get; internal set; } = new();
         public HashSet<MetaLite> LitesBelow { get; internal set; } = new();
         public HashSet<MetaJoint> Joints { get; internal set; } = new();

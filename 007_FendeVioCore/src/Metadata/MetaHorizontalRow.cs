@@ -1,10 +1,8 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Metadata.Generators;
-using FendeVio.Core.Util;
 
 namespace FendeVio.Core.Metadata
 {

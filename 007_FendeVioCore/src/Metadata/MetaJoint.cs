@@ -1,9 +1,7 @@
 using System;
-using System.Linq;
 
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Framing;
 
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

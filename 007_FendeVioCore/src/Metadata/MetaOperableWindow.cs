@@ -6,7 +6,6 @@ using System.Linq;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Util;
 using FendeVio.Models;
-using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
 
 namespace FendeVio.Core.Metadata
@@ -314,12 +313,12 @@ namespace FendeVio.Core.Metadata
         /// </summary>
         private static string FormatPaneLength(double value, RoamingDrawingSettings settings)
         {
-            short eff = DimensionDisplayRounding.EffectiveGlassRounding(
+            var eff = DimensionDisplayRounding.EffectiveGlassRounding(
                 settings.DimensionRounding,
                 settings.ApplyDimensionRoundingToGlassLites);
             short denom = DimensionDisplayRounding.GetFractionDenominator(
                 eff,
-                isAdaPdf: false); 
+                isMetric: false); 
 
             return settings.DimensionFormat switch
             {
@@ -334,7 +333,7 @@ namespace FendeVio.Core.Metadata
         {
             int eff = DimensionDisplayRounding.GetGlassLabelPrecision(
                 settings.DimensionRounding,
-                isAdaPdf: false,
+                isMetric: false,
                 settings.ApplyDimensionRoundingToGlassLites);
 
             // The value is first rounded to 6 places to drop floating noise, then to the display

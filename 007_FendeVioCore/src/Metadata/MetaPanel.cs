@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Models.Assemblies;
@@ -20,6 +19,7 @@ namespace FendeVio.Core.Metadata
         /// Panel Number. For entrance panels, 1 is always the jamb/side.
         /// </summary>
         public int Number { get; set; }
+        public int PanelNumber => Number;
         /// <summary>
         /// True when this panel number equals the entrance command start panel; false when there is
         /// no entrance.

@@ -1,6 +1,5 @@
 using devDept.Eyeshot.Entities;
 using FendeVio.Models.Commands;
-using static FendeVio.Core.Metadata.MetaReceptor;
 
 namespace FendeVio.Core.Metadata
 {

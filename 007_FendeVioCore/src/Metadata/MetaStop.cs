@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 
 namespace FendeVio.Core.Metadata

@@ -1,16 +1,11 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using Newtonsoft.Json;
-using Prism.Events;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.SimpleAssemblies;
-using FendeVio.Models.SimpleTypes;
 
 namespace FendeVio.Core.Metadata
 {

@@ -1,11 +1,9 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Newtonsoft.Json;
-using Prism.Events;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 
@@ -167,6 +165,8 @@ namespace FendeVio.Core.Metadata
 		/// CenterX is calculated based on the X and the Double Profile.
 		/// </summary>
 		public double CenterX { get => X + (this.Profile / 2); set => X = value - (this.Profile / 2); }
+		public double VerticalSceneX => X;
+		public Region CreateRegionFromTopBottomPoints(Region region, List<Point3D> topPoints, List<Point3D> bottomPoints) => Generators.RegionExtensions.CreateRegionFromTopBottomPoints(region, topPoints, bottomPoints);
 
 		/// <summary>
 		/// Y spans with an adaptor backing; kept non-overlapping by ApplyAdapter.

@@ -1,17 +1,10 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using System.Reflection.Emit;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Util;
-using FendeVio.Models.SimpleAssemblies;
 
-using Tup = System.Tuple<
-							System.Collections.Generic.List<devDept.Geometry.Point3D>, 
-							System.Collections.Generic.List<devDept.Geometry.Point3D>>;
 
 namespace FendeVio.Core.Metadata
 {
@@ -33,9 +26,9 @@ namespace FendeVio.Core.Metadata
 		public List<Point3D> BottomPoints { get; set; } = new List<Point3D>();
 		public List<Point3D> TopPoints { get; set; } = new List<Point3D>();
 
-		public MetaVerticalFragment(Region region, MullionRun run, List<HorizontalIntersectionRecord> horizontalIntersectionRecords = null, int precision = 4)
+		public MetaVerticalFragment(Region region, MullionRun run, List<HorizontalIntersectionRecord> horizontalIntersectionRecords = null, int gapPrecision = 4)
 		{
-			this.Precision = precision;
+			this.Precision = gapPrecision;
 
 			(var t, var b) = region.GetTopBottomPoints();
 			this.TopPoints = t;
@@ -46,7 +39,7 @@ namespace FendeVio.Core.Metadata
 			HorizontalIntersectionRecords = horizontalIntersectionRecords;
 		}
 
-		public MetaVerticalFragment(LinearPath path, MullionRun run, List<HorizontalIntersectionRecord> horizontalIntersectionRecords = null)
+		public MetaVerticalFragment(LinearPath path, MullionRun run = null, List<HorizontalIntersectionRecord> horizontalIntersectionRecords = null)
 		{
 			Path = path;
 			BottomPoints.Add(path.StartPoint);

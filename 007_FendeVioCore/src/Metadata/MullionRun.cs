@@ -1,13 +1,9 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Core.Metadata.Generators;
-using Tup = System.Tuple<
-				System.Collections.Generic.List<devDept.Geometry.Point3D>,
-	            System.Collections.Generic.List<devDept.Geometry.Point3D>>;
 namespace FendeVio.Core.Metadata
 {
 	/// <summary>

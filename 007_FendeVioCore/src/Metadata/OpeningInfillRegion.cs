@@ -1,8 +1,5 @@
 using devDept.Eyeshot.Entities;
-using devDept.Geometry;
-using Newtonsoft.Json;
 using FendeVio.Models;
-using FendeVio.Models.Assemblies;
 
 namespace FendeVio.Core.Metadata
 {

@@ -1,5 +1,3 @@
-using FendeVio.Core.Models;
-using FendeVio.Core.Models.Constants;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using devDept.Eyeshot.Entities;
@@ -138,7 +136,7 @@ public class PairDoor : MetaDoorLeaf
             var hasLayout = entrance.MullionLayout is { } layoutPromise;
             if (hasLayout)
             {
-                var layout = layoutPromise!;
+                var layout = entrance.MullionLayout!.Value;
                 DoorsCenterX = layout.CenterX;
                 _isHingeRemovableMullion = layout.IsHinge;
                 layout.GetLeafHorizontalExtents(outerLeftX, outerRightX, hingeSideGap, latchSideGap, out hingeSideStileStart, out latchedStileCenter, out hingedStileCenter, out latchSideStileEnd);

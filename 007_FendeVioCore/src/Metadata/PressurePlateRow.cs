@@ -1,5 +1,3 @@
-using MongoDB.Bson.Serialization.Attributes;
-using FendeVio.Models.SimpleTypes;
 
 namespace FendeVio.Core.Metadata
 {

@@ -1,17 +1,12 @@
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Core.Infrastructure;
 using FendeVio.Core.Metadata.Generators;
-using FendeVio.Metadata.Generators;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Documents.WBPeXFD;
-using FendeVio.Models.SimpleTypes;
-using static System.Collections.Specialized.BitVector32;
 
 namespace FendeVio.Core.Metadata;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using Newtonsoft.Json.Linq;
 using FendeVio.Core.Infrastructure;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Models;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using FendeVio.Core.Metadata.Generators;
 
 namespace FendeVio.Core.Metadata
 {

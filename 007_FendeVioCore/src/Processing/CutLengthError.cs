@@ -1,4 +1,3 @@
-using FendeVio.Core.Util;
 
 namespace FendeVio.Core.Processing;
 

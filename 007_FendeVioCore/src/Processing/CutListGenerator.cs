@@ -3,7 +3,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
-using FendeVio.Core.Processing.Mapping;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
@@ -1310,7 +1309,7 @@ public class CutListGenerator : ICutListGenerator
                         roundedLength = frag.Length;
                         // For measured spaced parts, the spacing count here is based on
                         // ExactLength, not the fragment length.
-                        if (assemblyPart is { ExactLength.HasValue : true, SpacingPartEveryDistance: > 0 })
+                        if (assemblyPart is { ExactLength: not null, SpacingPartEveryDistance: > 0 })
                         {
                             var qtyForCurrentLength =
                                 GetQuantityForSpacedPart(assemblyPart, assemblyPart.ExactLength.Value) *
@@ -1320,7 +1319,7 @@ public class CutListGenerator : ICutListGenerator
                                 assemblyPart.ExactLength.Value,
                                 qtyForCurrentLength));
                         }
-                        else if(assemblyPart is { ExactLength.HasValue : true })
+                        else if(assemblyPart is { ExactLength: not null })
                         {
                             miscParts.Add(CreateLinealMiscPart(part.PartNumber,
                                 assemblyPart.ExactLength.Value * assemblyPart.Quantity,
@@ -2472,16 +2471,16 @@ public class CutListGenerator : ICutListGenerator
     /// Creates a CutListItem with enhanced set properties from the AssemblyPart
     /// </summary>
     private CutListItem CreateCutListItem(AssemblyPart assemblyPart, string partNumber, double length, string label,
-        string elevationId, bool isRaked = false, int forcePrecision = 0, Part? part = null, 
+        string elevationId, bool isRaked = false, int gapPrecision = 0, Part? part = null, 
         AssemblyBase? assembly = null, MetaVertical? metaVertical = null, MetaHorizontal? metaHorizontal = null, MetaReceptor? metaReceptor = null, object? fragment = null)
     {
         // Precision order: a forced precision wins, then the precision implied by the assembly
         // part's length, then 16ths.
         var precision = PRECISION_SIXTEENTH;
         
-        if (forcePrecision > 0)
+        if (gapPrecision > 0)
         {
-            precision = forcePrecision;
+            precision = gapPrecision;
         }
         else
         {

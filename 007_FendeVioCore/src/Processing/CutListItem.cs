@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
@@ -10,12 +9,6 @@ using FendeVio.Core.Metadata;
 
 namespace FendeVio.Core.Processing
 {
-    public enum CutListFabricationOrientation
-    {
-        Horizontal,
-        Vertical
-    }
-
     /// <summary>
     /// One row of a cut list. Only the plain-value members are serialized; graph references and
     /// fabrication details carry JsonIgnore so output does not pull in whole models.

@@ -1,5 +1,4 @@
 using Prism.Events;
-using FendeVio.Models;
 
 namespace FendeVio.Core.Processing
 {

@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using devDept.Eyeshot.Entities;
 using FendeVio.Core.Metadata;
 using FendeVio.Models;
-using FendeVio.Models.Assemblies;
 
 namespace FendeVio.Core.Processing
 {

@@ -1,4 +1,3 @@
-using FendeVio.Core.Metadata;
 
 namespace FendeVio.Core.Processing
 {

@@ -10,7 +10,7 @@ namespace FendeVio.Core.Processing;
 /// </summary>
 public interface ICutListGenerator
 {
-    (List<CutListItem> Cuts, List<MiscPartListItem> MiscParts, Dictionary<string, Region> InlineStockRegions)
+    (List<CutListItem> CutList, List<MiscPartListItem> MiscParts, Dictionary<string, Region> CutListRegionMap)
         CreateElevationPartListsFromMetadata(
             Job job,
             Dictionary<string, Part> jobParts,

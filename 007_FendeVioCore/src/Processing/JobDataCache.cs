@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FendeVio.Models;
 using MongoDB.Bson;
 using System.Linq;
-using FendeVio.Models.SimpleTypes;
 using FendeVio.Models.Commands;
 
 namespace FendeVio.Core.Processing

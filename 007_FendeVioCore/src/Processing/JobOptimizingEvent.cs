@@ -1,4 +1,3 @@
-using FendeVio.Models;
 using Prism.Events;
 
 namespace FendeVio.Core.Processing

@@ -1,5 +1,4 @@
 using FendeVio.Models;
-using FendeVio.Models.SimpleTypes;
 
 // ============================================================================
 // Supporting types. Labor line items describe what to calculate, not what was

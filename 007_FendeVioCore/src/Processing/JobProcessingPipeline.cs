@@ -1,8 +1,6 @@
 using Microsoft.Extensions.Logging;
 using FendeVio.Models;
-using FendeVio.Core.Metadata;
 using System.Diagnostics;
-using FendeVio.Core.JobProcessing.Services;
 
 namespace FendeVio.Core.Processing
 {

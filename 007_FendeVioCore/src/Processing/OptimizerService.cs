@@ -1,9 +1,5 @@
-using Microsoft.Extensions.Logging;
-using Newtonsoft.Json;
 using Prism.Events;
-using Prism.Ioc;
 using System;
-using FendeVio.Core.Databases;
 using FendeVio.Core.Processing.JobAlerts;
 using FendeVio.Core.Util;
 using FendeVio.Models;

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using FendeVio.Core.Metadata;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.SimpleTypes;
 
 // ============================================================================
 // Namespace

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Core.Util;
 using FendeVio.Models;
-using FendeVio.Models.Assemblies;
 
 namespace FendeVio.Core.Processing
 {

@@ -2,6 +2,11 @@ namespace FendeVio.Core.Util;
 
 public static class MathEx {
     public const double GeometryTolerance = 1d / 64;
+    /// <summary>Six and eight inches: the reach around an entrance's edges within which members count as part of it.</summary>
+    public const double INCH_06 = 6d;
+    public const double INCH_08 = 8d;
+    /// <summary>A precision of four decimal places (see <see cref="RoundToPrecision"/>).</summary>
+    public const int FOUR_PRECISION = 4;
 
     /// <summary>
     ///     This method rounds a number to the target precision. If the target precision is 0 then
@@ -16,7 +21,7 @@ public static class MathEx {
     ///     The rounded number.
     ///     Example: if you were to pass in a number like 49.6 with a target precision of 0, you would get 50.
     /// </returns>
-    public static double RoundToPrecision(double value, int precision, bool isMetric = false) {
+    public static double RoundToPrecision(double value, int precision = FOUR_PRECISION, bool isMetric = false) {
         // Zero returns early on every branch, so it never passes through the scaling arithmetic.
         if (value == 0)
             return 0;
@@ -162,4 +167,13 @@ public static class MathEx {
         }
         return groups;
     }
+}
+
+/// <summary>The <see cref="MathEx"/> rounding and comparisons in extension form, e.g. <c>x.AreApproximatelySame(y)</c>.</summary>
+public static class MathExExtensions {
+    public static bool AreApproximatelySame(this double a, double b) => MathEx.AreApproximatelySame(a, b);
+    public static bool AreWithinASixteenth(this double a, double b) => MathEx.AreWithinASixteenth(a, b);
+    public static double RoundTo32nd(this double value, bool isMetric) => MathEx.RoundTo32nd(value, isMetric);
+    public static double RoundTo64th(this double value, bool isMetric) => MathEx.RoundTo64th(value, isMetric);
+    public static double RoundDownToPrecision(this double value, int precision) => MathEx.RoundDownToPrecision(value, precision);
 }

@@ -1,10 +1,7 @@
-using System;
 using System.Linq;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.Elevations;
-using FendeVio.Models.MetaElevation;
 
 namespace FendeVio.Core.Metadata.Generators
 {

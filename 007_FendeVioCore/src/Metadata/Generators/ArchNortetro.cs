@@ -1,7 +1,7 @@
+using FendeVio.Core.Util;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Line = devDept.Eyeshot.Entities.Line;
-using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Commands;
 

@@ -1,6 +1,6 @@
+using FendeVio.Core.Util;
 using System;
 using System.Linq;
-using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Commands;
 

@@ -1,18 +1,12 @@
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
-using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Infrastructure;
-using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.Enums;
-using FendeVio.Models.SimpleTypes;
-using Point3D = devDept.Geometry.Point3D;
 
 namespace FendeVio.Core.Metadata.Generators;
 

@@ -2,29 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Models;
-using Microsoft.Extensions.Logging.Abstractions;
 using FendeVio.Models.Commands;
-using devDept.Graphics;
-using devDept.CpExtension;
-using devDept.Geometry;
-using devDept.Eyeshot.Entities;
-using devDept.Eyeshot;
-using devDept.Eyeshot.Nurbs;
-using devDept.CpExtension.Tasks;
-using devDept.DwgDeserializer.Export.Components;
 
-using static FendeVio.Models.SimpleTypes.NumberTypes;
-using static FendeVio.Models.SimpleTypes.Conversions;
 
-using FendeVio.Models.SimpleTypes;
-using static FendeVio.Models.Elevation;
 using FendeVio.Models.Assemblies;
-using static FendeVio.Models.FramingSystem;
-using System.Xml.Linq;
-using static FendeVio.Models.Framing;
-using static FendeVio.Models.Product;
-using static FendeVio.Models.ProfileGroupFraming;
-using static FendeVio.Models.Entrance;
 
 namespace FendeVio.Core.Metadata.Generators
 {

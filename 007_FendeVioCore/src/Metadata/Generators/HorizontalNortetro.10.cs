@@ -1,27 +1,11 @@
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using MongoDB.Bson;
-using Prism.Logging;
 using FendeVio.Core.Metadata;
-using FendeVio.Core.Metadata.ValidationText;
-using FendeVio.Core.Services;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.ConstructionTypes;
-using FendeVio.Models.Framing;
-using FendeVio.Models.Glass;
-using FendeVio.Models.Glass.Points;
-using FendeVio.Models.Items;
-using FendeVio.Models.Items.Parts;
-using FendeVio.Models.Items.Profiles;
-using FendeVio.Models.Openings;
-using FendeVio.Models.Packages;
-using FendeVio.Models.Rooms;
-using FendeVio.Models.SimpleTypes;
-using FendeVio.Models.Surfaces;
 
 namespace FendeVio.Core.Metadata.Generators
 {

@@ -2,21 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Core.Util;
-using FendeVio.Core.Infrastructure;
-using FendeVio.Core.Lib.Util;
-using FendeVio.Core.Simple;
-using FendeVio.Core.Varieties;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using devDept.Graphics;
-using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using Assembly = FendeVio.Models.Assemblies.Assembly;
-using Solid = devDept.Eyeshot.Entities.Solid;
-using FendeVio.Core.Metadata.Interfaces;
-using FendeVio.Core.Metadata.Util;
-using FendeVio.Core.Metadata.Elevations;
 
 namespace FendeVio.Core.Metadata.Generators
 {
@@ -593,8 +582,8 @@ namespace FendeVio.Core.Metadata.Generators
                 arch,
                 leftHorizontal,
                 _metadata,
-                type: leftHorizontalAssembly?.Type.ToString() ?? "Horizontal Fragment",
-                gap: precision
+                debugIdentifier: leftHorizontalAssembly?.Type.ToString() ?? "Horizontal Fragment",
+                percision: precision
             );
 
             return fragment;

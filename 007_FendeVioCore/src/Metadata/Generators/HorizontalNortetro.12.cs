@@ -1,10 +1,10 @@
+using FendeVio.Core.Util;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Core.Util;
 using devDept.Geometry;
 using devDept.Eyeshot.Entities;
 

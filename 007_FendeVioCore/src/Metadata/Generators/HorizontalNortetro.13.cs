@@ -1,16 +1,11 @@
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Translators;
 using devDept.Geometry;
-using MongoDB.Bson;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.Utilities;
-using FendeVio.Processing.Metadata.Generators.Helpers;
-using static FendeVio.Models.Assemblies.AssemblyBase;
 
 namespace FendeVio.Core.Metadata.Generators
 {

@@ -1,15 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using devDept.Geometry;
-using FendeVio.Core.Extensions;
-using FendeVio.Core.MetaProcessing;
-using FendeVio.Core.Metadata.Commands;
 using FendeVio.Core.Util;
 using FendeVio.Models;
-using FendeVio.Models.Assemblies;
-using FendeVio.Models.Commands;
-using FendeVio.Models.FabricationAssemblies;
-using FendeVio.Models.MetaTypes;
 
 namespace FendeVio.Core.Metadata.Generators
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Linq;
-using devDept.Eyeshot.Entities;
 using Microsoft.Extensions.Logging;
-using FendeVio.Core._3DModeling.Models;
-using FendeVio.Core._3DModeling.Models.Loci;
-using FendeVio.Core._3DModeling.Models.MasterDesigns;
-using FendeVio.Core.Metadata.Models;
 using FendeVio.Core.Util;
 using FendeVio.Log;
 using FendeVio.Models;
@@ -14,6 +9,9 @@ namespace FendeVio.Core.Metadata.Generators;
 
 public partial class HorizontalNortetro
 {
+    /// <summary>The horizontals of every panel: the candidates for a merge's boundaries.</summary>
+    private IEnumerable<MetaHorizontal> AllTopHorizontals => _metadata.Panels.SelectMany(p => p.Horizontals);
+
     /// <summary>
     /// Merges two horizontals into one, returns true if merge was successful, otherwise false
     /// </summary>

@@ -2,7 +2,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using System;
 using System.Linq;
-using FendeVio.Core.Metadata.CentralGraph;
 using FendeVio.Models;
 
 namespace FendeVio.Core.Metadata.Generators;

@@ -1,26 +1,18 @@
+using FendeVio.Core.Util;
 using System;
 using System.Linq;
 using MongoDB.Bson;
-using Newtonsoft.Json;
 using System.Collections.Generic;
 using DebugTracer = FendeVio.Core.Infrastructure.Diagnostics.DebugTracer;
 using FendeVio.Core.Infrastructure.Diagnostics;
-using FendeVio.Core.Infrastructure.Assets;
-using FendeVio.Core.Metadata.Rendering;
-using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Generators;
-using FendeVio.Models.SimpleTypes;
-using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Line = devDept.Eyeshot.Entities.Line;
 using Plane = devDept.Geometry.Plane;
-using Point2D = devDept.Geometry.Point2D;
 using Point3D = devDept.Geometry.Point3D;
 using Region = devDept.Eyeshot.Entities.Region;
-using Vector2D = devDept.Geometry.Vector2D;
 using Vector3D = devDept.Geometry.Vector3D;
 
 namespace FendeVio.Core.Metadata.Generators;

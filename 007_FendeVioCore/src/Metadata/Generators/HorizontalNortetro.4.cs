@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Util;

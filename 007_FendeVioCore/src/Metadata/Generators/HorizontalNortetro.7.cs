@@ -1,17 +1,8 @@
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using MongoDB.Bson;
-using Newtonsoft.Json;
-using System.ComponentModel.Design;
-using FendeVio.Core;
-using FendeVio.Core.Extensions;
-using FendeVio.Core.MiddleExtensions;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Commands;
-using FendeVio.Models.SimpleTypes;
-using FendeVio.Models.Tests;
 
 namespace FendeVio.Core.Metadata.Generators;
 

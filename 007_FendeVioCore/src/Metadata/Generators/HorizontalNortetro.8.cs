@@ -103,7 +103,7 @@ public partial class HorizontalNortetro {
 			// Tops of panels outside the merge join the outline, so the rebuilt head fragments
 			// follow those panels' edges.
 			foreach(MetaPanel panel in panelsNotInMerge) {
-				points.AddRange(panel.RegionMinusReceptors.GetTopBottomPoints().top);
+				points.AddRange(panel.RegionMinusReceptors.GetTopBottomPoints().Item1);
 			}
 
 			points = points.OrderBy(p => p.X).ToList();

@@ -1,16 +1,13 @@
+using FendeVio.Core.Util;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Core.Infrastructure.Diagnostics;
-using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.Heads;
-using FendeVio.Models.ProfilePolygons;
-using FendeVio.Processing.Exceptions;
 
 namespace FendeVio.Core.Metadata.Generators
 {
@@ -343,7 +340,7 @@ namespace FendeVio.Core.Metadata.Generators
                                     // At this time we have a vertical region (fragmentRegion) that intersects the region of the head.
                                     if (_framingSystem.HasContinuousHead)
                                     {
-                                        foreach (var rf in _metadata.HeadReceptor.ReceptorRuns.SelectMany(r => r.Fragments))
+                                        foreach (var rf in _metadata.HeadReceptor.ReceptorRuns.SelectMany(r => r.ReceptorFragments))
                                         {
                                             if (fragmentRegion.BoundsOverlap(rf.Region, epsilon: 1.0 / 64))
                                             {

@@ -3,13 +3,10 @@ using devDept.Geometry;
 using MongoDB.Bson;
 using FendeVio.Core.Infrastructure;
 using FendeVio.Core.Infrastructure.Diagnostics;
-using FendeVio.Core.Metadata.Core;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.Extensions;
-using FendeVio.Models.SimpleTypes;
 
 namespace FendeVio.Core.Metadata.Generators;
 

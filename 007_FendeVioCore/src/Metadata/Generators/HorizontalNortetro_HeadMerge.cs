@@ -1,6 +1,5 @@
 using devDept.Geometry;
 using MongoDB.Bson;
-using FendeVio.Core.Groups.MergeGroup.MergeResolutions;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;

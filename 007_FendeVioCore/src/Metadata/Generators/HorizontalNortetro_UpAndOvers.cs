@@ -1,11 +1,8 @@
 using devDept.Geometry;
 using MongoDB.Bson;
-using FendeVio.Core.Groups.MergeGroup.MergeResolutions;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Util;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Commands;
 
 namespace FendeVio.Core.Metadata.Generators;
 

@@ -7,8 +7,6 @@ using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.MongoModels;
-using FendeVio.Models.Revit;
 using static FendeVio.Core.Infrastructure.Diagnostics.DebugTracer;
 
 namespace FendeVio.Core.Metadata.Generators;
@@ -1893,10 +1891,10 @@ public class LiteNortetro
                     {
                         try
                         {
-                            Region[] temp = negativeRegion.Union(mullionRun.Region)!;
-                            if (temp.Any())
+                            Region[] unioned = negativeRegion.Union(mullionRun.Region)!;
+                            if (unioned.Any())
                             {
-                                negativeRegion = temp.First();
+                                negativeRegion = unioned.First();
                             }
                         }
                         catch (Exception)

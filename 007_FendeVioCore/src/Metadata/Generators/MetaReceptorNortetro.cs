@@ -6,7 +6,6 @@ using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.SimpleTypes;
 using metadata=FendeVio.Core.Metadata.Generators;
 
 namespace FendeVio.Core.Metadata.Generators;

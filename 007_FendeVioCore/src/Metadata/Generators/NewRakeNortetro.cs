@@ -1,9 +1,5 @@
 using devDept.Geometry;
-using FendeVio.Core.Infrastructure;
-using FendeVio.Core.Math.Arcs;
-using FendeVio.Core.Math.Extensions;
 using FendeVio.Core.Util;
-using FendeVio.Extensions;
 using FendeVio.Models;
 using FendeVio.Models.Commands;
 

@@ -3,7 +3,6 @@ using devDept.Geometry;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using FendeVio.Core.Metadata.Generators.Entities;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;

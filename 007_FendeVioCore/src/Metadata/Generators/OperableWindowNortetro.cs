@@ -1,5 +1,4 @@
 using FendeVio.Core.Infrastructure;
-using FendeVio.Extensions;
 using FendeVio.Models;
 using FendeVio.Models.Commands;
 

@@ -1,6 +1,5 @@
 using System.Linq;
 using FendeVio.Core.Infrastructure.Diagnostics;
-using FendeVio.Core.Services;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;

@@ -26,5 +26,10 @@ namespace FendeVio.Core.Metadata.Generators
 
             return pointsAsTuples.Select(tuple => new Point3D(tuple.Item1, tuple.Item2, point.Z)).ToList();
         }
+
+        /// <summary>The <see cref="NortetroHelpers"/> clean-ups of an outline's points, in extension form.</summary>
+        public static void RemoveDuplicatePointFartherFromA64th(this List<Point3D> points) => NortetroHelpers.RemoveDuplicatePointFartherFromA64th(points);
+
+        public static void RemoveIntermediatePointsWithSameVector(this List<Point3D> points) => NortetroHelpers.RemoveIntermediatePointsWithSameVector(points);
     }
 }

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Core.Util;
-using FendeVio.Models.SimpleTypes;
 namespace FendeVio.Core.Metadata.Generators
 {
     public static class RegionExtensions
@@ -658,11 +657,11 @@ namespace FendeVio.Core.Metadata.Generators
         }
 
         /// <summary>
-        /// True when this region's bounds overlap <paramref name="other"/>'s within <paramref name="tol"/>.
+        /// True when this region's bounds overlap <paramref name="other"/>'s within <paramref name="epsilon"/>.
         /// Returns true if either region's bounds can't be determined, so callers can keep their
         /// existing behavior (run the full region operation) whenever meaningful results are possible.
         /// </summary>
-        public static bool BoundsOverlap(this Region region, Region other, double tol = 0.015625)
+        public static bool BoundsOverlap(this Region region, Region other, double epsilon = 0.015625)
         {
             // Nothing overlaps a null region.
             if (other == null)
@@ -682,8 +681,8 @@ namespace FendeVio.Core.Metadata.Generators
                 return true;
             }
 
-            // Boxes that touch or sit within tol of each other count as overlapping.
-            return minX1 <= maxX2 + tol && minX2 <= maxX1 + tol && minY1 <= maxY2 + tol && minY2 <= maxY1 + tol;
+            // Boxes that touch or sit within epsilon of each other count as overlapping.
+            return minX1 <= maxX2 + epsilon && minX2 <= maxX1 + epsilon && minY1 <= maxY2 + epsilon && minY2 <= maxY1 + epsilon;
         }
 
         /// <summary>

@@ -1,15 +1,8 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using static FendeVio.Core.Util.ColGeometryExtensions;
-using static FendeVio.Core.Util.LineTools;
 using static FendeVio.Core.Util.MathEx;
-using System.Diagnostics;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Shapes.Jambs;
-using FendeVio.Models.SimpleTypes;
-using FendeVio.Models.Shapes.WindowCovering;
-using FendeVio.Models.Shapes.VenetianBlind;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Infrastructure.Diagnostics;
 using FendeVio.Core.Infrastructure;

@@ -1,9 +1,4 @@
-using devDept.Eyeshot;
-using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
 using devDept.Geometry;
-using devDept.Graphics;
-using devDept.Serialization;
 using System;
 using System.Collections.Generic;
 using System.Linq;

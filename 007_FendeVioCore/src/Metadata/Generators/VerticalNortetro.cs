@@ -8,7 +8,6 @@ using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
-using FendeVio.Models.SimpleTypes;
 
 namespace FendeVio.Core.Metadata.Generators;
 

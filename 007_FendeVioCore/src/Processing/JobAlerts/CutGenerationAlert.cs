@@ -1,5 +1,3 @@
-using FendeVio.Core.Elevations;
-using FendeVio.Models;
 
 namespace FendeVio.Core.Processing.JobAlerts
 {
