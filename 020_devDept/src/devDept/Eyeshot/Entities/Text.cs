@@ -62,10 +62,15 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The estimated width of the text.</summary>
         public double Width => (_text?.Length ?? 0) * _height * CharacterWidthRatio * WidthFactor;
 
-        /// <summary>The four corners of the estimated box, counter-clockwise from the bottom left.</summary>
-        protected void UpdateBox()
+        /// <summary>Recomputes the box (the <see cref="Entity.Vertices"/>).</summary>
+        protected void UpdateBox() => UpdateBoxCorners();
+
+        /// <summary>Sets the box from the text's size.</summary>
+        protected virtual void UpdateBoxCorners() => SetBox(Width, _height);
+
+        /// <summary>The four corners of a w by h box placed by the alignment, counter-clockwise from the bottom left.</summary>
+        protected void SetBox(double w, double h)
         {
-            double w = Width, h = _height;
             string a = _alignment.ToString();
             double x0 = a.EndsWith("Left") ? 0 : a.EndsWith("Center") ? -w / 2 : -w;
             double y0 = a.StartsWith("Top") ? -h : a.StartsWith("Middle") ? -h / 2 : 0;

@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>A leader: a polyline on a plane with an arrowhead at its first point.</summary>
+    [Serializable]
+    public class Leader : PlanarEntity
+    {
+        public double ArrowheadSize { get; set; } = 1;
+        public arrowheadType Arrowhead { get; set; } = arrowheadType.DefaultFilled;
+
+        public Leader(Plane plane, IList<Point3D> points) : base(plane)
+        {
+            _vertices = points.ToArray();
+        }
+
+        protected Leader(Leader another) : base(another)
+        {
+            _vertices = another._vertices.Select(p => (Point3D)p.Clone()).ToArray();
+            ArrowheadSize = another.ArrowheadSize; Arrowhead = another.Arrowhead;
+        }
+
+        public override object Clone() => new Leader(this);
+    }
+}
