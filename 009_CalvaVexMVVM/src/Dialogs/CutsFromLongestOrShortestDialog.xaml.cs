@@ -1,6 +1,4 @@
-using CalvaVex.MVVM.Controls;
 using System.Windows;
-using System.Windows.Controls;
 
 namespace CalvaVex.MVVM.Dialogs
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
+using FixedPanelConflictChoice = FendeVio.Core.Processing.FixedPanelConflict.FixedPanelConflictResolution;
 
 namespace CalvaVex.MVVM.Dialogs
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using ValvoTec.Controls.Icons;
 
 namespace CalvaVex.MVVM.Dialogs
 {

@@ -1,4 +1,3 @@
-using ValvoTec.Controls.Icons;
 using System;
 using System.Windows;
 using System.Windows.Controls;
