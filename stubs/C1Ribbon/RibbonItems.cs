@@ -341,6 +341,7 @@ namespace C1.Win.Ribbon
         internal override ToolStripItem NewView(ViewPlace place)
         {
             var box = new ToolStripTextBox { AutoSize = false, Width = 260 };
+            box.TextBox.MinimumSize = new Size(260, 0);
             box.TextChanged += (s, e) => Text = box.Text;
             box.KeyPress += (s, e) => KeyPress?.Invoke(this, e);
             return box;
@@ -404,7 +405,7 @@ namespace C1.Win.Ribbon
 
         internal override ToolStripItem NewView(ViewPlace place)
         {
-            var panel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, BackColor = Color.Transparent };
+            var panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, BackColor = Color.Transparent };
             var caption = new Label { AutoSize = true, Anchor = AnchorStyles.Left };
             var box = new NumericUpDown { Width = 60, DecimalPlaces = 2 };
             panel.Controls.Add(caption);
@@ -425,6 +426,7 @@ namespace C1.Win.Ribbon
             box.Maximum = Math.Max(_maximum, _value);
             box.Increment = _increment;
             box.Value = _value;
+            view.Size = panel.PreferredSize;
         }
     }
 
