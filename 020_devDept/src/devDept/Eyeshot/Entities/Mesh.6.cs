@@ -550,5 +550,50 @@ namespace devDept.Eyeshot.Entities
 
         #region face selection
         #endregion
+
+		/// <summary>
+		/// Compile the entity edges (which can also be mapped to another shading).
+		/// </summary>
+		protected internal void CompileEdges(double ampFactor, int mode, CompileParams data)
+		{
+			// When edges are invisible, the edge list itself is cleared as well. Later compiles
+			// then skip edges until Edges is set again.
+			if (EdgeStyle == edgeStyleType.None || Edges == null)
+			{
+				Edges = null;
+				drawEdgesData.Dispose();
+			}
+			else
+			{
+				if (ampFactor == 0)
+					data.RenderContext.Compile(drawEdgesData, DrawEdges,
+						new DrawEdgesInternalParams { ampFactor = ampFactor, lines = Edges });
+				else
+					data.RenderContext.Compile(drawEdgesData, DrawEdgesWithDisplacement,
+						new DrawEdgesInternalParams { ampFactor = ampFactor, lines = Edges, Mode = mode });
+			}
+		}
+
+		private void DrawEdgesWithDisplacement(RenderContextBase context, object myParams)
+		{
+			var internalParams = (DrawEdgesInternalParams)myParams;
+
+            // An empty edge list is skipped before calling the displacement draw.
+            if (internalParams.lines.Length == 0)
+                return;
+
+            context.DrawIndexLinesWithDisplacement(internalParams.lines, Vertices, internalParams.ampFactor, internalParams.Mode, withArrows: false);
+            
+		}
+
+		/// <summary>
+		/// A delegate function to draw entity edges
+		/// </summary>
+		private void DrawEdges(RenderContextBase context, object myParams)
+		{
+			var internalParams = (DrawEdgesInternalParams)myParams;
+
+			context.DrawIndexLines(internalParams.lines, Vertices);
+		}
     }
 }

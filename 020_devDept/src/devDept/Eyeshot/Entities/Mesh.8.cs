@@ -361,5 +361,16 @@ namespace devDept.Eyeshot.Entities
         }
 
         internal delegate void DrawCallback(DrawParams p);
+
+        /// <summary>
+        /// Used to store parameters passed internally by DrawEdges method.
+        /// </summary>
+        internal class DrawEdgesInternalParams
+        {
+            public double ampFactor;
+            public IndexLine[] lines;
+            public int Mode;
+            public int[] floatPerSingleVertex;
+        }
     }
 }

@@ -143,51 +143,6 @@ namespace devDept.Eyeshot.Entities
 		}
 
 		/// <summary>
-		/// Compile the entity edges (which can also be mapped to another shading).
-		/// </summary>
-		protected internal void CompileEdges(double ampFactor, int mode, CompileParams data)
-		{
-			// When edges are invisible, the edge list itself is cleared as well. Later compiles
-			// then skip edges until Edges is set again.
-			if (EdgeStyle == edgeStyleType.Invisible || Edges == null)
-			{
-				Edges = null;
-				drawEdgesData.Dispose();
-			}
-			else
-			{
-				if (ampFactor == 0)
-					data.RenderContext.Compile(drawEdgesData, DrawEdges,
-						new DrawEdgesInternalParams { ampFactor = ampFactor, lines = Edges });
-				else
-					data.RenderContext.Compile(drawEdgesData, DrawEdgesWithDisplacement,
-						new DrawEdgesInternalParams { ampFactor = ampFactor, lines = Edges, Mode = mode });
-			}
-		}
-
-		private void DrawEdgesWithDisplacement(RenderContextBase context, object myParams)
-		{
-			var internalParams = (DrawEdgesInternalParams)myParams;
-
-            // An empty edge list is skipped before calling the displacement draw.
-            if (internalParams.lines.Length == 0)
-                return;
-
-            context.DrawIndexLinesWithDisplacement(internalParams.lines, Vertices, internalParams.ampFactor, internalParams.Mode, withArrows: false);
-            
-		}
-
-		/// <summary>
-		/// A delegate function to draw entity edges
-		/// </summary>
-		private void DrawEdges(RenderContextBase context, object myParams)
-		{
-			var internalParams = (DrawEdgesInternalParams)myParams;
-
-			context.DrawIndexLines(internalParams.lines, Vertices);
-		}
-
-		/// <summary>
 		/// Compile entity when selected
 		/// </summary>
 		protected virtual void CompileSelected(CompileParams data)
@@ -1791,17 +1746,6 @@ namespace devDept.Eyeshot.Entities
             public List<int> VertexIndices;
         }
 
-        /// <summary>
-        /// Used to store parameters passed internally by DrawEdges method.
-        /// </summary>
-        internal class DrawEdgesInternalParams
-        {
-            public double ampFactor;
-            public IndexLine[] lines;
-            public int Mode;
-            public int[] floatPerSingleVertex;
-        }
-
         // from Mesh.5.cs
 		Mesh BuildCoplanarRegions(double angleTol, double distTol)
 		{
@@ -2029,5 +1973,5 @@ namespace devDept.Eyeshot.Entities
 					m.CutCore(plane, ClipMode.Trim);
 			}
 		}
-}
+    }
 }
