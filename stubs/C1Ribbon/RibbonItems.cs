@@ -29,12 +29,6 @@ namespace C1.Win.Ribbon
 
         public int Add(RibbonItem item) => List.Add(item);
 
-        public void AddRange(RibbonItem[] items)
-        {
-            foreach (RibbonItem item in items)
-                List.Add(item);
-        }
-
         protected override void OnInsertComplete(int index, object value)
         {
             // The quick-access toolbar shows items that stay owned by their group.

@@ -73,7 +73,6 @@ namespace devDept.Eyeshot.Control
         public bool AutoSize { get; set; }
         public bool AutoStep { get; set; }
         public Plane Plane { get; set; } = Plane.XY;
-        public double Step { get; set; } = 10;
     }
 
     /// <summary>A viewport decoration that can be shown or hidden.</summary>
@@ -244,16 +243,5 @@ namespace devDept.Eyeshot.Control.Labels
             Font = font;
             Color = color;
         }
-    }
-
-    public class LeaderAndText : TextOnly
-    {
-        public LeaderAndText(Point3D anchorPoint, string text, Font font, Color color, Vector2D offset)
-            : base(anchorPoint, text, font, color)
-        {
-            Offset = offset;
-        }
-
-        public Vector2D Offset { get; set; }
     }
 }
