@@ -1,5 +1,10 @@
 namespace FendeVio.Models.Assemblies
 {
+    /// <summary>
+    /// The kind of a member. Some kinds go by more than one name (a continuous transom is the
+    /// head, an intermediate or spaced horizontal, transom or tree is a horizontal, a fancy mullion
+    /// is a vertical): those names are the same value.
+    /// </summary>
     public enum AssemblyType
     {
         Head,
@@ -9,11 +14,9 @@ namespace FendeVio.Models.Assemblies
         LeftJamb,
         RightJamb,
         TransomWithOpening,
-        Transom,
         GlazingBead,
         SillReceptor,
         HeadMullion,
-        HorizontalIntermediate,
         PanelSill,
         DoorJambLeft,
         DoorJambRight,
@@ -52,14 +55,12 @@ namespace FendeVio.Models.Assemblies
         Ssg16G,
         Ssg26G,
         DOOR_HEADER_ANGLE_DI,
-        TransomContinuous,
         HorizontalMullion,
         VariableMullion,
         ReceptorTopSill,
         ArchedHead,
         DoorHead,
         HollowMetalHorizontal,
-        HorizontalMember,
         PanelStacker,
         StackedMullionSpacer,
         EntranceCannedJamb,
@@ -112,7 +113,6 @@ namespace FendeVio.Models.Assemblies
         VerticalRightJamb,
         AdpacometCap,
         TRANSOM_ANGLE_DA_I,
-        InteriorSillVerticalTransition,
         PunchOpeningWField,
         PunchOpeningWFrame,
         DoorFrameHead,
@@ -130,7 +130,6 @@ namespace FendeVio.Models.Assemblies
         Intermittent,
         OverheadTopFrameManDoorInfilling,
         OverheadManDoorJambFrameInfilling,
-        Tree,
         MullionWithOpening,
         ContinuousVerticalWindowReceptor,
         ContinuousHeadReceptor,
@@ -145,9 +144,15 @@ namespace FendeVio.Models.Assemblies
         FramingSystemAssemblyRake,
         FramingSystemAssemblyRightEndPost,
         FramingSystemAssemblyLeftEndPost,
-        FancyMull2,
-        FancyMull3,
-        PressurePlate
+        PressurePlate,
+        Transom = Horizontal,
+        HorizontalIntermediate = Horizontal,
+        TransomContinuous = Head,
+        HorizontalMember = Horizontal,
+        InteriorSillVerticalTransition = Vertical,
+        Tree = Horizontal,
+        FancyMull2 = Vertical,
+        FancyMull3 = Vertical
     }
 
     public enum DoorFrameType
