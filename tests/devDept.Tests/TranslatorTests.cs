@@ -1,7 +1,9 @@
 using System.IO;
 using System.Linq;
 using System.Text;
+using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
+using devDept.Eyeshot.Fem;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using Xunit;
@@ -105,6 +107,48 @@ namespace devDept.Tests
             empty.DoWork();
             Assert.True(empty.Result);
             Assert.Empty(empty.Entities);
+        }
+
+        [Fact]
+        public void WritesANastranFileAndReadsItBack()
+        {
+            // A square plate of two triangles with one corner fixed.
+            var nodes = new Point3D[] { new Node(0, 0, 0), new Node(2, 0, 0), new Node(2, 2, 0), new Node(0, 2, 0) };
+            ((Node)nodes[0]).SetRestraint(true, true, true, 0, 0, 0);
+            var steel = Material.StructuralSteel;
+            var plate = new FemMesh(nodes, new Element[] { new Tria3(0, 1, 2, steel), new Tria3(0, 2, 3, steel) });
+            var document = new Document();
+            document.Entities.Add(plate);
+
+            var file = new MemoryStream();
+            new WriteNastran(document, file).DoWork();
+            string text = Encoding.ASCII.GetString(file.ToArray());
+            Assert.Contains("GRID,2,,2.0,0.0,0.0", text);
+            Assert.Contains("CTRIA3,2,1,1,3,4", text);
+
+            file.Position = 0;
+            var reader = new ReadNastran(file);
+            reader.DoWork();
+
+            Assert.True(reader.Result, reader.Log);
+            var read = (FemMesh)Assert.Single(reader.Entities);
+            Assert.Equal(4, read.Vertices.Length);
+            Assert.Equal(new Point3D(2, 2, 0), (Point3D)new Point3D(read.Vertices[2].X, read.Vertices[2].Y, read.Vertices[2].Z));
+            Assert.Equal(2, read.Elements.Length);
+            Assert.All(read.Elements, e => Assert.IsType<Tria3>(e));
+            Assert.Equal(new[] { 0, 2, 3 }, read.Elements[1].Connection);
+            var fixedNode = (Node)read.Vertices[0];
+            Assert.True(fixedNode.Restrained);
+            Assert.Equal(steel.Young, read.Elements[0].Material.Young);
+            Assert.Equal(steel.Poisson, read.Elements[0].Material.Poisson);
+        }
+
+        [Fact]
+        public void MeditFilesNeedALicenceThatCannotBeHadHere()
+        {
+            var reader = new ReadMedit(new MemoryStream(Encoding.ASCII.GetBytes("Vertices\n1\n0 0 0 1\n")));
+            Assert.Throws<EyeshotException>(() => reader.DoWork());
+            Assert.Empty(reader.Entities);
         }
     }
 }

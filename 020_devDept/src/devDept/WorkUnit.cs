@@ -62,10 +62,19 @@ namespace devDept
             progress?.Report(new ProgressChangedEventArgs(100, text));
         }
 
+        private string continuousText;
+
         /// <summary>Reports that a step of unknown length has started.</summary>
         protected void StartContinuousAnimation(string text, IProgress<ProgressChangedEventArgs> progress)
         {
+            continuousText = text;
             progress?.Report(new ProgressChangedEventArgs(0, text));
+        }
+
+        /// <summary>Reports that the step of unknown length has ended.</summary>
+        protected void StopContinuousAnimation(IProgress<ProgressChangedEventArgs> progress)
+        {
+            progress?.Report(new ProgressChangedEventArgs(100, continuousText));
         }
     }
 }

@@ -37,6 +37,9 @@ namespace devDept.Eyeshot.Translators
         /// <summary>The entities read.</summary>
         public List<Entity> Entities { get; } = new List<Entity>();
 
+        /// <summary>The materials read.</summary>
+        public MaterialKeyedCollection Materials { get; } = new MaterialKeyedCollection();
+
         /// <summary>True when the reading completed.</summary>
         public bool Result { get; protected set; }
 

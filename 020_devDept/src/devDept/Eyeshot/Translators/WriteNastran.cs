@@ -160,22 +160,22 @@ namespace devDept.Eyeshot.Translators
 					{
 						NodeBeam nodeBeam = node as NodeBeam;
 
-						// Restraints are written as letters (X, Y, Z, then RX, RY, RZ for beam
-						// nodes) in an extra GRID field, and the field is left out entirely when
-						// the node has no restraints.
+						// Restraints are written as the digits of the GRID card's PS field (1, 2, 3,
+						// then 4, 5, 6 for beam nodes), and the field is left out entirely when the
+						// node has no restraints.
 						string resForces = string.Empty;
 						if (node.Restrained)
 						{
-							resForces = (node.restraints[0] ? "X" : string.Empty) + (node.restraints[1] ? "Y" : string.Empty) + (node.restraints[2] ? "Z" : string.Empty);
+							resForces = (node.restraints[0] ? "1" : string.Empty) + (node.restraints[1] ? "2" : string.Empty) + (node.restraints[2] ? "3" : string.Empty);
 							
 							if (node is NodeBeam && nodeBeam.RotationRestrained)
 							{
-								resForces += (nodeBeam.rotationRestraints[0] ? "RX" : string.Empty) + (nodeBeam.rotationRestraints[1] ? "RY" : string.Empty) + (nodeBeam.rotationRestraints[2] ? "RZ" : string.Empty);
+								resForces += (nodeBeam.rotationRestraints[0] ? "4" : string.Empty) + (nodeBeam.rotationRestraints[1] ? "5" : string.Empty) + (nodeBeam.rotationRestraints[2] ? "6" : string.Empty);
 							}
 
 						}
 
-						writer.WriteLine($"GRID,{nodeIndex},{EyeshotNumberToString(node.X)},{EyeshotNumberToString(node.Y)},{EyeshotNumberToString(node.Z)}" + (resForces == string.Empty ? string.Empty : "," + resForces));
+						writer.WriteLine($"GRID,{nodeIndex},,{EyeshotNumberToString(node.X)},{EyeshotNumberToString(node.Y)},{EyeshotNumberToString(node.Z)}" + (resForces == string.Empty ? string.Empty : ",," + resForces));
 
 						if (node.Loaded)
 						{

@@ -1,0 +1,88 @@
+using System;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Fem
+{
+    /// <summary>
+    /// A plane element: two coordinates and two degrees of freedom per node (a shell, with beam
+    /// nodes, has three and six). Its loads act on its edges.
+    /// </summary>
+    [Serializable]
+    public abstract class Element2D : Element
+    {
+        /// <summary>The edges of the element, as indices into its nodes, counterclockwise.</summary>
+        protected Edge[] elEdges = new Edge[0];
+
+        protected Element2D(int numberOfNodes, Material material) : base(numberOfNodes, material)
+        {
+            NumberOfDimensions = 2;
+            NumberOfDofPerNode = 2;
+            NumberOfStressesPerNode = 3;
+        }
+
+        protected Element2D(Element2D another) : base(another)
+        {
+            elEdges = another.elEdges;
+        }
+
+        public Edge[] Edges => elEdges;
+
+        /// <summary>Keeps the line pressure applied to an edge; the element types load their nodes themselves.</summary>
+        public override void SetPressure(int edgeIndex, Vector3D pressure, Point3D[] nodes)
+        {
+            StorePressure(edgeIndex, pressure);
+        }
+
+        /// <summary>Keeps the line pressure applied to an edge; the element types load their nodes themselves.</summary>
+        public override void SetPressure(int edgeIndex, double pressure, Point3D[] nodes)
+        {
+            StorePressure(edgeIndex, pressure);
+        }
+
+        /// <summary>
+        /// The components of a pressure (global XY) along the edge and across it, the second
+        /// positive towards the inside of a counterclockwise element.
+        /// </summary>
+        internal static Vector2D TransformToSurfaceCoordSys(Vector2D pressure, Vector2D edge)
+        {
+            double length = Math.Sqrt(edge.X * edge.X + edge.Y * edge.Y);
+            double tx = edge.X / length, ty = edge.Y / length;
+            return new Vector2D(pressure.X * tx + pressure.Y * ty, -pressure.X * ty + pressure.Y * tx);
+        }
+
+        /// <summary>
+        /// Loads the two end nodes of an edge with a line pressure given along the edge and across
+        /// it (positive inwards): the force, pressure times the edge length, is split in half.
+        /// </summary>
+        protected void SetEdgePressureGlobalLoad(Point3D[] nodes, Vector2D pressure, int edgeIndex)
+        {
+            if (distLoad == null)
+                distLoad = new double[TotalDof];
+            byte[] ends = elEdges[edgeIndex].Indices;
+            Point3D a = nodes[Connection[ends[0]]], b = nodes[Connection[ends[1]]];
+            double ex = b.X - a.X, ey = b.Y - a.Y;
+            double length = Math.Sqrt(ex * ex + ey * ey);
+            double tx = ex / length, ty = ey / length;
+            // along t, and across towards the inside (t turned a quarter counterclockwise)
+            double fx = (pressure.X * tx - pressure.Y * ty) * length / 2;
+            double fy = (pressure.X * ty + pressure.Y * tx) * length / 2;
+            foreach (byte end in ends)
+            {
+                distLoad[end * NumberOfDofPerNode] += fx;
+                distLoad[end * NumberOfDofPerNode + 1] += fy;
+            }
+        }
+
+        /// <summary>An edge of a plane element, as indices into the element's nodes.</summary>
+        [Serializable]
+        public class Edge
+        {
+            public Edge(byte[] indices)
+            {
+                Indices = indices;
+            }
+
+            public byte[] Indices { get; }
+        }
+    }
+}
