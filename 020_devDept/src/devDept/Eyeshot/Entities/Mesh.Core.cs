@@ -111,6 +111,12 @@ namespace devDept.Eyeshot.Entities
             ApplyDefaultColor(nature, triangle);
         }
 
+        /// <summary>Applies a material with its texture mapped at scale 1; the box is computed from the vertices.</summary>
+        public void ApplyMaterial(string matName, textureMappingType mappingMode)
+        {
+            ApplyMaterial(matName, mappingMode, 1, 1);
+        }
+
         /// <summary>The texture mapping last applied, null when there is none.</summary>
         internal TextureMappingData GetTextureMapping() => textureMapping;
 
