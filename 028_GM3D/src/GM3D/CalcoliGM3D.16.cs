@@ -9,10 +9,7 @@ using System.Windows.Forms;
 using ClassLibrary_Stratigrafia3D;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using Dormeto.Updater;
-using DormetoTranslation;
 using Newtonsoft.Json;
-using static Class_Setting;
 
 namespace GM3D
 {

@@ -1,5 +1,3 @@
-using Dormeto.DataFormat;
-using Dormeto.Stratigraph3D.Classs;
 using System;
 using System.Collections.Generic;
 using System.Linq;

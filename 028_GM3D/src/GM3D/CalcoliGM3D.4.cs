@@ -1,12 +1,8 @@
 using ClassLibrary_Stratigrafia3D;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
-using devDept.Eyeshot.Registry;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using devDept.Graphics;
-using Dormeto.DataFormat;
-using Dormeto.DataFormat.Utility;
 using DormetoBars;
 using System;
 using System.Collections.Generic;
@@ -18,11 +14,8 @@ using Microsoft.VisualBasic.Logging;
 using System.Runtime.CompilerServices;
 
 using Color = System.Drawing.Color;
-using bc = Dormeto.Translation.ClassTranslate;
 using Dormeto.Translation;
-using Dormeto.Translation.rs_78_335;
 using Point = devDept.Geometry.Point3D;
-using PolyMesh = devDept.Eyeshot.Entities.PolyfaceMesh;
 using Vector = devDept.Geometry.Vector3D;
 
 
@@ -462,7 +455,7 @@ namespace GM3D
             {
                 if (mostraMessaggio)
                 {
-                    if (MessageBox.Show(bc.Translate().Lr(100014, "Eliminare anche le sezioni?"), "Attenzione!", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
+                    if (MessageBox.Show(ClassTranslate.Translate().Lr(100014, "Eliminare anche le sezioni?"), "Attenzione!", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.No)
                     {
                         cancellaSezioni = false;
                     }
@@ -471,7 +464,7 @@ namespace GM3D
                 {
                     // When no question is asked, the user only sees this warning, and the sections
                     // are kept.
-                    MessageBox.Show($"{bc.Translate().Lr(1100015, "ELIMINAZIONE SEZIONI IN CORSO")}", "Attenzione!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show($"{ClassTranslate.Translate().Lr(1100015, "ELIMINAZIONE SEZIONI IN CORSO")}", "Attenzione!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     cancellaSezioni = false;
                 }
             }

@@ -12,10 +12,7 @@ using devDept.Eyeshot.Entities;  //http://www.devdept.net/eyeshot/api/Entities.h
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Control.Labels;
 
-using Dormeto.Translation;
-using Dormeto.DataFormat;
 
-using Dormeto.Stratigraph3D;
 using ClassLibrary_Stratigrafia3D;
 
 namespace GM3D

@@ -9,7 +9,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using ClassLibrary_Stratigrafia3D;
-using ClassLibrary_generali;
 using System.Reflection.Emit;
 
 namespace GM3D

@@ -4,8 +4,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
-using Dormeto.Gindex;
-using Dormeto.Stratigraph3D;
 using DormetoBars;
 using Newtonsoft.Json;
 using System;

@@ -9,11 +9,7 @@ using C1.Win.Ribbon;
 using devDept.Eyeshot.Control;
 using devDept.Graphics;
 using Dormeto.Translation;
-using Dormeto.DataFormat;
-using Dormeto.Updater;
 using devDept.Eyeshot.Translators;
-using prova;
-using DatiGenerali;
 using Newtonsoft.Json;
 
 

@@ -1,12 +1,9 @@
-using Ascii3D;
 using C1.Win.Ribbon;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Control.Labels;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using Eyeshot_Drill_Soil.My;
-using DormetoBars;
 using Microsoft.Win32;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -16,7 +13,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using WinForms.DataVisualization.Charting;
 
 namespace GM3D
 {

@@ -7,8 +7,6 @@ using devDept.Eyeshot.Control;
 using devDept.Graphics;
 using devDept.Geometry;
 using devDept.Eyeshot.Translators;
-using Dormeto;
-using Dormeto.WebBrowser;
 using Text = devDept.Eyeshot.Entities.Text;
 using devDept.Eyeshot;
 using System.Linq;
@@ -16,7 +14,6 @@ using System.Management;
 using static ClassLibrary_Stratigrafia3D.Sezione;
 using GM3D.UserConrol_Input;
 using System;
-using DormetoBars;
 
 namespace GM3D
 

@@ -6,20 +6,11 @@ using System.Windows.Forms;
 using Point = System.Drawing.Point;
 using C1.Win.Ribbon;
 using ClassLibrary_Stratigrafia3D;
-using ClassRegistrazione_GPA_WP;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using Eyeshot.ModelSummaryReport;
-using DormetoBars;
-using Dormeto.API;
-using Dormeto.DataFormat;
-using Dormeto.OSM;
 using Dormeto.Translation;
-using Dormeto.Updater;
-using Dormeto.Web;
-using CrashReport_Eyeshot;
 
 namespace GM3D
 {

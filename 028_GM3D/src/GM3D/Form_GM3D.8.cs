@@ -19,19 +19,14 @@ using System.Management;
 
 
 using Dormeto.Translation;
-using Dormeto.Styles;
 
 
 
 
 
-using Dormeto.Stratigraph3D.Core.Dtm2;
 
 
-using Dormeto;
 
-using StratigraphInterop.Input;
-using Stratigraph3D.Core.Calcoli.Interpolazioni;
 
 using Newtonsoft.Json;
 

@@ -1,4 +1,3 @@
-using SystemGeoTecICA;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -7,11 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using devDept.Eyeshot.Entities;
 using ClassLibrary_Stratigrafia3D;
-using ClassLibrary_GestioneDati;
 using devDept.Geometry;
-using Braces;
-using Dormeto.ClassGeotecnica;
-using Dormeto.ClassGeotecnica2026;
 using System.IO;
 
 

@@ -4,7 +4,6 @@ using System.Linq;
 using Dormeto.Translation;
 using System.Drawing;
 using ClassLibrary_Stratigrafia3D;
-using Dormeto.WebBrowser.OSM;
 using devDept.Geometry;
 namespace GM3D
 {

@@ -5,27 +5,10 @@ using devDept.Eyeshot.Control.Labels;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Graphics;
-using GeneCode__XML_;
-using GeneCodice;
-using GeneCodice_OverAll;
-using GeneCode_PDF;
 using Dormeto.DataFormat;
 using Dormeto.Georock3D;
-using Dormeto.SeismicCode;
-using Dormeto.SeismicDB;
-using Dormeto.DormetoBars;
-using DormeTo_Updater_NET;
-using DormetoModal;
-using DormetoModal.DatabaseModal;
-using DormetoModal.RecordTemp;
-using DormeTo_CodiceSuperAntiNascondiMaterialeNello3D;
-using DormeTo_CodiceSuperean;
-using Inizii;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic.FileIO;
-using GEOL_Indagini_3D.Properties;
-using SectionIO.DataFormat;
-using SectionIO.WebBrowserInterface;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -34,7 +17,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using System.Web;
 
 namespace GM3D
 {

@@ -11,8 +11,6 @@ using devDept.Geometry;
 using System.IO;
 using System.Runtime.InteropServices;
 using Newtonsoft.Json;
-using DormetoBars.Modulo_SplineInterpolazione;
-using devDept.Eyeshot.Fonts;
 using System.Drawing;
 using System.Drawing.Printing;
 using ClassLibrary_Stratigrafia3D;

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Dormeto.Translate;
 using Dormeto.Translation;
 
 namespace GM3D.Archivio

@@ -2,7 +2,6 @@ using ClassLibrary_Stratigrafia3D;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using Utilities;
 
 
 namespace GM3D.UserConrol_Input
