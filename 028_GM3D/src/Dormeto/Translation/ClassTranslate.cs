@@ -19,15 +19,15 @@ namespace Dormeto.Translation
         private Dictionary<int, string> testi = new Dictionary<int, string>();
 
         /// <summary>
-        /// The one instance, in the language chosen last (saved with the program's settings), else "It":
-        /// the texts the code gives as defaults are Italian.
+        /// The one instance, in the language chosen last (saved in the user's settings, under Dormeto, for
+        /// every program that uses this class), else "It": the texts the code gives as defaults are Italian.
         /// </summary>
         public static ClassTranslate Translate()
         {
             if (translate == null)
             {
                 translate = new ClassTranslate();
-                translate.Carica(Interaction.GetSetting(Application.ProductName, "Language", "Current", "It"));
+                translate.Carica(Interaction.GetSetting("Dormeto", "Translation", "Language", "It"));
             }
 
             return translate;
@@ -67,7 +67,7 @@ namespace Dormeto.Translation
                 if (finestra.ShowDialog() == DialogResult.OK && finestra.Lingua != null)
                 {
                     Carica(finestra.Lingua);
-                    Interaction.SaveSetting(Application.ProductName, "Language", "Current", finestra.Lingua);
+                    Interaction.SaveSetting("Dormeto", "Translation", "Language", finestra.Lingua);
                 }
             }
         }
