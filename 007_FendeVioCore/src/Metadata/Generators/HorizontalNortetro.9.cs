@@ -368,13 +368,13 @@ namespace FendeVio.Core.Metadata.Generators
                                             if (receptorFragmentRegion.Any()) fragmentRegion = receptorFragmentRegion[0];
                                         }
                                     }
+                                    // The fragment is rebuilt for each head fragment it meets, each
+                                    // time from the region trimmed so far, so the cuts against every
+                                    // head fragment add up in one region.
+                                    horizontal.BackMemberFragments[i] = new MetaHorizontalFragment(fragmentRegion, direction, horizontal, _metadata, fragmentDebugIdentifier);
+                                    isRaked = true;
                                 }
                             }
-                            // The fragment is rebuilt once per head fragment, each time from the
-                            // region trimmed so far, so the cuts against every head fragment add
-                            // up in one region.
-                            horizontal.BackMemberFragments[i] = new MetaHorizontalFragment(fragmentRegion, direction, horizontal, _metadata, fragmentDebugIdentifier);
-                            isRaked = true;
                         }
                     }
                     if (!isRaked) continue;

@@ -11,9 +11,9 @@ namespace FendeVio.Models.Assemblies
     {
         private static readonly HashSet<AssemblyType> ReceptorTypes = new HashSet<AssemblyType>
         {
-            AssemblyType.HeadReceptor, AssemblyType.SillReceptor, AssemblyType.ReceptorSill,
-            AssemblyType.ReceptorTopSill, AssemblyType.ContinuousVerticalWindowReceptor,
-            AssemblyType.ContinuousHeadReceptor, AssemblyType.ReceptorTopHead
+            AssemblyType.HeadReceptor, AssemblyType.SillReceptor,
+           
+           
         };
 
         private static readonly HashSet<AssemblyType> DoorLeafTypes = new HashSet<AssemblyType>
@@ -40,7 +40,7 @@ namespace FendeVio.Models.Assemblies
             AssemblyType.DoorRemovableMullion, AssemblyType.DoorJambVertical_FillerPocket,
             AssemblyType.DoorJambVertical_FillerFlat, AssemblyType.DoorJambVertical_FillerPocketTop,
             AssemblyType.HollowMetalTopJamb, AssemblyType.HollowMetalHeader, AssemblyType.HollowMetalSill,
-            AssemblyType.Header, AssemblyType.TransomPocketHeader, AssemblyType.JambA, AssemblyType.JambB,
+            AssemblyType.TransomPocketHeader, AssemblyType.JambA, AssemblyType.JambB,
             AssemblyType.DOORHEADERTRANSOMHEAD, AssemblyType.TRANSOM_ANGLE_DA_I, AssemblyType.DoorFrameHead,
             AssemblyType.OverheadTopFrameManDoorInfilling, AssemblyType.OverheadManDoorJambFrameInfilling,
             AssemblyType.DoorJamb, AssemblyType.DoorJambSplit, AssemblyType.TransomHeadSplit,
@@ -60,20 +60,20 @@ namespace FendeVio.Models.Assemblies
             AssemblyType.StackedMullionSpacer, AssemblyType.WallJambLeft, AssemblyType.WallJambRight,
             AssemblyType.IntermediateMullion, AssemblyType.SecondaryGlazingJamb, AssemblyType.RakedJamb,
             AssemblyType.SlopedJamb, AssemblyType.VerticalLeftJamb, AssemblyType.VerticalRightJamb,
-            AssemblyType.InteriorSillVerticalTransition, AssemblyType.VERT, AssemblyType.VERTB,
-            AssemblyType.VERTT, AssemblyType.Tree, AssemblyType.MullionWithOpening,
+            AssemblyType.VERT, AssemblyType.VERTB,
+            AssemblyType.VERTT, AssemblyType.MullionWithOpening,
             AssemblyType.FramingSystemAssemblyRightEndPost, AssemblyType.FramingSystemAssemblyLeftEndPost,
-            AssemblyType.FancyMull2, AssemblyType.FancyMull3
+           
         };
 
         private static readonly HashSet<AssemblyType> HorizontalTypes = new HashSet<AssemblyType>
         {
             AssemblyType.Head, AssemblyType.Sill, AssemblyType.Horizontal, AssemblyType.TransomWithOpening,
-            AssemblyType.Transom, AssemblyType.HorizontalIntermediate, AssemblyType.PanelSill,
-            AssemblyType.FramingSystemAssemblyHead, AssemblyType.FramingSystemAssemblySill,
-            AssemblyType.SillWithOpening, AssemblyType.PanelHead, AssemblyType.TransomContinuous,
-            AssemblyType.HorizontalMullion, AssemblyType.ArchedHead, AssemblyType.HorizontalMember,
-            AssemblyType.HeadGlazing, AssemblyType.HeadExtrusion, AssemblyType.TopOfTransom,
+           
+           
+            AssemblyType.SillWithOpening,
+            AssemblyType.HorizontalMullion, AssemblyType.ArchedHead,
+            AssemblyType.HeadGlazing, AssemblyType.TopOfTransom,
             AssemblyType.HorizontalBackMember, AssemblyType.HORZ, AssemblyType.HORZ205, AssemblyType.HORZ235,
             AssemblyType.HORZD, AssemblyType.HORZRC, AssemblyType.HorizontalReinforcement,
             AssemblyType.Intermittent, AssemblyType.FramingSystemAssemblyRake, AssemblyType.PressurePlate

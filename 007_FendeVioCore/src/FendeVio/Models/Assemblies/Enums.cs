@@ -1,9 +1,10 @@
 namespace FendeVio.Models.Assemblies
 {
     /// <summary>
-    /// The kind of a member. Some kinds go by more than one name (a continuous transom is the
-    /// head, an intermediate or spaced horizontal, transom or tree is a horizontal, a fancy mullion
-    /// is a vertical): those names are the same value.
+    /// The kind of a member. Some kinds go by more than one name in the engine (the head is also
+    /// the header, continuous transom, panel head...; the sill also the panel sill; an intermediate
+    /// or spaced horizontal, transom or tree is a horizontal; a fancy mullion is a vertical; the
+    /// receptors have their top and continuous names): those names are the same value.
     /// </summary>
     public enum AssemblyType
     {
@@ -17,11 +18,8 @@ namespace FendeVio.Models.Assemblies
         GlazingBead,
         SillReceptor,
         HeadMullion,
-        PanelSill,
         DoorJambLeft,
         DoorJambRight,
-        FramingSystemAssemblyHead,
-        FramingSystemAssemblySill,
         Vertical,
         DoorLeaf,
         SquareJambMullion,
@@ -36,7 +34,6 @@ namespace FendeVio.Models.Assemblies
         Mullion,
         JambsFrontGlazingCorners_HeadSillRadius,
         JambsFrontGlazingCorners_HeadSillRadius_Sleever,
-        ReceptorSill,
         JambsFrontGlazingCorners,
         DaylightOpening,
         RemovableMullion,
@@ -49,7 +46,6 @@ namespace FendeVio.Models.Assemblies
         TopJamb,
         SetAluminum,
         GlazingJamb,
-        PanelHead,
         Splice10G,
         Splice16G,
         Ssg16G,
@@ -57,7 +53,6 @@ namespace FendeVio.Models.Assemblies
         DOOR_HEADER_ANGLE_DI,
         HorizontalMullion,
         VariableMullion,
-        ReceptorTopSill,
         ArchedHead,
         DoorHead,
         HollowMetalHorizontal,
@@ -88,7 +83,6 @@ namespace FendeVio.Models.Assemblies
         IntermediateMullion,
         HeadGlazing,
         ElevationEdge,
-        HeadExtrusion,
         Stile,
         TopRail,
         BottomRail,
@@ -96,7 +90,6 @@ namespace FendeVio.Models.Assemblies
         HollowMetalTopJamb,
         HollowMetalHeader,
         HollowMetalSill,
-        Header,
         TransomPocketHeader,
         DoorRailTop,
         DoorRailBottom,
@@ -131,26 +124,34 @@ namespace FendeVio.Models.Assemblies
         OverheadTopFrameManDoorInfilling,
         OverheadManDoorJambFrameInfilling,
         MullionWithOpening,
-        ContinuousVerticalWindowReceptor,
-        ContinuousHeadReceptor,
         DoorJamb,
         DoorJambSplit,
         TransomHeadSplit,
         ALUMINUM_HEAD_6063_T6,
         DoorMidRail,
-        ReceptorTopHead,
         SpandrelHeader,
         FabricSpandrelHeader,
         FramingSystemAssemblyRake,
         FramingSystemAssemblyRightEndPost,
         FramingSystemAssemblyLeftEndPost,
         PressurePlate,
+        Header = Head,
+        TransomContinuous = Head,
+        FramingSystemAssemblyHead = Head,
+        PanelHead = Head,
+        HeadExtrusion = Head,
+        FramingSystemAssemblySill = Sill,
+        PanelSill = Sill,
+        ReceptorTopHead = HeadReceptor,
+        ContinuousHeadReceptor = HeadReceptor,
+        ContinuousVerticalWindowReceptor = HeadReceptor,
+        ReceptorSill = SillReceptor,
+        ReceptorTopSill = SillReceptor,
         Transom = Horizontal,
         HorizontalIntermediate = Horizontal,
-        TransomContinuous = Head,
         HorizontalMember = Horizontal,
-        InteriorSillVerticalTransition = Vertical,
         Tree = Horizontal,
+        InteriorSillVerticalTransition = Vertical,
         FancyMull2 = Vertical,
         FancyMull3 = Vertical
     }
