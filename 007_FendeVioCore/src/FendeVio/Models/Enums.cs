@@ -11,16 +11,20 @@ namespace FendeVio.Models
         Down
     }
 
+    /// <summary>
+    /// How a part is taken off: cut to length from bars (and optimized into them), measured by
+    /// length, or counted. The engine also calls these Optimize, Linear and Counted.
+    /// </summary>
     public enum PartHandling
     {
         Cut,
         Count,
         Length,
-        Optimize,
-        Linear,
-        Counted,
         NoHardware,
-        BelongsToSamePart
+        BelongsToSamePart,
+        Optimize = Cut,
+        Linear = Length,
+        Counted = Count
     }
 
     public enum LaborApplication
