@@ -244,4 +244,7 @@ namespace devDept.Eyeshot.Control.Labels
             Color = color;
         }
     }
+
+    /// <summary>A label joined to its point by a leader line (027 holds one per borehole).</summary>
+    public class LeaderAndText : Label { }
 }
