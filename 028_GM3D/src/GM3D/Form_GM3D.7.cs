@@ -459,9 +459,9 @@ namespace GM3D
         /// </summary>
         private void SpegniLayerGradiente()
         {
-            if (this.model.Layers.Contains(CalcoliGM3D.Layer_GradienteTopografia))
+            if (model.Layers.Contains(CalcoliGM3D.Layer_GradienteTopografia))
             {
-                this.model.Layers.TurnOn(CalcoliGM3D.Layer_GradienteTopografia);
+                model.Layers.TurnOn(CalcoliGM3D.Layer_GradienteTopografia);
                 panel_Legenda_ColorGradient.Visible = false;
                 model.Entities.Remove(CalcoliGM3D.mesh_Sup_Topografica_Gradiente);
                 model.Invalidate();
