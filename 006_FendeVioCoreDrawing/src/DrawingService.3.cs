@@ -30,7 +30,7 @@ namespace FendeVio.Core.Drawing
 			double dimensionLabelY,
 			bool isOverriden)
 		{
-			var glassLabelPrecision = DimensionDisplayRounding.GetGlassLabelPrecision(_settings.DimensionRounding, settingFlagEnabled: false, applyToGlassLites: _settings.ApplyDimensionRoundingToGlassLites);
+			var glassLabelPrecision = DimensionDisplayRounding.GetGlassLabelPrecision(_settings.DimensionRounding, isMetric: false, applyToGlassLites: _settings.ApplyDimensionRoundingToGlassLites);
 
 			// Rounding to 6 places first clears floating noise such as 35.99999999 before the
 			// display rounding, so values near a step boundary do not round the wrong way.
@@ -201,19 +201,18 @@ namespace FendeVio.Core.Drawing
 					? "WBP_BackMember" : "WBP_Frame";
 				verticalPath.EntityData = mv;
 
-				var vertical = verticalPath;
 
 				if (mv.IsAlternated)
 				{
-					ApplyAlternateStyle(vertical);
+					ApplyAlternateStyle(verticalPath);
 				}
 
 				if (mv.IsExcluded)
 				{
-					ApplyExcludeStyle(vertical);
+					ApplyExcludeStyle(verticalPath);
 				}
 
-				entities.Add(vertical);
+				entities.Add(verticalPath);
 			}
 		}
 
@@ -296,19 +295,18 @@ namespace FendeVio.Core.Drawing
 					? "WBP_BackMember" : "WBP_Frame";
 				verticalPath.EntityData = mv;
 
-				var vertical = verticalPath;
 
 				if (mv.IsAlternated)
 				{
-					ApplyAlternateStyle(vertical);
+					ApplyAlternateStyle(verticalPath);
 				}
 
 				if (mv.IsExcluded)
 				{
-					ApplyExcludeStyle(vertical);
+					ApplyExcludeStyle(verticalPath);
 				}
 
-				entities.Add(vertical);
+				entities.Add(verticalPath);
 			}
 		}
 

@@ -194,7 +194,7 @@ public partial class DrawingService
         return (yMin, yMax);
     }
 
-    void AddDimensionLabel(IList<Entity> entities, LinearDim dimension, string label, double? height = null)
+    void AddDimensionLabel(IList<Entity> entities, LinearDim dimension, string label, double? dlo = null)
     {
         // Export drawings carry the label inside the dimension text after an Eyeshot line break.
         // Architectural units first close the inch value with a double-quote mark.
@@ -206,7 +206,7 @@ public partial class DrawingService
                 dimension.TextSuffix = @"\X" + label;
         }
         else
-            AddDimensionLabelAsSeparateTextEntity(entities, dimension, label, height);
+            AddDimensionLabelAsSeparateTextEntity(entities, dimension, label, dlo);
     }
 
     void AddDimensionLabelAsSeparateTextEntity(IList<Entity> entities, LinearDim dimension, string label, double? length)

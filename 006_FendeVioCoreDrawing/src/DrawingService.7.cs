@@ -40,7 +40,7 @@ namespace FendeVio.Core.Drawing
         private readonly Plane RightDimensionPlane = DimensionLayout.PlaneFor(DimensionSide.Right);
 
         private Dictionary<string, Color> _glassTypeColors = new();
-        private readonly List<(double Y, double StartX, double EndX)> _entranceDescriptionBounds = new();
+        private readonly List<(double xMin, double xMax, double yMin)> _entranceDescriptionBounds = new();
 
         #endregion
 
@@ -135,7 +135,7 @@ namespace FendeVio.Core.Drawing
             /// IsOverallHeight can only be set here; the other properties stay mutable after
             /// construction.
             /// </summary>
-            public UniqueHorizontal(double height, double startY, bool isEntrance, bool isOverallHeight = false)
+            public UniqueHorizontal(double height, double startY, bool isEntrance = false, bool isOverallHeight = false)
             {
                 Height = height;
                 StartY = startY;

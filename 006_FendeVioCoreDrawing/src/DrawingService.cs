@@ -5,6 +5,7 @@ using System.Linq;
 
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
+using Region = devDept.Eyeshot.Entities.Region;
 
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
@@ -35,7 +36,6 @@ namespace FendeVio.Core.Drawing
         private const double DLO_SIZE_THRESHOLD_FOR_FONT_SHRINKING = 12.0;
         private double _doorPlanLowestY;
         private HandingConvention _handingConvention;
-        private Dictionary<string, Color> _glassTypeColors;
 
         /// <summary>
         /// Generate a drawing (entities) from elevation metadata and job information
@@ -211,7 +211,7 @@ namespace FendeVio.Core.Drawing
             var product = lite.GlassProduct;
             // A lite without a loaded glass product falls back to looking it up by id among the
             // job's glass; with neither, no muntins are drawn.
-            if (product == null && lite.ProductId.HasValue)
+            if (product == null && !string.IsNullOrEmpty(lite.ProductId))
             {
                 product = metadata.JobGlass.FirstOrDefault(jg => jg.Id == lite.ProductId);
             }

@@ -60,9 +60,9 @@ public sealed class ElevationCadExporter {
             job,
             settings,
             colors,
-            invertDrawing: true,
-            handing: HandingConvention.RightHand,
-            showInvisibleLayers: exportInvisibleLayers);
+            forExport: true,
+            handingConvention: HandingConvention.RightHand,
+            exportInvisibleLayers: exportInvisibleLayers);
 
         // The document is built from the generated entities before the format is chosen, so all
         // three formats share the same geometry and layers.
@@ -105,7 +105,7 @@ public sealed class ElevationCadExporter {
         DesignDocument document = new();
         ElevationDrawingDocument.SetLineTypes(document.LineTypes, document.HatchPatterns);
         ElevationDrawingDocument.AddLayers(
-            document.Layers, new RoamingDrawingSettings(), includeDefPoints: false, exportInvisibleLayers);
+            document.Layers, new RoamingDrawingSettings(), isDisposing: false, exportInvisibleLayers);
         ElevationDrawingDocument.AddGlassReflectionBlock(document.Blocks);
         document.Units = isMetric ? linearUnitsType.Millimeters : linearUnitsType.Inches;
 
@@ -139,7 +139,7 @@ public sealed class ElevationCadExporter {
         // Files are written as AutoCAD 2018 with purge on, so unused definitions are dropped from
         // the output.
         WriteAutodeskNetParams parameters = new(document) {
-            Version = autodeskVersionType.AD2018,
+            Version = autodeskVersionType.Acad2018,
             Purge = true
         };
         if (dwg) {

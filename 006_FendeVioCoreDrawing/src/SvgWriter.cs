@@ -4,6 +4,7 @@ using System.Text;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
+using static devDept.Eyeshot.HiddenLinesView;
 using DrawingPoint3D = devDept.Geometry.Point3D;
 
 namespace FendeVio.Core.Drawing;

@@ -188,7 +188,7 @@ namespace FendeVio.Core.Metadata
         /// the elevation. The product fill pattern replaces the settings operable window pattern
         /// when a product is assigned.
         /// </summary>
-        internal void DrawGlass(List<Entity> entities, ElevationMetadata metadata, Job job, RoamingDrawingSettings settings, bool isFraction, Dictionary<string, System.Drawing.Color> glassTypeColors = null)
+        public void DrawGlass(List<Entity> entities, ElevationMetadata metadata, Job job, RoamingDrawingSettings settings, bool isFraction, Dictionary<string, System.Drawing.Color> glassTypeColors = null)
         {
             FillPatterns fillPattern = settings.OperableWindowPattern;
             if (glassTypeColors == null) glassTypeColors = new Dictionary<string, System.Drawing.Color>();

@@ -1,0 +1,284 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Region = devDept.Eyeshot.Entities.Region;
+
+namespace devDept.Eyeshot
+{
+    /// <summary>
+    /// Breaks a document's drawing entities into plain primitives (polylines, arcs, filled
+    /// regions, texts) in world coordinates, with the colour, line weight and line type that the
+    /// entity or its layer gives. Block references are expanded; dimensions and leaders become their
+    /// lines, arrowheads and text. The hidden-lines view and the DXF writer both draw from this.
+    /// </summary>
+    internal sealed class DrawingPrimitives
+    {
+        internal sealed class Style
+        {
+            public Entity Entity;
+            public string LayerName;
+            public Color Color;
+            public float LineWeight;
+            public string LineTypeName;
+        }
+
+        internal abstract class Primitive
+        {
+            public Style Style;
+        }
+
+        internal sealed class Polyline : Primitive
+        {
+            public Point3D[] Points;
+            public bool Closed;
+        }
+
+        internal sealed class ArcPrimitive : Primitive
+        {
+            public Point3D Center;
+            public double Radius;
+            /// <summary>Start and end angle in radians, counterclockwise in the XY plane.</summary>
+            public double StartAngle;
+            public double EndAngle;
+        }
+
+        internal sealed class Fill : Primitive
+        {
+            /// <summary>The outline and holes, as closed point loops.</summary>
+            public List<Point3D[]> Loops;
+            public Region Region;
+        }
+
+        /// <summary>A block reference kept as such (when blocks are not expanded).</summary>
+        internal sealed class Insert : Primitive
+        {
+            public string BlockName;
+            public Transformation Transformation;
+        }
+
+        internal sealed class TextPrimitive : Primitive
+        {
+            public Point3D InsertionPoint;
+            public string Text;
+            public double Height;
+            public double Angle;
+            public double Width;
+            public Text.alignmentType Alignment;
+        }
+
+        private readonly Document _document;
+        private readonly bool _expandBlocks;
+        public List<Primitive> Items { get; } = new List<Primitive>();
+
+        /// <summary>The primitives of the document's entities, block references expanded.</summary>
+        public DrawingPrimitives(Document document) : this(document, document.Entities, true)
+        {
+        }
+
+        public DrawingPrimitives(Document document, IEnumerable<Entity> entities, bool expandBlocks)
+        {
+            _document = document;
+            _expandBlocks = expandBlocks;
+            foreach (Entity entity in entities)
+            {
+                Add(entity, Transformation.CreateIdentity(), null, 0);
+            }
+        }
+
+        private void Add(Entity entity, Transformation transform, Style parent, int depth)
+        {
+            if (entity == null || !entity.Visible || depth > 16) return;
+            Layer layer = _document.Layers.Contains(entity.LayerName) ? _document.Layers[entity.LayerName] : null;
+            if (layer != null && !layer.Visible) return;
+            var style = new Style
+            {
+                Entity = entity,
+                LayerName = parent?.LayerName ?? entity.LayerName,
+                Color = entity.ColorMethod == colorMethodType.byEntity ? entity.Color : layer?.Color ?? parent?.Color ?? Color.Black,
+                LineWeight = entity.LineWeightMethod == colorMethodType.byEntity ? entity.LineWeight : layer?.LineWeight ?? entity.LineWeight,
+                LineTypeName = entity.LineTypeMethod == colorMethodType.byEntity ? entity.LineTypeName : layer?.LineTypeName,
+            };
+
+            switch (entity)
+            {
+                case BlockReference reference when !_expandBlocks:
+                    Items.Add(new Insert { Style = style, BlockName = reference.BlockName, Transformation = transform * reference.Transformation });
+                    break;
+                case BlockReference reference:
+                    if (_document.Blocks.Contains(reference.BlockName))
+                    {
+                        Transformation inner = transform * reference.Transformation;
+                        foreach (Entity child in _document.Blocks[reference.BlockName].Entities)
+                            Add(child, inner, style, depth + 1);
+                    }
+                    break;
+                case LinearDim dim:
+                    AddLinearDim(dim, transform, style);
+                    break;
+                case AngularDim angular:
+                    AddAngularDim(angular, transform, style);
+                    break;
+                case MultilineText mtext:
+                    AddMultilineText(mtext, transform, style);
+                    break;
+                case Text text:
+                    AddText(text.InsertionPoint, text.TextString, text.Height, text.Plane, text.Alignment, text.Width, transform, style);
+                    break;
+                case Leader leader:
+                    Point3D[] leaderPoints = leader.Vertices ?? new Point3D[0];
+                    AddPolyline(leaderPoints, false, transform, style);
+                    if (leaderPoints.Length >= 2) AddArrowhead(leaderPoints[0], leaderPoints[1], leader.ArrowheadSize, transform, style);
+                    break;
+                case Region region:
+                    var loops = region.ContourList.Select(c => Tessellate(c).Select(p => Apply(transform, p)).ToArray()).Where(l => l.Length >= 3).ToList();
+                    if (loops.Count == 0) break;
+                    var transformed = (Region)region.Clone();
+                    transformed.TransformBy(transform);
+                    Items.Add(new Fill { Style = style, Loops = loops, Region = transformed });
+                    foreach (var loop in loops) Items.Add(new Polyline { Style = style, Points = loop, Closed = true });
+                    break;
+                case Arc arc:
+                    AddArc(arc.Center, arc.Radius, arc.Domain.Low, arc.Domain.High, arc.Plane, transform, style);
+                    break;
+                case Circle circle:
+                    AddArc(circle.Center, circle.Radius, 0, 2 * Math.PI, circle.Plane, transform, style);
+                    break;
+                case CompositeCurve composite:
+                    foreach (ICurve curve in composite.CurveList)
+                        AddPolyline(Tessellate(curve), false, transform, style);
+                    break;
+                case ICurve curve:
+                    AddPolyline(Tessellate(curve), curve.IsClosed, transform, style);
+                    break;
+                default:
+                    if (entity.Vertices != null && entity.Vertices.Length > 1) AddPolyline(entity.Vertices, false, transform, style);
+                    break;
+            }
+        }
+
+        private static Point3D Apply(Transformation t, Point3D p)
+        {
+            var copy = (Point3D)p.Clone();
+            copy.TransformBy(t);
+            return copy;
+        }
+
+        private static Point3D[] Tessellate(ICurve curve)
+        {
+            switch (curve)
+            {
+                case LinearPath path: return path.Vertices ?? new Point3D[0];
+                case Line line: return new[] { line.StartPoint, line.EndPoint };
+                default:
+                    if (curve is Circle c)
+                    {
+                        int n = Math.Max(8, (int)Math.Ceiling(Math.Abs(c.Domain.Length) / (Math.PI / 36)));
+                        return Enumerable.Range(0, n + 1).Select(i => c.PointAt(c.Domain.Low + c.Domain.Length * i / n)).ToArray();
+                    }
+                    return curve.GetPointsByChordalError(0.01);
+            }
+        }
+
+        private void AddPolyline(Point3D[] points, bool closed, Transformation transform, Style style)
+        {
+            if (points == null || points.Length < 2) return;
+            Items.Add(new Polyline { Style = style, Points = points.Select(p => Apply(transform, p)).ToArray(), Closed = closed });
+        }
+
+        private void AddArc(Point3D center, double radius, double t0, double t1, Plane plane, Transformation transform, Style style)
+        {
+            // Angles are measured in the arc's plane; the drawing's planes are parallel to XY, so
+            // the angle of the plane's X axis is added to bring them to the XY plane.
+            double axisAngle = Math.Atan2(plane.AxisX.Y, plane.AxisX.X);
+            bool flipped = plane.AxisZ.Z < 0;
+            double a0 = flipped ? axisAngle - t1 : axisAngle + t0;
+            double a1 = flipped ? axisAngle - t0 : axisAngle + t1;
+            Point3D start = Apply(transform, new Point3D(center.X + radius * Math.Cos(a0), center.Y + radius * Math.Sin(a0), center.Z));
+            Point3D c = Apply(transform, center);
+            double scale = Math.Abs(new Vector3D(c, start).Length) / Math.Max(radius, 1e-12);
+            double rotation = Math.Atan2(start.Y - c.Y, start.X - c.X) - a0;
+            Items.Add(new ArcPrimitive { Style = style, Center = c, Radius = radius * scale, StartAngle = a0 + rotation, EndAngle = a1 + rotation });
+        }
+
+        private void AddText(Point3D insertion, string text, double height, Plane plane, Text.alignmentType alignment, double width, Transformation transform, Style style)
+        {
+            if (string.IsNullOrEmpty(text)) return;
+            Point3D p = Apply(transform, insertion);
+            Point3D ahead = Apply(transform, insertion + plane.AxisX);
+            Items.Add(new TextPrimitive
+            {
+                Style = style,
+                InsertionPoint = p,
+                Text = text,
+                Height = height,
+                Width = width,
+                Angle = Math.Atan2(ahead.Y - p.Y, ahead.X - p.X),
+                Alignment = alignment
+            });
+        }
+
+        private void AddMultilineText(MultilineText text, Transformation transform, Style style)
+        {
+            IList<string> lines = text.GetLines();
+            double spacing = text.LineSpaceDistance > 0 ? text.LineSpaceDistance : text.Height * 1.5;
+            // The insertion point is the first line's; the others follow below it.
+            for (int i = 0; i < lines.Count; i++)
+            {
+                Point3D at = text.InsertionPoint - text.Plane.AxisY * (spacing * i);
+                AddText(at, lines[i], text.Height, text.Plane, text.Alignment, lines[i].Length * text.Height * Text.CharacterWidthRatio, transform, style);
+            }
+        }
+
+        private void AddLinearDim(LinearDim dim, Transformation transform, Style style)
+        {
+            Plane plane = dim.Plane;
+            Vector3D x = plane.AxisX, y = plane.AxisY;
+            double lineY = Vector3D.Dot(new Vector3D(plane.Origin, dim.DimLinePosition), y);
+            Point3D OnLine(Point3D p) => p + y * (lineY - Vector3D.Dot(new Vector3D(plane.Origin, p), y));
+            Point3D a = OnLine(dim.ExtLine1), b = OnLine(dim.ExtLine2);
+            AddPolyline(new[] { a, b }, false, transform, style);
+            if (dim.ShowExtLine1) AddExtensionLine(dim.ExtLine1, a, dim.ExtLineOffset, transform, style);
+            if (dim.ShowExtLine2) AddExtensionLine(dim.ExtLine2, b, dim.ExtLineOffset, transform, style);
+            AddArrowhead(a, b, dim.ArrowheadSize, transform, style);
+            AddArrowhead(b, a, dim.ArrowheadSize, transform, style);
+            Point3D mid = new Point3D((a.X + b.X) / 2, (a.Y + b.Y) / 2, (a.Z + b.Z) / 2) + y * (dim.Height * 0.25);
+            foreach (var (line, index) in (dim.TextString ?? dim.GetDimensionText()).Split('\n').Select((l, i) => (l, i)).Reverse())
+                AddText(mid + y * (dim.Height * 1.5 * index), line, dim.Height, plane, Text.alignmentType.BottomCenter, line.Length * dim.Height * Text.CharacterWidthRatio, transform, style);
+        }
+
+        private void AddExtensionLine(Point3D from, Point3D to, double offset, Transformation transform, Style style)
+        {
+            var v = new Vector3D(from, to);
+            double length = v.Length;
+            if (length <= offset) return;
+            v.Normalize();
+            AddPolyline(new[] { from + v * offset, to + v * Math.Min(offset, 0.0) }, false, transform, style);
+        }
+
+        private void AddAngularDim(AngularDim dim, Transformation transform, Style style)
+        {
+            Point3D center = dim.Plane.Origin;
+            double radius = new Vector3D(center, dim.TextPoint).Length;
+            double a0 = Math.Atan2(dim.StartPoint.Y - center.Y, dim.StartPoint.X - center.X);
+            double a1 = Math.Atan2(dim.EndPoint.Y - center.Y, dim.EndPoint.X - center.X);
+            if (a1 < a0) a1 += 2 * Math.PI;
+            AddArc(center, radius, a0, a1, Plane.XY, transform, style);
+            AddText(dim.TextPoint, dim.TextString, dim.Height, Plane.XY, Text.alignmentType.BottomCenter, (dim.TextString?.Length ?? 0) * dim.Height * Text.CharacterWidthRatio, transform, style);
+        }
+
+        private void AddArrowhead(Point3D tip, Point3D toward, double size, Transformation transform, Style style)
+        {
+            var v = new Vector3D(tip, toward);
+            if (v.Length < 1e-9 || size <= 0) return;
+            v.Normalize();
+            var n = new Vector3D(-v.Y, v.X, 0);
+            Point3D back = tip + v * size;
+            Point3D[] triangle = { tip, back + n * (size / 6), back - n * (size / 6), tip };
+            var points = triangle.Select(p => Apply(transform, p)).ToArray();
+            Items.Add(new Fill { Style = style, Loops = new List<Point3D[]> { points }, Region = new Region(new LinearPath(points)) });
+        }
+    }
+}

@@ -1,0 +1,265 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Region = devDept.Eyeshot.Entities.Region;
+
+namespace devDept.Eyeshot
+{
+    /// <summary>What a hidden-lines view takes: the view, the document and the size of the virtual viewport.</summary>
+    public class HiddenLinesViewSettings
+    {
+        public HiddenLinesViewSettings(viewType view, Document document, Size viewportSize)
+        {
+            View = view;
+            Document = document;
+            ViewportSize = viewportSize;
+        }
+
+        public viewType View { get; }
+        public Document Document { get; }
+        public Size ViewportSize { get; }
+        public bool KeepEntityColor { get; set; }
+        public bool KeepEntityLineWeight { get; set; }
+        public bool TreatWhiteAsBlack { get; set; }
+        /// <summary>Asks for texts as filled glyph outlines; this view has no font outlines, so texts always come as <see cref="HiddenLinesView.TextStrings"/>.</summary>
+        public bool FillTexts { get; set; }
+        /// <summary>Regions and hatches are given as filled meshes in <see cref="HiddenLinesView.Regions"/>.</summary>
+        public bool FillRegions { get; set; }
+
+        internal double Scale = 1;
+        internal double OffsetX;
+        internal double OffsetY;
+
+        /// <summary>World units per viewport pixel, known once the view has run.</summary>
+        public double ViewToWorldConversion() => Scale;
+    }
+
+    /// <summary>The colour, line weight and line type a view result is drawn with.</summary>
+    public class GfxAttributes
+    {
+        private readonly Color _color;
+
+        public GfxAttributes(Color color, float lineWeight, string lineTypeName)
+        {
+            _color = color;
+            LineWeight = lineWeight;
+            LineTypeName = lineTypeName;
+        }
+
+        public float LineWeight { get; }
+        public string LineTypeName { get; }
+        public Color GetColor() => _color;
+    }
+
+    /// <summary>
+    /// The drawing as seen in a view, as 2-D results in viewport pixels: curves (silhouettes,
+    /// edges, wires), filled regions and texts. The drawings here are flat, drawn in planes parallel
+    /// to the view, so the view projects them onto its plane (the XY plane for the front of the
+    /// drawing) and nothing hides anything; the results keep the document's order, which is the
+    /// paint order. The extents are fitted into the viewport; <see
+    /// cref="HiddenLinesViewSettings.ViewToWorldConversion"/> gives the scale back to world units.
+    /// </summary>
+    public class HiddenLinesView : WorkUnit
+    {
+        public abstract class HdlResult
+        {
+            public object Attributes { get; internal set; }
+            public Entity Entity { get; internal set; }
+        }
+
+        public abstract class HdlCurve : HdlResult
+        {
+        }
+
+        public class HdlLinearPath : HdlCurve
+        {
+            public Point3D[] Vertices { get; internal set; }
+        }
+
+        public class HdlArc : HdlCurve
+        {
+            public Point3D Center { get; internal set; }
+            public double Radius { get; internal set; }
+            /// <summary>Start and end angle in radians, counterclockwise.</summary>
+            public (double t0, double t1) Angle { get; internal set; }
+        }
+
+        public class HdlEllipticalArc : HdlCurve
+        {
+            public Plane Plane { get; internal set; }
+            public double RadiusX { get; internal set; }
+            public double RadiusY { get; internal set; }
+            public (double t0, double t1) Angle { get; internal set; }
+        }
+
+        public class HdlSpline : HdlCurve
+        {
+            public int Degree { get; internal set; }
+            public double[] KnotVector { get; internal set; }
+            public Point3D[] ControlPoints { get; internal set; }
+        }
+
+        public class HdlPoint : HdlCurve
+        {
+            public Point3D Vertex { get; internal set; }
+        }
+
+        public class HdlMesh : HdlResult
+        {
+            public Mesh Mesh { get; internal set; }
+        }
+
+        public class HdlText : HdlResult
+        {
+            public string Text { get; internal set; }
+            /// <summary>The text's box in viewport pixels: X, Y at the left of the base line; Height the cap height.</summary>
+            public RectangleF RectangleText { get; internal set; }
+            public string FontFamilyName { get; internal set; }
+            public FontStyle FontStyle { get; internal set; }
+            public bool IsFlipped { get; internal set; }
+            internal double AngleDegrees;
+            /// <summary>The text's angle in degrees, counterclockwise.</summary>
+            public double GetAngle() => AngleDegrees;
+        }
+
+        private readonly HiddenLinesViewSettings _settings;
+
+        public HiddenLinesView(HiddenLinesViewSettings settings)
+        {
+            _settings = settings ?? throw new ArgumentNullException(nameof(settings));
+        }
+
+        public HdlCurve[] Silhouettes { get; private set; } = new HdlCurve[0];
+        public HdlCurve[] Edges { get; private set; } = new HdlCurve[0];
+        public HdlCurve[] Wires { get; private set; } = new HdlCurve[0];
+        public HdlMesh[] Regions { get; private set; } = new HdlMesh[0];
+        public HdlMesh[] Texts { get; private set; } = new HdlMesh[0];
+        public HdlText[] TextStrings { get; private set; } = new HdlText[0];
+
+        public override void DoWork(IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
+        {
+            var primitives = new DrawingPrimitives(_settings.Document).Items;
+            FitViewport(primitives);
+
+            var edges = new List<HdlCurve>();
+            var wires = new List<HdlCurve>();
+            var regions = new List<HdlMesh>();
+            var strings = new List<HdlText>();
+            int index = 0;
+            foreach (var item in primitives)
+            {
+                if (!UpdateProgressAndCheckCancelled(index++, primitives.Count, "Hidden lines", progress, cancellationToken)) return;
+                object attributes = Attributes(item.Style);
+                switch (item)
+                {
+                    case DrawingPrimitives.Polyline polyline:
+                        var points = polyline.Points.Select(Map).ToList();
+                        if (polyline.Closed && points.Count > 2 && !Point3D.AreEqual(points[0], points[points.Count - 1], 1e-9)) points.Add((Point3D)points[0].Clone());
+                        (item.Style.Entity is Region ? edges : wires).Add(new HdlLinearPath { Vertices = points.ToArray(), Attributes = attributes, Entity = item.Style.Entity });
+                        break;
+                    case DrawingPrimitives.ArcPrimitive arc:
+                        wires.Add(new HdlArc { Center = Map(arc.Center), Radius = arc.Radius / _settings.Scale, Angle = (arc.StartAngle, arc.EndAngle), Attributes = attributes, Entity = item.Style.Entity });
+                        break;
+                    case DrawingPrimitives.Fill fill when _settings.FillRegions:
+                        Mesh mesh = ToViewMesh(fill.Region);
+                        if (mesh != null) regions.Add(new HdlMesh { Mesh = mesh, Attributes = attributes, Entity = item.Style.Entity });
+                        break;
+                    case DrawingPrimitives.TextPrimitive text:
+                        strings.Add(ToViewText(text, attributes));
+                        break;
+                }
+            }
+            Edges = edges.ToArray();
+            Wires = wires.ToArray();
+            Regions = regions.ToArray();
+            TextStrings = strings.ToArray();
+            UpdateProgressTo100("Hidden lines", progress);
+        }
+
+        private object Attributes(DrawingPrimitives.Style style)
+        {
+            Color color = _settings.KeepEntityColor ? style.Color : Color.Black;
+            if (_settings.TreatWhiteAsBlack && color.R == 255 && color.G == 255 && color.B == 255) color = Color.Black;
+            return new GfxAttributes(color, _settings.KeepEntityLineWeight ? style.LineWeight : 1f, style.LineTypeName);
+        }
+
+        private void FitViewport(List<DrawingPrimitives.Primitive> primitives)
+        {
+            var points = new List<Point3D>();
+            foreach (var item in primitives)
+            {
+                switch (item)
+                {
+                    case DrawingPrimitives.Polyline p: points.AddRange(p.Points); break;
+                    case DrawingPrimitives.Fill f: points.AddRange(f.Loops.SelectMany(l => l)); break;
+                    case DrawingPrimitives.ArcPrimitive a:
+                        points.Add(new Point3D(a.Center.X - a.Radius, a.Center.Y - a.Radius));
+                        points.Add(new Point3D(a.Center.X + a.Radius, a.Center.Y + a.Radius));
+                        break;
+                    case DrawingPrimitives.TextPrimitive t: points.Add(t.InsertionPoint); break;
+                }
+            }
+            if (points.Count == 0) return;
+            double minX = points.Min(p => p.X), maxX = points.Max(p => p.X);
+            double minY = points.Min(p => p.Y), maxY = points.Max(p => p.Y);
+            double pixels = Math.Max(1, Math.Max(_settings.ViewportSize.Width, _settings.ViewportSize.Height));
+            double extent = Math.Max(maxX - minX, maxY - minY);
+            _settings.Scale = extent > 0 ? extent / pixels : 1;
+            _settings.OffsetX = minX;
+            _settings.OffsetY = minY;
+        }
+
+        private Point3D Map(Point3D p) => new Point3D((p.X - _settings.OffsetX) / _settings.Scale, (p.Y - _settings.OffsetY) / _settings.Scale, 0);
+
+        private Mesh ToViewMesh(Region region)
+        {
+            try
+            {
+                var copy = (Region)region.Clone();
+                copy.TransformBy(new Transformation(new double[]
+                {
+                    1 / _settings.Scale, 0, 0, -_settings.OffsetX / _settings.Scale,
+                    0, 1 / _settings.Scale, 0, -_settings.OffsetY / _settings.Scale,
+                    0, 0, 0, 0,
+                    0, 0, 0, 1
+                }, true));
+                copy.Regen(0.01);
+                return copy.ConvertToMesh();
+            }
+            catch (Exception ex)
+            {
+                log.AppendLine("A region could not be filled: " + ex.Message);
+                return null;
+            }
+        }
+
+        /// <summary>The left end of the text's base line, from its insertion point and alignment.</summary>
+        private static (double X, double Y) TextOrigin(DrawingPrimitives.TextPrimitive text)
+        {
+            string name = text.Alignment.ToString();
+            double dx = name.EndsWith("Center") ? -text.Width / 2 : name.EndsWith("Right") ? -text.Width : 0;
+            double dy = name.StartsWith("Top") ? -text.Height : name.StartsWith("Middle") ? -text.Height / 2 : 0;
+            double cos = Math.Cos(text.Angle), sin = Math.Sin(text.Angle);
+            return (text.InsertionPoint.X + dx * cos - dy * sin, text.InsertionPoint.Y + dx * sin + dy * cos);
+        }
+
+        private HdlText ToViewText(DrawingPrimitives.TextPrimitive text, object attributes)
+        {
+            var (x, y) = TextOrigin(text);
+            Point3D origin = Map(new Point3D(x, y, 0));
+            return new HdlText
+            {
+                Text = text.Text,
+                RectangleText = new RectangleF((float)origin.X, (float)origin.Y, (float)(text.Width / _settings.Scale), (float)(text.Height / _settings.Scale)),
+                FontFamilyName = "Arial",
+                FontStyle = FontStyle.Regular,
+                AngleDegrees = text.Angle * 180 / Math.PI,
+                Attributes = attributes,
+                Entity = text.Style.Entity
+            };
+        }
+    }
+}
