@@ -48,7 +48,7 @@ namespace GM3D
             userControl_Falda1 = new UserConrol_Input.UserControl_Falda();
             userControl_AggiungiSondaggio1 = new UserConrol_Input.UserControl_AggiungiSondaggio();
             userControl_PuntiSuperficie1 = new UserControl_PuntiSuperficie();
-            userControl_AggiungiSondaggioNew1 = new UserConrol_Input.UserControl_AggiungiSondaggioNew();
+            userControl_AggiungiSondaggioNew1 = new UserConrol_Input.UserControl_AggiungiSondaggio();
             userControl_AggiungiPunto1 = new UserConrol_Input.UserControl_AggiungiPunto();
 
             userControl_Raster1.AutoScroll = true;

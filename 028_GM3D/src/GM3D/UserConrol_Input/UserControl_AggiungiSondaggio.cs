@@ -41,6 +41,27 @@ namespace GM3D.UserConrol_Input
             ComboBoxTipoTerreno();
         }
 
+        /// <summary>
+        /// The texts of the controls whose Tag holds a text id, in the current language: the convention
+        /// by which the translation class translates forms.
+        /// </summary>
+        public void TraduzioneUserControl()
+        {
+            TraduciControlli(this);
+        }
+
+        private static void TraduciControlli(Control controllo)
+        {
+            foreach (Control figlio in controllo.Controls)
+            {
+                if (int.TryParse(Convert.ToString(figlio.Tag), out int id))
+                {
+                    figlio.Text = Dormeto.Translation.ClassTranslate.Translate().Lr(id, figlio.Text);
+                }
+                TraduciControlli(figlio);
+            }
+        }
+
         internal void CompilaSondaggio(Sondaggio S)
         {
             // The control works on two rounded copies of S. The first copy is edited and saved,
@@ -145,7 +166,7 @@ namespace GM3D.UserConrol_Input
             ComboBox.Items.Add(bc.hc(30633));
             ComboBox.Items.Add(bc.hc(30545));
             ComboBox.Items.Add(bc.hc(18697));
-            ((DataGridViewComboBoxColumn)dataGridView_Sondaggi.Columns[bc.hc(18746)]).DataSource = ComboBox.Items;
+            Column_Terreno.DataSource = ComboBox.Items;
         }
 
         private void DataGridView_Sondaggi_Click(object sender, EventArgs e)
