@@ -535,7 +535,7 @@ namespace GM3D
                         // Decimal marks are normalised to the current separator setting before
                         // parsing. This also affects the separator character if it is a comma or a
                         // dot.
-                        if (CalcoliGM3D.SeparatoreDecimale)
+                        if (!CalcoliGM3D.SeparatoreDecimale)
                         {
                             ListaTesto[i] = ListaTesto[i].Replace(".", ",");
                         }
@@ -649,7 +649,7 @@ namespace GM3D
                 else if (ListaTesto[i].Contains("\t") == true) { sep = '\t'; }
 
                 /* A seconda del tipodi delimitatore decimale */
-                if (CalcoliGM3D.SeparatoreDecimale == true)
+                if (CalcoliGM3D.SeparatoreDecimale == false)
                 {
                     ListaTesto[i] = ListaTesto[i].Replace(".", ",");
                 }

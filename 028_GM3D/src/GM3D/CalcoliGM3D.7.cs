@@ -43,13 +43,13 @@ namespace GM3D
             sondaggio1_MM.Cilindro();
             for (int i = 0; i < sondaggio1_MM.CilindroSondaggio.Count; i++)
             {
-                CalcoliGM3D.Form_GM3D.model.Entities.Add(sondaggio1_MM.List_Mesh_Sondaggio[i], Layer_temp_modellazione);
+                Form_GM3D.model.Entities.Add(sondaggio1_MM.List_Mesh_Sondaggio[i], Layer_temp_modellazione);
             }
             sondaggio2_MM.Impostazioni_DimensioniSondaggio(RaggioSondaggio);
             sondaggio2_MM.Cilindro();
             for (int i = 0; i < sondaggio2_MM.CilindroSondaggio.Count; i++)
             {
-                CalcoliGM3D.Form_GM3D.model.Entities.Add(sondaggio2_MM.List_Mesh_Sondaggio[i], Layer_temp_modellazione);
+                Form_GM3D.model.Entities.Add(sondaggio2_MM.List_Mesh_Sondaggio[i], Layer_temp_modellazione);
             }
             // Both boreholes are appended, so repeated calls accumulate entries unless the list is
             // cleared elsewhere.

@@ -843,7 +843,7 @@ namespace GM3D
         /// <returns></returns>
         public string SostituisciSeparatore(string val)
         {
-            if (ControlloSeparatoreDecimale()) val = val.Replace('.'.ToString(), ','.ToString());
+            if (!ControlloSeparatoreDecimale()) val = val.Replace('.'.ToString(), ','.ToString());
             else val = val.Replace(','.ToString(), '.'.ToString());
             return val;
         }

@@ -179,7 +179,7 @@ namespace GM3D
     /// Global state for the main 3D window. Every list here is shared, and the strings are
     /// translated when the class is first used.
     /// </summary>
-    public static class CalcoliGM3D
+    public static partial class CalcoliGM3D
     {
         public static bool MouseDentroIlModel = false;
         public static bool Mouse_Down = false;
