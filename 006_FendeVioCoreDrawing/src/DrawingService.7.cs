@@ -24,12 +24,6 @@ namespace FendeVio.Core.Drawing
         private double dloSizeThresholdForFontShrinking = DLO_SIZE_THRESHOLD_FOR_FONT_SHRINKING;
 
         /// <summary>
-        /// Text size on the dimensions around the unit. The exterior
-        /// dimensions (around the full rough opening of the unit).
-        /// </summary>
-        private Font _font = CreateDrawingFont();
-
-        /// <summary>
         /// Represents how much a dimension text is scaled compared to its default size
         /// of <see cref="DIMENSION_TEXT_HEIGHT"/>.
         /// </summary>

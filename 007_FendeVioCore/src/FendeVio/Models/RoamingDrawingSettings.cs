@@ -18,7 +18,7 @@ namespace FendeVio.Models
         public CadLineType BackMemberLineType { get; set; } = CadLineType.Continuous;
         public bool BackMemberVisible { get; set; } = true;
         public string BulkheadDimensionLabel { get; set; }
-        public Color CaulkColor { get; set; } = Color.Black;
+        public Color CaulkColor { get; set; } = Color.Gray;
         public CadLineType CaulkLineType { get; set; } = CadLineType.Continuous;
         public bool CaulkVisible { get; set; } = true;
         public Color ConcealedFrameColor { get; set; } = Color.Black;
@@ -52,12 +52,12 @@ namespace FendeVio.Models
         public string FrameDimenionLabel { get; set; }
         public CadLineType FrameLineType { get; set; } = CadLineType.Continuous;
         public bool FrameVisible { get; set; } = true;
-        public Color GlassAssignedColor { get; set; } = Color.Black;
+        public Color GlassAssignedColor { get; set; } = Color.FromArgb(174, 214, 241);
         public Color GlassLocationLabelsColor { get; set; } = Color.Black;
         public CadLineType GlassLocationLabelsLineType { get; set; } = CadLineType.Continuous;
         public bool GlassLocationLabelsVisible { get; set; } = true;
         public FillPatterns GlassPattern { get; set; }
-        public Color GlassPlaceholderColor { get; set; } = Color.Black;
+        public Color GlassPlaceholderColor { get; set; } = Color.FromArgb(214, 234, 248);
         public CadLineType GlassReflectionLineType { get; set; } = CadLineType.Continuous;
         public Color GlassSizesColor { get; set; } = Color.Black;
         public CadLineType GlassSizesLineType { get; set; } = CadLineType.Continuous;
@@ -66,7 +66,7 @@ namespace FendeVio.Models
         public CadLineType GlassTypeLabelLineType { get; set; } = CadLineType.Continuous;
         public bool GlassTypeLabelVisible { get; set; } = true;
         public bool GlassVisible { get; set; } = true;
-        public Color InfillColor { get; set; } = Color.Black;
+        public Color InfillColor { get; set; } = Color.Gray;
         public CadLineType InfillLineType { get; set; } = CadLineType.Continuous;
         public bool InfillVisible { get; set; } = true;
         public Color MuntinColor { get; set; } = Color.Black;

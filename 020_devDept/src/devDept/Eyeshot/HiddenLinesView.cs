@@ -163,9 +163,12 @@ namespace devDept.Eyeshot
                     case DrawingPrimitives.ArcPrimitive arc:
                         wires.Add(new HdlArc { Center = Map(arc.Center), Radius = arc.Radius / _settings.Scale, Angle = (arc.StartAngle, arc.EndAngle), Attributes = attributes, Entity = item.Style.Entity });
                         break;
-                    case DrawingPrimitives.Fill fill when _settings.FillRegions:
-                        Mesh mesh = ToViewMesh(fill.Region);
-                        if (mesh != null) regions.Add(new HdlMesh { Mesh = mesh, Attributes = attributes, Entity = item.Style.Entity });
+                    case DrawingPrimitives.Fill fill when _settings.FillRegions && IsSolid(item.Style.Entity):
+                        foreach (Region part in VisibleParts(fill, primitives, index))
+                        {
+                            Mesh mesh = ToViewMesh(part);
+                            if (mesh != null) regions.Add(new HdlMesh { Mesh = mesh, Attributes = attributes, Entity = item.Style.Entity });
+                        }
                         break;
                     case DrawingPrimitives.TextPrimitive text:
                         strings.Add(ToViewText(text, attributes));
@@ -177,6 +180,50 @@ namespace devDept.Eyeshot
             Regions = regions.ToArray();
             TextStrings = strings.ToArray();
             UpdateProgressTo100("Hidden lines", progress);
+        }
+
+        /// <summary>
+        /// The part of a fill that the closed outlines drawn after it (members in front of it, in
+        /// paint order) leave visible.
+        /// </summary>
+        private List<Region> VisibleParts(DrawingPrimitives.Fill fill, List<DrawingPrimitives.Primitive> primitives, int after)
+        {
+            var visible = new List<Region> { fill.Region };
+            var box = Bounds(fill.Loops.SelectMany(l => l));
+            for (int i = after; i < primitives.Count && visible.Count > 0; i++)
+            {
+                if (!(primitives[i] is DrawingPrimitives.Polyline { Closed: true } front) || front.Style.Entity is Region || front.Points.Length < 4) continue;
+                var frontBox = Bounds(front.Points);
+                if (frontBox.MaxX <= box.MinX || frontBox.MinX >= box.MaxX || frontBox.MaxY <= box.MinY || frontBox.MinY >= box.MaxY) continue;
+                var cutter = new Region(new LinearPath(front.Points));
+                var next = new List<Region>();
+                foreach (Region part in visible)
+                {
+                    try
+                    {
+                        next.AddRange(Region.Difference(part, cutter));
+                    }
+                    catch (Exception ex)
+                    {
+                        log.AppendLine("A fill could not be clipped: " + ex.Message);
+                        next.Add(part);
+                    }
+                }
+                visible = next;
+            }
+            return visible;
+        }
+
+        private static (double MinX, double MinY, double MaxX, double MaxY) Bounds(IEnumerable<Point3D> points)
+        {
+            var list = points.ToList();
+            return (list.Min(p => p.X), list.Min(p => p.Y), list.Max(p => p.X), list.Max(p => p.Y));
+        }
+
+        /// <summary>Regions, arrowheads and solid hatches are filled; a patterned hatch shows its outline only (its pattern lines are not drawn).</summary>
+        private static bool IsSolid(Entity entity)
+        {
+            return !(entity is Hatch hatch) || string.IsNullOrEmpty(hatch.PatternName) || hatch.PatternName.StartsWith("SOLID", StringComparison.OrdinalIgnoreCase);
         }
 
         private object Attributes(DrawingPrimitives.Style style)
