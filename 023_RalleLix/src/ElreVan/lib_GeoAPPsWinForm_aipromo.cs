@@ -374,6 +374,10 @@ namespace ElreVan
             // Height/icon are rescaled in OnHandleCreated according to the actual DPI.
         }
 
+        // Mono lacks Control.LogicalToDeviceUnits: the call sits in its own method, so the try
+        // around each caller catches its absence and the 96-DPI sizes stay.
+        private new int LogicalToDeviceUnits(int value) => base.LogicalToDeviceUnits(value);
+
         // Scala altezza e icona in base al DPI reale (Handle gia' creato in OnHandleCreated).
         protected override void OnHandleCreated(EventArgs e)
         {

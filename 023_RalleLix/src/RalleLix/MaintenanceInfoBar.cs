@@ -146,6 +146,10 @@ namespace RalleLix
 			Controls.Add(tlp);
 		}
 
+		// Mono lacks Control.LogicalToDeviceUnits: the call sits in its own method, so the try
+		// around each caller catches its absence and the 96-DPI sizes stay.
+		private new int LogicalToDeviceUnits(int value) => base.LogicalToDeviceUnits(value);
+
 		protected override void OnHandleCreated(EventArgs e)
 		{
 			base.OnHandleCreated(e);
