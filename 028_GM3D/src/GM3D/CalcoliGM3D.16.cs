@@ -57,9 +57,7 @@ namespace GM3D
             if (ListaTesto.Count == 0) return;
 
             int Index_VersioneGM3D = -1;
-            // ReadAllLines strips line terminators, so a line equal to "GM3D\n" never occurs;
-            // Index_VersioneGM3D then stays -1 and the two header lines are kept.
-            if (ListaTesto[0] == "GM3D\n")
+            if (ListaTesto[0] == "GM3D")
             {
                 int.TryParse(ListaTesto[1], out Index_VersioneGM3D);
             }
@@ -72,13 +70,11 @@ namespace GM3D
                 ListaTesto.RemoveAt(0);
             }
 
-            // Same terminator rule: these labels include "\n", so neither branch matches a line
-            // read by ReadAllLines and only the header, path and title are updated.
-            if (ListaTesto[0] == "ModelloGeometrico\n")
+            if (ListaTesto[0] == "ModelloGeometrico")
             {
                 RiempiListeDaFileDiTesto_ModelloGeometrico(ListaTesto, Index_VersioneGM3D);
             }
-            else if (ListaTesto[0] == "ModelloManuale\n")
+            else if (ListaTesto[0] == "ModelloManuale")
             {
                 RiempiListeDaFileDiTesto_ModelloManuale(ListaTesto, Index_VersioneGM3D);
             }
