@@ -15,6 +15,7 @@ namespace FendeVio.Models
         public string Name { get; set; }
         /// <summary>The elevation's mark.</summary>
         public string Code { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
         public string BaseName => Code;
         public int Quantity { get; set; } = 1;
         public int NumberOfPanels { get; set; }

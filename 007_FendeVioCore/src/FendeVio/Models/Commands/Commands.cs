@@ -15,6 +15,7 @@ namespace FendeVio.Models.Commands
         /// <summary>The format version the command was saved with.</summary>
         public int Version { get; set; }
         public bool IsNotInDrawing { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
         public string CommandName => GetType().Name;
     }
 
@@ -29,6 +30,7 @@ namespace FendeVio.Models.Commands
         /// <summary>Offset of the door frame from the left of its start panel.</summary>
         public double StartOffset { get; set; }
         public double Width { get; set; }
+        [Newtonsoft.Json.JsonIgnore]
         public bool IsMultiPanel => EndPanel > StartPanel;
         /// <summary>The kind of entrance when it is a special one (an up-and-over door).</summary>
         public EntranceType? EntranceType { get; set; }
