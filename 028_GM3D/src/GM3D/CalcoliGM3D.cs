@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Label = devDept.Eyeshot.Control.Labels.Label;
+using Region = devDept.Eyeshot.Entities.Region;
 
 namespace GM3D
 {

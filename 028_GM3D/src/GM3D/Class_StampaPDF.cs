@@ -11,6 +11,7 @@ using System.Windows.Forms;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Geometry;
+using Matrix = System.Drawing.Drawing2D.Matrix;
 
 public static class Class_StampaPDF
 {
