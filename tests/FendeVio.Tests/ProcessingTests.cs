@@ -1,0 +1,124 @@
+using devDept.Geometry;
+using FendeVio.Core;
+using FendeVio.Core.Fabrication;
+using FendeVio.Core.Processing;
+using FendeVio.Models;
+using FendeVio.Models.Assemblies;
+using Xunit;
+
+namespace FendeVio.Tests;
+
+public class ProcessingTests
+{
+    [Fact]
+    public void The_pipeline_reports_each_stage_and_fills_the_caches()
+    {
+        var (pipeline, _, _) = SampleJob.CreatePipeline();
+        var progress = new ListProgress();
+        var cache = SampleJob.Process(SampleJob.Load(), pipeline, progress);
+
+        Assert.Equal(new[] { 10, 20, 25, 26, 30, 40 }, progress.Stages);
+        var elevation = cache.Elevations["e1"];
+        Assert.NotNull(elevation.Metadata);
+        Assert.Equal(13, elevation.CutList.Count);
+        Assert.NotNull(cache.StockList);
+    }
+
+    [Fact]
+    public void Cut_lists_have_the_members_at_their_lengths()
+    {
+        var (pipeline, errors, _) = SampleJob.CreatePipeline();
+        var cuts = SampleJob.Process(SampleJob.Load(), pipeline).Elevations["e1"].UnexpandedCutList;
+
+        // Jambs run between head and sill; mullions (verticals) run the full frame height.
+        Assert.Equal(new[] { 91.5, 91.5 }, cuts.Where(c => c.PartNumber == "J100").Select(c => c.Length));
+        Assert.Equal(new[] { 95.5, 95.5 }, cuts.Where(c => c.PartNumber == "V100").Select(c => c.Length));
+        // Intermediate horizontals fit between verticals; the end panels' heads and sills run
+        // under the jambs.
+        Assert.All(cuts.Where(c => c.PartNumber == "T100"), c => Assert.Equal(37.125, c.Length));
+        Assert.Equal(new[] { 39.125, 37.125, 39.125 }, cuts.Where(c => c.PartNumber == "H100").Select(c => c.Length));
+        Assert.DoesNotContain(errors.JobErrors, e => e.Severity == ErrorSeverity.Error);
+    }
+
+    [Fact]
+    public void Stock_optimisation_packs_cuts_onto_bars_and_reports_cuts_longer_than_the_stock()
+    {
+        var (pipeline, errors, events) = SampleJob.CreatePipeline();
+        var cache = SampleJob.Process(SampleJob.Load(), pipeline);
+
+        var sills = Assert.Single(cache.StockList, s => s.PartNumber == "S100");
+        Assert.Equal(3, sills.Pieces.Count);
+        // 288 less the three cuts, three saw kerfs of 1/8 and 1/2 clean-up at each end.
+        Assert.Equal(288 - 115.375 - 3 * 0.125 - 1.0, sills.Drop, 6);
+        Assert.Single(cache.StockList, s => s.PartNumber == "V100");
+
+        // Stock shorter than the verticals: those cuts fit no bar, are reported, and a splice is offered.
+        var job = SampleJob.Load();
+        job.Parts.First(p => p.PartNumber == "V100").Length = 80;
+        (pipeline, errors, events) = SampleJob.CreatePipeline();
+        AutomaticSpliceEventArgs splice = null;
+        events.GetEvent<AutomaticSpliceEvent>().Subscribe(e => splice = e);
+        cache = SampleJob.Process(job, pipeline);
+
+        Assert.DoesNotContain(cache.StockList, s => s.PartNumber == "V100");
+        Assert.Contains(errors.JobErrors, e => e.Code == "CUT-01" && e.ElevationId == "e1" && (string)e.ExData[0] == "V100");
+        Assert.NotNull(splice);
+    }
+
+    [Fact]
+    public void Fabrication_programs_keep_square_bars_with_their_holes_and_skip_mitres_and_slots()
+    {
+        CutListItem Bar(string label, string end1, params FabricationData[] fabrications)
+        {
+            var item = new CutListItem("T100", "e1", label)
+            {
+                Length = 37.125, Quantity = 1, AssemblyType = AssemblyType.Horizontal,
+                BoxMin = new Point3D(0, 0, 0), BoxMax = new Point3D(2, 4.5, 37.125), End1MiterAngleText = end1
+            };
+            foreach (var f in fabrications) item.AddFabrication(f);
+            return item;
+        }
+        FabricationData Operation(string type, double z) => new FabricationData("T1", 0.25, type)
+        {
+            Center = new Point3D(1, 4.5, z), Direction = new Vector3D(0, -1, 0), Depth = 0.5, BoxSize = new Point3D(0.25, 0.25, 1)
+        };
+
+        var programs = FabricationProgramCompiler.CompileAll(new[]
+        {
+            Bar("b", null, Operation("HOLE", 10), Operation("slot", 20)),
+            Bar("a", "45 L"),
+        });
+
+        Assert.Equal(new[] { "a", "b" }, programs.Select(p => p.Label));
+        var drilled = programs[1];
+        Assert.IsType<SawStep>(drilled.Steps.First());
+        Assert.IsType<SawStep>(drilled.Steps.Last());
+        Assert.Equal(Enumerable.Range(0, drilled.Steps.Count), drilled.Steps.Select(s => s.Sequence));
+
+        var selection = SquareCutAndHoleSelection.Select(programs);
+        var bar = Assert.Single(selection.Bars);
+        Assert.Equal("b", bar.Program.Label);
+        Assert.Equal(10, Assert.Single(bar.Holes).Center.Z, 6);
+        Assert.Contains(selection.Skipped, s => s.Label == "a" && s.Reason == SquareCutAndHoleSelection.MiterReason);
+        Assert.Contains(selection.Skipped, s => s.Label == "b" && s.Reason == SquareCutAndHoleSelection.SlotReason);
+    }
+
+    [Fact]
+    public void The_error_list_keeps_one_error_per_distinction_and_tells_subscribers_of_changes()
+    {
+        var events = new Prism.Events.EventAggregator();
+        var errors = new ErrorListService(events);
+        int changes = 0;
+        events.GetEvent<IErrorListService.ErrorsChangedEvent>().Subscribe(() => changes++);
+
+        Assert.True(errors.TryAddDistinctError("e1", "FRAME-08", ErrorSeverity.Error, "Interior Adapter", "P1"));
+        Assert.False(errors.TryAddDistinctError("e1", "FRAME-08", ErrorSeverity.Error, "Interior Adapter", "P1"));
+        Assert.True(errors.TryAddDistinctError("e1", "FRAME-08", ErrorSeverity.Error, "Exterior Adapter", "P1"));
+        errors.AddJobError("JOB_001", ErrorSeverity.Error, "P9", "Head");
+        Assert.Equal("The part 'P9' is referenced by component 'Head' but no part information was found in the job parts data.", errors.JobErrors.Last().Error);
+
+        errors.ClearErrorsForElevation("e1");
+        Assert.Equal("JOB_001", Assert.Single(errors.JobErrors).Code);
+        Assert.Equal(4, changes);
+    }
+}
