@@ -3,10 +3,7 @@ namespace Teigha.BoundaryRepresentation
   using System;
 
   using Teigha.Runtime;
-  using Teigha.Core;
-  using Teigha.Geometry;
   using Teigha.BoundaryRepresentation;
-  using Teigha.BoundaryRepresentation.Export;
 
   [Teigha.Runtime.Wrapper("AcBrMeshControl")]
   public 
@@ -57,10 +54,7 @@ namespace Teigha.BoundaryRepresentation
   using System;
 
   using Teigha.Runtime;
-  using Teigha.Core;
-  using Teigha.Geometry;
   using Teigha.BoundaryRepresentation;
-  using Teigha.BoundaryRepresentation.Export;
 
   [Teigha.Runtime.Wrapper("AcBrMesh2dFilter")]
   public 
