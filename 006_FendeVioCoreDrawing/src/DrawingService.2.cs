@@ -10,7 +10,6 @@ namespace FendeVio.Core.Drawing
     using Models;
     using Models.Assemblies;
     using Point2D = devDept.Geometry.Point2D;
-    using Region = devDept.Eyeshot.Entities.Region;
 
     public partial class DrawingService
     {

@@ -1,9 +1,7 @@
-using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Util;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using Entity = devDept.Eyeshot.Entities.Entity;
 using LinearDim = devDept.Eyeshot.Entities.LinearDim;

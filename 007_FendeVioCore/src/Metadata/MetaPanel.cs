@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Models.Assemblies;
-using FendeVio.Models.Commands;
 
 namespace FendeVio.Core.Metadata
 {

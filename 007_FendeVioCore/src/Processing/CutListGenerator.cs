@@ -1,5 +1,4 @@
 using System.Diagnostics.CodeAnalysis;
-using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;

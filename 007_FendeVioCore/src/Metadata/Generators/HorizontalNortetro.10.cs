@@ -1,9 +1,7 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MongoDB.Bson;
-using FendeVio.Core.Metadata;
 using FendeVio.Core.Util;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using FendeVio.Core.Util;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

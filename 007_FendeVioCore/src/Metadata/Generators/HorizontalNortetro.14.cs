@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using devDept.Geometry;
 using FendeVio.Core.Util;
-using FendeVio.Models;
 
 namespace FendeVio.Core.Metadata.Generators
 {

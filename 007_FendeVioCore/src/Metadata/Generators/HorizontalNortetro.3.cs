@@ -5,7 +5,6 @@ using MongoDB.Bson;
 using System.Collections.Generic;
 using DebugTracer = FendeVio.Core.Infrastructure.Diagnostics.DebugTracer;
 using FendeVio.Core.Infrastructure.Diagnostics;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

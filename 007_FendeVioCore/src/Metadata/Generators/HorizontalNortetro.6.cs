@@ -5,7 +5,6 @@ using Point3D = devDept.Geometry.Point3D;
 using Region = devDept.Eyeshot.Entities.Region;
 using LinearPath = devDept.Eyeshot.Entities.LinearPath;
 using FendeVio.Core.Util;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
 using MongoDB.Bson;

@@ -1,7 +1,6 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using MongoDB.Bson;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 
 namespace FendeVio.Core.Metadata.Generators;

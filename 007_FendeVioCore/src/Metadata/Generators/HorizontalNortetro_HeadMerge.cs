@@ -1,7 +1,6 @@
 using devDept.Geometry;
 using MongoDB.Bson;
 using FendeVio.Core.Util;
-using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
 

@@ -1,6 +1,5 @@
 using devDept.Geometry;
 using MongoDB.Bson;
-using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Util;
 using FendeVio.Models.Assemblies;
 

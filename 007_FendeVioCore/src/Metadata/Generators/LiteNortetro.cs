@@ -2,7 +2,6 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core.Infrastructure;
 using FendeVio.Core.Infrastructure.Diagnostics;
-using FendeVio.Core.Metadata;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;

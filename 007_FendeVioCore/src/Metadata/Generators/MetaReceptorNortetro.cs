@@ -1,7 +1,6 @@
 using System.Runtime.InteropServices;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
-using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Util;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;

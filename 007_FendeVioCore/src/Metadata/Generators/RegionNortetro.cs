@@ -3,7 +3,6 @@ using devDept.Geometry;
 using static FendeVio.Core.Util.MathEx;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
-using FendeVio.Core.Metadata;
 using FendeVio.Core.Infrastructure.Diagnostics;
 using FendeVio.Core.Infrastructure;
 
