@@ -8,8 +8,8 @@ namespace FendeVio.Models.Json
 {
     /// <summary>
     /// The serializer settings of saved jobs: enums by name, and the concrete class of a command or
-    /// assembly in "$type" where a list holds several kinds. Only model classes are named or read
-    /// there.
+    /// assembly in "$type" where a list holds several kinds. Only classes of this library are named
+    /// or read there.
     /// </summary>
     public static class JsonSettings
     {
@@ -39,7 +39,7 @@ namespace FendeVio.Models.Json
 
             public Type BindToType(string assemblyName, string typeName)
             {
-                Type type = typeName.StartsWith("FendeVio.Models.", StringComparison.Ordinal) ? ModelAssembly.GetType(typeName) : null;
+                Type type = typeName.StartsWith("FendeVio.", StringComparison.Ordinal) ? ModelAssembly.GetType(typeName) : null;
                 return type ?? throw new JsonSerializationException("Unknown model type in job data: " + typeName);
             }
 
