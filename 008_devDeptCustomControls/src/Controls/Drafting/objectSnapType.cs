@@ -1,9 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using devDept.CustomControls.Controls.Addons;
-using devDept.CustomControls.Controls.Generic;
 using devDept.Eyeshot;
-using devDept.Serialization;
 
 namespace devDept.CustomControls.Controls.Drafting
 {
