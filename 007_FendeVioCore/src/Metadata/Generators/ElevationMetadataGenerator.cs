@@ -382,6 +382,7 @@ public class ElevationMetadataGenerator
     {
         metadata = new ElevationMetadata();
         metadata!.ElevationId = elevation.Id;
+        metadata!.Elevation = elevation;
         metadata!.Code = elevation.Code;
         // With no finish on the elevation the job finish is used; an elevation finish id missing
         // from the job's finishes throws below.
