@@ -16,6 +16,8 @@ namespace devDept.Geometry
             Color = color;
         }
 
+        public PointRGB(double x, double y, double z, byte red, byte green, byte blue) : this(x, y, z, Color.FromArgb(red, green, blue)) { }
+
         public Color Color { get; set; }
 
         public override object Clone() => new PointRGB(X, Y, Z, Color);

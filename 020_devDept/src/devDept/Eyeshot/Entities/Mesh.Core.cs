@@ -417,6 +417,8 @@ namespace devDept.Eyeshot.Entities
         public static T CreatePlanar<T>(IList<Point3D> outer, IList<IList<Point3D>> holes, natureType meshNature) where T : Mesh, new()
         {
             Plane plane = PlaneOf(outer);
+            // A polygon without area (its points on one line) has no plane: its mesh is empty.
+            if (plane == null) { T empty = new T(); empty.SetNature(meshNature, edgeStyleType.Sharp); empty.BuildFromTriangles(new Point2D[0], new IndexTriangle[0]); return empty; }
             ProjectToPlane(outer, holes, plane, out IList<Point2D> outer2D, out IList<IList<Point2D>> holes2D);
             return CreatePlanar<T>(plane, outer2D, holes2D, meshNature);
         }
@@ -427,7 +429,7 @@ namespace devDept.Eyeshot.Entities
             return CreatePlanar<Mesh>(outer, holes, meshNature);
         }
 
-        /// <summary>The plane of a polygon, its normal by Newell's rule, so that the polygon runs counterclockwise in it.</summary>
+        /// <summary>The plane of a polygon, its normal by Newell's rule, so that the polygon runs counterclockwise in it; null when the polygon has no area.</summary>
         private static Plane PlaneOf(IList<Point3D> polygon)
         {
             var n = new Vector3D();
@@ -438,8 +440,7 @@ namespace devDept.Eyeshot.Entities
                 n.Y += (a.Z - b.Z) * (a.X + b.X);
                 n.Z += (a.X - b.X) * (a.Y + b.Y);
             }
-            n.Normalize();
-            return new Plane(polygon[0], n);
+            return n.Normalize() ? new Plane(polygon[0], n) : null;
         }
 
         #endregion
