@@ -10,7 +10,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>
     /// Breaks a document's drawing entities into plain primitives (polylines, arcs, filled
-    /// regions, texts) in world coordinates, with the colour, line weight and line type that the
+    /// regions, texts, the triangles of meshes, the points of point clouds) in world coordinates, with the colour, line weight and line type that the
     /// entity or its layer gives. Block references are expanded; dimensions and leaders become their
     /// lines, arrowheads and text. The hidden-lines view and the DXF writer both draw from this.
     /// </summary>
@@ -50,6 +50,18 @@ namespace devDept.Eyeshot
             /// <summary>The outline and holes, as closed point loops.</summary>
             public List<Point3D[]> Loops;
             public Region Region;
+        }
+
+        /// <summary>A triangle of a mesh.</summary>
+        internal sealed class Face : Primitive
+        {
+            public Point3D[] Corners;
+        }
+
+        /// <summary>A point of a point cloud.</summary>
+        internal sealed class Dot : Primitive
+        {
+            public Point3D Position;
         }
 
         /// <summary>A block reference kept as such (when blocks are not expanded).</summary>
@@ -139,6 +151,14 @@ namespace devDept.Eyeshot
                     transformed.TransformBy(transform);
                     Items.Add(new Fill { Style = style, Loops = loops, Region = transformed });
                     foreach (var loop in loops) Items.Add(new Polyline { Style = style, Points = loop, Closed = true });
+                    break;
+                case Mesh mesh when mesh.Triangles != null:
+                    foreach (IndexTriangle t in mesh.Triangles)
+                        Items.Add(new Face { Style = style, Corners = new[] { t.V1, t.V2, t.V3 }.Select(v => Apply(transform, mesh.Vertices[v])).ToArray() });
+                    break;
+                case FastPointCloud cloud:
+                    foreach (Point3D p in cloud.Vertices)
+                        Items.Add(new Dot { Style = style, Position = Apply(transform, p) });
                     break;
                 case Arc arc:
                     AddArc(arc.Center, arc.Radius, arc.Domain.Low, arc.Domain.High, arc.Plane, transform, style);

@@ -16,7 +16,8 @@ namespace devDept.Eyeshot.Translators
     /// written in the R12 form (AC1009), which every DXF reader takes, whatever version is asked
     /// for: lines and paths become POLYLINEs, arcs and circles ARCs and CIRCLEs, texts TEXTs,
     /// dimensions and leaders their lines, arrowheads (SOLIDs) and texts, regions and hatches their
-    /// outlines; block references stay INSERTs of their blocks. Colours are the nearest of the
+    /// outlines, meshes their triangles as 3DFACEs, point clouds their POINTs; block references stay
+    /// INSERTs of their blocks. Colours are the nearest of the
     /// standard colour indices.
     /// </summary>
     public class WriteDXF : WorkUnit
@@ -186,6 +187,15 @@ namespace devDept.Eyeshot.Translators
                         // A SOLID's third and fourth corners are in zigzag order; a triangle repeats its last.
                         Point(10, corners[0]); Point(11, corners[1]);
                         Point(12, corners.Count == 4 ? corners[3] : corners[2]); Point(13, corners[2]);
+                        break;
+                    case DrawingPrimitives.Face face:
+                        // A triangle's fourth corner repeats its third.
+                        Common("3DFACE", item.Style);
+                        Point(10, face.Corners[0]); Point(11, face.Corners[1]); Point(12, face.Corners[2]); Point(13, face.Corners[2]);
+                        break;
+                    case DrawingPrimitives.Dot dot:
+                        Common("POINT", item.Style);
+                        Point(10, dot.Position);
                         break;
                     case DrawingPrimitives.TextPrimitive text:
                         Common("TEXT", item.Style);
