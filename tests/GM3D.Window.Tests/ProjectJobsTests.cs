@@ -36,7 +36,10 @@ namespace GM3D.Window.Tests
 
         public void Dispose()
         {
+            CalcoliGM3D.ImportSenzaDialogTopografia = false;
             CalcoliGM3D.CancellaTutto();
+            foreach (Form left in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                left.Dispose();
             form.Dispose();
             Directory.Delete(folder, true);
         }
