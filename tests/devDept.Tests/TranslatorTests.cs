@@ -12,34 +12,32 @@ namespace devDept.Tests
 {
     public class TranslatorTests
     {
-        // The ascii STL keywords are hidden strings of the library. The string-table stand-in gives
-        // each key back as its number, so these are the keywords the reader looks for in this build.
-        private const string Solid = "-1373297546", Facet = "-1373297558", Normal = "-1373297609",
-            Outer = "-1373297583", Vertex = "-1373243010", EndLoop = "-1373297595", EndSolid = "-1373297570";
+        // The numbers the string-table stand-in gives back for the keys that ReadSTL compares.
+        private const string K1373297546 = "-1373297546", K1373297558 = "-1373297558", K1373297609 = "-1373297609",
+            K1373297583 = "-1373297583", K1373243010 = "-1373243010", K1373297595 = "-1373297595", K1373297570 = "-1373297570";
 
-        private static string AsciiFacet(string normal, params string[] vertices)
+        private static string AsciiTriangle(string normal, params string[] vertices)
         {
             var sb = new StringBuilder();
-            sb.AppendLine("  " + Facet + " " + Normal + " " + normal);
-            sb.AppendLine("    " + Outer + " loop");
+            sb.AppendLine("  " + K1373297558 + " " + K1373297609 + " " + normal);
+            sb.AppendLine("    " + K1373297583);
             foreach (var v in vertices)
-                sb.AppendLine("      " + Vertex + " " + v);
-            sb.AppendLine("    " + EndLoop);
-            sb.AppendLine("  endfacet");
+                sb.AppendLine("      " + K1373243010 + " " + v);
+            sb.AppendLine("    " + K1373297595);
             return sb.ToString();
         }
 
         [Fact]
         public void ReadsAnAsciiStlIntoOneMeshPerSolid()
         {
-            // Two facets of a unit square, then a second solid with one triangle.
-            string text = Solid + " square\n" +
-                          AsciiFacet("0 0 1", "0 0 0", "1 0 0", "1 1 0") +
-                          AsciiFacet("0 0 1", "0 0 0", "1 1 0", "0 1 0") +
-                          EndSolid + "\n" +
-                          Solid + " other\n" +
-                          AsciiFacet("0 0 1", "5 5 5", "6 5 5", "5.5 6 5.25E+000") +
-                          EndSolid + "\n";
+            // Two triangles of a unit square, then a second solid with one triangle.
+            string text = K1373297546 + " square\n" +
+                          AsciiTriangle("0 0 1", "0 0 0", "1 0 0", "1 1 0") +
+                          AsciiTriangle("0 0 1", "0 0 0", "1 1 0", "0 1 0") +
+                          K1373297570 + "\n" +
+                          K1373297546 + " other\n" +
+                          AsciiTriangle("0 0 1", "5 5 5", "6 5 5", "5.5 6 5.25E+000") +
+                          K1373297570 + "\n";
 
             var reader = new ReadSTL(new MemoryStream(Encoding.ASCII.GetBytes(text)));
             reader.DoWork();
