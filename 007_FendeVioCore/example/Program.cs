@@ -4,11 +4,11 @@
 // Usage: dotnet run --project 007_FendeVioCore/example -- [job.json] [output folder]
 using FendeVio.Core;
 using FendeVio.Core.Drawing;
-using FendeVio.Core.Infrastructure;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Processing;
 using FendeVio.Core.Services;
 using FendeVio.Models;
+using FendeVioExample;
 using Microsoft.Extensions.Logging.Abstractions;
 using Prism.Events;
 

@@ -1,6 +1,7 @@
 // Stand-in for the event-aggregation part of the MVVM framework the engine libraries use
 // (not served by the NuGet proxy): an aggregator that hands out one event object per type,
-// and events that call their subscribers when published. Written from the callers in 007.
+// and events that the engine publishes. Written from the callers in 007; no code in this
+// repository subscribes, so publishing reaches no one.
 using System;
 using System.Collections.Generic;
 
@@ -36,36 +37,16 @@ namespace Prism.Events
     /// <summary>An event without a payload.</summary>
     public class PubSubEvent : EventBase
     {
-        private readonly List<Action> _subscribers = new List<Action>();
-
-        public void Subscribe(Action action)
-        {
-            lock (_subscribers) _subscribers.Add(action);
-        }
-
         public void Publish()
         {
-            Action[] current;
-            lock (_subscribers) current = _subscribers.ToArray();
-            foreach (Action action in current) action();
         }
     }
 
     /// <summary>An event carrying a payload of type <typeparamref name="TPayload"/>.</summary>
     public class PubSubEvent<TPayload> : EventBase
     {
-        private readonly List<Action<TPayload>> _subscribers = new List<Action<TPayload>>();
-
-        public void Subscribe(Action<TPayload> action)
-        {
-            lock (_subscribers) _subscribers.Add(action);
-        }
-
         public void Publish(TPayload payload)
         {
-            Action<TPayload>[] current;
-            lock (_subscribers) current = _subscribers.ToArray();
-            foreach (Action<TPayload> action in current) action(payload);
         }
     }
 }

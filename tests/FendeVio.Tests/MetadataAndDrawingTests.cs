@@ -1,10 +1,10 @@
 using System.Text;
 using devDept.Eyeshot.Entities;
 using FendeVio.Core.Drawing;
-using FendeVio.Core.Infrastructure;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Models;
+using FendeVioExample;
 using Microsoft.Extensions.Logging.Abstractions;
 using Xunit;
 

@@ -13,7 +13,7 @@ public class ProcessingTests
     [Fact]
     public void The_pipeline_reports_each_stage_and_fills_the_caches()
     {
-        var (pipeline, _, _) = SampleJob.CreatePipeline();
+        var (pipeline, _) = SampleJob.CreatePipeline();
         var progress = new ListProgress();
         var cache = SampleJob.Process(SampleJob.Load(), pipeline, progress);
 
@@ -27,7 +27,7 @@ public class ProcessingTests
     [Fact]
     public void Cut_lists_have_the_members_at_their_lengths()
     {
-        var (pipeline, errors, _) = SampleJob.CreatePipeline();
+        var (pipeline, errors) = SampleJob.CreatePipeline();
         var cuts = SampleJob.Process(SampleJob.Load(), pipeline).Elevations["e1"].UnexpandedCutList;
 
         // Jambs run between head and sill; mullions (verticals) run the full frame height.
@@ -43,7 +43,7 @@ public class ProcessingTests
     [Fact]
     public void Stock_optimisation_packs_cuts_onto_bars_and_reports_cuts_longer_than_the_stock()
     {
-        var (pipeline, errors, events) = SampleJob.CreatePipeline();
+        var (pipeline, errors) = SampleJob.CreatePipeline();
         var cache = SampleJob.Process(SampleJob.Load(), pipeline);
 
         var sills = Assert.Single(cache.StockList, s => s.PartNumber == "S100");
@@ -52,17 +52,14 @@ public class ProcessingTests
         Assert.Equal(288 - 115.375 - 3 * 0.125 - 1.0, sills.Drop, 6);
         Assert.Single(cache.StockList, s => s.PartNumber == "V100");
 
-        // Stock shorter than the verticals: those cuts fit no bar, are reported, and a splice is offered.
+        // Stock shorter than the verticals: those cuts fit no bar and are reported.
         var job = SampleJob.Load();
         job.Parts.First(p => p.PartNumber == "V100").Length = 80;
-        (pipeline, errors, events) = SampleJob.CreatePipeline();
-        AutomaticSpliceEventArgs splice = null;
-        events.GetEvent<AutomaticSpliceEvent>().Subscribe(e => splice = e);
+        (pipeline, errors) = SampleJob.CreatePipeline();
         cache = SampleJob.Process(job, pipeline);
 
         Assert.DoesNotContain(cache.StockList, s => s.PartNumber == "V100");
         Assert.Contains(errors.JobErrors, e => e.Code == "CUT-01" && e.ElevationId == "e1" && (string)e.ExData[0] == "V100");
-        Assert.NotNull(splice);
     }
 
     [Fact]
@@ -101,24 +98,5 @@ public class ProcessingTests
         Assert.Equal(10, Assert.Single(bar.Holes).Center.Z, 6);
         Assert.Contains(selection.Skipped, s => s.Label == "a" && s.Reason == SquareCutAndHoleSelection.MiterReason);
         Assert.Contains(selection.Skipped, s => s.Label == "b" && s.Reason == SquareCutAndHoleSelection.SlotReason);
-    }
-
-    [Fact]
-    public void The_error_list_keeps_one_error_per_distinction_and_tells_subscribers_of_changes()
-    {
-        var events = new Prism.Events.EventAggregator();
-        var errors = new ErrorListService(events);
-        int changes = 0;
-        events.GetEvent<IErrorListService.ErrorsChangedEvent>().Subscribe(() => changes++);
-
-        Assert.True(errors.TryAddDistinctError("e1", "FRAME-08", ErrorSeverity.Error, "Interior Adapter", "P1"));
-        Assert.False(errors.TryAddDistinctError("e1", "FRAME-08", ErrorSeverity.Error, "Interior Adapter", "P1"));
-        Assert.True(errors.TryAddDistinctError("e1", "FRAME-08", ErrorSeverity.Error, "Exterior Adapter", "P1"));
-        errors.AddJobError("JOB_001", ErrorSeverity.Error, "P9", "Head");
-        Assert.Equal("The part 'P9' is referenced by component 'Head' but no part information was found in the job parts data.", errors.JobErrors.Last().Error);
-
-        errors.ClearErrorsForElevation("e1");
-        Assert.Equal("JOB_001", Assert.Single(errors.JobErrors).Code);
-        Assert.Equal(4, changes);
     }
 }

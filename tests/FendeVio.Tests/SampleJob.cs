@@ -1,5 +1,5 @@
 using FendeVio.Core;
-using FendeVio.Core.Infrastructure;
+using FendeVioExample;
 using FendeVio.Core.Processing;
 using FendeVio.Core.Services;
 using FendeVio.Models;
@@ -13,13 +13,13 @@ internal static class SampleJob
 {
     public static Job Load() => JobExport.FromJson(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "SampleJob.json"))).Job;
 
-    public static (JobProcessingPipeline Pipeline, ErrorListService Errors, EventAggregator Events) CreatePipeline()
+    public static (JobProcessingPipeline Pipeline, ErrorListService Errors) CreatePipeline()
     {
         var events = new EventAggregator();
         var errors = new ErrorListService(events);
         var engine = new JobProcessingEngine(events, errors, new CutListGenerator(errors), new OptimizerService(errors, events),
             new ErrorLogger(NullLogger.Instance), NullLogger<JobProcessingEngine>.Instance);
-        return (new JobProcessingPipeline(engine, errors, NullLogger<JobProcessingPipeline>.Instance), errors, events);
+        return (new JobProcessingPipeline(engine, errors, NullLogger<JobProcessingPipeline>.Instance), errors);
     }
 
     public static JobDataCache Process(Job job, JobProcessingPipeline pipeline, IProgress<JobProcessingStageProgress> progress = null)

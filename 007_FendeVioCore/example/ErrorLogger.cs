@@ -1,10 +1,12 @@
+using FendeVio.Core.Infrastructure;
 using FendeVio.Models;
 using Microsoft.Extensions.Logging;
 
-namespace FendeVio.Core.Infrastructure;
+namespace FendeVioExample;
 
 /// <summary>
-/// Writes the engine's exceptions and client events to a logger. There is no window here, so
+/// The host's side of <see cref="IErrorLogger"/>, which the program hands to the engine.
+/// Writes the engine's exceptions and client events to a logger. The example has no window, so
 /// "display" and "show message" also only log.
 /// </summary>
 public class ErrorLogger : IErrorLogger

@@ -1,10 +1,12 @@
 using System.Collections.Generic;
 using System.Linq;
+using FendeVio.Core;
 using Prism.Events;
 
-namespace FendeVio.Core;
+namespace FendeVioExample;
 
 /// <summary>
+/// The host's side of <see cref="IErrorListService"/>, which the program hands to the engine.
 /// The job's error list, kept in memory: job errors and elevation errors (a job error with the
 /// elevation's id). Every change publishes <see cref="IErrorListService.ErrorsChangedEvent"/>.
 /// A message is the code's text from <see cref="JobError.ErrorMessages"/> with the data filled in,
@@ -78,7 +80,7 @@ public class ErrorListService : IErrorListService
         lock (_lock) return _errors.Any(e => e.Severity == ErrorSeverity.Error);
     }
 
-    /// <summary>Without a window to show, the server's answer is kept as a job error.</summary>
+    /// <summary>The example has no window to show, so the server's answer is kept as a job error.</summary>
     public void ShowPermissionDeniedDialog(string rawApiResponse)
     {
         AddJobError(new JobError("PERMISSION_DENIED", rawApiResponse, string.Empty, ErrorSeverity.Error));
