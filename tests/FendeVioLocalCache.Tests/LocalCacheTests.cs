@@ -116,7 +116,7 @@ namespace FendeVioLocalCache.Tests
             var cache = new EfLocalBlobCache(_factory, new CacheEvictionService(_factory));
             await cache.PutAsync("k", "c", [1], null, null, null);
             await using (var db = await _factory.CreateDbContextAsync())
-                await db.Database.ExecuteSqlRawAsync("UPDATE CacheSchemaInfo SET Version = 0");
+                await db.Database.ExecuteSqlAsync($"UPDATE CacheSchemaInfo SET Version = {0}");
             SqliteConnection.ClearAllPools();
 
             LocalCacheInitializer.EnsureReady(_factory, _options);
