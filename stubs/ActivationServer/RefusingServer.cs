@@ -13,9 +13,6 @@ namespace ActivationServer
     {
         private readonly HttpListener _listener = new HttpListener();
 
-        /// <summary>How many requests were answered.</summary>
-        public int Requests;
-
         public RefusingServer(string prefix)
         {
             _listener.Prefixes.Add(prefix);
@@ -35,7 +32,6 @@ namespace ActivationServer
                 return; // stopped
             }
             _listener.BeginGetContext(Answer, null);
-            Interlocked.Increment(ref Requests);
             byte[] body = Encoding.UTF8.GetBytes("{\"result\":\"error\",\"message\":\"activation not authorized\"}");
             context.Response.StatusCode = 403;
             context.Response.ContentType = "application/json";

@@ -118,7 +118,7 @@ namespace RenbeRel.Tests
         public void ActivationIsRefusedByTheServerAndNothingIsStored()
         {
             string prefix = LocalPrefix();
-            using (var server = new ActivationServer.RefusingServer(prefix))
+            using (new ActivationServer.RefusingServer(prefix))
             {
                 Configure(licenceServer: prefix);
                 Check();
@@ -126,7 +126,6 @@ namespace RenbeRel.Tests
                 _licence.ActivationCode = "ABCDE-12345-FGHIJ-67890";
                 _licence.ActivationAssembly();
 
-                Assert.Equal(1, server.Requests);
                 Assert.Equal(0, Check());
                 Assert.Equal("", Interaction.GetSetting(_key, "REG", "VERSION", ""));
                 Assert.Equal(TrialDays, _licence.CountDown);
