@@ -15,98 +15,6 @@ namespace GM3D.Window.Tests
     public class ModelJobsTests : WindowTest
     {
         [Fact]
-        public void AutomaticModel_FromTwoBoreholes()
-        {
-            OpenTwoBoreholesOnASurface();
-
-            Answering(() => Ribbon("ribbonTab_MODELLAZIONE", "ribbonButton_Generamodello"));
-
-            Assert.Empty(messages);
-            Assert.True(CalcoliGM3D.StratiCreati);
-            Assert.Equal(2, CalcoliGM3D.Lista_Strato.Count);
-            Assert.Equal(2, CalcoliGM3D.Nodo_Strati.Nodes.Count);
-            Assert.All(CalcoliGM3D.Strati3D, strato => Assert.Contains(strato, Form_GM3D.model.Entities));
-            // The first layer's base runs through both boreholes 2 below their heads, the second's top with it.
-            Assert.Equal(new[] { "Sabbia", "Argilla" }, CalcoliGM3D.Lista_Strato.Select(s => s.TipoStrato));
-            Assert.Contains(new Point3D(10, 10, 98), CalcoliGM3D.Lista_Strato[0].Lista_SuperficieInferiore);
-            Assert.Contains(new Point3D(40, 30, 100), CalcoliGM3D.Lista_Strato[0].Lista_SuperficieInferiore);
-            Assert.Equal(CalcoliGM3D.Lista_Strato[0].Lista_SuperficieInferiore, CalcoliGM3D.Lista_Strato[1].Lista_SuperficieSuperiore);
-        }
-
-        [Fact]
-        public void Section_DrawnThroughTheModel()
-        {
-            OpenTwoBoreholesOnASurface();
-            Answering(() => Ribbon("ribbonTab_MODELLAZIONE", "ribbonButton_Generamodello"));
-
-            Ribbon("ribbonTab_MODELLAZIONE", "ribbonToggleButton_Sezione");
-            // The section starts in the front view; the points are picked from above (the stand-in
-            // viewport projects orthographically, so a front view's line of sight never meets the
-            // horizontal plane the pick lands on).
-            Form_GM3D.model.SetView(devDept.Eyeshot.viewType.Top);
-            Answering(() =>
-            {
-                ClickModel(new Point3D(2, 20, 100));
-                ClickModel(new Point3D(48, 20, 100));
-            });
-
-            Assert.Empty(messages);
-            Sezione section = Assert.Single(CalcoliGM3D.List_Sezioni);
-            Assert.Contains(CalcoliGM3D.StringSezione + " 1", CalcoliGM3D.Nodo_Sezioni.Nodes.Cast<TreeNode>().Select(n => n.Text));
-            // One face a layer, in the vertical plane of the line picked (y = 20 within a pixel),
-            // the upper under the surface, the lower down to the model's base.
-            Assert.Equal(2, section.Lista_SezioneStrato.Count);
-            Assert.All(section.Lista_SezioneStrato, face => Assert.InRange(face.BoxMax.Y - face.BoxMin.Y, 0, 1e-6));
-            Assert.All(section.Lista_SezioneStrato, face => Assert.InRange(face.BoxMin.Y, 19.9, 20.1));
-            Assert.InRange(section.Lista_SezioneStrato[0].BoxMax.Z, 100, 103);
-            Assert.Equal(94, section.Lista_SezioneStrato[1].BoxMin.Z, 6);
-        }
-
-        [Fact]
-        public void ExportToDxf_RefusedInTrial_TheModelWrittenByTheExportsWriterHasItsMeshesAsFaces()
-        {
-            OpenTwoBoreholesOnASurface();
-            Answering(() => Ribbon("ribbonTab_MODELLAZIONE", "ribbonButton_Generamodello"));
-
-            Answering(() => Ribbon("ribbonTab_HOME", "ribbonButton_EsportaDXF"));
-            Assert.Equal(new[] { "PROGRAMMA NON ATTIVO" }, Notices());
-
-            string path = Path.Combine(folder, "modello.dxf");
-            new devDept.Eyeshot.Translators.WriteAutodesk(Form_GM3D.model.Document, path, true).DoWork();
-            var reader = new devDept.Eyeshot.Translators.ReadAutodesk(new MemoryStream(File.ReadAllBytes(path)));
-            reader.DoWork();
-            Assert.True(reader.Result, reader.Log);
-            // Each stratum's mesh comes back as one 3DFACE a triangle, on its layer.
-            foreach (var stratum in CalcoliGM3D.Strati3D.Cast<devDept.Eyeshot.Entities.Mesh>())
-            {
-                var faces = reader.Entities.Where(e => e.LayerName == stratum.LayerName.Replace(' ', '_')).ToList();
-                Assert.Equal(stratum.Triangles.Length, faces.OfType<devDept.Eyeshot.Entities.Triangle>().Count());
-                Assert.Equal(stratum.Triangles.Length, faces.Count);
-                Assert.Equal(stratum.BoxMin.Z, faces.Min(f => f.BoxMin.Z), 6);
-            }
-        }
-
-        [Fact]
-        public void SaveProjectAs_WritesItsBoreholesAndSurface()
-        {
-            OpenTwoBoreholesOnASurface();
-            string path = Path.Combine(folder, "salvato.gm3d");
-
-            Answering(() => Ribbon("ribbonTab_HOME", "ribbonButton_SalvaConNome"), FileName(path));
-
-            Assert.Empty(messages);
-            Assert.EndsWith(path, form.Text);
-            // The boreholes are written in their EDP form and the surface as its points (the markers
-            // between the blocks are hidden strings: README, GM3D's libraries).
-            string[] saved = File.ReadAllLines(path);
-            Assert.Equal(new[] { "PRVNO;S1;", "PRVNO;S2;" }, saved.Where(l => l.StartsWith("PRVNO;")));
-            Assert.Equal(new[] { "EOS;10;10;100;", "EOS;40;30;102;" }, saved.Where(l => l.StartsWith("EOS;")));
-            int surface = Array.IndexOf(saved, "Terreno3D") + 2;
-            var points = new[] { "0;0;99;", "50;0;101;", "0;40;100;", "50;40;103;", "10;10;100;S1", "40;30;102;S2" };
-            Assert.Equal(points.OrderBy(p => p), saved.Skip(surface).Take(points.Length).OrderBy(p => p));
-        }
-
-        [Fact]
         public void OpenProject_ShowsItsBoreholesInTheTree_FourInTrial()
         {
             string path = WriteProject(Enumerable.Range(1, 5).Select(i => new Point3D(10 * i, 5, 100)).ToArray());
@@ -163,8 +71,8 @@ namespace GM3D.Window.Tests
         }
 
         // A layer's depth typed and its soil chosen from the list, as the end of their edit reports it.
-        // (The row's first cell is made current: entering the list cell would let Mono's list editor,
-        // which does not find the value in its items, put back the first item.)
+        // (The row's first cell is made current: in the list cell, Mono's list editor starts on entering
+        // and writes its first item back into the cell when it is left.)
         private static void TypeLayer(DataGridView grid, int row, string depth, object soil)
         {
             grid[0, row].Value = depth;
@@ -191,6 +99,98 @@ namespace GM3D.Window.Tests
             Assert.Contains(mesh, Form_GM3D.model.Entities);
             Assert.Equal(2, mesh.Triangles.Length);
             Assert.Equal(CalcoliGM3D.Lista_Punti_SupTopografica.OrderBy(p => p.X).ThenBy(p => p.Y), mesh.Vertices.OrderBy(p => p.X).ThenBy(p => p.Y));
+        }
+
+        [Fact]
+        public void AutomaticModel_FromTwoBoreholes()
+        {
+            OpenTwoBoreholesOnASurface();
+
+            Answering(() => Ribbon("ribbonTab_MODELLAZIONE", "ribbonButton_Generamodello"));
+
+            Assert.Empty(messages);
+            Assert.True(CalcoliGM3D.StratiCreati);
+            Assert.Equal(2, CalcoliGM3D.Lista_Strato.Count);
+            Assert.Equal(2, CalcoliGM3D.Nodo_Strati.Nodes.Count);
+            Assert.All(CalcoliGM3D.Strati3D, strato => Assert.Contains(strato, Form_GM3D.model.Entities));
+            // The first layer's base runs through both boreholes 2 below their heads, the second's top with it.
+            Assert.Equal(new[] { "Sabbia", "Argilla" }, CalcoliGM3D.Lista_Strato.Select(s => s.TipoStrato));
+            Assert.Contains(new Point3D(10, 10, 98), CalcoliGM3D.Lista_Strato[0].Lista_SuperficieInferiore);
+            Assert.Contains(new Point3D(40, 30, 100), CalcoliGM3D.Lista_Strato[0].Lista_SuperficieInferiore);
+            Assert.Equal(CalcoliGM3D.Lista_Strato[0].Lista_SuperficieInferiore, CalcoliGM3D.Lista_Strato[1].Lista_SuperficieSuperiore);
+        }
+
+        [Fact]
+        public void Section_DrawnThroughTheModel()
+        {
+            OpenTwoBoreholesOnASurface();
+            Answering(() => Ribbon("ribbonTab_MODELLAZIONE", "ribbonButton_Generamodello"));
+
+            Ribbon("ribbonTab_MODELLAZIONE", "ribbonToggleButton_Sezione");
+            // The button sets the front view; the user turns it to look from above before picking (the
+            // stand-in viewport projects orthographically, so a front view's line of sight never meets
+            // the horizontal plane the pick lands on).
+            Form_GM3D.model.SetView(devDept.Eyeshot.viewType.Top);
+            Answering(() =>
+            {
+                ClickModel(new Point3D(2, 20, 100));
+                ClickModel(new Point3D(48, 20, 100));
+            });
+
+            Assert.Empty(messages);
+            Sezione section = Assert.Single(CalcoliGM3D.List_Sezioni);
+            Assert.Contains(CalcoliGM3D.StringSezione + " 1", CalcoliGM3D.Nodo_Sezioni.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            // One face a layer, in the vertical plane of the line picked (y = 20 within a pixel),
+            // the upper under the surface, the lower down to the model's base.
+            Assert.Equal(2, section.Lista_SezioneStrato.Count);
+            Assert.All(section.Lista_SezioneStrato, face => Assert.InRange(face.BoxMax.Y - face.BoxMin.Y, 0, 1e-6));
+            Assert.All(section.Lista_SezioneStrato, face => Assert.InRange(face.BoxMin.Y, 19.9, 20.1));
+            Assert.InRange(section.Lista_SezioneStrato[0].BoxMax.Z, 100, 103);
+            Assert.Equal(94, section.Lista_SezioneStrato[1].BoxMin.Z, 6);
+        }
+
+        [Fact]
+        public void ExportToDxf_RefusedInTrial_TheModelWrittenByTheExportsWriterHasItsMeshesAsFaces()
+        {
+            OpenTwoBoreholesOnASurface();
+            Answering(() => Ribbon("ribbonTab_MODELLAZIONE", "ribbonButton_Generamodello"));
+
+            Answering(() => Ribbon("ribbonTab_HOME", "ribbonButton_EsportaDXF"));
+            Assert.Equal(new[] { "PROGRAMMA NON ATTIVO" }, Notices());
+
+            string path = Path.Combine(folder, "modello.dxf");
+            new devDept.Eyeshot.Translators.WriteAutodesk(Form_GM3D.model.Document, path, true).DoWork();
+            var reader = new devDept.Eyeshot.Translators.ReadAutodesk(new MemoryStream(File.ReadAllBytes(path)));
+            reader.DoWork();
+            Assert.True(reader.Result, reader.Log);
+            // Each stratum's mesh comes back as one 3DFACE a triangle, on its layer.
+            foreach (var stratum in CalcoliGM3D.Strati3D.Cast<devDept.Eyeshot.Entities.Mesh>())
+            {
+                var faces = reader.Entities.Where(e => e.LayerName == stratum.LayerName.Replace(' ', '_')).ToList();
+                Assert.Equal(stratum.Triangles.Length, faces.OfType<devDept.Eyeshot.Entities.Triangle>().Count());
+                Assert.Equal(stratum.Triangles.Length, faces.Count);
+                Assert.Equal(stratum.BoxMin.Z, faces.Min(f => f.BoxMin.Z), 6);
+            }
+        }
+
+        [Fact]
+        public void SaveProjectAs_WritesItsBoreholesAndSurface()
+        {
+            OpenTwoBoreholesOnASurface();
+            string path = Path.Combine(folder, "salvato.gm3d");
+
+            Answering(() => Ribbon("ribbonTab_HOME", "ribbonButton_SalvaConNome"), FileName(path));
+
+            Assert.Empty(messages);
+            Assert.EndsWith(path, form.Text);
+            // The boreholes are written in their EDP form and the surface as its points (the markers
+            // between the blocks are hidden strings: README, the jobs from the window).
+            string[] saved = File.ReadAllLines(path);
+            Assert.Equal(new[] { "PRVNO;S1;", "PRVNO;S2;" }, saved.Where(l => l.StartsWith("PRVNO;")));
+            Assert.Equal(new[] { "EOS;10;10;100;", "EOS;40;30;102;" }, saved.Where(l => l.StartsWith("EOS;")));
+            int surface = Array.IndexOf(saved, "Terreno3D") + 2;
+            var points = new[] { "0;0;99;", "50;0;101;", "0;40;100;", "50;40;103;", "10;10;100;S1", "40;30;102;S2" };
+            Assert.Equal(points.OrderBy(p => p), saved.Skip(surface).Take(points.Length).OrderBy(p => p));
         }
     }
 }
