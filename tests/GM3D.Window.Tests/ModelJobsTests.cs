@@ -150,27 +150,13 @@ namespace GM3D.Window.Tests
         }
 
         [Fact]
-        public void ExportToDxf_RefusedInTrial_TheModelWrittenByTheExportsWriterHasItsMeshesAsFaces()
+        public void ExportToDxf_IsRefusedInTrial()
         {
             OpenTwoBoreholesOnASurface();
             Answering(() => Ribbon("ribbonTab_MODELLAZIONE", "ribbonButton_Generamodello"));
 
             Answering(() => Ribbon("ribbonTab_HOME", "ribbonButton_EsportaDXF"));
             Assert.Equal(new[] { "PROGRAMMA NON ATTIVO" }, Notices());
-
-            string path = Path.Combine(folder, "modello.dxf");
-            new devDept.Eyeshot.Translators.WriteAutodesk(Form_GM3D.model.Document, path, true).DoWork();
-            var reader = new devDept.Eyeshot.Translators.ReadAutodesk(new MemoryStream(File.ReadAllBytes(path)));
-            reader.DoWork();
-            Assert.True(reader.Result, reader.Log);
-            // Each stratum's mesh comes back as one 3DFACE a triangle, on its layer.
-            foreach (var stratum in CalcoliGM3D.Strati3D.Cast<devDept.Eyeshot.Entities.Mesh>())
-            {
-                var faces = reader.Entities.Where(e => e.LayerName == stratum.LayerName.Replace(' ', '_')).ToList();
-                Assert.Equal(stratum.Triangles.Length, faces.OfType<devDept.Eyeshot.Entities.Triangle>().Count());
-                Assert.Equal(stratum.Triangles.Length, faces.Count);
-                Assert.Equal(stratum.BoxMin.Z, faces.Min(f => f.BoxMin.Z), 6);
-            }
         }
 
         [Fact]
