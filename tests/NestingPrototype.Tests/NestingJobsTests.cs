@@ -111,6 +111,9 @@ namespace NestingPrototype.Tests
         [Fact]
         public void AppliedPositionsAreWrittenBackAndReadAgain()
         {
+            // Apply writes back only past the licence check, which nothing here passes (no licence file is made):
+            // the window says it works in demo mode and writes nothing. Past that gate Apply hands the exchange this.
+            Assert.False(SC_LicenseReader.ReadAndValidateLicense.Validate("FenroTec TNG Integration").IsValid);
             var (_, variant) = Nest();
 
             // what ApplyButton_click hands to the exchange: per part (sheet id, radians, x and y relative to the sheet)
