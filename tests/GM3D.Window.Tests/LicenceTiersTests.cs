@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using devDept.Geometry;
-using Microsoft.VisualBasic;
+using RenbeRel.Tests;
 using Xunit;
 
 namespace GM3D.Window.Tests
@@ -20,7 +20,7 @@ namespace GM3D.Window.Tests
             Assert.Equal(new[] { "PROGRAMMA NON ATTIVO" }, Notices());
 
             // installed 40 days ago
-            EditTrialRecord(r => { r.DataInstallazione = DateTime.Now.AddDays(-40); return r; });
+            TrialFile.Edit(licenceKey, r => { r.DataInstallazione = DateTime.Now.AddDays(-40); return r; });
 
             Assert.Equal(ClassRegistrazione.EVersion.DEMO, ClassRegistrazione.VersionWP());
             Assert.Equal(0, ClassRegistrazione.LicenzaGPA_WP.CountDown);
@@ -41,35 +41,5 @@ namespace GM3D.Window.Tests
             Assert.Empty(CalcoliGM3D.Lista_Strato);
         }
 
-        // The layout of ClassTrial's record in its random-access file (RenbeRel.trl, in the user's
-        // configuration folder).
-        private struct TrialRecord
-        {
-            public string KeyReg;
-            public DateTime DataInstallazione;
-            public DateTime DataUltimoAccesso;
-            public short GiorniRimasti;
-            public short ContatoreSecondario;
-            public short VersionMajor;
-            public short VersionMinor;
-        }
-
-        private void EditTrialRecord(Func<TrialRecord, TrialRecord> edit)
-        {
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\" + "RenbeRel.trl";
-            int n = FileSystem.FreeFile();
-            FileSystem.FileOpen(n, file, OpenMode.Random);
-            try
-            {
-                ValueType record = new TrialRecord();
-                FileSystem.FileGet(n, ref record, 1);
-                Assert.Equal(licenceKey, ((TrialRecord)record).KeyReg);
-                FileSystem.FilePut(n, edit((TrialRecord)record), 1);
-            }
-            finally
-            {
-                FileSystem.FileClose(n);
-            }
-        }
     }
 }

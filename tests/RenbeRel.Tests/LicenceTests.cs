@@ -85,15 +85,15 @@ namespace RenbeRel.Tests
             Assert.Equal(TrialDays, _licence.CountDown);
 
             // installed 12 days ago
-            EditTrialRecord(r => { r.DataInstallazione = DateTime.Now.AddDays(-12); return r; });
+            TrialFile.Edit(_key, r => { r.DataInstallazione = DateTime.Now.AddDays(-12); return r; });
             Check();
             Assert.Equal(TrialDays - 12, _licence.CountDown);
 
             // installed 40 days ago: expired, and it stays so
-            EditTrialRecord(r => { r.DataInstallazione = DateTime.Now.AddDays(-40); return r; });
+            TrialFile.Edit(_key, r => { r.DataInstallazione = DateTime.Now.AddDays(-40); return r; });
             Check();
             Assert.Equal(0, _licence.CountDown);
-            EditTrialRecord(r => { r.DataInstallazione = DateTime.Now; return r; });
+            TrialFile.Edit(_key, r => { r.DataInstallazione = DateTime.Now; return r; });
             Check();
             Assert.Equal(0, _licence.CountDown);
         }
@@ -104,12 +104,12 @@ namespace RenbeRel.Tests
             Configure();
             Check();
             // the last run was "tomorrow": each run with the clock set back takes one off the guard counter
-            EditTrialRecord(r => { r.DataUltimoAccesso = DateTime.Now.AddDays(1); r.ContatoreSecondario = 2; return r; });
+            TrialFile.Edit(_key, r => { r.DataUltimoAccesso = DateTime.Now.AddDays(1); r.ContatoreSecondario = 2; return r; });
             Check();
             Check();
             Assert.Equal(0, _licence.CountDown);
             // setting the clock right again does not give the days back
-            EditTrialRecord(r => { r.DataUltimoAccesso = DateTime.Now.AddDays(-1); return r; });
+            TrialFile.Edit(_key, r => { r.DataUltimoAccesso = DateTime.Now.AddDays(-1); return r; });
             Check();
             Assert.Equal(0, _licence.CountDown);
         }
@@ -147,36 +147,6 @@ namespace RenbeRel.Tests
                 Assert.True(_licence.UpdateAvailable);
                 Assert.Equal("2.5.0.0", _licence.UpdateVersion);
                 Assert.Equal("file:///tmp/GM3D-2.5.0.0.zip", _licence.UpdateLinkExe);
-            }
-        }
-
-        // The layout of ClassTrial's record in its random-access file.
-        private struct TrialRecord
-        {
-            public string KeyReg;
-            public DateTime DataInstallazione;
-            public DateTime DataUltimoAccesso;
-            public short GiorniRimasti;
-            public short ContatoreSecondario;
-            public short VersionMajor;
-            public short VersionMinor;
-        }
-
-        private void EditTrialRecord(Func<TrialRecord, TrialRecord> edit)
-        {
-            string file = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\" + "RenbeRel.trl";
-            int n = FileSystem.FreeFile();
-            FileSystem.FileOpen(n, file, OpenMode.Random);
-            try
-            {
-                ValueType record = new TrialRecord();
-                FileSystem.FileGet(n, ref record, 1);
-                Assert.Equal(_key, ((TrialRecord)record).KeyReg);
-                FileSystem.FilePut(n, edit((TrialRecord)record), 1);
-            }
-            finally
-            {
-                FileSystem.FileClose(n);
             }
         }
 
