@@ -29,7 +29,7 @@ namespace devDept.Tests
                 var reader = new ReadAutodesk(new MemoryStream(File.ReadAllBytes(path)));
                 reader.DoWork();
 
-                Assert.True(reader.Result, reader.Log);
+                Assert.True(reader.Result);
                 Assert.Equal(points, reader.Entities.OfType<Point>().Select(e => e.Position));
                 // One 3DFACE a triangle, on the mesh's layer, spanning its height.
                 var faces = reader.Entities.Where(e => e.LayerName == "Strato").ToList();

@@ -98,7 +98,6 @@ namespace devDept.Tests
             reader.DoWork();
             Assert.Empty(reader.Entities);
             Assert.False(reader.Result);
-            Assert.NotEmpty(reader.Log);
 
             // An empty file is a success with no entities.
             var empty = new ReadSTL(new MemoryStream());
@@ -128,7 +127,7 @@ namespace devDept.Tests
             var reader = new ReadNastran(file);
             reader.DoWork();
 
-            Assert.True(reader.Result, reader.Log);
+            Assert.True(reader.Result);
             var read = (FemMesh)Assert.Single(reader.Entities);
             Assert.Equal(4, read.Vertices.Length);
             Assert.Equal(new Point3D(2, 2, 0), (Point3D)new Point3D(read.Vertices[2].X, read.Vertices[2].Y, read.Vertices[2].Z));

@@ -49,7 +49,6 @@ namespace devDept.Tests
             var broken = new ReadOBJ(new MemoryStream(Encoding.ASCII.GetBytes("v 0 0 0\nf 1 2 3\n")), Mesh.edgeStyleType.Sharp);
             broken.DoWork();
             Assert.False(broken.Result);
-            Assert.Contains("not defined", broken.Log);
         }
 
         [Fact]
@@ -74,7 +73,7 @@ namespace devDept.Tests
                 var reader = new ReadAutodesk(new MemoryStream(File.ReadAllBytes(path))) { ForegroundColor = Color.Black };
                 reader.DoWork();
 
-                Assert.True(reader.Result, reader.Log);
+                Assert.True(reader.Result);
                 Assert.Equal(Color.FromArgb(255, 0, 0), reader.Layers["Walls"].Color);
                 Assert.False(reader.Layers["Hidden"].Visible);
                 Assert.Equal(Color.Black, reader.Layers["0"].Color);
@@ -115,7 +114,6 @@ namespace devDept.Tests
             dwg.DoWork();
             Assert.False(dwg.Result);
             Assert.Empty(dwg.Entities);
-            Assert.Contains("DWG", dwg.Log);
         }
 
         [Fact]
@@ -148,7 +146,7 @@ namespace devDept.Tests
             var reader = new ReadLAS(ms, ReadFastPointCloudBase.formatType.Undefined);
             reader.DoWork();
 
-            Assert.True(reader.Result, reader.Log);
+            Assert.True(reader.Result);
             var cloud = Assert.IsType<FastPointCloud>(Assert.Single(reader.Entities));
             Assert.Equal(2, cloud.Vertices.Length);
             var first = Assert.IsType<PointRGB>(cloud.Vertices[0]);
@@ -163,7 +161,6 @@ namespace devDept.Tests
             var truncated = new ReadLAS(ms, ReadFastPointCloudBase.formatType.Undefined);
             truncated.DoWork();
             Assert.False(truncated.Result);
-            Assert.Contains("ends after 1", truncated.Log);
         }
 
         [Fact]

@@ -29,9 +29,6 @@ namespace devDept
         /// <summary>Messages collected while working, one per line.</summary>
         protected internal StringBuilder log = new StringBuilder();
 
-        /// <summary>The messages collected while working.</summary>
-        public string Log => log.ToString();
-
         /// <summary>Runs the work without progress report or cancellation.</summary>
         public void DoWork()
         {

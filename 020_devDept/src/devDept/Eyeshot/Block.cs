@@ -12,7 +12,6 @@ namespace devDept.Eyeshot
         /// <summary>The point of the block that a reference's insertion point coincides with.</summary>
         public Point3D BasePoint { get; set; } = Point3D.Origin;
         public linearUnitsType Units { get; set; } = linearUnitsType.Unitless;
-        public string FilePath { get; set; }
 
         public Block(string name) { Name = name; }
         public Block(string name, Point3D basePoint) { Name = name; BasePoint = basePoint; }

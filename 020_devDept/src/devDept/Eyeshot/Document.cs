@@ -17,28 +17,6 @@ namespace devDept.Eyeshot
         public LineTypeKeyedCollection LineTypes { get; } = new LineTypeKeyedCollection();
         public HatchPatternKeyedCollection HatchPatterns { get; } = new HatchPatternKeyedCollection();
         public linearUnitsType Units { get; set; } = linearUnitsType.Millimeters;
-
-        /// <summary>Empties the drawing: entities, blocks, materials, line types and hatch patterns; the layers are back to the Default one.</summary>
-        public virtual void Clear()
-        {
-            Entities.Clear();
-            Layers.Clear();
-            Blocks.Clear();
-            Materials.Clear();
-            LineTypes.Clear();
-            HatchPatterns.Clear();
-        }
-
-        /// <summary>The color an entity is drawn with: its own, its layer's or, for byParent, the given parent color.</summary>
-        public System.Drawing.Color GetEntityColor(Entity entity, System.Drawing.Color parentColor)
-        {
-            switch (entity.ColorMethod)
-            {
-                case colorMethodType.byEntity: return entity.Color;
-                case colorMethodType.byParent: return parentColor;
-                default: return Layers.TryGetValue(entity.LayerName ?? "", out Layer layer) ? layer.Color : entity.Color;
-            }
-        }
     }
 
     /// <summary>The document of a design: a <see cref="Document"/> that can also be used without a viewport.</summary>

@@ -64,9 +64,6 @@ namespace devDept.Eyeshot
             foreach (var e in this) e.Selected = false;
         }
 
-        /// <summary>The selected entities.</summary>
-        public IList<Entity> GetSelection() => FindAll(e => e.Selected);
-
         /// <summary>The bounding box of all the visible entities; false when there is none.</summary>
         public bool GetBoundingBox(out Point3D min, out Point3D max)
         {
@@ -81,15 +78,6 @@ namespace devDept.Eyeshot
                 max = new Point3D(System.Math.Max(max.X, b.X), System.Math.Max(max.Y, b.Y), System.Math.Max(max.Z, b.Z));
             }
             return min != null;
-        }
-
-        public Point3D BoxMin { get { GetBoundingBox(out Point3D min, out _); return min; } }
-        public Point3D BoxMax { get { GetBoundingBox(out _, out Point3D max); return max; } }
-
-        /// <summary>Recomputes the bounding box of every entity.</summary>
-        public void UpdateBoundingBox()
-        {
-            foreach (var e in this) e.UpdateBoundingBox();
         }
     }
 }

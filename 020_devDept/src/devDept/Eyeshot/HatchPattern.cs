@@ -30,7 +30,6 @@ namespace devDept.Eyeshot
     public class HatchPattern
     {
         public string Name { get; set; }
-        public string Description { get; set; }
         public List<HatchPatternLine> Lines { get; } = new List<HatchPatternLine>();
 
         public HatchPattern(string name, IEnumerable<HatchPatternLine> lines)

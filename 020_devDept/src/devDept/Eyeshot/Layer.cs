@@ -11,17 +11,13 @@ namespace devDept.Eyeshot
         public Color Color { get; set; } = Color.Black;
         public string LineTypeName { get; set; }
         public float LineWeight { get; set; } = 1;
-        public string MaterialName { get; set; }
         public bool Visible { get; set; } = true;
-        public bool Locked { get; set; }
         /// <summary>Whether the layer's entities are written when the drawing is exported.</summary>
         public bool Exportable { get; set; } = true;
 
         public Layer(string name) { Name = name; }
         public Layer(string name, Color color) { Name = name; Color = color; }
         public Layer(string name, Color color, string lineTypeName) { Name = name; Color = color; LineTypeName = lineTypeName; }
-        public Layer(string name, Color color, string lineTypeName, float lineWeight, bool visible = true)
-        { Name = name; Color = color; LineTypeName = lineTypeName; LineWeight = lineWeight; Visible = visible; }
 
         public object Clone() => MemberwiseClone();
         public override string ToString() => Name;

@@ -11,7 +11,6 @@ namespace devDept.Eyeshot
         public string Description { get; set; }
 
         public LineType(string name, float[] pattern) { Name = name; Pattern = pattern; }
-        public LineType(string name, float[] pattern, string description) : this(name, pattern) { Description = description; }
 
         /// <summary>The length of one repetition of the pattern.</summary>
         public double Length

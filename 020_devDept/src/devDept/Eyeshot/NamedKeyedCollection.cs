@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 namespace devDept.Eyeshot
@@ -18,19 +17,6 @@ namespace devDept.Eyeshot
             if (name != null && Contains(name)) { item = this[name]; return true; }
             item = default(T);
             return false;
-        }
-
-        /// <summary>Adds the item unless one of the same name is there; true when it was added.</summary>
-        public bool TryAdd(T item)
-        {
-            if (Contains(GetKeyForItem(item))) return false;
-            Add(item);
-            return true;
-        }
-
-        public void AddRange(IEnumerable<T> items)
-        {
-            foreach (var item in items) Add(item);
         }
 
         /// <summary>Replaces an item of the same name, or adds it.</summary>

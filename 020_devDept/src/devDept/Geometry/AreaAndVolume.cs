@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace devDept.Geometry
 {
     /// <summary>
@@ -25,15 +23,6 @@ namespace devDept.Geometry
         protected abstract double GetMass();
 
         protected abstract void AddTriangleContribution(Point3D p1, Point3D p2, Point3D p3);
-
-        /// <summary>Adds the triangles of a mesh to the calculation.</summary>
-        public void Add(IList<Point3D> vertices, IList<IndexTriangle> triangles)
-        {
-            foreach (var t in triangles)
-                AddTriangleContribution(Shift(vertices[t.V1]), Shift(vertices[t.V2]), Shift(vertices[t.V3]));
-        }
-
-        private Point3D Shift(Point3D p) => new Point3D(p.X - meanPoint.X, p.Y - meanPoint.Y, p.Z - meanPoint.Z);
 
         /// <summary>
         /// The inertia tensor about <paramref name="point"/>, from the sums taken about the mean

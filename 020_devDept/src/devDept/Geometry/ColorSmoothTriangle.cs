@@ -12,8 +12,6 @@ namespace devDept.Geometry
 
         public ColorSmoothTriangle() { }
 
-        public ColorSmoothTriangle(int v1, int v2, int v3) : base(v1, v2, v3) { }
-
         public ColorSmoothTriangle(int v1, int v2, int v3, int n1, int n2, int n3) : base(v1, v2, v3, n1, n2, n3) { }
     }
 }

@@ -13,12 +13,5 @@ namespace devDept.Geometry
         public ColorTriangle() { }
 
         public ColorTriangle(int v1, int v2, int v3) : base(v1, v2, v3) { }
-
-        public ColorTriangle(int v1, int v2, int v3, byte r, byte g, byte b) : base(v1, v2, v3)
-        {
-            R = r;
-            G = g;
-            B = b;
-        }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 namespace devDept.Geometry
 {
@@ -8,7 +7,7 @@ namespace devDept.Geometry
     /// Two triangles are equal when they have the same type and the same indices.
     /// </summary>
     [Serializable]
-    public class IndexTriangle : ICloneable, IIndexObject, IEquatable<IndexTriangle>
+    public class IndexTriangle : ICloneable, IEquatable<IndexTriangle>
     {
         public int V1 { get; set; }
         public int V2 { get; set; }
@@ -43,19 +42,6 @@ namespace devDept.Geometry
             if ((V2 == a && V3 == b) || (V2 == b && V3 == a)) return V1;
             if ((V3 == a && V1 == b) || (V3 == b && V1 == a)) return V2;
             return -1;
-        }
-
-        public bool WouldContainDuplicates(IReadOnlyList<int> mappings)
-        {
-            int a = mappings[V1], b = mappings[V2], c = mappings[V3];
-            return a == b || b == c || a == c;
-        }
-
-        public virtual void Reindex(IReadOnlyList<int> mappings)
-        {
-            V1 = mappings[V1];
-            V2 = mappings[V2];
-            V3 = mappings[V3];
         }
 
         public virtual bool Equals(IndexTriangle other)

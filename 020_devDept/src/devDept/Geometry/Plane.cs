@@ -60,15 +60,11 @@ namespace devDept.Geometry
         public static Plane XY => new Plane();
         public static Plane XZ => new Plane(Point3D.Origin, Vector3D.AxisX, Vector3D.AxisZ);
         public static Plane YZ => new Plane(Point3D.Origin, Vector3D.AxisY, Vector3D.AxisZ);
-        public static Plane ZX => new Plane(Point3D.Origin, Vector3D.AxisZ, Vector3D.AxisX);
-        public static Plane YX => new Plane(Point3D.Origin, Vector3D.AxisY, Vector3D.AxisX);
 
         public Point3D Origin { get => _origin; set => _origin = value; }
         public Vector3D AxisX { get => _axisX; set => _axisX = value; }
         public Vector3D AxisY { get => _axisY; set => _axisY = value; }
         public Vector3D AxisZ { get => _axisZ; set => _axisZ = value; }
-        /// <summary>Same as AxisZ.</summary>
-        public Vector3D Normal => _axisZ;
 
         /// <summary>The implicit equation A x + B y + C z + D = 0 (A, B, C the unit normal).</summary>
         public PlaneEquation Equation => new PlaneEquation(_axisZ.X, _axisZ.Y, _axisZ.Z, -Vector3D.Dot(_axisZ, _origin.AsVector));
@@ -93,9 +89,6 @@ namespace devDept.Geometry
 
         public Point3D PointAt(Point2D p) => PointAt(p.X, p.Y);
 
-        /// <summary>The orthogonal projection of a point onto the plane, in 3D.</summary>
-        public Point3D ProjectAt(Point3D p) => PointAt(Project(p));
-
         /// <summary>The signed distance of the point from the plane (positive on the AxisZ side).</summary>
         public double DistanceTo(Point3D p) => Vector3D.Dot(new Vector3D(_origin, p), _axisZ);
 
@@ -106,15 +99,6 @@ namespace devDept.Geometry
             _axisZ = -_axisZ;
         }
 
-        public void Translate(double dx, double dy, double dz) => _origin = new Point3D(_origin.X + dx, _origin.Y + dy, _origin.Z + dz);
-        public void Translate(Vector3D v) => Translate(v.X, v.Y, v.Z);
-
-        /// <summary>Moves the plane along its normal.</summary>
-        public void Offset(double amount) => Translate(_axisZ * amount);
-
-        public void Rotate(double angle, Vector3D axis) => TransformBy(new Rotation(angle, axis));
-        public void Rotate(double angle, Vector3D axis, Point3D center) => TransformBy(new Rotation(angle, axis, center));
-
         public void TransformBy(Transformation t)
         {
             var o = t * _origin;
@@ -122,22 +106,6 @@ namespace devDept.Geometry
             var z = Vector3D.Cross(x, y);
             x.Normalize(); z.Normalize();
             Set(o, x, Vector3D.Cross(z, x), z);
-        }
-
-        /// <summary>The intersection line of two planes, or false when they are parallel.</summary>
-        public static bool Intersection(Plane p1, Plane p2, out Segment3D line)
-        {
-            var dir = Vector3D.Cross(p1._axisZ, p2._axisZ);
-            line = null;
-            double d2 = dir.LengthSquared;
-            if (d2 < 1e-20) return false;
-            double h1 = Vector3D.Dot(p1._axisZ, p1._origin.AsVector), h2 = Vector3D.Dot(p2._axisZ, p2._origin.AsVector);
-            // The point on both planes nearest the origin: ((h1 n2 - h2 n1) x (n1 x n2)) / |n1 x n2|^2.
-            var a = Vector3D.Cross(p2._axisZ * h1 - p1._axisZ * h2, dir) / d2;
-            var p = a.AsPoint;
-            dir.Normalize();
-            line = new Segment3D(p, p + dir);
-            return true;
         }
 
         public static bool operator ==(Plane a, Plane b)

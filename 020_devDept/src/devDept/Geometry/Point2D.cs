@@ -17,10 +17,6 @@ namespace devDept.Geometry
         public Point2D(double x, double y) { X = x; Y = y; }
 
         public static Point2D Origin => new Point2D(0, 0);
-        public static Point2D MinValue => new Point2D(double.MinValue, double.MinValue);
-        public static Point2D MaxValue => new Point2D(double.MaxValue, double.MaxValue);
-
-        public Vector2D AsVector => new Vector2D(X, Y);
 
         public virtual object Clone() => new Point2D(X, Y);
         public virtual double[] ToArray() => new[] { X, Y };
@@ -44,11 +40,6 @@ namespace devDept.Geometry
         }
 
         public static Point2D operator +(Point2D p, Point2D q) => new Point2D(p.X + q.X, p.Y + q.Y);
-        public static Point2D operator +(Point2D p, Vector2D v) => new Point2D(p.X + v.X, p.Y + v.Y);
-        public static Vector2D operator -(Point2D p, Point2D q) => new Vector2D(p.X - q.X, p.Y - q.Y);
-        public static Point2D operator -(Point2D p, Vector2D v) => new Point2D(p.X - v.X, p.Y - v.Y);
-        public static Point2D operator *(Point2D p, double d) => new Point2D(p.X * d, p.Y * d);
-        public static Point2D operator *(double d, Point2D p) => new Point2D(p.X * d, p.Y * d);
         public static Point2D operator /(Point2D p, double d) => new Point2D(p.X / d, p.Y / d);
 
         public static bool operator ==(Point2D p, Point2D q)

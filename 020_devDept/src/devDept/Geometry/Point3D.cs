@@ -14,13 +14,9 @@ namespace devDept.Geometry
         public Point3D() { }
         public Point3D(double x, double y) : base(x, y) { }
         public Point3D(double x, double y, double z) : base(x, y) { Z = z; }
-        public Point3D(double[] xyz) { X = xyz[0]; Y = xyz[1]; if (xyz.Length > 2) Z = xyz[2]; }
-        public Point3D(Point3D other) { X = other.X; Y = other.Y; Z = other.Z; }
 
         /// <summary>A new point at 0,0,0.</summary>
         public static new Point3D Origin => new Point3D(0, 0, 0);
-        public static new Point3D MinValue => new Point3D(double.MinValue, double.MinValue, double.MinValue);
-        public static new Point3D MaxValue => new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
 
         /// <summary>The vector from the origin to this point.</summary>
         public new Vector3D AsVector => new Vector3D(X, Y, Z);
@@ -80,9 +76,6 @@ namespace devDept.Geometry
         public static Point3D operator +(Point3D p, Vector3D v) => new Point3D(p.X + v.X, p.Y + v.Y, p.Z + v.Z);
         public static Vector3D operator -(Point3D p, Point3D q) => new Vector3D(p.X - q.X, p.Y - q.Y, p.Z - q.Z);
         public static Point3D operator -(Point3D p, Vector3D v) => new Point3D(p.X - v.X, p.Y - v.Y, p.Z - v.Z);
-        public static Point3D operator -(Point3D p) => new Point3D(-p.X, -p.Y, -p.Z);
-        public static Point3D operator *(Point3D p, double d) => new Point3D(p.X * d, p.Y * d, p.Z * d);
-        public static Point3D operator *(double d, Point3D p) => new Point3D(p.X * d, p.Y * d, p.Z * d);
         public static Point3D operator /(Point3D p, double d) => new Point3D(p.X / d, p.Y / d, p.Z / d);
 
         public static bool operator ==(Point3D p, Point3D q)

@@ -9,8 +9,6 @@ namespace devDept.Geometry
     {
         public PointRGB() { }
 
-        public PointRGB(double x, double y, double z) : base(x, y, z) { }
-
         public PointRGB(double x, double y, double z, Color color) : base(x, y, z)
         {
             Color = color;

@@ -106,7 +106,6 @@ namespace devDept.Geometry
 
         public static PolyRegion2D[] Union(PolyRegion2D a, PolyRegion2D b) => FromGeometry(a.ToGeometry().Union(b.ToGeometry()));
         public static PolyRegion2D[] Difference(PolyRegion2D a, PolyRegion2D b) => FromGeometry(a.ToGeometry().Difference(b.ToGeometry()));
-        public static PolyRegion2D[] Intersection(PolyRegion2D a, PolyRegion2D b) => FromGeometry(a.ToGeometry().Intersection(b.ToGeometry()));
         #endregion
     }
 }

@@ -49,8 +49,6 @@ namespace devDept.Geometry
             return a / 2;
         }
 
-        public bool IsOrientedClockwise() => SignedArea() < 0;
-
         public void Reverse() => Points.Reverse();
 
         public object Clone() => new Polygon2D(Points.Select(p => (Point2D)p.Clone()));

@@ -12,13 +12,6 @@ namespace devDept.Geometry
 
         public QuadraticTriangle() { }
 
-        public QuadraticTriangle(int v1, int v2, int v3, int v4, int v5, int v6) : base(v1, v2, v3)
-        {
-            V4 = v4;
-            V5 = v5;
-            V6 = v6;
-        }
-
         public override bool Equals(IndexTriangle other)
             => base.Equals(other) && other is QuadraticTriangle q && V4 == q.V4 && V5 == q.V5 && V6 == q.V6;
 

@@ -14,13 +14,6 @@ namespace devDept.Geometry
 
         public RichTriangle(int v1, int v2, int v3) : base(v1, v2, v3) { }
 
-        public RichTriangle(int v1, int v2, int v3, int t1, int t2, int t3) : base(v1, v2, v3)
-        {
-            T1 = t1;
-            T2 = t2;
-            T3 = t3;
-        }
-
         public override bool Equals(IndexTriangle other)
             => base.Equals(other) && other is RichTriangle r && T1 == r.T1 && T2 == r.T2 && T3 == r.T3;
 

@@ -13,8 +13,6 @@ namespace devDept.Geometry
         public Segment3D(Point3D p0, Point3D p1) { P0 = p0; P1 = p1; }
 
         public double Length => P0.DistanceTo(P1);
-        public Point3D MidPoint => Point3D.MidPoint(P0, P1);
-        public Vector3D Direction { get { var v = new Vector3D(P0, P1); v.Normalize(); return v; } }
 
         /// <summary>The point at t in [0, 1] from P0 to P1.</summary>
         public Point3D PointAt(double t) => new Point3D(P0.X + t * (P1.X - P0.X), P0.Y + t * (P1.Y - P0.Y), P0.Z + t * (P1.Z - P0.Z));
@@ -26,9 +24,6 @@ namespace devDept.Geometry
             double l2 = d.LengthSquared;
             return l2 == 0 ? 0 : Vector3D.Dot(new Vector3D(P0, p), d) / l2;
         }
-
-        /// <summary>The closest point of the segment to <paramref name="p"/>.</summary>
-        public Point3D ClosestPointTo(Point3D p) => PointAt(Math.Max(0, Math.Min(1, Project(p))));
 
         /// <summary>
         /// The closest points between the two infinite lines through the segments, as parameters on each.

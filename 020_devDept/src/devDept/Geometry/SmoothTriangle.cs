@@ -12,9 +12,6 @@ namespace devDept.Geometry
 
         public SmoothTriangle() { }
 
-        /// <summary>The normals are indexed like the vertices.</summary>
-        public SmoothTriangle(int v1, int v2, int v3) : this(v1, v2, v3, v1, v2, v3) { }
-
         public SmoothTriangle(int v1, int v2, int v3, int n1, int n2, int n3) : base(v1, v2, v3)
         {
             N1 = n1;

@@ -33,12 +33,6 @@ namespace devDept.Geometry
             SetFrame(origin, axisX, axisY, axisZ);
         }
 
-        /// <summary>Uniform scaling by <paramref name="factor"/> about the origin.</summary>
-        public Transformation(double factor)
-        {
-            _matrix[0, 0] = _matrix[1, 1] = _matrix[2, 2] = factor;
-        }
-
         protected Transformation(SerializationInfo info, StreamingContext context)
         {
             var values = (double[])info.GetValue("Matrix", typeof(double[]));
@@ -92,17 +86,6 @@ namespace devDept.Geometry
             var m = new double[4, 4];
             m[0, 0] = m[1, 1] = m[2, 2] = m[3, 3] = 1;
             return m;
-        }
-
-        /// <summary>Sets this transformation to the identity.</summary>
-        public void Identity() { _matrix = IdentityMatrix(); }
-
-        public bool IsIdentity()
-        {
-            for (int i = 0; i < 4; i++)
-                for (int j = 0; j < 4; j++)
-                    if (Math.Abs(_matrix[i, j] - (i == j ? 1 : 0)) > 1e-12) return false;
-            return true;
         }
 
         /// <summary>Sets this transformation to a translation.</summary>
@@ -193,10 +176,6 @@ namespace devDept.Geometry
             _matrix = inv;
         }
 
-        public double ScaleFactorX => Math.Sqrt(_matrix[0, 0] * _matrix[0, 0] + _matrix[1, 0] * _matrix[1, 0] + _matrix[2, 0] * _matrix[2, 0]);
-        public double ScaleFactorY => Math.Sqrt(_matrix[0, 1] * _matrix[0, 1] + _matrix[1, 1] * _matrix[1, 1] + _matrix[2, 1] * _matrix[2, 1]);
-        public double ScaleFactorZ => Math.Sqrt(_matrix[0, 2] * _matrix[0, 2] + _matrix[1, 2] * _matrix[1, 2] + _matrix[2, 2] * _matrix[2, 2]);
-
         public static Transformation CreateIdentity() => new Transformation();
 
         public static Transformation CreateTranslation(double dx, double dy, double dz = 0)
@@ -207,38 +186,6 @@ namespace devDept.Geometry
         }
 
         public static Transformation CreateTranslation(Vector3D v) => CreateTranslation(v.X, v.Y, v.Z);
-
-        public static Transformation CreateRotation(double angle, Vector3D axis, Point3D center)
-        {
-            var t = new Transformation();
-            t.Rotation(angle, axis, center);
-            return t;
-        }
-
-        public static Transformation CreateRotation(double angle, Vector3D axis) => CreateRotation(angle, axis, Point3D.Origin);
-
-        /// <summary>The rigid motion that maps plane <paramref name="from"/> onto plane <paramref name="to"/>.</summary>
-        public static Transformation CreateAlignment(Plane from, Plane to)
-        {
-            var t = new Transformation();
-            t.Rotation(from, to);
-            return t;
-        }
-
-        /// <summary>The reflection across a plane.</summary>
-        public static Transformation CreateReflection(Plane mirror)
-        {
-            var n = new Vector3D(mirror.AxisZ);
-            n.Normalize();
-            var t = new Transformation();
-            double d = Vector3D.Dot(n, mirror.Origin.AsVector);
-            for (int i = 0; i < 3; i++)
-            {
-                for (int j = 0; j < 3; j++) t._matrix[i, j] = (i == j ? 1 : 0) - 2 * n[i] * n[j];
-                t._matrix[i, 3] = 2 * d * n[i];
-            }
-            return t;
-        }
 
         public static Transformation operator *(Transformation a, Transformation b)
         {

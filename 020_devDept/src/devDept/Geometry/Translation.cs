@@ -7,7 +7,6 @@ namespace devDept.Geometry
     public class Translation : Transformation
     {
         public Translation(double dx, double dy, double dz) { Translation(dx, dy, dz); }
-        public Translation(double dx, double dy) { Translation(dx, dy, 0); }
         public Translation(Vector3D vector) { Translation(vector); }
     }
 }

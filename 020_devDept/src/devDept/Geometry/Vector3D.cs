@@ -12,7 +12,6 @@ namespace devDept.Geometry
         public Vector3D() { }
         public Vector3D(double x, double y) : base(x, y) { }
         public Vector3D(double x, double y, double z) : base(x, y, z) { }
-        public Vector3D(double[] xyz) : base(xyz) { }
         public Vector3D(Vector3D other) { X = other.X; Y = other.Y; Z = other.Z; }
         /// <summary>The vector from <paramref name="from"/> to <paramref name="to"/>.</summary>
         public Vector3D(Point3D from, Point3D to) { X = to.X - from.X; Y = to.Y - from.Y; Z = to.Z - from.Z; }
@@ -27,9 +26,6 @@ namespace devDept.Geometry
         public static Vector3D AxisX => new Vector3D(1, 0, 0);
         public static Vector3D AxisY => new Vector3D(0, 1, 0);
         public static Vector3D AxisZ => new Vector3D(0, 0, 1);
-        public static Vector3D AxisMinusX => new Vector3D(-1, 0, 0);
-        public static Vector3D AxisMinusY => new Vector3D(0, -1, 0);
-        public static Vector3D AxisMinusZ => new Vector3D(0, 0, -1);
         public static Vector3D Zero => new Vector3D(0, 0, 0);
 
         /// <summary>The length; setting it rescales the vector (a negative length also reverses it).</summary>
@@ -45,8 +41,6 @@ namespace devDept.Geometry
             }
         }
         public double LengthSquared => X * X + Y * Y + Z * Z;
-        public bool IsZero => Math.Abs(X) < 1e-12 && Math.Abs(Y) < 1e-12 && Math.Abs(Z) < 1e-12;
-        public bool IsUnit => Math.Abs(Length - 1) < 1e-9;
 
         /// <summary>The angle of the vector's projection on XY, counter-clockwise from X, in (-π, π] (negative below the X axis).</summary>
         public double Angle => Math.Atan2(Y, X);
@@ -70,14 +64,6 @@ namespace devDept.Geometry
         }
 
         public void Negate() { X = -X; Y = -Y; Z = -Z; }
-
-        /// <summary>Sets this vector to a unit vector perpendicular to <paramref name="v"/>.</summary>
-        public void PerpendicularTo(Vector3D v)
-        {
-            Vector3D r = Math.Abs(v.X) < 0.9 * v.Length ? Cross(AxisX, v) : Cross(AxisY, v);
-            r.Normalize();
-            X = r.X; Y = r.Y; Z = r.Z;
-        }
 
         /// <summary>Applies the linear part of the transformation (no translation).</summary>
         public override void TransformBy(Transformation transformation)
@@ -104,14 +90,8 @@ namespace devDept.Geometry
             return Math.Acos(Math.Max(-1, Math.Min(1, c)));
         }
 
-        public static bool AreCoincident(Vector3D a, Vector3D b, double tol = 1e-10)
-            => Math.Abs(a.X - b.X) <= tol && Math.Abs(a.Y - b.Y) <= tol && Math.Abs(a.Z - b.Z) <= tol;
         public static bool AreParallel(Vector3D a, Vector3D b, double tol = 1e-10)
             => Cross(Unit(a), Unit(b)).Length <= tol;
-        public static bool AreOpposite(Vector3D a, Vector3D b, double tol = 1e-10)
-            => AreParallel(a, b, tol) && Dot(a, b) < 0;
-        public static bool AreOrthogonal(Vector3D a, Vector3D b, double tol = 1e-10)
-            => Math.Abs(Dot(Unit(a), Unit(b))) <= tol;
 
         private static Vector3D Unit(Vector3D v)
         {
@@ -121,7 +101,6 @@ namespace devDept.Geometry
         }
 
         public static Vector3D operator +(Vector3D a, Vector3D b) => new Vector3D(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
-        public static Vector3D operator -(Vector3D a, Vector3D b) => new Vector3D(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
         public static Vector3D operator -(Vector3D a) => new Vector3D(-a.X, -a.Y, -a.Z);
         public static Vector3D operator *(Vector3D a, double d) => new Vector3D(a.X * d, a.Y * d, a.Z * d);
         public static Vector3D operator *(double d, Vector3D a) => new Vector3D(a.X * d, a.Y * d, a.Z * d);

@@ -22,6 +22,5 @@ namespace devDept.Graphics
         public virtual void DrawLine(float x1, float y1, float z1, float x2, float y2, float z2)
             => DrawnLines.AddRange(new[] { new Point3D(x1, y1, z1), new Point3D(x2, y2, z2) });
         public virtual void DrawLine(Point3D p1, Point3D p2) => DrawnLines.AddRange(new[] { p1, p2 });
-        public void Clear() => DrawnLines.Clear();
     }
 }

@@ -84,25 +84,12 @@ namespace devDept.Eyeshot.Entities
         public override Interval Domain => new Interval(_start, _end);
         public override bool IsClosed => false;
 
-        /// <summary>The angle the arc spans, in radians.</summary>
-        public double AngleInRadians => _end - _start;
-
-        public Point3D MidPoint => PointAt((_start + _end) / 2);
-
         public override void Reverse()
         {
             // The flipped plane sees the angles mirrored: a becomes -a.
             double s = _start, e = _end;
             _start = -e; _end = -s;
             base.Reverse();
-        }
-
-        public override bool SubCurve(double t0, double t1, out ICurve subCurve)
-        {
-            subCurve = null;
-            if (Math.Abs(t1 - t0) < 1e-12) return false;
-            subCurve = new Arc(Plane, Center, Radius, Math.Min(t0, t1), Math.Max(t0, t1));
-            return true;
         }
 
         public override object Clone() => new Arc(this);

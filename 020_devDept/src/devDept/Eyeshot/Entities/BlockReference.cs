@@ -22,8 +22,6 @@ namespace devDept.Eyeshot.Entities
             BlockName = blockName;
         }
 
-        public BlockReference(string blockName) : this(new Identity(), blockName) { }
-
         /// <summary>The block at the insertion point, not rotated.</summary>
         public BlockReference(Point3D insertionPoint, string blockName) : this(insertionPoint, blockName, 0) { }
 
@@ -83,9 +81,6 @@ namespace devDept.Eyeshot.Entities
             }
             return result.ToArray();
         }
-
-        /// <summary>Same as <see cref="Explode(BlockKeyedCollection)"/>.</summary>
-        public Entity[] GetEntities(BlockKeyedCollection blocks) => Explode(blocks);
 
         /// <summary>Sets <see cref="Entity.Vertices"/> to the corners of the box of the placed block, so the reference has a box.</summary>
         public void UpdateBoundingBox(BlockKeyedCollection blocks)

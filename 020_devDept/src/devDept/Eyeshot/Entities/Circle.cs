@@ -18,8 +18,6 @@ namespace devDept.Eyeshot.Entities
         /// <summary>A circle on the XY plane (moved to the center).</summary>
         public Circle(Point3D center, double radius) : this(Plane.XY, center, radius) { }
 
-        public Circle(double x, double y, double z, double radius) : this(new Point3D(x, y, z), radius) { }
-
         /// <summary>A circle on a plane parallel to <paramref name="plane"/> through <paramref name="center"/>.</summary>
         public Circle(Plane plane, Point3D center, double radius) : base(PlaneAt(plane, center))
         {
@@ -29,9 +27,6 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A circle on the plane, its center given in the plane's coordinates.</summary>
         public Circle(Plane plane, Point2D center, double radius) : this(plane, plane.PointAt(center), radius) { }
-
-        /// <summary>A circle on the plane, centered at the plane's origin.</summary>
-        public Circle(Plane plane, double radius) : this(plane, plane.Origin, radius) { }
 
         protected Circle(Circle another) : base(another)
         {
@@ -59,23 +54,12 @@ namespace devDept.Eyeshot.Entities
             set { _radius = value; Tessellate(_chordalErr); }
         }
 
-        public double Diameter => 2 * _radius;
-
         public virtual Interval Domain => new Interval(0, 2 * Math.PI);
         public virtual bool IsClosed => true;
         public Point3D StartPoint => PointAt(Domain.Low);
         public Point3D EndPoint => PointAt(Domain.High);
-        public Vector3D StartTangent => TangentAt(Domain.Low);
-        public Vector3D EndTangent => TangentAt(Domain.High);
 
         public Point3D PointAt(double t) => Plane.PointAt(_radius * Math.Cos(t), _radius * Math.Sin(t));
-
-        public Vector3D TangentAt(double t)
-        {
-            var v = Plane.AxisX * -Math.Sin(t) + Plane.AxisY * Math.Cos(t);
-            v.Normalize();
-            return v;
-        }
 
         public double Length() => _radius * Domain.Length;
 
@@ -90,18 +74,7 @@ namespace devDept.Eyeshot.Entities
             Tessellate(_chordalErr);
         }
 
-        public virtual bool SubCurve(double t0, double t1, out ICurve subCurve)
-        {
-            subCurve = null;
-            if (Math.Abs(t1 - t0) < 1e-12) return false;
-            subCurve = new Arc(Plane, Center, _radius, Math.Min(t0, t1), Math.Max(t0, t1));
-            return true;
-        }
-
         public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
-        public ICurve[] GetIndividualCurves() => new ICurve[] { this };
-
-        public Point3D[] GetPointsByLength(double length) => CurveGeometry.PointsByLength(GetPointsByChordalError(_radius * 1e-4), length);
 
         public Point3D[] GetPointsByChordalError(double chordalError)
         {

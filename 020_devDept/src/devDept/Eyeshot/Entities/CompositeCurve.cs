@@ -33,8 +33,6 @@ namespace devDept.Eyeshot.Entities
 
         public Point3D StartPoint => CurveList.Count > 0 ? CurveList[0].StartPoint : null;
         public Point3D EndPoint => CurveList.Count > 0 ? CurveList[CurveList.Count - 1].EndPoint : null;
-        public Vector3D StartTangent => CurveList[0].StartTangent;
-        public Vector3D EndTangent => CurveList[CurveList.Count - 1].EndTangent;
         public Interval Domain => new Interval(0, CurveList.Sum(c => c.Domain.Length));
         public bool IsClosed => CurveList.Count > 0 && Point3D.AreEqual(StartPoint, EndPoint, 1e-9);
 
@@ -59,7 +57,6 @@ namespace devDept.Eyeshot.Entities
         }
 
         public Point3D PointAt(double t) => Locate(t, out double local).PointAt(local);
-        public Vector3D TangentAt(double t) => Locate(t, out double local).TangentAt(local);
 
         public bool ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
 
@@ -70,33 +67,7 @@ namespace devDept.Eyeshot.Entities
             Regen(0);
         }
 
-        public bool SubCurve(double t0, double t1, out ICurve subCurve)
-        {
-            subCurve = null;
-            if (Math.Abs(t1 - t0) < 1e-12) return false;
-            double lo = Math.Min(t0, t1), hi = Math.Max(t0, t1), offset = 0;
-            var parts = new List<ICurve>();
-            foreach (var c in CurveList)
-            {
-                var d = c.Domain;
-                double a = Math.Max(lo, offset), b = Math.Min(hi, offset + d.Length);
-                if (b - a > 1e-12 && c.SubCurve(d.Low + a - offset, d.Low + b - offset, out ICurve part)) parts.Add(part);
-                offset += d.Length;
-            }
-            if (parts.Count == 0) return false;
-            var sub = new CompositeCurve(parts);
-            if (t1 < t0) sub.Reverse();
-            subCurve = sub;
-            return true;
-        }
-
         public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
-        public ICurve[] GetIndividualCurves() => CurveList.SelectMany(c => c.GetIndividualCurves()).ToArray();
-
-        /// <summary>The sub-curves as separate entities.</summary>
-        public ICurve[] Explode() => CurveList.Select(c => (ICurve)((Entity)c).Clone()).ToArray();
-
-        public Point3D[] GetPointsByLength(double length) => CurveGeometry.PointsByLength(GetPointsByChordalError(0), length);
 
         public Point3D[] GetPointsByChordalError(double chordalError)
         {
@@ -128,10 +99,6 @@ namespace devDept.Eyeshot.Entities
             }
             Regen(0);
         }
-
-        public Point3D[] IntersectWith(ICurve other) => CurveGeometry.Intersect(this, other, 0, false);
-        public Point3D[] IntersectWith(ICurve other, double tolerance) => CurveGeometry.Intersect(this, other, tolerance, false);
-        public Point3D[] IntersectWith(ICurve other, double tolerance, bool ignoreZ) => CurveGeometry.Intersect(this, other, tolerance, ignoreZ);
 
         public override object Clone() => new CompositeCurve(this);
     }

@@ -215,31 +215,6 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        /// <summary>Points along a tessellated curve every <paramref name="length"/>, the first and last included.</summary>
-        internal static Point3D[] PointsByLength(Point3D[] polyline, double length)
-        {
-            var result = new List<Point3D>();
-            if (polyline.Length == 0) return result.ToArray();
-            result.Add((Point3D)polyline[0].Clone());
-            if (length <= 0) { result.Add((Point3D)polyline[polyline.Length - 1].Clone()); return result.ToArray(); }
-            double carried = 0;
-            for (int i = 0; i + 1 < polyline.Length; i++)
-            {
-                var a = polyline[i]; var b = polyline[i + 1];
-                double seg = a.DistanceTo(b), pos = length - carried;
-                while (pos < seg - 1e-12)
-                {
-                    double t = pos / seg;
-                    result.Add(new Point3D(a.X + t * (b.X - a.X), a.Y + t * (b.Y - a.Y), a.Z + t * (b.Z - a.Z)));
-                    pos += length;
-                }
-                carried = seg - (pos - length);
-            }
-            var last = polyline[polyline.Length - 1];
-            if (result[result.Count - 1].DistanceTo(last) > 1e-9) result.Add((Point3D)last.Clone());
-            return result.ToArray();
-        }
-
         internal static LinearPath ToLinearPath(ICurve curve, double chordalError)
         {
             var path = new LinearPath(curve.GetPointsByChordalError(chordalError));

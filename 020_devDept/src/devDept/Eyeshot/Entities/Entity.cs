@@ -192,48 +192,16 @@ namespace devDept.Eyeshot.Entities
         public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
         public void Scale(Point3D center, double sx, double sy, double sz) => TransformBy(new Scaling(center, sx, sy, sz));
 
-        /// <summary>Whether the entity, or for an entity with parts any of its parts, is selected.</summary>
-        protected internal virtual bool SelectedInternal() => Selected;
-
-        /// <summary>The number of parts that can be selected one by one (none for a plain entity).</summary>
-        internal virtual int GetSubItemCount() => 0;
-
         /// <summary>True when the entity has a usable geometry.</summary>
         public virtual bool IsValid() => true;
 
         public abstract object Clone();
         #endregion
 
-        #region Drawing (the viewport stand-in draws nothing; these are the points it calls)
-        protected virtual void InitGraphicsData(RenderContextBase renderContext) { }
+        #region Drawing (the viewport stand-in draws nothing; these are the points that the program's entities override)
         protected virtual void DrawEntity(RenderContextBase context, object myParams) { }
-        public virtual void Compile(CompileParams data) { RegenMode = regenType.NotNeeded; }
-        protected internal virtual void Draw(DrawParams data) { }
         protected internal virtual void DrawEdges(DrawParams data) { }
-        protected internal virtual void DrawFlat(DrawParams data) { }
-        protected internal virtual void DrawWireframe(DrawParams data) { }
-        protected internal virtual void DrawSelected(DrawParams data) { }
-        protected internal virtual void DrawHiddenLines(DrawParams data) { }
-        protected internal virtual void DrawIsocurves(DrawParams data) { }
-        protected internal virtual void DrawNormals(DrawParams data) { }
-        protected internal virtual void SetShader(DrawParams data) { }
-        protected internal virtual void SetLineWeightForEdges(DrawParams data) { }
-        protected internal virtual void Render(RenderParams data) { }
-        protected internal virtual void DrawForShadow(RenderParams data) { }
-        protected internal virtual void DrawHiddenLinesMaterial(RenderParams data) { }
         #endregion
-
-        /// <summary>A text description of the entity.</summary>
-        public virtual string Dump(linearUnitsType linearUnits = linearUnitsType.Unitless, massUnitsType massUnits = massUnitsType.Unitless,
-            LayerKeyedCollection layers = null, MaterialKeyedCollection materials = null, BlockKeyedCollection blocks = null)
-        {
-            var sb = new System.Text.StringBuilder();
-            sb.AppendLine($"Type: {GetType().Name}");
-            sb.AppendLine($"Layer: {LayerName}");
-            sb.AppendLine($"Color: {Color} ({ColorMethod})");
-            if (BoxMin != null) sb.AppendLine($"Bounding box: {BoxMin} - {BoxMax}");
-            return sb.ToString();
-        }
 
         public virtual void Dispose() { }
 

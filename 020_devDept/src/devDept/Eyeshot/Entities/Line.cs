@@ -16,7 +16,6 @@ namespace devDept.Eyeshot.Entities
         public Line(double x1, double y1, double z1, double x2, double y2, double z2) : this(new Point3D(x1, y1, z1), new Point3D(x2, y2, z2)) { }
         /// <summary>A segment between two points given in a plane's coordinates.</summary>
         public Line(Plane plane, Point2D start, Point2D end) : this(plane.PointAt(start), plane.PointAt(end)) { }
-        public Line(Plane plane, double x1, double y1, double x2, double y2) : this(plane.PointAt(x1, y1), plane.PointAt(x2, y2)) { }
 
         protected Line(Line another) : base(another)
         {
@@ -30,8 +29,6 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The unit vector from start to end.</summary>
         public Vector3D Direction { get { var v = new Vector3D(StartPoint, EndPoint); v.Normalize(); return v; } }
 
-        public Vector3D StartTangent => Direction;
-        public Vector3D EndTangent => Direction;
         public Interval Domain => new Interval(0, Length());
         public bool IsClosed => false;
 
@@ -43,8 +40,6 @@ namespace devDept.Eyeshot.Entities
             return new Point3D(StartPoint.X + t * d.X, StartPoint.Y + t * d.Y, StartPoint.Z + t * d.Z);
         }
 
-        public Vector3D TangentAt(double t) => Direction;
-
         public bool ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
 
         public void Reverse()
@@ -53,17 +48,7 @@ namespace devDept.Eyeshot.Entities
             RegenMode = regenType.RegenAndCompile;
         }
 
-        public bool SubCurve(double t0, double t1, out ICurve subCurve)
-        {
-            subCurve = null;
-            if (Math.Abs(t1 - t0) < 1e-12) return false;
-            subCurve = new Line(PointAt(t0), PointAt(t1));
-            return true;
-        }
-
         public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
-        public ICurve[] GetIndividualCurves() => new ICurve[] { this };
-        public Point3D[] GetPointsByLength(double length) => CurveGeometry.PointsByLength(_vertices, length);
         public Point3D[] GetPointsByChordalError(double chordalError) => new[] { (Point3D)StartPoint.Clone(), (Point3D)EndPoint.Clone() };
 
         /// <summary>The points where this line meets another curve, ordered from the start.</summary>

@@ -42,8 +42,6 @@ namespace devDept.Eyeshot.Entities
         public Point3D StartPoint => _vertices.Length > 0 ? _vertices[0] : null;
         public Point3D EndPoint => _vertices.Length > 0 ? _vertices[_vertices.Length - 1] : null;
 
-        public Vector3D StartTangent => TangentAt(Domain.Low);
-        public Vector3D EndTangent => TangentAt(Domain.High);
         public Interval Domain => new Interval(0, Math.Max(0, _vertices.Length - 1));
         public bool IsClosed => _vertices.Length > 2 && Point3D.AreEqual(_vertices[0], _vertices[_vertices.Length - 1], 1e-9);
 
@@ -60,15 +58,6 @@ namespace devDept.Eyeshot.Entities
             return new Point3D(a.X + f * (b.X - a.X), a.Y + f * (b.Y - a.Y), a.Z + f * (b.Z - a.Z));
         }
 
-        public Vector3D TangentAt(double t)
-        {
-            int n = _vertices.Length;
-            int i = Math.Max(0, Math.Min(n - 2, (int)Math.Floor(t)));
-            var v = new Vector3D(_vertices[i], _vertices[i + 1]);
-            v.Normalize();
-            return v;
-        }
-
         public bool ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
 
         public void Reverse()
@@ -77,29 +66,8 @@ namespace devDept.Eyeshot.Entities
             RegenMode = regenType.RegenAndCompile;
         }
 
-        public bool SubCurve(double t0, double t1, out ICurve subCurve)
-        {
-            subCurve = null;
-            if (Math.Abs(t1 - t0) < 1e-12) return false;
-            double lo = Math.Min(t0, t1), hi = Math.Max(t0, t1);
-            var pts = new List<Point3D> { PointAt(lo) };
-            for (int i = (int)Math.Floor(lo) + 1; i < hi; i++) pts.Add((Point3D)_vertices[i].Clone());
-            pts.Add(PointAt(hi));
-            var sub = new LinearPath(pts);
-            if (t1 < t0) sub.Reverse();
-            subCurve = sub;
-            return true;
-        }
-
         public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
-        public ICurve[] GetIndividualCurves()
-        {
-            var lines = new ICurve[Math.Max(0, _vertices.Length - 1)];
-            for (int i = 0; i < lines.Length; i++) lines[i] = new Line((Point3D)_vertices[i].Clone(), (Point3D)_vertices[i + 1].Clone());
-            return lines;
-        }
 
-        public Point3D[] GetPointsByLength(double length) => CurveGeometry.PointsByLength(_vertices, length);
         public Point3D[] GetPointsByChordalError(double chordalError) => _vertices.Select(p => (Point3D)p.Clone()).ToArray();
 
         /// <summary>

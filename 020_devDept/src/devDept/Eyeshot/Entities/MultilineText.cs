@@ -7,7 +7,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>
     /// A text of several lines, broken at its line ends and, with <see cref="Wrap"/>, at the words
-    /// that pass <see cref="RectangleWidth"/>. Its box is estimated as <see cref="Text"/>'s is.
+    /// that pass the rectangle width it was made with. Its box is estimated as <see cref="Text"/>'s is.
     /// </summary>
     [Serializable]
     public class MultilineText : Text
@@ -32,8 +32,6 @@ namespace devDept.Eyeshot.Entities
             UpdateBox();
         }
 
-        /// <summary>The width the lines wrap at (0: no wrapping).</summary>
-        public double RectangleWidth { get => _rectangleWidth; set { _rectangleWidth = value; UpdateBox(); } }
         /// <summary>The distance between the baselines of two lines.</summary>
         public double LineSpaceDistance { get => _lineSpaceDistance; set { _lineSpaceDistance = value; UpdateBox(); } }
         public bool Wrap { get => _wrap; set { _wrap = value; UpdateBox(); } }

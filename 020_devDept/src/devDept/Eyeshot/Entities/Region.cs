@@ -78,10 +78,6 @@ namespace devDept.Eyeshot.Entities
         public static Region CreateCircle(Plane plane, double x, double y, double radius)
             => new Region(new ICurve[] { new Circle(plane, new Point2D(x, y), radius) }, plane);
 
-        /// <summary>A rectangle on the XY plane with its first corner at (x, y).</summary>
-        public static Region CreateRectangle(double x, double y, double width, double height)
-            => new Region(new LinearPath(x, y, width, height));
-
         #region Tessellation and measures
         private void Tessellate()
         {

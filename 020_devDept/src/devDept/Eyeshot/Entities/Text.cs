@@ -28,9 +28,7 @@ namespace devDept.Eyeshot.Entities
         private alignmentType _alignment = alignmentType.BaselineLeft;
 
         public Text(double x, double y, string text, double height) : this(Plane.XY, new Point3D(x, y), text, height) { }
-        public Text(double x, double y, double z, string text, double height) : this(Plane.XY, new Point3D(x, y, z), text, height) { }
         public Text(Point3D insertionPoint, string text, double height) : this(Plane.XY, insertionPoint, text, height) { }
-        public Text(Plane plane, Point2D insertionPoint, string text, double height) : this(plane, plane.PointAt(insertionPoint), text, height) { }
 
         /// <summary>A text on a plane parallel to <paramref name="plane"/> through the insertion point.</summary>
         public Text(Plane plane, Point3D insertionPoint, string text, double height) : base(Circle.PlaneAt(plane, insertionPoint))
@@ -51,7 +49,6 @@ namespace devDept.Eyeshot.Entities
         public double Height { get => _height; set { _height = value; UpdateBox(); } }
         public alignmentType Alignment { get => _alignment; set { _alignment = value; UpdateBox(); } }
         public double WidthFactor { get; set; } = 1;
-        public string StyleName { get; set; }
 
         public Point3D InsertionPoint
         {

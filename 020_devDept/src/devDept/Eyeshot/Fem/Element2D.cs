@@ -25,8 +25,6 @@ namespace devDept.Eyeshot.Fem
             elEdges = another.elEdges;
         }
 
-        public Edge[] Edges => elEdges;
-
         /// <summary>Keeps the line pressure applied to an edge; the element types load their nodes themselves.</summary>
         public override void SetPressure(int edgeIndex, Vector3D pressure, Point3D[] nodes)
         {

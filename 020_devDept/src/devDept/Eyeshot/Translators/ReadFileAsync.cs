@@ -12,13 +12,11 @@ namespace devDept.Eyeshot.Translators
     /// </summary>
     public abstract class ReadFileAsync : WorkUnit, IDisposable
     {
-        private readonly string filePath;
         private Stream stream;
         private readonly bool ownsStream;
 
         protected ReadFileAsync(string filePath)
         {
-            this.filePath = filePath;
             stream = File.OpenRead(filePath);
             ownsStream = true;
         }
@@ -27,9 +25,6 @@ namespace devDept.Eyeshot.Translators
         {
             this.stream = stream;
         }
-
-        /// <summary>The path of the file read, null when reading from a stream.</summary>
-        public string FilePath => filePath;
 
         /// <summary>The stream read.</summary>
         protected Stream Stream => stream;

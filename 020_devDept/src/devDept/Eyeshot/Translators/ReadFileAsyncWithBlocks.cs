@@ -5,8 +5,6 @@ namespace devDept.Eyeshot.Translators
     /// <summary>Base of the file readers that also read block definitions.</summary>
     public abstract class ReadFileAsyncWithBlocks : ReadFileAsync
     {
-        protected ReadFileAsyncWithBlocks(string filePath) : base(filePath) { }
-
         protected ReadFileAsyncWithBlocks(Stream stream) : base(stream) { }
 
         /// <summary>The blocks read.</summary>

@@ -11,12 +11,6 @@ namespace devDept.Eyeshot.Translators
             Materials = document.Materials;
         }
 
-        public WriteParamsWithMaterials(IList<Entity> entities, LayerKeyedCollection layers, BlockKeyedCollection blocks, MaterialKeyedCollection materials, bool selectedOnly = false)
-            : base(entities, layers, blocks, selectedOnly)
-        {
-            Materials = materials;
-        }
-
         /// <summary>The materials.</summary>
         public MaterialKeyedCollection Materials { get; set; } = new MaterialKeyedCollection();
     }
