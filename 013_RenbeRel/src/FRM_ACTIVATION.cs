@@ -1013,12 +1013,7 @@ namespace RenbeRel
 			this.Cursor = Cursors.WaitCursor;
 			reg.ActivationAssembly();
 			this.Cursor = Cursors.Default;
-			short IsActive = 0;
-			bool AgII = false;
-			bool AgII1 = false;
-			reg.CheckUpdateUserCor("", ref IsActive, ref AgII, ref AgII1);
-			bool attivato = IsActive == 1;
-			SoftwareAttivato(ref attivato);
+			MostraStatoAttivazione();
 		}
 
 		private void BtnDeActive_Click(object eventSender, EventArgs eventArgs)
@@ -1027,12 +1022,7 @@ namespace RenbeRel
 			this.Cursor = Cursors.WaitCursor;
 			reg.DeActivate();
 			this.Cursor = Cursors.Default;
-			short IsActive = 0;
-			bool AgII = false;
-			bool AgII1 = false;
-			reg.CheckUpdateUserCor("", ref IsActive, ref AgII, ref AgII1);
-			bool attivato = IsActive == 1;
-			SoftwareAttivato(ref attivato);
+			MostraStatoAttivazione();
 		}
 
 		private void ChkProxy_CheckStateChanged(object eventSender, EventArgs eventArgs)
@@ -1049,6 +1039,17 @@ namespace RenbeRel
 				Height = 620;
 				WindowM = true;
 			}
+		}
+
+		// After the server's answer, the licence is checked again and the window shows what it finds.
+		private void MostraStatoAttivazione()
+		{
+			short IsActive = 0;
+			bool AgII = false;
+			bool AgII1 = false;
+			reg.CheckUpdateUserCor("", ref IsActive, ref AgII, ref AgII1);
+			bool attivato = IsActive == 1;
+			SoftwareAttivato(ref attivato);
 		}
 
 		// The proxy on screen is stored and used by the next request to the server.
