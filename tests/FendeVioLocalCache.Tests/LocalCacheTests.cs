@@ -117,7 +117,6 @@ namespace FendeVioLocalCache.Tests
             await cache.PutAsync("k", "c", [1], null, null, null);
             await using (var db = await _factory.CreateDbContextAsync())
                 await db.Database.ExecuteSqlAsync($"UPDATE CacheSchemaInfo SET Version = {0}");
-            SqliteConnection.ClearAllPools();
 
             LocalCacheInitializer.EnsureReady(_factory, _options);
 
