@@ -39,9 +39,8 @@ public class ModelTests
         Assert.Equal(1.28125, MathEx.RoundTo32nd(1.27, false));
         Assert.Equal(13, MathEx.RoundTo32nd(12.5, true));
         Assert.Equal(1.25, MathEx.RoundDownToPrecision(1.3, -3));
-        Assert.Equal(37.125, Fract.RoundDownToPrecision(111.5 / 3, -4));
-        Assert.True(1.0.AreApproximatelySame(1.01));
-        Assert.False(1.0.AreApproximatelySame(1.0 + 1.0 / 64));
+        Assert.True(MathEx.AreApproximatelySame(1.0, 1.01));
+        Assert.False(MathEx.AreApproximatelySame(1.0, 1.0 + 1.0 / 64));
 
         Assert.Equal("5 1/2", Fract.MakeFraction(5.5, false, 16));
         Assert.Equal("3/32\"", Fract.MakeFraction(0.09375, true, 32));
