@@ -2,13 +2,12 @@ using System;
 
 namespace FendeVio.Core.Infrastructure.Theming
 {
+    /// <summary>
+    /// The service under which the shell finds the ThemeManager; nothing in the repository calls
+    /// through it, so it names no members.
+    /// </summary>
     public interface IThemeManager
     {
-        ThemeMode Mode { get; }
-        EffectiveTheme EffectiveTheme { get; }
-        event EventHandler<ThemeChangedEventArgs> ThemeChanged;
-        void Initialize();
-        void SetMode(ThemeMode mode);
     }
 
     /// <summary>Tells whether the operating system is in dark mode, and when that changes.</summary>
