@@ -31,7 +31,7 @@ namespace FendeVio.Models
         public Dictionary<string, string> Data { get; set; } = new Dictionary<string, string>();
     }
 
-    /// <summary>Base of the models stored as documents; gives them a shallow copy.</summary>
+    /// <summary>Base of the models stored as documents.</summary>
     public abstract class MongoModel
     {
     }

@@ -12,8 +12,6 @@ namespace FendeVio.Models.Assemblies
         private static readonly HashSet<AssemblyType> ReceptorTypes = new HashSet<AssemblyType>
         {
             AssemblyType.HeadReceptor, AssemblyType.SillReceptor,
-           
-           
         };
 
         private static readonly HashSet<AssemblyType> DoorLeafTypes = new HashSet<AssemblyType>
@@ -63,14 +61,11 @@ namespace FendeVio.Models.Assemblies
             AssemblyType.VERT, AssemblyType.VERTB,
             AssemblyType.VERTT, AssemblyType.MullionWithOpening,
             AssemblyType.FramingSystemAssemblyRightEndPost, AssemblyType.FramingSystemAssemblyLeftEndPost,
-           
         };
 
         private static readonly HashSet<AssemblyType> HorizontalTypes = new HashSet<AssemblyType>
         {
             AssemblyType.Head, AssemblyType.Sill, AssemblyType.Horizontal, AssemblyType.TransomWithOpening,
-           
-           
             AssemblyType.SillWithOpening,
             AssemblyType.HorizontalMullion, AssemblyType.ArchedHead,
             AssemblyType.HeadGlazing, AssemblyType.TopOfTransom,
