@@ -157,7 +157,7 @@ namespace FendeVio.Core.Metadata
         [JsonIgnore] public bool IsPartOfPitch => IsRaked;
         [JsonIgnore] public double MinY => Y;
         [JsonIgnore] public bool IsHead => IsEffectiveHead;
-        /// <summary>A member on the interior side of the glass (set by the interior-glazed stages; the others leave it false).</summary>
+        /// <summary>A member on the interior side of the glass; no stage in this repository sets it, so it stays false.</summary>
         public bool IsInterior { get; set; }
         /// <summary>The header over a door is the sill of the transom above it.</summary>
         [JsonIgnore] public bool IsTransomSill => IsTransomHeader;
