@@ -83,7 +83,8 @@ namespace Dormeto.Translation
             TraduciVoci(menu.Items);
         }
 
-        private void TraduciControllo(Control controllo)
+        /// <summary>A control (a panel, say), then each control and tool-strip item inside it whose Tag holds an id.</summary>
+        public void TraduciControllo(Control controllo)
         {
             int id;
             if (IdDelTag(controllo.Tag, out id))

@@ -47,19 +47,7 @@ namespace GM3D.UserConrol_Input
         /// </summary>
         public void TraduzioneUserControl()
         {
-            TraduciControlli(this);
-        }
-
-        private static void TraduciControlli(Control controllo)
-        {
-            foreach (Control figlio in controllo.Controls)
-            {
-                if (int.TryParse(Convert.ToString(figlio.Tag), out int id))
-                {
-                    figlio.Text = Dormeto.Translation.ClassTranslate.Translate().Lr(id, figlio.Text);
-                }
-                TraduciControlli(figlio);
-            }
+            Dormeto.Translation.ClassTranslate.Translate().TraduciControllo(this);
         }
 
         internal void CompilaSondaggio(Sondaggio S)
