@@ -138,14 +138,6 @@ namespace devDept.Eyeshot.Control
 
     public class SelectionChangedEventArgs : EventArgs
     {
-        public SelectionChangedEventArgs(IList<Entity> added, IList<Entity> removed)
-        {
-            AddedItems = added;
-            RemovedItems = removed;
-        }
-
-        public IList<Entity> AddedItems { get; }
-        public IList<Entity> RemovedItems { get; }
     }
 
     /// <summary>
@@ -192,8 +184,6 @@ namespace devDept.Eyeshot.Control
         public bool Capping { get; set; }
         public Vector3D Normal { get; set; } = Vector3D.AxisZ;
         public double Distance { get; set; }
-        public bool Editing { get; private set; }
-        public Color EditColor { get; private set; }
 
         public Plane Plane
         {
@@ -204,13 +194,10 @@ namespace devDept.Eyeshot.Control
             }
         }
 
-        public void Edit(Color color)
-        {
-            EditColor = color;
-            Editing = true;
-        }
+        /// <summary>The interactive editing of the plane is the renderer's: nothing here.</summary>
+        public void Edit(Color color) { }
 
-        public void Cancel() => Editing = false;
+        public void Cancel() { }
     }
 
     public class ClippingPlane : ClippingPlaneBase { }

@@ -410,32 +410,25 @@ namespace devDept.Eyeshot.Control
         /// <summary>In the selection modes a click selects the entity under the mouse, a drag those in the box.</summary>
         private void Select(Point location)
         {
-            var added = new List<Entity>();
-            var removed = new List<Entity>();
             switch (ActionMode)
             {
                 case actionType.SelectByClick:
                 case actionType.SelectVisibleByPick:
                     int index = GetEntityUnderMouseCursor(location, true);
                     if (index < 0) return;
-                    Entity entity = Entities[index];
-                    entity.Selected = !entity.Selected;
-                    (entity.Selected ? added : removed).Add(entity);
+                    Entities[index].Selected = !Entities[index].Selected;
                     break;
                 case actionType.SelectByBox:
                     var box = RectangleF.FromLTRB(Math.Min(_dragStart.X, location.X), Math.Min(_dragStart.Y, location.Y),
                         Math.Max(_dragStart.X, location.X), Math.Max(_dragStart.Y, location.Y));
                     foreach (Entity e in Entities)
                         if (IsVisible(e) && !e.Selected && box.Contains(ScreenBox(e)))
-                        {
                             e.Selected = true;
-                            added.Add(e);
-                        }
                     break;
                 default:
                     return;
             }
-            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs(added, removed));
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
             Invalidate();
         }
 
