@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ClassLibrary_Stratigrafia3D;
 using devDept.Geometry;
@@ -17,39 +15,13 @@ namespace GM3D.Window.Tests
 {
     // The project jobs through the main window's own code, in trial mode (a fresh licence store):
     // boreholes from EDP files, the topographic surface as TXT, a new project, the side panels.
-    public class ProjectJobsTests : IDisposable
+    public class ProjectJobsTests : WindowTest
     {
-        private readonly string folder = Path.Combine(Path.GetTempPath(), "gm3d-jobs-" + Guid.NewGuid().ToString("N"));
-        private readonly Form_GM3D form;
-
-        public ProjectJobsTests()
-        {
-            Directory.CreateDirectory(folder);
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
-            var licence = new RenbeRel.Class_WPActivation { version = "1.0.0.0", keysoft = "GM3D-tests", KeyRegSoft_DTR = 30, pathExe = folder };
-            licence.Initialize("GM3D-tests", 0, "It", "", "");
-            ClassRegistrazione.LicenzaGPA_WP = licence;
-            form = new Form_GM3D();
-            CalcoliGM3D.SeparatoreDecimale = new Class_Utility().ControlloSeparatoreDecimale();
-            CalcoliGM3D.CancellaTutto();
-        }
-
-        public void Dispose()
+        public override void Dispose()
         {
             CalcoliGM3D.ImportSenzaDialogTopografia = false;
-            CalcoliGM3D.CancellaTutto();
-            foreach (Form left in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
-                left.Dispose();
-            form.Dispose();
-            Directory.Delete(folder, true);
+            base.Dispose();
         }
-
-        private static T Field<T>(object owner, string name) =>
-            (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-
-        // A click as the user makes it (the panels are not on screen, so PerformClick would not fire).
-        private static void Click(Button button) =>
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
 
         private static Sondaggio Borehole(string code, double x, params (double depth, string soil, Color colour)[] layers)
         {
