@@ -118,8 +118,6 @@ namespace devDept.Eyeshot.Entities
             Tessellate(_chordalErr);
         }
 
-        public Point3D[] IntersectWith(ICurve other) => CurveGeometry.Intersect(this, other, 0, false);
-        public Point3D[] IntersectWith(ICurve other, double tolerance) => CurveGeometry.Intersect(this, other, tolerance, false);
         public Point3D[] IntersectWith(ICurve other, double tolerance, bool ignoreZ) => CurveGeometry.Intersect(this, other, tolerance, ignoreZ);
 
         public override object Clone() => new Circle(this);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Runtime.Serialization;
 using devDept.Geometry;
 using devDept.Graphics;
 
@@ -13,7 +12,7 @@ namespace devDept.Eyeshot.Entities
     /// viewport stand-in calls; the base ones draw nothing.
     /// </summary>
     [Serializable]
-    public abstract partial class Entity : ICloneable, IDisposable
+    public abstract class Entity : ICloneable, IDisposable
     {
         /// <summary>The points of the entity (the tessellation of a curve, the vertices of a mesh).</summary>
         protected internal Point3D[] _vertices;
@@ -39,24 +38,6 @@ namespace devDept.Eyeshot.Entities
             RegenMode = regenType.RegenAndCompile;
         }
 
-        protected Entity(SerializationInfo info, StreamingContext context) : this(entityNatureType.Wire)
-        {
-            LayerName = info.GetString(nameof(LayerName));
-            Color = Color.FromArgb(info.GetInt32(nameof(Color)));
-            ColorMethod = (colorMethodType)info.GetByte(nameof(ColorMethod));
-            Visible = info.GetBoolean(nameof(Visible));
-            MaterialName = info.GetString(nameof(MaterialName));
-        }
-
-        public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
-        {
-            info.AddValue(nameof(LayerName), LayerName);
-            info.AddValue(nameof(Color), Color.ToArgb());
-            info.AddValue(nameof(ColorMethod), (byte)ColorMethod);
-            info.AddValue(nameof(Visible), Visible);
-            info.AddValue(nameof(MaterialName), MaterialName);
-        }
-
         #region Attributes
         /// <summary>The name of the layer the entity belongs to.</summary>
         public virtual string LayerName { get; set; } = "Default";
@@ -66,14 +47,14 @@ namespace devDept.Eyeshot.Entities
         public virtual string LineTypeName { get; set; }
         public virtual colorMethodType LineTypeMethod { get; set; } = colorMethodType.byLayer;
         public virtual float LineWeight { get; set; } = 1;
+        /// <summary>The scale of the entity's line-type pattern (1: as defined).</summary>
+        public double LineTypeScale { get; set; } = 1;
         public virtual colorMethodType LineWeightMethod { get; set; } = colorMethodType.byLayer;
         public virtual string MaterialName { get; set; }
         public virtual bool Visible { get; set; } = true;
         public virtual bool Selected { get; set; }
-        public virtual bool Selectable { get; set; } = true;
         /// <summary>Any object the program attaches to the entity.</summary>
         public object EntityData { get; set; }
-        public int GroupIndex { get; set; } = -1;
         /// <summary>Whether the entity needs to be regenerated or compiled before it is drawn.</summary>
         public regenType RegenMode { get; set; } = regenType.RegenAndCompile;
 
@@ -89,9 +70,7 @@ namespace devDept.Eyeshot.Entities
             LineWeightMethod = another.LineWeightMethod;
             MaterialName = another.MaterialName;
             Visible = another.Visible;
-            Selectable = another.Selectable;
             EntityData = another.EntityData;
-            GroupIndex = another.GroupIndex;
         }
         #endregion
 
@@ -188,9 +167,7 @@ namespace devDept.Eyeshot.Entities
         public void Rotate(double angleInRadians, Vector3D axis) => TransformBy(new Rotation(angleInRadians, axis));
         public void Rotate(double angleInRadians, Vector3D axis, Point3D center) => TransformBy(new Rotation(angleInRadians, axis, center));
         public void Scale(double factor) => TransformBy(new Scaling(factor));
-        public void Scale(Point3D center, double factor) => TransformBy(new Scaling(center, factor));
         public void Scale(double sx, double sy, double sz) => TransformBy(new Scaling(sx, sy, sz));
-        public void Scale(Point3D center, double sx, double sy, double sz) => TransformBy(new Scaling(center, sx, sy, sz));
 
         /// <summary>True when the entity has a usable geometry.</summary>
         public virtual bool IsValid() => true;

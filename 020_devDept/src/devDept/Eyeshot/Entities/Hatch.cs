@@ -11,8 +11,6 @@ namespace devDept.Eyeshot.Entities
     {
         public string PatternName { get; set; }
         public double PatternScale { get; set; } = 1;
-        /// <summary>The rotation of the pattern, in radians.</summary>
-        public double PatternRotation { get; set; }
 
         public Hatch(string patternName, ICurve contour, Plane plane) : this(patternName, new[] { contour }, plane) { }
 
@@ -23,7 +21,7 @@ namespace devDept.Eyeshot.Entities
 
         protected Hatch(Hatch another) : base(another)
         {
-            PatternName = another.PatternName; PatternScale = another.PatternScale; PatternRotation = another.PatternRotation;
+            PatternName = another.PatternName; PatternScale = another.PatternScale;
         }
 
         public override object Clone() => new Hatch(this);

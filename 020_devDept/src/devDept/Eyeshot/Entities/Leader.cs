@@ -10,7 +10,6 @@ namespace devDept.Eyeshot.Entities
     public class Leader : PlanarEntity
     {
         public double ArrowheadSize { get; set; } = 1;
-        public arrowheadType Arrowhead { get; set; } = arrowheadType.DefaultFilled;
 
         public Leader(Plane plane, IList<Point3D> points) : base(plane)
         {
@@ -20,7 +19,7 @@ namespace devDept.Eyeshot.Entities
         protected Leader(Leader another) : base(another)
         {
             _vertices = another._vertices.Select(p => (Point3D)p.Clone()).ToArray();
-            ArrowheadSize = another.ArrowheadSize; Arrowhead = another.Arrowhead;
+            ArrowheadSize = another.ArrowheadSize;
         }
 
         public override object Clone() => new Leader(this);

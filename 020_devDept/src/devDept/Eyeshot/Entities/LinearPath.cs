@@ -12,8 +12,6 @@ namespace devDept.Eyeshot.Entities
     [Serializable]
     public class LinearPath : Entity, ICurve
     {
-        public LinearPath() : base(entityNatureType.Wire) { }
-
         public LinearPath(params Point3D[] points) : base(entityNatureType.Wire)
         {
             _vertices = points ?? new Point3D[0];
@@ -76,14 +74,8 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         public bool IsOrientedClockwise(Plane plane) => CurveGeometry.SignedArea(_vertices.Select(plane.Project).ToList()) < 0;
 
-        public bool IsOrientedClockwise() => IsOrientedClockwise(Plane.XY);
-
         public Point3D[] IntersectWith(ICurve other) => CurveGeometry.Intersect(this, other, 0, false);
-        public Point3D[] IntersectWith(ICurve other, double tolerance) => CurveGeometry.Intersect(this, other, tolerance, false);
         public Point3D[] IntersectWith(ICurve other, double tolerance, bool ignoreZ) => CurveGeometry.Intersect(this, other, tolerance, ignoreZ);
-
-        /// <summary>The vertices are the path itself: nothing to tessellate.</summary>
-        public override void Regen(RegenParams data) => base.Regen(data);
 
         public override object Clone() => new LinearPath(this);
     }
