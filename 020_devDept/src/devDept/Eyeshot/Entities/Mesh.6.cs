@@ -548,9 +548,6 @@ namespace devDept.Eyeshot.Entities
         }
 
 
-        #region face selection
-        #endregion
-
 		/// <summary>
 		/// Compile the entity edges (which can also be mapped to another shading).
 		/// </summary>

@@ -264,15 +264,13 @@ namespace devDept.Eyeshot.Entities
                 {
                     if (e.Dad >= 0)
                         continue;
-                    if (oriented && TriangleTopologyNext(triangles[e.Mum], e.V2) == i)
+                    if (oriented && TriangleTopology.mod(triangles[e.Mum], e.V2) == i)
                         result.Add(new IndexLine(e.V2, i));
                     else
                         result.Add(new IndexLine(i, e.V2));
                 }
             return result.ToArray();
         }
-
-        private static int TriangleTopologyNext(IndexTriangle t, int v) => TriangleTopology.mod(t, v);
 
         /// <summary>
         /// Computes the edges drawn for the edge style: none, the free edges, or the free edges and
@@ -430,7 +428,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The plane of a polygon, its normal by Newell's rule, so that the polygon runs counterclockwise in it; null when the polygon has no area.</summary>
-        private static Plane PlaneOf(IList<Point3D> polygon)
+        internal static Plane PlaneOf(IList<Point3D> polygon)
         {
             var n = new Vector3D();
             for (int i = 0; i < polygon.Count; i++)

@@ -57,9 +57,9 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The box of all the lines, the insertion point placed by the alignment.</summary>
-        protected override void UpdateBoxCorners()
+        protected override void UpdateBox()
         {
-            if (_lineSpaceDistance == 0 && _rectangleWidth == 0 && !_wrap) { base.UpdateBoxCorners(); return; }
+            if (_lineSpaceDistance == 0 && _rectangleWidth == 0 && !_wrap) { base.UpdateBox(); return; }
             var lines = GetLines();
             double w = lines.Max(l => l.Length) * Height * CharacterWidthRatio * WidthFactor;
             if (_wrap && _rectangleWidth > 0) w = Math.Min(w, _rectangleWidth);

@@ -6,24 +6,12 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Region
     {
-        /// <summary>The contours tessellated within the chordal error: the outer one and the holes, last point not repeated.</summary>
-        private void MeshInputs(double chordalError, out IList<Point3D> outer, out IList<IList<Point3D>> holes)
-        {
-            IList<Point3D> Points(ICurve c)
-            {
-                var pts = c.GetPointsByChordalError(chordalError > 0 ? chordalError : _chordalErr).ToList();
-                if (pts.Count > 1 && Point3D.AreEqual(pts[0], pts[pts.Count - 1], 1e-9)) pts.RemoveAt(pts.Count - 1);
-                return pts;
-            }
-            outer = Points(ContourList[0]);
-            holes = ContourList.Skip(1).Select(Points).ToList();
-        }
-
         /// <summary>The region as a flat triangle mesh (holes left open), with the region's attributes.</summary>
         public Mesh ConvertToMesh(double chordalError, Mesh.natureType meshNature)
         {
-            MeshInputs(chordalError, out var outer, out var holes);
-            var mesh = Mesh.CreatePlanar(outer, holes, meshNature);
+            double err = chordalError > 0 ? chordalError : _chordalErr;
+            var holes = ContourList.Skip(1).Select(c => (IList<Point3D>)OpenContour(c, err)).ToList();
+            var mesh = Mesh.CreatePlanar(OpenContour(ContourList[0], err), holes, meshNature);
             mesh.CopyAttributes(this);
             return mesh;
         }

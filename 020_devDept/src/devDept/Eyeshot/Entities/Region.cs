@@ -56,19 +56,10 @@ namespace devDept.Eyeshot.Entities
         {
             if (contours == null || contours.Length == 0) return Plane.XY;
             var pts = contours[0].GetPointsByChordalError(DefaultChordalError);
-            // Newell's normal of the polygon.
-            double nx = 0, ny = 0, nz = 0;
-            for (int i = 0; i < pts.Length; i++)
-            {
-                var p = pts[i]; var q = pts[(i + 1) % pts.Length];
-                nx += (p.Y - q.Y) * (p.Z + q.Z);
-                ny += (p.Z - q.Z) * (p.X + q.X);
-                nz += (p.X - q.X) * (p.Y + q.Y);
-            }
-            var n = new Vector3D(nx, ny, nz);
-            if (!n.Normalize() || Math.Abs(Math.Abs(n.Z) - 1) < 1e-9)
+            var plane = Mesh.PlaneOf(pts);
+            if (plane == null || Math.Abs(Math.Abs(plane.AxisZ.Z) - 1) < 1e-9)
                 return new Plane(new Point3D(0, 0, pts.Length > 0 ? pts[0].Z : 0), Vector3D.AxisZ);
-            return new Plane(pts[0], n);
+            return plane;
         }
 
         /// <summary>A disc on the XY plane.</summary>
@@ -81,10 +72,15 @@ namespace devDept.Eyeshot.Entities
         #region Tessellation and measures
         private void Tessellate()
         {
-            if (ContourList.Count == 0) { _vertices = new Point3D[0]; return; }
-            var pts = ContourList[0].GetPointsByChordalError(_chordalErr);
-            if (pts.Length > 1 && Point3D.AreEqual(pts[0], pts[pts.Length - 1], 1e-9)) pts = pts.Take(pts.Length - 1).ToArray();
-            _vertices = pts;
+            _vertices = ContourList.Count == 0 ? new Point3D[0] : OpenContour(ContourList[0], _chordalErr).ToArray();
+        }
+
+        /// <summary>A contour tessellated within the chordal error, its last point not repeated.</summary>
+        private static List<Point3D> OpenContour(ICurve contour, double chordalError)
+        {
+            var pts = contour.GetPointsByChordalError(chordalError).ToList();
+            if (pts.Count > 1 && Point3D.AreEqual(pts[0], pts[pts.Count - 1], 1e-9)) pts.RemoveAt(pts.Count - 1);
+            return pts;
         }
 
         /// <summary>Tessellates the contours within the chordal error; <see cref="Entity.Vertices"/> becomes the outer boundary.</summary>
@@ -151,8 +147,6 @@ namespace devDept.Eyeshot.Entities
                 if (InPolygon(p, ContourPoints(ContourList[i], Plane))) return false;
             return true;
         }
-
-        public bool IsPointInside(Point2D point) => IsPointInside(Plane.PointAt(point));
 
         /// <summary>True when the point lies within <paramref name="tolerance"/> of a contour.</summary>
         public bool IsPointOnContour(Point3D point, double tolerance)
@@ -252,16 +246,6 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The union of two coplanar regions (one region, or several when they do not touch).</summary>
         public static Region[] Union(Region a, Region b) => Boolean(a, b, (x, y) => x.Union(y));
-
-        /// <summary>The union of several coplanar regions.</summary>
-        public static Region[] Union(IList<Region> regions)
-        {
-            if (regions.Count == 0) return new Region[0];
-            var plane = regions[0].Plane;
-            NtsGeometry g = regions[0].ToPolygon(plane);
-            for (int i = 1; i < regions.Count; i++) g = g.Union(regions[i].ToPolygon(plane));
-            return FromGeometry(g, plane, regions[0]);
-        }
 
         /// <summary>The part of <paramref name="a"/> outside <paramref name="b"/> (none, one or several regions).</summary>
         public static Region[] Difference(Region a, Region b) => Boolean(a, b, (x, y) => x.Difference(y));

@@ -59,11 +59,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The estimated width of the text.</summary>
         public double Width => (_text?.Length ?? 0) * _height * CharacterWidthRatio * WidthFactor;
 
-        /// <summary>Recomputes the box (the <see cref="Entity.Vertices"/>).</summary>
-        protected void UpdateBox() => UpdateBoxCorners();
-
-        /// <summary>Sets the box from the text's size.</summary>
-        protected virtual void UpdateBoxCorners() => SetBox(Width, _height);
+        /// <summary>Recomputes the box (the <see cref="Entity.Vertices"/>) from the text's size.</summary>
+        protected virtual void UpdateBox() => SetBox(Width, _height);
 
         /// <summary>The four corners of a w by h box placed by the alignment, counter-clockwise from the bottom left.</summary>
         protected void SetBox(double w, double h)
