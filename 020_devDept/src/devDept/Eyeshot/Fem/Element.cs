@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Fem
@@ -23,9 +22,6 @@ namespace devDept.Eyeshot.Fem
         /// <summary>Thermal loads gathered on the element's nodes, laid out like <see cref="distLoad"/>.</summary>
         protected internal double[] tLoad;
 
-        /// <summary>The pressures applied, by face (or edge) index.</summary>
-        private readonly Dictionary<int, object> pressures = new Dictionary<int, object>();
-
         protected Element(int numberOfNodes, Material material)
         {
             NumberOfNodes = numberOfNodes;
@@ -45,8 +41,6 @@ namespace devDept.Eyeshot.Fem
             elFaces = another.elFaces;
             distLoad = (double[])another.distLoad?.Clone();
             tLoad = (double[])another.tLoad?.Clone();
-            foreach (var p in another.pressures)
-                pressures[p.Key] = p.Value;
         }
 
         public Material Material { get; set; }
@@ -76,7 +70,6 @@ namespace devDept.Eyeshot.Fem
         {
             Vector3D normal = FaceNormal(faceIndex, nodes, out double area);
             AddFaceLoad(faceIndex, normal * (-pressure * area));
-            pressures[faceIndex] = pressure;
         }
 
         /// <summary>Applies a pressure given as a vector (force per unit of area, global coordinates) to a face.</summary>
@@ -84,13 +77,6 @@ namespace devDept.Eyeshot.Fem
         {
             FaceNormal(faceIndex, nodes, out double area);
             AddFaceLoad(faceIndex, pressure * area);
-            pressures[faceIndex] = pressure;
-        }
-
-        /// <summary>Keeps the pressure applied to a face or an edge, without loading the nodes.</summary>
-        protected void StorePressure(int index, object pressure)
-        {
-            pressures[index] = pressure;
         }
 
         /// <summary>The unit normal of a face (of its polygon of corner nodes) and its area.</summary>

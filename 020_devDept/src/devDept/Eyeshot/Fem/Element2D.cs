@@ -25,17 +25,11 @@ namespace devDept.Eyeshot.Fem
             elEdges = another.elEdges;
         }
 
-        /// <summary>Keeps the line pressure applied to an edge; the element types load their nodes themselves.</summary>
-        public override void SetPressure(int edgeIndex, Vector3D pressure, Point3D[] nodes)
-        {
-            StorePressure(edgeIndex, pressure);
-        }
+        /// <summary>A line pressure on an edge: the element types load their nodes themselves, so the face load of <see cref="Element"/> is not applied.</summary>
+        public override void SetPressure(int edgeIndex, Vector3D pressure, Point3D[] nodes) { }
 
-        /// <summary>Keeps the line pressure applied to an edge; the element types load their nodes themselves.</summary>
-        public override void SetPressure(int edgeIndex, double pressure, Point3D[] nodes)
-        {
-            StorePressure(edgeIndex, pressure);
-        }
+        /// <summary>A line pressure on an edge: the element types load their nodes themselves, so the face load of <see cref="Element"/> is not applied.</summary>
+        public override void SetPressure(int edgeIndex, double pressure, Point3D[] nodes) { }
 
         /// <summary>
         /// The components of a pressure (global XY) along the edge and across it, the second

@@ -10,9 +10,6 @@ namespace devDept.Eyeshot.Fem
         /// <summary>Whether the X, Y and Z translations are restrained.</summary>
         protected internal bool[] restraints = new bool[3];
 
-        /// <summary>The displacements imposed on the restrained translations.</summary>
-        protected internal double[] imposedDisplacements = new double[3];
-
         /// <summary>The force applied (X, Y, Z), null when there is none.</summary>
         protected internal double[] load;
 
@@ -24,11 +21,10 @@ namespace devDept.Eyeshot.Fem
 
         public bool Restrained => restraints[0] || restraints[1] || restraints[2];
 
-        /// <summary>Restrains the translations and sets the displacement imposed on each one.</summary>
+        /// <summary>Restrains the translations (the imposed displacements are not kept: nothing in this build reads them).</summary>
         public void SetRestraint(bool x, bool y, bool z, double dx, double dy, double dz)
         {
             restraints = new[] { x, y, z };
-            imposedDisplacements = new[] { dx, dy, dz };
         }
 
         /// <summary>Adds a force to the node.</summary>
@@ -43,7 +39,6 @@ namespace devDept.Eyeshot.Fem
         protected void CopyStateTo(Node copy)
         {
             copy.restraints = (bool[])restraints.Clone();
-            copy.imposedDisplacements = (double[])imposedDisplacements.Clone();
             copy.load = (double[])load?.Clone();
         }
 

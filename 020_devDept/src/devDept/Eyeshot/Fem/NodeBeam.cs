@@ -9,9 +9,6 @@ namespace devDept.Eyeshot.Fem
         /// <summary>Whether the rotations about X, Y and Z are restrained.</summary>
         protected internal bool[] rotationRestraints = new bool[3];
 
-        /// <summary>The rotations imposed on the restrained ones.</summary>
-        protected internal double[] imposedRotations = new double[3];
-
         /// <summary>The moment applied (about X, Y, Z), null when there is none.</summary>
         protected internal double[] momentLoad;
 
@@ -21,11 +18,10 @@ namespace devDept.Eyeshot.Fem
 
         public bool MomentLoaded => momentLoad != null && (momentLoad[0] != 0 || momentLoad[1] != 0 || momentLoad[2] != 0);
 
-        /// <summary>Restrains the rotations and sets the rotation imposed on each one.</summary>
+        /// <summary>Restrains the rotations (the imposed rotations are not kept: nothing in this build reads them).</summary>
         public void SetRotationRestraint(bool x, bool y, bool z, double rx, double ry, double rz)
         {
             rotationRestraints = new[] { x, y, z };
-            imposedRotations = new[] { rx, ry, rz };
         }
 
         public override object Clone()
@@ -33,7 +29,6 @@ namespace devDept.Eyeshot.Fem
             var copy = new NodeBeam(X, Y, Z);
             CopyStateTo(copy);
             copy.rotationRestraints = (bool[])rotationRestraints.Clone();
-            copy.imposedRotations = (double[])imposedRotations.Clone();
             copy.momentLoad = (double[])momentLoad?.Clone();
             return copy;
         }
