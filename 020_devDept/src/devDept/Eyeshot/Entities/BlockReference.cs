@@ -90,9 +90,6 @@ namespace devDept.Eyeshot.Entities
             base.UpdateBoundingBox();
         }
 
-        /// <summary>The vertices are the box corners set by <see cref="UpdateBoundingBox(BlockKeyedCollection)"/>: they are not transformed again.</summary>
-        protected override IEnumerable<Point3D> GetBoundingPoints() => _vertices ?? new Point3D[0];
-
         public override object Clone() => new BlockReference(this);
         public override string ToString() => $"BlockReference {BlockName}";
     }

@@ -35,13 +35,6 @@ namespace devDept.Eyeshot.Entities
             _vertices = another._vertices.Select(p => (Point3D)p.Clone()).ToArray();
         }
 
-        internal static Plane PlaneAt(Plane plane, Point3D origin)
-        {
-            var p = (Plane)plane.Clone();
-            p.Origin = (Point3D)origin.Clone();
-            return p;
-        }
-
         public Point3D Center
         {
             get => Plane.Origin;

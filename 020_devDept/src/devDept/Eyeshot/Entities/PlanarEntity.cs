@@ -13,6 +13,14 @@ namespace devDept.Eyeshot.Entities
         protected PlanarEntity(Plane plane) { _plane = (Plane)plane.Clone(); }
         protected PlanarEntity(PlanarEntity another) : base(another) { _plane = (Plane)another._plane.Clone(); }
 
+        /// <summary>A copy of <paramref name="plane"/> moved to <paramref name="origin"/>.</summary>
+        protected static Plane PlaneAt(Plane plane, Point3D origin)
+        {
+            var p = (Plane)plane.Clone();
+            p.Origin = (Point3D)origin.Clone();
+            return p;
+        }
+
         /// <summary>The plane of the entity.</summary>
         public virtual Plane Plane
         {

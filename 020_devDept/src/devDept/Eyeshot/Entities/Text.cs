@@ -31,7 +31,7 @@ namespace devDept.Eyeshot.Entities
         public Text(Point3D insertionPoint, string text, double height) : this(Plane.XY, insertionPoint, text, height) { }
 
         /// <summary>A text on a plane parallel to <paramref name="plane"/> through the insertion point.</summary>
-        public Text(Plane plane, Point3D insertionPoint, string text, double height) : base(Circle.PlaneAt(plane, insertionPoint))
+        public Text(Plane plane, Point3D insertionPoint, string text, double height) : base(PlaneAt(plane, insertionPoint))
         {
             entityNature = entityNatureType.Polygon;
             _text = text;
@@ -53,7 +53,7 @@ namespace devDept.Eyeshot.Entities
         public Point3D InsertionPoint
         {
             get => Plane.Origin;
-            set { Plane = Circle.PlaneAt(Plane, value); UpdateBox(); }
+            set { Plane = PlaneAt(Plane, value); UpdateBox(); }
         }
 
         /// <summary>The estimated width of the text.</summary>
