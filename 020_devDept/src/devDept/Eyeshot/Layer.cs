@@ -5,7 +5,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>A named layer: the color, line type and weight that entities drawn byLayer take, and its visibility.</summary>
     [Serializable]
-    public class Layer : ICloneable
+    public class Layer
     {
         public string Name { get; set; }
         public Color Color { get; set; } = Color.Black;
@@ -19,7 +19,6 @@ namespace devDept.Eyeshot
         public Layer(string name, Color color) { Name = name; Color = color; }
         public Layer(string name, Color color, string lineTypeName) { Name = name; Color = color; LineTypeName = lineTypeName; }
 
-        public object Clone() => MemberwiseClone();
         public override string ToString() => Name;
     }
 }

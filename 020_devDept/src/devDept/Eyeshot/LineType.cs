@@ -8,7 +8,6 @@ namespace devDept.Eyeshot
     {
         public string Name { get; set; }
         public float[] Pattern { get; set; }
-        public string Description { get; set; }
 
         public LineType(string name, float[] pattern) { Name = name; Pattern = pattern; }
 

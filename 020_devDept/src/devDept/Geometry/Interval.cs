@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A closed interval of real numbers [Low, High] (Low may be greater than High: a decreasing interval).</summary>
     [Serializable]
-    public class Interval : ICloneable
+    public class Interval
     {
         public double Low { get; set; }
         public double High { get; set; }
@@ -18,7 +18,6 @@ namespace devDept.Geometry
         /// <summary>The value at the normalized parameter t (0 = Low, 1 = High).</summary>
         public double ParameterAt(double t) => Low + t * (High - Low);
 
-        public object Clone() => new Interval(Low, High);
         public override string ToString() => FormattableString.Invariant($"[{Low}, {High}]");
     }
 }

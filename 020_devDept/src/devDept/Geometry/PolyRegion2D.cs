@@ -12,7 +12,7 @@ namespace devDept.Geometry
     /// hole). The boolean operations run through NetTopologySuite.
     /// </summary>
     [Serializable]
-    public class PolyRegion2D : ICloneable
+    public class PolyRegion2D
     {
         public List<Polygon2D> ContourList { get; set; }
 
@@ -63,8 +63,6 @@ namespace devDept.Geometry
             }).ToArray();
             return new Region(contours, plane);
         }
-
-        public object Clone() => new PolyRegion2D(ContourList.Select(c => (Polygon2D)c.Clone()));
 
         #region Booleans
         private static readonly GeometryFactory Factory = new GeometryFactory();

@@ -4,15 +4,11 @@ using System.Linq;
 
 namespace devDept.Geometry
 {
-    /// <summary>A closed 2D polygon (the last point may repeat the first) with its bounding rectangle.</summary>
+    /// <summary>A closed 2D polygon (the last point may repeat the first) with the size of its bounding rectangle.</summary>
     [Serializable]
-    public class Polygon2D : ICloneable
+    public class Polygon2D
     {
         public List<Point2D> Points { get; set; }
-        /// <summary>The lower-left corner of the bounding rectangle, after <see cref="UpdateBoundingRect"/>.</summary>
-        public Point2D Min { get; private set; }
-        /// <summary>The upper-right corner of the bounding rectangle, after <see cref="UpdateBoundingRect"/>.</summary>
-        public Point2D Max { get; private set; }
         /// <summary>The size of the bounding rectangle, after <see cref="UpdateBoundingRect"/>.</summary>
         public Size2D Size { get; private set; } = new Size2D(0, 0);
 
@@ -22,10 +18,8 @@ namespace devDept.Geometry
 
         public void UpdateBoundingRect()
         {
-            if (Points.Count == 0) { Min = Max = null; Size = new Size2D(0, 0); return; }
-            Min = new Point2D(Points.Min(p => p.X), Points.Min(p => p.Y));
-            Max = new Point2D(Points.Max(p => p.X), Points.Max(p => p.Y));
-            Size = new Size2D(Max.X - Min.X, Max.Y - Min.Y);
+            Size = Points.Count == 0 ? new Size2D(0, 0)
+                : new Size2D(Points.Max(p => p.X) - Points.Min(p => p.X), Points.Max(p => p.Y) - Points.Min(p => p.Y));
         }
 
         /// <summary>The points without a repeated closing point.</summary>
@@ -50,8 +44,6 @@ namespace devDept.Geometry
         }
 
         public void Reverse() => Points.Reverse();
-
-        public object Clone() => new Polygon2D(Points.Select(p => (Point2D)p.Clone()));
     }
 
     /// <summary>A 2D size.</summary>

@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A straight segment between two 3D points.</summary>
     [Serializable]
-    public class Segment3D : ICloneable
+    public class Segment3D
     {
         public Point3D P0 { get; set; }
         public Point3D P1 { get; set; }
@@ -70,8 +70,6 @@ namespace devDept.Geometry
         public static bool operator !=(Segment3D a, Segment3D b) => !(a == b);
         public override bool Equals(object obj) => obj is Segment3D s && this == s;
         public override int GetHashCode() => P0.GetHashCode() ^ (P1.GetHashCode() * 31);
-
-        public object Clone() => new Segment3D((Point3D)P0.Clone(), (Point3D)P1.Clone());
         public override string ToString() => $"{P0} - {P1}";
     }
 }

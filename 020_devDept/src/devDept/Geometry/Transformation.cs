@@ -59,18 +59,6 @@ namespace devDept.Geometry
             set => _matrix[row, column] = value;
         }
 
-        /// <summary>The 16 values, column after column.</summary>
-        public double[] MatrixAsVectorByColumn
-        {
-            get
-            {
-                var v = new double[16];
-                for (int j = 0; j < 4; j++)
-                    for (int i = 0; i < 4; i++) v[j * 4 + i] = _matrix[i, j];
-                return v;
-            }
-        }
-
         public float[,] GetFloatMatrix()
         {
             var f = new float[4, 4];

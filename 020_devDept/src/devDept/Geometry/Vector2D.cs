@@ -6,7 +6,7 @@ namespace devDept.Geometry
     /// A vector in 2D space.
     /// </summary>
     [Serializable]
-    public class Vector2D : ICloneable, IEquatable<Vector2D>
+    public class Vector2D : IEquatable<Vector2D>
     {
         public double X { get; set; }
         public double Y { get; set; }
@@ -18,8 +18,6 @@ namespace devDept.Geometry
 
         /// <summary>The angle counter-clockwise from X, in (-π, π] (negative below the X axis).</summary>
         public double Angle => Math.Atan2(Y, X);
-
-        public object Clone() => new Vector2D(X, Y);
 
         public static bool operator ==(Vector2D a, Vector2D b)
         {

@@ -7,7 +7,7 @@ namespace devDept.Graphics
     /// <summary>The calls the mesh makes to compile and draw its edges (see RenderContextBase.cs: nothing is drawn).</summary>
     public partial class RenderContextBase
     {
-        /// <summary>Compiles an entity's drawing: with no renderer the drawing callback runs at once, so what it draws is recorded.</summary>
+        /// <summary>Compiles an entity's drawing: with no renderer the drawing callback runs at once, on this context.</summary>
         public virtual void Compile(EntityGraphicsData data, Action<RenderContextBase, object> draw, object drawParams)
         {
             draw(this, drawParams);

@@ -132,8 +132,8 @@ namespace devDept.Eyeshot.Translators
             foreach (LineType type in lineTypes)
             {
                 float[] pattern = type.Pattern ?? new float[0];
-                Pair(0, "LTYPE"); Pair(2, Name(type.Name)); Pair(70, 0); Pair(3, type.Description ?? type.Name); Pair(72, 65);
-                Pair(73, pattern.Length); Pair(40, pattern.Sum(v => Math.Abs(v)));
+                Pair(0, "LTYPE"); Pair(2, Name(type.Name)); Pair(70, 0); Pair(3, type.Name); Pair(72, 65);
+                Pair(73, pattern.Length); Pair(40, type.Length);
                 foreach (float dash in pattern) Pair(49, dash);
             }
             Pair(0, "ENDTAB");

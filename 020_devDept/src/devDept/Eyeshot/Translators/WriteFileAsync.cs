@@ -15,8 +15,7 @@ namespace devDept.Eyeshot.Translators
         private readonly Stream stream;
         private IDisposable writer;
 
-        protected IList<Entity> entities;
-        protected BlockKeyedCollection blocks;
+        private readonly IList<Entity> entities;
         /// <summary>True when the writer opens the file itself, so it closes it when done.</summary>
         protected bool writeFileCloseStream;
 
@@ -33,11 +32,7 @@ namespace devDept.Eyeshot.Translators
 
         private WriteFileAsync(WriteParams writeParams)
         {
-            blocks = writeParams.Blocks;
             entities = writeParams.Entities;
-            // With a block open, its entities are written instead.
-            if (writeParams.OpenBlockName != null && blocks.Contains(writeParams.OpenBlockName))
-                entities = blocks[writeParams.OpenBlockName].Entities;
         }
 
         /// <summary>The path of the file written, null when writing to a stream.</summary>

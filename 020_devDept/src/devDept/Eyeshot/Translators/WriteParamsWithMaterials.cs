@@ -12,6 +12,6 @@ namespace devDept.Eyeshot.Translators
         }
 
         /// <summary>The materials.</summary>
-        public MaterialKeyedCollection Materials { get; set; } = new MaterialKeyedCollection();
+        public MaterialKeyedCollection Materials { get; }
     }
 }
