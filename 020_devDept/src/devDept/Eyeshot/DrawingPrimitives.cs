@@ -103,7 +103,7 @@ namespace devDept.Eyeshot
         private void Add(Entity entity, Transformation transform, Style parent, int depth)
         {
             if (entity == null || !entity.Visible || depth > 16) return;
-            Layer layer = _document.Layers.Contains(entity.LayerName) ? _document.Layers[entity.LayerName] : null;
+            _document.Layers.TryGetValue(entity.LayerName, out Layer layer);
             if (layer != null && !layer.Visible) return;
             var style = new Style
             {
@@ -120,10 +120,10 @@ namespace devDept.Eyeshot
                     Items.Add(new Insert { Style = style, BlockName = reference.BlockName, Transformation = transform * reference.Transformation });
                     break;
                 case BlockReference reference:
-                    if (_document.Blocks.Contains(reference.BlockName))
+                    if (_document.Blocks.TryGetValue(reference.BlockName, out Block block))
                     {
                         Transformation inner = transform * reference.Transformation;
-                        foreach (Entity child in _document.Blocks[reference.BlockName].Entities)
+                        foreach (Entity child in block.Entities)
                             Add(child, inner, style, depth + 1);
                     }
                     break;
@@ -145,7 +145,7 @@ namespace devDept.Eyeshot
                     if (leaderPoints.Length >= 2) AddArrowhead(leaderPoints[0], leaderPoints[1], leader.ArrowheadSize, transform, style);
                     break;
                 case Region region:
-                    var loops = region.ContourList.Select(c => Tessellate(c).Select(p => Apply(transform, p)).ToArray()).Where(l => l.Length >= 3).ToList();
+                    var loops = region.ContourList.Select(c => Tessellate(c).Select(p => transform * p).ToArray()).Where(l => l.Length >= 3).ToList();
                     if (loops.Count == 0) break;
                     var transformed = (Region)region.Clone();
                     transformed.TransformBy(transform);
@@ -154,11 +154,11 @@ namespace devDept.Eyeshot
                     break;
                 case Mesh mesh when mesh.Triangles != null:
                     foreach (IndexTriangle t in mesh.Triangles)
-                        Items.Add(new Face { Style = style, Corners = new[] { t.V1, t.V2, t.V3 }.Select(v => Apply(transform, mesh.Vertices[v])).ToArray() });
+                        Items.Add(new Face { Style = style, Corners = new[] { t.V1, t.V2, t.V3 }.Select(v => transform * mesh.Vertices[v]).ToArray() });
                     break;
                 case FastPointCloud cloud:
                     foreach (Point3D p in cloud.Vertices)
-                        Items.Add(new Dot { Style = style, Position = Apply(transform, p) });
+                        Items.Add(new Dot { Style = style, Position = transform * p });
                     break;
                 case Arc arc:
                     AddArc(arc.Center, arc.Radius, arc.Domain.Low, arc.Domain.High, arc.Plane, transform, style);
@@ -177,13 +177,6 @@ namespace devDept.Eyeshot
                     if (entity.Vertices != null && entity.Vertices.Length > 1) AddPolyline(entity.Vertices, false, transform, style);
                     break;
             }
-        }
-
-        private static Point3D Apply(Transformation t, Point3D p)
-        {
-            var copy = (Point3D)p.Clone();
-            copy.TransformBy(t);
-            return copy;
         }
 
         private static Point3D[] Tessellate(ICurve curve)
@@ -205,7 +198,7 @@ namespace devDept.Eyeshot
         private void AddPolyline(Point3D[] points, bool closed, Transformation transform, Style style)
         {
             if (points == null || points.Length < 2) return;
-            Items.Add(new Polyline { Style = style, Points = points.Select(p => Apply(transform, p)).ToArray(), Closed = closed });
+            Items.Add(new Polyline { Style = style, Points = points.Select(p => transform * p).ToArray(), Closed = closed });
         }
 
         private void AddArc(Point3D center, double radius, double t0, double t1, Plane plane, Transformation transform, Style style)
@@ -216,8 +209,8 @@ namespace devDept.Eyeshot
             bool flipped = plane.AxisZ.Z < 0;
             double a0 = flipped ? axisAngle - t1 : axisAngle + t0;
             double a1 = flipped ? axisAngle - t0 : axisAngle + t1;
-            Point3D start = Apply(transform, new Point3D(center.X + radius * Math.Cos(a0), center.Y + radius * Math.Sin(a0), center.Z));
-            Point3D c = Apply(transform, center);
+            Point3D start = transform * new Point3D(center.X + radius * Math.Cos(a0), center.Y + radius * Math.Sin(a0), center.Z);
+            Point3D c = transform * center;
             double scale = Math.Abs(new Vector3D(c, start).Length) / Math.Max(radius, 1e-12);
             double rotation = Math.Atan2(start.Y - c.Y, start.X - c.X) - a0;
             Items.Add(new ArcPrimitive { Style = style, Center = c, Radius = radius * scale, StartAngle = a0 + rotation, EndAngle = a1 + rotation });
@@ -226,8 +219,8 @@ namespace devDept.Eyeshot
         private void AddText(Point3D insertion, string text, double height, Plane plane, Text.alignmentType alignment, double width, Transformation transform, Style style)
         {
             if (string.IsNullOrEmpty(text)) return;
-            Point3D p = Apply(transform, insertion);
-            Point3D ahead = Apply(transform, insertion + plane.AxisX);
+            Point3D p = transform * insertion;
+            Point3D ahead = transform * (insertion + plane.AxisX);
             Items.Add(new TextPrimitive
             {
                 Style = style,
@@ -264,7 +257,7 @@ namespace devDept.Eyeshot
             if (dim.ShowExtLine2) AddExtensionLine(dim.ExtLine2, b, dim.ExtLineOffset, transform, style);
             AddArrowhead(a, b, dim.ArrowheadSize, transform, style);
             AddArrowhead(b, a, dim.ArrowheadSize, transform, style);
-            Point3D mid = new Point3D((a.X + b.X) / 2, (a.Y + b.Y) / 2, (a.Z + b.Z) / 2) + y * (dim.Height * 0.25);
+            Point3D mid = Point3D.MidPoint(a, b) + y * (dim.Height * 0.25);
             foreach (var (line, index) in (dim.TextString ?? dim.GetDimensionText()).Split('\n').Select((l, i) => (l, i)).Reverse())
                 AddText(mid + y * (dim.Height * 1.5 * index), line, dim.Height, plane, Text.alignmentType.BottomCenter, line.Length * dim.Height * Text.CharacterWidthRatio, transform, style);
         }
@@ -297,7 +290,7 @@ namespace devDept.Eyeshot
             var n = new Vector3D(-v.Y, v.X, 0);
             Point3D back = tip + v * size;
             Point3D[] triangle = { tip, back + n * (size / 6), back - n * (size / 6), tip };
-            var points = triangle.Select(p => Apply(transform, p)).ToArray();
+            var points = triangle.Select(p => transform * p).ToArray();
             Items.Add(new Fill { Style = style, Loops = new List<Point3D[]> { points }, Region = new Region(new LinearPath(points)) });
         }
     }

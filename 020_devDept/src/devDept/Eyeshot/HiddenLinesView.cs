@@ -250,8 +250,7 @@ namespace devDept.Eyeshot
                 }
             }
             if (points.Count == 0) return;
-            double minX = points.Min(p => p.X), maxX = points.Max(p => p.X);
-            double minY = points.Min(p => p.Y), maxY = points.Max(p => p.Y);
+            var (minX, minY, maxX, maxY) = Bounds(points);
             double pixels = Math.Max(1, Math.Max(_settings.ViewportSize.Width, _settings.ViewportSize.Height));
             double extent = Math.Max(maxX - minX, maxY - minY);
             _settings.Scale = extent > 0 ? extent / pixels : 1;

@@ -364,7 +364,7 @@ namespace devDept.Eyeshot.Translators
 
         private static Point3D Point(List<Pair> group, int code) => new Point3D(Number(group, code, 0), Number(group, code + 10, 0), Number(group, code + 20, 0));
 
-        private static double Value(Pair pair) => double.Parse(pair.Value.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture);
+        private static double Value(Pair pair) => Utility.DoubleParse(pair.Value.Trim());
 
         private static double Number(List<Pair> group, int code, double otherwise)
         {
