@@ -142,11 +142,7 @@ namespace devDept.Eyeshot.Entities
 
             var faceNormals = new Vector3D[TriangleBuffer.Length];
             for (int i = 0; i < TriangleBuffer.Length; i++)
-            {
-                var t = TriangleBuffer[i];
-                faceNormals[i] = Utility.TriangleNormal(_vertices[t.V1], _vertices[t.V2], _vertices[t.V3]);
-                faceNormals[i].Normalize();
-            }
+                faceNormals[i] = FaceNormal(i);
 
             if (Utility.IsFlatNature(Nature) || !(TriangleBuffer.Length > 0 && TriangleBuffer[0] is SmoothTriangle))
             {
