@@ -5,7 +5,7 @@ using System.Globalization;
 /// repository. It decodes nothing: every key comes back as its own number written as text, so a
 /// string made from a key (a file keyword, a message, a resource name) reads as that number.
 /// </summary>
-internal static class StringTable
+internal static partial class StringTable
 {
     internal static string GetString(int key) => key.ToString(CultureInfo.InvariantCulture);
 }

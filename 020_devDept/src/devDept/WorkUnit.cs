@@ -9,10 +9,10 @@ namespace devDept
     /// cancelled. Run it with <see cref="DoWork()"/> or, with progress and cancellation, with
     /// <see cref="DoWork(IProgress{ProgressChangedEventArgs}, CancellationToken)"/>.
     /// </summary>
-    public abstract class WorkUnit
+    public abstract partial class WorkUnit
     {
         /// <summary>Progress of a work unit: a percentage and the text of the current step.</summary>
-        public class ProgressChangedEventArgs : EventArgs
+        public partial class ProgressChangedEventArgs : EventArgs
         {
             public ProgressChangedEventArgs(int progress, string text)
             {

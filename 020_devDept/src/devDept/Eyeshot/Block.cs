@@ -5,7 +5,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>A named group of entities that block references place in the document.</summary>
     [Serializable]
-    public class Block
+    public partial class Block
     {
         public string Name { get; set; }
         public EntityList Entities { get; } = new EntityList();

@@ -1,7 +1,7 @@
 namespace devDept.Eyeshot
 {
     /// <summary>The document's blocks, found by name.</summary>
-    public class BlockKeyedCollection : NamedKeyedCollection<Block>
+    public partial class BlockKeyedCollection : NamedKeyedCollection<Block>
     {
         public BlockKeyedCollection() { }
 

@@ -8,7 +8,7 @@ namespace devDept.Eyeshot
     /// A drawing's data: the entities and the tables they refer to by name (layers, blocks,
     /// materials, line types, hatch patterns) and the units.
     /// </summary>
-    public class Document
+    public partial class Document
     {
         public EntityList Entities { get; } = new EntityList();
         public LayerKeyedCollection Layers { get; } = new LayerKeyedCollection();
@@ -20,7 +20,7 @@ namespace devDept.Eyeshot
     }
 
     /// <summary>The document of a design: a <see cref="Document"/> that can also be used without a viewport.</summary>
-    public class DesignDocument : Document
+    public partial class DesignDocument : Document
     {
         public DesignDocument() { }
     }

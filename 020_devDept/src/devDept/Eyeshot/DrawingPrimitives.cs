@@ -14,9 +14,9 @@ namespace devDept.Eyeshot
     /// entity or its layer gives. Block references are expanded; dimensions and leaders become their
     /// lines, arrowheads and text. The hidden-lines view and the DXF writer both draw from this.
     /// </summary>
-    internal sealed class DrawingPrimitives
+    internal sealed partial class DrawingPrimitives
     {
-        internal sealed class Style
+        internal sealed partial class Style
         {
             public Entity Entity;
             public string LayerName;
@@ -25,18 +25,18 @@ namespace devDept.Eyeshot
             public string LineTypeName;
         }
 
-        internal abstract class Primitive
+        internal abstract partial class Primitive
         {
             public Style Style;
         }
 
-        internal sealed class Polyline : Primitive
+        internal sealed partial class Polyline : Primitive
         {
             public Point3D[] Points;
             public bool Closed;
         }
 
-        internal sealed class ArcPrimitive : Primitive
+        internal sealed partial class ArcPrimitive : Primitive
         {
             public Point3D Center;
             public double Radius;
@@ -45,7 +45,7 @@ namespace devDept.Eyeshot
             public double EndAngle;
         }
 
-        internal sealed class Fill : Primitive
+        internal sealed partial class Fill : Primitive
         {
             /// <summary>The outline and holes, as closed point loops.</summary>
             public List<Point3D[]> Loops;
@@ -53,25 +53,25 @@ namespace devDept.Eyeshot
         }
 
         /// <summary>A triangle of a mesh.</summary>
-        internal sealed class Face : Primitive
+        internal sealed partial class Face : Primitive
         {
             public Point3D[] Corners;
         }
 
         /// <summary>A point of a point cloud.</summary>
-        internal sealed class Dot : Primitive
+        internal sealed partial class Dot : Primitive
         {
             public Point3D Position;
         }
 
         /// <summary>A block reference kept as such (when blocks are not expanded).</summary>
-        internal sealed class Insert : Primitive
+        internal sealed partial class Insert : Primitive
         {
             public string BlockName;
             public Transformation Transformation;
         }
 
-        internal sealed class TextPrimitive : Primitive
+        internal sealed partial class TextPrimitive : Primitive
         {
             public Point3D InsertionPoint;
             public string Text;

@@ -6,7 +6,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot
 {
     /// <summary>A list of entities, with the adds that set an entity's layer and color on the way in.</summary>
-    public class EntityList : EyeshotCollection<Entity>
+    public partial class EntityList : EyeshotCollection<Entity>
     {
         public EntityList() { }
         public EntityList(IEnumerable<Entity> entities) : base(entities) { }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace devDept.Eyeshot
 {
     /// <summary>A list of the library's items, the base of the entity lists.</summary>
-    public class EyeshotCollection<T> : List<T>
+    public partial class EyeshotCollection<T> : List<T>
     {
         public EyeshotCollection() { }
         public EyeshotCollection(IEnumerable<T> items) : base(items) { }

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 namespace devDept.Eyeshot
 {
     /// <summary>A list whose items are disposed when they are removed from it.</summary>
-    public class EyeshotDisposableCollection<T> : Collection<T> where T : IDisposable
+    public partial class EyeshotDisposableCollection<T> : Collection<T> where T : IDisposable
     {
         protected override void RemoveItem(int index)
         {

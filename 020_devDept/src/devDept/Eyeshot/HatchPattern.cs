@@ -6,7 +6,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>One family of parallel lines of a hatch pattern.</summary>
     [Serializable]
-    public class HatchPatternLine
+    public partial class HatchPatternLine
     {
         /// <summary>The direction of the lines, in radians from X.</summary>
         public double Angle { get; set; }
@@ -27,7 +27,7 @@ namespace devDept.Eyeshot
 
     /// <summary>A named hatch pattern: families of parallel lines.</summary>
     [Serializable]
-    public class HatchPattern
+    public partial class HatchPattern
     {
         public string Name { get; set; }
         public List<HatchPatternLine> Lines { get; } = new List<HatchPatternLine>();
@@ -42,7 +42,7 @@ namespace devDept.Eyeshot
     }
 
     /// <summary>The document's hatch patterns, found by name.</summary>
-    public class HatchPatternKeyedCollection : NamedKeyedCollection<HatchPattern>
+    public partial class HatchPatternKeyedCollection : NamedKeyedCollection<HatchPattern>
     {
         protected override string GetKeyForItem(HatchPattern item) => item.Name;
     }

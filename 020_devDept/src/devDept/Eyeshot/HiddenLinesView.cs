@@ -9,7 +9,7 @@ using Region = devDept.Eyeshot.Entities.Region;
 namespace devDept.Eyeshot
 {
     /// <summary>What a hidden-lines view takes: the view, the document and the size of the virtual viewport.</summary>
-    public class HiddenLinesViewSettings
+    public partial class HiddenLinesViewSettings
     {
         public HiddenLinesViewSettings(viewType view, Document document, Size viewportSize)
         {
@@ -38,7 +38,7 @@ namespace devDept.Eyeshot
     }
 
     /// <summary>The colour, line weight and line type a view result is drawn with.</summary>
-    public class GfxAttributes
+    public partial class GfxAttributes
     {
         private readonly Color _color;
 
@@ -62,24 +62,24 @@ namespace devDept.Eyeshot
     /// paint order. The extents are fitted into the viewport; <see
     /// cref="HiddenLinesViewSettings.ViewToWorldConversion"/> gives the scale back to world units.
     /// </summary>
-    public class HiddenLinesView : WorkUnit
+    public partial class HiddenLinesView : WorkUnit
     {
-        public abstract class HdlResult
+        public abstract partial class HdlResult
         {
             public object Attributes { get; internal set; }
             public Entity Entity { get; internal set; }
         }
 
-        public abstract class HdlCurve : HdlResult
+        public abstract partial class HdlCurve : HdlResult
         {
         }
 
-        public class HdlLinearPath : HdlCurve
+        public partial class HdlLinearPath : HdlCurve
         {
             public Point3D[] Vertices { get; internal set; }
         }
 
-        public class HdlArc : HdlCurve
+        public partial class HdlArc : HdlCurve
         {
             public Point3D Center { get; internal set; }
             public double Radius { get; internal set; }
@@ -87,7 +87,7 @@ namespace devDept.Eyeshot
             public (double t0, double t1) Angle { get; internal set; }
         }
 
-        public class HdlEllipticalArc : HdlCurve
+        public partial class HdlEllipticalArc : HdlCurve
         {
             public Plane Plane { get; internal set; }
             public double RadiusX { get; internal set; }
@@ -95,24 +95,24 @@ namespace devDept.Eyeshot
             public (double t0, double t1) Angle { get; internal set; }
         }
 
-        public class HdlSpline : HdlCurve
+        public partial class HdlSpline : HdlCurve
         {
             public int Degree { get; internal set; }
             public double[] KnotVector { get; internal set; }
             public Point3D[] ControlPoints { get; internal set; }
         }
 
-        public class HdlPoint : HdlCurve
+        public partial class HdlPoint : HdlCurve
         {
             public Point3D Vertex { get; internal set; }
         }
 
-        public class HdlMesh : HdlResult
+        public partial class HdlMesh : HdlResult
         {
             public Mesh Mesh { get; internal set; }
         }
 
-        public class HdlText : HdlResult
+        public partial class HdlText : HdlResult
         {
             public string Text { get; internal set; }
             /// <summary>The text's box in viewport pixels: X, Y at the left of the base line; Height the cap height.</summary>

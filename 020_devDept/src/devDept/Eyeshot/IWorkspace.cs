@@ -1,7 +1,7 @@
 namespace devDept.Eyeshot
 {
     /// <summary>A control that shows a document (the viewport controls implement it).</summary>
-    public interface IWorkspace
+    public partial interface IWorkspace
     {
         /// <summary>The document shown.</summary>
         Document Document { get; }

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>A named layer: the color, line type and weight that entities drawn byLayer take, and its visibility.</summary>
     [Serializable]
-    public class Layer
+    public partial class Layer
     {
         public string Name { get; set; }
         public Color Color { get; set; } = Color.Black;

@@ -3,7 +3,7 @@ using System;
 namespace devDept.Eyeshot
 {
     /// <summary>The document's layers, found by name.</summary>
-    public class LayerKeyedCollection : NamedKeyedCollection<Layer>
+    public partial class LayerKeyedCollection : NamedKeyedCollection<Layer>
     {
         /// <summary>The name of the layer that is always there.</summary>
         public const string DefaultLayerName = "Default";

@@ -4,7 +4,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>A named dash pattern: positive values are dashes, negative values gaps, zero a dot.</summary>
     [Serializable]
-    public class LineType
+    public partial class LineType
     {
         public string Name { get; set; }
         public float[] Pattern { get; set; }
@@ -26,7 +26,7 @@ namespace devDept.Eyeshot
     }
 
     /// <summary>The document's line types, found by name.</summary>
-    public class LineTypeKeyedCollection : NamedKeyedCollection<LineType>
+    public partial class LineTypeKeyedCollection : NamedKeyedCollection<LineType>
     {
         protected override string GetKeyForItem(LineType item) => item.Name;
 

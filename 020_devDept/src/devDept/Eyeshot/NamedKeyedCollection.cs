@@ -7,7 +7,7 @@ namespace devDept.Eyeshot
     /// The common base of the document's tables (layers, blocks, materials, line types): items kept in
     /// insertion order and found by name, case-insensitively.
     /// </summary>
-    public abstract class NamedKeyedCollection<T> : KeyedCollection<string, T>
+    public abstract partial class NamedKeyedCollection<T> : KeyedCollection<string, T>
     {
         protected NamedKeyedCollection() : base(StringComparer.OrdinalIgnoreCase) { }
 

@@ -11,7 +11,7 @@ namespace devDept.Eyeshot
     /// again, until a box holds no more than the given number of triangles. It is built by
     /// <see cref="WorkUnit.DoWork()"/>.
     /// </summary>
-    public class Octree : WorkUnit
+    public partial class Octree : WorkUnit
     {
         private const int DefaultMaxTriangles = 64;
         private const int MaxDepth = 12;
@@ -138,7 +138,7 @@ namespace devDept.Eyeshot
                 Collect(child, plane, result);
         }
 
-        private sealed class Node
+        private sealed partial class Node
         {
             public double[] Min, Max;
             public List<int> Triangles;

@@ -10,7 +10,7 @@ namespace devDept.Eyeshot
     }
 
     /// <summary>How a list of entities is regenerated: the chordal error of the tessellation (0 = each entity's default).</summary>
-    public class RegenOptions
+    public partial class RegenOptions
     {
         public double ChordalErr { get; set; }
     }

@@ -7,7 +7,7 @@ namespace devDept.Eyeshot
     /// selection machinery, which fills it, is not in this build (see README): only the query
     /// that regeneration makes is here.
     /// </summary>
-    public class SelectionInfoSubItems
+    public partial class SelectionInfoSubItems
     {
         /// <summary>Whether each sub-item is selected.</summary>
         internal bool[] SubItems;

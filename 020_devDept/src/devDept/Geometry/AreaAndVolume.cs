@@ -7,7 +7,7 @@ namespace devDept.Geometry
     /// centroid, <see cref="xx"/>, <see cref="yy"/> and <see cref="zz"/> twelve times the second
     /// moments and <see cref="yx"/>, <see cref="zx"/> and <see cref="zy"/> twenty-four times the products.
     /// </summary>
-    public abstract class AreaAndVolume
+    public abstract partial class AreaAndVolume
     {
         protected double m, Cx, Cy, Cz, x, y, z, xx, yy, zz, yx, zx, zy;
         protected Point3D meanPoint;

@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A smooth triangle with its own color.</summary>
     [Serializable]
-    public class ColorSmoothTriangle : SmoothTriangle, ITriangleSupportsColor
+    public partial class ColorSmoothTriangle : SmoothTriangle, ITriangleSupportsColor
     {
         public byte R { get; set; }
         public byte G { get; set; }

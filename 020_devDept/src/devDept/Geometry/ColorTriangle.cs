@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A flat triangle with its own color.</summary>
     [Serializable]
-    public class ColorTriangle : IndexTriangle, ITriangleSupportsColor
+    public partial class ColorTriangle : IndexTriangle, ITriangleSupportsColor
     {
         public byte R { get; set; }
         public byte G { get; set; }

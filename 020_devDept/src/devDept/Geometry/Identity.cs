@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>The identity transformation.</summary>
     [Serializable]
-    public class Identity : Transformation
+    public partial class Identity : Transformation
     {
         public Identity() { }
     }

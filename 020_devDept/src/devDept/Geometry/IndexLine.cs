@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A segment given by the indices of its two vertices in a vertex array.</summary>
     [Serializable]
-    public class IndexLine : ICloneable
+    public partial class IndexLine : ICloneable
     {
         public int V1 { get; set; }
         public int V2 { get; set; }

@@ -7,7 +7,7 @@ namespace devDept.Geometry
     /// Two triangles are equal when they have the same type and the same indices.
     /// </summary>
     [Serializable]
-    public class IndexTriangle : ICloneable, IEquatable<IndexTriangle>
+    public partial class IndexTriangle : ICloneable, IEquatable<IndexTriangle>
     {
         public int V1 { get; set; }
         public int V2 { get; set; }

@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A closed interval of real numbers [Low, High] (Low may be greater than High: a decreasing interval).</summary>
     [Serializable]
-    public class Interval
+    public partial class Interval
     {
         public double Low { get; set; }
         public double High { get; set; }

@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>An inertia tensor: the moments about the three axes and the three products of inertia.</summary>
     [Serializable]
-    public class MomentOfInertia
+    public partial class MomentOfInertia
     {
         public MomentOfInertia(double xx, double yy, double zz, double xy, double yz, double zx)
         {

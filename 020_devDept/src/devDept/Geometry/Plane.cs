@@ -6,7 +6,7 @@ namespace devDept.Geometry
     /// A plane: an origin and three orthonormal axes (AxisZ is the normal).
     /// </summary>
     [Serializable]
-    public class Plane : ICloneable, IEquatable<Plane>
+    public partial class Plane : ICloneable, IEquatable<Plane>
     {
         private Point3D _origin = new Point3D();
         private Vector3D _axisX = Vector3D.AxisX, _axisY = Vector3D.AxisY, _axisZ = Vector3D.AxisZ;

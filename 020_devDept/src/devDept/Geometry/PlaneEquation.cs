@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>The plane A x + B y + C z + D = 0.</summary>
     [Serializable]
-    public class PlaneEquation
+    public partial class PlaneEquation
     {
         public double A, B, C, D;
 

@@ -8,7 +8,7 @@ namespace devDept.Geometry
     /// <see cref="Clone"/> to copy it.
     /// </summary>
     [Serializable]
-    public class Point2D : IVertex, ICloneable, IEquatable<Point2D>
+    public partial class Point2D : IVertex, ICloneable, IEquatable<Point2D>
     {
         public double X { get; set; }
         public double Y { get; set; }

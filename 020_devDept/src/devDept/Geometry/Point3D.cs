@@ -6,7 +6,7 @@ namespace devDept.Geometry
     /// A point in 3D space. A reference type: use <see cref="Clone"/> to copy it.
     /// </summary>
     [Serializable]
-    public class Point3D : Point2D, IEquatable<Point3D>
+    public partial class Point3D : Point2D, IEquatable<Point3D>
     {
         /// <summary>The Z coordinate.</summary>
         public double Z { get; set; }

@@ -6,7 +6,7 @@ namespace devDept.Geometry
     /// A point with a fourth coordinate W (a weight, or any value the caller keeps beside X, Y, Z).
     /// </summary>
     [Serializable]
-    public class Point4D : Point3D
+    public partial class Point4D : Point3D
     {
         public double W { get; set; }
 

@@ -5,7 +5,7 @@ namespace devDept.Geometry
 {
     /// <summary>A point with a color, the vertex of the multicolor meshes.</summary>
     [Serializable]
-    public class PointRGB : Point3D
+    public partial class PointRGB : Point3D
     {
         public PointRGB() { }
 

@@ -12,7 +12,7 @@ namespace devDept.Geometry
     /// hole). The boolean operations run through NetTopologySuite.
     /// </summary>
     [Serializable]
-    public class PolyRegion2D
+    public partial class PolyRegion2D
     {
         public List<Polygon2D> ContourList { get; set; }
 

@@ -6,7 +6,7 @@ namespace devDept.Geometry
 {
     /// <summary>A closed 2D polygon (the last point may repeat the first) with the size of its bounding rectangle.</summary>
     [Serializable]
-    public class Polygon2D
+    public partial class Polygon2D
     {
         public List<Point2D> Points { get; set; }
         /// <summary>The size of the bounding rectangle, after <see cref="UpdateBoundingRect"/>.</summary>
@@ -48,7 +48,7 @@ namespace devDept.Geometry
 
     /// <summary>A 2D size.</summary>
     [Serializable]
-    public class Size2D
+    public partial class Size2D
     {
         public double Width { get; set; }
         public double Height { get; set; }

@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A triangle with a node in the middle of each side: V4 on V1-V2, V5 on V2-V3 and V6 on V3-V1.</summary>
     [Serializable]
-    public class QuadraticTriangle : IndexTriangle
+    public partial class QuadraticTriangle : IndexTriangle
     {
         public int V4 { get; set; }
         public int V5 { get; set; }

@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A smooth triangle whose corners also index a texture coordinate each.</summary>
     [Serializable]
-    public class RichSmoothTriangle : SmoothTriangle, ITriangleSupportsTextureCoords
+    public partial class RichSmoothTriangle : SmoothTriangle, ITriangleSupportsTextureCoords
     {
         public int T1 { get; set; }
         public int T2 { get; set; }

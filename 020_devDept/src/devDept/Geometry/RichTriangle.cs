@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A flat triangle whose corners also index a texture coordinate each.</summary>
     [Serializable]
-    public class RichTriangle : IndexTriangle, ITriangleSupportsTextureCoords
+    public partial class RichTriangle : IndexTriangle, ITriangleSupportsTextureCoords
     {
         public int T1 { get; set; }
         public int T2 { get; set; }

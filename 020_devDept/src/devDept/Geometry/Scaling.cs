@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A scaling about a center (the origin when none is given).</summary>
     [Serializable]
-    public class Scaling : Transformation
+    public partial class Scaling : Transformation
     {
         public Scaling(double factor) : this(Point3D.Origin, factor, factor, factor) { }
         public Scaling(Point3D center, double factor) : this(center, factor, factor, factor) { }

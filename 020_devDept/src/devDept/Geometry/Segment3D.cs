@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A straight segment between two 3D points.</summary>
     [Serializable]
-    public class Segment3D
+    public partial class Segment3D
     {
         public Point3D P0 { get; set; }
         public Point3D P1 { get; set; }

@@ -7,7 +7,7 @@ namespace devDept.Geometry
     /// higher vertex, <see cref="Mum"/> the first triangle that uses it and <see cref="Dad"/> the
     /// second one, -1 when the edge is on an open border.
     /// </summary>
-    public class SharedEdge
+    public partial class SharedEdge
     {
         public int V2;
         public int Mum = -1;

@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>The size of a box along X, Y and Z (a vector from its smallest to its largest corner).</summary>
     [Serializable]
-    public class Size3D : Vector3D
+    public partial class Size3D : Vector3D
     {
         public Size3D(double x, double y, double z) : base(x, y, z) { }
         /// <summary>The size of the box with these corners.</summary>

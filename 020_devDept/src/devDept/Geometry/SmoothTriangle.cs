@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A triangle whose corners also index a normal each.</summary>
     [Serializable]
-    public class SmoothTriangle : IndexTriangle, ITriangleSupportsNormals
+    public partial class SmoothTriangle : IndexTriangle, ITriangleSupportsNormals
     {
         public int N1 { get; set; }
         public int N2 { get; set; }

@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>How the texture coordinates of a mesh were computed, so that they can be computed again.</summary>
     [Serializable]
-    public class TextureMappingData : ICloneable
+    public partial class TextureMappingData : ICloneable
     {
         public TextureMappingData(textureMappingType mappingMode, double scaleX, double scaleY, Point3D min, Point3D max, Transformation transformation = null)
         {

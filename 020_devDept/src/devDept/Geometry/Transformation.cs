@@ -8,7 +8,7 @@ namespace devDept.Geometry
     /// <c>a * b</c> applies <c>b</c> first, then <c>a</c>.
     /// </summary>
     [Serializable]
-    public class Transformation : ICloneable, ISerializable
+    public partial class Transformation : ICloneable, ISerializable
     {
         private double[,] _matrix = IdentityMatrix();
 

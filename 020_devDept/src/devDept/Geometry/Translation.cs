@@ -4,7 +4,7 @@ namespace devDept.Geometry
 {
     /// <summary>A translation.</summary>
     [Serializable]
-    public class Translation : Transformation
+    public partial class Translation : Transformation
     {
         public Translation(double dx, double dy, double dz) { Translation(dx, dy, dz); }
         public Translation(Vector3D vector) { Translation(vector); }

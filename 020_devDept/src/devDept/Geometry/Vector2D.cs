@@ -6,7 +6,7 @@ namespace devDept.Geometry
     /// A vector in 2D space.
     /// </summary>
     [Serializable]
-    public class Vector2D : IEquatable<Vector2D>
+    public partial class Vector2D : IEquatable<Vector2D>
     {
         public double X { get; set; }
         public double Y { get; set; }

@@ -7,7 +7,7 @@ namespace devDept.Geometry
     /// translation). A reference type: use <see cref="Clone"/> to copy it.
     /// </summary>
     [Serializable]
-    public class Vector3D : Point3D, IEquatable<Vector3D>
+    public partial class Vector3D : Point3D, IEquatable<Vector3D>
     {
         public Vector3D() { }
         public Vector3D(double x, double y) : base(x, y) { }

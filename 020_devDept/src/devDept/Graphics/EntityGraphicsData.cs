@@ -6,7 +6,7 @@ namespace devDept.Graphics
     /// Plain stand-in for the renderer's per-entity graphics buffers: there is no renderer in this
     /// build, so it holds nothing and disposing it frees nothing.
     /// </summary>
-    public class EntityGraphicsData : IDisposable
+    public partial class EntityGraphicsData : IDisposable
     {
         public void Dispose() { }
     }

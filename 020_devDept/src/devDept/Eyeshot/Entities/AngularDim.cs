@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Entities
     /// <see cref="EndPoint"/>, counterclockwise, in degrees; its arc passes through the text point.
     /// </summary>
     [Serializable]
-    public class AngularDim : Dimension
+    public partial class AngularDim : Dimension
     {
         public AngularDim(Plane plane, Point3D startPoint, Point3D endPoint, Point3D textPoint, double textHeight)
             : base(plane, textPoint, textHeight)

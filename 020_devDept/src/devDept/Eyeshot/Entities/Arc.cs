@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Entities
     /// normal (<see cref="Circle.Domain"/> = [start angle, end angle], end greater than start).
     /// </summary>
     [Serializable]
-    public class Arc : Circle
+    public partial class Arc : Circle
     {
         private double _start, _end;
 

@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Entities
     /// block's base point onto the insertion point, rotated and scaled).
     /// </summary>
     [Serializable]
-    public class BlockReference : Entity
+    public partial class BlockReference : Entity
     {
         public string BlockName { get; set; }
         /// <summary>The placement of the block's entities.</summary>

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
     /// plane's X axis, counter-clockwise about its normal.
     /// </summary>
     [Serializable]
-    public class Circle : PlanarEntity, ICurve
+    public partial class Circle : PlanarEntity, ICurve
     {
         private double _radius;
         /// <summary>The chordal error of the last tessellation.</summary>

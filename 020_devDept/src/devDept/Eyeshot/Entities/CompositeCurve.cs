@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Entities
     /// sub-curve's domain length in turn.
     /// </summary>
     [Serializable]
-    public class CompositeCurve : Entity, ICurve
+    public partial class CompositeCurve : Entity, ICurve
     {
         /// <summary>The sub-curves, in order.</summary>
         public List<ICurve> CurveList { get; set; } = new List<ICurve>();

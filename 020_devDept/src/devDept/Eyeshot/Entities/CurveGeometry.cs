@@ -9,12 +9,12 @@ namespace devDept.Eyeshot.Entities
     /// The shared algorithms of the curves: a curve seen as straight segments and circular arcs
     /// (for exact intersections), tessellation by length, closest points.
     /// </summary>
-    internal static class CurveGeometry
+    internal static partial class CurveGeometry
     {
         internal const double DefaultTolerance = 1e-9;
 
         /// <summary>A straight piece or a circular piece of a curve, with the curve's own parameter range.</summary>
-        internal sealed class Piece
+        internal sealed partial class Piece
         {
             public Segment3D Segment;               // straight piece
             public Plane Plane; public double Radius; public double A0, A1;  // circular piece (angles in Plane)

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>The base of the dimensions: a measured value written as text on the dimension's plane.</summary>
     [Serializable]
-    public abstract class Dimension : Text
+    public abstract partial class Dimension : Text
     {
         protected Dimension(Plane plane, Point3D textPoint, double textHeight) : base(plane, textPoint, "", textHeight)
         {

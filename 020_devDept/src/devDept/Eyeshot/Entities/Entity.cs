@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Entities
     /// viewport stand-in calls; the base ones draw nothing.
     /// </summary>
     [Serializable]
-    public abstract class Entity : ICloneable, IDisposable
+    public abstract partial class Entity : ICloneable, IDisposable
     {
         /// <summary>The points of the entity (the tessellation of a curve, the vertices of a mesh).</summary>
         protected internal Point3D[] _vertices;
@@ -155,7 +155,7 @@ namespace devDept.Eyeshot.Entities
                 if (p != null && done.Add(p)) p.TransformBy(transform);
         }
 
-        private sealed class ReferenceComparer : IEqualityComparer<Point3D>
+        private sealed partial class ReferenceComparer : IEqualityComparer<Point3D>
         {
             internal static readonly ReferenceComparer Instance = new ReferenceComparer();
             public bool Equals(Point3D x, Point3D y) => ReferenceEquals(x, y);

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
     /// <see cref="PointRGB"/> with its own color when the file gives colors.
     /// </summary>
     [Serializable]
-    public class FastPointCloud : Entity
+    public partial class FastPointCloud : Entity
     {
         public FastPointCloud(Point3D[] points) : base(entityNatureType.Point)
         {

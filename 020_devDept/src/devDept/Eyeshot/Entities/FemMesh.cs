@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>A finite-element mesh: its nodes (the vertices) and its elements, which index them.</summary>
     [Serializable]
-    public class FemMesh : Entity
+    public partial class FemMesh : Entity
     {
         /// <summary>The elements.</summary>
         protected internal Element[] _elements;

@@ -7,7 +7,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>A region filled with a named hatch pattern (from the document's hatch patterns).</summary>
     [Serializable]
-    public class Hatch : Region
+    public partial class Hatch : Region
     {
         public string PatternName { get; set; }
         public double PatternScale { get; set; } = 1;

@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Entities
     /// A parametric curve over <see cref="Domain"/>: points, tangents, length and the edits that
     /// curves share.
     /// </summary>
-    public interface ICurve : System.ICloneable
+    public partial interface ICurve : System.ICloneable
     {
         Point3D StartPoint { get; }
         Point3D EndPoint { get; }

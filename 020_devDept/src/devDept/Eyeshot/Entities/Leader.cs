@@ -7,7 +7,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>A leader: a polyline on a plane with an arrowhead at its first point.</summary>
     [Serializable]
-    public class Leader : PlanarEntity
+    public partial class Leader : PlanarEntity
     {
         public double ArrowheadSize { get; set; } = 1;
 

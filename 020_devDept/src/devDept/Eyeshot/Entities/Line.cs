@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>A straight segment. Its parameter runs from 0 at the start to the length at the end.</summary>
     [Serializable]
-    public class Line : Entity, ICurve
+    public partial class Line : Entity, ICurve
     {
         public Line(Point3D start, Point3D end) : base(entityNatureType.Wire)
         {

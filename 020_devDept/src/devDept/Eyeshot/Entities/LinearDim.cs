@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Entities
     /// dimension line through <see cref="DimLinePosition"/>.
     /// </summary>
     [Serializable]
-    public class LinearDim : Dimension
+    public partial class LinearDim : Dimension
     {
         public LinearDim(Plane plane, Point3D extLine1, Point3D extLine2, Point3D dimLinePosition, double textHeight)
             : base(plane, dimLinePosition, textHeight)

@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Entities
     /// first. Its parameter runs from 0 at the first vertex to n-1 at the last, one unit a segment.
     /// </summary>
     [Serializable]
-    public class LinearPath : Entity, ICurve
+    public partial class LinearPath : Entity, ICurve
     {
         public LinearPath(params Point3D[] points) : base(entityNatureType.Wire)
         {

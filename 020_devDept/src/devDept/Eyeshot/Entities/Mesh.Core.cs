@@ -489,7 +489,7 @@ namespace devDept.Eyeshot.Entities
     }
 
     /// <summary>The order of the vertices around a triangle.</summary>
-    internal static class TriangleTopology
+    internal static partial class TriangleTopology
     {
         /// <summary>The vertex that follows <paramref name="v"/> in the triangle's winding.</summary>
         internal static int mod(IndexTriangle t, int v)
@@ -501,7 +501,7 @@ namespace devDept.Eyeshot.Entities
     }
 
     /// <summary>An edge on an open border of a mesh, walked once when the border loops are traced.</summary>
-    internal sealed class BoundaryEdge
+    internal sealed partial class BoundaryEdge
     {
         internal int v1;
         internal int v2;
@@ -512,7 +512,7 @@ namespace devDept.Eyeshot.Entities
     }
 
     /// <summary>The names of the library's messages; no message texts ship with this build, so each name is its own text.</summary>
-    internal static class StringLocal
+    internal static partial class StringLocal
     {
         internal const string UnexpectedValue = nameof(UnexpectedValue);
     }

@@ -1728,7 +1728,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         [StructLayout(LayoutKind.Auto)]
-        private struct PlanarProjectionState
+        private partial struct PlanarProjectionState
         {
 
             public Dictionary<(int, int), int> EdgeUseCount;

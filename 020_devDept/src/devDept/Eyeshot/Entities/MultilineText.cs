@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Entities
     /// that pass the rectangle width it was made with. Its box is estimated as <see cref="Text"/>'s is.
     /// </summary>
     [Serializable]
-    public class MultilineText : Text
+    public partial class MultilineText : Text
     {
         private double _rectangleWidth, _lineSpaceDistance;
         private bool _wrap;

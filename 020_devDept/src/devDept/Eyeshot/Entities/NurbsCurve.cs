@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Entities
     /// Boor's algorithm. Only what the SVG export of splines uses: the domain and points on it. (The
     /// full NURBS curve of Curve.cs and its pieces is not in this build.)
     /// </summary>
-    public class Curve : Entity
+    public partial class Curve : Entity
     {
         private readonly int _degree;
         private readonly double[] _knots;

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>A point entity drawn with a size in pixels.</summary>
     [Serializable]
-    public class Point : Entity
+    public partial class Point : Entity
     {
         /// <summary>The size the point is drawn with, in pixels.</summary>
         public float Size { get; set; } = 1;

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>A flat quadrilateral given by its four corners.</summary>
     [Serializable]
-    public class Quad : Entity
+    public partial class Quad : Entity
     {
         public Quad(Point3D p1, Point3D p2, Point3D p3, Point3D p4) : base(entityNatureType.Polygon)
         {

@@ -5,10 +5,10 @@ namespace devDept.Eyeshot.Entities
     /// repository: it holds only the nested <see cref="Portion"/> that Mesh recognises when it
     /// copies and merges meshes. Nothing in this build makes a portion.
     /// </summary>
-    public class Solid
+    public partial class Solid
     {
         /// <summary>A piece of a solid's mesh whose vertex array is shared with the solid: only its first <see cref="VertexCount"/> vertices are its own.</summary>
-        public class Portion : Mesh
+        public partial class Portion : Mesh
         {
             public int VertexCount { get; set; }
         }

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
     /// (a character is taken as <see cref="CharacterWidthRatio"/> of the height).
     /// </summary>
     [Serializable]
-    public class Text : PlanarEntity
+    public partial class Text : PlanarEntity
     {
         /// <summary>Where the insertion point lies on the text's box.</summary>
         public enum alignmentType

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>A flat triangle given by its three corners.</summary>
     [Serializable]
-    public class Triangle : Entity
+    public partial class Triangle : Entity
     {
         public Triangle(Point3D p1, Point3D p2, Point3D p3) : base(entityNatureType.Polygon)
         {

@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Fem
     /// faces (as indices into its own nodes) and the loads applied on it.
     /// </summary>
     [Serializable]
-    public abstract class Element : ICloneable
+    public abstract partial class Element : ICloneable
     {
         /// <summary>The indices of the element's nodes in the mesh's node array.</summary>
         public int[] Connection;
@@ -109,7 +109,7 @@ namespace devDept.Eyeshot.Fem
 
         /// <summary>A face of an element, as indices into the element's nodes.</summary>
         [Serializable]
-        public class Face
+        public partial class Face
         {
             public Face(byte[] indices)
             {

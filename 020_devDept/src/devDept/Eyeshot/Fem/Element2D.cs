@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Fem
     /// nodes, has three and six). Its loads act on its edges.
     /// </summary>
     [Serializable]
-    public abstract class Element2D : Element
+    public abstract partial class Element2D : Element
     {
         /// <summary>The edges of the element, as indices into its nodes, counterclockwise.</summary>
         protected Edge[] elEdges = new Edge[0];
@@ -67,7 +67,7 @@ namespace devDept.Eyeshot.Fem
 
         /// <summary>An edge of a plane element, as indices into the element's nodes.</summary>
         [Serializable]
-        public class Edge
+        public partial class Edge
         {
             public Edge(byte[] indices)
             {

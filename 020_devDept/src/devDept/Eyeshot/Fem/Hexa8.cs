@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>8-noded brick: a quadrilateral (nodes 0 to 3, counterclockwise seen from the other end) and its opposite (4 to 7).</summary>
     [Serializable]
-    public class Hexa8 : Element
+    public partial class Hexa8 : Element
     {
         public Hexa8(int n1, int n2, int n3, int n4, int n5, int n6, int n7, int n8, Material mat)
             : this(new[] { n1, n2, n3, n4, n5, n6, n7, n8 }, mat)

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>A node of a finite-element mesh: a point with its restraints and the force applied to it.</summary>
     [Serializable]
-    public class Node : Point3D
+    public partial class Node : Point3D
     {
         /// <summary>Whether the X, Y and Z translations are restrained.</summary>
         protected internal bool[] restraints = new bool[3];

@@ -4,7 +4,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>A node of beam and shell elements, which also turns: rotation restraints and moments.</summary>
     [Serializable]
-    public class NodeBeam : Node
+    public partial class NodeBeam : Node
     {
         /// <summary>Whether the rotations about X, Y and Z are restrained.</summary>
         protected internal bool[] rotationRestraints = new bool[3];

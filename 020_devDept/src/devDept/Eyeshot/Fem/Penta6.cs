@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>6-noded wedge: a triangle (nodes 0 to 2, counterclockwise seen from the other end) and its opposite (3 to 5).</summary>
     [Serializable]
-    public class Penta6 : Element
+    public partial class Penta6 : Element
     {
         public Penta6(int n1, int n2, int n3, int n4, int n5, int n6, Material mat)
             : this(new[] { n1, n2, n3, n4, n5, n6 }, mat)

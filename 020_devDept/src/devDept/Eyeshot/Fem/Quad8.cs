@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>8-noded quadrilateral plane element: corners and midside nodes alternate (corner, midside, corner, ...).</summary>
     [Serializable]
-    public class Quad8 : Element2D
+    public partial class Quad8 : Element2D
     {
         public Quad8(int n1, int n2, int n3, int n4, int n5, int n6, int n7, int n8, Material mat)
             : this(new[] { n1, n2, n3, n4, n5, n6, n7, n8 }, mat)

@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>10-noded tetrahedron: the base alternates corners and midside nodes (0 to 5), then the midside nodes towards the apex (6 to 8) and the apex (9).</summary>
     [Serializable]
-    public class Tetra10 : Element
+    public partial class Tetra10 : Element
     {
         public Tetra10(int n1, int n2, int n3, int n4, int n5, int n6, int n7, int n8, int n9, int n10, Material mat)
             : this(new[] { n1, n2, n3, n4, n5, n6, n7, n8, n9, n10 }, mat)

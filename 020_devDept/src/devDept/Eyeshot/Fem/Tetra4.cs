@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>4-noded tetrahedron: the first three nodes make the base, counterclockwise seen from the fourth.</summary>
     [Serializable]
-    public class Tetra4 : Element
+    public partial class Tetra4 : Element
     {
         public Tetra4(int n1, int n2, int n3, int n4, Material mat)
             : this(new[] { n1, n2, n3, n4 }, mat)

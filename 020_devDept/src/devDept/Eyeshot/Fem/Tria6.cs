@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>6-noded triangular plane element: corners and midside nodes alternate (corner, midside, corner, ...).</summary>
     [Serializable]
-    public class Tria6 : Element2D
+    public partial class Tria6 : Element2D
     {
         public Tria6(int n1, int n2, int n3, int n4, int n5, int n6, Material mat)
             : this(new[] { n1, n2, n3, n4, n5, n6 }, mat)

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Fem
 {
     /// <summary>2-noded bar that takes only axial force.</summary>
     [Serializable]
-    public class Truss : Element
+    public partial class Truss : Element
     {
         public Truss(int nodeIndex1, int nodeIndex2, Material mat, double sectionArea) : base(2, mat)
         {

@@ -4,7 +4,7 @@ namespace devDept.Eyeshot.Translators
     /// The block-editing state of a document that the writers' parameters read. A document of this
     /// build has no block editing: its model space is always the open space, and no block is open.
     /// </summary>
-    internal static class DocumentBlockEditing
+    internal static partial class DocumentBlockEditing
     {
         internal static bool IsModelSpaceOpen(this Document document) => true;
 

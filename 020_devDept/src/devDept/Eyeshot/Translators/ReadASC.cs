@@ -13,7 +13,7 @@ namespace devDept.Eyeshot.Translators
     /// <c>r g b</c> (0-255), the values separated by spaces, tabs, commas or semicolons. Lines
     /// that do not start with three numbers (headers, comments) are skipped.
     /// </summary>
-    public class ReadASC : ReadFastPointCloudBase
+    public partial class ReadASC : ReadFastPointCloudBase
     {
         private static readonly char[] Separators = { ' ', '\t', ',', ';' };
 

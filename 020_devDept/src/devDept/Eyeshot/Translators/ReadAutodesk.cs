@@ -21,7 +21,7 @@ namespace devDept.Eyeshot.Translators
     /// layout (paper space) go to the *Paper_Space block, or are left out with
     /// <see cref="SkipLayouts"/>. DWG and binary DXF files are logged as not readable.
     /// </summary>
-    public class ReadAutodesk : ReadFileAsyncWithBlocks
+    public partial class ReadAutodesk : ReadFileAsyncWithBlocks
     {
         private const string PaperSpace = "*Paper_Space";
         private List<Pair> pairs;

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Translators
     /// served here reads, and a reader of its own would outgrow its callers. Reading logs that the
     /// file is not readable and gives no entities.
     /// </summary>
-    public class ReadDWF : ReadAutodesk
+    public partial class ReadDWF : ReadAutodesk
     {
         public ReadDWF(Stream stream) : base(stream) { }
 

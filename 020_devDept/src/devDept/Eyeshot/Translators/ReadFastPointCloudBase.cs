@@ -6,7 +6,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Translators
 {
     /// <summary>Base of the point-cloud readers: the points read become one <see cref="FastPointCloud"/>.</summary>
-    public abstract class ReadFastPointCloudBase : ReadFileAsync
+    public abstract partial class ReadFastPointCloudBase : ReadFileAsync
     {
         /// <summary>The layout of the point records.</summary>
         public enum formatType

@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Translators
     /// Base of the file readers: reads a file, given by its path or as a stream, into
     /// <see cref="Entities"/> when <see cref="WorkUnit.DoWork()"/> runs.
     /// </summary>
-    public abstract class ReadFileAsync : WorkUnit, IDisposable
+    public abstract partial class ReadFileAsync : WorkUnit, IDisposable
     {
         private Stream stream;
         private readonly bool ownsStream;

@@ -3,7 +3,7 @@ using System.IO;
 namespace devDept.Eyeshot.Translators
 {
     /// <summary>Base of the file readers that also read block definitions.</summary>
-    public abstract class ReadFileAsyncWithBlocks : ReadFileAsync
+    public abstract partial class ReadFileAsyncWithBlocks : ReadFileAsync
     {
         protected ReadFileAsyncWithBlocks(Stream stream) : base(stream) { }
 

@@ -15,7 +15,7 @@ namespace devDept.Eyeshot.Translators
     /// or incremental (G91); comments in parentheses or after a semicolon, line numbers and the
     /// other words are ignored. The path starts at the origin.
     /// </summary>
-    public class ReadGCode : ReadFileAsync
+    public partial class ReadGCode : ReadFileAsync
     {
         private readonly bool readRapidMoves;
 

@@ -17,7 +17,7 @@ namespace devDept.Eyeshot.Translators
     /// by its node's world matrix and turned from glTF's Y-up axes to Z-up. Buffers in separate
     /// files cannot be reached from a stream and are logged.
     /// </summary>
-    public class ReadGLTF : ReadFileAsync
+    public partial class ReadGLTF : ReadFileAsync
     {
         public ReadGLTF(Stream stream) : base(stream) { }
 

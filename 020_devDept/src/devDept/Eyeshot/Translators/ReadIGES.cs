@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Translators
     /// here, and a reader of its own would outgrow its callers. Reading logs that the file is not
     /// readable and gives no entities.
     /// </summary>
-    public class ReadIGES : ReadFileAsync
+    public partial class ReadIGES : ReadFileAsync
     {
         public ReadIGES(Stream stream) : base(stream) { }
 

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Translators
     /// here, and a reader of its own would outgrow its callers. Reading logs that the file is not
     /// readable and gives no entities.
     /// </summary>
-    public class ReadJT : ReadFileAsync
+    public partial class ReadJT : ReadFileAsync
     {
         public ReadJT(Stream stream) : base(stream) { }
 

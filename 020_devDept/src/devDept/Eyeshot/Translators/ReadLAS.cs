@@ -15,7 +15,7 @@ namespace devDept.Eyeshot.Translators
     /// the record's RGB color for the formats that carry one (2, 3, 5, 7, 8, 10). Compressed
     /// (LAZ) files are logged as not readable.
     /// </summary>
-    public class ReadLAS : ReadFastPointCloudBase
+    public partial class ReadLAS : ReadFastPointCloudBase
     {
         public ReadLAS(Stream stream, formatType format) : base(stream) { }
 

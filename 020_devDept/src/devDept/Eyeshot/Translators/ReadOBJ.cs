@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Translators
     /// into one plain <see cref="Mesh"/> per object or group (<c>o</c>, <c>g</c>). Texture
     /// coordinates, normals and materials are not read.
     /// </summary>
-    public class ReadOBJ : ReadFileAsync
+    public partial class ReadOBJ : ReadFileAsync
     {
         private static readonly char[] Separators = { ' ', '\t' };
         private readonly Mesh.edgeStyleType edgeStyle;

@@ -18,7 +18,7 @@ namespace devDept.Eyeshot.Translators
     /// fill's, color, in PDF units (1/72 inch). The pages are laid one below the other. Texts and
     /// images are not read.
     /// </summary>
-    public class ReadPDF : ReadFileAsync
+    public partial class ReadPDF : ReadFileAsync
     {
         public ReadPDF(Stream stream) : base(stream) { }
 

@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Translators
     /// Writes a document to a DXF file through <see cref="WriteDXF"/>. A path ending in .dwg is
     /// refused as <see cref="WriteDWG"/> refuses it: DWG is not written in this build.
     /// </summary>
-    public class WriteAutodesk : WriteFileAsync
+    public partial class WriteAutodesk : WriteFileAsync
     {
         private readonly WriteAutodeskNetParams writeParams;
 

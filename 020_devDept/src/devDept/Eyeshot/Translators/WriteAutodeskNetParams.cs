@@ -1,7 +1,7 @@
 namespace devDept.Eyeshot.Translators
 {
     /// <summary>What the DXF and DWG writers take: the document, the file version and whether unused definitions are left out.</summary>
-    public class WriteAutodeskNetParams : WriteParams
+    public partial class WriteAutodeskNetParams : WriteParams
     {
         public WriteAutodeskNetParams(Document document) : base(document)
         {

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Translators
     /// one refuses, so a DWG export fails plainly instead of writing a broken file. DXF carries the
     /// same drawing (<see cref="WriteDXF"/>).
     /// </summary>
-    public class WriteDWG : WorkUnit
+    public partial class WriteDWG : WorkUnit
     {
         public WriteDWG(WriteAutodeskNetParams writeParams, Stream stream)
         {

@@ -20,7 +20,7 @@ namespace devDept.Eyeshot.Translators
     /// INSERTs of their blocks. Colours are the nearest of the
     /// standard colour indices.
     /// </summary>
-    public class WriteDXF : WorkUnit
+    public partial class WriteDXF : WorkUnit
     {
         private readonly WriteAutodeskNetParams _params;
         private readonly Stream _stream;

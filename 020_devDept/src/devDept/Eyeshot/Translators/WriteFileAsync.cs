@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Translators
     /// Base of the file writers: writes the entities of a <see cref="WriteParams"/> to a file,
     /// given by its path or as a stream, when <see cref="WorkUnit.DoWork()"/> runs.
     /// </summary>
-    public abstract class WriteFileAsync : WorkUnit
+    public abstract partial class WriteFileAsync : WorkUnit
     {
         private readonly string filePath;
         private readonly Stream stream;

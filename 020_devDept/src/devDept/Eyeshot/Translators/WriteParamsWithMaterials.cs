@@ -4,7 +4,7 @@ using devDept.Eyeshot.Entities;
 namespace devDept.Eyeshot.Translators
 {
     /// <summary>The parameters of the writers that also write materials.</summary>
-    public class WriteParamsWithMaterials : WriteParams
+    public partial class WriteParamsWithMaterials : WriteParams
     {
         public WriteParamsWithMaterials(Document document, bool selectedOnly = false, bool openBlockOnly = false) : base(document, selectedOnly, openBlockOnly)
         {
