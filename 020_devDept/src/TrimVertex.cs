@@ -7,10 +7,10 @@ using devDept.Geometry;
 internal sealed class TrimVertex : Point2D
   {
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      public bool? OptionalFlag;
+      public bool? inside;
 
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      public int? OptionalIndex;
+      public int? index;
 
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
       public TrimVertex LinkedPrevious;

@@ -11,6 +11,8 @@ namespace devDept.Eyeshot.Entities
 		Donut = 0,
 		Apple = 1,
 		Lemon = 2,
-		Vortex = 3
+		Vortex = 3,
+		/// <summary>A torus whose tube does not reach the axis (the donut).</summary>
+		Ring = Donut
 	}
 }

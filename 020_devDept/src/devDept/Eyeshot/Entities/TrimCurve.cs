@@ -1,0 +1,123 @@
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>
+    /// A curve of a surface's trimming loop, in the surface's parameter space (X = u, Y = v),
+    /// tied to the 3D edge it runs along and to the face and loop it belongs to.
+    /// </summary>
+    public partial class TrimCurve : Curve
+    {
+        public TrimCurve()
+        {
+        }
+
+        /// <summary>A trim curve with the NURBS data of the parameter-space curve, along edge.</summary>
+        public TrimCurve(Curve uvCurve, ICurve edge)
+            : base(uvCurve.yym, (double[])uvCurve.yyn.Clone(), ClonePoints(uvCurve.ControlPoints2), false)
+        {
+            Edge = edge;
+        }
+
+        protected TrimCurve(TrimCurve another)
+            : base(another.yym, (double[])another.yyn.Clone(), ClonePoints(another.ControlPoints2), false)
+        {
+            Edge = another.Edge;
+            BoundaryEdge = another.BoundaryEdge;
+            EnlargedBoundaryEdge = another.EnlargedBoundaryEdge;
+            Address = another.Address;
+            FaceIndices = another.FaceIndices == null ? null : (int[])another.FaceIndices.Clone();
+            Index = another.Index;
+            IsMatched = another.IsMatched;
+            IsSingular = another.IsSingular;
+            Relation = another.Relation;
+            isPseudoEdge = another.isPseudoEdge;
+            aavg = another.aavg;
+            EdgeIndex = another.EdgeIndex;
+            CopyAttributes(another);
+        }
+
+        private static Point4D[] ClonePoints(Point4D[] points)
+        {
+            var copy = new Point4D[points.Length];
+            for (int i = 0; i < points.Length; i++)
+            {
+                copy[i] = (Point4D)points[i].Clone();
+            }
+            return copy;
+        }
+
+        /// <summary>The 3D edge the trim curve runs along.</summary>
+        public ICurve Edge { get; set; }
+
+        /// <summary>The surface the curve is a trim of.</summary>
+        public Surface BoundaryEdge { get; set; }
+
+        /// <summary>The surface the curve is a trim of (alias of <see cref="BoundaryEdge"/>).</summary>
+        internal Surface aavb
+        {
+            get => BoundaryEdge;
+            set => BoundaryEdge = value;
+        }
+
+        /// <summary>The same trim on the enlarged copy of the surface.</summary>
+        public Surface EnlargedBoundaryEdge { get; set; }
+
+        /// <summary>The shell, face and loop (the face's parametric surface) of the trim.</summary>
+        internal Brep.FaceAddress Address;
+
+        internal Brep.FaceAddress Owner
+        {
+            get => Address;
+            set => Address = value;
+        }
+
+        internal Brep.FaceAddress FaceAddress
+        {
+            get => Address;
+            set => Address = value;
+        }
+
+        internal Brep.FaceAddress TrimSenseData
+        {
+            get => Address;
+            set => Address = value;
+        }
+
+        internal Brep.FaceAddress aavf
+        {
+            get => Address;
+            set => Address = value;
+        }
+
+        /// <summary>The indices of the faces on the two sides of an intersection trim.</summary>
+        internal int[] FaceIndices;
+
+        /// <summary>The position of the curve in the loops of its surface, -1 when unknown.</summary>
+        public int Index = -1;
+
+        /// <summary>Set when a trim of the other solid was matched with this one.</summary>
+        internal bool IsMatched;
+
+        /// <summary>Set when the curve runs along a pole of the surface (its edge is a point).</summary>
+        public bool IsSingular;
+
+        /// <summary>How the faces on the two sides of an intersection trim meet.</summary>
+        internal Face.FaceRelation Relation;
+
+        /// <summary>Set for a curve that closes a loop where the face has no real edge.</summary>
+        internal bool isPseudoEdge;
+
+        /// <summary>Set once the curve was used by the intersection loops.</summary>
+        internal bool aavg;
+
+        /// <summary>The NURBS form of a curve, as a new curve over its own domain.</summary>
+        internal static Curve GetTrimmedCurve(ICurve curve)
+        {
+            Surface.CurveNurbs(curve, out int degree, out double[] knots, out Point4D[] points);
+            return new Curve(degree, knots, points, false);
+        }
+
+        public override object Clone() => new TrimCurve(this);
+    }
+}
