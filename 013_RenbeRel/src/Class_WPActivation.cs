@@ -906,39 +906,39 @@ namespace RenbeRel
                     m_updateAvailable = true;
                     m_updateVersion = lastest_version;
                 }
-                else if (Conversions.ToShort(lver[1]) > Conversions.ToShort(vers[1]))
+                else if (SameParts(lver, vers, 1) && Conversions.ToShort(lver[1]) > Conversions.ToShort(vers[1]))
                 {
                     m_updateAvailable = true;
                     m_updateVersion = lastest_version;
                 }
-                else if (Conversions.ToShort(lver[2]) > Conversions.ToShort(vers[2]))
+                else if (SameParts(lver, vers, 2) && Conversions.ToShort(lver[2]) > Conversions.ToShort(vers[2]))
                 {
                     m_updateAvailable = true;
                     m_updateVersion = lastest_version;
                 }
-                else if (Conversions.ToShort(lver[3]) > Conversions.ToShort(vers[3]))
+                else if (SameParts(lver, vers, 3) && Conversions.ToShort(lver[3]) > Conversions.ToShort(vers[3]))
                 {
                     m_updateAvailable = true;
                     m_updateVersion = lastest_version;
                     m_updateMinor = true;
                 }
 
-                if (Conversions.ToShort(llver[0]) >= Conversions.ToShort(vers[0]))
+                if (Conversions.ToShort(llver[0]) > Conversions.ToShort(vers[0]))
                 {
                     m_canUpdate = true;
                     m_updateLinkExe = download_url;
                 }
-                else if (Conversions.ToShort(llver[1]) >= Conversions.ToShort(vers[1]))
+                else if (SameParts(llver, vers, 1) && Conversions.ToShort(llver[1]) > Conversions.ToShort(vers[1]))
                 {
                     m_canUpdate = true;
                     m_updateLinkExe = download_url;
                 }
-                else if (Conversions.ToShort(llver[2]) >= Conversions.ToShort(vers[2]))
+                else if (SameParts(llver, vers, 2) && Conversions.ToShort(llver[2]) > Conversions.ToShort(vers[2]))
                 {
                     m_canUpdate = true;
                     m_updateLinkExe = download_url;
                 }
-                else if (Conversions.ToShort(llver[3]) >= Conversions.ToShort(vers[3]))
+                else if (SameParts(llver, vers, 3) && Conversions.ToShort(llver[3]) >= Conversions.ToShort(vers[3]))
                 {
                     m_canUpdate = true;
                     m_updateLinkExe = download_url;
@@ -955,23 +955,32 @@ namespace RenbeRel
                     m_updateAvailable = true;
                     m_updateVersion = lastest_version;
                 }
-                else if (Conversions.ToShort(lver[1]) > Conversions.ToShort(vers[1]))
+                else if (SameParts(lver, vers, 1) && Conversions.ToShort(lver[1]) > Conversions.ToShort(vers[1]))
                 {
                     m_updateAvailable = true;
                     m_updateVersion = lastest_version;
                 }
-                else if (Conversions.ToShort(lver[2]) > Conversions.ToShort(vers[2]))
+                else if (SameParts(lver, vers, 2) && Conversions.ToShort(lver[2]) > Conversions.ToShort(vers[2]))
                 {
                     m_updateAvailable = true;
                     m_updateVersion = lastest_version;
                 }
-                else if (Conversions.ToShort(lver[3]) > Conversions.ToShort(vers[3]))
+                else if (SameParts(lver, vers, 3) && Conversions.ToShort(lver[3]) > Conversions.ToShort(vers[3]))
                 {
                     m_updateAvailable = true;
                     m_updateVersion = lastest_version;
                     m_updateMinor = true;
                 }
             }
+        }
+
+        // true when the first n parts of the two versions are the same numbers: a later part decides only then
+        private static bool SameParts(string[] a, string[] b, int n)
+        {
+            for (int i = 0; i < n; i++)
+                if (Conversions.ToShort(a[i]) != Conversions.ToShort(b[i]))
+                    return false;
+            return true;
         }
 
         private void Check()

@@ -685,6 +685,7 @@ internal partial class FRM_ABOUT : System.Windows.Forms.Form
 		if (!licenzaGPA_WP.IsWebConnected(ref connType))
 		{
 			FlatEdit2.Text = Conversions.ToString(CONNESSIONE_RES);
+			OKButton.Enabled = true;
 			return;
 		}
 		licenzaGPA_WP.CheckUpdates();
@@ -706,6 +707,7 @@ internal partial class FRM_ABOUT : System.Windows.Forms.Form
 			Pict_Alert.Left = 225;
 			Pict_Alert.Visible = true;
 		}
+		OKButton.Enabled = true;
 	}
 
 	private void FRM_ABOUT_MouseMove(object eventSender, System.Windows.Forms.MouseEventArgs eventArgs)

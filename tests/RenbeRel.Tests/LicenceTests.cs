@@ -150,6 +150,24 @@ namespace RenbeRel.Tests
             }
         }
 
+        [Fact]
+        public void UpdateQueryOffersNoOlderRelease()
+        {
+            // 0.9.0.0 against the program's 1.0.0.0: the minor part 9 > 0 does not count once the major part is lower
+            Directory.CreateDirectory(_folder);
+            string release = Path.Combine(_folder, "release.txt");
+            File.WriteAllLines(release, new[] { "0.9.0.0", "file:///tmp/GM3D-0.9.0.0.zip" });
+            string prefix = LocalPrefix();
+            using (new UpdateServer.ReleaseServer(prefix, release))
+            {
+                Configure(updateServer: prefix + "updates");
+                _licence.CheckUpdates();
+
+                Assert.False(_licence.UpdateAvailable);
+                Assert.Equal("1.0.0.0", _licence.UpdateVersion);
+            }
+        }
+
         public void Dispose()
         {
             try { Interaction.DeleteSetting(_key); } catch (ArgumentException) { }
