@@ -20,12 +20,12 @@ public class MeasurementFormatters
         int numerator = (int)Math.Round(denominator * Math.Abs(value - wholePart), MidpointRounding.AwayFromZero);
         var architecturalPrefix = string.Empty;
 
-        // A remainder that rounds to a whole unit carries into the integer, e.g. 2.99 at 32 gives
-        // 3 with no fraction.
+        // A remainder that rounds to a whole unit carries into the integer, away from zero, e.g.
+        // 2.99 at 32 gives 3 with no fraction, and -2.99 gives -3.
         if (numerator == denominator)
         {
             numerator = 0;
-            wholePart++;
+            wholePart += Math.Sign(value);
         }
 
         string fraction;

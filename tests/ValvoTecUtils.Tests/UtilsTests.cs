@@ -43,6 +43,7 @@ namespace ValvoTecUtils.Tests
             Assert.Equal("-1/2\"", MeasurementFormatters.ToFractionOrArchitectural(-0.5, false, 16));
             // A remainder that rounds up to a whole unit carries into the integer.
             Assert.Equal("3\"", MeasurementFormatters.ToFractionOrArchitectural(2.99, false, 32));
+            Assert.Equal("-3\"", MeasurementFormatters.ToFractionOrArchitectural(-2.99, false, 32));
             Assert.Equal("2'-3 1/2\"", MeasurementFormatters.ToFractionOrArchitectural(27.5, true, 16));
             Assert.Equal("2'", MeasurementFormatters.ToFractionOrArchitectural(24, true, 16));
             Assert.Throws<ArgumentException>(() => MeasurementFormatters.ToFractionOrArchitectural(1.5, false, 128));
