@@ -109,9 +109,10 @@ namespace devDept.Tests
         [Fact]
         public void WritesANastranFileAndReadsItBack()
         {
-            // A square plate of two triangles with one corner fixed.
+            // A square plate of two triangles with one corner fixed and a force on the opposite one.
             var nodes = new Point3D[] { new Node(0, 0, 0), new Node(2, 0, 0), new Node(2, 2, 0), new Node(0, 2, 0) };
             ((Node)nodes[0]).SetRestraint(true, true, true, 0, 0, 0);
+            ((Node)nodes[2]).SetForce(0, 0, -5);
             var steel = Material.StructuralSteel;
             var plate = new FemMesh(nodes, new Element[] { new Tria3(0, 1, 2, steel), new Tria3(0, 2, 3, steel) });
             var document = new Document();
@@ -136,6 +137,7 @@ namespace devDept.Tests
             Assert.Equal(new[] { 0, 2, 3 }, read.Elements[1].Connection);
             var fixedNode = (Node)read.Vertices[0];
             Assert.True(fixedNode.Restrained);
+            Assert.Equal(new[] { 0.0, 0.0, -5.0 }, ((Node)read.Vertices[2]).Load);
             Assert.Equal(steel.Young, read.Elements[0].Material.Young);
             Assert.Equal(steel.Poisson, read.Elements[0].Material.Poisson);
         }

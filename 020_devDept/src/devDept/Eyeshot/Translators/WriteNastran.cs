@@ -181,13 +181,13 @@ namespace devDept.Eyeshot.Translators
 						{
 							// Force and moment cards are only collected here and written after
 							// every mesh, so that all nodal loads appear together under one load
-							// set.
-							nodeLoadsInput.Add($"FORCE,{nodeIndex},,{EyeshotNumberToString(node.Load[0])},{EyeshotNumberToString(node.Load[1])},{EyeshotNumberToString(node.Load[2])}");
+							// set: FORCE,SID,G,CID,F,N1,N2,N3 with the forces in set 2.
+							nodeLoadsInput.Add($"FORCE,2,{nodeIndex},,1.0,{EyeshotNumberToString(node.Load[0])},{EyeshotNumberToString(node.Load[1])},{EyeshotNumberToString(node.Load[2])}");
 						}
 
 						if ((node is NodeBeam) && nodeBeam.MomentLoaded)
 						{
-							beamMomentLoadsInput.Add($"MOMENT,{nodeIndex},,{EyeshotNumberToString(nodeBeam.momentLoad[0])},{EyeshotNumberToString(nodeBeam.momentLoad[1])},{EyeshotNumberToString(nodeBeam.momentLoad[2])}");
+							beamMomentLoadsInput.Add($"MOMENT,3,{nodeIndex},,1.0,{EyeshotNumberToString(nodeBeam.momentLoad[0])},{EyeshotNumberToString(nodeBeam.momentLoad[1])},{EyeshotNumberToString(nodeBeam.momentLoad[2])}");
 
 						}
 
@@ -309,8 +309,9 @@ namespace devDept.Eyeshot.Translators
 				{
 					writer.WriteLine("$=========== Nodal Loads");
 					writer.WriteLine("$");
-					// A single load set ID of 1 is used for every force and moment card.
-					writer.WriteLine("SLOAD,1");
+					// The LOAD card 1 (SID, scale, then scale and set pairs) applies the forces
+					// (set 2) and the moments (set 3).
+					writer.WriteLine("LOAD,1,1.0" + (nodeLoadsInput.Count > 0 ? ",1.0,2" : "") + (beamMomentLoadsInput.Count > 0 ? ",1.0,3" : ""));
 				}
 
 				foreach (string t in nodeLoadsInput)
