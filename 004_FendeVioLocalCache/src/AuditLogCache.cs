@@ -135,7 +135,8 @@ public sealed class AuditLogCache : IAuditLogCache
     {
         var query = db.AuditLogEntries.AsNoTracking().Where(e => e.DatasetId == datasetId);
         if (sinceUtcTicks.HasValue) query = query.Where(e => e.TimestampUtcTicks >= sinceUtcTicks.Value);
-        if (!string.IsNullOrWhiteSpace(collectionName)) query = query.Where(e => e.CollectionName == collectionName);
+        // The collection name compares ignoring case, as IAuditLogCache says (SQLite's NOCASE folds A-Z).
+        if (!string.IsNullOrWhiteSpace(collectionName)) query = query.Where(e => EF.Functions.Collate(e.CollectionName, "NOCASE") == collectionName);
         if (!string.IsNullOrWhiteSpace(entityId)) query = query.Where(e => e.EntityId == entityId);
         return query;
     }

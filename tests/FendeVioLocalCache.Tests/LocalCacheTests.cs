@@ -91,7 +91,8 @@ namespace FendeVioLocalCache.Tests
             Assert.Equal(["r2", "r1"], next.Select(i => i.Id));
             Assert.Equal(160, next[1].Timestamp.Ticks);
             Assert.Empty(next[1].Changes);
-            Assert.Equal(["r3"], (await log.PageAsync("d1", 10, null, null, null, "Vendors", null)).Select(i => i.Id));
+            // The collection filter ignores case.
+            Assert.Equal(["r3"], (await log.PageAsync("d1", 10, null, null, null, "vendors", null)).Select(i => i.Id));
             Assert.Equal(["r4", "r3", "r2"], (await log.PageAsync("d1", 10, 200, null, null, null, null)).Select(i => i.Id));
 
             Assert.Null(await log.TrimToNewestAsync("d1", 4));
