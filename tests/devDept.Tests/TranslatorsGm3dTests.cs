@@ -65,6 +65,7 @@ namespace devDept.Tests
             block.Entities.Add(new Line(0, 0, 0, 0, 1, 0));
             document.Blocks.Add(block);
             document.Entities.Add(new BlockReference(new Point3D(10, 0, 0), "Pier", Math.PI / 2));
+            document.Entities.Add(new LinearPath(0, 0, 4, 3), "Hidden");
 
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".dxf");
             try
@@ -79,7 +80,7 @@ namespace devDept.Tests
                 Assert.Equal(Color.Black, reader.Layers["0"].Color);
 
                 var entities = reader.Entities;
-                Assert.Equal(5, entities.Count);
+                Assert.Equal(6, entities.Count);
                 var line = Assert.IsType<LinearPath>(entities[0]);
                 Assert.Equal("Walls", line.LayerName);
                 Assert.Equal(new Point3D(5, 0, 0), line.Vertices[1]);
@@ -101,6 +102,10 @@ namespace devDept.Tests
                 // Rotated a quarter turn at (10, 0): the block's line runs from (10, 0) to (9, 0).
                 Assert.Equal(9, reference.BoxMin.X, 9);
                 Assert.Equal(10, reference.BoxMax.X, 9);
+                // A closed rectangle on the hidden layer: written there, its four corners closed once.
+                var rectangle = Assert.IsType<LinearPath>(entities[5]);
+                Assert.Equal("Hidden", rectangle.LayerName);
+                Assert.Equal(new LinearPath(0, 0, 4, 3).Vertices, rectangle.Vertices);
             }
             finally
             {

@@ -12,7 +12,8 @@ namespace devDept.Eyeshot
     /// Breaks a document's drawing entities into plain primitives (polylines, arcs, filled
     /// regions, texts, the triangles of meshes, the points of point clouds) in world coordinates, with the colour, line weight and line type that the
     /// entity or its layer gives. Block references are expanded; dimensions and leaders become their
-    /// lines, arrowheads and text. The hidden-lines view and the DXF writer both draw from this.
+    /// lines, arrowheads and text. The hidden-lines view and the DXF writer both draw from this; the
+    /// entities of hidden layers are left out unless asked for (the DXF writer keeps them on their layer, written as off).
     /// </summary>
     internal sealed partial class DrawingPrimitives
     {
@@ -83,6 +84,7 @@ namespace devDept.Eyeshot
 
         private readonly Document _document;
         private readonly bool _expandBlocks;
+        private readonly bool _hiddenLayers;
         public List<Primitive> Items { get; } = new List<Primitive>();
 
         /// <summary>The primitives of the document's entities, block references expanded.</summary>
@@ -90,10 +92,11 @@ namespace devDept.Eyeshot
         {
         }
 
-        public DrawingPrimitives(Document document, IEnumerable<Entity> entities, bool expandBlocks)
+        public DrawingPrimitives(Document document, IEnumerable<Entity> entities, bool expandBlocks, bool hiddenLayers = false)
         {
             _document = document;
             _expandBlocks = expandBlocks;
+            _hiddenLayers = hiddenLayers;
             foreach (Entity entity in entities)
             {
                 Add(entity, Transformation.CreateIdentity(), null, 0);
@@ -104,7 +107,7 @@ namespace devDept.Eyeshot
         {
             if (entity == null || !entity.Visible || depth > 16) return;
             _document.Layers.TryGetValue(entity.LayerName, out Layer layer);
-            if (layer != null && !layer.Visible) return;
+            if (layer != null && !layer.Visible && !_hiddenLayers) return;
             var style = new Style
             {
                 Entity = entity,

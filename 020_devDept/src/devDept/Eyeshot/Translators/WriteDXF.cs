@@ -42,7 +42,7 @@ namespace devDept.Eyeshot.Translators
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
         {
             Document document = _params.Document;
-            var entities = new DrawingPrimitives(document, document.Entities, false).Items;
+            var entities = new DrawingPrimitives(document, document.Entities, false, true).Items;
 
             // The blocks the entities insert, and the blocks those insert, in an order where a block
             // comes before any block that inserts it.
@@ -54,7 +54,7 @@ namespace devDept.Eyeshot.Translators
                 {
                     if (!document.Blocks.Contains(insert.BlockName) || !seen.Add(insert.BlockName)) continue;
                     Block block = document.Blocks[insert.BlockName];
-                    var blockItems = new DrawingPrimitives(document, block.Entities, false).Items;
+                    var blockItems = new DrawingPrimitives(document, block.Entities, false, true).Items;
                     AddBlocks(blockItems);
                     blocks.Add((block, blockItems));
                 }
@@ -64,7 +64,7 @@ namespace devDept.Eyeshot.Translators
             {
                 foreach (Block block in document.Blocks)
                 {
-                    if (seen.Add(block.Name)) blocks.Add((block, new DrawingPrimitives(document, block.Entities, false).Items));
+                    if (seen.Add(block.Name)) blocks.Add((block, new DrawingPrimitives(document, block.Entities, false, true).Items));
                 }
             }
 
@@ -164,7 +164,9 @@ namespace devDept.Eyeshot.Translators
                     case DrawingPrimitives.Polyline polyline:
                         Common("POLYLINE", item.Style);
                         Pair(66, 1); Point(10, new Point3D(0, 0, 0)); Pair(70, polyline.Closed ? 1 : 0);
-                        foreach (Point3D p in polyline.Points)
+                        // The closed flag closes it: a last point repeating the first is left out.
+                        int count = polyline.Points.Length - (polyline.Closed && polyline.Points.Length > 2 && Point3D.AreEqual(polyline.Points[0], polyline.Points[polyline.Points.Length - 1], 1e-9) ? 1 : 0);
+                        foreach (Point3D p in polyline.Points.Take(count))
                         {
                             Pair(0, "VERTEX"); Pair(8, Name(item.Style.LayerName)); Point(10, p);
                         }
