@@ -115,7 +115,7 @@ namespace RenbeRel.Tests
         }
 
         [Fact]
-        public void ActivationIsRefusedByTheServerAndNothingIsStored()
+        public void ActivationIsRefusedByTheServerAndNoVersionIsStored()
         {
             string prefix = LocalPrefix();
             using (new ActivationServer.RefusingServer(prefix))
