@@ -292,7 +292,7 @@ namespace devDept.Eyeshot.Entities
         private static bool Contains(Polygon2D polygon, Point2D point)
         {
             bool inside = false;
-            var points = polygon.Points;
+            IList<Point2D> points = polygon.Points;
             for (int i = 0, j = points.Count - 1; i < points.Count; j = i++)
             {
                 if ((points[i].Y > point.Y) != (points[j].Y > point.Y) &&

@@ -1,0 +1,239 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using NetTopologySuite.Geometries;
+using NetTopologySuite.Triangulate;
+
+/// <summary>
+/// The planar mesher behind Utility.TriangulatePlanar, on NetTopologySuite's conforming
+/// Delaunay triangulation: the builder's vertices as sites, its loops and segments as
+/// constraints; the triangles outside the region are then cleared by flooding from the hull and
+/// from each hole, never across a constraint.
+/// </summary>
+internal static class PlanarTriangulator
+{
+    public static IDocumentContent Triangulate(PlanarMeshBuilder builder, IList<BoundaryVertex> extra)
+    {
+        var vertices = new List<BoundaryVertex>(builder.GetEntities());
+        if (extra != null)
+        {
+            vertices.AddRange(extra);
+        }
+        var index = new Dictionary<(double, double), int>();
+        for (int i = 0; i < vertices.Count; i++)
+        {
+            vertices[i].SetIndex(i);
+            var key = (vertices[i].GetX(), vertices[i].GetY());
+            if (!index.ContainsKey(key))
+            {
+                index.Add(key, i);
+            }
+        }
+
+        // Constraint segments: the loops' sides and the groups.
+        var segments = new List<(BoundaryVertex, BoundaryVertex)>();
+        foreach ((ContourLoop loop, bool _) in builder.Loops)
+        {
+            for (int k = 0; k < loop.Vertices.Count; k++)
+            {
+                segments.Add((loop.Vertices[k], loop.Vertices[(k + 1) % loop.Vertices.Count]));
+            }
+        }
+        foreach (IEntityGroup group in builder.GetGroups())
+        {
+            segments.Add((group.GetEntity(0), group.GetEntity(1)));
+        }
+
+        GeometryFactory factory = GeometryFactory.Default;
+        var sites = factory.CreateMultiPointFromCoords(index.Keys.Select(k => new Coordinate(k.Item1, k.Item2)).ToArray());
+        var lines = segments
+            .Where(s => s.Item1.GetX() != s.Item2.GetX() || s.Item1.GetY() != s.Item2.GetY())
+            .Select(s => (Geometry)factory.CreateLineString(new[] { new Coordinate(s.Item1.GetX(), s.Item1.GetY()), new Coordinate(s.Item2.GetX(), s.Item2.GetY()) }))
+            .ToArray();
+        var triangulation = new ConformingDelaunayTriangulationBuilder();
+        triangulation.SetSites(sites);
+        if (lines.Length > 0)
+        {
+            triangulation.Constraints = factory.CreateGeometryCollection(lines);
+        }
+        Envelope envelope = sites.EnvelopeInternal;
+        double size = Math.Max(envelope.Width, envelope.Height);
+        triangulation.Tolerance = size * 1e-12;
+        Geometry result = triangulation.GetTriangles(factory);
+
+        // The triangles, with the points added on split segments numbered after the vertices.
+        var triangles = new List<int[]>();
+        for (int t = 0; t < result.NumGeometries; t++)
+        {
+            Coordinate[] c = result.GetGeometryN(t).Coordinates;
+            var corner = new int[3];
+            for (int k = 0; k < 3; k++)
+            {
+                var key = (c[k].X, c[k].Y);
+                if (!index.TryGetValue(key, out int v))
+                {
+                    v = vertices.Count;
+                    var added = new BoundaryVertex(c[k].X, c[k].Y);
+                    added.SetIndex(v);
+                    vertices.Add(added);
+                    index.Add(key, v);
+                }
+                corner[k] = v;
+            }
+            double cross = Cross(vertices, corner[0], corner[1], corner[2]);
+            if (cross == 0)
+            {
+                continue;
+            }
+            triangles.Add(cross > 0 ? corner : new[] { corner[0], corner[2], corner[1] });
+        }
+
+        bool[] removed = ClearOutside(builder, vertices, triangles, segments, size);
+        var cells = new List<MeshCell>();
+        for (int t = 0; t < triangles.Count; t++)
+        {
+            if (removed[t])
+            {
+                continue;
+            }
+            var cell = new MeshCell();
+            cell.Id = cells.Count;
+            for (int k = 0; k < 3; k++)
+            {
+                cell.Vertices[k] = vertices[triangles[t][k]];
+            }
+            cells.Add(cell);
+        }
+        return new PlanarMesh(vertices, cells);
+    }
+
+    private static double Cross(List<BoundaryVertex> vertices, int a, int b, int c)
+    {
+        double ax = vertices[a].GetX(), ay = vertices[a].GetY();
+        return (vertices[b].GetX() - ax) * (vertices[c].GetY() - ay) - (vertices[b].GetY() - ay) * (vertices[c].GetX() - ax);
+    }
+
+    /// <summary>
+    /// Marks the triangles outside the region: those reached from the hull, and from the seed of
+    /// each hole, without crossing a constraint.
+    /// </summary>
+    private static bool[] ClearOutside(PlanarMeshBuilder builder, List<BoundaryVertex> vertices, List<int[]> triangles, List<(BoundaryVertex, BoundaryVertex)> segments, double size)
+    {
+        double tolerance = Math.Max(size * 1e-9, 1e-300);
+        // Edge -> triangles.
+        var edges = new Dictionary<(int, int), List<int>>();
+        for (int t = 0; t < triangles.Count; t++)
+        {
+            for (int k = 0; k < 3; k++)
+            {
+                int a = triangles[t][k], b = triangles[t][(k + 1) % 3];
+                var key = (Math.Min(a, b), Math.Max(a, b));
+                if (!edges.TryGetValue(key, out List<int> list))
+                {
+                    edges.Add(key, list = new List<int>());
+                }
+                list.Add(t);
+            }
+        }
+        bool IsConstrained((int, int) edge)
+        {
+            BoundaryVertex p = vertices[edge.Item1], q = vertices[edge.Item2];
+            double mx = (p.GetX() + q.GetX()) / 2, my = (p.GetY() + q.GetY()) / 2;
+            foreach ((BoundaryVertex a, BoundaryVertex b) in segments)
+            {
+                if (OnSegment(mx, my, a, b, tolerance) && OnSegment(p.GetX(), p.GetY(), a, b, tolerance) && OnSegment(q.GetX(), q.GetY(), a, b, tolerance))
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        var removed = new bool[triangles.Count];
+        var queue = new Queue<int>();
+        if (segments.Count > 0)
+        {
+            foreach (var pair in edges)
+            {
+                if (pair.Value.Count == 1 && !IsConstrained(pair.Key) && !removed[pair.Value[0]])
+                {
+                    removed[pair.Value[0]] = true;
+                    queue.Enqueue(pair.Value[0]);
+                }
+            }
+        }
+        var seeds = new List<(double, double)>();
+        foreach ((ContourLoop loop, bool hole) in builder.Loops)
+        {
+            if (hole)
+            {
+                Point2D3 seed = loop.umx(5, 2e-05);
+                seeds.Add((seed.X, seed.Y));
+            }
+        }
+        foreach (Point2D3 seed in builder.GetPoints())
+        {
+            seeds.Add((seed.X, seed.Y));
+        }
+        foreach ((double x, double y) in seeds)
+        {
+            for (int t = 0; t < triangles.Count; t++)
+            {
+                if (!removed[t] && Inside(vertices, triangles[t], x, y))
+                {
+                    removed[t] = true;
+                    queue.Enqueue(t);
+                    break;
+                }
+            }
+        }
+        while (queue.Count > 0)
+        {
+            int t = queue.Dequeue();
+            for (int k = 0; k < 3; k++)
+            {
+                int a = triangles[t][k], b = triangles[t][(k + 1) % 3];
+                var key = (Math.Min(a, b), Math.Max(a, b));
+                if (IsConstrained(key))
+                {
+                    continue;
+                }
+                foreach (int other in edges[key])
+                {
+                    if (!removed[other])
+                    {
+                        removed[other] = true;
+                        queue.Enqueue(other);
+                    }
+                }
+            }
+        }
+        return removed;
+    }
+
+    private static bool OnSegment(double x, double y, BoundaryVertex a, BoundaryVertex b, double tolerance)
+    {
+        double dx = b.GetX() - a.GetX(), dy = b.GetY() - a.GetY();
+        double length = Math.Sqrt(dx * dx + dy * dy);
+        if (length == 0)
+        {
+            return false;
+        }
+        double distance = Math.Abs(dx * (y - a.GetY()) - dy * (x - a.GetX())) / length;
+        double t = (dx * (x - a.GetX()) + dy * (y - a.GetY())) / (length * length);
+        return distance <= tolerance && t >= -tolerance / length && t <= 1 + tolerance / length;
+    }
+
+    private static bool Inside(List<BoundaryVertex> vertices, int[] triangle, double x, double y)
+    {
+        double d1 = Side(vertices[triangle[0]], vertices[triangle[1]], x, y);
+        double d2 = Side(vertices[triangle[1]], vertices[triangle[2]], x, y);
+        double d3 = Side(vertices[triangle[2]], vertices[triangle[0]], x, y);
+        return d1 >= 0 && d2 >= 0 && d3 >= 0;
+    }
+
+    private static double Side(BoundaryVertex a, BoundaryVertex b, double x, double y)
+    {
+        return (b.GetX() - a.GetX()) * (y - a.GetY()) - (b.GetY() - a.GetY()) * (x - a.GetX());
+    }
+}

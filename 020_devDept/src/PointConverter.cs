@@ -1,0 +1,11 @@
+using devDept.Geometry;
+
+/// <summary>Conversions of the geometry points to the stack vectors of the kernel's math.</summary>
+internal static class PointConverter
+{
+    /// <summary>The Euclidean point of a homogeneous control point.</summary>
+    public static Vector3 ToVector3(Point4D point)
+    {
+        return new Vector3(point.X / point.W, point.Y / point.W, point.Z / point.W);
+    }
+}

@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Surface
+    {
+        /// <summary>
+        /// The surface's size in model space along U and V: the mean length of its control
+        /// polygons in each direction (an upper bound of the isocurves' lengths).
+        /// </summary>
+        internal static Size2D EstimateSize(Surface surface)
+        {
+            int countU = surface.CountU();
+            int countV = surface.CountV();
+            double alongU = 0;
+            for (int v = 0; v < countV; v++)
+            {
+                for (int u = 1; u < countU; u++)
+                {
+                    alongU += surface.controlPoints[u - 1, v].Euclid.DistanceTo(surface.controlPoints[u, v].Euclid);
+                }
+            }
+            double alongV = 0;
+            for (int u = 0; u < countU; u++)
+            {
+                for (int v = 1; v < countV; v++)
+                {
+                    alongV += surface.controlPoints[u, v - 1].Euclid.DistanceTo(surface.controlPoints[u, v].Euclid);
+                }
+            }
+            alongU /= countV;
+            alongV /= countU;
+            // A collapsed direction still gets a size, so the parameter scales stay finite.
+            double floor = Math.Max(Math.Max(alongU, alongV) * 1e-6, 1e-12);
+            return new Size2D(Math.Max(alongU, floor), Math.Max(alongV, floor));
+        }
+
+        /// <summary>The box of the curves' points.</summary>
+        internal static Size3D BoundingBoxOf(IEnumerable<ICurve> curves)
+        {
+            var min = new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
+            var max = new Point3D(double.MinValue, double.MinValue, double.MinValue);
+            foreach (ICurve curve in curves)
+            {
+                Point3D[] points = ((Entity)curve).Vertices ?? new[] { curve.StartPoint, curve.EndPoint };
+                foreach (Point3D p in points)
+                {
+                    min.X = Math.Min(min.X, p.X);
+                    min.Y = Math.Min(min.Y, p.Y);
+                    min.Z = Math.Min(min.Z, p.Z);
+                    max.X = Math.Max(max.X, p.X);
+                    max.Y = Math.Max(max.Y, p.Y);
+                    max.Z = Math.Max(max.Z, p.Z);
+                }
+            }
+            return new Size3D(min, max);
+        }
+
+        /// <summary>The inversion tolerance for geometry of the given size: a ten-thousandth of its diagonal.</summary>
+        internal static double ToleranceFor(Size3D size)
+        {
+            return Math.Max(size.Diagonal * 1e-4, 1e-9);
+        }
+
+        /// <summary>
+        /// True when the surface's parameters run proportionally to length along its isocurves:
+        /// non-rational (or with equal weights) and with control points evenly spaced in each row.
+        /// </summary>
+        internal static bool HasLinearParameterization(Surface surface)
+        {
+            double weight = surface.controlPoints[0, 0].W;
+            foreach (Point4D point in surface.controlPoints)
+            {
+                if (Math.Abs(point.W - weight) > 1e-12 * Math.Abs(weight))
+                {
+                    return false;
+                }
+            }
+            return IsEven(surface, true) && IsEven(surface, false);
+        }
+
+        /// <summary>True when each control row has its points evenly spaced (within 1%) as its knots.</summary>
+        private static bool IsEven(Surface surface, bool alongU)
+        {
+            int count = alongU ? surface.CountU() : surface.CountV();
+            int rows = alongU ? surface.CountV() : surface.CountU();
+            int degree = alongU ? surface.yym : surface.degreeV;
+            double[] knots = alongU ? surface.yyn : surface.knotsV;
+            for (int r = 0; r < rows; r++)
+            {
+                double total = 0;
+                var legs = new double[count - 1];
+                for (int k = 1; k < count; k++)
+                {
+                    Point3D a = (alongU ? surface.controlPoints[k - 1, r] : surface.controlPoints[r, k - 1]).Euclid;
+                    Point3D b = (alongU ? surface.controlPoints[k, r] : surface.controlPoints[r, k]).Euclid;
+                    legs[k - 1] = a.DistanceTo(b);
+                    total += legs[k - 1];
+                }
+                if (total == 0)
+                {
+                    continue;
+                }
+                // Greville abscissae: the parameter each control point stands for.
+                double first = Greville(knots, degree, 0);
+                double span = Greville(knots, degree, count - 1) - first;
+                double run = 0;
+                for (int k = 1; k < count; k++)
+                {
+                    run += legs[k - 1];
+                    double expected = (Greville(knots, degree, k) - first) / span;
+                    if (Math.Abs(run / total - expected) > 0.01)
+                    {
+                        return false;
+                    }
+                }
+            }
+            return true;
+        }
+
+        private static double Greville(double[] knots, int degree, int index)
+        {
+            double sum = 0;
+            for (int k = 1; k <= degree; k++)
+            {
+                sum += knots[index + k];
+            }
+            return sum / degree;
+        }
+
+        /// <summary>True when the point of parameter space lies on a side of the domain (within tolerance).</summary>
+        internal bool IsOnBoundary(Point2D uv, double tolerance)
+        {
+            Interval u = DomainU;
+            Interval v = DomainV;
+            return Math.Abs(uv.X - u.Low) <= tolerance || Math.Abs(uv.X - u.High) <= tolerance ||
+                   Math.Abs(uv.Y - v.Low) <= tolerance || Math.Abs(uv.Y - v.High) <= tolerance;
+        }
+
+        /// <summary>
+        /// True when the model point lies on the surface within tolerance at a side of its domain;
+        /// uv are then its parameters.
+        /// </summary>
+        internal bool IsOnEdge(Point3D point, double tolerance, out Point2D uv)
+        {
+            bool on = PointInversion(point, tolerance, out uv);
+            double parameterTolerance = 1e-6 * Math.Max(DomainU.Length, DomainV.Length);
+            return on && IsOnBoundary(uv, parameterTolerance);
+        }
+
+        /// <summary>
+        /// True when the point is (within tolerance) a pole of the surface; uv are then the pole's
+        /// parameters, at the middle of the collapsed side.
+        /// </summary>
+        internal bool aalh(Point3D point, double tolerance, out Point2D uv)
+        {
+            uv = null;
+            Interval u = DomainU;
+            Interval v = DomainV;
+            if (bottomEdge != null && point.DistanceTo(bottomEdge) <= tolerance)
+            {
+                uv = new Point2D(u.Low + u.Length / 2, v.Low);
+            }
+            else if (topEdge != null && point.DistanceTo(topEdge) <= tolerance)
+            {
+                uv = new Point2D(u.Low + u.Length / 2, v.High);
+            }
+            else if (leftEdge != null && point.DistanceTo(leftEdge) <= tolerance)
+            {
+                uv = new Point2D(u.Low, v.Low + v.Length / 2);
+            }
+            else if (rightEdge != null && point.DistanceTo(rightEdge) <= tolerance)
+            {
+                uv = new Point2D(u.High, v.Low + v.Length / 2);
+            }
+            return uv != null;
+        }
+
+        /// <summary>True when the parameter-space trim curve runs along a seam of a closed direction.</summary>
+        internal bool IsSeamTrim(ICurve trim)
+        {
+            Point3D start = trim.StartPoint;
+            Point3D end = trim.EndPoint;
+            double tolerance = 1e-6 * Math.Max(DomainU.Length, DomainV.Length);
+            if (closedU && Math.Abs(start.X - end.X) <= tolerance && (Math.Abs(start.X - DomainU.Low) <= tolerance || Math.Abs(start.X - DomainU.High) <= tolerance))
+            {
+                return true;
+            }
+            return closedV && Math.Abs(start.Y - end.Y) <= tolerance && (Math.Abs(start.Y - DomainV.Low) <= tolerance || Math.Abs(start.Y - DomainV.High) <= tolerance);
+        }
+    }
+}
