@@ -178,6 +178,90 @@ namespace devDept.Eyeshot.Entities
             return uv != null;
         }
 
+        /// <summary>How a surface is generated.</summary>
+        public enum surfaceType
+        {
+            /// <summary>A free-form NURBS surface.</summary>
+            Generic,
+            /// <summary>A plane.</summary>
+            Planar,
+            /// <summary>A curve swept along a vector.</summary>
+            Extruded,
+            /// <summary>A curve revolved about an axis.</summary>
+            Spun,
+            /// <summary>A curve swept along another curve.</summary>
+            Swung
+        }
+
+        /// <summary>True, with the plane (at the first control point), when every control point lies within tolerance of one plane.</summary>
+        public bool IsPlanar(double tolerance, out Plane plane)
+        {
+            plane = null;
+            var points = new List<Point3D>();
+            foreach (Point4D point in controlPoints)
+            {
+                points.Add(point.Euclid);
+            }
+            Point3D origin = points[0];
+            Vector3D normal = null;
+            // The normal of the largest triangle from the first point.
+            double best = 0;
+            for (int i = 1; i < points.Count; i++)
+            {
+                for (int j = i + 1; j < points.Count; j++)
+                {
+                    Vector3D candidate = Vector3D.Cross(new Vector3D(origin, points[i]), new Vector3D(origin, points[j]));
+                    if (candidate.Length > best)
+                    {
+                        best = candidate.Length;
+                        normal = candidate;
+                    }
+                }
+            }
+            if (normal == null)
+            {
+                return false;
+            }
+            normal.Normalize();
+            foreach (Point3D point in points)
+            {
+                if (Math.Abs(Vector3D.Dot(new Vector3D(origin, point), normal)) > tolerance)
+                {
+                    return false;
+                }
+            }
+            plane = new Plane(origin, normal);
+            return true;
+        }
+
+        /// <summary>True when the curve lies on the seam of a surface closed in U (within tolerance, or the control tolerance).</summary>
+        public bool IsOnSeamU(ICurve curve, double tolerance = 0)
+        {
+            return closedU && LiesOn(curve, IsocurveV(DomainU.Low), tolerance);
+        }
+
+        /// <summary>True when the curve lies on the seam of a surface closed in V.</summary>
+        public bool IsOnSeamV(ICurve curve, double tolerance = 0)
+        {
+            return closedV && LiesOn(curve, IsocurveU(DomainV.Low), tolerance);
+        }
+
+        private bool LiesOn(ICurve curve, ICurve seam, double tolerance)
+        {
+            if (tolerance <= 0)
+            {
+                tolerance = ControlTolerance() * 1e3;
+            }
+            foreach (Point3D point in curve.GetPointsByChordalError(Math.Max(curve.Length() * 1e-2, 1e-9)))
+            {
+                if (!seam.ClosestPointTo(point, out double t) || seam.PointAt(t).DistanceTo(point) > tolerance)
+                {
+                    return false;
+                }
+            }
+            return true;
+        }
+
         /// <summary>True when the parameter-space trim curve runs along a seam of a closed direction.</summary>
         internal bool IsSeamTrim(ICurve trim)
         {

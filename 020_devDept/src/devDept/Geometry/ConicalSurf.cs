@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Geometry
+{
+    /// <summary>A cone: Radius at its plane, widening by tan(HalfAngle) along the plane's Z axis.</summary>
+    public class ConicalSurf : CylindricalSurf
+    {
+        public ConicalSurf(Plane plane, double radius, double halfAngle)
+            : this(plane, radius, halfAngle, 0)
+        {
+        }
+
+        public ConicalSurf(Plane plane, double radius, double halfAngle, int sourceIndex)
+            : base(plane, radius, sourceIndex)
+        {
+            HalfAngle = halfAngle;
+        }
+
+        public ConicalSurf(Point3D origin, Vector3D axis, Vector3D xAxis, double radius, double halfAngle)
+            : this(origin, axis, xAxis, radius, halfAngle, 0)
+        {
+        }
+
+        public ConicalSurf(Point3D origin, Vector3D axis, Vector3D xAxis, double radius, double halfAngle, int sourceIndex)
+            : base(origin, axis, xAxis, radius, sourceIndex)
+        {
+            HalfAngle = halfAngle;
+        }
+
+        public double HalfAngle { get; set; }
+
+        /// <summary>The apex.</summary>
+        public Point3D Tip => Plane.Origin - Plane.AxisZ * (Radius / Math.Tan(HalfAngle));
+
+        protected override Surface Build(IList<Point3D> points, bool sense, bool shifted)
+        {
+            Surface surface = new ConicalSurface(Plane, Radius, HalfAngle, Turn(shifted), Heights(points));
+            if (!sense)
+            {
+                surface.ReverseU();
+            }
+            return surface;
+        }
+
+        public override object Clone() => new ConicalSurf(Plane, Radius, HalfAngle, SourceIndex);
+    }
+}
