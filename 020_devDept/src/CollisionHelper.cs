@@ -138,9 +138,9 @@ internal sealed class CollisionHelper
             #region Region to e2
             if (e2 is Region)
             {
-                // Surfaces are used only when gt.IsBasicAvailable() returns true; otherwise both
+                // Surfaces are used only when ClrFunctionality.IsBasicAvailable() returns true; otherwise both
                 // regions fall back to meshes.
-                if (gt.IsBasicAvailable())
+                if (ClrFunctionality.IsBasicAvailable())
                 {
                     e1 = ((Region)e1).ConvertToSurface();
                     e2 = ((Region)e2).ConvertToSurface();

@@ -8,43 +8,61 @@ namespace devDept.Eyeshot
 {
     /// <summary>
     /// A spatial index over the triangles of a mesh: the bounding box is split in eight, again and
-    /// again, until a box holds no more than the given number of triangles. It is built by
-    /// <see cref="WorkUnit.DoWork()"/>.
+    /// again, while a box holds more than the given number of triangles. A triangle stays in the
+    /// smallest box that holds it whole. It is built by <see cref="WorkUnit.DoWork()"/>; the root's
+    /// box may be set before, else it is the box of the mesh's vertices.
     /// </summary>
     public partial class Octree : WorkUnit
     {
         private const int DefaultMaxTriangles = 64;
         private const int MaxDepth = 12;
 
-        private readonly IList<Point3D> vertices;
-        private readonly IList<IndexTriangle> triangles;
+        private readonly Mesh mesh;
         private readonly int maxTriangles;
-        private Node root;
 
         public Octree(Mesh mesh, int maxNumTriangles = 0)
         {
-            vertices = mesh.Vertices;
-            triangles = mesh.Triangles;
+            this.mesh = mesh;
             maxTriangles = maxNumTriangles > 0 ? maxNumTriangles : DefaultMaxTriangles;
+            Root = new Octant(this);
         }
+
+        /// <summary>The node whose box holds the whole mesh.</summary>
+        internal Octant Root { get; }
+
+        /// <summary>The mesh the tree indexes.</summary>
+        internal Entity OriginalDataSource => mesh;
 
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
         {
+            IList<Point3D> vertices = mesh.Vertices;
+            IList<IndexTriangle> triangles = mesh.Triangles;
             var all = new List<int>(triangles.Count);
+            var boxes = new double[triangles.Count][];
             double[] min = { double.MaxValue, double.MaxValue, double.MaxValue };
             double[] max = { double.MinValue, double.MinValue, double.MinValue };
             for (int i = 0; i < triangles.Count; i++)
             {
                 all.Add(i);
+                var box = new[] { double.MaxValue, double.MaxValue, double.MaxValue, double.MinValue, double.MinValue, double.MinValue };
                 foreach (int v in triangles[i].ToArray())
                     for (int k = 0; k < 3; k++)
                     {
-                        min[k] = Math.Min(min[k], vertices[v][k]);
-                        max[k] = Math.Max(max[k], vertices[v][k]);
+                        box[k] = Math.Min(box[k], vertices[v][k]);
+                        box[k + 3] = Math.Max(box[k + 3], vertices[v][k]);
                     }
+                boxes[i] = box;
+                for (int k = 0; k < 3; k++)
+                {
+                    min[k] = Math.Min(min[k], box[k]);
+                    max[k] = Math.Max(max[k], box[k + 3]);
+                }
             }
 
-            root = Build(all, min, max, 0);
+            if (!Root.HasBoundingBox)
+                Root.SetBoundingBox(new Point3D(min[0], min[1], min[2]), new Point3D(max[0], max[1], max[2]));
+
+            Build(Root, all, boxes, 0);
             UpdateProgressTo100(string.Empty, progress);
         }
 
@@ -52,97 +70,87 @@ namespace devDept.Eyeshot
         internal List<int> GetTrianglesNear(PlaneEquation plane)
         {
             var result = new HashSet<int>();
-            if (root != null)
-                Collect(root, plane, result);
+            Collect(Root, plane, result);
             var list = new List<int>(result);
             list.Sort();
             return list;
         }
 
-        private Node Build(List<int> indices, double[] min, double[] max, int depth)
+        private void Build(Octant node, List<int> indices, double[][] boxes, int depth)
         {
-            var node = new Node { Min = min, Max = max };
+            node.GetBoudingBox(out Point3D min, out Point3D max);
             if (indices.Count <= maxTriangles || depth >= MaxDepth)
             {
-                node.Triangles = indices;
-                return node;
+                node.ElementsIndices = indices.ToArray();
+                return;
             }
 
-            double[] mid = { (min[0] + max[0]) / 2, (min[1] + max[1]) / 2, (min[2] + max[2]) / 2 };
+            Point3D mid = (min + max) / 2;
             var parts = new List<int>[8];
-            var boxes = new double[8][][];
+            var kept = new List<int>();
             for (int c = 0; c < 8; c++)
-            {
                 parts[c] = new List<int>();
-                boxes[c] = new double[2][];
-                boxes[c][0] = new double[3];
-                boxes[c][1] = new double[3];
-                for (int k = 0; k < 3; k++)
-                {
-                    bool upper = (c & (1 << k)) != 0;
-                    boxes[c][0][k] = upper ? mid[k] : min[k];
-                    boxes[c][1][k] = upper ? max[k] : mid[k];
-                }
-            }
 
-            // A triangle goes to every child box its own box touches.
+            // A triangle goes down to the octant that holds its box whole; one that crosses the
+            // middle planes stays here.
             foreach (int t in indices)
             {
-                double[] tMin = { double.MaxValue, double.MaxValue, double.MaxValue };
-                double[] tMax = { double.MinValue, double.MinValue, double.MinValue };
-                foreach (int v in triangles[t].ToArray())
-                    for (int k = 0; k < 3; k++)
-                    {
-                        tMin[k] = Math.Min(tMin[k], vertices[v][k]);
-                        tMax[k] = Math.Max(tMax[k], vertices[v][k]);
-                    }
-                for (int c = 0; c < 8; c++)
+                double[] box = boxes[t];
+                int c = 0;
+                bool whole = true;
+                for (int k = 0; k < 3 && whole; k++)
                 {
-                    bool overlaps = true;
-                    for (int k = 0; k < 3 && overlaps; k++)
-                        overlaps = tMin[k] <= boxes[c][1][k] && tMax[k] >= boxes[c][0][k];
-                    if (overlaps)
-                        parts[c].Add(t);
+                    if (box[k] >= mid[k])
+                        c |= 1 << k;
+                    else if (box[k + 3] > mid[k])
+                        whole = false;
                 }
+                if (whole)
+                    parts[c].Add(t);
+                else
+                    kept.Add(t);
             }
 
-            node.Children = new Node[8];
+            node.ElementsIndices = kept.ToArray();
+            if (kept.Count == indices.Count)
+                return;
+
+            node.Children = new QuadEntityDataNode[8];
             for (int c = 0; c < 8; c++)
-                node.Children[c] = Build(parts[c], boxes[c][0], boxes[c][1], depth + 1);
-            return node;
+            {
+                var child = new Octant(this);
+                child.SetBoundingBox(
+                    new Point3D((c & 1) != 0 ? mid.X : min.X, (c & 2) != 0 ? mid.Y : min.Y, (c & 4) != 0 ? mid.Z : min.Z),
+                    new Point3D((c & 1) != 0 ? max.X : mid.X, (c & 2) != 0 ? max.Y : mid.Y, (c & 4) != 0 ? max.Z : mid.Z));
+                Build(child, parts[c], boxes, depth + 1);
+                node.Children[c] = child;
+            }
         }
 
-        private static void Collect(Node node, PlaneEquation plane, HashSet<int> result)
+        private static void Collect(Octant node, PlaneEquation plane, HashSet<int> result)
         {
+            if (!node.HasBoundingBox)
+                return;
+
             // The box is crossed when its corners are not all on the same side of the plane.
+            node.GetBoudingBox(out Point3D min, out Point3D max);
             bool below = false, above = false;
             for (int c = 0; c < 8; c++)
             {
                 double value = plane.ValueAt(new Point3D(
-                    (c & 1) != 0 ? node.Max[0] : node.Min[0],
-                    (c & 2) != 0 ? node.Max[1] : node.Min[1],
-                    (c & 4) != 0 ? node.Max[2] : node.Min[2]));
+                    (c & 1) != 0 ? max.X : min.X,
+                    (c & 2) != 0 ? max.Y : min.Y,
+                    (c & 4) != 0 ? max.Z : min.Z));
                 below |= value <= 0;
                 above |= value >= 0;
             }
             if (!below || !above)
                 return;
 
-            if (node.Children == null)
-            {
-                result.UnionWith(node.Triangles);
-                return;
-            }
-
-            foreach (var child in node.Children)
-                Collect(child, plane, result);
-        }
-
-        private sealed partial class Node
-        {
-            public double[] Min, Max;
-            public List<int> Triangles;
-            public Node[] Children;
+            result.UnionWith(node.ElementsIndices);
+            if (node.HasChildren)
+                foreach (Octant child in node.Children)
+                    Collect(child, plane, result);
         }
     }
 }

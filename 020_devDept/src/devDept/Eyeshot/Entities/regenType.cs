@@ -10,6 +10,10 @@ namespace devDept.Eyeshot.Entities
 		/// </summary>
 		NotNeeded = 0,
 		/// <summary>
+		/// Same as <see cref="NotNeeded"/>.
+		/// </summary>
+		None = NotNeeded,
+		/// <summary>
 		/// Entity needs to be regenerated (recalculated).
 		/// </summary>
 		RegenAndCompile = 1,

@@ -1,0 +1,49 @@
+/// <summary>
+/// What a boolean or trim operation has made of a <see cref="devDept.Eyeshot.Entities.Brep.Edge"/>
+/// so far: it tells how the edge is carried into the new solid when the faces are rebuilt.
+/// </summary>
+internal enum EdgeKind
+{
+    /// <summary>Not met yet.</summary>
+    None,
+    /// <summary>Kept as it is.</summary>
+    Kept,
+    /// <summary>Copied once into the new solid.</summary>
+    Duplicated,
+    /// <summary>A copy of the edge is added.</summary>
+    Copy,
+    /// <summary>Already mapped to an edge of the new solid.</summary>
+    Mapped,
+    /// <summary>Shared by more than two faces.</summary>
+    NonManifold,
+    /// <summary>Crossed by an intersection curve.</summary>
+    Intersected,
+    /// <summary>An edge made from an intersection curve.</summary>
+    IntersectionCurve,
+    /// <summary>Its start vertex has moved.</summary>
+    StartMoved,
+    /// <summary>Its end vertex has moved.</summary>
+    EndMoved,
+    /// <summary>Split: the first piece.</summary>
+    SplitStart,
+    /// <summary>Split: a middle piece.</summary>
+    SplitBetween,
+    /// <summary>Split: the last piece.</summary>
+    SplitEnd,
+    /// <summary>Lies on an overlap of one solid's face.</summary>
+    Overlap1Edge,
+    /// <summary>Lies on an overlap of both solids' faces.</summary>
+    Overlap2Edge,
+    /// <summary>Bounds a fillet face.</summary>
+    Fillet1Edge,
+    /// <summary>Joins a face to itself across a periodic surface's seam.</summary>
+    Seam,
+    /// <summary>Seen in the drawing of the solid.</summary>
+    Visible,
+    /// <summary>On the solid's free boundary.</summary>
+    Boundary,
+    /// <summary>Reduced to a point.</summary>
+    Degenerate,
+    /// <summary>Aligned with its face's trimming curve.</summary>
+    Aligned
+}
