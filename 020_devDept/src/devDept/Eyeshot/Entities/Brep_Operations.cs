@@ -88,7 +88,7 @@ namespace devDept.Eyeshot.Entities
         {
             // Each region of the sketch is extruded on its own, and the pieces are merged into one
             // tool so a single Difference cuts them all.
-            var amnt = MergeSolids(sketch.ConvertToRegions(true).Select(r => r.ExtrudeAsBrep(amount, Plane.WorldXY.Origin, RebuildTolerance)).ToArray(), RebuildTolerance, false);
+            var amnt = MergeSolids(sketch.ConvertToRegions(true).Select(r => r.ExtrudeAsBrep(amount, 0d, RebuildTolerance)).ToArray(), RebuildTolerance, false);
             var res = Difference(this, amnt);
             if (res != null)
             {

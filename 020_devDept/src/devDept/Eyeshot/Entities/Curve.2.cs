@@ -27,7 +27,7 @@ namespace devDept.Eyeshot.Entities
 			// A zero draft, within the given tolerance, takes the plain extrusion path without
 			// offsetting.
 			if (Utility.AreEqual(0, draftAngleInRadians, 6.283185307179586))
-				return Brep.FromProfile(this, null, amount, false, false, tolerance);
+				return Brep.Extrude(this, null, amount, false, false, tolerance);
 
 			// draft angle is supported only when profile has two vertices
 			Vector3D dir = (Vector3D)amount.Clone();
@@ -126,13 +126,13 @@ namespace devDept.Eyeshot.Entities
         /// <param name="deltaAngle">Delta angle in radians</param>
         /// <param name="center">Any point on the axis</param>
         /// <param name="axis">Rotation axis vector</param>
-        public Brep RevolveAsBrep(double startAngle, double deltaAngle, Vector3D axis, Point3D center, double tolerance = 0) => Brep.FromProfileRevolve(this, null, startAngle, deltaAngle, axis, center, false, tolerance);
+        public Brep RevolveAsBrep(double startAngle, double deltaAngle, Vector3D axis, Point3D center, double tolerance = 0) => Brep.Revolve(this, null, startAngle, deltaAngle, axis, center, false, tolerance);
         
         /// <summary>Revolves the <see cref="Curve"/> around a 3d axis</summary>
         /// <param name="intervalAngle">Angle interval in radians</param>
         /// <param name="axis">Rotation axis vector</param>
         /// <param name="center">Any point on the axis</param>
-        public Brep RevolveAsBrep(Interval intervalAngle, Vector3D axis, Point3D center, double tolerance = 0) => Brep.FromProfileRevolve(this, null, intervalAngle, axis, center, false, tolerance);
+        public Brep RevolveAsBrep(Interval intervalAngle, Vector3D axis, Point3D center, double tolerance = 0) => Brep.Revolve(this, null, intervalAngle, axis, center, false, tolerance);
 
         /// <summary>Revolves the <see cref="Curve"/> around a 3d axis</summary>
         /// <param name="startAngle">Start angle in radians</param>

@@ -1,0 +1,84 @@
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>
+    /// The region as the profile of a <see cref="Brep"/>: extruded, revolved or swept.
+    /// </summary>
+    public partial class Region
+    {
+        /// <summary>The contours under the name the solid code reads them by.</summary>
+        internal List<ICurve> zeb
+        {
+            get => ContourList;
+            set => ContourList = value;
+        }
+
+        /// <summary>The outer contour and the holes, or null when there are none.</summary>
+        internal void GetContourAndHoles(out ICurve contour, out IList<ICurve> holes)
+        {
+            contour = ContourList[0];
+            holes = ContourList.Count > 1 ? ContourList.Skip(1).ToList() : null;
+        }
+
+        /// <summary>Extrudes the region along the given vector; a draft angle tapers the side faces.</summary>
+        /// <param name="amount">Extrusion vector</param>
+        /// <param name="draftAngleInRadians">Draft angle of the side faces</param>
+        /// <param name="tolerance">Brep tolerance, 0 for the default</param>
+        public Brep ExtrudeAsBrep(Vector3D amount, double draftAngleInRadians = 0, double tolerance = 0)
+        {
+            if (draftAngleInRadians == 0)
+                return Brep.Extrude(this, amount, true, true, tolerance);
+
+            // A tapered extrusion is the drafted extrusion of the single contour.
+            if (ContourList.Count > 1)
+                throw new EyeshotException(StringTable.GetString(-1373344046));
+            return ((Curve)ContourList[0].GetNurbsForm()).ExtrudeAsBrep(amount, draftAngleInRadians, tolerance);
+        }
+
+        /// <summary>Extrudes the region along its plane's normal by the given amount.</summary>
+        public Brep ExtrudeAsBrep(double amount, double draftAngleInRadians = 0, double tolerance = 0)
+        {
+            return ExtrudeAsBrep(Plane.AxisZ * amount, draftAngleInRadians, tolerance);
+        }
+
+        /// <summary>Extrudes the region along its plane's normal from amount.Low to amount.High.</summary>
+        public Brep ExtrudeAsBrep(Interval amount, double draftAngleInRadians = 0, double tolerance = 0)
+        {
+            var start = (Region)Clone();
+            start.Translate(Plane.AxisZ * amount.Low);
+            return start.ExtrudeAsBrep(Plane.AxisZ * amount.Length, draftAngleInRadians, tolerance);
+        }
+
+        /// <summary>Revolves the region around a 3d axis</summary>
+        /// <param name="startAngle">Start angle in radians</param>
+        /// <param name="deltaAngle">Delta angle in radians</param>
+        /// <param name="axis">Rotation axis vector</param>
+        /// <param name="center">Any point on the axis</param>
+        /// <param name="tolerance">Brep tolerance, 0 for the default</param>
+        public Brep RevolveAsBrep(double startAngle, double deltaAngle, Vector3D axis, Point3D center, double tolerance = 0)
+        {
+            return Brep.Revolve(this, startAngle, deltaAngle, axis, center, tolerance);
+        }
+
+        /// <summary>Revolves the region around a 3d axis from angle zero.</summary>
+        public Brep RevolveAsBrep(double deltaAngle, Vector3D axis, Point3D center, double tolerance = 0)
+        {
+            return RevolveAsBrep(0, deltaAngle, axis, center, tolerance);
+        }
+
+        /// <summary>Revolves the region around a 3d axis over an angle interval.</summary>
+        public Brep RevolveAsBrep(Interval intervalAngle, Vector3D axis, Point3D center, double tolerance = 0)
+        {
+            return Brep.Revolve(this, intervalAngle, axis, center, tolerance);
+        }
+
+        /// <summary>Sweeps the region along a rail.</summary>
+        public Brep SweepAsBrep(ICurve rail, double tolerance, sweepMethodType methodType = sweepMethodType.RotationMinimizingFrames)
+        {
+            return Brep.SweepRegion(rail, this, tolerance, true, methodType)?[0];
+        }
+    }
+}
