@@ -267,6 +267,28 @@ namespace devDept.Eyeshot.Entities
             return pieces.ToArray();
         }
 
+        /// <summary>
+        /// A copy of the surface whose domain starts at (0, 0), of the same lengths (lengthU by
+        /// lengthV), its trimming moved with it.
+        /// </summary>
+        public static void Reparametrize(Surface original, out double lengthU, out double lengthV, out Surface reparametrized)
+        {
+            Interval domainU = original.DomainU;
+            Interval domainV = original.DomainV;
+            lengthU = domainU.Length;
+            lengthV = domainV.Length;
+            reparametrized = (Surface)original.Clone();
+            for (int k = 0; k < reparametrized.yyn.Length; k++)
+            {
+                reparametrized.yyn[k] -= domainU.Low;
+            }
+            for (int k = 0; k < reparametrized.knotsV.Length; k++)
+            {
+                reparametrized.knotsV[k] -= domainV.Low;
+            }
+            reparametrized.MapTrimming((x, y) => new Point2D(x - domainU.Low, y - domainV.Low), false);
+        }
+
         /// <summary>True when the closed parameter-space contour runs counter-clockwise.</summary>
         private static bool IsCounterClockwise(ICurve contour)
         {
