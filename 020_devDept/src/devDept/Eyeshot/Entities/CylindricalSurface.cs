@@ -17,6 +17,9 @@ namespace devDept.Eyeshot.Entities
             Angle = new Interval(angle.Low, angle.High);
             Generatrix = MakeGeneratrix(plane, height);
             Build();
+            // V is the height along the axis.
+            knotsV = new[] { height.Low, height.Low, height.High, height.High };
+            Trimming = CreateTrimming(TrimmingMode.Natural);
             SeamPlane = new Plane(Center, (Vector3D)plane.AxisX.Clone(), Axis);
         }
 

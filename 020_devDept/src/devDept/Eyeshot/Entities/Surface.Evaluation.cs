@@ -111,9 +111,15 @@ namespace devDept.Eyeshot.Entities
 
         private static Vector3D NormalFrom(Vector3D derivativeU, Vector3D derivativeV)
         {
+            double lengthU = derivativeU.Length;
+            double lengthV = derivativeV.Length;
+            // A derivative that vanishes (a pole) leaves only rounding noise in its direction.
+            if (Math.Min(lengthU, lengthV) <= 1e-9 * Math.Max(lengthU, lengthV) || lengthU == 0)
+            {
+                return null;
+            }
             Vector3D normal = Vector3D.Cross(derivativeU, derivativeV);
-            double scale = derivativeU.Length * derivativeV.Length;
-            if (scale == 0 || normal.Length <= scale * 1e-10)
+            if (normal.Length <= lengthU * lengthV * 1e-10)
             {
                 return null;
             }
