@@ -43,6 +43,9 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The sweep vector.</summary>
         public Vector3D Generatrix { get; set; }
 
+        /// <summary>True, with its radius, when the surface is a circle swept along its normal.</summary>
+        public bool TryGetCylindrical(out double radius) => TryGetCylindrical(out _, out _, out radius, out _);
+
         /// <summary>True when the directrix is planar and its plane normal to the generatrix.</summary>
         public bool IsOrthogonal()
         {
