@@ -262,6 +262,20 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        /// <summary>True when the U parameter is at the given bound (within a millionth of the U domain).</summary>
+        internal bool aakt(double u, double bound) => Math.Abs(u - bound) <= DomainU.Length * 1e-6;
+
+        /// <summary>True when the V parameter is at the given bound (within a millionth of the V domain).</summary>
+        internal bool aaku(double v, double bound) => Math.Abs(v - bound) <= DomainV.Length * 1e-6;
+
+        /// <summary>The box of the curves' points (their parameter-space points for trim curves), and its largest side.</summary>
+        internal static Size3D aakx(IEnumerable<ICurve> curves, out double largestSide)
+        {
+            Size3D box = BoundingBoxOf(curves);
+            largestSide = Math.Max(box.X, Math.Max(box.Y, box.Z));
+            return box;
+        }
+
         /// <summary>True when the parameter-space trim curve runs along a seam of a closed direction.</summary>
         internal bool IsSeamTrim(ICurve trim)
         {
