@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// Each instance takes the next value of a static counter. The counter has no locking, so serials
 /// are unique only if constructors are not run concurrently.
 /// </summary>
-internal sealed class SerialTracker
+internal sealed partial class SerialTracker
 {
   public Vector33 Accumulator = new Vector33();
   public Host Owner;

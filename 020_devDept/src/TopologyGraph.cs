@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-internal sealed class TopologyGraph
+internal sealed partial class TopologyGraph
 {
     /// <summary>
     /// Edges and nodes are keys, so lookups depend on the key types' equality.

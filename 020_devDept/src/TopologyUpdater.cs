@@ -75,7 +75,7 @@ internal sealed class TopologyUpdater : ProcessorBase
 					// The crossing set holds both endpoints plus one entry per inserted crossing.
 					// A count of two means nothing crossed this cut, so the isolated segment is
 					// removed again.
-					if (cut.Crossings.Count == 2)
+					if (cut.Markers.Count == 2)
 					{
 						ActiveNodes.Remove(startNode);
 						ActiveNodes.Remove(endNode);
@@ -98,7 +98,7 @@ internal sealed class TopologyUpdater : ProcessorBase
 		GraphNode node = Mesh.AddNode();
 		Mesh[node].Position = position;
 		Mesh[node].Kind = Host.Endpoint;
-		cut.Crossings.Add(new ValueTuple<GraphNode, double>(node, parameter));
+		cut.Markers.Add(new ValueTuple<GraphNode, double>(node, parameter));
 		ActiveNodes.Add(node);
 		return node;
 	}
@@ -218,8 +218,8 @@ internal sealed class TopologyUpdater : ProcessorBase
 			Mesh.RemoveHalfEdge(fourth, third);
 		}
 
-		horizontalCut.Crossings.Add(new ValueTuple<GraphNode, double>(node, point.X));
-		verticalCut.Crossings.Add(new ValueTuple<GraphNode, double>(node, point.Y));
+		horizontalCut.Markers.Add(new ValueTuple<GraphNode, double>(node, point.X));
+		verticalCut.Markers.Add(new ValueTuple<GraphNode, double>(node, point.Y));
 	}
 
 	/// <summary>
@@ -231,12 +231,12 @@ internal sealed class TopologyUpdater : ProcessorBase
 		GraphNode upper = null;
 		GraphNode lower = null;
 
-		ValueTuple<GraphNode, double> highest = cut.Crossings.Max;
+		ValueTuple<GraphNode, double> highest = cut.Markers.Max;
 		// The maximum is removed and re-added to read the second largest, which needs at least two
 		// entries.
-		cut.Crossings.Remove(highest);
-		ValueTuple<GraphNode, double> secondHighest = cut.Crossings.Max;
-		cut.Crossings.Add(highest);
+		cut.Markers.Remove(highest);
+		ValueTuple<GraphNode, double> secondHighest = cut.Markers.Max;
+		cut.Markers.Add(highest);
 
 		if (highest.Item2 > probe.Item2 && secondHighest.Item2 < probe.Item2)
 		{
@@ -245,7 +245,7 @@ internal sealed class TopologyUpdater : ProcessorBase
 		}
 		else
 		{
-			ValueTuple<GraphNode, double>[] ordered = cut.Crossings.ToArray();
+			ValueTuple<GraphNode, double>[] ordered = cut.Markers.ToArray();
 			// Relies on ToArray giving ascending parameter order, so that index - 1 is the next
 			// lower neighbour.
 			for (int index = ordered.Length - 1; index > 0; index--)

@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// The part of a sweep line where the tool touches the model: from parameter <see cref="pzt"/>
+/// (lower) to <see cref="pzs"/> (upper), 0 at the sweep's start and 1 at its end, with the contact
+/// that set each limit. Once the paths of both sweep families are joined into a graph, the path
+/// keeps the graph nodes lying on it, ordered by their coordinate along the sweep
+/// (<see cref="Markers"/>), and the sweeps of the other family that cross it (<see cref="Crossings"/>).
+/// </summary>
+internal sealed class CutPath
+{
+    /// <summary>The upper parameter.</summary>
+    public double pzs;
+    /// <summary>The lower parameter.</summary>
+    public double pzt;
+    /// <summary>The contact at the upper and at the lower parameter (null until one is recorded).</summary>
+    public Hit UpperHit;
+    public Hit LowerHit;
+    /// <summary>The path's ends are already nodes of the graph.</summary>
+    public bool IsSplit;
+    /// <summary>The graph nodes on the path with their coordinate along it, in coordinate order.</summary>
+    public SortedSet<(GraphNode, double)> Markers = new SortedSet<(GraphNode, double)>(new CoordinateComparer());
+    /// <summary>The sweeps of the other family crossing the path, as positions in their list.</summary>
+    public List<List<CircleSweep>.Enumerator> Crossings = new List<List<CircleSweep>.Enumerator>();
+
+    public CutPath()
+    {
+    }
+
+    public CutPath(double lower, double upper)
+    {
+        pzt = lower;
+        pzs = upper;
+    }
+
+    /// <summary>A copy of the limits and contacts (not of the graph data).</summary>
+    public CutPath(CutPath other)
+    {
+        pzs = other.pzs;
+        pzt = other.pzt;
+        UpperHit = other.UpperHit;
+        LowerHit = other.LowerHit;
+    }
+
+    public double Start => pzt;
+
+    public double End => pzs;
+
+    public double StartParameter => pzt;
+
+    public double EndParameter => pzs;
+
+    /// <summary>No contact has been recorded.</summary>
+    public bool IsEmpty => UpperHit == null && LowerHit == null;
+
+    /// <summary>Raises the upper limit to t (or sets it, at the first contact).</summary>
+    public void pzx(double t, Hit hit)
+    {
+        if (UpperHit == null || t > pzs)
+        {
+            pzs = t;
+            UpperHit = hit;
+        }
+    }
+
+    /// <summary>Lowers the lower limit to t (or sets it, at the first contact).</summary>
+    public void pzy(double t, Hit hit)
+    {
+        if (LowerHit == null || t < pzt)
+        {
+            pzt = t;
+            LowerHit = hit;
+        }
+    }
+
+    /// <summary>Widens the path to hold t.</summary>
+    public void pzz(double t, Hit hit)
+    {
+        pzx(t, hit);
+        pzy(t, hit);
+    }
+
+    /// <summary>
+    /// Widens the path to hold t when the contact lies on the edge from start along direction
+    /// (within its length) and condition holds; true when it did.
+    /// </summary>
+    public bool qaa(double t, Hit hit, Vector33 start, Vector33 direction, bool condition)
+    {
+        double dx = hit.X - start.X, dy = hit.Y - start.Y, dz = hit.Z - start.Z;
+        double lengthSquared = direction.X * direction.X + direction.Y * direction.Y + direction.Z * direction.Z;
+        if (lengthSquared == 0.0 || !condition)
+        {
+            return false;
+        }
+        double along = (dx * direction.X + dy * direction.Y + dz * direction.Z) / lengthSquared;
+        if (along < 0.0 || along > 1.0)
+        {
+            return false;
+        }
+        pzz(t, hit);
+        return true;
+    }
+
+    /// <summary>True when the other path lies within this one.</summary>
+    public bool Contains(CutPath other) => pzt <= other.pzt && other.pzs <= pzs;
+
+    /// <summary>True when the two paths share no parameter.</summary>
+    public bool IsOutside(CutPath other) => other.pzs < pzt || other.pzt > pzs;
+
+    /// <summary>Orders graph markers by their coordinate along the path; equal coordinates by node.</summary>
+    private sealed class CoordinateComparer : IComparer<(GraphNode, double)>
+    {
+        public int Compare((GraphNode, double) x, (GraphNode, double) y)
+        {
+            int result = x.Item2.CompareTo(y.Item2);
+            if (result != 0 || ReferenceEquals(x.Item1, y.Item1))
+            {
+                return result;
+            }
+            return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(x.Item1).CompareTo(System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(y.Item1));
+        }
+    }
+}
