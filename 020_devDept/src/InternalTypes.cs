@@ -270,16 +270,6 @@ internal interface IPathFilter
     bool Accepts(string path);
 }
 
-/// <summary>
-/// Values 0, 1 and 2 match the X, Y and Z axes in that order, so they can be used as axis indices.
-/// </summary>
-internal enum AxisKind : byte
-{
-    OX = 0,
-    OY = 1,
-    OZ = 2,
-}
-
 internal interface IEntityGroup : ICounters
 {
     BoundaryVertex GetEntity(int index);
@@ -303,14 +293,6 @@ internal enum ToolKind : int
 }
 
 internal delegate void RenderBatchHandler(RenderContextBase renderContext, VBOParams parameters);
-
-internal interface IVectorSource
-{
-    Vector3D GetNormal();
-    Vector3D GetDirection();
-    Vector3D GetBinormal();
-    Vector3D GetTangent();
-}
 
 internal enum UserRole : byte
 {

@@ -29,19 +29,6 @@ namespace devDept.Serialization
 	}
 
 	[Serializable]
-	public class ConcentricMateSurrogate : MateSurrogate
-	{
-		public ConcentricMateSurrogate(Mate obj) : base(obj)
-		{
-		}
-
-		protected override Mate ConvertToObject()
-		{
-			return new ConcentricMate(this);
-		}
-	}
-
-	[Serializable]
 	internal class ConicalConstraintDataSurrogate : CylindricalConstraintDataSurrogate
 	{
 		public double HalfAngle;

@@ -1,0 +1,133 @@
+using System;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using devDept.Geometry.ConstraintSolver;
+
+/// <summary>
+/// The placement of an assembly component as solver unknowns: a translation and three rotation
+/// angles (about X, then Y, then Z), so that the mates' equations can move it. The unknowns are
+/// read from the component's transformation and written back to it after a solve.
+/// </summary>
+internal sealed class ComponentTransform
+{
+    private readonly BlockReference component;
+    private readonly Param[] translation = { new Param(0), new Param(0), new Param(0) };
+    private readonly Param[] angles = { new Param(0), new Param(0), new Param(0) };
+    private double[,] lastMatrix;
+
+    public ComponentTransform(BlockReference component)
+    {
+        this.component = component;
+        Read();
+    }
+
+    /// <summary>
+    /// Takes the unknowns from the component's transformation, if it changed since they were
+    /// last read or written.
+    /// </summary>
+    public void Read()
+    {
+        var m = component.Transformation.Matrix;
+        if (lastMatrix != null && SameMatrix(m, lastMatrix))
+            return;
+        for (int i = 0; i < 3; i++)
+            translation[i].ahlq(m[i, 3]);
+        angles[1].ahlq(Math.Asin(Math.Max(-1, Math.Min(1, -m[2, 0]))));
+        angles[0].ahlq(Math.Atan2(m[2, 1], m[2, 2]));
+        angles[2].ahlq(Math.Atan2(m[1, 0], m[0, 0]));
+        lastMatrix = (double[,])m.Clone();
+    }
+
+    /// <summary>
+    /// Writes the solved placement back to the component.
+    /// </summary>
+    public void Write()
+    {
+        var rotation = RotationMatrix(angles[0].ahlp(), angles[1].ahlp(), angles[2].ahlp());
+        var m = new double[4, 4];
+        for (int i = 0; i < 3; i++)
+        {
+            for (int j = 0; j < 3; j++)
+                m[i, j] = rotation[i, j];
+            m[i, 3] = translation[i].ahlp();
+        }
+        m[3, 3] = 1;
+        component.Transformation = new Transformation(m);
+        lastMatrix = m;
+    }
+
+    /// <summary>
+    /// The component's point, placed in the assembly.
+    /// </summary>
+    public ExpVector mkw(Point3D point)
+    {
+        var r = Rotate(point);
+        return new ExpVector(r.x + translation[0], r.y + translation[1], r.z + translation[2]);
+    }
+
+    /// <summary>
+    /// The component's direction, turned as the component is.
+    /// </summary>
+    public ExpVector mkw(Vector3D direction)
+    {
+        return Rotate(direction);
+    }
+
+    /// <summary>
+    /// The same as <see cref="mkw(Point3D)"/>.
+    /// </summary>
+    public ExpVector Transform(Point3D point)
+    {
+        return mkw(point);
+    }
+
+    /// <summary>
+    /// The same as <see cref="mkw(Vector3D)"/>.
+    /// </summary>
+    public ExpVector Transform(Vector3D direction)
+    {
+        return mkw(direction);
+    }
+
+    /// <summary>
+    /// Makes the component's placement unknowns of the solver.
+    /// </summary>
+    public void mkx(SketchSolver solver, dragType type)
+    {
+        solver.AddParameters(translation);
+        solver.AddParameters(angles);
+    }
+
+    private ExpVector Rotate(Point3D p)
+    {
+        Scalar ca = Scalar.hne(angles[0]), sa = Scalar.hnd(angles[0]);
+        Scalar cb = Scalar.hne(angles[1]), sb = Scalar.hnd(angles[1]);
+        Scalar cc = Scalar.hne(angles[2]), sc = Scalar.hnd(angles[2]);
+        // Rx, then Ry, then Rz.
+        Scalar y1 = ca * p.Y - sa * p.Z;
+        Scalar z1 = sa * p.Y + ca * p.Z;
+        Scalar x2 = cb * p.X + sb * z1;
+        Scalar z2 = cb * z1 - sb * p.X;
+        return new ExpVector(cc * x2 - sc * y1, sc * x2 + cc * y1, z2);
+    }
+
+    private static double[,] RotationMatrix(double a, double b, double c)
+    {
+        double ca = Math.Cos(a), sa = Math.Sin(a), cb = Math.Cos(b), sb = Math.Sin(b), cc = Math.Cos(c), sc = Math.Sin(c);
+        return new double[,]
+        {
+            { cc * cb, cc * sb * sa - sc * ca, cc * sb * ca + sc * sa },
+            { sc * cb, sc * sb * sa + cc * ca, sc * sb * ca - cc * sa },
+            { -sb, cb * sa, cb * ca },
+        };
+    }
+
+    private static bool SameMatrix(double[,] a, double[,] b)
+    {
+        for (int i = 0; i < 4; i++)
+            for (int j = 0; j < 4; j++)
+                if (a[i, j] != b[i, j])
+                    return false;
+        return true;
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace devDept.Geometry.ConstraintSolver
+{
+    /// <summary>
+    /// Gives two circles one radius.
+    /// </summary>
+    [Serializable]
+    public class EqualRadiusConstraint : Constraint
+    {
+        internal EqualRadiusConstraint(ConstraintSketch sketch) : base(sketch)
+        {
+        }
+
+        internal EqualRadiusConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
+        {
+            foreach (var curve in curves)
+                aher(curve);
+        }
+
+        protected EqualRadiusConstraint(EqualRadiusConstraint another) : base(another)
+        {
+        }
+
+        protected EqualRadiusConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        internal override IEnumerable<Scalar> GetResiduals()
+        {
+            yield return ahet(0).__nc7c9b2f3fcfa40f09f20edb5() - ahet(1).__nc7c9b2f3fcfa40f09f20edb5();
+        }
+
+        public override object Clone()
+        {
+            return new EqualRadiusConstraint(this);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace devDept.Geometry.ConstraintSolver
+{
+    /// <summary>
+    /// Holds the radius of a circle at the value.
+    /// </summary>
+    [Serializable]
+    public class RadiusConstraint : ValueConstraint
+    {
+        internal RadiusConstraint(ConstraintSketch sketch) : base(sketch)
+        {
+        }
+
+        internal RadiusConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
+        {
+            foreach (var curve in curves)
+                aher(curve);
+        }
+
+        protected RadiusConstraint(RadiusConstraint another) : base(another)
+        {
+        }
+
+        protected RadiusConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        internal override IEnumerable<Scalar> GetResiduals()
+        {
+            yield return ahet(0).__nc7c9b2f3fcfa40f09f20edb5() - (Scalar)ahwk;
+        }
+
+        public override object Clone()
+        {
+            return new RadiusConstraint(this);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using devDept.Geometry.ConstraintSolver;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class MateTests
+    {
+        [Fact]
+        public void ConcentricMateMovesTheFreePartOntoTheFixedPartsAxis()
+        {
+            var shaft = new BlockReference(new Translation(0, 0, 0), "shaft") { IsFixed = true };
+            var bush = new BlockReference(new Translation(3, 4, 1) * new Rotation(0.2, Vector3D.AxisX), "bush");
+            // Both parts have a cylinder along their own Z through their own origin.
+            var onShaft = new CylindricalConstraintData(shaft, Plane.XY, 1);
+            var onBush = new CylindricalConstraintData(bush, Plane.XY, 2);
+            var mates = new List<Mate> { new ConcentricMate(onShaft, onBush) };
+
+            var solver = new SketchSolver();
+            new MateIndex(mates).CollectConnected(solver, new List<BlockReference>(), new List<Mate>(), shaft);
+            Assert.Equal(solveFailureType.Success, solver.Solve());
+            bush.wov().Write();
+
+            // The bush's axis is the shaft's: its origin on Z, its Z along Z.
+            var center = bush.Transformation * Point3D.Origin;
+            Assert.Equal(0, center.X, 6);
+            Assert.Equal(0, center.Y, 6);
+            var axis = bush.Transformation * Vector3D.AxisZ;
+            Assert.Equal(1, axis.Z, 6);
+            // The shaft, fixed, stays.
+            Assert.Equal(Point3D.Origin, shaft.Transformation * Point3D.Origin);
+        }
+    }
+}
