@@ -135,7 +135,7 @@ internal sealed class ProblemSolver
 			// return.
 			saveAii = dA[diagPtr];
 			dA[diagPtr] = 1.0;
-			m_o3dm_export.ojh(sSide, mi, ni, dA, diagPtr, 1, dTau[i + dTauBase], ref dC, ic + jc * iLDC + dCBase, iLDC, ref dWork, iWorkPtr);
+			m_o3dm_export.ApplyScaledUpdate(sSide, mi, ni, dA, diagPtr, 1, dTau[i + dTauBase], ref dC, ic + jc * iLDC + dCBase, iLDC, ref dWork, iWorkPtr);
 			dA[diagPtr] = saveAii;
 		}
 	}

@@ -115,7 +115,7 @@ internal sealed class RqReflectorApplier
 			int diagonal = I + (NQ - K + I) * LDA + A_BASE;
 			AII = A[diagonal];
 			A[diagonal] = 1.0;
-			m_wnd.Apply(SIDE, MI, NI, A, I + LDA + A_BASE, LDA, TAU[I + TAU_BASE], ref C, C_OFFSET, LDC, ref WORK, WORK_OFFSET);
+			m_wnd.ApplyScaledUpdate(SIDE, MI, NI, A, I + LDA + A_BASE, LDA, TAU[I + TAU_BASE], ref C, C_OFFSET, LDC, ref WORK, WORK_OFFSET);
 			A[diagonal] = AII;
 
 			I += I3;

@@ -1,0 +1,41 @@
+using System;
+
+/// <summary>
+/// The machine parameter an option names (by its first letter, as the routines compare options):
+/// the relative precision, the safe minimum, or the precision times the base; zero for another.
+/// </summary>
+internal sealed class ConstantTable
+{
+    private LetterComparer letters;
+    private ComputeOptions options;
+
+    public ConstantTable(LetterComparer letters, ComputeOptions options)
+    {
+        this.letters = letters;
+        this.options = options;
+    }
+
+    public double hik(string option)
+    {
+        options.Compute(out int beta, out int digits, out bool rounds, out double eps, out int minExponent, out double minValue, out int maxExponent, out double maxValue);
+        if (letters.AreLettersEqual(option, StringTable.GetString(-1373335036)))
+            return eps;
+        if (letters.AreLettersEqual(option, StringTable.GetString(-1373335599)) || letters.AreLettersEqual(option, StringTable.GetString(-1373334736)))
+        {
+            // The smallest number whose reciprocal does not overflow.
+            double small = 1.0 / maxValue;
+            return small >= minValue ? small * (1.0 + eps) : minValue;
+        }
+        if (letters.AreLettersEqual(option, StringTable.GetString(-1373334753)))
+            return eps * beta;
+        return 0;
+    }
+
+    /// <summary>
+    /// The same as <see cref="hik"/>.
+    /// </summary>
+    public double GetValue(string option)
+    {
+        return hik(option);
+    }
+}
