@@ -10,14 +10,14 @@ internal sealed class BlockProcessor
     private CostEstimator costEstimator;
     private CoreFactorizer coreFactorizer;
     private BlockRunner blockRunner;
-    private FallbackProcessor fallbackProcessor;
+    private RqReflectorApplier fallbackProcessor;
     private PrefixHelper prefixHelper;
     /// <summary>
     /// Room for a 65-by-64 triangular factor; the leading dimension passed below is 65.
     /// </summary>
     private double[] factorBuffer = new double[4160];
 
-    public BlockProcessor(LetterComparer letters, CostEstimator costEstimator, CoreFactorizer coreFactorizer, BlockRunner blockRunner, FallbackProcessor fallbackProcessor, PrefixHelper prefixHelper)
+    public BlockProcessor(LetterComparer letters, CostEstimator costEstimator, CoreFactorizer coreFactorizer, BlockRunner blockRunner, RqReflectorApplier fallbackProcessor, PrefixHelper prefixHelper)
     {
         this.letters = letters;
         this.costEstimator = costEstimator;
@@ -43,7 +43,7 @@ internal sealed class BlockProcessor
         BlockRunner runner = new BlockRunner(transform, bandOperations, comparer);
         IndexMap indexMap = new IndexMap(prefix);
         BandKernel kernel = new BandKernel(transform, indexMap, comparer);
-        FallbackProcessor fallback = new FallbackProcessor(comparer, kernel, prefix);
+        RqReflectorApplier fallback = new RqReflectorApplier(comparer, kernel, prefix);
 
         letters = comparer;
         costEstimator = estimator;

@@ -14,13 +14,13 @@ internal sealed class MatrixBlockDriver
 
       private Dispatcher2 dispatcher;
 
-      private FallbackRunner fallbackRunner;
+      private RzReflectorApplier fallbackRunner;
 
       private PrefixHelper prefixHelper;
 
       private double[] workspace = new double[4160];
 
-      public MatrixBlockDriver(LetterComparer letterComparer, CostEstimator costEstimator, BlockUpdater blockUpdater, Dispatcher2 dispatcher, FallbackRunner fallbackRunner, PrefixHelper prefixHelper)
+      public MatrixBlockDriver(LetterComparer letterComparer, CostEstimator costEstimator, BlockUpdater blockUpdater, Dispatcher2 dispatcher, RzReflectorApplier fallbackRunner, PrefixHelper prefixHelper)
       {
           this.letterComparer = letterComparer;
           this.costEstimator = costEstimator;
@@ -46,7 +46,7 @@ internal sealed class MatrixBlockDriver
           Dispatcher2 dispatcher2 = new Dispatcher2(blockTransform, bandOperations, helper, comparer);
           IndexMap indexMap = new IndexMap(helper);
           BandKernelWithRhs kernel = new BandKernelWithRhs(new ColumnGraph(), vectorCopier, blockTransform, indexMap, comparer);
-          FallbackRunner runner = new FallbackRunner(comparer, kernel, helper);
+          RzReflectorApplier runner = new RzReflectorApplier(comparer, kernel, helper);
           letterComparer = comparer;
           costEstimator = estimator;
           blockUpdater = updater;
