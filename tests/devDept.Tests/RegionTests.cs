@@ -108,7 +108,7 @@ namespace devDept.Tests
 
             var path = new LinearPath(new Point3D(0, 0), new Point3D(4, 0), new Point3D(4, 4));
             Assert.Equal(new Point3D(4, 2), path.IntersectWith(new Line(new Point3D(3, 2), new Point3D(6, 2)), 0, true).Single());
-            Assert.True(path.ClosestPointTo(new Point3D(5, 1), out double t));
+            path.ClosestPointTo(new Point3D(5, 1), out double t);
             Assert.Equal(1.25, t, 9);
         }
     }

@@ -17,6 +17,10 @@ namespace devDept.Geometry
         public Point2D(double x, double y) { X = x; Y = y; }
 
         public static Point2D Origin => new Point2D(0, 0);
+        /// <summary>The point of the largest coordinates (the start of a box's lower corner).</summary>
+        public static Point2D MaxValue => new Point2D(double.MaxValue, double.MaxValue);
+        /// <summary>The point of the smallest coordinates (the start of a box's upper corner).</summary>
+        public static Point2D MinValue => new Point2D(double.MinValue, double.MinValue);
 
         public virtual object Clone() => new Point2D(X, Y);
         public virtual double[] ToArray() => new[] { X, Y };

@@ -17,6 +17,10 @@ namespace devDept.Geometry
 
         /// <summary>A new point at 0,0,0.</summary>
         public static new Point3D Origin => new Point3D(0, 0, 0);
+        /// <summary>The point of the largest coordinates (the start of a box's lower corner).</summary>
+        public static new Point3D MaxValue => new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
+        /// <summary>The point of the smallest coordinates (the start of a box's upper corner).</summary>
+        public static new Point3D MinValue => new Point3D(double.MinValue, double.MinValue, double.MinValue);
 
         /// <summary>The vector from the origin to this point.</summary>
         public new Vector3D AsVector => new Vector3D(X, Y, Z);
@@ -69,7 +73,8 @@ namespace devDept.Geometry
         /// <summary>True when the point lies on the curve within the tolerance.</summary>
         public bool IsOnCurve(Eyeshot.Entities.ICurve curve, double tolerance)
         {
-            return curve.ClosestPointTo(this, out double t) && DistanceTo(curve.PointAt(t)) <= tolerance;
+            curve.ClosestPointTo(this, out double t);
+            return DistanceTo(curve.PointAt(t)) <= tolerance;
         }
 
         public static Point3D operator +(Point3D p, Point3D q) => new Point3D(p.X + q.X, p.Y + q.Y, p.Z + q.Z);

@@ -82,6 +82,14 @@ namespace devDept.Eyeshot.Entities
         }
 
         public override Interval Domain => new Interval(_start, _end);
+
+        /// <summary>Shifts the angles by whole turns so that the arc starts in [0, 2π); the arc stays where it is.</summary>
+        internal void NormalizeAngles()
+        {
+            double turns = Math.Floor(_start / (2 * Math.PI));
+            _start -= turns * 2 * Math.PI;
+            _end -= turns * 2 * Math.PI;
+        }
         public override bool IsClosed => false;
 
         public override void Reverse()

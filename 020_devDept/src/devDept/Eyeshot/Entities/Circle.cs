@@ -56,7 +56,68 @@ namespace devDept.Eyeshot.Entities
 
         public double Length() => _radius * Domain.Length;
 
-        public bool ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
+        public void ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
+
+        /// <summary>
+        /// The angle of the point seen from the center in the plane, taken on the side of the domain
+        /// nearest to it when it is outside; false for a point on the axis.
+        /// </summary>
+        public bool Project(Point3D point, out double t)
+        {
+            var uv = Plane.Project(point);
+            t = Domain.Low;
+            if (Math.Sqrt(uv.X * uv.X + uv.Y * uv.Y) <= 1e-12 * Math.Max(1, _radius)) return false;
+            var d = Domain;
+            double a = Math.Atan2(uv.Y, uv.X);
+            while (a < d.Low) a += 2 * Math.PI;
+            while (a >= d.Low + 2 * Math.PI) a -= 2 * Math.PI;
+            if (a > d.High && a - d.High > d.Low + 2 * Math.PI - a) a -= 2 * Math.PI;
+            t = a;
+            return true;
+        }
+
+        /// <summary>The unit tangent at angle t, counter-clockwise about the plane's normal.</summary>
+        public Vector3D TangentAt(double t)
+        {
+            var v = -Math.Sin(t) * Plane.AxisX + Math.Cos(t) * Plane.AxisY;
+            v.Normalize();
+            return v;
+        }
+
+        public Vector3D StartTangent => TangentAt(Domain.Low);
+        public Vector3D EndTangent => TangentAt(Domain.High);
+        public bool IsPoint => CurveGeometry.IsPoint(this);
+        public int EdgeIndex { get; set; } = -1;
+        public bool FromBooleanIntersection { get; set; }
+
+        public ICurve[] GetIndividualCurves() => new ICurve[] { this };
+
+        /// <summary>The curve as a rational quadratic NURBS curve (a quarter turn a span at most) over the same angles.</summary>
+        public Curve GetNurbsForm() => CurveGeometry.NurbsForm(this);
+
+        /// <summary>The arc between two angles (a circle's range may wrap through angle 0).</summary>
+        public bool SubCurve(double start, double end, out ICurve subCurve)
+        {
+            subCurve = null;
+            if (!CurveGeometry.NormalizeRange(this, ref start, ref end)) return false;
+            var arc = new Arc(Plane, Center, _radius, start, end);
+            arc.CopyAttributes(this);
+            subCurve = arc;
+            return true;
+        }
+
+        public bool SubCurve(Point3D startPoint, Point3D endPoint, out ICurve subCurve) => CurveGeometry.SubCurve(this, startPoint, endPoint, out subCurve);
+        public bool SplitAt(double t, out ICurve first, out ICurve second) => CurveGeometry.SplitAt(this, t, out first, out second);
+
+        /// <summary>True, with the circle's plane (its normal by the curve's direction).</summary>
+        public bool IsPlanar(double tolerance, out Plane plane)
+        {
+            plane = (Plane)Plane.Clone();
+            return true;
+        }
+
+        public bool IsLinear(double tolerance, out Segment3D segment) => CurveGeometry.IsLinear(this, tolerance, out segment);
+        public void GetApproximatedBoundingBox(out Point3D min, out Point3D max) => CurveGeometry.ApproximatedBoundingBox(this, out min, out max);
 
         /// <summary>Reverses the direction by flipping the plane; the curve keeps its points.</summary>
         public virtual void Reverse()
@@ -67,12 +128,21 @@ namespace devDept.Eyeshot.Entities
             Tessellate(_chordalErr);
         }
 
-        public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
+        public LinearPath ConvertToLinearPath(double chordalError, double maxAngleInDegree = 0)
+        {
+            var path = new LinearPath(GetPoints(chordalError, maxAngleInDegree));
+            path.CopyAttributes(this);
+            return path;
+        }
 
-        public Point3D[] GetPointsByChordalError(double chordalError)
+        public Point3D[] GetPointsByChordalError(double chordalError) => GetPoints(chordalError, 0);
+
+        /// <summary>Points at even angles: chords within the chordal error and, with a positive angle, each no wider than it.</summary>
+        private Point3D[] GetPoints(double chordalError, double maxAngleInDegree)
         {
             var d = Domain;
             int n = SegmentCount(d.Length, chordalError);
+            if (maxAngleInDegree > 0) n = Math.Max(n, (int)Math.Ceiling(d.Length / Utility.DegToRad(maxAngleInDegree) - 1e-9));
             var pts = new Point3D[n + 1];
             for (int i = 0; i <= n; i++) pts[i] = PointAt(d.Low + d.Length * i / n);
             return pts;

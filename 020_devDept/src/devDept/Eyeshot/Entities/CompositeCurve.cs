@@ -58,7 +58,65 @@ namespace devDept.Eyeshot.Entities
 
         public Point3D PointAt(double t) => Locate(t, out double local).PointAt(local);
 
-        public bool ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
+        public void ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
+        /// <summary>The closest point's parameter, or past an end on the end's tangent line when the point lies beyond it.</summary>
+        public bool Project(Point3D point, out double t) => CurveGeometry.ProjectOnChain(this, point, out t);
+
+        public Vector3D TangentAt(double t) => Locate(t, out double local)?.TangentAt(local);
+        public Vector3D StartTangent => CurveList.Count > 0 ? CurveList[0].StartTangent : null;
+        public Vector3D EndTangent => CurveList.Count > 0 ? CurveList[CurveList.Count - 1].EndTangent : null;
+        public bool IsPoint => CurveGeometry.IsPoint(this);
+        public int EdgeIndex { get; set; } = -1;
+        public bool FromBooleanIntersection { get; set; }
+
+        /// <summary>The simple curves of the sub-curves, in order.</summary>
+        public ICurve[] GetIndividualCurves() => CurveList.SelectMany(c => c.GetIndividualCurves()).ToArray();
+
+        /// <summary>The curve as one NURBS curve: degree 1 when it is all straight, else 2, with a double knot at each joint.</summary>
+        public Curve GetNurbsForm() => CurveGeometry.NurbsForm(this);
+
+        /// <summary>The sub-curves' parts between two parameters (a closed curve's range may wrap through its start).</summary>
+        public bool SubCurve(double start, double end, out ICurve subCurve)
+        {
+            subCurve = null;
+            if (!CurveGeometry.NormalizeRange(this, ref start, ref end)) return false;
+            double total = Domain.Length;
+            var parts = new List<ICurve>();
+            if (end > total + CurveGeometry.ParamTolerance(this))
+            {
+                AddParts(start, total, parts);
+                AddParts(0, end - total, parts);
+            }
+            else AddParts(start, end, parts);
+            if (parts.Count == 0) return false;
+            if (parts.Count == 1) subCurve = parts[0];
+            else
+            {
+                var sub = new CompositeCurve(parts);
+                sub.CopyAttributes(this);
+                subCurve = sub;
+            }
+            return true;
+        }
+
+        /// <summary>Adds the parts of the sub-curves that lie between the two parameters.</summary>
+        private void AddParts(double start, double end, List<ICurve> parts)
+        {
+            double offset = 0, tol = CurveGeometry.ParamTolerance(this);
+            foreach (var c in CurveList)
+            {
+                var d = c.Domain;
+                double s = Math.Max(start, offset), e = Math.Min(end, offset + d.Length);
+                if (e - s > tol && c.SubCurve(d.Low + s - offset, d.Low + e - offset, out ICurve part)) parts.Add(part);
+                offset += d.Length;
+            }
+        }
+
+        public bool SubCurve(Point3D startPoint, Point3D endPoint, out ICurve subCurve) => CurveGeometry.SubCurve(this, startPoint, endPoint, out subCurve);
+        public bool SplitAt(double t, out ICurve first, out ICurve second) => CurveGeometry.SplitAt(this, t, out first, out second);
+        public bool IsPlanar(double tolerance, out Plane plane) => CurveGeometry.IsPlanar(this, tolerance, out plane);
+        public bool IsLinear(double tolerance, out Segment3D segment) => CurveGeometry.IsLinear(this, tolerance, out segment);
+        public void GetApproximatedBoundingBox(out Point3D min, out Point3D max) => CurveGeometry.ApproximatedBoundingBox(this, out min, out max);
 
         public void Reverse()
         {
@@ -67,7 +125,7 @@ namespace devDept.Eyeshot.Entities
             Regen(0);
         }
 
-        public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
+        public LinearPath ConvertToLinearPath(double chordalError, double maxAngleInDegree = 0) => CurveGeometry.ToLinearPath(this, chordalError, maxAngleInDegree);
 
         public Point3D[] GetPointsByChordalError(double chordalError)
         {

@@ -215,11 +215,63 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        internal static LinearPath ToLinearPath(ICurve curve, double chordalError)
+        /// <summary>The curve as a polyline within the chordal error (and the turning angle, when positive: composites pass it to their sub-curves).</summary>
+        internal static LinearPath ToLinearPath(ICurve curve, double chordalError, double maxAngleInDegree)
         {
-            var path = new LinearPath(curve.GetPointsByChordalError(chordalError));
+            Point3D[] pts;
+            if (maxAngleInDegree > 0 && curve is CompositeCurve cc)
+            {
+                var list = new List<Point3D>();
+                foreach (var c in cc.CurveList)
+                {
+                    var sub = c.ConvertToLinearPath(chordalError, maxAngleInDegree).Vertices;
+                    list.AddRange(list.Count > 0 && sub.Length > 0 && Point3D.AreEqual(list[list.Count - 1], sub[0], 1e-9) ? sub.Skip(1) : sub);
+                }
+                pts = list.ToArray();
+            }
+            else if (maxAngleInDegree > 0 && !(curve is Line || curve is LinearPath)) pts = Tessellate(curve, chordalError, maxAngleInDegree);
+            else pts = curve.GetPointsByChordalError(chordalError);
+            var path = new LinearPath(pts);
             path.CopyAttributes((Entity)curve);
             return path;
+        }
+
+        /// <summary>
+        /// Points of any curve: its domain halved until each chord's middle lies within the chordal
+        /// error of the curve (and, with a positive angle, the tangent turns by no more than it over
+        /// the chord), at least eight chords.
+        /// </summary>
+        internal static Point3D[] Tessellate(ICurve c, double chordalError, double maxAngleInDegree)
+        {
+            var d = c.Domain;
+            if (chordalError <= 0 || double.IsNaN(chordalError)) chordalError = Math.Max(1e-9, c.Length() * 1e-3);
+            double maxAngle = maxAngleInDegree > 0 ? Utility.DegToRad(maxAngleInDegree) : double.MaxValue;
+            var pts = new List<Point3D> { c.PointAt(d.Low) };
+            void Split(double a, double b, Point3D pa, Point3D pb, int depth)
+            {
+                double m = (a + b) / 2;
+                var pm = c.PointAt(m);
+                bool refine = depth < 3;
+                if (!refine && depth < 24)
+                {
+                    var chord = new Segment3D(pa, pb);
+                    double dev = chord.Length > 0 ? chord.PointAt(Math.Max(0, Math.Min(1, chord.Project(pm)))).DistanceTo(pm) : pa.DistanceTo(pm);
+                    refine = dev > chordalError;
+                    if (!refine && maxAngle < double.MaxValue)
+                    {
+                        Vector3D ta = c.TangentAt(a), tb = c.TangentAt(b);
+                        refine = ta != null && tb != null && Vector3D.AngleBetween(ta, tb) > maxAngle;
+                    }
+                }
+                if (refine)
+                {
+                    Split(a, m, pa, pm, depth + 1);
+                    Split(m, b, pm, pb, depth + 1);
+                }
+                else pts.Add(pb);
+            }
+            Split(d.Low, d.High, pts[0], c.PointAt(d.High), 0);
+            return pts.ToArray();
         }
 
         internal static double PolylineLength(IList<Point3D> pts)
@@ -273,5 +325,231 @@ namespace devDept.Eyeshot.Entities
             }
             return a / 2;
         }
+
+        #region The ICurve members that the curves share
+        /// <summary>The parameter tolerance of a curve: a millionth of its domain's length, at least 1e-12.</summary>
+        internal static double ParamTolerance(ICurve c) => Math.Max(1e-12, Math.Abs(c.Domain.Length) * 1e-9);
+
+        /// <summary>
+        /// Brings the range [start, end] into the curve's domain. An open curve needs start before
+        /// end; a closed one wraps through its seam (end moved past the domain's end).
+        /// </summary>
+        internal static bool NormalizeRange(ICurve c, ref double start, ref double end)
+        {
+            var d = c.Domain;
+            double tol = ParamTolerance(c);
+            if (c.IsClosed)
+            {
+                double len = d.Length;
+                while (start < d.Low - tol) start += len;
+                while (start > d.High + tol) start -= len;
+                while (end < d.Low - tol) end += len;
+                while (end > d.High + tol) end -= len;
+                if (end < start - tol) end += len;
+            }
+            else
+            {
+                if (start < d.Low) start = d.Low;
+                if (end > d.High) end = d.High;
+            }
+            return end - start > tol;
+        }
+
+        /// <summary>Splits a curve at t through its <see cref="ICurve.SubCurve(double, double, out ICurve)"/>: false at an end or outside.</summary>
+        internal static bool SplitAt(ICurve c, double t, out ICurve first, out ICurve second)
+        {
+            first = second = null;
+            var d = c.Domain;
+            double tol = ParamTolerance(c);
+            if (t <= d.Low + tol || t >= d.High - tol) return false;
+            return c.SubCurve(d.Low, t, out first) && c.SubCurve(t, d.High, out second);
+        }
+
+        /// <summary>The part between the curve points closest to the two points.</summary>
+        internal static bool SubCurve(ICurve c, Point3D startPoint, Point3D endPoint, out ICurve sub)
+        {
+            c.ClosestPointTo(startPoint, out double t0);
+            c.ClosestPointTo(endPoint, out double t1);
+            return c.SubCurve(t0, t1, out sub);
+        }
+
+        /// <summary>The tessellation that stands for the curve in the approximate tests (a thousandth of its size).</summary>
+        private static Point3D[] Sample(ICurve c, double tolerance)
+        {
+            double size = Math.Max(c.Length(), 1e-9);
+            double err = tolerance > 0 ? Math.Min(tolerance / 4, size * 1e-3) : size * 1e-3;
+            return c.GetPointsByChordalError(err);
+        }
+
+        internal static bool IsPoint(ICurve c) => c.Length() <= 1e-12;
+
+        /// <summary>True when every point of the curve lies within the tolerance of the segment between its ends.</summary>
+        internal static bool IsLinear(ICurve c, double tolerance, out Segment3D segment)
+        {
+            segment = null;
+            var s = new Segment3D((Point3D)c.StartPoint.Clone(), (Point3D)c.EndPoint.Clone());
+            if (s.Length <= tolerance) return false;
+            foreach (var p in Sample(c, tolerance))
+            {
+                double t = s.Project(p);
+                if (t < -tolerance / s.Length || t > 1 + tolerance / s.Length) return false;
+                if (s.PointAt(t).DistanceTo(p) > tolerance) return false;
+            }
+            segment = s;
+            return true;
+        }
+
+        /// <summary>
+        /// True when the curve lies within the tolerance on one plane (least-squares fit of its
+        /// tessellation); a straight curve lies on a plane through it.
+        /// </summary>
+        internal static bool IsPlanar(ICurve c, double tolerance, out Plane plane)
+        {
+            plane = null;
+            if (IsLinear(c, tolerance, out Segment3D seg))
+            {
+                var dir = new Vector3D(seg.P0, seg.P1);
+                dir.Normalize();
+                var other = Math.Abs(dir.Z) < 0.9 ? Vector3D.AxisZ : Vector3D.AxisX;
+                var normal = Vector3D.Cross(dir, Vector3D.Cross(other, dir));
+                normal.Normalize();
+                plane = new Plane(seg.P0, normal);
+                return true;
+            }
+            var pts = Sample(c, tolerance);
+            if (pts.Length < 3) return false;
+            var fit = Utility.FitPlane(pts);
+            if (fit == null) return false;
+            foreach (var p in pts)
+                if (Math.Abs(fit.DistanceTo(p)) > tolerance) return false;
+            plane = fit;
+            return true;
+        }
+
+        /// <summary>The box of the curve's tessellation, grown by the tessellation's chordal error.</summary>
+        internal static void ApproximatedBoundingBox(ICurve c, out Point3D min, out Point3D max)
+        {
+            double err = Math.Max(c.Length(), 1e-9) * 1e-3;
+            Utility.BoundingBox(c.GetPointsByChordalError(err), out min, out max);
+            min = new Point3D(min.X - err, min.Y - err, min.Z - err);
+            max = new Point3D(max.X + err, max.Y + err, max.Z + err);
+        }
+
+        /// <summary>
+        /// The projection of a point on a chain of pieces: the closest point, or past an end on the
+        /// end's tangent line when the point lies beyond that end.
+        /// </summary>
+        internal static bool ProjectOnChain(ICurve c, Point3D point, out double t)
+        {
+            c.ClosestPointTo(point, out t);
+            var d = c.Domain;
+            double tol = ParamTolerance(c);
+            foreach (var (end, sign) in new[] { (d.Low, -1.0), (d.High, 1.0) })
+            {
+                if (Math.Abs(t - end) > tol) continue;
+                var tan = c.TangentAt(end);
+                if (tan == null) continue;
+                double along = Vector3D.Dot(new Vector3D(c.PointAt(end), point), tan);
+                if (along * sign <= 0) continue;
+                // Past the end: walk on with the parameter's speed at the end.
+                double h = d.Length * 1e-6;
+                double speed = c.PointAt(end).DistanceTo(c.PointAt(end - sign * h)) / h;
+                if (speed > 0) t = end + along / speed;
+            }
+            return true;
+        }
+        #endregion
+
+        #region NURBS forms
+        /// <summary>
+        /// A NURBS curve made of Bézier pieces that join end to end: each piece's control points
+        /// (homogeneous), all of one degree, over the parameter range given for it.
+        /// </summary>
+        internal static Curve NurbsFromBeziers(int degree, IList<(double t0, double t1, Point4D[] points)> pieces)
+        {
+            var knots = new List<double>();
+            var cps = new List<Point4D>();
+            for (int k = 0; k <= degree; k++) knots.Add(pieces[0].t0);
+            for (int i = 0; i < pieces.Count; i++)
+            {
+                cps.AddRange(i == 0 ? pieces[i].points : pieces[i].points.Skip(1));
+                int mult = i == pieces.Count - 1 ? degree + 1 : degree;
+                for (int k = 0; k < mult; k++) knots.Add(pieces[i].t1);
+            }
+            return new Curve(degree, knots.ToArray(), cps.ToArray(), false);
+        }
+
+        /// <summary>A straight segment as a Bézier piece of the given degree (its control points evenly spaced).</summary>
+        internal static Point4D[] LineBezier(Point3D a, Point3D b, int degree)
+        {
+            var pts = new Point4D[degree + 1];
+            for (int i = 0; i <= degree; i++)
+            {
+                double f = (double)i / degree;
+                pts[i] = new Point4D(a.X + f * (b.X - a.X), a.Y + f * (b.Y - a.Y), a.Z + f * (b.Z - a.Z), 1);
+            }
+            return pts;
+        }
+
+        /// <summary>
+        /// A circular arc of a plane (centered on its origin) from angle a0 to a1 as rational quadratic
+        /// Bézier pieces of at most a quarter turn each, the arc's angles as parameters.
+        /// </summary>
+        internal static List<(double, double, Point4D[])> ArcBeziers(Plane plane, double radius, double a0, double a1)
+        {
+            var list = new List<(double, double, Point4D[])>();
+            int n = Math.Max(1, (int)Math.Ceiling((a1 - a0) / (Math.PI / 2) - 1e-9));
+            double step = (a1 - a0) / n;
+            for (int i = 0; i < n; i++)
+            {
+                double s = a0 + i * step, e = s + step;
+                double w = Math.Cos(step / 2);
+                var p0 = plane.PointAt(radius * Math.Cos(s), radius * Math.Sin(s));
+                var p2 = plane.PointAt(radius * Math.Cos(e), radius * Math.Sin(e));
+                double m = (s + e) / 2, r = radius / w;
+                var p1 = plane.PointAt(r * Math.Cos(m), r * Math.Sin(m));
+                list.Add((s, e, new[] { new Point4D(p0.X, p0.Y, p0.Z, 1), new Point4D(p1.X * w, p1.Y * w, p1.Z * w, w), new Point4D(p2.X, p2.Y, p2.Z, 1) }));
+            }
+            return list;
+        }
+
+        /// <summary>The Bézier pieces (degree 1 or 2) of a line, polyline, arc, circle or composite curve, over parameters from <paramref name="offset"/>.</summary>
+        internal static void Beziers(ICurve curve, double offset, int degree, List<(double, double, Point4D[])> pieces)
+        {
+            switch (curve)
+            {
+                case Arc a:
+                    foreach (var (s, e, p) in ArcBeziers(a.Plane, a.Radius, a.Domain.Low, a.Domain.High))
+                        pieces.Add((offset + s - a.Domain.Low, offset + e - a.Domain.Low, p));
+                    break;
+                case Circle c:
+                    foreach (var (s, e, p) in ArcBeziers(c.Plane, c.Radius, 0, 2 * Math.PI))
+                        pieces.Add((offset + s, offset + e, p));
+                    break;
+                case CompositeCurve cc:
+                    foreach (var sub in cc.CurveList)
+                    {
+                        Beziers(sub, offset, degree, pieces);
+                        offset += sub.Domain.Length;
+                    }
+                    break;
+                default:
+                    foreach (var piece in Pieces(curve))
+                        pieces.Add((offset + piece.T0 - curve.Domain.Low, offset + piece.T1 - curve.Domain.Low, LineBezier(piece.Segment.P0, piece.Segment.P1, degree)));
+                    break;
+            }
+        }
+
+        /// <summary>The NURBS form of a curve: degree 1 when it is all straight, else 2 (lines raised to degree 2).</summary>
+        internal static Curve NurbsForm(ICurve curve)
+        {
+            bool straight = curve.GetIndividualCurves().All(c => c is Line || c is LinearPath);
+            var pieces = new List<(double, double, Point4D[])>();
+            Beziers(curve, curve.Domain.Low, straight ? 1 : 2, pieces);
+            var nurbs = NurbsFromBeziers(straight ? 1 : 2, pieces);
+            nurbs.CopyAttributes((Entity)curve);
+            return nurbs;
+        }
+        #endregion
     }
 }

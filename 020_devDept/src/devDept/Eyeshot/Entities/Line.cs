@@ -40,7 +40,46 @@ namespace devDept.Eyeshot.Entities
             return new Point3D(StartPoint.X + t * d.X, StartPoint.Y + t * d.Y, StartPoint.Z + t * d.Z);
         }
 
-        public bool ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
+        public void ClosestPointTo(Point3D point, out double t) => CurveGeometry.ClosestPoint(this, point, out t);
+
+        /// <summary>The parameter of the point's foot on the line's extension; false for a line of no length.</summary>
+        public bool Project(Point3D point, out double t)
+        {
+            t = 0;
+            if (IsPoint) return false;
+            t = Vector3D.Dot(new Vector3D(StartPoint, point), Direction);
+            return true;
+        }
+
+        public bool IsPoint => CurveGeometry.IsPoint(this);
+        /// <summary>The direction (null for a line of no length).</summary>
+        public Vector3D TangentAt(double t) => IsPoint ? null : Direction;
+        public Vector3D StartTangent => TangentAt(0);
+        public Vector3D EndTangent => TangentAt(0);
+        public int EdgeIndex { get; set; } = -1;
+        public bool FromBooleanIntersection { get; set; }
+
+        public ICurve[] GetIndividualCurves() => new ICurve[] { this };
+
+        /// <summary>The line as a NURBS curve of degree 1 over the same domain.</summary>
+        public Curve GetNurbsForm() => CurveGeometry.NurbsForm(this);
+
+        public bool SubCurve(double start, double end, out ICurve subCurve)
+        {
+            subCurve = null;
+            if (!CurveGeometry.NormalizeRange(this, ref start, ref end)) return false;
+            var sub = new Line(PointAt(start), PointAt(end));
+            sub.CopyAttributes(this);
+            subCurve = sub;
+            return true;
+        }
+
+        public bool SubCurve(Point3D startPoint, Point3D endPoint, out ICurve subCurve) => CurveGeometry.SubCurve(this, startPoint, endPoint, out subCurve);
+        public bool SplitAt(double t, out ICurve first, out ICurve second) => CurveGeometry.SplitAt(this, t, out first, out second);
+        public bool IsPlanar(double tolerance, out Plane plane) => CurveGeometry.IsPlanar(this, tolerance, out plane);
+        public bool IsLinear(double tolerance, out Segment3D segment) => CurveGeometry.IsLinear(this, tolerance, out segment);
+
+        public void GetApproximatedBoundingBox(out Point3D min, out Point3D max) => Utility.BoundingBox(new[] { StartPoint, EndPoint }, out min, out max);
 
         public void Reverse()
         {
@@ -48,7 +87,7 @@ namespace devDept.Eyeshot.Entities
             RegenMode = regenType.RegenAndCompile;
         }
 
-        public LinearPath ConvertToLinearPath(double chordalError) => CurveGeometry.ToLinearPath(this, chordalError);
+        public LinearPath ConvertToLinearPath(double chordalError, double maxAngleInDegree = 0) => CurveGeometry.ToLinearPath(this, chordalError, maxAngleInDegree);
         public Point3D[] GetPointsByChordalError(double chordalError) => new[] { (Point3D)StartPoint.Clone(), (Point3D)EndPoint.Clone() };
 
         /// <summary>The points where this line meets another curve, ordered from the start.</summary>

@@ -152,7 +152,10 @@ namespace devDept.Eyeshot.Entities
         public bool IsPointOnContour(Point3D point, double tolerance)
         {
             foreach (var c in ContourList)
-                if (c.ClosestPointTo(point, out double t) && c.PointAt(t).DistanceTo(point) <= tolerance) return true;
+            {
+                c.ClosestPointTo(point, out double t);
+                if (c.PointAt(t).DistanceTo(point) <= tolerance) return true;
+            }
             return false;
         }
 
