@@ -40,7 +40,7 @@ namespace devDept.Eyeshot.Translators
                         Accessor positions = primitive.GetVertexAccessor("POSITION");
                         var triangles = primitive.GetTriangleIndices().Select(t => new IndexTriangle(t.Item1, t.Item2, t.Item3)).ToArray();
                         if (positions == null || triangles.Length == 0) continue;
-                        var vertices = positions.AsVector3Array().Select(v => Vector3.Transform(v, world)).Select(v => new Point3D(v.X, -v.Z, v.Y)).ToArray();
+                        var vertices = positions.AsVector3Array().Select(v => System.Numerics.Vector3.Transform(v, world)).Select(v => new Point3D(v.X, -v.Z, v.Y)).ToArray();
                         var mesh = new Mesh(Mesh.natureType.Plain);
                         mesh.Vertices = vertices;
                         mesh.Triangles = triangles;
