@@ -74,16 +74,6 @@ internal interface IEntropyTransform
     int FillRandom(byte[] input, int inputOffset, int length, byte[] output, int outputOffset, RandomNumberGenerator random);
 }
 
-/// <summary>
-/// The underlying type is one byte, so these values fit in a single-byte field when stored.
-/// </summary>
-internal enum LicenseAction : byte
-{
-    Deactivation = 0,
-    Activation = 1,
-    Check = 2,
-}
-
 internal struct MeasureSample
 {
     public double Mean;
@@ -177,13 +167,6 @@ internal interface IItemContainer<T> where T : IFileRecord
     void Move(string name, string destination);
     IList<T> GetItems();
     ItemSource GetSource();
-}
-
-internal enum DebugCategory : int
-{
-    None = 0,
-    Runtime = 1,
-    Debug = 2,
 }
 
 internal interface IResultSource
@@ -293,13 +276,6 @@ internal enum ToolKind : int
 }
 
 internal delegate void RenderBatchHandler(RenderContextBase renderContext, VBOParams parameters);
-
-internal enum UserRole : byte
-{
-    None = 0,
-    Developer = 1,
-    EndUser = 2,
-}
 
 internal interface IAreaCalculator
 {

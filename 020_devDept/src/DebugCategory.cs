@@ -1,0 +1,6 @@
+internal enum DebugCategory : int
+{
+    None = 0,
+    Runtime = 1,
+    Debug = 2,
+}

@@ -1,0 +1,6 @@
+internal enum UserRole : byte
+{
+    None = 0,
+    Developer = 1,
+    EndUser = 2,
+}
