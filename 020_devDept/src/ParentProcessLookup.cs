@@ -54,7 +54,7 @@ internal static class ParentProcessLookup
         {
             return null;
         }
-        int parentId = info.ParentProcessId.ToInt32();
+        int parentId = ((IntPtr)info.ParentProcessId).ToInt32();
         if (parentId <= 0)
         {
             return null;

@@ -62,7 +62,7 @@ internal static class UsageReporter
     {
         try
         {
-            using (var client = new System.Net.Http.HttpClient { Timeout = RequestTimeout })
+            using (var client = new System.Net.Http.HttpClient { BaseAddress = UsageSettings.ServerAddress, Timeout = RequestTimeout })
             using (var content = new System.Net.Http.StringContent(json, System.Text.Encoding.UTF8, StringTable.GetString(-1373367895)))
             {
                 // The token and HttpClient.Timeout share the same two-second limit. The call

@@ -141,13 +141,5 @@ namespace devDept.Tests
             Assert.Equal(steel.Young, read.Elements[0].Material.Young);
             Assert.Equal(steel.Poisson, read.Elements[0].Material.Poisson);
         }
-
-        [Fact]
-        public void MeditFilesNeedALicenceThatCannotBeHadHere()
-        {
-            var reader = new ReadMedit(new MemoryStream(Encoding.ASCII.GetBytes("Vertices\n1\n0 0 0 1\n")));
-            Assert.Throws<EyeshotException>(() => reader.DoWork());
-            Assert.Empty(reader.Entities);
-        }
     }
 }

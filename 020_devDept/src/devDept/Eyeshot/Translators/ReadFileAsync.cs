@@ -52,11 +52,14 @@ namespace devDept.Eyeshot.Translators
                 stream?.Dispose();
         }
 
-        /// <summary>Stops the reading when the licence edition is below <paramref name="neededProduct"/>.</summary>
+        /// <summary>
+        /// Stops the reading, with the library's <see cref="NotAvailableException"/>, unless a valid
+        /// licence of at least the edition <paramref name="neededProduct"/> is held.
+        /// </summary>
         protected void ReadOwns(byte neededProduct, object from, bool throwIfNotAvailable)
         {
             if (!EyeshotLicense.IsAvailable(neededProduct) && throwIfNotAvailable)
-                throw new EyeshotException(from.GetType().Name + " is not available with the current licence.");
+                throw new NotAvailableException();
         }
 
         /// <summary>Checks the licence for reading <paramref name="format"/> files.</summary>
