@@ -5,12 +5,7 @@ using System.Collections.Concurrent;
 using devDept.Geometry;
 using devDept.Graphics;
 using devDept.Eyeshot.Translators;
-using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Serialization;
-using devDept.Eyeshot.Heal;
-using Material = devDept.Graphics.Material;
-using ColorMaterial = devDept.Graphics.ColorMaterial;
 
 /// <summary>
 /// A vertex for MIConvexHull 2D hulls. X and Y read the first two Position entries, so Position

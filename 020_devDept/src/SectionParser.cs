@@ -48,13 +48,13 @@ internal sealed class SectionParser : EntryBase
                     currentWord = currentWord.Remove(0, 1);
                     this.sectionName = currentWord;
                     base.tvk = false;
-                    base.tvf = ParseState.Reading;
+                    base.tvf = ParseState.Parsed;
                     break;
                 }
-            case ParseState.Reading:
+            case ParseState.Parsed:
                 {
                     // Reading completes only after Initial has set a name. Otherwise the state
-                    // stays in Reading.
+                    // stays in Parsed.
                     if (this.sectionName != null)
                     {
                         base.tvk = true;

@@ -1,0 +1,13 @@
+/// <summary>
+/// Kind of a face surface read from a solid-model record.
+/// </summary>
+internal enum SurfaceKind
+{
+    Unknown,
+    Plane,
+    Cylinder,
+    Cone,
+    Sphere,
+    Torus,
+    Spline
+}
