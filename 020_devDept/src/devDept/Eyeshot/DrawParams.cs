@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Drawing;
+using devDept.Eyeshot.Entities;
 using devDept.Graphics;
 
 namespace devDept.Eyeshot
@@ -6,6 +9,25 @@ namespace devDept.Eyeshot
     public partial class DrawParams
     {
         public RenderContextBase RenderContext { get; set; }
+        /// <summary>True while the entity being drawn is selected.</summary>
+        public bool Selected { get; set; }
+        /// <summary>True while a block reference above the entity is selected.</summary>
+        public bool ParentSelected { get; set; }
+        /// <summary>True when the entity is drawn gray (not isolated, or grayed by its parent).</summary>
+        public bool ForceGray { get; set; }
+        /// <summary>True while the selection halo is drawn.</summary>
+        public bool IsDrawingForHalo { get; set; }
+        /// <summary>The colors and material of a section's inside (cut by a clipping plane), normal and selected.</summary>
+        public Color InsideColor { get; set; }
+        public Color InsideSelectionColor { get; set; }
+        public Material InsideMaterial { get; set; }
+        /// <summary>The factor of the entities' line weights.</summary>
+        public float LineWeightFactor { get; set; } = 1;
+        /// <summary>The line weight of the edges, and its factor for selected ones.</summary>
+        public float EdgeThickness { get; set; } = 1;
+        public float SelectionLineWeightScaleFactor { get; set; } = 1;
+        /// <summary>The block references above the entity being drawn, the nearest on top.</summary>
+        public Stack<BlockReference> Parents { get; set; } = new Stack<BlockReference>();
 
         public DrawParams() { }
         public DrawParams(RenderContextBase renderContext) { RenderContext = renderContext; }

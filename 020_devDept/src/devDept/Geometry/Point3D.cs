@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace devDept.Geometry
 {
@@ -14,6 +15,10 @@ namespace devDept.Geometry
         public Point3D() { }
         public Point3D(double x, double y) : base(x, y) { }
         public Point3D(double x, double y, double z) : base(x, y) { Z = z; }
+        /// <summary>The point of the coordinates (x, y and, when given, z).</summary>
+        public Point3D(IList<double> coords) : this(coords[0], coords[1], coords.Count > 2 ? coords[2] : 0) { }
+        /// <summary>A copy of another point.</summary>
+        public Point3D(Point3D another) : this(another.X, another.Y, another.Z) { }
 
         /// <summary>A new point at 0,0,0.</summary>
         public static new Point3D Origin => new Point3D(0, 0, 0);
@@ -37,6 +42,17 @@ namespace devDept.Geometry
         public override double[] ToArray() => new[] { X, Y, Z };
 
         public double DistanceTo(Point3D other) => Distance(this, other);
+        /// <summary>The distance to the segment (to its nearest end beyond its ends).</summary>
+        public double DistanceTo(Segment3D segment) => DistanceTo(segment.PointAt(Math.Max(0, Math.Min(1, segment.Project(this)))));
+        /// <summary>The signed distance to the plane, positive on the side its normal points to.</summary>
+        public double DistanceTo(Plane plane) => plane.DistanceTo(this);
+        /// <summary>The distance in XY to the segment (to its nearest end beyond its ends).</summary>
+        public double DistanceTo(Segment2D segment)
+        {
+            double dx = segment.P1.X - segment.P0.X, dy = segment.P1.Y - segment.P0.Y, l2 = dx * dx + dy * dy;
+            double t = l2 > 0 ? Math.Max(0, Math.Min(1, ((X - segment.P0.X) * dx + (Y - segment.P0.Y) * dy) / l2)) : 0;
+            return Point2D.Distance(new Point2D(X, Y), segment.PointAt(t));
+        }
 
         public static double Distance(Point3D p1, Point3D p2) => Math.Sqrt(DistanceSquared(p1, p2));
 

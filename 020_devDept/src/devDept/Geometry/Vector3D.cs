@@ -13,6 +13,8 @@ namespace devDept.Geometry
         public Vector3D(double x, double y) : base(x, y) { }
         public Vector3D(double x, double y, double z) : base(x, y, z) { }
         public Vector3D(Vector3D other) { X = other.X; Y = other.Y; Z = other.Z; }
+        /// <summary>The vector of the components (x, y and, when given, z).</summary>
+        public Vector3D(double[] components) : base(components) { }
         /// <summary>The vector from <paramref name="from"/> to <paramref name="to"/>.</summary>
         public Vector3D(Point3D from, Point3D to) { X = to.X - from.X; Y = to.Y - from.Y; Z = to.Z - from.Z; }
         /// <summary>The unit normal of the plane through three points (right-hand rule).</summary>

@@ -9,5 +9,8 @@ namespace devDept.Graphics
     public partial class EntityGraphicsData : IDisposable
     {
         public void Dispose() { }
+
+        /// <summary>True when the buffers can be drawn (the stand-in's always can: there is nothing to compile).</summary>
+        public bool IsValid() => true;
     }
 }

@@ -19,5 +19,25 @@ namespace devDept.Graphics
         public virtual void SetLineSize(float size, bool smooth = true, bool forceUpdate = false) { CurrentLineSize = size; }
         public virtual void DrawLine(float x1, float y1, float z1, float x2, float y2, float z2) { }
         public virtual void DrawLine(Point3D p1, Point3D p2) { }
+
+        /// <summary>
+        /// The selection color that asks for the selection to be drawn with a thick halo. The code
+        /// does not state its value; it is only compared with, so any color no selection uses will do.
+        /// </summary>
+        public static readonly Color selectionWithThickHaloColor = Color.FromArgb(1, 254, 254, 1);
+
+        /// <summary>New graphics buffers for an entity or a part of one (the stand-in's hold nothing).</summary>
+        public virtual EntityGraphicsData CreateEntityGraphicsData(object owner) => new EntityGraphicsData();
+        /// <summary>Draws compiled graphics buffers.</summary>
+        public virtual void Draw(EntityGraphicsData data) { }
+        public virtual void SetMaterialFrontAmbient(Color color, bool overrideFalseColor = false) { }
+        public virtual void SetMaterialFrontDiffuse(Color color, bool overrideFalseColor = false) { }
+        public virtual void SetLighting(bool enabled) { }
+        /// <summary>Saves the blend state, to be restored by <see cref="PopBlendState"/>.</summary>
+        public virtual void PushBlendState() { }
+        public virtual void PopBlendState() { }
+        /// <summary>Saves the depth and stencil state, to be restored by <see cref="PopDepthStencilState"/>.</summary>
+        public virtual void PushDepthStencilState() { }
+        public virtual void PopDepthStencilState() { }
     }
 }

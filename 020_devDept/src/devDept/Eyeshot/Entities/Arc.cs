@@ -15,6 +15,43 @@ namespace devDept.Eyeshot.Entities
         /// <summary>An arc on the XY plane about <paramref name="center"/>, from <paramref name="startAngle"/> to <paramref name="endAngle"/> (radians; taken in increasing order).</summary>
         public Arc(Point3D center, double radius, double startAngle, double endAngle) : this(Plane.XY, center, radius, startAngle, endAngle) { }
 
+        /// <summary>An arc on the XY plane about (x, y, z), from <paramref name="startAngle"/> to <paramref name="endAngle"/>.</summary>
+        public Arc(double x, double y, double z, double radius, double startAngle, double endAngle) : this(new Point3D(x, y, z), radius, startAngle, endAngle) { }
+
+        /// <summary>An arc on the XY plane about <paramref name="center"/>, from angle 0 through <paramref name="angle"/> (a negative angle runs clockwise).</summary>
+        public Arc(Point3D center, double radius, double angle) : this(Plane.XY, center, radius, angle) { }
+
+        /// <summary>An arc on a plane through <paramref name="center"/>, from the plane's X axis through <paramref name="angle"/> (a negative angle runs clockwise).</summary>
+        public Arc(Plane plane, Point3D center, double radius, double angle) : this(plane, center, radius, Math.Min(0, angle), Math.Max(0, angle)) { }
+
+        /// <summary>As <see cref="Arc(Plane, Point3D, double, double, double)"/> with the center in the plane's coordinates.</summary>
+        public Arc(Plane plane, Point2D center, double radius, double startAngle, double endAngle) : this(plane, plane.PointAt(center), radius, startAngle, endAngle) { }
+
+        /// <summary>The arc through three points, on their plane (see <see cref="Arc(Plane, Point3D, Point3D, Point3D, bool)"/>).</summary>
+        public Arc(Point3D first, Point3D mid, Point3D last, bool flip) : this(new Plane(first, mid, last), first, mid, last, flip) { }
+
+        /// <summary>The arc through three points given in a plane's coordinates.</summary>
+        public Arc(Plane plane, Point2D first, Point2D mid, Point2D last, bool flip) : this(plane, plane.PointAt(first), plane.PointAt(mid), plane.PointAt(last), flip) { }
+
+        /// <summary>
+        /// An arc of the radius about <paramref name="center"/> on a plane parallel to
+        /// <paramref name="plane"/>, counter-clockwise from the direction of <paramref name="start"/>
+        /// to that of <paramref name="end"/>; with <paramref name="flip"/> clockwise (the other arc).
+        /// </summary>
+        public Arc(Plane plane, Point3D center, double radius, Point3D start, Point3D end, bool flip) : this(plane, center, start, end)
+        {
+            if (flip)
+            {
+                // The other arc between the same two directions, run from start to end clockwise.
+                double sweep = 2 * Math.PI - (_end - _start);
+                var p = (Plane)Plane.Clone(); p.Flip(); Plane = p;
+                var s = Plane.Project(start);
+                _start = Math.Atan2(s.Y, s.X);
+                _end = _start + sweep;
+            }
+            Radius = radius;
+        }
+
         /// <summary>An arc on a plane through <paramref name="center"/> parallel to <paramref name="plane"/>, angles in increasing order.</summary>
         public Arc(Plane plane, Point3D center, double radius, double startAngle, double endAngle) : base(plane, center, 0)
         {

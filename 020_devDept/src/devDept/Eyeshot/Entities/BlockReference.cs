@@ -25,6 +25,9 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The block at the insertion point, not rotated.</summary>
         public BlockReference(Point3D insertionPoint, string blockName) : this(insertionPoint, blockName, 0) { }
 
+        /// <summary>A reference to the block at the origin, not transformed.</summary>
+        public BlockReference(string blockName) : this(new Identity(), blockName) { }
+
         /// <summary>The block at the insertion point, rotated about Z by <paramref name="rotation"/> radians.</summary>
         public BlockReference(Point3D insertionPoint, string blockName, double rotation) : this(insertionPoint, blockName, 1, 1, 1, rotation) { }
 

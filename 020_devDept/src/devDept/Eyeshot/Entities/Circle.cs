@@ -18,6 +18,12 @@ namespace devDept.Eyeshot.Entities
         /// <summary>A circle on the XY plane (moved to the center).</summary>
         public Circle(Point3D center, double radius) : this(Plane.XY, center, radius) { }
 
+        /// <summary>A circle on the XY plane about (x, y, z).</summary>
+        public Circle(double x, double y, double z, double radius) : this(new Point3D(x, y, z), radius) { }
+
+        /// <summary>A circle on the plane about its origin.</summary>
+        public Circle(Plane plane, double radius) : this(plane, plane.Origin, radius) { }
+
         /// <summary>A circle on a plane parallel to <paramref name="plane"/> through <paramref name="center"/>.</summary>
         public Circle(Plane plane, Point3D center, double radius) : base(PlaneAt(plane, center))
         {
@@ -181,7 +187,7 @@ namespace devDept.Eyeshot.Entities
             Tessellate(_chordalErr);
         }
 
-        public Point3D[] IntersectWith(ICurve other, double tolerance, bool ignoreZ) => CurveGeometry.Intersect(this, other, tolerance, ignoreZ);
+        public Point3D[] IntersectWith(ICurve other, double tolerance = 0, bool ignoreZ = false) => CurveGeometry.Intersect(this, other, tolerance, ignoreZ);
 
         public override object Clone() => new Circle(this);
     }

@@ -25,6 +25,14 @@ namespace devDept.Eyeshot.Entities
             Regen(0);
         }
 
+        /// <summary>A composite of the curves; with <paramref name="sortAndOrient"/> they are first put end to end and turned to run one way.</summary>
+        public CompositeCurve(IEnumerable<ICurve> curves, bool sortAndOrient) : base(entityNatureType.Wire)
+        {
+            CurveList = curves.ToList();
+            if (sortAndOrient) Utility.SortAndOrient(CurveList);
+            Regen(0);
+        }
+
         protected CompositeCurve(CompositeCurve another) : base(another)
         {
             CurveList = another.CurveList.Select(c => (ICurve)((Entity)c).Clone()).ToList();

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Runtime.Serialization;
+using System.Text;
 using devDept.Geometry;
 using devDept.Graphics;
 
@@ -56,7 +59,32 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Any object the program attaches to the entity.</summary>
         public object EntityData { get; set; }
         /// <summary>Whether the entity needs to be regenerated or compiled before it is drawn.</summary>
-        public regenType RegenMode { get; set; } = regenType.RegenAndCompile;
+        public virtual regenType RegenMode { get; set; } = regenType.RegenAndCompile;
+        /// <summary>Whether the entity can be selected.</summary>
+        public virtual bool Selectable { get; set; } = true;
+
+        /// <summary>The entity's color: its own, its layer's (when the layer is found) or, by parent, <paramref name="parentColor"/> when given.</summary>
+        public Color GetColor(LayerKeyedCollection layers, Color? parentColor = null)
+        {
+            switch (ColorMethod)
+            {
+                case colorMethodType.byLayer:
+                    return layers != null && LayerName != null && layers.TryGetValue(LayerName, out Layer layer) ? layer.Color : parentColor ?? Color;
+                case colorMethodType.byParent:
+                    return parentColor ?? Color;
+                default:
+                    return Color;
+            }
+        }
+
+        /// <summary>True when the entity is selected.</summary>
+        public bool IsSelected() => Selected;
+
+        /// <summary>Whether this instance of the entity, under the block references given, is visible (the entity's own visibility here).</summary>
+        public virtual bool GetVisibility(Stack<BlockReference> parents) => Visible;
+
+        /// <summary>Whether this instance of the entity, under the block references given, can be selected (the entity's own flag here).</summary>
+        public virtual bool GetSelectability(Stack<BlockReference> parents) => Selectable;
 
         /// <summary>Copies layer, colors, line type and weight, material, visibility and data from another entity.</summary>
         public virtual void CopyAttributes(Entity another)
@@ -172,12 +200,103 @@ namespace devDept.Eyeshot.Entities
         /// <summary>True when the entity has a usable geometry.</summary>
         public virtual bool IsValid() => true;
 
+        /// <summary>As <see cref="IsValid()"/>; the entities that check more write what they find wrong to <paramref name="log"/>.</summary>
+        public virtual bool IsValid(StringBuilder log) => IsValid();
+
+        /// <summary>The corners of the entity's bounding box (none for an entity without points); the blocks and layers are for the entities that refer to them.</summary>
+        public virtual Point3D[] EstimateBoundingBox(BlockKeyedCollection blocks = null, LayerKeyedCollection layers = null)
+        {
+            GetBoundingBox(out Point3D min, out Point3D max);
+            return min == null ? new Point3D[0] : Utility.GetBoundingBoxCorners(min, max);
+        }
+
+        /// <summary>A copy that keeps the tessellation (the base copy keeps it already).</summary>
+        public virtual object CloneWithTessellation() => Clone();
+
+        /// <summary>A description of the entity: its kind, layer, color and bounding box (the units and collections are for the entities that measure more).</summary>
+        public virtual string Dump(linearUnitsType linearUnits = linearUnitsType.Unitless, massUnitsType massUnits = massUnitsType.Unitless, LayerKeyedCollection layers = null, MaterialKeyedCollection materials = null, BlockKeyedCollection blocks = null)
+        {
+            var sb = new StringBuilder();
+            sb.AppendLine(GetType().Name);
+            sb.AppendLine("Layer: " + LayerName);
+            sb.AppendLine("Color: " + GetColor(layers));
+            GetBoundingBox(out Point3D min, out Point3D max);
+            if (min != null) sb.AppendLine("Bounding box: " + min + " - " + max);
+            return sb.ToString();
+        }
+
         public abstract object Clone();
         #endregion
 
         #region Drawing (the viewport stand-in draws nothing; these are the points that the program's entities override)
         protected virtual void DrawEntity(RenderContextBase context, object myParams) { }
         protected internal virtual void DrawEdges(DrawParams data) { }
+
+        /// <summary>Prepares the entity's graphics buffers on the render context (the base entity has none).</summary>
+        protected virtual void InitGraphicsData(RenderContextBase renderContext) { }
+
+        /// <summary>Compiles the entity for drawing: its graphics buffers, then no regeneration is pending.</summary>
+        public virtual void Compile(CompileParams data)
+        {
+            InitGraphicsData(data.RenderContext);
+            RegenMode = regenType.NotNeeded;
+        }
+
+        /// <summary>Draws the entity (the base draws it through <see cref="DrawEntity"/>).</summary>
+        protected internal virtual void Draw(DrawParams data) => DrawEntity(data.RenderContext, data);
+        protected internal virtual void DrawSelected(DrawParams data) => Draw(data);
+        protected internal virtual void DrawWireframe(DrawParams data) => Draw(data);
+        protected internal virtual void DrawFlat(DrawParams data) => Draw(data);
+        protected internal virtual void DrawFlatSelected(DrawParams data) => DrawSelected(data);
+        protected internal virtual void DrawHiddenLines(DrawParams data) => Draw(data);
+        protected internal virtual void DrawHiddenLinesFast(DrawParams data) => DrawHiddenLines(data);
+        protected internal virtual void DrawForDepthPass(DrawParams data) => Draw(data);
+        /// <summary>Draws the entity's normals (the base entity has none).</summary>
+        protected internal virtual void DrawNormals(DrawParams data) { }
+        /// <summary>Draws the entity's isocurves (the base entity has none).</summary>
+        protected internal virtual void DrawIsocurves(DrawParams data) { }
+        /// <summary>Draws the selected vertices (the base entity selects none).</summary>
+        protected internal virtual void DrawSelectedVertices(DrawParams data) { }
+        /// <summary>Draws the entity's direction (the base entity has none).</summary>
+        protected internal virtual void DrawDirection(DrawParams data) { }
+        /// <summary>Sets the line weight of the entity's edges on the render context (the base entity has no edges).</summary>
+        protected internal virtual void SetLineWeightForEdges(DrawParams data) { }
+        /// <summary>Sets the shader the entity is drawn with (the render context stand-in has no shaders).</summary>
+        protected internal virtual void SetShader(DrawParams data) { }
+        /// <summary>Renders the entity in the rendered display mode (the base draws it).</summary>
+        protected internal virtual void Render(RenderParams data) => Draw(data);
+        protected internal virtual void DrawForShadow(RenderParams data) => Render(data);
+        protected internal virtual void DrawHiddenLinesMaterial(RenderParams data) => Render(data);
+        #endregion
+
+        #region Serialization
+        /// <summary>Reads the attributes and the points that <see cref="GetObjectData"/> wrote.</summary>
+        protected Entity(SerializationInfo info, StreamingContext context) : this(entityNatureType.Wire)
+        {
+            LayerName = info.GetString(nameof(LayerName));
+            Color = Color.FromArgb(info.GetInt32(nameof(Color)));
+            ColorMethod = (colorMethodType)info.GetByte(nameof(ColorMethod));
+            LineTypeName = info.GetString(nameof(LineTypeName));
+            LineWeight = info.GetSingle(nameof(LineWeight));
+            MaterialName = info.GetString(nameof(MaterialName));
+            Visible = info.GetBoolean(nameof(Visible));
+            var coords = (double[])info.GetValue(nameof(Vertices), typeof(double[]));
+            _vertices = new Point3D[coords.Length / 3];
+            for (int i = 0; i < _vertices.Length; i++) _vertices[i] = new Point3D(coords[3 * i], coords[3 * i + 1], coords[3 * i + 2]);
+        }
+
+        /// <summary>Writes the entity's attributes and points.</summary>
+        public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            info.AddValue(nameof(LayerName), LayerName);
+            info.AddValue(nameof(Color), Color.ToArgb());
+            info.AddValue(nameof(ColorMethod), (byte)ColorMethod);
+            info.AddValue(nameof(LineTypeName), LineTypeName);
+            info.AddValue(nameof(LineWeight), LineWeight);
+            info.AddValue(nameof(MaterialName), MaterialName);
+            info.AddValue(nameof(Visible), Visible);
+            info.AddValue(nameof(Vertices), (_vertices ?? new Point3D[0]).SelectMany(p => new[] { p.X, p.Y, p.Z }).ToArray());
+        }
         #endregion
 
         public virtual void Dispose() { }

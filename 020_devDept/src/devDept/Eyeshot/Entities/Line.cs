@@ -16,6 +16,10 @@ namespace devDept.Eyeshot.Entities
         public Line(double x1, double y1, double z1, double x2, double y2, double z2) : this(new Point3D(x1, y1, z1), new Point3D(x2, y2, z2)) { }
         /// <summary>A segment between two points given in a plane's coordinates.</summary>
         public Line(Plane plane, Point2D start, Point2D end) : this(plane.PointAt(start), plane.PointAt(end)) { }
+        /// <summary>A segment between two points given by their coordinates in a plane.</summary>
+        public Line(Plane plane, double x1, double y1, double x2, double y2) : this(plane.PointAt(x1, y1), plane.PointAt(x2, y2)) { }
+        /// <summary>The line of a segment (its own copies of the ends).</summary>
+        public Line(Segment3D segment) : this((Point3D)segment.P0.Clone(), (Point3D)segment.P1.Clone()) { }
 
         protected Line(Line another) : base(another)
         {

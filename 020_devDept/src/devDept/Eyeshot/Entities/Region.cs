@@ -44,6 +44,15 @@ namespace devDept.Eyeshot.Entities
 
         public Region(ICurve contour, Plane plane) : this(new[] { contour }, plane) { }
 
+        /// <summary>A region bounded by the contours, on the plane of the first one.</summary>
+        public Region(IList<ICurve> contours) : this(contours.ToArray()) { }
+
+        /// <summary>A region bounded by the contours on the given plane.</summary>
+        public Region(IList<ICurve> contours, Plane plane) : this(contours.ToArray(), plane) { }
+
+        /// <summary>As <see cref="Region(ICurve[], Plane, bool)"/>.</summary>
+        public Region(IList<ICurve> contours, Plane plane, bool sortAndOrient) : this(contours.ToArray(), plane, sortAndOrient) { }
+
         protected Region(Region another) : base(another)
         {
             ContourList = another.ContourList.Select(c => (ICurve)((Entity)c).Clone()).ToList();

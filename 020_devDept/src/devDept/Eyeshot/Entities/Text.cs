@@ -39,6 +39,12 @@ namespace devDept.Eyeshot.Entities
             UpdateBox();
         }
 
+        /// <summary>As <see cref="Text(Plane, Point3D, string, double)"/>, aligned on the insertion point as given.</summary>
+        public Text(Plane plane, Point3D insertionPoint, string text, double height, alignmentType alignment) : this(plane, insertionPoint, text, height)
+        {
+            Alignment = alignment;
+        }
+
         protected Text(Text another) : base(another)
         {
             _text = another._text; _height = another._height; _alignment = another._alignment; WidthFactor = another.WidthFactor;

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
 using devDept.Geometry;
+using devDept.Graphics;
 
 namespace devDept.Eyeshot.Fem
 {
@@ -64,6 +67,37 @@ namespace devDept.Eyeshot.Fem
                 distLoad[end * NumberOfDofPerNode + 1] += fy;
             }
         }
+
+        #region What each element type computes (the types whose solver this build holds override these)
+        private NotSupportedException NoSolver(string what) => new NotSupportedException(GetType().Name + " has no " + what + " in this build.");
+
+        /// <summary>Computes the element's stiffness matrix.</summary>
+        public virtual void CalcStiffness(Point3D[] nodes, int elemIndex) => throw NoSolver("stiffness");
+        /// <summary>Computes the element's mass matrix (lumped, or consistent).</summary>
+        public virtual void CalcMass(Point3D[] nodes, int elemIndex, bool lumpMass = false) => throw NoSolver("mass");
+        /// <summary>Computes the element's stresses at its nodes, averaged over the elements that share a node.</summary>
+        public virtual void CalcStress(Point3D[] nodes, int elemIndex, int[] numberOfElementsPerNode, bool temperature) => throw NoSolver("stresses");
+        /// <summary>Computes the element's thermal loads.</summary>
+        public virtual void CalcTemp(int elemIndex, Point3D[] nodes) => throw NoSolver("thermal loads");
+
+        /// <summary>Draws the element with one color and normal, displaced by the amplification factor (the base draws nothing).</summary>
+        public virtual void Draw(RenderContextBase context, Vector3D singleNormal, Color singleColor, Point3D[] vertices, double ampFactor, int mode) { }
+        /// <summary>Draws the element with its nodes' colors (the base draws nothing).</summary>
+        public virtual void Draw(RenderContextBase context, Vector3D singleNormal, Point3D[] vertices, double ampFactor, int mode) { }
+        /// <summary>Draws the element with sharp color bands between min and max (the base draws nothing).</summary>
+        public virtual void DrawWithSharpColor(RenderContextBase context, Vector3D singleNormal, Point3D[] vertices, double min, double max, double ampFactor, int mode) { }
+        /// <summary>Draws the element with one color band for its value (the base draws nothing).</summary>
+        public virtual void DrawWithSharpColorElement(RenderContextBase context, Vector3D singleNormal, Point3D[] vertices, double min, double max, double ampFactor, int mode) { }
+        /// <summary>The triangles that draw the element, and its centroid added to the list (the base has none).</summary>
+        public virtual IndexTriangle[] GetTriangles(int elIndex, Point3D[] vertices, double ampFactor, List<Point3D> centroids) => new IndexTriangle[0];
+
+        /// <summary>Adds to the mesh the solid elements that revolving this element makes.</summary>
+        public virtual void Revolve(double angle, Vector3D axis, Point3D center, int slices, Entities.FemMesh fm) => throw NoSolver("revolution");
+        /// <summary>Adds to the mesh the solid elements that extruding this element makes.</summary>
+        public virtual void Extrude(Vector3D amount, int slices, Entities.FemMesh fm) => throw NoSolver("extrusion");
+        /// <summary>Adds to the mesh the elements that dividing this element makes.</summary>
+        public virtual void Refine(int r, int s, int t, Entities.FemMesh fm) => throw NoSolver("refinement");
+        #endregion
 
         /// <summary>An edge of a plane element, as indices into the element's nodes.</summary>
         [Serializable]
