@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 namespace devDept.Geometry
 {
@@ -14,9 +15,17 @@ namespace devDept.Geometry
         public Point3D() { }
         public Point3D(double x, double y) : base(x, y) { }
         public Point3D(double x, double y, double z) : base(x, y) { Z = z; }
+        /// <summary>The point of the coordinates (x, y and, when given, z).</summary>
+        public Point3D(IList<double> coords) : this(coords[0], coords[1], coords.Count > 2 ? coords[2] : 0) { }
+        /// <summary>A copy of another point.</summary>
+        public Point3D(Point3D another) : this(another.X, another.Y, another.Z) { }
 
         /// <summary>A new point at 0,0,0.</summary>
         public static new Point3D Origin => new Point3D(0, 0, 0);
+        /// <summary>The point of the largest coordinates (the start of a box's lower corner).</summary>
+        public static new Point3D MaxValue => new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
+        /// <summary>The point of the smallest coordinates (the start of a box's upper corner).</summary>
+        public static new Point3D MinValue => new Point3D(double.MinValue, double.MinValue, double.MinValue);
 
         /// <summary>The vector from the origin to this point.</summary>
         public new Vector3D AsVector => new Vector3D(X, Y, Z);
@@ -33,6 +42,17 @@ namespace devDept.Geometry
         public override double[] ToArray() => new[] { X, Y, Z };
 
         public double DistanceTo(Point3D other) => Distance(this, other);
+        /// <summary>The distance to the segment (to its nearest end beyond its ends).</summary>
+        public double DistanceTo(Segment3D segment) => DistanceTo(segment.PointAt(Math.Max(0, Math.Min(1, segment.Project(this)))));
+        /// <summary>The signed distance to the plane, positive on the side its normal points to.</summary>
+        public double DistanceTo(Plane plane) => plane.DistanceTo(this);
+        /// <summary>The distance in XY to the segment (to its nearest end beyond its ends).</summary>
+        public double DistanceTo(Segment2D segment)
+        {
+            double dx = segment.P1.X - segment.P0.X, dy = segment.P1.Y - segment.P0.Y, l2 = dx * dx + dy * dy;
+            double t = l2 > 0 ? Math.Max(0, Math.Min(1, ((X - segment.P0.X) * dx + (Y - segment.P0.Y) * dy) / l2)) : 0;
+            return Point2D.Distance(new Point2D(X, Y), segment.PointAt(t));
+        }
 
         public static double Distance(Point3D p1, Point3D p2) => Math.Sqrt(DistanceSquared(p1, p2));
 
@@ -69,7 +89,8 @@ namespace devDept.Geometry
         /// <summary>True when the point lies on the curve within the tolerance.</summary>
         public bool IsOnCurve(Eyeshot.Entities.ICurve curve, double tolerance)
         {
-            return curve.ClosestPointTo(this, out double t) && DistanceTo(curve.PointAt(t)) <= tolerance;
+            curve.ClosestPointTo(this, out double t);
+            return DistanceTo(curve.PointAt(t)) <= tolerance;
         }
 
         public static Point3D operator +(Point3D p, Point3D q) => new Point3D(p.X + q.X, p.Y + q.Y, p.Z + q.Z);
