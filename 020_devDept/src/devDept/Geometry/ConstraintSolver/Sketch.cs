@@ -21,6 +21,21 @@ namespace devDept.Geometry.ConstraintSolver
         }
 
         /// <summary>
+        /// A copy with its own curves and constraints; the copied entities keep their data.
+        /// </summary>
+        public Sketch(Sketch another)
+        {
+            InnerSketch = (ConstraintSketch)another.InnerSketch.Clone();
+            InnerSketch.WorkPlane = (Plane)another.SketchPlane.Clone();
+            foreach (var curve in another.curves)
+            {
+                var copy = InnerSketch.FindCurve(curve.GetItemId());
+                AddCurve(copy);
+                copy.GetEntity().EntityData = curve.GetEntity().EntityData;
+            }
+        }
+
+        /// <summary>
         /// The plane the sketch lies on.
         /// </summary>
         public Plane SketchPlane

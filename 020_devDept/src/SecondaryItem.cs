@@ -1,0 +1,6 @@
+/// <summary>
+/// An item of the second array of a <see cref="BufferPair2"/>.
+/// </summary>
+internal sealed class SecondaryItem
+{
+}
