@@ -16,8 +16,8 @@ internal sealed class BlockRunner
     {
         if (n == 0)
             return;
-        bool forward = letters.AreLettersEqual(direct, StringTable.GetString(-1373335276));
-        bool columnwise = letters.AreLettersEqual(storev, StringTable.GetString(-1373335498));
+        bool forward = letters.AreLettersEqual(direct, StringTable.GetString(-1373335439));
+        bool columnwise = letters.AreLettersEqual(storev, StringTable.GetString(-1373335453));
         var vectors = ReflectorVectors(v, vOffset, ldv, n, k, forward, columnwise);
         for (int i = 0; i < k; i++)
             for (int j = 0; j < k; j++)

@@ -17,8 +17,8 @@ internal sealed class CoreFactorizer
             return;
         bool left = letters.AreLettersEqual(side, StringTable.GetString(-1373335991));
         bool notrans = letters.AreLettersEqual(trans, StringTable.GetString(-1373335686));
-        bool forward = letters.AreLettersEqual(direct, StringTable.GetString(-1373335276));
-        bool columnwise = letters.AreLettersEqual(storev, StringTable.GetString(-1373335498));
+        bool forward = letters.AreLettersEqual(direct, StringTable.GetString(-1373335439));
+        bool columnwise = letters.AreLettersEqual(storev, StringTable.GetString(-1373335453));
         int order = left ? m : n;
         double[] matrix = c;
         var vectors = BlockRunner.ReflectorVectors(v, vOffset, ldv, order, k, forward, columnwise);

@@ -1,0 +1,10 @@
+/// <summary>
+/// The index maps of the tridiagonal eigensolvers. The routines built on it do this work as a whole (the eigensolvers through
+/// MathNet.Numerics, the reductions one reflector at a time), so nothing calls into it.
+/// </summary>
+internal sealed class OrderingMap
+{
+    public OrderingMap()
+    {
+    }
+}
