@@ -9,6 +9,10 @@ namespace devDept.Eyeshot
     {
         public string Name { get; set; }
         public Color Diffuse { get; set; } = Color.FromArgb(150, 150, 150);
+        /// <summary>The length that one repeat of the texture covers, in <see cref="LinearUnits"/>.</summary>
+        public double TextureLength { get; set; } = 1;
+        /// <summary>The units of <see cref="TextureLength"/>.</summary>
+        public Geometry.linearUnitsType LinearUnits { get; set; } = Geometry.linearUnitsType.Unitless;
         /// <summary>The texture image, or null.</summary>
         [NonSerialized] private Bitmap _textureImage;
         public Bitmap TextureImage { get => _textureImage; set => _textureImage = value; }

@@ -1,7 +1,11 @@
 namespace devDept.Eyeshot
 {
     /// <summary>What a mouse click in the viewport does.</summary>
-    public enum actionType { None, SelectByClick, SelectByBox, SelectVisibleByPick, MeasureDistanceDynamic }
+    /// <summary>
+    /// What a mouse action in the viewport does. The code names value 15 SelectByPickSelectedConstraint
+    /// (a cast with a comment); the values of the others are not stated.
+    /// </summary>
+    public enum actionType { None, SelectByClick, SelectByBox, SelectVisibleByPick, MeasureDistanceDynamic, SelectByPick, SelectVisibleByPickDynamic, SelectVisibleByPickLabel }
 
     public enum viewType { Top, Bottom, Front, Rear, Left, Right, Isometric }
 

@@ -93,6 +93,21 @@ namespace devDept.Geometry
         public double DistanceTo(Point3D p) => Vector3D.Dot(new Vector3D(_origin, p), _axisZ);
 
         /// <summary>Reverses the normal (AxisY is reversed too, AxisX kept).</summary>
+        /// <summary>Makes this the plane through three points (false, the plane unchanged, when they are aligned).</summary>
+        public bool CreateFromPoints(Point3D p1, Point3D p2, Point3D p3)
+        {
+            var n = Vector3D.Cross(new Vector3D(p1, p2), new Vector3D(p1, p3));
+            if (n.Length <= 1e-12 * Math.Max(1, new Vector3D(p1, p2).Length * new Vector3D(p1, p3).Length)) return false;
+            var p = new Plane(p1, p2, p3);
+            _origin = p._origin; _axisX = p._axisX; _axisY = p._axisY; _axisZ = p._axisZ;
+            return true;
+        }
+
+        public void Rotate(double angle, Vector3D axis) => TransformBy(new Rotation(angle, axis));
+        public void Rotate(double angle, Vector3D axis, Point3D center) => TransformBy(new Rotation(angle, axis, center));
+        public void Translate(double dx, double dy, double dz) => TransformBy(new Translation(dx, dy, dz));
+        public void Translate(Vector3D amount) => TransformBy(new Translation(amount));
+
         public void Flip()
         {
             _axisY = -_axisY;

@@ -71,5 +71,21 @@ namespace devDept.Geometry
         public override bool Equals(object obj) => obj is Segment3D s && this == s;
         public override int GetHashCode() => P0.GetHashCode() ^ (P1.GetHashCode() * 31);
         public override string ToString() => $"{P0} - {P1}";
+
+        public Point3D MidPoint => PointAt(0.5);
+
+        /// <summary>
+        /// The closest points of two segments' lines: false when they are parallel or, without
+        /// <paramref name="extend"/>, when a closest point lies beyond a segment's ends.
+        /// </summary>
+        public static bool Intersection(Segment3D first, Segment3D second, bool extend, out Point3D onFirst, out Point3D onSecond)
+        {
+            onFirst = onSecond = null;
+            if (!ClosestParameters(first, second, out double s, out double t)) return false;
+            if (!extend && (s < -1e-12 || s > 1 + 1e-12 || t < -1e-12 || t > 1 + 1e-12)) return false;
+            onFirst = first.PointAt(s);
+            onSecond = second.PointAt(t);
+            return true;
+        }
     }
 }

@@ -175,6 +175,43 @@ namespace devDept.Geometry
 
         public static Transformation CreateTranslation(Vector3D v) => CreateTranslation(v.X, v.Y, v.Z);
 
+        /// <summary>The rigid motion that maps plane <paramref name="from"/> onto plane <paramref name="to"/>.</summary>
+        public static Transformation CreateAlignment(Plane from, Plane to)
+        {
+            var t = new Transformation();
+            t.Rotation(from, to);
+            return t;
+        }
+
+        public static Transformation CreateRotation(double angle, Vector3D axis) => new Rotation(angle, axis);
+        public static Transformation CreateRotation(double angle, Vector3D axis, Point3D center) => new Rotation(angle, axis, center);
+
+        /// <summary>The scale along X: the length of the image of the X axis.</summary>
+        public double ScaleFactorX => new Vector3D(_matrix[0, 0], _matrix[1, 0], _matrix[2, 0]).Length;
+
+        /// <summary>True when the transformation scales every direction alike (its three axes' images have one length and are perpendicular).</summary>
+        public bool IsScaleFactorUniform()
+        {
+            var x = new Vector3D(_matrix[0, 0], _matrix[1, 0], _matrix[2, 0]);
+            var y = new Vector3D(_matrix[0, 1], _matrix[1, 1], _matrix[2, 1]);
+            var z = new Vector3D(_matrix[0, 2], _matrix[1, 2], _matrix[2, 2]);
+            double l = x.Length, tol = 1e-9 * Math.Max(1, l);
+            return Math.Abs(y.Length - l) <= tol && Math.Abs(z.Length - l) <= tol
+                && Math.Abs(Vector3D.Dot(x, y)) <= tol * l && Math.Abs(Vector3D.Dot(y, z)) <= tol * l && Math.Abs(Vector3D.Dot(x, z)) <= tol * l;
+        }
+
+        /// <summary>The 16 values of the matrix, column after column (as the renderers take them).</summary>
+        public double[] MatrixAsVectorByColumn
+        {
+            get
+            {
+                var v = new double[16];
+                for (int c = 0; c < 4; c++)
+                    for (int r = 0; r < 4; r++) v[c * 4 + r] = _matrix[r, c];
+                return v;
+            }
+        }
+
         public static Transformation operator *(Transformation a, Transformation b)
         {
             var m = new double[4, 4];

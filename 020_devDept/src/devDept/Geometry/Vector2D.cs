@@ -30,5 +30,20 @@ namespace devDept.Geometry
         public override bool Equals(object obj) => obj is Vector2D v && this == v;
         public override int GetHashCode() => X.GetHashCode() ^ (Y.GetHashCode() * 397);
         public override string ToString() => FormattableString.Invariant($"{X}, {Y}");
+
+        public static Vector2D AxisX => new Vector2D(1, 0);
+        public static Vector2D AxisY => new Vector2D(0, 1);
+        public double Length => Math.Sqrt(X * X + Y * Y);
+
+        /// <summary>The vector from <paramref name="b"/> to <paramref name="a"/>.</summary>
+        public static Vector2D Subtract(Point2D a, Point2D b) => new Vector2D(a.X - b.X, a.Y - b.Y);
+        public static double Dot(Vector2D a, Vector2D b) => a.X * b.X + a.Y * b.Y;
+
+        /// <summary>True when the two directions are parallel (of either sense) within the tolerance (the sine of their angle).</summary>
+        public static bool AreParallel(Vector2D a, Vector2D b, double tol = 1e-10)
+        {
+            double l = a.Length * b.Length;
+            return l > 0 && Math.Abs(PerpDotProduct(a, b)) / l <= tol;
+        }
     }
 }

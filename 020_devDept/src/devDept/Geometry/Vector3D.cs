@@ -92,6 +92,18 @@ namespace devDept.Geometry
             return Math.Acos(Math.Max(-1, Math.Min(1, c)));
         }
 
+        /// <summary>True for a vector of no length.</summary>
+        public bool IsZero => X == 0 && Y == 0 && Z == 0;
+
+        /// <summary>True when the two directions are the same (parallel and of one sense) within the tolerance.</summary>
+        public static bool AreCoincident(Vector3D a, Vector3D b, double tol = 1e-10) => AreParallel(a, b, tol) && Dot(a, b) > 0;
+
+        /// <summary>True when the two directions are opposite (parallel and of other senses) within the tolerance.</summary>
+        public static bool AreOpposite(Vector3D a, Vector3D b, double tol = 1e-10) => AreParallel(a, b, tol) && Dot(a, b) < 0;
+
+        /// <summary>True when the two directions are perpendicular within the tolerance (the cosine of their angle).</summary>
+        public static bool AreOrthogonal(Vector3D a, Vector3D b, double tol = 1e-10) => Math.Abs(Dot(Unit(a), Unit(b))) <= tol;
+
         public static bool AreParallel(Vector3D a, Vector3D b, double tol = 1e-10)
             => Cross(Unit(a), Unit(b)).Length <= tol;
 

@@ -119,6 +119,8 @@ namespace devDept.Eyeshot.Entities
         }
 
         public override Interval Domain => new Interval(_start, _end);
+        /// <summary>The sweep of the arc.</summary>
+        public double AngleInRadians => _end - _start;
 
         /// <summary>Shifts the angles by whole turns so that the arc starts in [0, 2π); the arc stays where it is.</summary>
         internal void NormalizeAngles()

@@ -15,6 +15,18 @@ namespace devDept.Eyeshot.Entities
         public string BlockName { get; set; }
         /// <summary>The placement of the block's entities.</summary>
         public Transformation Transformation { get; set; }
+        /// <summary>The transformation of the block references above this one, when it was accumulated (null: not known).</summary>
+        public Transformation AccumulatedParentsTransform { get; set; }
+
+        /// <summary>
+        /// The transformation that places the block's entities: the block's base point moved to the
+        /// origin, then the reference's own transformation (a block that is not found has no base point).
+        /// </summary>
+        public Transformation GetFullTransformation(BlockKeyedCollection blocks, Stack<BlockReference> parents = null)
+        {
+            if (blocks == null || !blocks.TryGetValue(BlockName, out Block block)) return (Transformation)Transformation.Clone();
+            return Transformation * new Translation(-block.BasePoint.X, -block.BasePoint.Y, -block.BasePoint.Z);
+        }
 
         public BlockReference(Transformation transformation, string blockName) : base(entityNatureType.Other)
         {
@@ -67,7 +79,7 @@ namespace devDept.Eyeshot.Entities
         public Entity[] Explode(BlockKeyedCollection blocks)
         {
             if (!blocks.TryGetValue(BlockName, out Block block)) return new Entity[0];
-            var placement = Transformation * new Translation(-block.BasePoint.X, -block.BasePoint.Y, -block.BasePoint.Z);
+            var placement = GetFullTransformation(blocks);
             var result = new List<Entity>();
             foreach (var e in block.Entities)
             {

@@ -32,6 +32,21 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The unit vector from start to end.</summary>
         public Vector3D Direction { get { var v = new Vector3D(StartPoint, EndPoint); v.Normalize(); return v; } }
+        /// <summary>The unit direction, as the tangent of the line.</summary>
+        public Vector3D Tangent => Direction;
+
+        /// <summary>
+        /// Cuts the line at the point nearest to <paramref name="point"/>: the part before it goes when
+        /// <paramref name="fromBeginning"/>, else the part after it; false (the line unchanged) when
+        /// that point is not inside the line.
+        /// </summary>
+        public bool TrimBy(Point3D point, bool fromBeginning)
+        {
+            double len = Length(), t = Vector3D.Dot(new Vector3D(StartPoint, point), Direction);
+            if (len <= 0 || t <= 1e-9 * len || t >= len * (1 - 1e-9)) return false;
+            if (fromBeginning) StartPoint = PointAt(t); else EndPoint = PointAt(t);
+            return true;
+        }
 
         public Interval Domain => new Interval(0, Length());
         public bool IsClosed => false;

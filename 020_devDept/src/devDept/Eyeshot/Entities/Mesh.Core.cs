@@ -486,6 +486,61 @@ namespace devDept.Eyeshot.Entities
         }
 
         #endregion
+
+        #region Measures and conversions
+        /// <summary>The area of the triangles and its centroid.</summary>
+        public double GetArea(out Point3D centroid)
+        {
+            double area = 0, cx = 0, cy = 0, cz = 0;
+            foreach (var t in TriangleBuffer ?? new IndexTriangle[0])
+            {
+                Point3D a = _vertices[t.V1], b = _vertices[t.V2], c = _vertices[t.V3];
+                double s = Utility.TriangleArea(a, b, c);
+                area += s;
+                cx += s * (a.X + b.X + c.X) / 3; cy += s * (a.Y + b.Y + c.Y) / 3; cz += s * (a.Z + b.Z + c.Z) / 3;
+            }
+            centroid = area > 0 ? new Point3D(cx / area, cy / area, cz / area) : null;
+            return area;
+        }
+
+        /// <summary>The volume the triangles enclose (positive when they face outwards) and its centroid.</summary>
+        public double GetVolume(out Point3D centroid)
+        {
+            double volume = 0, cx = 0, cy = 0, cz = 0;
+            foreach (var t in TriangleBuffer ?? new IndexTriangle[0])
+            {
+                Point3D a = _vertices[t.V1], b = _vertices[t.V2], c = _vertices[t.V3];
+                // The signed volume of the tetrahedron from the origin.
+                double v = Vector3D.Dot(a.AsVector, Vector3D.Cross(b.AsVector, c.AsVector)) / 6;
+                volume += v;
+                cx += v * (a.X + b.X + c.X) / 4; cy += v * (a.Y + b.Y + c.Y) / 4; cz += v * (a.Z + b.Z + c.Z) / 4;
+            }
+            centroid = volume != 0 ? new Point3D(cx / volume, cy / volume, cz / volume) : null;
+            return volume;
+        }
+
+        /// <summary>A solid of one portion made of this mesh.</summary>
+        public Solid ConvertToSolid() => new Solid(this);
+
+        /// <summary>Builds the edge table (<see cref="EdgeAdjacency"/>) of the triangles.</summary>
+        internal void yqp() => RebuildEdgeList(true);
+
+        /// <summary>For each triangle, the triangles that share an edge with it (from the edge table, built when missing).</summary>
+        internal int[][] BuildEdgeAdjacency()
+        {
+            if (EdgeAdjacency == null) yqp();
+            var lists = new List<int>[TriangleBuffer.Length];
+            for (int i = 0; i < lists.Length; i++) lists[i] = new List<int>(3);
+            for (int r = 0; r < EdgeAdjacency.GetLength(0); r++)
+            {
+                int a = EdgeAdjacency[r, 2], b = EdgeAdjacency[r, 3];
+                if (a < 0 || b < 0) continue;
+                lists[a].Add(b);
+                lists[b].Add(a);
+            }
+            return Array.ConvertAll(lists, l => l.ToArray());
+        }
+        #endregion
     }
 
     /// <summary>The order of the vertices around a triangle.</summary>
@@ -515,5 +570,6 @@ namespace devDept.Eyeshot.Entities
     internal static partial class StringLocal
     {
         internal const string UnexpectedValue = nameof(UnexpectedValue);
+
     }
 }

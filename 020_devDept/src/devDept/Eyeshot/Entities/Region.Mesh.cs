@@ -38,5 +38,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The closed solid swept by the region along its plane's normal by <paramref name="amount"/>.</summary>
         public Mesh ExtrudeAsMesh(double amount, double chordalError, Mesh.natureType meshNature)
             => ExtrudeAsMesh(Plane.AxisZ * amount, chordalError, meshNature);
+
+        /// <summary>A flat solid of the region's triangles (tessellated within the chordal error).</summary>
+        public Solid ConvertToSolid(double chordalError) => ConvertToMesh(chordalError, Mesh.natureType.Plain).ConvertToSolid();
     }
 }

@@ -22,6 +22,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The closed contours: the outer one first, then the holes.</summary>
         public List<ICurve> ContourList { get; set; } = new List<ICurve>();
+        /// <summary>The contours under the other name the code uses.</summary>
+        internal List<ICurve> zeb => ContourList;
 
         public Region() : base() { entityNature = entityNatureType.Polygon; }
 

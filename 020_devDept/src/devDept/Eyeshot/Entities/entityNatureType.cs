@@ -32,6 +32,8 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// It will be displayed as a closed solid.
 		/// </summary>
-		Solid = 6
+		Solid = 6,
+		/// <summary>A triangle mesh (the code does not state its value; it follows the others).</summary>
+		Mesh = 7
 	}
 }

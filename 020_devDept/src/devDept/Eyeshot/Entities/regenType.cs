@@ -20,6 +20,10 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// Entity needs to be compiled (redrawn).
 		/// </summary>
-		CompileOnly
+		CompileOnly,
+		/// <summary>
+		/// Regeneration only, no compile (the code does not state its value; it follows the others).
+		/// </summary>
+		RegenOnly
 	}
 }
