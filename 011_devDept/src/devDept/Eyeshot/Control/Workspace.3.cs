@@ -15,7 +15,7 @@ using devDept.Geometry;
 
 namespace devDept.Eyeshot.Control
 {
-	public abstract class Workspace : WorkspaceBase, devDept.Eyeshot.IWorkspace, devDept.Eyeshot.IWorkspaceInternal, devDept.ISupportWorkManager
+	public abstract partial class Workspace : WorkspaceBase, devDept.Eyeshot.IWorkspace, devDept.Eyeshot.IWorkspaceInternal, devDept.ISupportWorkManager
 	{
 		protected internal virtual void OnMultiTouchMove(object sender, MultiTouch.TouchEventArgs e)
 		{

@@ -27,12 +27,6 @@ namespace devDept.Eyeshot.Control
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int MouseButtonCount;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private devDept.Eyeshot.Control.Mouse3D.ButtonEventHandler ButtonPressedHandler;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private devDept.Eyeshot.Control.Mouse3D.ButtonEventHandler ButtonReleasedHandler;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private devDept.Eyeshot.Control.Mouse3D.MoveEventHandler MouseMoveHandler;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Windows.Controls.MenuItem FrontViewMenuItem;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Windows.Controls.MenuItem BackViewMenuItem;
@@ -562,8 +556,6 @@ namespace devDept.Eyeshot.Control
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private System.Threading.AutoResetEvent WorkUnitSignal;
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool IsWorkPending;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private devDept.WorkUnit.WorkCompletedEventHandler WorkCompletedHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
