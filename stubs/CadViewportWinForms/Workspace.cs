@@ -18,20 +18,6 @@ using devDept.Graphics;
 
 namespace devDept.Eyeshot.Control
 {
-    /// <summary>Entities drawn over the model that are not part of the document.</summary>
-    public class TempEntityList : EntityList
-    {
-        public Point3D BoxMin { get; private set; }
-        public Point3D BoxMax { get; private set; }
-
-        public void UpdateBoundingBox()
-        {
-            Workspace.Bounds(this, out Point3D min, out Point3D max);
-            BoxMin = min;
-            BoxMax = max;
-        }
-    }
-
     public class Workspace : UserControl
     {
         private const int PickTolerance = 5;
@@ -43,7 +29,7 @@ namespace devDept.Eyeshot.Control
         {
             DoubleBuffered = true;
             BackColor = Color.White;
-            ActiveViewport = new Viewport { Owner = this };
+            ActiveViewport = new Viewport { Size = ClientSize };
             SetView(viewType.Isometric);
         }
 
@@ -78,22 +64,18 @@ namespace devDept.Eyeshot.Control
 
         private Camera Camera => ActiveViewport.Camera;
 
+        // The camera's right, up and viewing directions.
+        private Vector3D Right { get { Camera.GetFrame(out _, out Vector3D r, out _, out _); return r; } }
+        private Vector3D Up { get { Camera.GetFrame(out _, out _, out Vector3D u, out _); return u; } }
+        private Vector3D Direction { get { Camera.GetFrame(out _, out _, out _, out Vector3D d); return d; } }
+
         // ----- views -------------------------------------------------------------------------
 
         public void SetView(viewType view) => SetView(view, true, false);
 
         public void SetView(viewType view, bool zoomFit, bool animate)
         {
-            switch (view)
-            {
-                case viewType.Top: Camera.Look(-Vector3D.AxisZ, Vector3D.AxisY); break;
-                case viewType.Bottom: Camera.Look(Vector3D.AxisZ, Vector3D.AxisY); break;
-                case viewType.Front: Camera.Look(Vector3D.AxisY, Vector3D.AxisZ); break;
-                case viewType.Rear: Camera.Look(-Vector3D.AxisY, Vector3D.AxisZ); break;
-                case viewType.Left: Camera.Look(Vector3D.AxisX, Vector3D.AxisZ); break;
-                case viewType.Right: Camera.Look(-Vector3D.AxisX, Vector3D.AxisZ); break;
-                default: Camera.Look(new Vector3D(1, 1, -1), Vector3D.AxisZ); break;
-            }
+            ActiveViewport.SetView(view, false, animate);
             if (zoomFit) ZoomFit();
             Invalidate();
         }
@@ -101,21 +83,18 @@ namespace devDept.Eyeshot.Control
         /// <summary>Looks along the given direction with the given up direction.</summary>
         public void SetView(Vector3D viewDirection, Vector3D upDirection, bool zoomFit, int margin = 0, bool animate = false)
         {
-            Camera.Look(viewDirection, upDirection);
+            ActiveViewport.SetView(viewDirection, upDirection, false, animate);
             if (zoomFit) ZoomFit(margin);
             Invalidate();
         }
 
-        public void SetView(Transformation rotation, Point3D target, double distance, double zoomFactor)
+        public void SetView(Quaternion rotation, Point3D target, double distance, double zoomFactor)
         {
-            Camera.Rotation = rotation;
-            Camera.Target = target;
-            Camera.Distance = distance;
-            Camera.ZoomFactor = zoomFactor;
+            ActiveViewport.SetView(rotation, target, distance, zoomFactor, false);
             Invalidate();
         }
 
-        public void SaveView(out Camera savedView) => savedView = Camera.Clone();
+        public void SaveView(out Camera savedView) => savedView = (Camera)Camera.Clone();
 
         public void ZoomFit() => ZoomFit(20);
 
@@ -131,8 +110,8 @@ namespace devDept.Eyeshot.Control
             foreach (Point3D corner in Corners(min, max))
             {
                 Vector3D v = Vector3D.Subtract(corner, Camera.Target);
-                width = Math.Max(width, 2 * Math.Abs(Vector3D.Dot(v, Camera.Right)));
-                height = Math.Max(height, 2 * Math.Abs(Vector3D.Dot(v, Camera.Up)));
+                width = Math.Max(width, 2 * Math.Abs(Vector3D.Dot(v, Right)));
+                height = Math.Max(height, 2 * Math.Abs(Vector3D.Dot(v, Up)));
             }
             double w = Math.Max(1, ClientSize.Width - 2 * margin);
             double h = Math.Max(1, ClientSize.Height - 2 * margin);
@@ -148,9 +127,9 @@ namespace devDept.Eyeshot.Control
         public Point3D WorldToScreen(Point3D p)
         {
             Vector3D v = Vector3D.Subtract(p, Camera.Target);
-            double x = ClientSize.Width / 2.0 + Vector3D.Dot(v, Camera.Right) * Camera.ZoomFactor;
-            double y = ClientSize.Height / 2.0 + Vector3D.Dot(v, Camera.Up) * Camera.ZoomFactor;
-            return new Point3D(x, y, Vector3D.Dot(v, Camera.Direction));
+            double x = ClientSize.Width / 2.0 + Vector3D.Dot(v, Right) * Camera.ZoomFactor;
+            double y = ClientSize.Height / 2.0 + Vector3D.Dot(v, Up) * Camera.ZoomFactor;
+            return new Point3D(x, y, Vector3D.Dot(v, Direction));
         }
 
         private PointF ToClient(Point3D p)
@@ -164,14 +143,14 @@ namespace devDept.Eyeshot.Control
         {
             double dx = (location.X - ClientSize.Width / 2.0) / Camera.ZoomFactor;
             double dy = (ClientSize.Height / 2.0 - location.Y) / Camera.ZoomFactor;
-            return Camera.Target + Camera.Right * dx + Camera.Up * dy;
+            return Camera.Target + Right * dx + Up * dy;
         }
 
         /// <summary>Where the line of sight under the mouse meets the plane; false when it runs along it.</summary>
         public bool ScreenToPlane(Point location, Plane plane, out Point3D point)
         {
             Point3D origin = Unproject(location);
-            Vector3D d = Camera.Direction;
+            Vector3D d = Direction;
             double denom = Vector3D.Dot(plane.AxisZ, d);
             if (Math.Abs(denom) < 1e-12)
             {
@@ -191,8 +170,8 @@ namespace devDept.Eyeshot.Control
             Point3D nearest = NearestVertex(Entities[index], location, double.MaxValue);
             if (nearest == null) return null;
             Point3D origin = Unproject(location);
-            double depth = Vector3D.Dot(Vector3D.Subtract(nearest, origin), Camera.Direction);
-            return origin + Camera.Direction * depth;
+            double depth = Vector3D.Dot(Vector3D.Subtract(nearest, origin), Direction);
+            return origin + Direction * depth;
         }
 
         /// <summary>The index of the visible entity under the mouse (the smallest on screen), or -1.</summary>
@@ -358,6 +337,12 @@ namespace devDept.Eyeshot.Control
 
         // ----- mouse ----------------------------------------------------------------------------
 
+        protected override void OnClientSizeChanged(EventArgs e)
+        {
+            ActiveViewport.Size = ClientSize;
+            base.OnClientSizeChanged(e);
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             _dragStart = _lastMouse = e.Location;
@@ -373,15 +358,15 @@ namespace devDept.Eyeshot.Control
                 if ((ModifierKeys & Keys.Shift) != 0 || !ActiveViewport.Rotate.Enabled)
                 {
                     // pan
-                    Camera.Target = Camera.Target + Camera.Right * (-dx / Camera.ZoomFactor) + Camera.Up * (dy / Camera.ZoomFactor);
+                    Camera.Target = Camera.Target + Right * (-dx / Camera.ZoomFactor) + Up * (dy / Camera.ZoomFactor);
                 }
                 else
                 {
                     // turn around the vertical axis and tilt
                     double a = dx * Math.PI / 360, b = dy * Math.PI / 360;
-                    Vector3D d = Camera.Direction;
+                    Vector3D d = Direction;
                     var turned = new Vector3D(d.X * Math.Cos(a) - d.Y * Math.Sin(a), d.X * Math.Sin(a) + d.Y * Math.Cos(a), d.Z + b);
-                    Camera.Look(turned, Vector3D.AxisZ);
+                    ActiveViewport.SetView(turned, Vector3D.AxisZ, false, false);
                 }
                 _lastMouse = e.Location;
                 Invalidate();

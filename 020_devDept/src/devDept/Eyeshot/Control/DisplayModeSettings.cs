@@ -1,0 +1,12 @@
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>How a display mode (shaded, rendered...) draws the edges of the entities.</summary>
+    public partial class DisplayModeSettings
+    {
+        public bool ShowEdges { get; set; } = true;
+
+        public bool ShowInternalWires { get; set; }
+
+        public float EdgeThickness { get; set; } = 1;
+    }
+}

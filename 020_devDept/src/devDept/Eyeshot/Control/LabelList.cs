@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+using devDept.Eyeshot.Control.Labels;
+
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>The labels of a viewport.</summary>
+    public class LabelList : List<Label> { }
+}

@@ -1,0 +1,5 @@
+namespace devDept.Eyeshot.Control.Labels
+{
+    /// <summary>A label joined to its point by a leader line.</summary>
+    public partial class LeaderAndText : Label { }
+}

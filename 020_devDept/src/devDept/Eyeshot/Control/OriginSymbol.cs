@@ -1,0 +1,5 @@
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>The symbol drawn at the model origin.</summary>
+    public partial class OriginSymbol : ViewportElement { }
+}

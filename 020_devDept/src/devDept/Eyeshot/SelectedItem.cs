@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Eyeshot
+{
+    /// <summary>
+    /// An item picked in a viewport (an entity, a label, a face...), with the block references it is
+    /// reached through, outermost at the bottom of the stack. Two selected items are equal when they
+    /// name the same item through the same references.
+    /// </summary>
+    public class SelectedItem
+    {
+        public SelectedItem(object item)
+        {
+            Item = item;
+            Parents = new Stack<BlockReference>();
+        }
+
+        public SelectedItem(Stack<BlockReference> parents, object item)
+        {
+            Item = item;
+            Parents = parents ?? new Stack<BlockReference>();
+        }
+
+        /// <summary>The item picked.</summary>
+        public object Item { get; set; }
+
+        /// <summary>The block references the item is reached through.</summary>
+        public Stack<BlockReference> Parents { get; set; }
+
+        public bool HasParents() => Parents != null && Parents.Count > 0;
+
+        /// <summary>Selects or deselects the item when it is an entity.</summary>
+        public virtual void Select(bool value)
+        {
+            if (Item is Entity entity)
+                entity.Selected = value;
+        }
+
+        public bool Equals(SelectedItem other)
+        {
+            if (other == null || !Equals(Item, other.Item))
+                return false;
+            if (Parents.Count != other.Parents.Count)
+                return false;
+            using (var a = Parents.GetEnumerator())
+            using (var b = other.Parents.GetEnumerator())
+                while (a.MoveNext() && b.MoveNext())
+                    if (!ReferenceEquals(a.Current, b.Current))
+                        return false;
+            return true;
+        }
+
+        public override bool Equals(object obj) => Equals(obj as SelectedItem);
+
+        public override int GetHashCode() => Item == null ? 0 : Item.GetHashCode();
+    }
+}
