@@ -74,16 +74,6 @@ internal interface IEntropyTransform
     int FillRandom(byte[] input, int inputOffset, int length, byte[] output, int outputOffset, RandomNumberGenerator random);
 }
 
-/// <summary>
-/// The underlying type is one byte, so these values fit in a single-byte field when stored.
-/// </summary>
-internal enum LicenseAction : byte
-{
-    Deactivation = 0,
-    Activation = 1,
-    Check = 2,
-}
-
 internal struct MeasureSample
 {
     public double Mean;
@@ -179,13 +169,6 @@ internal interface IItemContainer<T> where T : IFileRecord
     ItemSource GetSource();
 }
 
-internal enum DebugCategory : int
-{
-    None = 0,
-    Runtime = 1,
-    Debug = 2,
-}
-
 internal interface IResultSource
 {
     IStateHandle GetState();
@@ -270,16 +253,6 @@ internal interface IPathFilter
     bool Accepts(string path);
 }
 
-/// <summary>
-/// Values 0, 1 and 2 match the X, Y and Z axes in that order, so they can be used as axis indices.
-/// </summary>
-internal enum AxisKind : byte
-{
-    OX = 0,
-    OY = 1,
-    OZ = 2,
-}
-
 internal interface IEntityGroup : ICounters
 {
     BoundaryVertex GetEntity(int index);
@@ -303,21 +276,6 @@ internal enum ToolKind : int
 }
 
 internal delegate void RenderBatchHandler(RenderContextBase renderContext, VBOParams parameters);
-
-internal interface IVectorSource
-{
-    Vector3D GetNormal();
-    Vector3D GetDirection();
-    Vector3D GetBinormal();
-    Vector3D GetTangent();
-}
-
-internal enum UserRole : byte
-{
-    None = 0,
-    Developer = 1,
-    EndUser = 2,
-}
 
 internal interface IAreaCalculator
 {
