@@ -7,7 +7,7 @@ namespace devDept.Eyeshot
     /// </summary>
     public enum actionType { None, SelectByClick, SelectByBox, SelectVisibleByPick, MeasureDistanceDynamic, SelectByPick, SelectVisibleByPickDynamic, SelectVisibleByPickLabel }
 
-    public enum viewType { Top, Bottom, Front, Rear, Left, Right, Isometric }
+    public enum viewType { Top, Bottom, Front, Rear, Left, Right, Isometric, Back, Iso, IsoTrimetric, Home }
 
     public enum displayType { Wireframe, Shaded, Rendered }
 
