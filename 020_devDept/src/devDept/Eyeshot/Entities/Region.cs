@@ -22,6 +22,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The closed contours: the outer one first, then the holes.</summary>
         public List<ICurve> ContourList { get; set; } = new List<ICurve>();
+        /// <summary>The contours under the other name the code uses.</summary>
+        internal List<ICurve> zeb => ContourList;
 
         public Region() : base() { entityNature = entityNatureType.Polygon; }
 
@@ -43,6 +45,15 @@ namespace devDept.Eyeshot.Entities
         }
 
         public Region(ICurve contour, Plane plane) : this(new[] { contour }, plane) { }
+
+        /// <summary>A region bounded by the contours, on the plane of the first one.</summary>
+        public Region(IList<ICurve> contours) : this(contours.ToArray()) { }
+
+        /// <summary>A region bounded by the contours on the given plane.</summary>
+        public Region(IList<ICurve> contours, Plane plane) : this(contours.ToArray(), plane) { }
+
+        /// <summary>As <see cref="Region(ICurve[], Plane, bool)"/>.</summary>
+        public Region(IList<ICurve> contours, Plane plane, bool sortAndOrient) : this(contours.ToArray(), plane, sortAndOrient) { }
 
         protected Region(Region another) : base(another)
         {
@@ -152,7 +163,10 @@ namespace devDept.Eyeshot.Entities
         public bool IsPointOnContour(Point3D point, double tolerance)
         {
             foreach (var c in ContourList)
-                if (c.ClosestPointTo(point, out double t) && c.PointAt(t).DistanceTo(point) <= tolerance) return true;
+            {
+                c.ClosestPointTo(point, out double t);
+                if (c.PointAt(t).DistanceTo(point) <= tolerance) return true;
+            }
             return false;
         }
 
