@@ -266,6 +266,7 @@ internal sealed class Section
 {
 	public string Tag;
 	public int Index;
+	public int grp => Index;
 	public long StartOffset = -1;
 	public long EndOffset = -1;
 	public List<TypedValue> Entries = new List<TypedValue>();
@@ -284,7 +285,7 @@ internal sealed class Section
 	{
 		foreach(TypedValue f in Entries)
 		{
-			if (f.valueKind == RecordKind.Integer && f.longValue >= 0)
+			if (f.valueKind == RecordKind.Long && f.longValue >= 0)
 				yield return f.longValue;
 		}
 	}

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// One parsed record: a name, an optional index, child records, and its arguments sorted by kind
 /// into strings, logicals, number groups and integer groups.
 /// </summary>
-internal sealed class ObjectData
+internal sealed partial class ObjectData
   {
       internal string Name;
       internal int Index;
@@ -96,7 +96,7 @@ internal sealed class ObjectData
                   while (num < text.Length - 1 && text[num + 1] != '\'')
                   {
                       var character = text[num + 1];
-                      item = string.Concat(item, new ReadOnlySpan<char>(in character));
+                      item = string.Concat(item, character.ToString());
                       num++;
                   }
                   
