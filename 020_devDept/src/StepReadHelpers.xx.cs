@@ -271,7 +271,7 @@ internal sealed class EntityFileReader : EntityReaderBase
                             entity = new ParametricSplineCurveEntity(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference);
                             break;
                         case 114:
-                            entity = new ParametricSplineSurfaceEntity(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference);
+                            entity = new BlockMatrixReader(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference);
                             break;
                         case 116:
                             entity = new OriginMarker(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference);
@@ -286,7 +286,7 @@ internal sealed class EntityFileReader : EntityReaderBase
                             entity = new CoordinateLabel(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference);
                             break;
                         case 124:
-                            entity = new TransformationMatrixEntity(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference);
+                            entity = new TransformationEntity(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference);
                             break;
                         case 126:
                             entity = new SplineCurve(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference);

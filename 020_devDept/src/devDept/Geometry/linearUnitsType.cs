@@ -14,6 +14,7 @@ namespace devDept.Geometry
         Microinches = 8,
         Mils = 9,
         Yards = 10,
+        NotSupported = 11,
         Nanometers = 12,
         Microns = 13,
         Decimeters = 14,
