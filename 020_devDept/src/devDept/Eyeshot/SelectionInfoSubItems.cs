@@ -9,16 +9,16 @@ namespace devDept.Eyeshot
     /// </summary>
     public partial class SelectionInfoSubItems
     {
-        /// <summary>Whether each sub-item is selected.</summary>
-        internal bool[] SubItems;
+        /// <summary>The selection flags of each sub-item.</summary>
+        internal SelectionInfo[] SubItems;
 
         /// <summary>True when a sub-item of any of the instances is selected.</summary>
         internal static bool IsAnySelected(List<SelectionInfoSubItems> infos)
         {
             foreach (var info in infos)
                 if (info.SubItems != null)
-                    foreach (bool selected in info.SubItems)
-                        if (selected) return true;
+                    foreach (SelectionInfo item in info.SubItems)
+                        if (item._selectionStatus != selectionStatusType.None) return true;
             return false;
         }
     }
