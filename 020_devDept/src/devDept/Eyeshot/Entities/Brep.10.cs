@@ -355,13 +355,13 @@ namespace devDept.Eyeshot.Entities
 			isLoopInside = false;
 			// Caps need closed profiles.
 			if (!isClosed & endCaps)
-				throw new EyeshotException(StringResolver.GetString(-1373348713));
+				throw new EyeshotException(StringTable.GetString(-1373348713));
 			for (i = 0; i < curveList.Count; i++) {
 				if (i != curveList.Count - 1 && i != 0 && curveList[i] is Point)
-					throw new EyeshotException(StringResolver.GetString(-1373348792));
+					throw new EyeshotException(StringTable.GetString(-1373348792));
 				if (curveList[i].IsClosed != isClosed) {
 					if (!(i == 0 && curveList[i] is Point) && !(i == curveList.Count - 1 && curveList[i] is Point))
-						throw new EyeshotException(StringResolver.GetString(-1373348366));
+						throw new EyeshotException(StringTable.GetString(-1373348366));
 				}
 			}
 			u = Surface.Loft(curveList, degree, splitAtCorners, speedChange);
@@ -378,7 +378,7 @@ namespace devDept.Eyeshot.Entities
 				double tol0 = curveList[0].GetNurbsForm().ControlBoundingBox().Diagonal * 0.000000001;
 				double tol1 = curveList[curveList.Count - 1].GetNurbsForm().ControlBoundingBox().Diagonal * 0.000000001;
 				if (!curveList[0].IsPlanar(tol0, out firstPlane) || !curveList[curveList.Count - 1].IsPlanar(tol1, out lastPlane))
-					throw new EyeshotException(StringResolver.GetString(-1373348429));
+					throw new EyeshotException(StringTable.GetString(-1373348429));
 				isocurve = u[0].IsocurveU(u[0].DomainV.Low);
 				// If the first iso curve does not leave the start plane against its normal (dot
 				// product at least 1e-6), the loops are reversed so the faces point outward.
@@ -534,9 +534,9 @@ namespace devDept.Eyeshot.Entities
 			bool isClosed = curve.IsClosed;
 			bool isLoopInside = false;
 			if (curve is Point)
-				throw new EyeshotException(StringResolver.GetString(-1373348497));
+				throw new EyeshotException(StringTable.GetString(-1373348497));
 			if (!isClosed & endCaps)
-				throw new EyeshotException(StringResolver.GetString(-1373348713));
+				throw new EyeshotException(StringTable.GetString(-1373348713));
 			Surface[] u = Surface.ExtrudeWithTwist(curve, direction, center, angle, numberOfSections);
 			// The twist surfaces have their U and V swapped to match the layout that
 			// BuildFromSurfaces expects.
@@ -552,7 +552,7 @@ namespace devDept.Eyeshot.Entities
 				aux[1] = new OrientedEdge[nSrfs];
 				double tol0 = curve.GetNurbsForm().ControlBoundingBox().Diagonal * 0.000000001;
 				if (!curve.IsPlanar(tol0, out firstPlane))
-					throw new EyeshotException(StringResolver.GetString(-1373348429));
+					throw new EyeshotException(StringTable.GetString(-1373348429));
 				// The top cap plane is the start plane moved by direction and turned by angle
 				// around center.
 				lastPlane = (Plane)firstPlane.Clone();
@@ -626,7 +626,7 @@ namespace devDept.Eyeshot.Entities
 					}
 					faceMap.Add(otherFaceIndices[index], faceIndices[index]);
 					if (!MatchTrimLoops(face, otherFace, Edges, other.Edges, ref edgeMap)) {
-						throw new EyeshotException(StringResolver.GetString(-1373348573));
+						throw new EyeshotException(StringTable.GetString(-1373348573));
 					}
 					MapEdgeVertices(this, other, otherFace, edgeMap, vertexMap);
 				}
