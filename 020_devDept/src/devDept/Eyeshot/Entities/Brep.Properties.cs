@@ -1,0 +1,31 @@
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Brep
+    {
+        /// <summary>
+        /// The volume enclosed by the faces, from their tessellation (made with the rebuild
+        /// tolerance when the solid has none yet); negative when the faces point inward.
+        /// </summary>
+        /// <param name="centroid">The centre of the volume.</param>
+        public double GetVolume(out Point3D centroid)
+        {
+            Mesh mesh = baseFaces.Length > 0 && baseFaces[0].Tessellation == null ? ConvertToMesh(RebuildTolerance, 0) : ConvertToMesh();
+            if (mesh == null)
+            {
+                centroid = null;
+                return 0;
+            }
+            return mesh.GetVolume(out centroid);
+        }
+
+        /// <summary>The mass of the solid of the given material.</summary>
+        /// <param name="convertedDensity">The material's density in the given units.</param>
+        public double GetMass(Material material, linearUnitsType linearUnits, massUnitsType massUnits, out double convertedDensity)
+        {
+            double volume = GetVolume(out _);
+            return Utility.GetMassUsingVolume(material, MaterialName, massUnits, linearUnits, volume, out convertedDensity);
+        }
+    }
+}
