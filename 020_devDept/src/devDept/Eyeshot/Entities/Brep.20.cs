@@ -553,20 +553,20 @@ namespace devDept.Eyeshot.Entities
 
 				Brep[] pieces = null;
 				if (edge0 is Line)
-					pieces = [ExtrudeAlongLine(segments, j, profileCopy, innerCopies, tolerance, cap, rail.IsClosed, merge)];
+					pieces = [SweepLineCurve(segments, j, profileCopy, innerCopies, tolerance, cap, rail.IsClosed, merge)];
 				else if (edge0 is Arc)
 				{
 					if (merge)
-						pieces = SweepAlongArc(segments, j, profileCopy, innerCopies, tolerance, cap, rail.IsClosed, merge);
+						pieces = BuildArcRevolveSplit(segments, j, profileCopy, innerCopies, tolerance, cap, rail.IsClosed, merge);
 					else
-						pieces = SweepAlongArcSegments(segments, j, profileCopy, innerCopies, tolerance / 10, cap, rail.IsClosed, merge);
+						pieces = BuildArcRevolveOneSided(segments, j, profileCopy, innerCopies, tolerance / 10, cap, rail.IsClosed, merge);
 				}
 				else
 				{
 					// For a composite edge, j points at its last segment, so the index is shifted
 					// back to its first segment.
 					var shiftedJ = j - (edge0.GetIndividualCurves().Length - 1);
-					pieces = [SweepAlongCurve(segments, shiftedJ, edge0, profileCopy, innerCopies, tolerance, cap || rail.IsClosed, merge, sweepMethod, rail.IsClosed)];
+					pieces = [SweepCompositeCurve(segments, shiftedJ, edge0, profileCopy, innerCopies, tolerance, cap || rail.IsClosed, merge, sweepMethod, rail.IsClosed)];
 				}
 
 				if (edge0 is CompositeCurve rt)
@@ -662,7 +662,7 @@ namespace devDept.Eyeshot.Entities
 
 			for (var i = 0; i < segments.Length; i++)
 			{
-				SweepSegmentFaces(segments, i, curve, tolerance, vertices.Count, edges.Count, sweepMethod, out var segmentVertices, out var segmentEdges, out var segmentFaces, out var startEdges, out var endEdges);
+				BuildRevolvedTopology(segments, i, curve, tolerance, vertices.Count, edges.Count, sweepMethod, out var segmentVertices, out var segmentEdges, out var segmentFaces, out var startEdges, out var endEdges);
 
 				vertices.AddRange(segmentVertices.Where(h => h is not null));
 				edges.AddRange(segmentEdges.Where(e => e is not null));
@@ -680,7 +680,7 @@ namespace devDept.Eyeshot.Entities
 				var faceArray = faces.ToArray();
 				// On a closed rail the last segment is stitched back to the first, so the seam
 				// shares edges.
-				CloseSweepSeam(vertices.Count, edges.Count, ref edges, ref faceArray);
+				OffsetNegativeIndices(vertices.Count, edges.Count, ref edges, ref faceArray);
 			}
 
 			for (var j = 0; j < list.Count; j++)
@@ -688,7 +688,7 @@ namespace devDept.Eyeshot.Entities
 				var count = sidef.Count;
 				for (var k = 0; k < segments.Length; k++)
 				{
-					SweepSegmentFaces(segments, k, list[j], tolerance, vertices.Count, edges.Count, sweepMethod, out var innerVertices, out var innerEdges, out var innerFaces, out var innerStartEdges, out var innerEndEdges);
+					BuildRevolvedTopology(segments, k, list[j], tolerance, vertices.Count, edges.Count, sweepMethod, out var innerVertices, out var innerEdges, out var innerFaces, out var innerStartEdges, out var innerEndEdges);
 
 					vertices.AddRange(innerVertices.Where(h => h is not null));
 					edges.AddRange(innerEdges.Where(e => e is not null));
@@ -713,7 +713,7 @@ namespace devDept.Eyeshot.Entities
 				for (var l = count; l < sidef.Count; l++)
 				{
 					var seamFaces = sidef[l];
-					CloseSweepSeam(vertices.Count, edges.Count, ref edges, ref seamFaces);
+					OffsetNegativeIndices(vertices.Count, edges.Count, ref edges, ref seamFaces);
 				}
 			}
 
