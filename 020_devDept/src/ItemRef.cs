@@ -14,6 +14,8 @@ internal sealed class ItemRef : Surface
     public bool flatEndV;
     public bool flatAllU;
     public bool flatAllV;
+    /// <summary>The corners of the control box, once a surface's bounding data computed them.</summary>
+    public Point3D localMin, localMax;
 
     public ItemRef()
     {
