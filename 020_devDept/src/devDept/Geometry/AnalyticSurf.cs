@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
+using devDept.Geometry.ConstraintSolver;
+using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 
 namespace devDept.Geometry
@@ -116,6 +119,67 @@ namespace devDept.Geometry
             side = -1;
             return false;
         }
+
+        /// <summary>The identifier of the surface in the file it was read from or written to.</summary>
+        public TranslationIdentifier TranslationID { get; set; }
+
+        /// <summary>
+        /// The sides of the surface's natural domain that collapse to a point (side 0 to 3: V
+        /// low, U high, V high, U low), as <see cref="ComputeCollapsedEdges"/> found them.
+        /// </summary>
+        internal CollapsedEdgeSet collapsedEdges = new CollapsedEdgeSet();
+
+        /// <summary>
+        /// The points the sides of a surface collapse to; a pole is a collapsed point where the
+        /// surface stays smooth (one normal all around it, as at the poles of a sphere), the
+        /// others (the tip of a cone) have a normal for each direction they are left in.
+        /// </summary>
+        internal class CollapsedEdgeSet
+        {
+            public Point3D[] Points = new Point3D[4];
+            public bool[] Poles = new bool[4];
+
+            public bool HasCollapsedEdges() => Points.Any(p => p != null);
+        }
+
+        /// <summary>Finds the collapsed sides of the surface anew.</summary>
+        internal void ComputeCollapsedEdges()
+        {
+            collapsedEdges = new CollapsedEdgeSet();
+            FindCollapsedEdges(collapsedEdges);
+        }
+
+        /// <summary>Fills the collapsed sides of the surface (none for the base).</summary>
+        internal virtual void FindCollapsedEdges(CollapsedEdgeSet edges)
+        {
+        }
+
+        /// <summary>The kind of the surface and the values that define it, one a line.</summary>
+        public virtual string Dump(linearUnitsType linearUnits = linearUnitsType.Unitless, massUnitsType massUnits = massUnitsType.Unitless, LayerKeyedCollection layers = null, MaterialKeyedCollection materials = null, BlockKeyedCollection blocks = null)
+        {
+            var sb = new StringBuilder();
+            sb.AppendLine("Surface:          " + GetType().Name + " (" + Type + ")");
+            DumpData(sb, linearUnits.ToString().ToLower());
+            return sb.ToString();
+        }
+
+        /// <summary>Writes the values that define the surface, lengths followed by the units.</summary>
+        protected virtual void DumpData(StringBuilder sb, string units)
+        {
+        }
+
+        /// <summary>A length and its units, as the dumps write it.</summary>
+        protected static string Length(double value, string units) => value.ToString("f3") + " " + units;
+
+        /// <summary>
+        /// What a mate between components needs of the surface (its plane, axis, center and
+        /// radius, in the component's own coordinates); the component is the innermost of the
+        /// parents. Null for a surface that takes no mate.
+        /// </summary>
+        internal virtual ConstraintData GetConstraintData(Stack<BlockReference> parents, bool sense) => null;
+
+        /// <summary>The block reference the surface belongs to: the innermost of the parents.</summary>
+        protected static BlockReference Component(Stack<BlockReference> parents) => parents != null && parents.Count > 0 ? parents.Peek() : null;
 
         public abstract void TransformBy(Transformation transform);
 

@@ -44,6 +44,24 @@ namespace devDept.Geometry
             return surface;
         }
 
+        protected override void DumpData(System.Text.StringBuilder sb, string units)
+        {
+            base.DumpData(sb, units);
+            sb.AppendLine("Half angle:       " + Utility.RadToDeg(HalfAngle).ToString("f3") + "°");
+            sb.AppendLine("Tip:              " + Tip);
+        }
+
+        internal override devDept.Geometry.ConstraintSolver.ConstraintData GetConstraintData(Stack<BlockReference> parents, bool sense)
+        {
+            return new devDept.Geometry.ConstraintSolver.ConicalConstraintData(this, sense, parents);
+        }
+
+        /// <summary>The tip is a collapsed side that is no pole: the normals around it differ.</summary>
+        internal override void FindCollapsedEdges(CollapsedEdgeSet edges)
+        {
+            edges.Points[0] = Tip;
+        }
+
         public override object Clone() => new ConicalSurf(Plane, Radius, HalfAngle, SourceIndex);
     }
 }

@@ -60,6 +60,17 @@ namespace devDept.Geometry
             return base.Normal(point, out derivativeU, out derivativeV);
         }
 
+        protected override void DumpData(System.Text.StringBuilder sb, string units)
+        {
+            base.DumpData(sb, units);
+            sb.AppendLine("Radius:           " + Length(Radius, units));
+        }
+
+        internal override devDept.Geometry.ConstraintSolver.ConstraintData GetConstraintData(Stack<BlockReference> parents, bool sense)
+        {
+            return new devDept.Geometry.ConstraintSolver.CylindricalConstraintData(Component(parents), (Plane)Plane.Clone(), Radius);
+        }
+
         public override object Clone() => new CylindricalSurf(Plane, Radius, SourceIndex);
     }
 }

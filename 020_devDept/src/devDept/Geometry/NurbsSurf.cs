@@ -57,6 +57,44 @@ namespace devDept.Geometry
             return Build(null, true, false).IsPlanar(tolerance, out plane);
         }
 
+        /// <summary>
+        /// The sides of the control net that collapse to a point; a pole when the normals taken
+        /// beside it along the side agree.
+        /// </summary>
+        internal override void FindCollapsedEdges(CollapsedEdgeSet edges)
+        {
+            Surface surface = Build(null, true, false);
+            Interval u = surface.DomainU;
+            Interval v = surface.DomainV;
+            Point3D[] points = { surface.bottomEdge, surface.rightEdge, surface.topEdge, surface.leftEdge };
+            for (int side = 0; side < 4; side++)
+            {
+                if (points[side] == null)
+                {
+                    continue;
+                }
+                edges.Points[side] = points[side];
+                bool alongU = side % 2 == 0;
+                double fixedValue = side == 0 ? v.Low : side == 1 ? u.High : side == 2 ? v.High : u.Low;
+                Vector3D first = null;
+                bool pole = true;
+                for (int k = 0; k <= 8 && pole; k++)
+                {
+                    double t = alongU ? u.ParameterAt(k / 8.0) : v.ParameterAt(k / 8.0);
+                    Vector3D normal = alongU ? surface.NormalAt(t, fixedValue) : surface.NormalAt(fixedValue, t);
+                    if (first == null)
+                    {
+                        first = normal;
+                    }
+                    else
+                    {
+                        pole = Vector3D.AreParallel(first, normal, 1e-3);
+                    }
+                }
+                edges.Poles[side] = pole;
+            }
+        }
+
         public override void TransformBy(Transformation transform)
         {
             foreach (Point4D point in ControlPoints)

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry.ConstraintSolver;
 
 namespace devDept.Geometry
 {
@@ -57,6 +58,19 @@ namespace devDept.Geometry
             derivativeU = (Vector3D)Plane.AxisX.Clone();
             derivativeV = (Vector3D)Plane.AxisY.Clone();
             return (Vector3D)Plane.AxisZ.Clone();
+        }
+
+        protected override void DumpData(System.Text.StringBuilder sb, string units)
+        {
+            sb.AppendLine("Origin:           " + Plane.Origin);
+            sb.AppendLine("Axis X:           " + Plane.AxisX);
+            sb.AppendLine("Axis Y:           " + Plane.AxisY);
+            sb.AppendLine("Normal:           " + Plane.AxisZ);
+        }
+
+        internal override ConstraintData GetConstraintData(Stack<BlockReference> parents, bool sense)
+        {
+            return new PlanarConstraintData(Component(parents), (Point3D)Plane.Origin.Clone(), sense ? (Vector3D)Plane.AxisZ.Clone() : -1 * Plane.AxisZ);
         }
 
         public override void TransformBy(Transformation transform) => Plane.TransformBy(transform);

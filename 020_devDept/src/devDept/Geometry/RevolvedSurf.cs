@@ -41,6 +41,33 @@ namespace devDept.Geometry
             Generatrix.TransformBy(transform);
         }
 
+        internal override devDept.Geometry.ConstraintSolver.ConstraintData GetConstraintData(Stack<BlockReference> parents, bool sense)
+        {
+            return new devDept.Geometry.ConstraintSolver.RevolvedConstraintData(Component(parents), (Plane)Plane.Clone());
+        }
+
+        /// <summary>
+        /// An end of the generatrix on the axis is a collapsed side; it is a pole when the
+        /// generatrix leaves the axis at a right angle (the surface is smooth there).
+        /// </summary>
+        internal override void FindCollapsedEdges(CollapsedEdgeSet edges)
+        {
+            Point3D[] ends = { Generatrix.StartPoint, Generatrix.EndPoint };
+            Vector3D[] tangents = { Generatrix.StartTangent, Generatrix.EndTangent };
+            double tolerance = Math.Max(Generatrix.Length() * 1e-6, 1e-9);
+            for (int k = 0; k < 2; k++)
+            {
+                Vector3D offset = new Vector3D(Plane.Origin, ends[k]);
+                Vector3D radial = Vector3D.Subtract(offset, Plane.AxisZ * Vector3D.Dot(offset, Plane.AxisZ));
+                if (radial.Length <= tolerance)
+                {
+                    int side = k == 0 ? 3 : 1;
+                    edges.Points[side] = (Point3D)ends[k].Clone();
+                    edges.Poles[side] = Math.Abs(Vector3D.Dot(tangents[k], Plane.AxisZ)) <= 1e-6 * tangents[k].Length;
+                }
+            }
+        }
+
         public override object Clone() => new RevolvedSurf(Plane.Origin, Plane.AxisZ, Plane.AxisX, (ICurve)Generatrix.Clone(), SourceIndex);
     }
 }

@@ -46,6 +46,25 @@ namespace devDept.Geometry
             return surface;
         }
 
+        protected override void DumpData(System.Text.StringBuilder sb, string units)
+        {
+            base.DumpData(sb, units);
+            sb.AppendLine("Radius:           " + Length(Radius, units));
+        }
+
+        internal override devDept.Geometry.ConstraintSolver.ConstraintData GetConstraintData(Stack<BlockReference> parents, bool sense)
+        {
+            return new devDept.Geometry.ConstraintSolver.SphericalConstraintData(Component(parents), (Point3D)Plane.Origin.Clone(), Radius);
+        }
+
+        /// <summary>The sides at the lowest and highest latitude collapse to the poles, where the sphere stays smooth.</summary>
+        internal override void FindCollapsedEdges(CollapsedEdgeSet edges)
+        {
+            edges.Points[0] = Plane.Origin - Plane.AxisZ * Radius;
+            edges.Points[2] = Plane.Origin + Plane.AxisZ * Radius;
+            edges.Poles[0] = edges.Poles[2] = true;
+        }
+
         public override object Clone() => new SphericalSurf(Plane, Radius, SourceIndex);
     }
 }

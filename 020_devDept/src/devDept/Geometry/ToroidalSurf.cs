@@ -50,6 +50,32 @@ namespace devDept.Geometry
             return surface;
         }
 
+        protected override void DumpData(System.Text.StringBuilder sb, string units)
+        {
+            base.DumpData(sb, units);
+            sb.AppendLine("Major radius:     " + Length(MajorRadius, units));
+            sb.AppendLine("Minor radius:     " + Length(MinorRadius, units));
+        }
+
+        internal override devDept.Geometry.ConstraintSolver.ConstraintData GetConstraintData(Stack<BlockReference> parents, bool sense)
+        {
+            return new devDept.Geometry.ConstraintSolver.ToroidalConstraintData(Component(parents), (Plane)Plane.Clone(), MajorRadius);
+        }
+
+        /// <summary>
+        /// A torus whose tube is wider than its hole (minor radius over major) meets itself on the
+        /// axis, at two points where its normals differ.
+        /// </summary>
+        internal override void FindCollapsedEdges(CollapsedEdgeSet edges)
+        {
+            if (MinorRadius > MajorRadius)
+            {
+                double half = Math.Sqrt(MinorRadius * MinorRadius - MajorRadius * MajorRadius);
+                edges.Points[0] = Plane.Origin - Plane.AxisZ * half;
+                edges.Points[2] = Plane.Origin + Plane.AxisZ * half;
+            }
+        }
+
         public override object Clone() => new ToroidalSurf(Plane, MajorRadius, MinorRadius, SourceIndex);
     }
 }
