@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Fem;
+using devDept.Geometry;
+using Xunit;
+using Dense = MathNet.Numerics.LinearAlgebra.Matrix<double>;
+using DenseVector = MathNet.Numerics.LinearAlgebra.Vector<double>;
+
+namespace devDept.Tests
+{
+    public class FemTests
+    {
+        [Fact]
+        public void CantileverPlateOfQuad4BendsAsBeamTheorySays()
+        {
+            // A plate 10 long, 1 high and 0.1 thick, clamped at x = 0, with a downward line load on
+            // its free end: 80 x 8 square Quad4 elements in plane stress.
+            const double length = 10, height = 1, thickness = 0.1, load = -2;
+            const int columns = 80, rows = 8;
+            var steel = new Material("steel", System.Drawing.Color.Gray, 2.0e5, 0.3, 250, 7.85e-9, 1.2e-5) { ElementThickness = thickness };
+
+            var nodes = new List<Point3D>();
+            for (int i = 0; i <= columns; i++)
+                for (int j = 0; j <= rows; j++)
+                    nodes.Add(new Node(i * length / columns, j * height / rows, 0));
+            int Index(int i, int j) => i * (rows + 1) + j;
+
+            var elements = new List<Quad4>();
+            for (int i = 0; i < columns; i++)
+                for (int j = 0; j < rows; j++)
+                    elements.Add(new Quad4(Index(i, j), Index(i + 1, j), Index(i + 1, j + 1), Index(i, j + 1), steel));
+            Point3D[] vertices = nodes.ToArray();
+
+            int dofs = 2 * vertices.Length;
+            var stiffness = Dense.Build.Dense(dofs, dofs);
+            var forces = DenseVector.Build.Dense(dofs);
+            for (int e = 0; e < elements.Count; e++)
+            {
+                Quad4 element = elements[e];
+                element.CalcStiffness(vertices, e);
+                if (e >= elements.Count - rows)
+                    element.SetPressure(1, new Vector3D(0, load, 0), vertices); // edge 1-2: the free end
+                for (int a = 0; a < element.TotalDof; a++)
+                {
+                    int ga = 2 * element.Connection[a / 2] + a % 2;
+                    if (element.distLoad != null)
+                        forces[ga] += element.distLoad[a];
+                    for (int b = 0; b < element.TotalDof; b++)
+                        stiffness[ga, 2 * element.Connection[b / 2] + b % 2] += element.K[a, b];
+                }
+            }
+
+            // The pressure on the end is a force of load x height in all.
+            Assert.Equal(load * height, forces.Sum(), 9);
+
+            int[] free = Enumerable.Range(0, dofs).Where(d => vertices[d / 2].X > 1e-9).ToArray();
+            var reduced = Dense.Build.Dense(free.Length, free.Length, (r, c) => stiffness[free[r], free[c]]);
+            var u = reduced.Solve(DenseVector.Build.Dense(free.Length, r => forces[free[r]]));
+            var displacement = new double[dofs];
+            for (int r = 0; r < free.Length; r++)
+                displacement[free[r]] = u[r];
+
+            // Timoshenko beam: bending P L^3 / 3EI plus shear P L / (5/6 G A).
+            double inertia = thickness * Math.Pow(height, 3) / 12;
+            double force = load * height;
+            double expected = force * Math.Pow(length, 3) / (3 * steel.Young * inertia) + force * length / (5.0 / 6 * steel.ShearModulus * thickness * height);
+            double tip = displacement[2 * Index(columns, rows / 2) + 1];
+            Assert.InRange(tip / expected, 0.97, 1.03);
+
+            // The stresses from the solved displacements: at mid-span the top fibre carries M c / I.
+            for (int n = 0; n < vertices.Length; n++)
+                ((Node)vertices[n]).Unknowns = new[] { new[] { displacement[2 * n], displacement[2 * n + 1] } };
+            int[] elementsPerNode = new int[vertices.Length];
+            foreach (var element in elements)
+                foreach (int n in element.Connection)
+                    elementsPerNode[n]++;
+            for (int e = 0; e < elements.Count; e++)
+                elements[e].CalcStress(vertices, e, elementsPerNode, false);
+            double top = ((Node)vertices[Index(columns / 2, rows)]).Stresses[0];
+            double beam = -force * (length / 2) * (height / 2) / inertia;
+            Assert.InRange(top / beam, 0.95, 1.05);
+        }
+    }
+}
