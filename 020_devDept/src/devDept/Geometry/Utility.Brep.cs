@@ -1,0 +1,387 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Geometry
+{
+    /// <summary>
+    /// Helpers of the boundary-representation solid: its tolerances, the box and hull overlap
+    /// tests of the booleans, the hulls, the comparison of edge curves and the loop orientation.
+    /// </summary>
+    public static partial class Utility
+    {
+        /// <summary>A length tolerance relative to a model size (multiplied by a box diagonal).</summary>
+        internal const double Linear = 1e-6;
+
+        /// <summary>The tolerance of planarity and angle tests on a face's defining curves.</summary>
+        internal const double DeltaPoint = 1e-6;
+
+        /// <summary>The angle tolerance of tangency tests between faces, in radians.</summary>
+        internal const double AngleTolerance = 1e-6;
+
+        /// <summary>The angle tolerance of the parallel-normal test of adjacent faces.</summary>
+        internal const double AngularTol = 1e-6;
+
+        /// <summary>Scales a radius into the distance tolerance of the cylinder checks.</summary>
+        internal const double AngleToleranceFactor = 1e-6;
+
+        /// <summary>Scales a sweep's length tolerance into its tangency tolerance.</summary>
+        internal const double AngularToleranceFactor = 0.1;
+
+        /// <summary>The smallest angle tolerance a sweep uses between its rail segments.</summary>
+        internal const double MinAngularTolerance = 1e-6;
+
+        internal const double Sqrt2 = 1.4142135623730951;
+
+        /// <summary>Two points whose squared distance is below this are the same point.</summary>
+        internal const double PointTolerance = 1e-12;
+
+        /// <summary>The smallest rebuild tolerance a solid accepts.</summary>
+        internal const double MinTolerance = 1e-9;
+
+        /// <summary>The distance under which a vertex lies on another solid's edge.</summary>
+        internal const double DefaultMaxDistanceTolerance = 1e-6;
+
+        /// <summary>The distance tolerance of the point-on-curve tests of the solid's check.</summary>
+        internal const double DefaultTolerance = 1e-6;
+
+        internal const double SmallEps = 1e-9;
+
+        /// <summary>How far, relative to its length, a curve's start may lie from the edge's.</summary>
+        internal const double RelativeStartTol = 1e-3;
+
+        /// <summary>How much, relative to its length, a curve's length may differ from the edge's.</summary>
+        internal const double RelativeLengthTol = 1e-3;
+
+        /// <summary>A cone whose half angle is beyond half this limit is nearly flat.</summary>
+        internal const double ConeAngleLimit = Math.PI / 2;
+
+        /// <summary>Scales the tessellation's diagonal into the distance at which vertices collapse.</summary>
+        internal const double CollapseToleranceFactor = 1e-9;
+
+        /// <summary>The absolute tolerance of the box tests between faces' control boxes.</summary>
+        internal static double aicf = 1e-8;
+
+        /// <summary>True when value lies within a millionth of range of target (a parameter against a domain bound or another parameter).</summary>
+        internal static bool aiek(double value, double target, double range) => Math.Abs(value - target) <= Math.Abs(range) * 1e-6;
+
+        /// <summary>True when the intervals [min1, max1] and [min2, max2] overlap or are at most tol apart.</summary>
+        internal static bool DoOverlapOrTouch(double min1, double max1, double min2, double max2, double tol)
+        {
+            return min1 <= max2 + tol && min2 <= max1 + tol;
+        }
+
+        /// <summary>
+        /// True when the boxes overlap or touch; size, when given, is the model size whose
+        /// <see cref="Linear"/> fraction the boxes may be apart.
+        /// </summary>
+        internal static bool DoOverlapOrTouch(Point3D min1, Point3D max1, Point3D min2, Point3D max2, double size = 0)
+        {
+            double tol = Math.Abs(size) * Linear;
+            return DoOverlapOrTouch(min1.X, max1.X, min2.X, max2.X, tol) &&
+                   DoOverlapOrTouch(min1.Y, max1.Y, min2.Y, max2.Y, tol) &&
+                   DoOverlapOrTouch(min1.Z, max1.Z, min2.Z, max2.Z, tol);
+        }
+
+        /// <summary>
+        /// As the box test, and gives the size of the boxes' common part (zero sizes when they do
+        /// not overlap).
+        /// </summary>
+        internal static bool DoOverlapOrTouchWithIntersectionBox(Point3D min1, Point3D max1, Point3D min2, Point3D max2, out Size3D intersectionBox)
+        {
+            bool overlap = DoOverlapOrTouch(min1, max1, min2, max2);
+            intersectionBox = overlap
+                ? new Size3D(Math.Min(max1.X, max2.X) - Math.Max(min1.X, min2.X), Math.Min(max1.Y, max2.Y) - Math.Max(min1.Y, min2.Y), Math.Min(max1.Z, max2.Z) - Math.Max(min1.Z, min2.Z))
+                : new Size3D(0, 0, 0);
+            return overlap;
+        }
+
+        /// <summary>
+        /// False when a plane of one convex hull's triangles separates the two hulls; else they
+        /// may overlap. A missing hull cannot reject.
+        /// </summary>
+        internal static bool DoOverlapOrTouch(Mesh hull1, Mesh hull2)
+        {
+            if (hull1 == null || hull2 == null || hull1.Vertices == null || hull2.Vertices == null)
+                return true;
+            return !HasSeparatingFace(hull1, hull2) && !HasSeparatingFace(hull2, hull1);
+        }
+
+        private static bool HasSeparatingFace(Mesh hull, Mesh other)
+        {
+            Point3D[] points = hull.Vertices;
+            foreach (IndexTriangle tri in hull.Triangles ?? new IndexTriangle[0])
+            {
+                Vector3D normal = Vector3D.Cross(points[tri.V2] - points[tri.V1], points[tri.V3] - points[tri.V1]);
+                if (normal.Length <= Epsilon)
+                    continue;
+                double limit = Vector3D.Dot(normal, points[tri.V1] - Point3D.Origin);
+                double ownMax = points.Max(p => Vector3D.Dot(normal, p - Point3D.Origin));
+                limit = Math.Max(limit, ownMax);
+                // The other hull lies wholly beyond the face's plane.
+                if (other.Vertices.All(p => Vector3D.Dot(normal, p - Point3D.Origin) > limit + Linear * normal.Length))
+                    return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Adds the point to the list unless one there lies within maxDistance; true when added.
+        /// </summary>
+        internal static bool aief(Point3D point, List<Point3D> points, double maxDistance)
+        {
+            foreach (Point3D p in points)
+            {
+                if (p.DistanceTo(point) <= maxDistance)
+                    return false;
+            }
+            points.Add(point);
+            return true;
+        }
+
+        /// <summary>
+        /// The line through point along direction, turned by angle about an axis at right angle to
+        /// it, clipped by the box (slightly enlarged): P0 where it enters, P1 where it leaves.
+        /// </summary>
+        internal static Segment3D aifc(Point3D point, Vector3D direction, Point3D boxMin, Point3D boxMax, double angle)
+        {
+            Vector3D dir = (Vector3D)direction.Clone();
+            dir.Normalize();
+            if (angle != 0)
+            {
+                Vector3D axis = Vector3D.Cross(dir, Math.Abs(dir.X) < 0.9 ? Vector3D.AxisX : Vector3D.AxisY);
+                axis.Normalize();
+                // Rodrigues' rotation; axis is at right angle to dir.
+                dir = dir * Math.Cos(angle) + Vector3D.Cross(axis, dir) * Math.Sin(angle);
+            }
+            double margin = Math.Max(new Size3D(boxMin, boxMax).Diagonal * 0.01, 1e-6);
+            double[] lo = { boxMin.X - margin, boxMin.Y - margin, boxMin.Z - margin };
+            double[] hi = { boxMax.X + margin, boxMax.Y + margin, boxMax.Z + margin };
+            double[] p = { point.X, point.Y, point.Z };
+            double[] d = { dir.X, dir.Y, dir.Z };
+            double tMin = double.NegativeInfinity, tMax = double.PositiveInfinity;
+            for (int i = 0; i < 3; i++)
+            {
+                if (Math.Abs(d[i]) < Epsilon)
+                    continue;
+                double t1 = (lo[i] - p[i]) / d[i], t2 = (hi[i] - p[i]) / d[i];
+                tMin = Math.Max(tMin, Math.Min(t1, t2));
+                tMax = Math.Min(tMax, Math.Max(t1, t2));
+            }
+            if (double.IsInfinity(tMin) || double.IsInfinity(tMax))
+                tMin = tMax = 0;
+            return new Segment3D(point + dir * Math.Min(tMin, 0), point + dir * Math.Max(tMax, 0));
+        }
+
+        /// <summary>The plane through three points.</summary>
+        internal static void aiit(Point3D p1, Point3D p2, Point3D p3, out Plane plane)
+        {
+            plane = new Plane(p1, p2, p3);
+        }
+
+        /// <summary>The points of a closed contour: its tessellation, the closing point left out.</summary>
+        internal static Point3D[] aigx(ICurve curve)
+        {
+            Point3D[] points = curve.GetPointsByChordalError(1e-3 * Math.Max(1e-9, curve.Length()));
+            if (points.Length > 1 && points[0].DistanceTo(points[points.Length - 1]) <= 1e-6 * Math.Max(1, curve.Length()))
+                Array.Resize(ref points, points.Length - 1);
+            return points;
+        }
+
+        /// <summary>The centroid of the points.</summary>
+        internal static Point3D aigu(IList<Point3D> points)
+        {
+            double x = 0, y = 0, z = 0;
+            foreach (Point3D p in points)
+            {
+                x += p.X; y += p.Y; z += p.Z;
+            }
+            int n = Math.Max(1, points.Count);
+            return new Point3D(x / n, y / n, z / n);
+        }
+
+        /// <summary>True when the closed curve runs counter-clockwise seen from the plane's normal.</summary>
+        internal static bool IsCounterClockwise(ICurve curve, Plane plane)
+        {
+            Point3D[] points = curve.GetPointsByChordalError(1e-3 * Math.Max(1e-9, curve.Length()));
+            return SignedArea(points.Select(p => plane.Project(p)).ToList()) > 0;
+        }
+
+        /// <summary>The signed area of the polygon (positive counter-clockwise).</summary>
+        private static double SignedArea(IList<Point2D> points)
+        {
+            double area = 0;
+            for (int i = 0; i < points.Count; i++)
+            {
+                Point2D p = points[i];
+                Point2D q = points[(i + 1) % points.Count];
+                area += p.X * q.Y - q.X * p.Y;
+            }
+            return area / 2;
+        }
+
+        /// <summary>
+        /// The index of the loop that holds the others: the one of largest area in the plane of
+        /// the first; -1 when the loops are not planar together or none has an area.
+        /// </summary>
+        internal static int GetOuterIndex(ICurve[][] loops)
+        {
+            var contours = new List<Point3D[]>(loops.Length);
+            foreach (ICurve[] loop in loops)
+            {
+                if (loop == null)
+                    return -1;
+                var points = new List<Point3D>();
+                foreach (ICurve curve in loop)
+                {
+                    Point3D[] pts = curve.GetPointsByChordalError(1e-3 * Math.Max(1e-9, curve.Length()));
+                    points.AddRange(points.Count > 0 ? pts.Skip(1) : pts);
+                }
+                contours.Add(points.ToArray());
+            }
+            if (contours.Count == 0 || contours[0].Length < 3)
+                return -1;
+            Plane plane = PlaneThrough(contours[0]);
+            if (plane == null)
+                return -1;
+            int outer = -1;
+            double largest = 0;
+            for (int i = 0; i < contours.Count; i++)
+            {
+                double area = Math.Abs(SignedArea(contours[i].Select(p => plane.Project(p)).ToList()));
+                if (area > largest)
+                {
+                    largest = area;
+                    outer = i;
+                }
+            }
+            return outer;
+        }
+
+        /// <summary>The plane of a polygon by Newell's method, or null for a degenerate one.</summary>
+        private static Plane PlaneThrough(IList<Point3D> points)
+        {
+            double nx = 0, ny = 0, nz = 0;
+            for (int i = 0; i < points.Count; i++)
+            {
+                Point3D p = points[i], q = points[(i + 1) % points.Count];
+                nx += (p.Y - q.Y) * (p.Z + q.Z);
+                ny += (p.Z - q.Z) * (p.X + q.X);
+                nz += (p.X - q.X) * (p.Y + q.Y);
+            }
+            var normal = new Vector3D(nx, ny, nz);
+            if (normal.Length <= Epsilon)
+                return null;
+            normal.Normalize();
+            return new Plane(aigu(points), normal);
+        }
+
+        /// <summary>Reverses the curve; with keepVertices its tessellation is reversed with it.</summary>
+        internal static void ReverseCurve(ICurve curve, bool keepVertices)
+        {
+            Point3D[] vertices = keepVertices && curve is Entity entity ? entity.Vertices : null;
+            curve.Reverse();
+            if (vertices != null && vertices.Length > 0)
+            {
+                var reversed = (Point3D[])vertices.Clone();
+                Array.Reverse(reversed);
+                ((Entity)curve).Vertices = reversed;
+            }
+        }
+
+        /// <summary>As <see cref="ReverseCurve"/> (a loop's curve walked the other way).</summary>
+        internal static void aifk(ICurve curve, bool keepVertices) => ReverseCurve(curve, keepVertices);
+
+        /// <summary>A copy of the curve that keeps its tessellation and its edge.</summary>
+        internal static Entity CopyAndInheritSettings(Entity entity)
+        {
+            var copy = (Entity)entity.Clone();
+            if (entity.Vertices != null)
+                copy.Vertices = (Point3D[])entity.Vertices.Clone();
+            if (entity is ICurve source && copy is ICurve target)
+                target.EdgeIndex = source.EdgeIndex;
+            return copy;
+        }
+
+        /// <summary>
+        /// How two curves lie on each other: 0 when they run over the same points (reversed when
+        /// they do it in opposite directions), 1 when they only share a part, -1 when they don't.
+        /// tol scales the curves' <see cref="Linear"/> distance tolerance.
+        /// </summary>
+        internal static int CoincidenceType(ICurve first, ICurve second, out bool reversed, double tol)
+        {
+            reversed = false;
+            double size = Math.Max(first.Length(), second.Length());
+            double distance = Math.Max(tol * Linear * Math.Max(size, 1), 1e-6);
+            int firstOnSecond = CountPointsOn(first, second, distance);
+            int secondOnFirst = CountPointsOn(second, first, distance);
+            if (firstOnSecond == CoincidenceSamples && secondOnFirst == CoincidenceSamples)
+            {
+                reversed = Vector3D.Dot(first.TangentAt(first.Domain.Mid), TangentAtPoint(second, first.PointAt(first.Domain.Mid))) < 0;
+                return 0;
+            }
+            return firstOnSecond > 1 || secondOnFirst > 1 ? 1 : -1;
+        }
+
+        /// <summary>As <see cref="CoincidenceType"/> (an edge's curve against a trim curve).</summary>
+        internal static int aihz(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
+
+        private const int CoincidenceSamples = 5;
+
+        private static int CountPointsOn(ICurve curve, ICurve other, double distance)
+        {
+            int count = 0;
+            for (int i = 0; i < CoincidenceSamples; i++)
+            {
+                Point3D p = curve.PointAt(curve.Domain.ParameterAt(i / (double)(CoincidenceSamples - 1)));
+                other.ClosestPointTo(p, out double t);
+                if (other.PointAt(t).DistanceTo(p) <= distance)
+                    count++;
+            }
+            return count;
+        }
+
+        private static Vector3D TangentAtPoint(ICurve curve, Point3D point)
+        {
+            curve.ClosestPointTo(point, out double t);
+            return curve.TangentAt(t);
+        }
+
+        /// <summary>The curve's pieces: the individual curves of a composite, else the curve.</summary>
+        internal static void SegmentCurve(ICurve curve, double tolerance, bool clone, out ICurve[] segments, bool mergeTangent)
+        {
+            SplitCurveAtKinks(curve, tolerance, clone, out segments, mergeTangent);
+        }
+
+        /// <summary>
+        /// The curve's pieces (copies when clone is set); with mergeTangent, pieces that meet
+        /// without a kink (their tangents agree within tolerance) are joined into one composite.
+        /// </summary>
+        internal static void SplitCurveAtKinks(ICurve curve, double tolerance, bool clone, out ICurve[] segments, bool mergeTangent)
+        {
+            ICurve[] pieces = curve.GetIndividualCurves();
+            if (clone)
+                pieces = pieces.Select(c => (ICurve)((Entity)c).Clone()).ToArray();
+            if (!mergeTangent || pieces.Length < 2)
+            {
+                segments = pieces;
+                return;
+            }
+            var result = new List<ICurve>();
+            var run = new List<ICurve> { pieces[0] };
+            for (int i = 1; i < pieces.Length; i++)
+            {
+                if (Vector3D.AreCoincident(run[run.Count - 1].EndTangent, pieces[i].StartTangent, Math.Max(tolerance, MinAngularTolerance)))
+                {
+                    run.Add(pieces[i]);
+                    continue;
+                }
+                result.Add(run.Count == 1 ? run[0] : new CompositeCurve(run.ToArray()));
+                run = new List<ICurve> { pieces[i] };
+            }
+            result.Add(run.Count == 1 ? run[0] : new CompositeCurve(run.ToArray()));
+            segments = result.ToArray();
+        }
+    }
+}
