@@ -9,11 +9,29 @@ namespace devDept.Eyeshot.Entities
     /// </summary>
     public partial class Region
     {
-        /// <summary>The contours under the name the solid code reads them by.</summary>
-        internal List<ICurve> zeb
+        /// <summary>
+        /// The region as a planar surface trimmed by its contours: the surface's (u, v) are the
+        /// region plane's coordinates, its domain the contours' box, and its trimming the contours
+        /// brought into those coordinates.
+        /// </summary>
+        public Surface ConvertToSurface()
         {
-            get => ContourList;
-            set => ContourList = value;
+            Transformation toPlaneCoordinates = Transformation.CreateAlignment(Plane, Plane.XY);
+            var loops = new ICurve[ContourList.Count];
+            double minX = double.MaxValue, minY = double.MaxValue, maxX = double.MinValue, maxY = double.MinValue;
+            for (int i = 0; i < loops.Length; i++)
+            {
+                loops[i] = (ICurve)((Entity)ContourList[i]).Clone();
+                loops[i].TransformBy(toPlaneCoordinates);
+                loops[i].GetApproximatedBoundingBox(out Point3D min, out Point3D max);
+                minX = System.Math.Min(minX, min.X);
+                minY = System.Math.Min(minY, min.Y);
+                maxX = System.Math.Max(maxX, max.X);
+                maxY = System.Math.Max(maxY, max.Y);
+            }
+            var surface = new PlanarSurface(Plane, new Interval(minX, maxX), new Interval(minY, maxY));
+            surface.Trimming = new Region(loops, Plane.XY);
+            return surface;
         }
 
         /// <summary>The outer contour and the holes, or null when there are none.</summary>
