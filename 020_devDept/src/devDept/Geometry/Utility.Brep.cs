@@ -383,5 +383,55 @@ namespace devDept.Geometry
             result.Add(run.Count == 1 ? run[0] : new CompositeCurve(run.ToArray()));
             segments = result.ToArray();
         }
+
+        /// <summary>The axis a ray is cast along.</summary>
+        internal enum cnn
+        {
+            X,
+            Y,
+            Z
+        }
+
+        /// <summary>How two intersection curves lie on each other while they are chained.</summary>
+        internal enum CurveBoundaryType
+        {
+            /// <summary>They share no stretch.</summary>
+            Disjoint,
+            /// <summary>The same curve.</summary>
+            Coincident,
+            /// <summary>Both ends of the first lie inside the second.</summary>
+            Internal,
+            /// <summary>Both ends of the second lie inside the first.</summary>
+            StartBoundary,
+            /// <summary>They share a part: an end of one lies inside the other.</summary>
+            Mixed
+        }
+
+        /// <summary>How the first curve lies on the second (see <see cref="CurveBoundaryType"/>).</summary>
+        internal static CurveBoundaryType aihy(ICurve first, ICurve second)
+        {
+            double d = Math.Max(Math.Max(first.Length(), second.Length()) * 1e-6, 1e-9);
+            bool fs = EndOn(first.StartPoint, second, d, out bool fsInner), fe = EndOn(first.EndPoint, second, d, out bool feInner);
+            bool ss = EndOn(second.StartPoint, first, d, out bool ssInner), se = EndOn(second.EndPoint, first, d, out bool seInner);
+            if (fs && fe && ss && se)
+                return CurveBoundaryType.Coincident;
+            if (fs && fe)
+                return CurveBoundaryType.Internal;
+            if (ss && se)
+                return CurveBoundaryType.StartBoundary;
+            // Curves that only meet end to end share no stretch.
+            if (fsInner || feInner || ssInner || seInner)
+                return CurveBoundaryType.Mixed;
+            return CurveBoundaryType.Disjoint;
+        }
+
+        /// <summary>True when the point lies on the curve; inner tells it lies away from the curve's ends.</summary>
+        private static bool EndOn(Point3D point, ICurve curve, double d, out bool inner)
+        {
+            curve.ClosestPointTo(point, out double t);
+            bool on = curve.PointAt(t).DistanceTo(point) <= d;
+            inner = on && point.DistanceTo(curve.StartPoint) > d && point.DistanceTo(curve.EndPoint) > d;
+            return on;
+        }
     }
 }

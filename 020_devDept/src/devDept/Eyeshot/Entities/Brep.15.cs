@@ -947,10 +947,10 @@ internal static bool MergeCurveChains(ref List<ICurve> curves, ref List<ICurve> 
 		ICurve i1 = firstCurves[iIndex];
 		ICurve i2 = secondCurves[iIndex];
 
-		Utility.cnv cmp = Utility.aihy(current, ii);
+		Utility.CurveBoundaryType cmp = Utility.aihy(current, ii);
 		// A curve coincident with current is removed so only current goes on, and the scan
 		// restarts at index 0.
-		if (cmp == Utility.cnv.Coincident)
+		if (cmp == Utility.CurveBoundaryType.Coincident)
 		{
 			merged.Add(current);
 			mergedFirst.Add(currentFirst);
@@ -996,7 +996,7 @@ internal static bool MergeCurveChains(ref List<ICurve> curves, ref List<ICurve> 
 				pendingSecond.RemoveAt(0);
 			}
 		}
-		else if ((cmp == Utility.cnv.Disjoint) && (iIndex < curves.Count - 1))
+		else if ((cmp == Utility.CurveBoundaryType.Disjoint) && (iIndex < curves.Count - 1))
 		{
 			iIndex++;
 		}
@@ -1015,7 +1015,7 @@ internal static bool MergeCurveChains(ref List<ICurve> curves, ref List<ICurve> 
 				secondCurves.RemoveAt(iIndex);
 				iIndex = 0;
 			}
-			else if (cmp != Utility.cnv.Disjoint)
+			else if (cmp != Utility.CurveBoundaryType.Disjoint)
 			{
 				// On a failed split of curves that touch, the merged curves are appended back to
 				// the input lists before returning false. The caller's lists then hold everything,
