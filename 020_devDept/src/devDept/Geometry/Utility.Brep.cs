@@ -433,5 +433,54 @@ namespace devDept.Geometry
             inner = on && point.DistanceTo(curve.StartPoint) > d && point.DistanceTo(curve.EndPoint) > d;
             return on;
         }
+
+        /// <summary>The size of a sweep's section: the diagonal of its box.</summary>
+        internal static double GetSectionSize(ICurve section)
+        {
+            section.GetApproximatedBoundingBox(out Point3D min, out Point3D max);
+            return new Size3D(min, max).Diagonal;
+        }
+
+        /// <summary>Starts a box at one point: min and max are copies of it.</summary>
+        internal static void InitializeMinMax(Point3D point, out Point3D min, out Point3D max)
+        {
+            min = new Point3D(point.X, point.Y, point.Z);
+            max = new Point3D(point.X, point.Y, point.Z);
+        }
+
+        /// <summary>Lowers the degree to what count curves allow (count - 1), and to 1 at least.</summary>
+        internal static void ClampDegree(int count, ref int degree)
+        {
+            degree = Math.Max(1, Math.Min(degree, count - 1));
+        }
+
+        /// <summary>True when the point lies in the box, its faces included.</summary>
+        internal static bool IsPointInside(Point3D point, Point3D min, Point3D max)
+        {
+            return point.X >= min.X && point.X <= max.X && point.Y >= min.Y && point.Y <= max.Y && point.Z >= min.Z && point.Z <= max.Z;
+        }
+
+        /// <summary>
+        /// True when the curves run over the same points: the same way when acceptEqual is set,
+        /// opposite ways when acceptOpposite is.
+        /// </summary>
+        internal static bool AreCurvesEqualsOrOpposite(ICurve first, ICurve second, bool acceptEqual, bool acceptOpposite)
+        {
+            if (CoincidenceType(first, second, out bool reversed, 1.0) != 0)
+                return false;
+            return reversed ? acceptOpposite : acceptEqual;
+        }
+
+        /// <summary>
+        /// The circle of an arc that makes a whole turn, or null; startAngle is the arc's start
+        /// angle, where the circle's points are counted from.
+        /// </summary>
+        internal static Circle ArcToCircle(Arc arc, out double startAngle)
+        {
+            startAngle = arc.Domain.Low;
+            if (Math.Abs(arc.Domain.Length - TwoPI) > 1e-9)
+                return null;
+            return new Circle(arc.Plane, arc.Center, arc.Radius);
+        }
     }
 }
