@@ -325,12 +325,6 @@ internal struct SurfaceBlendData
     public Surface.BlendMode Mode;
 }
 
-internal struct DistanceSample
-{
-    internal double Distance;
-    internal int Count;
-}
-
 internal struct IndexedBuffer
 {
     public IList<int> Indices;

@@ -1,0 +1,5 @@
+internal struct DistanceSample
+{
+    internal double Distance;
+    internal int Count;
+}
