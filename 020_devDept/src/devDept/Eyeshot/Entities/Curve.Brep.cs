@@ -47,6 +47,41 @@ namespace devDept.Eyeshot.Entities
             CoincideEnclosingFirst = EnclosingFirst,
         }
 
+        /// <summary>The relation of the two faces a boolean's intersection curve lies on.</summary>
+        internal Brep.Face.FaceRelation xof;
+
+        /// <summary>The indices of the two faces a boolean's intersection curve lies on.</summary>
+        internal int[] xog;
+
+        /// <summary>The intersection curve cuts a face's boundary.</summary>
+        internal bool CutsAtBoundary;
+
+        /// <summary>The intersection curve starts on a face's boundary.</summary>
+        internal bool StartAtBoundary;
+
+        /// <summary>
+        /// Gives a trim curve the 3D piece it stands for (its <see cref="TrimCurve.Edge"/>);
+        /// returns the curve to keep in its place.
+        /// </summary>
+        internal Curve Set3D(ICurve edge)
+        {
+            if (this is TrimCurve trim)
+                trim.Edge = edge;
+            return this;
+        }
+
+        /// <summary>
+        /// Brings the curve's end (atEnd) or start to the point by moving that end's control
+        /// point, which a clamped curve passes through; its weight is kept.
+        /// </summary>
+        internal void ExtendBy(Point3D point, bool atEnd)
+        {
+            int i = atEnd ? ControlPoints.Length - 1 : 0;
+            double w = ControlPoints[i].W;
+            ControlPoints[i] = new Point4D(point.X * w, point.Y * w, point.Z * w, w);
+            RegenMode = regenType.RegenAndCompile;
+        }
+
         private const int CompareSamples = 7;
 
         /// <summary>
