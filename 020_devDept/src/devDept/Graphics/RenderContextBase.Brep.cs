@@ -1,0 +1,37 @@
+using System.Drawing;
+using devDept.Geometry;
+
+namespace devDept.Graphics
+{
+    /// <summary>
+    /// The drawing calls and states the solid's faces and edges use. Part of the renderer
+    /// stand-in: nothing is drawn, and the materials keep their default colours.
+    /// </summary>
+    public partial class RenderContextBase
+    {
+        /// <summary>The colours of a material as the context holds them.</summary>
+        public class MaterialColors
+        {
+            public Color Diffuse { get; set; } = Color.FromArgb(150, 150, 150);
+            public Color Ambient { get; set; } = Color.FromArgb(50, 50, 50);
+        }
+
+        /// <summary>The front material's colours.</summary>
+        public MaterialColors CurrentMaterial { get; } = new MaterialColors();
+        /// <summary>The back material's colours.</summary>
+        public MaterialColors CurrentBackMaterial { get; } = new MaterialColors();
+
+        /// <summary>The current line width, the line size in pixels.</summary>
+        public float CurrentLineWidth => CurrentLineSize;
+
+        /// <summary>The stand-in is no Direct3D context (texture coordinates are not flipped).</summary>
+        public bool IsDirect3D => false;
+
+        public virtual void SetMaterialBackDiffuse(Color color, bool overrideFalseColor = false) { }
+        /// <summary>The length one texture repetition covers; 0 for none.</summary>
+        public virtual void SetTextureLength(double length) { }
+        public virtual void DrawPoints(Point3D[] points) { }
+        /// <summary>Draws the segments of the points taken two by two.</summary>
+        public virtual void DrawLines(Point3D[] points) { }
+    }
+}
