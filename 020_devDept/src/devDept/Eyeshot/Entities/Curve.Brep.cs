@@ -53,6 +53,12 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The indices of the two faces a boolean's intersection curve lies on.</summary>
         internal int[] xog;
 
+        /// <summary>The intersection point the curve starts at, when it comes from a boolean's face intersection.</summary>
+        internal InitialPoint StartInitialPoint;
+
+        /// <summary>The intersection point the curve ends at.</summary>
+        internal InitialPoint EndInitialPoint;
+
         /// <summary>The intersection curve cuts a face's boundary.</summary>
         internal bool CutsAtBoundary;
 
