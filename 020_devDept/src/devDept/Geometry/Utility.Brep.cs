@@ -482,5 +482,123 @@ namespace devDept.Geometry
                 return null;
             return new Circle(arc.Plane, arc.Center, arc.Radius);
         }
+
+        /// <summary>
+        /// The convex hull of the points as a closed mesh of triangles facing outwards
+        /// (incremental: each point outside the hull so far replaces the faces it sees by a cone
+        /// from their horizon). A point within tolerance of the hull counts as inside. Points that
+        /// all lie in a plane give the flat hull, fanned. With smooth the mesh is smooth-shaded,
+        /// else plain; with regen it is regenerated.
+        /// </summary>
+        internal static Mesh ConvexHull(IList<Point3D> points, double tolerance, bool smooth, bool regen)
+        {
+            var nature = smooth ? Mesh.natureType.Smooth : Mesh.natureType.Plain;
+            var faces = new List<int[]>();
+            if (points.Count >= 3 && InitialTetrahedron(points, tolerance, out int[] start))
+            {
+                Point3D inside = aigu(start.Select(i => points[i]).ToList());
+                foreach (int[] f in new[] { new[] { start[0], start[1], start[2] }, new[] { start[0], start[1], start[3] }, new[] { start[0], start[2], start[3] }, new[] { start[1], start[2], start[3] } })
+                    faces.Add(Distance(points, f, inside) > 0 ? new[] { f[0], f[2], f[1] } : f);
+
+                for (int i = 0; i < points.Count; i++)
+                {
+                    if (start.Contains(i))
+                        continue;
+                    var visible = faces.Where(f => Distance(points, f, points[i]) > tolerance).ToList();
+                    if (visible.Count == 0)
+                        continue;
+                    var edges = new HashSet<(int, int)>();
+                    foreach (int[] f in visible)
+                        for (int k = 0; k < 3; k++)
+                            edges.Add((f[k], f[(k + 1) % 3]));
+                    faces.RemoveAll(f => visible.Contains(f));
+                    // The horizon: the visible faces' edges whose twin belongs to no visible face.
+                    foreach ((int a, int b) in edges)
+                    {
+                        if (!edges.Contains((b, a)))
+                            faces.Add(new[] { a, b, i });
+                    }
+                }
+            }
+            else
+            {
+                Plane plane = points.Count >= 3 ? PlaneThrough(points) : null;
+                if (plane == null)
+                    return new Mesh(new Point3D[0], new IndexTriangle[0]);
+                var projected = points.Select(p => plane.Project(p)).ToList();
+                var hull = ConvexHull2D(projected);
+                var order = hull.Select(h => projected.IndexOf(h)).ToList();
+                for (int k = 1; k + 1 < order.Count; k++)
+                    faces.Add(new[] { order[0], order[k], order[k + 1] });
+            }
+
+            // Only the points the faces use are kept.
+            var map = new Dictionary<int, int>();
+            var vertices = new List<Point3D>();
+            var triangles = new List<IndexTriangle>();
+            foreach (int[] f in faces)
+            {
+                foreach (int v in f)
+                {
+                    if (!map.ContainsKey(v))
+                    {
+                        map.Add(v, vertices.Count);
+                        vertices.Add(points[v]);
+                    }
+                }
+                triangles.Add(new IndexTriangle(map[f[0]], map[f[1]], map[f[2]]));
+            }
+            var mesh = new Mesh(nature) { Vertices = vertices.ToArray(), Triangles = triangles.ToArray() };
+            if (regen)
+                mesh.Regen(0);
+            return mesh;
+        }
+
+        /// <summary>The signed distance of the point from the triangle's plane, positive on the side its normal points to.</summary>
+        private static double Distance(IList<Point3D> points, int[] face, Point3D point)
+        {
+            Vector3D normal = Vector3D.Cross(points[face[1]] - points[face[0]], points[face[2]] - points[face[0]]);
+            double length = normal.Length;
+            return length == 0 ? 0 : Vector3D.Dot(normal, point - points[face[0]]) / length;
+        }
+
+        /// <summary>Four points that span a solid: the extreme in X, the farthest from it, from their line, and from their plane.</summary>
+        private static bool InitialTetrahedron(IList<Point3D> points, double tolerance, out int[] start)
+        {
+            start = null;
+            int a = 0;
+            for (int i = 1; i < points.Count; i++)
+                if (points[i].X < points[a].X)
+                    a = i;
+            int b = ArgMax(points, p => p.DistanceTo(points[a]));
+            Vector3D ab = points[b] - points[a];
+            if (ab.Length <= tolerance)
+                return false;
+            int c = ArgMax(points, p => Vector3D.Cross(ab, p - points[a]).Length / ab.Length);
+            if (Vector3D.Cross(ab, points[c] - points[a]).Length / ab.Length <= tolerance)
+                return false;
+            int[] triangle = { a, b, c };
+            int d = ArgMax(points, p => Math.Abs(Distance(points, triangle, p)));
+            if (Math.Abs(Distance(points, triangle, points[d])) <= Math.Max(tolerance, 1e-12))
+                return false;
+            start = new[] { a, b, c, d };
+            return true;
+        }
+
+        private static int ArgMax(IList<Point3D> points, Func<Point3D, double> value)
+        {
+            int best = 0;
+            double max = double.MinValue;
+            for (int i = 0; i < points.Count; i++)
+            {
+                double v = value(points[i]);
+                if (v > max)
+                {
+                    max = v;
+                    best = i;
+                }
+            }
+            return best;
+        }
     }
 }
