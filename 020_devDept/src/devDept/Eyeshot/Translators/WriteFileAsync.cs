@@ -15,7 +15,7 @@ namespace devDept.Eyeshot.Translators
         private readonly Stream stream;
         private IDisposable writer;
 
-        private readonly IList<Entity> entities;
+        protected readonly IList<Entity> entities;
         /// <summary>True when the writer opens the file itself, so it closes it when done.</summary>
         protected bool writeFileCloseStream;
 
