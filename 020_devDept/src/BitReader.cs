@@ -1,0 +1,54 @@
+/// <summary>
+/// Reads a binary file's structures from a <see cref="ValueReader"/>, knowing the file's version:
+/// the structures read differently from one version to the next.
+/// </summary>
+internal sealed class BitReader
+{
+    private ValueReader reader;
+    private double version;
+
+    internal BitReader()
+    {
+    }
+
+    /// <summary>Reads from the given buffer from now on.</summary>
+    internal void Attach(ValueReader reader)
+    {
+        this.reader = reader;
+    }
+
+    internal void __n0e71bae9af54976bdfe3b26e(ValueReader reader) => Attach(reader);
+
+    internal ValueReader GetReader() => reader;
+
+    internal ValueReader GetValueReader() => reader;
+
+    internal ValueReader __nfd2cc5f059e2ca66631ba2d2() => reader;
+
+    /// <summary>The buffer, to skip a block that is not read.</summary>
+    internal ValueReader GetBlockReader() => reader;
+
+    internal void SetVersion(double version)
+    {
+        this.version = version;
+    }
+
+    internal double GetVersion() => version;
+
+    internal double __n64db0980a9193c3c67f8eb50() => version;
+
+    /// <summary>A reader of the same file version, for a buffer of its own (data unpacked from this one).</summary>
+    internal BitReader __n044bae9ccd260df56b731229()
+    {
+        BitReader copy = new BitReader();
+        copy.version = version;
+        return copy;
+    }
+
+    internal int ReadInt32() => reader.ReadInt32();
+
+    /// <summary>A structure's version number: one byte from file version 10 on, two before.</summary>
+    internal int ReadVersion() => version >= 10.0 ? reader.lux() : reader.lut();
+
+    internal int __n36c1e784acbdd1933d63745c() => ReadVersion();
+}
