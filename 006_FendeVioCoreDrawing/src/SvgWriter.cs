@@ -294,11 +294,11 @@ public sealed class SvgWriter(SvgColorMode colorMode, double viewToWorld, linear
         var segments = Math.Max(SplineMinimumSegments, spline.ControlPoints.Length * SplineSegmentsPerControlPoint);
         var domain = nurbs.Domain;
         var data = new StringBuilder();
-        // The <= includes i == segments, so the last sample lands exactly on domain.t1 and the
+        // The <= includes i == segments, so the last sample lands exactly on domain.High and the
         // curve ends at its true end point.
         for (var i = 0; i <= segments; i++)
         {
-            var t = domain.t0 + ((domain.t1 - domain.t0) * i / segments);
+            var t = domain.Low + ((domain.High - domain.Low) * i / segments);
             DrawingPoint3D point = nurbs.PointAt(t);
             var sample = Map(point.X, point.Y);
             data.Append(i == 0 ? 'M' : 'L').Append(F(sample.X)).Append(' ').Append(F(sample.Y));

@@ -179,7 +179,7 @@ internal static class KnotVectorExtender
 
     /// <summary>
     /// Finds the first interior knot whose multiplicity is at least minMultiplicity; index is the
-    /// position of its first occurrence.
+    /// position of its last occurrence (the span that ends there, where the curve splits).
     /// </summary>
     public static bool FindMultipleKnots(double[] knots, int degree, int minMultiplicity, out int index, out int multiplicity)
     {
@@ -194,7 +194,7 @@ internal static class KnotVectorExtender
             }
             if (count >= minMultiplicity && knots[k] > knots[degree] && knots[k] < knots[last])
             {
-                index = k;
+                index = k + count - 1;
                 multiplicity = count;
                 return true;
             }
