@@ -13,6 +13,8 @@ namespace devDept.Geometry
         public Vector3D(double x, double y) : base(x, y) { }
         public Vector3D(double x, double y, double z) : base(x, y, z) { }
         public Vector3D(Vector3D other) { X = other.X; Y = other.Y; Z = other.Z; }
+        /// <summary>The vector of the components (x, y and, when given, z).</summary>
+        public Vector3D(double[] components) : base(components) { }
         /// <summary>The vector from <paramref name="from"/> to <paramref name="to"/>.</summary>
         public Vector3D(Point3D from, Point3D to) { X = to.X - from.X; Y = to.Y - from.Y; Z = to.Z - from.Z; }
         /// <summary>The unit normal of the plane through three points (right-hand rule).</summary>
@@ -89,6 +91,18 @@ namespace devDept.Geometry
             double c = Dot(a, b) / l;
             return Math.Acos(Math.Max(-1, Math.Min(1, c)));
         }
+
+        /// <summary>True for a vector of no length.</summary>
+        public bool IsZero => X == 0 && Y == 0 && Z == 0;
+
+        /// <summary>True when the two directions are the same (parallel and of one sense) within the tolerance.</summary>
+        public static bool AreCoincident(Vector3D a, Vector3D b, double tol = 1e-10) => AreParallel(a, b, tol) && Dot(a, b) > 0;
+
+        /// <summary>True when the two directions are opposite (parallel and of other senses) within the tolerance.</summary>
+        public static bool AreOpposite(Vector3D a, Vector3D b, double tol = 1e-10) => AreParallel(a, b, tol) && Dot(a, b) < 0;
+
+        /// <summary>True when the two directions are perpendicular within the tolerance (the cosine of their angle).</summary>
+        public static bool AreOrthogonal(Vector3D a, Vector3D b, double tol = 1e-10) => Math.Abs(Dot(Unit(a), Unit(b))) <= tol;
 
         public static bool AreParallel(Vector3D a, Vector3D b, double tol = 1e-10)
             => Cross(Unit(a), Unit(b)).Length <= tol;

@@ -16,6 +16,10 @@ namespace devDept.Eyeshot.Entities
         public Line(double x1, double y1, double z1, double x2, double y2, double z2) : this(new Point3D(x1, y1, z1), new Point3D(x2, y2, z2)) { }
         /// <summary>A segment between two points given in a plane's coordinates.</summary>
         public Line(Plane plane, Point2D start, Point2D end) : this(plane.PointAt(start), plane.PointAt(end)) { }
+        /// <summary>A segment between two points given by their coordinates in a plane.</summary>
+        public Line(Plane plane, double x1, double y1, double x2, double y2) : this(plane.PointAt(x1, y1), plane.PointAt(x2, y2)) { }
+        /// <summary>The line of a segment (its own copies of the ends).</summary>
+        public Line(Segment3D segment) : this((Point3D)segment.P0.Clone(), (Point3D)segment.P1.Clone()) { }
 
         protected Line(Line another) : base(another)
         {
@@ -28,6 +32,21 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The unit vector from start to end.</summary>
         public Vector3D Direction { get { var v = new Vector3D(StartPoint, EndPoint); v.Normalize(); return v; } }
+        /// <summary>The unit direction, as the tangent of the line.</summary>
+        public Vector3D Tangent => Direction;
+
+        /// <summary>
+        /// Cuts the line at the point nearest to <paramref name="point"/>: the part before it goes when
+        /// <paramref name="fromBeginning"/>, else the part after it; false (the line unchanged) when
+        /// that point is not inside the line.
+        /// </summary>
+        public bool TrimBy(Point3D point, bool fromBeginning)
+        {
+            double len = Length(), t = Vector3D.Dot(new Vector3D(StartPoint, point), Direction);
+            if (len <= 0 || t <= 1e-9 * len || t >= len * (1 - 1e-9)) return false;
+            if (fromBeginning) StartPoint = PointAt(t); else EndPoint = PointAt(t);
+            return true;
+        }
 
         public Interval Domain => new Interval(0, Length());
         public bool IsClosed => false;
