@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// The SI part of a grouped units record: its prefix (nxl, e.g. milli or centi) and its unit name
+/// (nxm, e.g. metre or radian), the first and second words of the record. UnitsScope reads the unit
+/// and its scale from the pair.
+/// </summary>
+internal sealed class OffsetNode : UnitsScope
+{
+    internal string nxl;
+
+    internal string nxm;
+
+    internal OffsetNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
+        : base(data, entries, ref position, flag)
+    {
+        nxl = data.GetString(0);
+        nxm = data.GetString(1);
+        tvk = true;
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// A typed record that the item loader makes from a parsed record. Nothing reads its parameters,
+/// so it keeps its entry (id and type name) and is resolved as soon as it is made.
+/// </summary>
+internal sealed class TwistNode : EntryBase
+{
+    internal TwistNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
+        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+    {
+        tvk = true;
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// A length or angle measure with its unit, read from a parsed record as its first number (the
+/// value, mqs) and first reference (the units record, mqr). DimensionReference scales a
+/// conversion-based unit by it.
+/// </summary>
+internal abstract class amv : MeasureWithUnit
+{
+    private int unitId = -1;
+
+    protected amv(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
+        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+    {
+        Value = data.GetNumber(0, 0);
+        unitId = data.GetInteger(0, 0);
+    }
+
+    internal double mqs => Value;
+
+    internal UnitsScope mqr => Units;
+
+    /// <summary>The unit is looked up once all records are read; an entry that is no units record leaves it null.</summary>
+    internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
+    {
+        Units = EntryBase.tvr(unitId, entries) as UnitsScope;
+        tvk = true;
+    }
+}
