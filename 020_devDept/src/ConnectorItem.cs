@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-internal sealed class ConnectorItem : EntryBase
+internal sealed partial class ConnectorItem : EntryBase
 {
     internal List<int> indices = new List<int>();
 

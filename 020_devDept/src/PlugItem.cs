@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-internal sealed class PlugItem : EntryBase
+internal sealed partial class PlugItem : EntryBase
 {
 	internal int firstIndex = -1;
 
