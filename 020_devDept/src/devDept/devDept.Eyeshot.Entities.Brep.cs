@@ -661,7 +661,9 @@ namespace devDept
 
                     SkipPlanars = 1,
 
-                    SkipInwardPrimitives = 2
+                    SkipInwardPrimitives = 2,
+
+                    Shadows = 3
                 }
             }
         }

@@ -600,5 +600,63 @@ namespace devDept.Geometry
             }
             return best;
         }
+
+        /// <summary>True when the curve's points lie within tolerance of the plane.</summary>
+        internal static bool IsInPlane(this ICurve curve, Plane plane, double tolerance)
+        {
+            Point3D[] points = curve.GetPointsByChordalError(1e-3 * Math.Max(1e-9, curve.Length()));
+            return points.All(p => Math.Abs(plane.DistanceTo(p)) <= tolerance);
+        }
+
+        /// <summary>
+        /// Splits the curve at the points (taken at their closest parameters, in the curve's
+        /// order; points at the ends don't split): the pieces, start to end.
+        /// </summary>
+        internal static void SplitBy(this ICurve curve, IList<Point3D> points, out ICurve[] pieces)
+        {
+            double tolerance = curve.Domain.Length * 1e-9;
+            var parameters = new List<double>();
+            foreach (Point3D p in points)
+            {
+                curve.ClosestPointTo(p, out double t);
+                if (t > curve.Domain.Min + tolerance && t < curve.Domain.Max - tolerance && parameters.All(u => Math.Abs(u - t) > tolerance))
+                    parameters.Add(t);
+            }
+            parameters.Sort();
+            var result = new List<ICurve>();
+            ICurve rest = curve;
+            foreach (double t in parameters)
+            {
+                if (!rest.SplitAt(t, out ICurve first, out ICurve second))
+                    continue;
+                result.Add(first);
+                rest = second;
+            }
+            result.Add(rest == curve ? (ICurve)((Entity)curve).Clone() : rest);
+            pieces = result.ToArray();
+        }
+
+        /// <summary>The piece of the curve between the points nearest p0 and p1.</summary>
+        internal static ICurve aihx(ICurve curve, Point3D p0, Point3D p1)
+        {
+            return curve.SubCurve(p0, p1, out ICurve piece) ? piece : null;
+        }
+
+        /// <summary>
+        /// True when the profile of a revolution must be reversed: its region's normal points
+        /// against the way its centre moves when it turns about the axis through center.
+        /// </summary>
+        internal static bool ProfileNeedsReversal(ICurve contour, Vector3D normal, Vector3D axis, Point3D center)
+        {
+            Point3D centroid = aigu(aigx(contour));
+            Vector3D motion = Vector3D.Cross(axis, centroid - center);
+            return Vector3D.Dot(normal, motion) < 0;
+        }
+
+        /// <summary>As <see cref="ProfileNeedsReversal"/>.</summary>
+        internal static bool aigt(ICurve contour, Vector3D normal, Vector3D axis, Point3D center) => ProfileNeedsReversal(contour, normal, axis, center);
+
+        /// <summary>As <see cref="CoincidenceType"/>: 0 or more when the curves lie on each other, -1 when not.</summary>
+        internal static int CompareCurves(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
     }
 }

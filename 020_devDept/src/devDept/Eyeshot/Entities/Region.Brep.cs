@@ -9,6 +9,16 @@ namespace devDept.Eyeshot.Entities
     /// </summary>
     public partial class Region
     {
+        /// <summary>Turns the region over: its plane's normal is reversed and so are its contours.</summary>
+        public void FlipNormal()
+        {
+            var plane = (Plane)Plane.Clone();
+            plane.Flip();
+            Plane = plane;
+            foreach (ICurve contour in ContourList)
+                contour.Reverse();
+        }
+
         /// <summary>
         /// The region as a planar surface trimmed by its contours: the surface's (u, v) are the
         /// region plane's coordinates, its domain the contours' box, and its trimming the contours
