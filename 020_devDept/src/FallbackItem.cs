@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// A geometric tolerance: its kind (the index of pmiGeometricDimensionType that its record name,
+/// A geometric tolerance: its kind (the index of pmiGeometricDimensionType that its type name,
 /// or for a grouped record its text, names; -1 when none), its material condition (0 none, then the
 /// three TextParser.GetStyleCode finds), the magnitude measure and the toleranced shape aspect (the
 /// first two references) and the datum references that follow.
@@ -33,7 +33,7 @@ internal sealed class FallbackItem : EntryBase
         if (tvf == ParseState.Reading)
         {
             string upper = tvj.ToUpperInvariant();
-            ToleranceType = TextParser.GetKeywordIndex(Name);
+            ToleranceType = TextParser.GetKeywordIndex(tvi);
             if (ToleranceType < 0)
             {
                 ToleranceType = TextParser.FindKeywordIndex(upper);
