@@ -72,7 +72,7 @@ namespace devDept.Eyeshot.Translators
               switch (sweptAreaSolid)
               {
                 case IIfcExtrudedAreaSolid ifcExtrudedAreaSolid:
-                  Vector3D direction = DirectionConverter.kej(ifcExtrudedAreaSolid.ExtrudedDirection);
+                  Vector3D direction = DirectionConverter.ToVector3D(ifcExtrudedAreaSolid.ExtrudedDirection);
                   direction.TransformBy(transformation);
                   // A zero or negative depth cannot be extruded, so the profile is turned into a
                   // flat solid instead.
@@ -94,7 +94,7 @@ namespace devDept.Eyeshot.Translators
                   IIfcAxis1Placement axis = ifcRevolvedAreaSolid.Axis;
                   Point3D Location = this.ToPoint3D(axis.Location);
                   Location.TransformBy(transformation);
-                  Vector3D axis1 = DirectionConverter.kej(axis.Axis);
+                  Vector3D axis1 = DirectionConverter.ToVector3D(axis.Axis);
                   axis1.TransformBy(transformation);
                   // Revolution needs radians. The angle is converted only when the file declares
                   // degrees; otherwise the raw value is taken to be radians already.

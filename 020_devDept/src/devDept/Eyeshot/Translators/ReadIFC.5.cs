@@ -164,7 +164,7 @@ namespace devDept.Eyeshot.Translators
                 // IFC stores each distinct knot once along with its multiplicity. Here each knot
                 // is repeated by its multiplicity, so knots [0,1] with multiplicities [3,3] become
                 // [0,0,0,1,1,1].
-                var uKnots = DirectionConverter.kek(bSplineSurfaceWithKnots.UKnots).SelectMany((k, idx) =>
+                var uKnots = DirectionConverter.ToDoubleArray(bSplineSurfaceWithKnots.UKnots).SelectMany((k, idx) =>
                     {
                         double value = (double)k;
                         int multiplicity = (int)(long)bSplineSurfaceWithKnots.UMultiplicities[idx];
@@ -173,7 +173,7 @@ namespace devDept.Eyeshot.Translators
                             lst[i] = value;
                         return lst;
                     }).ToArray();
-                var vKnots = DirectionConverter.kek(bSplineSurfaceWithKnots.VKnots).SelectMany((k, idx) =>
+                var vKnots = DirectionConverter.ToDoubleArray(bSplineSurfaceWithKnots.VKnots).SelectMany((k, idx) =>
                     {
                         double value = (double)k;
                         int multiplicity = (int)(long)bSplineSurfaceWithKnots.VMultiplicities[idx];
@@ -223,7 +223,7 @@ namespace devDept.Eyeshot.Translators
                         result = new SphericalSurf(ReadPlacementPlane(spherical.Position), (double)spherical.Radius);
                         break;
                     case IIfcSurfaceOfLinearExtrusion extrusion:
-                        result = new TabulatedSurf(CreateProfileCurve(extrusion.SweptCurve), (double)extrusion.Depth * DirectionConverter.kej(extrusion.ExtrudedDirection));
+                        result = new TabulatedSurf(CreateProfileCurve(extrusion.SweptCurve), (double)extrusion.Depth * DirectionConverter.ToVector3D(extrusion.ExtrudedDirection));
                         if (extrusion.Position != null)
                             result.TransformBy(Transformation.CreateAlignment(Plane.XY, ReadPlacementPlane(extrusion.Position)));
                         break;

@@ -87,8 +87,8 @@ namespace devDept.Eyeshot.Translators
 		private Transformation Create2DTransform(IIfcCartesianTransformationOperator2D a)
 		{
 			var mo = ToPoint3D(a.LocalOrigin);
-			var a1 = a.Axis1 == null ? new Vector3D(1, 0, 0) : DirectionConverter.kej(a.Axis1);
-			var a2 = a.Axis2 == null ? new Vector3D(0, 1, 0) : DirectionConverter.kej(a.Axis2);
+			var a1 = a.Axis1 == null ? new Vector3D(1, 0, 0) : DirectionConverter.ToVector3D(a.Axis1);
+			var a2 = a.Axis2 == null ? new Vector3D(0, 1, 0) : DirectionConverter.ToVector3D(a.Axis2);
 			Transformation ret;
 			// In the non-uniform case each axis carries its own factor, and no further scaling is
 			// applied.
@@ -109,7 +109,7 @@ namespace devDept.Eyeshot.Translators
 			Vector3D a1;
 			if (to.Axis1 != null)
 			{
-				a1 = DirectionConverter.kej(to.Axis1);
+				a1 = DirectionConverter.ToVector3D(to.Axis1);
 				// Axes are normalized so that only the Scl factors decide the scale.
 				a1.Normalize();
 			}
@@ -118,7 +118,7 @@ namespace devDept.Eyeshot.Translators
 			Vector3D a2;
 			if (to.Axis2 != null)
 			{
-				a2 = DirectionConverter.kej(to.Axis2);
+				a2 = DirectionConverter.ToVector3D(to.Axis2);
 				a2.Normalize();
 			}
 			else
@@ -126,7 +126,7 @@ namespace devDept.Eyeshot.Translators
 			Vector3D a3;
 			if (to.Axis3 != null)
 			{
-				a3 = DirectionConverter.kej(to.Axis3);
+				a3 = DirectionConverter.ToVector3D(to.Axis3);
 				a3.Normalize();
 			}
 			else
