@@ -820,6 +820,11 @@ namespace Xbim.Ifc4.Interfaces
     {
     }
 
+    public interface IIfcRationalBSplineSurfaceWithKnots : IIfcBSplineSurfaceWithKnots
+    {
+        List<List<double>> WeightsData { get; }
+    }
+
     public enum IfcOpeningElementTypeEnum
     {
         OPENING,
