@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// A context-dependent shape representation: the relation with its transformation (Tag, the first
+/// reference) and the product shape it applies in (Reference, the second).
+/// </summary>
+internal sealed class AssociationEntity : EntryBase
+{
+    internal TagItem Tag;
+
+    private int tagId = -1;
+
+    internal BlockReference2 Reference;
+
+    private int referenceId = -1;
+
+    internal AssociationEntity(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
+        : base(id, name, text, entries, ref position, flag)
+    {
+        ResolveReferences(entries, flag);
+    }
+
+    /// <summary>
+    /// Reads the references on the first call; later calls look them up until all are found.
+    /// </summary>
+    internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
+    {
+        tvk = false;
+        if (tvf == ParseState.Reading)
+        {
+            List<int> ids = RecordReferences.Read(tvj);
+            tagId = RecordReferences.At(ids, 0);
+            referenceId = RecordReferences.At(ids, 1);
+            tvf = ParseState.Parsed;
+            return;
+        }
+        if (tvf == ParseState.Parsed)
+        {
+            Tag = EntryBase.tvr(tagId, entries) as TagItem;
+            Reference = EntryBase.tvr(referenceId, entries) as BlockReference2;
+            if (Tag != null && Reference != null)
+                tvf = ParseState.Resolved;
+        }
+        tvk = tvf == ParseState.Resolved;
+    }
+}

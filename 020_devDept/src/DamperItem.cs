@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// A representation map: the placement it is mapped from (Vertex, the first reference) and the
+/// representation it maps (Dimension, the second).
+/// </summary>
+internal sealed class DamperItem : EntryBase
+{
+    internal VertexData Vertex;
+
+    private int vertexId = -1;
+
+    internal DimensionEntity Dimension;
+
+    private int dimensionId = -1;
+
+    internal DamperItem(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
+        : base(id, name, text, entries, ref position, flag)
+    {
+        ResolveReferences(entries, flag);
+    }
+
+    /// <summary>
+    /// Reads the references on the first call; later calls look them up until all are found.
+    /// </summary>
+    internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
+    {
+        tvk = false;
+        if (tvf == ParseState.Reading)
+        {
+            List<int> ids = RecordReferences.Read(tvj);
+            vertexId = RecordReferences.At(ids, 0);
+            dimensionId = RecordReferences.At(ids, 1);
+            tvf = ParseState.Parsed;
+            return;
+        }
+        if (tvf == ParseState.Parsed)
+        {
+            Vertex = EntryBase.tvr(vertexId, entries) as VertexData;
+            Dimension = EntryBase.tvr(dimensionId, entries) as DimensionEntity;
+            if (Vertex != null && Dimension != null)
+                tvf = ParseState.Resolved;
+        }
+        tvk = tvf == ParseState.Resolved;
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// A typed record that the item loader makes from a parsed record; it keeps its entry (id and type
+/// name) and the references it names, which nothing reads further.
+/// </summary>
+internal sealed class LinkNode : EntryBase
+{
+    internal List<int> ReferenceIds = new List<int>();
+
+    internal LinkNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
+        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+    {
+        data.GetIntegers(0, ref ReferenceIds);
+        tvk = true;
+    }
+}
