@@ -200,14 +200,14 @@ namespace devDept.Eyeshot.Entities
             {
                 for (int l = 0; l < this.Faces.Length; l++)
                 {
-                    this.CopyFaceParametric(this.Faces[l], copy.Faces[l]);
+                    CopyFaceParametric(this.Faces[l], copy.Faces[l]);
                 }
             }
             else
             {
                 for (int m = 0; m < this.Inners[shell].Length; m++)
                 {
-                    this.CopyFaceParametric(this.Inners[shell][m], copy.Inners[shell][m]);
+                    CopyFaceParametric(this.Inners[shell][m], copy.Inners[shell][m]);
                 }
             }
             bool[] swap = this.wwr(edgeIndex, chain);
@@ -278,7 +278,7 @@ namespace devDept.Eyeshot.Entities
             }
             // The clone's vertices, edges and faces are relinked and compacted before being
             // assigned to this brep, so this brep only ever receives consistent topology.
-            this.ResetTopologyFlags(copy.Vertices, copy.Edges, copy.Faces, copy.Inners, true);
+            ResetTopologyFlags(copy.Vertices, copy.Edges, copy.Faces, copy.Inners, true);
             copy.LinkVerticesToEdges();
             copy.AssignAllEdgeParents(true);
             copy.CompactTopology(null, null, 0, null);
@@ -571,7 +571,7 @@ namespace devDept.Eyeshot.Entities
                 // face's loops are only marked as modified for rebuilding.
                 if (mergeFirst)
                 {
-                    this.MergeFaceEdges((TrimCurve)trimCurves[startCurveIndex], faceList, context.ExcludedParentB, edgeList, edgeIndex, stepTolerance, curveToFace, removedEdges);
+                    MergeFaceEdges((TrimCurve)trimCurves[startCurveIndex], faceList, context.ExcludedParentB, edgeList, edgeIndex, stepTolerance, curveToFace, removedEdges);
                 }
                 else
                 {
@@ -579,7 +579,7 @@ namespace devDept.Eyeshot.Entities
                 }
                 if (mergeSecond)
                 {
-                    this.MergeFaceEdges((TrimCurve)trimCurves[endCurveIndex], faceList, context.ExcludedParentA, edgeList, edgeIndex, stepTolerance, curveToFace, removedEdges);
+                    MergeFaceEdges((TrimCurve)trimCurves[endCurveIndex], faceList, context.ExcludedParentA, edgeList, edgeIndex, stepTolerance, curveToFace, removedEdges);
                 }
                 else
                 {
@@ -587,7 +587,7 @@ namespace devDept.Eyeshot.Entities
                 }
                 trimmedSurface = blendSurface;
                 // Modify the vertices and edges which will be involved in the final operation
-                this.PruneEdgeVertices(edge, extendStart, startExtended, extendEnd, endExtended, vertexList, edgeIndex, prunedVertices);
+                PruneEdgeVertices(edge, extendStart, startExtended, extendEnd, endExtended, vertexList, edgeIndex, prunedVertices);
                 // The original edge is removed from the list by setting its slot to null and
                 // recording its index, which keeps every other index valid until the topology is
                 // compacted.
@@ -600,7 +600,7 @@ namespace devDept.Eyeshot.Entities
                     this.SplitVertexLoop(edge, true, vertexList, edgeList, faceList, stepTolerance, trimCurves, sameSense);
                     this.SplitVertexLoop(edge, false, vertexList, edgeList, faceList, stepTolerance, trimCurves, sameSense);
                 }
-                this.AddTrimmedFace(trimmedSurface, vertexList, edgeList, faceList, stepTolerance, prunedVertices, removedEdges, curveToFace, chain, edgeIndex, sameSense, startFaces, endFaces);
+                AddTrimmedFace(trimmedSurface, vertexList, edgeList, faceList, stepTolerance, prunedVertices, removedEdges, curveToFace, chain, edgeIndex, sameSense, startFaces, endFaces);
                 // Extend the attached faces whose loops were modified
                 if (extendStart & startExtended)
                 {
@@ -646,7 +646,7 @@ namespace devDept.Eyeshot.Entities
                 {
                     this.innerFaces[edge.ShellIndex - 1] = faceList.ToArray();
                 }
-                this.ResetTopologyFlags(this._vertices, this.edgeStore, this.baseFaces, this.innerFaces, true);
+                ResetTopologyFlags(this._vertices, this.edgeStore, this.baseFaces, this.innerFaces, true);
                 this.LinkVerticesToEdges();
                 this.AssignAllEdgeParents(true);
                 this.CompactTopology(null, null, 0, null);
@@ -757,7 +757,7 @@ namespace devDept.Eyeshot.Entities
                                     firstFace.SetParametric(Surface.aake(untrimmed, loops, this.tolerance, 0.0, null, null));
                                     // A seam-aware alternative untrimmed surface is used when the
                                     // first tessellation needs redoing across a seam.
-                                    if (alternative != null && this.NeedsSeamRetessellation(firstFace.Parametric, untrimmed, alternative, loops))
+                                    if (alternative != null && NeedsSeamRetessellation(firstFace.Parametric, untrimmed, alternative, loops))
                                     {
                                         firstFace.SetParametric(Surface.aake(alternative, loops, this.tolerance, 0.0, null, null));
                                     }

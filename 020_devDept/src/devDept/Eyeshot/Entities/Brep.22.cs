@@ -118,7 +118,7 @@ namespace devDept.Eyeshot.Entities
                                         // the edges that now end on it. The index is appended only
                                         // once.
                                         int[] pinter = ((Vertex)Vertices[startIndex]).Parents;
-                                        if (!MemoryExtensions.Contains((ReadOnlySpan<int>)pinter, ci0))
+                                        if (!pinter.Contains(ci0))
                                         {
                                             Array.Resize(ref pinter, pinter.Length + 1);
                                             pinter[pinter.Length - 1] = ci0;
@@ -190,7 +190,7 @@ namespace devDept.Eyeshot.Entities
                                     {
                                         Edges[ci1] = edge;
                                         int[] pinter = ((Vertex)Vertices[endIndex]).Parents;
-                                        if (!MemoryExtensions.Contains((ReadOnlySpan<int>)pinter, ci1))
+                                        if (!pinter.Contains(ci1))
                                         {
                                             Array.Resize(ref pinter, pinter.Length + 1);
                                             pinter[pinter.Length - 1] = ci1;
@@ -428,7 +428,7 @@ namespace devDept.Eyeshot.Entities
                 }
 
                 int[] pinter = ((Vertex)Vertices[idReplacer]).Parents;
-                if (!MemoryExtensions.Contains((ReadOnlySpan<int>)pinter, ci0))
+                if (!pinter.Contains(ci0))
                 {
                     Array.Resize(ref pinter, pinter.Length + 1);
                     pinter[pinter.Length - 1] = ci0;
@@ -450,7 +450,7 @@ namespace devDept.Eyeshot.Entities
                 }
 
                 int[] pinter = ((Vertex)Vertices[idRe]).Parents;
-                if (!MemoryExtensions.Contains((ReadOnlySpan<int>)pinter, ci0))
+                if (!pinter.Contains(ci0))
                 {
                     Array.Resize(ref pinter, pinter.Length + 1);
                     pinter[pinter.Length - 1] = ci0;
@@ -802,7 +802,7 @@ namespace devDept.Eyeshot.Entities
                 // The new line goes to the cut edge's face that is not also a parent of edge. That
                 // face's surface is cleared so it is rebuilt around the changed loop.
                 Brep.Face ptr = Faces[@is2.Item1.Parents[0]];
-                if (MemoryExtensions.Contains((ReadOnlySpan<int>)edge.Parents, @is2.Item1.Parents[0]))
+                if (edge.Parents.Contains(@is2.Item1.Parents[0]))
                 {
                     ptr = Faces[@is2.Item1.Parents[1]];
                     ptr.SetParametric(null);
