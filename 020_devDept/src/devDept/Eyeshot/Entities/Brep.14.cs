@@ -923,7 +923,7 @@ namespace devDept.Eyeshot.Entities
 			bk = this;
 			// This cuts the brep in place: this brep keeps one piece and any further pieces go to
 			// leftOvers.
-			booleanFailureType gsk = bk.wur(plane, null, out leftOvers, IsClosed, capColor);
+			booleanFailureType gsk = bk.IntersectWithSurface(plane, null, out leftOvers, IsClosed, capColor);
 
 			ResetTopologyFlags(bk.Vertices, bk.Edges, bk.Faces, bk.Inners, false);
 
@@ -957,7 +957,7 @@ namespace devDept.Eyeshot.Entities
 				su.ReverseU();
 
 			Brep bk = this;
-			booleanFailureType vm = bk.wur(null, su, out leftOvers, true, surface.ColorMethod == colorMethodType.byEntity ? surface.Color : (Color?)null);
+			booleanFailureType vm = bk.IntersectWithSurface(null, su, out leftOvers, true, surface.ColorMethod == colorMethodType.byEntity ? surface.Color : (Color?)null);
 			ResetTopologyFlags(bk.Vertices, bk.Edges, bk.Faces, bk.Inners, false);
 			if (vm == booleanFailureType.Success)
 				RegenMode = regenType.RegenAndCompile;
