@@ -9,7 +9,7 @@ namespace devDept.Eyeshot
     /// when everything is in), the transformation of the block references walked through and
     /// whether a hit adds the entity as a selected leaf.
     /// </summary>
-    internal partial class FrustumParams
+    public partial class FrustumParams
     {
         internal FrustumParams(PlaneEquation[] frustum, IWorkspaceInternal workspace, BlockKeyedCollection blocks)
         {

@@ -4,7 +4,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot
 {
     /// <summary>A pick by a polygon drawn on the screen: the frustum test with the polygon in screen coordinates.</summary>
-    internal partial class ScreenPolygonParams : FrustumParams
+    public partial class ScreenPolygonParams : FrustumParams
     {
         internal ScreenPolygonParams(int[] viewport, double[] projectionModelView, IList<Point2D> screenPolygon, IList<Segment2D> screenLines, Point2D mousePosition, Point2D mousePositionWithPixels, IWorkspaceInternal workspace, Transformation transformation)
             : base(null, workspace, null)
