@@ -600,5 +600,28 @@ namespace devDept.Geometry
             }
             return best;
         }
+
+        /// <summary>The piece of the curve between the points nearest p0 and p1.</summary>
+        internal static ICurve aihx(ICurve curve, Point3D p0, Point3D p1)
+        {
+            return curve.SubCurve(p0, p1, out ICurve piece) ? piece : null;
+        }
+
+        /// <summary>
+        /// True when the profile of a revolution must be reversed: its region's normal points
+        /// against the way its centre moves when it turns about the axis through center.
+        /// </summary>
+        internal static bool ProfileNeedsReversal(ICurve contour, Vector3D normal, Vector3D axis, Point3D center)
+        {
+            Point3D centroid = aigu(aigx(contour));
+            Vector3D motion = Vector3D.Cross(axis, centroid - center);
+            return Vector3D.Dot(normal, motion) < 0;
+        }
+
+        /// <summary>As <see cref="ProfileNeedsReversal"/>.</summary>
+        internal static bool aigt(ICurve contour, Vector3D normal, Vector3D axis, Point3D center) => ProfileNeedsReversal(contour, normal, axis, center);
+
+        /// <summary>As <see cref="CoincidenceType"/>: 0 or more when the curves lie on each other, -1 when not.</summary>
+        internal static int CompareCurves(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
     }
 }
