@@ -33,6 +33,9 @@ namespace devDept.Eyeshot.Translators
         private WriteFileAsync(WriteParams writeParams)
         {
             entities = writeParams.Entities;
+            layers = writeParams.Layers;
+            blocks = writeParams.Blocks;
+            selectedOnly = writeParams.SelectedOnly;
         }
 
         /// <summary>The path of the file written, null when writing to a stream.</summary>
