@@ -162,6 +162,8 @@ namespace devDept.Eyeshot.Entities
             ColorSmooth,
             MulticolorSmooth,
             RichSmooth,
+            SmoothPlain,
+            Silhouette,
         };
 
         /// <summary>

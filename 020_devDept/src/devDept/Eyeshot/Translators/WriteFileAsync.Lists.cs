@@ -16,6 +16,9 @@ namespace devDept.Eyeshot.Translators
         /// <summary>Whether only the selected entities are written.</summary>
         protected bool selectedOnly;
 
+        /// <summary>The name each block is known by, looked up by the block (the inverse of <see cref="blocks"/>).</summary>
+        protected Dictionary<Block, string> inverseBlocks;
+
         protected string WritingText => "Writing";
 
         protected string ComposingEntitiesText => "Composing entities";
@@ -27,6 +30,26 @@ namespace devDept.Eyeshot.Translators
         [Obsolete("Use the constructor that accepts the WriteParams instead.")]
         protected WriteFileAsync(IList<Entity> entList, IEnumerable<Layer> layerList, IDictionary<string, Block> blockDict, Stream stream)
             : this(ListParams(entList, layerList, blockDict), stream) { }
+
+        /// <summary>Fills <see cref="inverseBlocks"/> from the blocks written.</summary>
+        protected void FillInverseBlocks()
+        {
+            inverseBlocks = new Dictionary<Block, string>();
+            if (blocks != null)
+                foreach (var block in blocks)
+                    inverseBlocks[block] = block.Name;
+        }
+
+        /// <summary>
+        /// Whether <paramref name="entity"/> is written: it is visible, on a visible layer of the
+        /// layers written, and selected when only the selected entities are written.
+        /// </summary>
+        protected bool IsVisible(Entity entity, out Layer layer)
+        {
+            layer = null;
+            return entity.Visible && (!selectedOnly || entity.Selected)
+                && layers != null && layers.TryGetValue(entity.LayerName, out layer) && layer.Visible;
+        }
 
         /// <summary>The parameters of the list-based constructors: the layers and blocks given, keyed by name.</summary>
         private static WriteParams ListParams(IList<Entity> entList, IEnumerable<Layer> layerList, IDictionary<string, Block> blockDict)

@@ -13,7 +13,7 @@ namespace devDept.Eyeshot.Translators
     /// Exports visible entities as STL triangles in binary or text form. Solids, surfaces, stock
     /// and block references are first turned into meshes.
     /// </summary>
-    public class WriteSTL : WriteFileAsync
+    public partial class WriteSTL : WriteFileAsync
     {
         readonly bool ascii;                
         TextWriter writer;

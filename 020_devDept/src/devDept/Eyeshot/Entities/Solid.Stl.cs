@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Solid
+    {
+        /// <summary>The meshes the solid is tessellated into: its portions.</summary>
+        internal IReadOnlyList<Mesh> meshCache => Portions;
+    }
+}
