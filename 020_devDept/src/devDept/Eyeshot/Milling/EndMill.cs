@@ -1,0 +1,34 @@
+namespace devDept.Eyeshot.Milling
+{
+    /// <summary>A milling cutter: its diameter, the angles and corner radius of its tip, its flute and shaft lengths.</summary>
+    public class EndMill
+    {
+        /// <param name="diameter">The cutting diameter.</param>
+        /// <param name="alpha">The angle of the tip's side (radians).</param>
+        /// <param name="cornerRadius">The radius of the corner between the tip and the side (half the diameter for a ball end).</param>
+        /// <param name="beta">The angle of the flutes' taper (radians).</param>
+        /// <param name="fluteLength">The length that cuts.</param>
+        /// <param name="shaftLength">The length of the shaft above the flutes.</param>
+        public EndMill(double diameter, double alpha, double cornerRadius, double beta, double fluteLength, double shaftLength)
+        {
+            Diameter = diameter;
+            Alpha = alpha;
+            CornerRadius = cornerRadius;
+            Beta = beta;
+            FluteLength = fluteLength;
+            ShaftLength = shaftLength;
+        }
+
+        public double Diameter { get; }
+
+        public double Alpha { get; }
+
+        public double CornerRadius { get; }
+
+        public double Beta { get; }
+
+        public double FluteLength { get; }
+
+        public double ShaftLength { get; }
+    }
+}

@@ -1,0 +1,17 @@
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Milling
+{
+    /// <summary>The raw material: a plane outline extruded over a range of heights.</summary>
+    public class Stock : Region
+    {
+        public Stock(ICurve outline, Interval rangeZ) : base(outline)
+        {
+            RangeZ = rangeZ;
+        }
+
+        /// <summary>The heights of the stock's bottom (<see cref="Interval.Min"/>) and top (<see cref="Interval.Max"/>).</summary>
+        public Interval RangeZ { get; }
+    }
+}

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Geometry
+{
+    public partial class PolyRegion2D
+    {
+        /// <summary>The region bounded by plane curves (in XY), each turned into a polygon within the tolerance and turning by no more than the angle (radians) from one side to the next.</summary>
+        public PolyRegion2D(IEnumerable<ICurve> contours, double tolerance, double angle)
+            : this(contours.Select(c => new Polygon2D(c.ConvertToLinearPath(tolerance, Utility.RadToDeg(angle)).Vertices)), true)
+        {
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Eyeshot.Milling;
+using devDept.Geometry;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class MillingTests
+    {
+        [Fact]
+        public void PocketOfASquareWithAnIslandStaysInsideAndOffTheIsland()
+        {
+            // A 100 x 100 pocket, 5 deep, round a 20 x 20 island, cleared by a cutter of diameter 10.
+            var border = new LinearPath(0, 0, 100, 100);
+            var island = new LinearPath(40, 40, 20, 20);
+            var cutter = new EndMill(10, 0, 0, 0, 20, 40);
+            var pocket = new Pocket2D(new Setup(), cutter, new Geometry2D(border, island), new Interval(-5, 0), 2.5, 4);
+            pocket.DoWork();
+
+            Toolpath toolpath = pocket.Result;
+            Point3D[] cutting = toolpath.MotionList.Where(m => m.Approach != Toolpath.approachType.Rapid).SelectMany(m => m.GetPoints()).ToArray();
+            Assert.NotEmpty(cutting);
+            const double radius = 5, tolerance = 1e-6;
+            foreach (Point3D p in cutting)
+            {
+                // the cutter's edge stays within the border...
+                Assert.InRange(p.X, radius - tolerance, 100 - radius + tolerance);
+                Assert.InRange(p.Y, radius - tolerance, 100 - radius + tolerance);
+                // ...and a radius away from the island
+                double dx = Math.Max(Math.Max(40 - p.X, p.X - 60), 0), dy = Math.Max(Math.Max(40 - p.Y, p.Y - 60), 0);
+                Assert.True(Math.Sqrt(dx * dx + dy * dy) >= radius - 1e-3, $"({p.X}, {p.Y}) cuts into the island");
+            }
+
+            // both levels are cut, the floor at the bottom of the range, and the walls are reached
+            var feed = toolpath.MotionList.Where(m => m.Approach == Toolpath.approachType.Feed).SelectMany(m => m.GetPoints());
+            Assert.Equal(new[] { -5.0, -2.5 }, feed.Where(p => p.Z < 0).Select(p => Math.Round(p.Z, 9)).Distinct().OrderBy(z => z));
+            Assert.Contains(cutting, p => Math.Abs(p.X - (100 - radius)) < 1e-6);
+            Assert.Contains(cutting, p => Math.Abs(p.X - (60 + radius)) < 1e-6);
+        }
+    }
+}
