@@ -3,6 +3,7 @@
 // added to it.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Xbim.Common
 {
@@ -31,6 +32,10 @@ namespace Xbim.Common
     /// <summary>A list-valued attribute of an instance.</summary>
     public interface IItemSet<T> : IList<T>
     {
+        void AddRange(IEnumerable<T> values);
+
+        /// <summary>The item at <paramref name="index"/>, the list growing to it when shorter (new lists for a list of lists).</summary>
+        T GetAt(int index);
     }
 
     /// <summary>The plain list behind <see cref="IItemSet{T}"/>.</summary>
@@ -39,6 +44,21 @@ namespace Xbim.Common
         public ItemSet() { }
 
         public ItemSet(IEnumerable<T> items) : base(items) { }
+
+        public T GetAt(int index)
+        {
+            while (Count <= index)
+                Add(NewItem());
+            return this[index];
+        }
+
+        private static T NewItem()
+        {
+            var type = typeof(T);
+            if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(IItemSet<>))
+                return (T)Activator.CreateInstance(typeof(ItemSet<>).MakeGenericType(type.GetGenericArguments()));
+            return default(T);
+        }
     }
 
     /// <summary>A defined type holding a value (a measure, a label...).</summary>
@@ -55,6 +75,7 @@ namespace Xbim.Common
     /// <summary>A model: its instances.</summary>
     public interface IModel
     {
+        IEntityCollection Instances { get; }
     }
 }
 
@@ -97,5 +118,11 @@ namespace Xbim.Common
         public ExpressType ExpressType => new ExpressType(GetType());
 
         public IModel Model { get; internal set; }
+
+        /// <summary>The relations of type <typeparamref name="T"/> in the model that point at this instance.</summary>
+        protected IEnumerable<T> Inverse<T>(Func<T, bool> pointsHere)
+        {
+            return Model == null ? Enumerable.Empty<T>() : Model.Instances.OfType<T>().Where(pointsHere);
+        }
     }
 }

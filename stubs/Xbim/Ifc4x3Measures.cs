@@ -6,7 +6,15 @@ using Xbim.Common;
 
 namespace Xbim.Ifc4x3.MeasureResource
 {
-    public readonly struct IfcLengthMeasure : IExpressRealType, Xbim.Ifc4x3.MeasureResource.IfcCurveMeasureSelect
+    public interface IfcCurveMeasureSelect
+    {
+    }
+
+    public interface IfcValue
+    {
+    }
+
+    public readonly struct IfcLengthMeasure : IExpressRealType, IfcCurveMeasureSelect, IfcValue
     {
         private readonly double _value;
 
@@ -34,7 +42,7 @@ namespace Xbim.Ifc4x3.MeasureResource
         public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }
 
-    public readonly struct IfcParameterValue : IExpressRealType, Xbim.Ifc4x3.MeasureResource.IfcCurveMeasureSelect
+    public readonly struct IfcParameterValue : IExpressRealType, IfcCurveMeasureSelect, IfcValue, Xbim.Ifc4x3.GeometryResource.IfcTrimmingSelect
     {
         private readonly double _value;
 
@@ -56,6 +64,370 @@ namespace Xbim.Ifc4x3.MeasureResource
         public bool Equals(IfcParameterValue other) => _value == other._value;
 
         public override bool Equals(object obj) => obj is IfcParameterValue other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcLabel : IExpressValueType, IfcValue
+    {
+        private readonly string _value;
+
+        public IfcLabel(string value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcLabel(string value) => new IfcLabel(value);
+
+        public static implicit operator string(IfcLabel value) => value._value;
+
+        public static bool operator ==(IfcLabel a, IfcLabel b) => a.Equals(b);
+
+        public static bool operator !=(IfcLabel a, IfcLabel b) => !a.Equals(b);
+
+        public bool Equals(IfcLabel other) => string.Equals(_value, other._value);
+
+        public override bool Equals(object obj) => obj is IfcLabel other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value?.GetHashCode() ?? 0;
+
+        public override string ToString() => _value;
+    }
+
+    public readonly struct IfcText : IExpressValueType, IfcValue
+    {
+        private readonly string _value;
+
+        public IfcText(string value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcText(string value) => new IfcText(value);
+
+        public static implicit operator string(IfcText value) => value._value;
+
+        public static bool operator ==(IfcText a, IfcText b) => a.Equals(b);
+
+        public static bool operator !=(IfcText a, IfcText b) => !a.Equals(b);
+
+        public bool Equals(IfcText other) => string.Equals(_value, other._value);
+
+        public override bool Equals(object obj) => obj is IfcText other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value?.GetHashCode() ?? 0;
+
+        public override string ToString() => _value;
+    }
+
+    public readonly struct IfcIdentifier : IExpressValueType, IfcValue
+    {
+        private readonly string _value;
+
+        public IfcIdentifier(string value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcIdentifier(string value) => new IfcIdentifier(value);
+
+        public static implicit operator string(IfcIdentifier value) => value._value;
+
+        public static bool operator ==(IfcIdentifier a, IfcIdentifier b) => a.Equals(b);
+
+        public static bool operator !=(IfcIdentifier a, IfcIdentifier b) => !a.Equals(b);
+
+        public bool Equals(IfcIdentifier other) => string.Equals(_value, other._value);
+
+        public override bool Equals(object obj) => obj is IfcIdentifier other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value?.GetHashCode() ?? 0;
+
+        public override string ToString() => _value;
+    }
+
+    public readonly struct IfcInteger : IExpressValueType, IfcValue
+    {
+        private readonly long _value;
+
+        public IfcInteger(long value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcInteger(long value) => new IfcInteger(value);
+
+        public static implicit operator long(IfcInteger value) => value._value;
+
+        public static bool operator ==(IfcInteger a, IfcInteger b) => a.Equals(b);
+
+        public static bool operator !=(IfcInteger a, IfcInteger b) => !a.Equals(b);
+
+        public bool Equals(IfcInteger other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcInteger other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcPositiveInteger : IExpressValueType, IfcValue
+    {
+        private readonly long _value;
+
+        public IfcPositiveInteger(long value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcPositiveInteger(long value) => new IfcPositiveInteger(value);
+
+        public static implicit operator long(IfcPositiveInteger value) => value._value;
+
+        public static bool operator ==(IfcPositiveInteger a, IfcPositiveInteger b) => a.Equals(b);
+
+        public static bool operator !=(IfcPositiveInteger a, IfcPositiveInteger b) => !a.Equals(b);
+
+        public bool Equals(IfcPositiveInteger other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcPositiveInteger other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcReal : IExpressRealType, IfcValue
+    {
+        private readonly double _value;
+
+        public IfcReal(double value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcReal(double value) => new IfcReal(value);
+
+        public static implicit operator double(IfcReal value) => value._value;
+
+        public static bool operator ==(IfcReal a, IfcReal b) => a.Equals(b);
+
+        public static bool operator !=(IfcReal a, IfcReal b) => !a.Equals(b);
+
+        public bool Equals(IfcReal other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcReal other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcNumericMeasure : IExpressRealType, IfcValue
+    {
+        private readonly double _value;
+
+        public IfcNumericMeasure(double value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcNumericMeasure(double value) => new IfcNumericMeasure(value);
+
+        public static implicit operator double(IfcNumericMeasure value) => value._value;
+
+        public static bool operator ==(IfcNumericMeasure a, IfcNumericMeasure b) => a.Equals(b);
+
+        public static bool operator !=(IfcNumericMeasure a, IfcNumericMeasure b) => !a.Equals(b);
+
+        public bool Equals(IfcNumericMeasure other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcNumericMeasure other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcPositiveLengthMeasure : IExpressRealType, IfcValue
+    {
+        private readonly double _value;
+
+        public IfcPositiveLengthMeasure(double value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcPositiveLengthMeasure(double value) => new IfcPositiveLengthMeasure(value);
+
+        public static implicit operator double(IfcPositiveLengthMeasure value) => value._value;
+
+        public static bool operator ==(IfcPositiveLengthMeasure a, IfcPositiveLengthMeasure b) => a.Equals(b);
+
+        public static bool operator !=(IfcPositiveLengthMeasure a, IfcPositiveLengthMeasure b) => !a.Equals(b);
+
+        public bool Equals(IfcPositiveLengthMeasure other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcPositiveLengthMeasure other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcNormalisedRatioMeasure : IExpressRealType, IfcValue
+    {
+        private readonly double _value;
+
+        public IfcNormalisedRatioMeasure(double value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcNormalisedRatioMeasure(double value) => new IfcNormalisedRatioMeasure(value);
+
+        public static implicit operator double(IfcNormalisedRatioMeasure value) => value._value;
+
+        public static bool operator ==(IfcNormalisedRatioMeasure a, IfcNormalisedRatioMeasure b) => a.Equals(b);
+
+        public static bool operator !=(IfcNormalisedRatioMeasure a, IfcNormalisedRatioMeasure b) => !a.Equals(b);
+
+        public bool Equals(IfcNormalisedRatioMeasure other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcNormalisedRatioMeasure other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcPlaneAngleMeasure : IExpressRealType, IfcValue
+    {
+        private readonly double _value;
+
+        public IfcPlaneAngleMeasure(double value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcPlaneAngleMeasure(double value) => new IfcPlaneAngleMeasure(value);
+
+        public static implicit operator double(IfcPlaneAngleMeasure value) => value._value;
+
+        public static bool operator ==(IfcPlaneAngleMeasure a, IfcPlaneAngleMeasure b) => a.Equals(b);
+
+        public static bool operator !=(IfcPlaneAngleMeasure a, IfcPlaneAngleMeasure b) => !a.Equals(b);
+
+        public bool Equals(IfcPlaneAngleMeasure other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcPlaneAngleMeasure other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcBoolean : IExpressValueType, IfcValue
+    {
+        private readonly bool _value;
+
+        public IfcBoolean(bool value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcBoolean(bool value) => new IfcBoolean(value);
+
+        public static implicit operator bool(IfcBoolean value) => value._value;
+
+        public static bool operator ==(IfcBoolean a, IfcBoolean b) => a.Equals(b);
+
+        public static bool operator !=(IfcBoolean a, IfcBoolean b) => !a.Equals(b);
+
+        public bool Equals(IfcBoolean other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcBoolean other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcLogical : IExpressValueType, IfcValue
+    {
+        private readonly bool _value;
+
+        public IfcLogical(bool value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcLogical(bool value) => new IfcLogical(value);
+
+        public static implicit operator bool(IfcLogical value) => value._value;
+
+        public static bool operator ==(IfcLogical a, IfcLogical b) => a.Equals(b);
+
+        public static bool operator !=(IfcLogical a, IfcLogical b) => !a.Equals(b);
+
+        public bool Equals(IfcLogical other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcLogical other ? Equals(other) : Equals(_value, obj);
+
+        public override int GetHashCode() => _value.GetHashCode();
+
+        public override string ToString() => _value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+    }
+
+    public readonly struct IfcDimensionCount : IExpressValueType, IfcValue
+    {
+        private readonly long _value;
+
+        public IfcDimensionCount(long value)
+        {
+            _value = value;
+        }
+
+        public object Value => _value;
+
+        public static implicit operator IfcDimensionCount(long value) => new IfcDimensionCount(value);
+
+        public static implicit operator long(IfcDimensionCount value) => value._value;
+
+        public static bool operator ==(IfcDimensionCount a, IfcDimensionCount b) => a.Equals(b);
+
+        public static bool operator !=(IfcDimensionCount a, IfcDimensionCount b) => !a.Equals(b);
+
+        public bool Equals(IfcDimensionCount other) => _value == other._value;
+
+        public override bool Equals(object obj) => obj is IfcDimensionCount other ? Equals(other) : Equals(_value, obj);
 
         public override int GetHashCode() => _value.GetHashCode();
 

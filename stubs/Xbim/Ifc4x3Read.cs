@@ -7,21 +7,15 @@ using Xbim.Common;
 using Xbim.Ifc4.Interfaces;
 using Xbim.Ifc4x3.MeasureResource;
 
-namespace Xbim.Ifc4x3.MeasureResource
-{
-    /// <summary>A position along a curve: a length or a parameter.</summary>
-    public interface IfcCurveMeasureSelect
-    {
-    }
-}
-
 namespace Xbim.Ifc4x3.GeometryResource
 {
     /// <summary>The base of the geometric items: no layer or style is assigned to them here.</summary>
-    public abstract class IfcGeometricRepresentationItem : PersistEntity, IIfcGeometricRepresentationItem
+    public abstract class IfcGeometricRepresentationItem : IfcRepresentationItem, IIfcGeometricRepresentationItem
     {
+        [Inverse]
         public IEnumerable<IIfcPresentationLayerAssignment> LayerAssignment => Enumerable.Empty<IIfcPresentationLayerAssignment>();
 
+        [Inverse]
         public IEnumerable<IIfcStyledItem> StyledByItem => Enumerable.Empty<IIfcStyledItem>();
     }
 

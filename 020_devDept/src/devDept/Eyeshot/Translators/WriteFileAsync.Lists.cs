@@ -31,6 +31,13 @@ namespace devDept.Eyeshot.Translators
         protected WriteFileAsync(IList<Entity> entList, IEnumerable<Layer> layerList, IDictionary<string, Block> blockDict, Stream stream)
             : this(ListParams(entList, layerList, blockDict), stream) { }
 
+        /// <summary>Reports the progress of <paramref name="current"/> out of <paramref name="total"/>, with no cancellation check.</summary>
+        protected void UpdateProgress(int current, int total, string text, IProgress<ProgressChangedEventArgs> progress)
+        {
+            if (total > 0)
+                progress?.Report(new ProgressChangedEventArgs((int)Math.Min(100L, 100L * current / total), text));
+        }
+
         /// <summary>Fills <see cref="inverseBlocks"/> from the blocks written.</summary>
         protected void FillInverseBlocks()
         {

@@ -31,6 +31,7 @@ using Arc = devDept.Eyeshot.Entities.Arc;
 using BlockReference = devDept.Eyeshot.Entities.BlockReference;
 using Brep = devDept.Eyeshot.Entities.Brep;
 using Circle = devDept.Eyeshot.Entities.Circle;
+using colorMethodType = devDept.Eyeshot.Entities.colorMethodType;
 using CompositeCurve = devDept.Eyeshot.Entities.CompositeCurve;
 using Curve = devDept.Eyeshot.Entities.Curve;
 using Ellipse = devDept.Eyeshot.Entities.Ellipse;
