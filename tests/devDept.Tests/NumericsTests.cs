@@ -55,5 +55,34 @@ namespace devDept.Tests
             for (int k = 1; k <= 3; k++)
                 Assert.Equal(2 * Math.Cos(k * Math.PI / 7), d[k - 1], 10);
         }
+            [Fact]
+        public void SymmetricEigenDecompositionGivesTheKnownEigenpairs()
+        {
+            // The second-difference matrix of order 3 has the eigenvalues 2 - √2, 2, 2 + √2, with
+            // the eigenvectors (1, ±√2, 1)/2 and (1, 0, -1)/√2.
+            int n = 3;
+            var a = new double[] { 2, -1, 0, -1, 2, -1, 0, -1, 2 };
+            var w = new double[n];
+            var work = new double[1];
+            int info = 0;
+            var solver = new ServiceContainer();
+            string vectors = StringTable.GetString(-1373335572), upper = StringTable.GetString(-1373335991);
+            solver.ComputeDecomposition(vectors, upper, n, ref a, 0, n, ref w, 0, ref work, 0, -1, ref info);
+            work = new double[(int)work[0]];
+            solver.ComputeDecomposition(vectors, upper, n, ref a, 0, n, ref w, 0, ref work, 0, work.Length, ref info);
+
+            Assert.Equal(0, info);
+            double[] expected = { 2 - Math.Sqrt(2), 2, 2 + Math.Sqrt(2) };
+            for (int k = 0; k < n; k++)
+            {
+                Assert.Equal(expected[k], w[k], 10);
+                // Each column of a is a unit eigenvector: A·v = λ·v.
+                double[] v = { a[k * n], a[k * n + 1], a[k * n + 2] };
+                Assert.Equal(expected[k] * v[0], 2 * v[0] - v[1], 10);
+                Assert.Equal(expected[k] * v[1], -v[0] + 2 * v[1] - v[2], 10);
+                Assert.Equal(expected[k] * v[2], -v[1] + 2 * v[2], 10);
+                Assert.Equal(1, v[0] * v[0] + v[1] * v[1] + v[2] * v[2], 10);
+            }
+        }
     }
 }
