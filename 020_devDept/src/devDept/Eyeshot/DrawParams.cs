@@ -29,6 +29,13 @@ namespace devDept.Eyeshot
         /// <summary>The block references above the entity being drawn, the nearest on top.</summary>
         public Stack<BlockReference> Parents { get; set; } = new Stack<BlockReference>();
 
+        /// <summary>The selection being drawn (the permanent one or the one in progress).</summary>
+        public selectionStatusType SelectionStatus { get; set; }
+        /// <summary>Whether the context is Direct3D's (texture coordinates flipped); the renderer stand-in is none.</summary>
+        public bool Direct3D => RenderContext != null && RenderContext.IsDirect3D;
+        /// <summary>The viewport being drawn.</summary>
+        public Control.Viewport Viewport { get; set; }
+
         public DrawParams() { }
         public DrawParams(RenderContextBase renderContext) { RenderContext = renderContext; }
     }

@@ -83,6 +83,14 @@ namespace devDept.Geometry
             return new Point2D(Vector3D.Dot(v, _axisX), Vector3D.Dot(v, _axisY));
         }
 
+        /// <summary>The coordinates of the point's projection in this plane's frame, one by one.</summary>
+        public void Project(Point3D p, out double u, out double v)
+        {
+            Point2D projected = Project(p);
+            u = projected.X;
+            v = projected.Y;
+        }
+
         /// <summary>The 3D point at plane coordinates (u, v).</summary>
         public Point3D PointAt(double u, double v)
             => new Point3D(_origin.X + u * _axisX.X + v * _axisY.X, _origin.Y + u * _axisX.Y + v * _axisY.Y, _origin.Z + u * _axisX.Z + v * _axisY.Z);

@@ -32,7 +32,7 @@ namespace devDept.Graphics
         public virtual void Draw(EntityGraphicsData data) { }
         public virtual void SetMaterialFrontAmbient(Color color, bool overrideFalseColor = false) { }
         public virtual void SetMaterialFrontDiffuse(Color color, bool overrideFalseColor = false) { }
-        public virtual void SetLighting(bool enabled) { }
+        public virtual void SetLighting(bool enabled) { lightingEnabled = enabled; }
         /// <summary>Saves the blend state, to be restored by <see cref="PopBlendState"/>.</summary>
         public virtual void PushBlendState() { }
         public virtual void PopBlendState() { }
