@@ -4,7 +4,7 @@ using devDept.Eyeshot.Entities;
 /// <summary>
 /// Reference to a block record that is resolved after parsing.
 /// </summary>
-internal sealed class BlockReferenceLink : EntryBase
+internal sealed partial class BlockReferenceLink : EntryBase
 {
 	internal FoldNode Block;
 
