@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+/// <summary>
+/// A curve record of one of the kinds the writer and the trimmed curves name, read from the file;
+/// it is written back as it was read, its references (placement, points) first.
+/// </summary>
+internal sealed class ColourNode : EntryBase
+{
+    private readonly Dictionary<int, EntryBase> entries;
+
+    internal ColourNode(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
+        : base(id, name, text, entries, ref position, flag)
+    {
+        this.entries = entries;
+        tvk = true;
+    }
+
+    internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);
+}
