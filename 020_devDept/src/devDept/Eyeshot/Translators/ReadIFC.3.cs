@@ -63,7 +63,7 @@ namespace devDept.Eyeshot.Translators
             Transformation transformation = new Identity();
             if (sweptAreaSolid.Position != null)
               transformation = (Transformation) new Align3D(Plane.XY, this.ReadPlacementPlane(sweptAreaSolid.Position));
-            Region solid = this.aeuj(sweptAreaSolid.SweptArea, out Point3D profilePoint, context.isClosed);
+            Region solid = this.GetRegion(sweptAreaSolid.SweptArea, out Point3D profilePoint, context.isClosed);
             if (solid != null)
             {
               ((Entity) solid).TransformBy(transformation);
@@ -204,7 +204,7 @@ namespace devDept.Eyeshot.Translators
             int count = sectionedSolid.CrossSections.Count;
             ICurve[] iCurveArray = new ICurve[count];
             for (int index = 0; index < count; ++index)
-              iCurveArray[index] = this.aeuj(sectionedSolid.CrossSections[index], out Point3D _, context.isClosed).ContourList[0];
+              iCurveArray[index] = this.GetRegion(sectionedSolid.CrossSections[index], out Point3D _, context.isClosed).ContourList[0];
             for (int CrossSectionPositions = 0; CrossSectionPositions < count; ++CrossSectionPositions)
             {
               Plane plane = this.ReadPlacementPlane(sectionedSolid.CrossSectionPositions[CrossSectionPositions]);
