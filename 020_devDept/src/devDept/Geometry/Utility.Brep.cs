@@ -141,13 +141,12 @@ namespace devDept.Geometry
         }
 
         /// <summary>
-        /// The line through point along direction, turned by angle about an axis at right angle to
-        /// it, clipped by the box (slightly enlarged): P0 where it enters, P1 where it leaves.
+        /// The line through point along the axis direction, turned by angle about an axis at right
+        /// angle to it, clipped by the box (slightly enlarged): P0 where it enters, P1 where it leaves.
         /// </summary>
-        internal static Segment3D aifc(Point3D point, Vector3D direction, Point3D boxMin, Point3D boxMax, double angle)
+        internal static Segment3D aifc(Point3D point, cnn direction, Point3D boxMin, Point3D boxMax, double angle)
         {
-            Vector3D dir = (Vector3D)direction.Clone();
-            dir.Normalize();
+            Vector3D dir = direction == cnn.X ? Vector3D.AxisX : direction == cnn.Y ? Vector3D.AxisY : Vector3D.AxisZ;
             if (angle != 0)
             {
                 Vector3D axis = Vector3D.Cross(dir, Math.Abs(dir.X) < 0.9 ? Vector3D.AxisX : Vector3D.AxisY);
