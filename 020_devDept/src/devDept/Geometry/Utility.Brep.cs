@@ -622,5 +622,102 @@ namespace devDept.Geometry
 
         /// <summary>As <see cref="CoincidenceType"/>: 0 or more when the curves lie on each other, -1 when not.</summary>
         internal static int CompareCurves(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
+
+        /// <summary>
+        /// The triangles the segment crosses (Möller-Trumbore), keyed by the distance of the
+        /// crossing from the segment's start. points are x, y, z triples and triangles index
+        /// triples of the tessellation; transformation, when given, places the points.
+        /// </summary>
+        internal static List<KeyValuePair<double, devDept.Eyeshot.HitTriangle>> FindClosestTriangle(Transformation transformation, Segment3D segment, double[] points, int[] triangles)
+        {
+            var hits = new List<KeyValuePair<double, devDept.Eyeshot.HitTriangle>>();
+            Vector3D direction = segment.P1 - segment.P0;
+            Point3D Vertex(int i)
+            {
+                var p = new Point3D(points[3 * i], points[3 * i + 1], points[3 * i + 2]);
+                return transformation != null ? transformation * p : p;
+            }
+            for (int k = 0; k + 2 < triangles.Length; k += 3)
+            {
+                Point3D a = Vertex(triangles[k]), b = Vertex(triangles[k + 1]), c = Vertex(triangles[k + 2]);
+                Vector3D e1 = b - a, e2 = c - a;
+                Vector3D p = Vector3D.Cross(direction, e2);
+                double det = Vector3D.Dot(e1, p);
+                if (Math.Abs(det) < 1e-18)
+                    continue;
+                Vector3D s = segment.P0 - a;
+                double u = Vector3D.Dot(s, p) / det;
+                if (u < 0 || u > 1)
+                    continue;
+                Vector3D q = Vector3D.Cross(s, e1);
+                double v = Vector3D.Dot(direction, q) / det;
+                if (v < 0 || u + v > 1)
+                    continue;
+                double t = Vector3D.Dot(e2, q) / det;
+                if (t < 0 || t > 1)
+                    continue;
+                Point3D hit = segment.PointAt(t);
+                hits.Add(new KeyValuePair<double, devDept.Eyeshot.HitTriangle>(t * direction.Length, new devDept.Eyeshot.HitTriangle(hit, k / 3, -1, -1)));
+            }
+            return hits;
+        }
+
+        /// <summary>
+        /// The 3x3 matrix that maps texture coordinates (u, v, 1): scaled by scaleU and scaleV,
+        /// turned by rotation (radians) and moved by the offsets.
+        /// </summary>
+        internal static float[,] GetTransformationMatrix(double scaleU, double scaleV, double offsetU, double offsetV, double rotation)
+        {
+            double cos = Math.Cos(rotation), sin = Math.Sin(rotation);
+            return new float[,]
+            {
+                { (float)(cos * scaleU), (float)(-sin * scaleV), (float)offsetU },
+                { (float)(sin * scaleU), (float)(cos * scaleV), (float)offsetV },
+                { 0, 0, 1 }
+            };
+        }
+
+        /// <summary>
+        /// The curve's pieces as lines and arcs: lines and arcs are kept, a circle becomes a whole
+        /// arc, a polyline its segments, and any other piece the segments of its tessellation
+        /// (tolerance the chordal error, a thousandth of its length when 0). With linesOnly arcs
+        /// are tessellated too; with joinCollinear consecutive lines along one direction are joined.
+        /// </summary>
+        internal static void ApproximateWithArcsAndLines(ICurve curve, double tolerance, bool linesOnly, out ICurve[] pieces, bool joinCollinear)
+        {
+            var result = new List<ICurve>();
+            foreach (ICurve piece in curve.GetIndividualCurves())
+            {
+                if (piece is Line line)
+                    result.Add((ICurve)line.Clone());
+                else if (piece is Arc arc && !linesOnly)
+                    result.Add((ICurve)arc.Clone());
+                else if (piece is Circle circle && !(piece is Arc) && !linesOnly)
+                    result.Add(new Arc(circle.Plane, circle.Center, circle.Radius, 0, TwoPI));
+                else
+                {
+                    double chordalError = tolerance > 0 ? tolerance : 1e-3 * Math.Max(piece.Length(), 1e-9);
+                    Point3D[] points = piece is LinearPath path ? path.Vertices : piece.GetPointsByChordalError(chordalError);
+                    for (int i = 0; i + 1 < points.Length; i++)
+                    {
+                        if (points[i].DistanceTo(points[i + 1]) > 0)
+                            result.Add(new Line((Point3D)points[i].Clone(), (Point3D)points[i + 1].Clone()));
+                    }
+                }
+            }
+            if (joinCollinear)
+            {
+                for (int i = result.Count - 1; i > 0; i--)
+                {
+                    if (result[i] is Line next && result[i - 1] is Line previous &&
+                        Vector3D.AreCoincident(previous.EndPoint - previous.StartPoint, next.EndPoint - next.StartPoint, 1e-9))
+                    {
+                        result[i - 1] = new Line(previous.StartPoint, next.EndPoint);
+                        result.RemoveAt(i);
+                    }
+                }
+            }
+            pieces = result.ToArray();
+        }
     }
 }
