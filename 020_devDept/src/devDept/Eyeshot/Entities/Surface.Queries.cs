@@ -254,7 +254,8 @@ namespace devDept.Eyeshot.Entities
             }
             foreach (Point3D point in curve.GetPointsByChordalError(Math.Max(curve.Length() * 1e-2, 1e-9)))
             {
-                if (!seam.ClosestPointTo(point, out double t) || seam.PointAt(t).DistanceTo(point) > tolerance)
+                seam.ClosestPointTo(point, out double t);
+                if (seam.PointAt(t).DistanceTo(point) > tolerance)
                 {
                     return false;
                 }

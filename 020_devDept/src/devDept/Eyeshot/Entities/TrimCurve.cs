@@ -103,7 +103,7 @@ namespace devDept.Eyeshot.Entities
         public bool IsSingular;
 
         /// <summary>How the faces on the two sides of an intersection trim meet.</summary>
-        internal Face.FaceRelation Relation;
+        internal Brep.Face.FaceRelation Relation;
 
         /// <summary>Set for a curve that closes a loop where the face has no real edge.</summary>
         internal bool isPseudoEdge;

@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using devDept.Geometry;
+
+/// <summary>
+/// Orders points of parameter space along a side of the domain, highest first: by u, then by v
+/// (on a side of constant u the order is by v).
+/// </summary>
+internal class DescendingPositionComparer : IComparer<Point3D>
+{
+    public int Compare(Point3D a, Point3D b)
+    {
+        int byX = b.X.CompareTo(a.X);
+        return byX != 0 ? byX : b.Y.CompareTo(a.Y);
+    }
+}
