@@ -136,6 +136,30 @@ namespace devDept.Eyeshot.Entities
             return false;
         }
 
+        /// <summary>The parameters of the surface point nearest to the point; false when it is farther than maxDistance.</summary>
+        public bool Project(Point3D point, double maxDistance, out Point2D uv)
+        {
+            bool near = Project(point, maxDistance, false, out double u, out double v);
+            uv = new Point2D(u, v);
+            return near;
+        }
+
+        /// <summary>The parameters of the surface point nearest to the point.</summary>
+        public void Project(Point3D point, out Point2D uv)
+        {
+            ClosestPointTo(point, out double u, out double v);
+            uv = new Point2D(u, v);
+        }
+
+        /// <summary>The parameters of the surface point nearest to the point.</summary>
+        public void Project(Point3D point, out double u, out double v)
+        {
+            ClosestPointTo(point, out u, out v);
+        }
+
+        /// <summary>True when a side of the domain collapses to a pole (the trimmer then leaves the closing lines' turn unchecked).</summary>
+        internal bool aalj() => HasPoles();
+
         /// <summary>The point lies on the trimmed surface (the name the booleans use).</summary>
         internal bool IsPointOn(Point3D point, double tolerance) => IsPointOnSurface(point, tolerance);
 
