@@ -1,3 +1,5 @@
+using System.Drawing;
+
 namespace devDept.Eyeshot.Entities
 {
     public partial class Entity
@@ -19,6 +21,22 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Takes over what a copy needs from the entity it is copied from; nothing at this level.</summary>
         private protected virtual void __nf8bd17fb82263dbfed2d6f34(Entity ent)
         {
+        }
+
+        /// <summary>Draws what follows (a solid's face) in the colour: wires and the front and back materials.</summary>
+        internal static void SetEntityColorForFace(DrawParams data, Color color)
+        {
+            data.RenderContext.SetColorWireframe(color);
+            data.RenderContext.SetMaterialFrontDiffuse(color);
+            data.RenderContext.SetMaterialBackDiffuse(color);
+            data.RenderContext.SetMaterialFrontAmbient(color);
+        }
+
+        /// <summary>Draws what follows (a solid's face) with the material's colour.</summary>
+        internal static void SetEntityMaterialForFace(DrawParams data, Material material)
+        {
+            data.RenderContext.SetMaterialFrontDiffuse(material.Diffuse);
+            data.RenderContext.SetMaterialBackDiffuse(material.Diffuse);
         }
     }
 }
