@@ -27,5 +27,11 @@ namespace devDept.Eyeshot.Entities
             double volume = GetVolume(out _);
             return Utility.GetMassUsingVolume(material, MaterialName, massUnits, linearUnits, volume, out convertedDensity);
         }
+
+        /// <summary>Frees a face's tessellation (its graphics data) before the face is meshed again.</summary>
+        private static void ReleaseTessellation(FastMesh tessellation)
+        {
+            tessellation.Dispose();
+        }
     }
 }

@@ -133,5 +133,24 @@ namespace devDept.Eyeshot.Entities
             Triangles = triangles.ToArray();
             EdgeCache = null;
         }
+
+        /// <summary>
+        /// Takes one of the outline edges that leave the vertex (removing it, and the vertex once
+        /// none is left): next is where it goes; false when none leaves it.
+        /// </summary>
+        private static bool yvn(Dictionary<int, List<int>> outgoing, int vertex, out int next)
+        {
+            next = -1;
+            if (!outgoing.TryGetValue(vertex, out List<int> targets) || targets.Count == 0)
+                return false;
+            next = targets[targets.Count - 1];
+            targets.RemoveAt(targets.Count - 1);
+            if (targets.Count == 0)
+                outgoing.Remove(vertex);
+            return true;
+        }
+
+        /// <summary>The point dropped onto the plane.</summary>
+        private static Point3D yvm(Plane plane, Point3D point) => plane.PointAt(plane.Project(point));
     }
 }

@@ -534,9 +534,9 @@ namespace devDept.Eyeshot.Entities
             // keep normals pointing outward.
             if (xform.HasReflection)
             {
-                ReverseFaces(baseFaces);
+                FlipFaces(baseFaces);
                 foreach (Face[] shell in innerFaces)
-                    ReverseFaces(shell);
+                    FlipFaces(shell);
             }
             // The cached mesh is moved only for uniform scaling; otherwise it is left as is.
             if (flag && cachedMesh != null)
