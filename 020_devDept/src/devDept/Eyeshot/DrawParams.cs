@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Drawing;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 using devDept.Graphics;
 
 namespace devDept.Eyeshot
@@ -33,6 +34,16 @@ namespace devDept.Eyeshot
         public selectionStatusType SelectionStatus { get; set; }
         /// <summary>Whether the context is Direct3D's (texture coordinates flipped); the renderer stand-in is none.</summary>
         public bool Direct3D => RenderContext != null && RenderContext.IsDirect3D;
+        /// <summary>The transformation of the block references above the entity (null at the top).</summary>
+        public Transformation Transformation { get; set; }
+        /// <summary>The color, line weight and line type the entity is drawn with.</summary>
+        public GfxAttributes Attributes { get; set; }
+        /// <summary>True while a block reference above the entity can be clipped, is isolated, is drawn gray.</summary>
+        public bool ParentClippable { get; set; }
+        public bool ParentIsolated { get; set; }
+        public bool ParentForceGray { get; set; }
+        /// <summary>World units per screen pixel.</summary>
+        public float ScreenToWorld { get; set; }
         /// <summary>The viewport being drawn.</summary>
         public Control.Viewport Viewport { get; set; }
 

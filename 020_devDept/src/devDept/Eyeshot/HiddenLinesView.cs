@@ -52,6 +52,9 @@ namespace devDept.Eyeshot
         public float LineWeight { get; }
         public string LineTypeName { get; }
         public Color GetColor() => _color;
+
+        /// <summary>A copy, to be changed without changing these attributes.</summary>
+        public GfxAttributes Clone() => (GfxAttributes)MemberwiseClone();
     }
 
     /// <summary>
