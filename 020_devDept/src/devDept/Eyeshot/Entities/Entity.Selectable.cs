@@ -1,0 +1,6 @@
+namespace devDept.Eyeshot.Entities
+{
+    public abstract partial class Entity : ISelectableItem
+    {
+    }
+}
