@@ -38,6 +38,28 @@ namespace devDept.Tests
             Assert.Equal(new[] { -5.0, -2.5 }, feed.Where(p => p.Z < 0).Select(p => Math.Round(p.Z, 9)).Distinct().OrderBy(z => z));
             Assert.Contains(cutting, p => Math.Abs(p.X - (100 - radius)) < 1e-6);
             Assert.Contains(cutting, p => Math.Abs(p.X - (60 + radius)) < 1e-6);
+
+            // climb milling, the default: the cutter turns clockwise, so it goes round the border clockwise
+            Point3D[] outer = toolpath.MotionList.Where(m => m.Approach == Toolpath.approachType.Feed).Select(m => m.GetPoints()).First(points => points.Any(p => Math.Abs(p.X - (100 - radius)) < 1e-6));
+            double twiceArea = 0;
+            for (int i = 0; i + 1 < outer.Length; i++)
+                twiceArea += outer[i].X * outer[i + 1].Y - outer[i + 1].X * outer[i].Y;
+            Assert.True(twiceArea < 0);
+        }
+
+        [Fact]
+        public void PocketOfABoxMeshIsCutAtEachWaterline()
+        {
+            // A cavity 100 x 100 and 25 deep under z = 0, pocketed from 0 down to 20, 5 at a time.
+            Mesh cavity = Mesh.CreateBox(100, 100, 25);
+            cavity.Translate(0, 0, -25);
+            var pocket = new Pocket3D(new Setup(), new EndMill(10, 0, 0, 0, 30, 40), new Geometry3D(cavity), new Interval(-20, 0), 5, 4);
+            pocket.DoWork();
+
+            Point3D[] feed = pocket.Result.MotionList.Where(m => m.Approach == Toolpath.approachType.Feed).SelectMany(m => m.GetPoints()).Where(p => p.Z < 0).ToArray();
+            Assert.Equal(new[] { -20.0, -15, -10, -5 }, feed.Select(p => Math.Round(p.Z, 9)).Distinct().OrderBy(z => z));
+            Assert.All(feed, p => Assert.True(p.X > 5 - 1e-6 && p.X < 95 + 1e-6 && p.Y > 5 - 1e-6 && p.Y < 95 + 1e-6, $"({p.X}, {p.Y})"));
+            Assert.True(pocket.RetractHeight > 0);
         }
     }
 }

@@ -11,5 +11,10 @@ namespace devDept.Geometry
             : this(contours.Select(c => new Polygon2D(c.ConvertToLinearPath(tolerance, Utility.RadToDeg(angle)).Vertices)), true)
         {
         }
+
+        /// <summary>The region of a plane region's contours (in XY), as <see cref="PolyRegion2D(IEnumerable{ICurve}, double, double)"/>.</summary>
+        public PolyRegion2D(Region region, double tolerance, double angle) : this(region.ContourList, tolerance, angle)
+        {
+        }
     }
 }

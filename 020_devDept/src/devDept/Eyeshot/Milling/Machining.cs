@@ -32,14 +32,18 @@ namespace devDept.Eyeshot.Milling
         /// <summary>The text of the progress while the passes are computed.</summary>
         protected string ComputingPassesText = "Computing passes";
 
-        protected Machining(Setup setup, EndMill cutter, Geometry2D geometry, Interval zRange, double stepDown)
+        protected Machining(Setup setup, EndMill cutter, Interval zRange, double stepDown)
         {
             this.setup = setup;
             this.cutter = cutter;
-            this.geometry = geometry;
             this.zRange = zRange;
             this.stepDown = stepDown;
             acut = setup.Transformation;
+        }
+
+        protected Machining(Setup setup, EndMill cutter, Geometry2D geometry, Interval zRange, double stepDown) : this(setup, cutter, zRange, stepDown)
+        {
+            this.geometry = geometry;
         }
 
         /// <summary>The toolpath computed by the last run.</summary>
@@ -64,6 +68,9 @@ namespace devDept.Eyeshot.Milling
 
         /// <summary>The approach to a profile (none for a pocket).</summary>
         public Lead LeadIn { get; set; }
+
+        /// <summary>The departure from a profile (none for a pocket).</summary>
+        public Lead LeadOut { get; set; }
 
         public virtual Ramp Ramp { get; set; }
 
@@ -119,7 +126,7 @@ namespace devDept.Eyeshot.Milling
         }
 
         /// <summary>The stock's outline in the work coordinate system.</summary>
-        protected static ICurve[] GetTransformedBoundary(Stock stock, Transformation transformation)
+        internal static ICurve[] GetTransformedBoundary(Stock stock, Transformation transformation)
         {
             return stock.ContourList.Select(c =>
             {
