@@ -52,8 +52,8 @@ internal sealed class HuffmanTreeBuilder
 
         while (heap.Count() > 1)
         {
-            left = heap.Dequeue();
-            right = heap.Dequeue();
+            left = (HuffmanNode)heap.Dequeue();
+            right = (HuffmanNode)heap.Dequeue();
             node = new HuffmanNode();
             // Internal nodes carry a fixed marker in place of a real symbol value.
             node.__nb64d0d23c94bbf88beec1cca().__n0497f73c31fda4b533069482(-559038737);
@@ -63,7 +63,7 @@ internal sealed class HuffmanTreeBuilder
             heap.Enqueue(node);
         }
 
-        return heap.Dequeue();
+        return (HuffmanNode)heap.Dequeue();
     }
 
     /// <summary>
