@@ -90,7 +90,6 @@ internal sealed class SolverCore2
         int nlp1 = nl + 1;
         int i;
         int j;
-        string transposed = StringTable.GetString(-1373335307);
         if (computeMode == 0)
         {
             // The rotations of the deflation, in the order they were made, then the permutation
@@ -148,13 +147,13 @@ internal sealed class SolverCore2
                     }
                     work[1 + workShift] = -1.0;
                     double temp = convergenceTracker.qdo(k, work, 1 + workShift, 1);
-                    blockTransform.mvr(transposed, k, rhsCount, 1.0, bx, 1 + ldbx + bxShift, ldbx, work, 1 + workShift, 1, 0.0, ref b, j + ldb + bShift, ldb);
+                    TransposedProduct(k, rhsCount, bx, 1 + ldbx + bxShift, ldbx, work, 1 + workShift, ref b, j + ldb + bShift, ldb);
                     bandSolver.jrh(StringTable.GetString(-1373336062), 0, 0, temp, 1.0, 1, rhsCount, ref b, j + ldb + bShift, ldb, ref info);
                 }
             }
             // The deflated rows move to B unchanged.
             if (k < System.Math.Max(m, n))
-                evaluator.giq(StringTable.GetString(-1373336046), n - k, rhsCount, bx, k + 1 + ldbx + bxShift, ldbx, ref b, k + 1 + ldb + bShift, ldb);
+                CopyRows(n - k, rhsCount, bx, k + 1 + ldbx + bxShift, ldbx, ref b, k + 1 + ldb + bShift, ldb);
             return;
         }
 
@@ -187,7 +186,7 @@ internal sealed class SolverCore2
                     else
                         work[i + workShift] = zj / (cacheHolder.fmn(dsigj, -poles[i + 2 * ldGivNum + polesShift]) - difl[i + diflShift]) / (dsigj + poles[i + ldGivNum + polesShift]) / difr[i + 2 * ldGivNum + difrShift];
                 }
-                blockTransform.mvr(transposed, k, rhsCount, 1.0, b, 1 + ldb + bShift, ldb, work, 1 + workShift, 1, 0.0, ref bx, j + ldbx + bxShift, ldbx);
+                TransposedProduct(k, rhsCount, b, 1 + ldb + bShift, ldb, work, 1 + workShift, ref bx, j + ldbx + bxShift, ldbx);
             }
         }
         // With the extra column, the rotation of the right null space of the step comes back.
@@ -197,7 +196,7 @@ internal sealed class SolverCore2
             rotation.ApplyRotation(rhsCount, ref bx, 1 + ldbx + bxShift, ldbx, ref bx, m + ldbx + bxShift, ldbx, c, s);
         }
         if (k < System.Math.Max(m, n))
-            evaluator.giq(StringTable.GetString(-1373336046), n - k, rhsCount, b, k + 1 + ldb + bShift, ldb, ref bx, k + 1 + ldbx + bxShift, ldbx);
+            CopyRows(n - k, rhsCount, b, k + 1 + ldb + bShift, ldb, ref bx, k + 1 + ldbx + bxShift, ldbx);
         // The permutation undone, then the rotations in reverse order.
         vectorCopier.CopyStrided(rhsCount, bx, 1 + ldbx + bxShift, ldbx, ref b, nlp1 + ldb + bShift, ldb);
         if (sqre == 1)
@@ -209,6 +208,33 @@ internal sealed class SolverCore2
         for (i = givPtr; i >= 1; i--)
         {
             rotation.ApplyRotation(rhsCount, ref b, givCol[i + 2 * ldGivCol + givColShift] + ldb + bShift, ldb, ref b, givCol[i + ldGivCol + givColShift] + ldb + bShift, ldb, givNum[i + 2 * ldGivNum + givNumShift], -givNum[i + ldGivNum + givNumShift]);
+        }
+    }
+
+    /// <summary>
+    /// y(j) = Σ a(i, j)·w(i) over the k rows, for each of the n columns of a; y's entries are incy
+    /// apart.
+    /// </summary>
+    private static void TransposedProduct(int k, int n, double[] a, int aOffset, int lda, double[] w, int wOffset, ref double[] y, int yOffset, int incy)
+    {
+        for (int j = 0; j < n; j++)
+        {
+            double sum = 0.0;
+            for (int i = 0; i < k; i++)
+                sum += a[aOffset + i + j * lda] * w[wOffset + i];
+            y[yOffset + j * incy] = sum;
+        }
+    }
+
+    /// <summary>
+    /// Copies an m by n block.
+    /// </summary>
+    private static void CopyRows(int m, int n, double[] a, int aOffset, int lda, ref double[] b, int bOffset, int ldb)
+    {
+        for (int j = 0; j < n; j++)
+        {
+            for (int i = 0; i < m; i++)
+                b[bOffset + i + j * ldb] = a[aOffset + i + j * lda];
         }
     }
 }
