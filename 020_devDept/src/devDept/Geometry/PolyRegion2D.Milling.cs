@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 
@@ -6,14 +5,9 @@ namespace devDept.Geometry
 {
     public partial class PolyRegion2D
     {
-        /// <summary>The region bounded by plane curves (in XY), each turned into a polygon within the tolerance and turning by no more than the angle (radians) from one side to the next.</summary>
-        public PolyRegion2D(IEnumerable<ICurve> contours, double tolerance, double angle)
-            : this(contours.Select(c => new Polygon2D(c.ConvertToLinearPath(tolerance, Utility.RadToDeg(angle)).Vertices)), true)
-        {
-        }
-
-        /// <summary>The region of a plane region's contours (in XY), as <see cref="PolyRegion2D(IEnumerable{ICurve}, double, double)"/>.</summary>
-        public PolyRegion2D(Region region, double tolerance, double angle) : this(region.ContourList, tolerance, angle)
+        /// <summary>The region of a plane region's contours (in XY), each turned into a polygon within the tolerance and turning by no more than the angle (radians) from one side to the next.</summary>
+        public PolyRegion2D(Region region, double tolerance, double angle)
+            : this(region.ContourList.Select(c => new Polygon2D(c.ConvertToLinearPath(tolerance, Utility.RadToDeg(angle)).Vertices)), true)
         {
         }
     }

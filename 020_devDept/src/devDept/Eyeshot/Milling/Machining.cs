@@ -126,14 +126,11 @@ namespace devDept.Eyeshot.Milling
         }
 
         /// <summary>The stock's outline in the work coordinate system.</summary>
-        internal static ICurve[] GetTransformedBoundary(Stock stock, Transformation transformation)
+        internal static Region GetTransformedBoundary(Stock stock, Transformation transformation)
         {
-            return stock.ContourList.Select(c =>
-            {
-                var copy = (ICurve)c.Clone();
-                copy.TransformBy(transformation);
-                return copy;
-            }).ToArray();
+            var boundary = new Region(stock.ContourList.Select(c => (ICurve)c.Clone()).ToArray());
+            boundary.TransformBy(transformation);
+            return boundary;
         }
 
         /// <summary>
