@@ -33,34 +33,12 @@ namespace devDept.Tests
                     elements.Add(new Quad4(Index(i, j), Index(i + 1, j), Index(i + 1, j + 1), Index(i, j + 1), steel));
             Point3D[] vertices = nodes.ToArray();
 
-            int dofs = 2 * vertices.Length;
-            var stiffness = Dense.Build.Dense(dofs, dofs);
-            var forces = DenseVector.Build.Dense(dofs);
-            for (int e = 0; e < elements.Count; e++)
-            {
-                Quad4 element = elements[e];
-                element.CalcStiffness(vertices, e);
-                if (e >= elements.Count - rows)
-                    element.SetPressure(1, new Vector3D(0, load, 0), vertices); // edge 1-2: the free end
-                for (int a = 0; a < element.TotalDof; a++)
-                {
-                    int ga = 2 * element.Connection[a / 2] + a % 2;
-                    if (element.distLoad != null)
-                        forces[ga] += element.distLoad[a];
-                    for (int b = 0; b < element.TotalDof; b++)
-                        stiffness[ga, 2 * element.Connection[b / 2] + b % 2] += element.K[a, b];
-                }
-            }
+            for (int e = elements.Count - rows; e < elements.Count; e++)
+                elements[e].SetPressure(1, new Vector3D(0, load, 0), vertices); // edge 1-2: the free end
+            double[] displacement = Solve(vertices, elements, d => vertices[d / 2].X < 1e-9, out double totalLoad);
 
             // The pressure on the end is a force of load x height in all.
-            Assert.Equal(load * height, forces.Sum(), 9);
-
-            int[] free = Enumerable.Range(0, dofs).Where(d => vertices[d / 2].X > 1e-9).ToArray();
-            var reduced = Dense.Build.Dense(free.Length, free.Length, (r, c) => stiffness[free[r], free[c]]);
-            var u = reduced.Solve(DenseVector.Build.Dense(free.Length, r => forces[free[r]]));
-            var displacement = new double[dofs];
-            for (int r = 0; r < free.Length; r++)
-                displacement[free[r]] = u[r];
+            Assert.Equal(load * height, totalLoad, 9);
 
             // Timoshenko beam: bending P L^3 / 3EI plus shear P L / (5/6 G A).
             double inertia = thickness * Math.Pow(height, 3) / 12;
@@ -81,6 +59,63 @@ namespace devDept.Tests
             double top = ((Node)vertices[Index(columns / 2, rows)]).Stresses[0];
             double beam = -force * (length / 2) * (height / 2) / inertia;
             Assert.InRange(top / beam, 0.95, 1.05);
+        }
+        [Fact]
+        public void Tria3StripUnderTensionStretchesAsHookeSays()
+        {
+            // A strip 4 long and 1 high of eight Tria3 in plane stress, held at x = 0 (one node also in Y) and
+            // pulled at x = 4 by a line pressure of 3: constant strain triangles give the exact stretch.
+            var material = new Material("steel", System.Drawing.Color.Gray, 1000, 0.25, 0, 0, 0) { ElementThickness = 0.5 };
+            var nodes = new List<Point3D>();
+            for (int i = 0; i <= 4; i++)
+            {
+                nodes.Add(new Node(i, 0, 0));
+                nodes.Add(new Node(i, 1, 0));
+            }
+            var elements = new List<Element2D>();
+            for (int i = 0; i < 4; i++)
+            {
+                elements.Add(new Tria3(2 * i, 2 * i + 2, 2 * i + 3, material));
+                elements.Add(new Tria3(2 * i, 2 * i + 3, 2 * i + 1, material));
+            }
+            Point3D[] vertices = nodes.ToArray();
+            elements[6].SetPressure(1, new Vector3D(3, 0, 0), vertices); // edge (8, 9)
+
+            double[] u = Solve(vertices, elements, d => d == 0 || d == 1 || d == 2, out _);
+
+            // strain = stress / E: 3 / 0.5 / 1000 along X, and -nu times that across
+            Assert.Equal(4 * 3 / 0.5 / 1000, u[2 * 8], 9);
+            Assert.Equal(-0.25 * 3 / 0.5 / 1000, u[2 * 9 + 1] - u[2 * 8 + 1], 9);
+        }
+
+        /// <summary>Assembles the elements' stiffness and loads (two degrees of freedom a node) and solves with the held ones at zero.</summary>
+        private static double[] Solve(Point3D[] vertices, IEnumerable<Element2D> elements, Func<int, bool> held, out double totalLoad)
+        {
+            int dofs = 2 * vertices.Length;
+            var stiffness = Dense.Build.Dense(dofs, dofs);
+            var forces = DenseVector.Build.Dense(dofs);
+            int index = 0;
+            foreach (Element2D element in elements)
+            {
+                element.CalcStiffness(vertices, index++);
+                for (int a = 0; a < element.TotalDof; a++)
+                {
+                    int ga = 2 * element.Connection[a / 2] + a % 2;
+                    if (element.distLoad != null)
+                        forces[ga] += element.distLoad[a];
+                    for (int b = 0; b < element.TotalDof; b++)
+                        stiffness[ga, 2 * element.Connection[b / 2] + b % 2] += element.K[a, b];
+                }
+            }
+            totalLoad = forces.Sum();
+
+            int[] free = Enumerable.Range(0, dofs).Where(d => !held(d)).ToArray();
+            var reduced = Dense.Build.Dense(free.Length, free.Length, (r, c) => stiffness[free[r], free[c]]);
+            var u = reduced.Solve(DenseVector.Build.Dense(free.Length, r => forces[free[r]]));
+            var displacement = new double[dofs];
+            for (int r = 0; r < free.Length; r++)
+                displacement[free[r]] = u[r];
+            return displacement;
         }
     }
 }
