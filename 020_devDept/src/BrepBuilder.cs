@@ -10,9 +10,6 @@ using devDept.Eyeshot.Translators;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Serialization;
-using devDept.Eyeshot.Heal;
-using Material = devDept.Graphics.Material;
-using ColorMaterial = devDept.Graphics.ColorMaterial;
 
 internal static class BrepBuilder
 {

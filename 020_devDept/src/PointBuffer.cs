@@ -6,9 +6,6 @@ using devDept.Eyeshot.Translators;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Serialization;
-using devDept.Eyeshot.Heal;
-using Material = devDept.Graphics.Material;
-using ColorMaterial = devDept.Graphics.ColorMaterial;
 
 /// <summary>
 /// Holds up to three points. Count says how many of Points are filled, and starts at zero.

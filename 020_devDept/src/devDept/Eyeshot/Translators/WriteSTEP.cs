@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
-using devDept.Display;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 
