@@ -157,11 +157,11 @@ internal static class StepTextUtil
 		position = text.Length;
 	}
 
-	internal static List<string> SplitFields(string text)
+	internal static string[] SplitFields(string text)
 	{
 		List<string> fields = new List<string>();
 		if (string.IsNullOrEmpty(text))
-			return fields;
+			return fields.ToArray();
 
 		bool quoted = false;
 		int start = 0;
@@ -181,7 +181,7 @@ internal static class StepTextUtil
 		}
 
 		fields.Add(text.Substring(start));
-		return fields;
+		return fields.ToArray();
 	}
 
 	internal static void ReadUntilQuote(ref string text, ref string substring)
