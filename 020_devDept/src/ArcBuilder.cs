@@ -1,0 +1,237 @@
+using System;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+
+/// <summary>
+/// The geometry of one segment of a bulge polyline, from its start vertex to its end vertex: the
+/// circle of an arc, the split at a point, the closest point, the bounds, the length and the
+/// midpoint. A segment is a line when the start's bulge is zero, an arc otherwise, or the start's
+/// freeform curve when it has one.
+/// </summary>
+internal static class ArcBuilder
+{
+    /// <summary>Points this close are the same point when a segment is split.</summary>
+    private const double SplitTolerance = 1e-5;
+
+    /// <summary>
+    /// The circle of the arc segment from <paramref name="start"/> to <paramref name="end"/>. The
+    /// radius follows from the chord and the bulge; the centre lies off the chord's middle, left
+    /// of it for a counter-clockwise arc and right for a clockwise one.
+    /// </summary>
+    public static ArcCircle qrp(BulgeVertex start, BulgeVertex end)
+    {
+        double bulge = Math.Abs(start.hti());
+        Vector2 chord = Vector2.tux(end.htn(), start.htn());
+        double length = Vector2.tut(chord);
+        double radius = length * (bulge * bulge + 1.0) / (4.0 * bulge);
+        double sagitta = bulge * length / 2.0;
+        double apothem = radius - sagitta;
+        double offsetX = -apothem * chord.tuo() / length;
+        double offsetY = apothem * chord.tum() / length;
+        if (start.htl())
+        {
+            offsetX = -offsetX;
+            offsetY = -offsetY;
+        }
+        return new ArcCircle(radius, new Vector2(start.hte() + chord.tum() / 2.0 + offsetX, start.htg() + chord.tuo() / 2.0 + offsetY));
+    }
+
+    /// <summary>
+    /// Splits the segment at <paramref name="point"/>, which lies on it: <c>first</c> is the start
+    /// vertex with the bulge (or curve) of the piece up to the point, <c>second</c> the vertex at
+    /// the point with that of the piece after it. <paramref name="curve"/> is the freeform curve
+    /// of the segment; null takes the start vertex's.
+    /// </summary>
+    public static DualBuffers qrq(BulgeVertex start, BulgeVertex end, Vector2 point, Curve curve)
+    {
+        DualBuffers result = new DualBuffers();
+        if (curve == null)
+            curve = start.htp();
+        if (curve != null)
+        {
+            SplitCurve(start, end, point, curve, result);
+            return result;
+        }
+        if (start.htk())
+        {
+            result.first = new BulgeVertex(start);
+            result.second = new BulgeVertex(point, 0.0);
+        }
+        else if (Vector2.tuw(start.htn(), end.htn(), SplitTolerance) || Vector2.tuw(start.htn(), point, SplitTolerance))
+        {
+            result.first = new BulgeVertex(point, 0.0);
+            result.second = new BulgeVertex(point, start.hti());
+        }
+        else if (Vector2.tuw(end.htn(), point, SplitTolerance))
+        {
+            result.first = new BulgeVertex(start);
+            result.second = new BulgeVertex(end.htn(), 0.0);
+        }
+        else
+        {
+            ArcCircle arc = qrp(start, end);
+            double angle = PointSide.hxv(arc.kic, point);
+            double firstSweep = GeometryMath2.ghj(PointSide.hxv(arc.kic, start.htn()), angle);
+            double secondSweep = GeometryMath2.ghj(angle, PointSide.hxv(arc.kic, end.htn()));
+            result.first = new BulgeVertex(start.htn(), Math.Tan(firstSweep / 4.0));
+            result.second = new BulgeVertex(point, Math.Tan(secondSweep / 4.0));
+        }
+        return result;
+    }
+
+    /// <summary>The split of a freeform segment: the curve is cut at the parameter of the point.</summary>
+    private static void SplitCurve(BulgeVertex start, BulgeVertex end, Vector2 point, Curve curve, DualBuffers result)
+    {
+        ICurve whole = curve;
+        if (Vector2.tuw(start.htn(), point, SplitTolerance))
+        {
+            result.first = new BulgeVertex(point, 0.0);
+            result.second = new BulgeVertex(point, 0.0);
+            result.second.htq(curve);
+            return;
+        }
+        if (Vector2.tuw(end.htn(), point, SplitTolerance))
+        {
+            result.first = new BulgeVertex(start);
+            result.first.htq(curve);
+            result.second = new BulgeVertex(end.htn(), 0.0);
+            return;
+        }
+        double t;
+        whole.Project(new Point3D(point.tum(), point.tuo()), out t);
+        ICurve head;
+        ICurve tail;
+        result.first = new BulgeVertex(start.htn(), 0.0);
+        result.second = new BulgeVertex(point, 0.0);
+        if (whole.SubCurve(whole.Domain.Low, t, out head))
+            result.first.htq(head as Curve ?? head.GetNurbsForm());
+        if (whole.SubCurve(t, whole.Domain.High, out tail))
+            result.second.htq(tail as Curve ?? tail.GetNurbsForm());
+    }
+
+    /// <summary>The point of the segment closest to <paramref name="point"/>.</summary>
+    public static Vector2 qrt(BulgeVertex start, BulgeVertex end, Vector2 point)
+    {
+        Curve curve = start.htp();
+        if (curve != null)
+        {
+            ICurve whole = curve;
+            double t;
+            whole.Project(new Point3D(point.tum(), point.tuo()), out t);
+            Point3D closest = whole.PointAt(t);
+            return new Vector2(closest.X, closest.Y);
+        }
+        if (start.htk())
+            return ClosestOnLine(start.htn(), end.htn(), point);
+
+        ArcCircle arc = qrp(start, end);
+        if (Vector2.tuw(point, arc.kic))
+            return start.htn();
+        if (WithinSweep(arc.kic, start.htn(), end.htn(), start.hti(), point))
+        {
+            Vector2 direction = Vector2.tux(point, arc.kic);
+            double length = Vector2.tut(direction);
+            return new Vector2(arc.kic.tum() + arc.kib * direction.tum() / length, arc.kic.tuo() + arc.kib * direction.tuo() / length);
+        }
+        return PointSide.hxu(start.htn(), point) < PointSide.hxu(end.htn(), point) ? start.htn() : end.htn();
+    }
+
+    private static Vector2 ClosestOnLine(Vector2 p0, Vector2 p1, Vector2 point)
+    {
+        Vector2 direction = Vector2.tux(p1, p0);
+        double along = Vector2.tuu(Vector2.tux(point, p0), direction);
+        if (along < GeometryMath2.ggx)
+            return p0;
+        double squaredLength = Vector2.tuu(direction, direction);
+        if (squaredLength < along + GeometryMath2.ggx)
+            return p1;
+        double ratio = along / squaredLength;
+        return new Vector2(p0.tum() + ratio * direction.tum(), p0.tuo() + ratio * direction.tuo());
+    }
+
+    /// <summary>
+    /// True when <paramref name="point"/> lies in the sector the arc sweeps: on the arc's side of
+    /// the chord and between the rays from the centre through the two ends.
+    /// </summary>
+    private static bool WithinSweep(Vector2 center, Vector2 arcStart, Vector2 arcEnd, double bulge, Vector2 point)
+    {
+        if (bulge > 0.0)
+            return LeftOrOn(arcStart, arcEnd, point) && RightOrOn(center, arcStart, point) && LeftOrOn(center, arcEnd, point);
+        return RightOrOn(arcStart, arcEnd, point) && LeftOrOn(center, arcStart, point) && RightOrOn(center, arcEnd, point);
+    }
+
+    private static bool LeftOrOn(Vector2 p0, Vector2 p1, Vector2 point)
+    {
+        return Cross(p0, p1, point) > -GeometryMath2.ggx;
+    }
+
+    private static bool RightOrOn(Vector2 p0, Vector2 p1, Vector2 point)
+    {
+        return Cross(p0, p1, point) < GeometryMath2.ggx;
+    }
+
+    private static double Cross(Vector2 p0, Vector2 p1, Vector2 point)
+    {
+        return (p1.tum() - p0.tum()) * (point.tuo() - p0.tuo()) - (p1.tuo() - p0.tuo()) * (point.tum() - p0.tum());
+    }
+
+    /// <summary>
+    /// Bounds that hold the segment, quickly found: a line's ends; for an arc the rectangle of the
+    /// chord pushed out by the sagitta; for a curve the box of its control points.
+    /// </summary>
+    public static Bounds4 qru(BulgeVertex start, BulgeVertex end)
+    {
+        Curve curve = start.htp();
+        if (curve != null)
+        {
+            Point3D min;
+            Point3D max;
+            curve.ControlBoundingBox(out min, out max);
+            return new Bounds4(min.X, min.Y, max.X, max.Y);
+        }
+        if (start.htk())
+            return new Bounds4(Math.Min(start.hte(), end.hte()), Math.Min(start.htg(), end.htg()), Math.Max(start.hte(), end.hte()), Math.Max(start.htg(), end.htg()));
+
+        double bulge = start.hti();
+        double offsetX = bulge * (end.htg() - start.htg()) / 2.0;
+        double offsetY = -bulge * (end.hte() - start.hte()) / 2.0;
+        double x1 = start.hte() + offsetX;
+        double x2 = end.hte() + offsetX;
+        double y1 = start.htg() + offsetY;
+        double y2 = end.htg() + offsetY;
+        return new Bounds4(
+            Math.Min(Math.Min(start.hte(), end.hte()), Math.Min(x1, x2)),
+            Math.Min(Math.Min(start.htg(), end.htg()), Math.Min(y1, y2)),
+            Math.Max(Math.Max(start.hte(), end.hte()), Math.Max(x1, x2)),
+            Math.Max(Math.Max(start.htg(), end.htg()), Math.Max(y1, y2)));
+    }
+
+    /// <summary>The length of the segment; an arc's is its radius times its sweep, 4·atan(|bulge|).</summary>
+    public static double qrv(BulgeVertex start, BulgeVertex end)
+    {
+        Curve curve = start.htp();
+        if (curve != null)
+            return ((ICurve)curve).Length();
+        if (start.htk())
+            return Vector2.tut(Vector2.tux(end.htn(), start.htn()));
+        ArcCircle arc = qrp(start, end);
+        return arc.kib * 4.0 * Math.Atan(Math.Abs(start.hti()));
+    }
+
+    /// <summary>The point halfway along the segment.</summary>
+    public static Vector2 qrw(BulgeVertex start, BulgeVertex end)
+    {
+        Curve curve = start.htp();
+        if (curve != null)
+        {
+            ICurve whole = curve;
+            Point3D mid = whole.PointAt(whole.Domain.Mid);
+            return new Vector2(mid.X, mid.Y);
+        }
+        if (start.htk())
+            return new Vector2((start.hte() + end.hte()) / 2.0, (start.htg() + end.htg()) / 2.0);
+        ArcCircle arc = qrp(start, end);
+        double angle = PointSide.hxv(arc.kic, start.htn()) + 2.0 * Math.Atan(start.hti());
+        return new Vector2(arc.kic.tum() + arc.kib * Math.Cos(angle), arc.kic.tuo() + arc.kib * Math.Sin(angle));
+    }
+}

@@ -1,0 +1,5 @@
+/// <summary>How the offset of a bulge polyline ended.</summary>
+internal enum OffsetStatus
+{
+    Success
+}
