@@ -248,6 +248,29 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        /// <summary>
+        /// Gives the target (a copy of the surface a piece was cut from) the piece's trimming,
+        /// mapped from the reparametrized domain (from the origin, lengthU by lengthV) back onto
+        /// the target's own domain. A side collapsed to a point (degenerate, at
+        /// degeneratedIsoCurve) needs nothing of its own: the trims along it map with the others.
+        /// </summary>
+        internal static void CoonsPatch(Surface target, double lengthU, double lengthV, int degeneratedIsoCurve, Surface piece, bool degenerate)
+        {
+            Interval u = target.DomainU;
+            Interval v = target.DomainV;
+            double scaleU = lengthU > 0 ? u.Length / lengthU : 1;
+            double scaleV = lengthV > 0 ? v.Length / lengthV : 1;
+            target.Trimming = piece.Trimming == null ? null : (Region)piece.Trimming.Clone();
+            target.MapTrimming((x, y) => new Point2D(u.Low + x * scaleU, v.Low + y * scaleV), false);
+            target.InvalidateTessellation();
+        }
+
+        /// <summary>Maps a piece's trimming back onto the original surface (the name the splits by a surface use).</summary>
+        internal static void aafv(Surface target, double lengthU, double lengthV, int degeneratedIsoCurve, Surface piece, bool degenerate)
+        {
+            CoonsPatch(target, lengthU, lengthV, degeneratedIsoCurve, piece, degenerate);
+        }
+
         /// <summary>The plain NURBS surface of this one (a specialised surface loses its kind).</summary>
         public Surface GetGeneric()
         {

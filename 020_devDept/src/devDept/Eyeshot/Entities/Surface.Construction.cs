@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
@@ -107,6 +109,54 @@ namespace devDept.Eyeshot.Entities
                 }
             }
             return net;
+        }
+
+        /// <summary>
+        /// Each curve as one NURBS curve: the pieces of a composite curve joined end to end (one
+        /// degree, the highest; each piece over its length; at each joint a knot of full
+        /// multiplicity, the next piece's weights scaled to meet the last one's).
+        /// </summary>
+        public static ICurve[] JoinCurves(IList<ICurve> curves)
+        {
+            var joined = new ICurve[curves.Count];
+            for (int c = 0; c < curves.Count; c++)
+            {
+                ICurve[] pieces = curves[c].GetIndividualCurves();
+                var degrees = new int[pieces.Length];
+                var knots = new double[pieces.Length][];
+                var points = new Point4D[pieces.Length][];
+                for (int k = 0; k < pieces.Length; k++)
+                {
+                    CurveNurbs(pieces[k], out degrees[k], out knots[k], out points[k]);
+                }
+                int degree = degrees.Max();
+                var allKnots = new List<double>();
+                var allPoints = new List<Point4D>();
+                double start = 0;
+                for (int k = 0; k < pieces.Length; k++)
+                {
+                    double length = Math.Max(pieces[k].Length(), 1e-12);
+                    double[] pieceKnots = BSplineTools.Reparametrize(knots[k], start, start + length);
+                    Point4D[] piecePoints = BSplineTools.Copy(points[k]);
+                    int pieceDegree = degrees[k];
+                    BSplineTools.ElevateDegree(ref pieceDegree, ref pieceKnots, ref piecePoints, degree - pieceDegree);
+                    if (k == 0)
+                    {
+                        allKnots.AddRange(pieceKnots.Take(pieceKnots.Length - 1));
+                        allPoints.AddRange(piecePoints);
+                    }
+                    else
+                    {
+                        double scale = allPoints[allPoints.Count - 1].W / piecePoints[0].W;
+                        allKnots.AddRange(pieceKnots.Skip(degree + 1).Take(pieceKnots.Length - degree - 2));
+                        allPoints.AddRange(piecePoints.Skip(1).Select(p => new Point4D(p.X * scale, p.Y * scale, p.Z * scale, p.W * scale)));
+                    }
+                    start += length;
+                }
+                allKnots.Add(start);
+                joined[c] = new Curve(degree, allKnots.ToArray(), allPoints.ToArray(), false);
+            }
+            return joined;
         }
 
         /// <summary>A unit vector perpendicular to the given one.</summary>
