@@ -20,7 +20,7 @@ namespace devDept.Tests
             pocket.DoWork();
 
             Toolpath toolpath = pocket.Result;
-            Point3D[] cutting = toolpath.MotionList.Where(m => m.Approach != Toolpath.approachType.Rapid).SelectMany(m => m.GetPoints()).ToArray();
+            Point3D[] cutting = toolpath.MotionList.Where(m => m.MotionType != motionType.G00).SelectMany(m => m.GetPoints()).ToArray();
             Assert.NotEmpty(cutting);
             const double radius = 5, tolerance = 1e-6;
             foreach (Point3D p in cutting)
@@ -34,13 +34,13 @@ namespace devDept.Tests
             }
 
             // both levels are cut, the floor at the bottom of the range, and the walls are reached
-            var feed = toolpath.MotionList.Where(m => m.Approach == Toolpath.approachType.Feed).SelectMany(m => m.GetPoints());
+            var feed = toolpath.MotionList.Where(m => m.MotionType == motionType.G01 && m.Approach == approachType.None).SelectMany(m => m.GetPoints());
             Assert.Equal(new[] { -5.0, -2.5 }, feed.Where(p => p.Z < 0).Select(p => Math.Round(p.Z, 9)).Distinct().OrderBy(z => z));
             Assert.Contains(cutting, p => Math.Abs(p.X - (100 - radius)) < 1e-6);
             Assert.Contains(cutting, p => Math.Abs(p.X - (60 + radius)) < 1e-6);
 
             // climb milling, the default: the cutter turns clockwise, so it goes round the border clockwise
-            Point3D[] outer = toolpath.MotionList.Where(m => m.Approach == Toolpath.approachType.Feed).Select(m => m.GetPoints()).First(points => points.Any(p => Math.Abs(p.X - (100 - radius)) < 1e-6));
+            Point3D[] outer = toolpath.MotionList.Where(m => m.MotionType == motionType.G01 && m.Approach == approachType.None).Select(m => m.GetPoints()).First(points => points.Any(p => Math.Abs(p.X - (100 - radius)) < 1e-6));
             double twiceArea = 0;
             for (int i = 0; i + 1 < outer.Length; i++)
                 twiceArea += outer[i].X * outer[i + 1].Y - outer[i + 1].X * outer[i].Y;
@@ -56,10 +56,31 @@ namespace devDept.Tests
             var pocket = new Pocket3D(new Setup(), new EndMill(10, 0, 0, 0, 30, 40), new Geometry3D(cavity), new Interval(-20, 0), 5, 4);
             pocket.DoWork();
 
-            Point3D[] feed = pocket.Result.MotionList.Where(m => m.Approach == Toolpath.approachType.Feed).SelectMany(m => m.GetPoints()).Where(p => p.Z < 0).ToArray();
+            Point3D[] feed = pocket.Result.MotionList.Where(m => m.MotionType == motionType.G01 && m.Approach == approachType.None).SelectMany(m => m.GetPoints()).Where(p => p.Z < 0).ToArray();
             Assert.Equal(new[] { -20.0, -15, -10, -5 }, feed.Select(p => Math.Round(p.Z, 9)).Distinct().OrderBy(z => z));
             Assert.All(feed, p => Assert.True(p.X > 5 - 1e-6 && p.X < 95 + 1e-6 && p.Y > 5 - 1e-6 && p.Y < 95 + 1e-6, $"({p.X}, {p.Y})"));
             Assert.True(pocket.RetractHeight > 0);
+        }
+
+        [Fact]
+        public void CircularLeadsMeetThePathTangentially()
+        {
+            // A lead of radius 2: in along the quarter arc below its centre (0, 2) to the origin, out along the next quarter.
+            foreach (bool leadIn in new[] { true, false })
+            {
+                var lead = new CircularLead(2);
+                lead.Init(1e-3, leadIn);
+                var arc = (Toolpath.CircularMotion)Assert.Single(lead.Motions);
+                Assert.Equal(approachType.Lead, arc.Approach);
+                Point3D[] points = arc.GetPoints();
+                Assert.All(points, p => Assert.Equal(2, Math.Sqrt(p.X * p.X + (p.Y - 2) * (p.Y - 2)), 9));
+                Point3D origin = leadIn ? points[points.Length - 1] : points[0];
+                Assert.Equal(0, origin.X, 9);
+                Assert.Equal(0, origin.Y, 9);
+                Point3D other = leadIn ? points[0] : points[points.Length - 1];
+                Assert.Equal(leadIn ? -2 : 2, other.X, 9);
+                Assert.Equal(2, other.Y, 9);
+            }
         }
     }
 }

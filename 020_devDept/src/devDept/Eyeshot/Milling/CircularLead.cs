@@ -1,6 +1,6 @@
 using devDept.Geometry;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Entities.Toolpath;
+using static devDept.Eyeshot.Entities.Toolpath;
 using System;
 
 namespace devDept.Eyeshot.Milling

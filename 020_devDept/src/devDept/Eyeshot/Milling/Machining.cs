@@ -208,17 +208,17 @@ namespace devDept.Eyeshot.Milling
                         continue;
                     Point3D start = points[0];
                     var above = new Point3D(start.X, start.Y, RetractHeight);
-                    motions.Add(new Toolpath.LinearMotion(last == null ? new[] { new Point3D(start.X, start.Y, ClearanceHeight), above } : new[] { new Point3D(last.X, last.Y, RetractHeight), above }, Toolpath.approachType.Rapid));
+                    motions.Add(new Toolpath.LinearMotion(last == null ? new[] { new Point3D(start.X, start.Y, ClearanceHeight), above } : new[] { new Point3D(last.X, last.Y, RetractHeight), above }, motionType.G00));
                     if (useRamp && p == 0 && Ramp != null && Ramp.Angle > 0)
                     {
-                        motions.Add(new Toolpath.LinearMotion(new[] { above, new Point3D(start.X, start.Y, start.Z + Ramp.ClearanceHeight) }, Toolpath.approachType.Rapid));
-                        motions.Add(new Toolpath.LinearMotion(RampAlong(points, Ramp.ClearanceHeight, Ramp.Angle), Toolpath.approachType.Ramp));
+                        motions.Add(new Toolpath.LinearMotion(new[] { above, new Point3D(start.X, start.Y, start.Z + Ramp.ClearanceHeight) }, motionType.G00));
+                        motions.Add(new Toolpath.LinearMotion(RampAlong(points, Ramp.ClearanceHeight, Ramp.Angle), motionType.G01) { Approach = approachType.Ramp });
                     }
                     else
-                        motions.Add(new Toolpath.LinearMotion(new[] { above, start }, Toolpath.approachType.Feed));
-                    motions.Add(new Toolpath.LinearMotion(points, Toolpath.approachType.Feed));
+                        motions.Add(new Toolpath.LinearMotion(new[] { above, start }, motionType.G01));
+                    motions.Add(new Toolpath.LinearMotion(points, motionType.G01));
                     last = points[points.Length - 1];
-                    motions.Add(new Toolpath.LinearMotion(new[] { last, new Point3D(last.X, last.Y, RetractHeight) }, Toolpath.approachType.Rapid));
+                    motions.Add(new Toolpath.LinearMotion(new[] { last, new Point3D(last.X, last.Y, RetractHeight) }, motionType.G00));
                 }
             }
             if (last == null)
@@ -227,7 +227,7 @@ namespace devDept.Eyeshot.Milling
                 Result = null;
                 return;
             }
-            motions.Add(new Toolpath.LinearMotion(new[] { new Point3D(last.X, last.Y, RetractHeight), new Point3D(last.X, last.Y, ClearanceHeight) }, Toolpath.approachType.Rapid));
+            motions.Add(new Toolpath.LinearMotion(new[] { new Point3D(last.X, last.Y, RetractHeight), new Point3D(last.X, last.Y, ClearanceHeight) }, motionType.G00));
             Result = new Toolpath(motions, tool);
         }
 
