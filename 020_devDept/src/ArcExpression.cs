@@ -16,4 +16,6 @@ internal sealed class ArcExpression : EntryBase
     }
 
     internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);
+
+    internal int kfp(StepGeometryWriter writer) => Write(writer);
 }

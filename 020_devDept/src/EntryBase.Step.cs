@@ -1,6 +1,7 @@
 /// <summary>
-/// The record's own name, as the STEP readers use it (a datum's, a tolerance's, a representation's
-/// name): the first quoted text of its parameters, or what a reader sets.
+/// What the STEP readers read of every record: its own name (a datum's, a tolerance's, a
+/// representation's name), the first quoted text of its parameters or what a reader sets; and the
+/// parsed record a child entry was made from.
 /// </summary>
 internal abstract partial class EntryBase
 {
@@ -28,4 +29,9 @@ internal abstract partial class EntryBase
         int end = text.IndexOf('\'', start + 1);
         return end < 0 ? string.Empty : text.Substring(start + 1, end - start - 1);
     }
+
+    /// <summary>The parsed record a child entry was made from, kept when the loader hangs it under its group.</summary>
+    internal ObjectData Source;
+
+    internal void tvs(ObjectData data) => Source = data;
 }
