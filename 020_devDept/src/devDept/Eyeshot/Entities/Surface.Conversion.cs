@@ -6,31 +6,6 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Surface
     {
-        /// <summary>The tessellation, made again with the given chordal error and angle, as a mesh of the given nature.</summary>
-        public Mesh ConvertToMesh(double chordalError, double angleTolerance, Mesh.natureType nature)
-        {
-            BuildTessellation(chordalError, angleTolerance, null, 0, null);
-            var vertices = new Point3D[_vertices.Length];
-            for (int i = 0; i < vertices.Length; i++)
-            {
-                vertices[i] = new Point3D(_vertices[i].X, _vertices[i].Y, _vertices[i].Z);
-            }
-            var triangles = new IndexTriangle[_triangles.Length];
-            for (int i = 0; i < triangles.Length; i++)
-            {
-                triangles[i] = Utility.CreateTriangle(nature, _triangles[i].V1, _triangles[i].V2, _triangles[i].V3);
-            }
-            var mesh = new Mesh(vertices, triangles);
-            mesh.CopyAttributes(this);
-            return mesh;
-        }
-
-        /// <summary>Tessellates again with the given (finer) chordal error and angle.</summary>
-        public void IncreaseResolution(double chordalError, double angleTolerance)
-        {
-            BuildTessellation(chordalError, angleTolerance, null, 0, null);
-        }
-
         /// <summary>Drops the trimming: the surface is trimmed to its whole domain.</summary>
         public void Untrim()
         {

@@ -25,12 +25,11 @@ namespace devDept.Eyeshot.Entities
             Edge = another.Edge;
             BoundaryEdge = another.BoundaryEdge;
             EnlargedBoundaryEdge = another.EnlargedBoundaryEdge;
-            Address = another.Address;
+            CopyBrepData(another);
             FaceIndices = another.FaceIndices == null ? null : (int[])another.FaceIndices.Clone();
             Index = another.Index;
             IsMatched = another.IsMatched;
             IsSingular = another.IsSingular;
-            Relation = another.Relation;
             isPseudoEdge = another.isPseudoEdge;
             aavg = another.aavg;
             EdgeIndex = another.EdgeIndex;
@@ -63,32 +62,8 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The same trim on the enlarged copy of the surface.</summary>
         public Surface EnlargedBoundaryEdge { get; set; }
 
-        /// <summary>The shell, face and loop (the face's parametric surface) of the trim.</summary>
-        internal Brep.FaceAddress Address;
-
-        internal Brep.FaceAddress Owner
-        {
-            get => Address;
-            set => Address = value;
-        }
-
-        internal Brep.FaceAddress FaceAddress
-        {
-            get => Address;
-            set => Address = value;
-        }
-
-        internal Brep.FaceAddress TrimSenseData
-        {
-            get => Address;
-            set => Address = value;
-        }
-
-        internal Brep.FaceAddress aavf
-        {
-            get => Address;
-            set => Address = value;
-        }
+        /// <summary>Copies the trim's place in a solid (its face address and face relation).</summary>
+        partial void CopyBrepData(TrimCurve another);
 
         /// <summary>The indices of the faces on the two sides of an intersection trim.</summary>
         internal int[] FaceIndices;
@@ -101,9 +76,6 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>Set when the curve runs along a pole of the surface (its edge is a point).</summary>
         public bool IsSingular;
-
-        /// <summary>How the faces on the two sides of an intersection trim meet.</summary>
-        internal Brep.Face.FaceRelation Relation;
 
         /// <summary>Set for a curve that closes a loop where the face has no real edge.</summary>
         internal bool isPseudoEdge;
