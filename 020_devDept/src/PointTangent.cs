@@ -4,7 +4,7 @@ using devDept.Geometry;
 /// A point with the tangent of the curve through it, as the curves' tessellation and the trimming
 /// of surfaces hand points on (a 2D point of parameter space with its 2D tangent, or a 3D one).
 /// </summary>
-internal class PointTangent : Point3D
+public class PointTangent : Point3D
 {
     public double Tx;
     public double Ty;

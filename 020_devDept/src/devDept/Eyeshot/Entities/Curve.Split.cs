@@ -1,0 +1,37 @@
+using System;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>The curve's ICurve splitting and polyline form (Curve.cs holds the rest of ICurve).</summary>
+    public partial class Curve
+    {
+        /// <summary>
+        /// Splits the curve at t into the piece before and the piece after (each keeping the
+        /// parameters it had); false at an end of the domain or outside it.
+        /// </summary>
+        public bool SplitAt(double t, out ICurve first, out ICurve second)
+        {
+            first = second = null;
+            Interval domain = Domain;
+            if (t <= domain.Low || t >= domain.High || Utility.aiel(t, domain.Low, domain.Length) || Utility.aiel(t, domain.High, domain.Length))
+                return false;
+            var copy = new Curve(yym, (double[])yyn.Clone(), ControlPoints2, true);
+            copy.InsertKnot(t, yym);
+            // The knot's last copy: the span that ends at t.
+            int index = Array.LastIndexOf(copy.yyn, t);
+            copy.SplitAtKnot(index, out Curve head, out Curve tail);
+            head.CopyAttributes(this);
+            tail.CopyAttributes(this);
+            first = head;
+            second = tail;
+            return true;
+        }
+
+        /// <summary>The curve as a polyline whose chords stay within the chordal error (and turn by no more than the angle, when given).</summary>
+        public LinearPath ConvertToLinearPath(double chordalError, double maxAngleInDegree = 0)
+        {
+            return CurveGeometry.ToLinearPath(this, chordalError, maxAngleInDegree);
+        }
+    }
+}
