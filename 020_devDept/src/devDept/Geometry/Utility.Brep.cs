@@ -141,13 +141,12 @@ namespace devDept.Geometry
         }
 
         /// <summary>
-        /// The line through point along direction, turned by angle about an axis at right angle to
-        /// it, clipped by the box (slightly enlarged): P0 where it enters, P1 where it leaves.
+        /// The line through point along the axis direction, turned by angle about an axis at right
+        /// angle to it, clipped by the box (slightly enlarged): P0 where it enters, P1 where it leaves.
         /// </summary>
-        internal static Segment3D aifc(Point3D point, Vector3D direction, Point3D boxMin, Point3D boxMax, double angle)
+        internal static Segment3D aifc(Point3D point, cnn direction, Point3D boxMin, Point3D boxMax, double angle)
         {
-            Vector3D dir = (Vector3D)direction.Clone();
-            dir.Normalize();
+            Vector3D dir = direction == cnn.X ? Vector3D.AxisX : direction == cnn.Y ? Vector3D.AxisY : Vector3D.AxisZ;
             if (angle != 0)
             {
                 Vector3D axis = Vector3D.Cross(dir, Math.Abs(dir.X) < 0.9 ? Vector3D.AxisX : Vector3D.AxisY);
@@ -481,6 +480,244 @@ namespace devDept.Geometry
             if (Math.Abs(arc.Domain.Length - TwoPI) > 1e-9)
                 return null;
             return new Circle(arc.Plane, arc.Center, arc.Radius);
+        }
+
+        /// <summary>
+        /// The convex hull of the points as a closed mesh of triangles facing outwards
+        /// (incremental: each point outside the hull so far replaces the faces it sees by a cone
+        /// from their horizon). A point within tolerance of the hull counts as inside. Points that
+        /// all lie in a plane give the flat hull, fanned. With smooth the mesh is smooth-shaded,
+        /// else plain; with regen it is regenerated.
+        /// </summary>
+        internal static Mesh ConvexHull(IList<Point3D> points, double tolerance, bool smooth, bool regen)
+        {
+            var nature = smooth ? Mesh.natureType.Smooth : Mesh.natureType.Plain;
+            var faces = new List<int[]>();
+            if (points.Count >= 3 && InitialTetrahedron(points, tolerance, out int[] start))
+            {
+                Point3D inside = aigu(start.Select(i => points[i]).ToList());
+                foreach (int[] f in new[] { new[] { start[0], start[1], start[2] }, new[] { start[0], start[1], start[3] }, new[] { start[0], start[2], start[3] }, new[] { start[1], start[2], start[3] } })
+                    faces.Add(Distance(points, f, inside) > 0 ? new[] { f[0], f[2], f[1] } : f);
+
+                for (int i = 0; i < points.Count; i++)
+                {
+                    if (start.Contains(i))
+                        continue;
+                    var visible = faces.Where(f => Distance(points, f, points[i]) > tolerance).ToList();
+                    if (visible.Count == 0)
+                        continue;
+                    var edges = new HashSet<(int, int)>();
+                    foreach (int[] f in visible)
+                        for (int k = 0; k < 3; k++)
+                            edges.Add((f[k], f[(k + 1) % 3]));
+                    faces.RemoveAll(f => visible.Contains(f));
+                    // The horizon: the visible faces' edges whose twin belongs to no visible face.
+                    foreach ((int a, int b) in edges)
+                    {
+                        if (!edges.Contains((b, a)))
+                            faces.Add(new[] { a, b, i });
+                    }
+                }
+            }
+            else
+            {
+                Plane plane = points.Count >= 3 ? PlaneThrough(points) : null;
+                if (plane == null)
+                    return new Mesh(new Point3D[0], new IndexTriangle[0]);
+                var projected = points.Select(p => plane.Project(p)).ToList();
+                var hull = ConvexHull2D(projected);
+                var order = hull.Select(h => projected.IndexOf(h)).ToList();
+                for (int k = 1; k + 1 < order.Count; k++)
+                    faces.Add(new[] { order[0], order[k], order[k + 1] });
+            }
+
+            // Only the points the faces use are kept.
+            var map = new Dictionary<int, int>();
+            var vertices = new List<Point3D>();
+            var triangles = new List<IndexTriangle>();
+            foreach (int[] f in faces)
+            {
+                foreach (int v in f)
+                {
+                    if (!map.ContainsKey(v))
+                    {
+                        map.Add(v, vertices.Count);
+                        vertices.Add(points[v]);
+                    }
+                }
+                triangles.Add(new IndexTriangle(map[f[0]], map[f[1]], map[f[2]]));
+            }
+            var mesh = new Mesh(nature) { Vertices = vertices.ToArray(), Triangles = triangles.ToArray() };
+            if (regen)
+                mesh.Regen(0);
+            return mesh;
+        }
+
+        /// <summary>The signed distance of the point from the triangle's plane, positive on the side its normal points to.</summary>
+        private static double Distance(IList<Point3D> points, int[] face, Point3D point)
+        {
+            Vector3D normal = Vector3D.Cross(points[face[1]] - points[face[0]], points[face[2]] - points[face[0]]);
+            double length = normal.Length;
+            return length == 0 ? 0 : Vector3D.Dot(normal, point - points[face[0]]) / length;
+        }
+
+        /// <summary>Four points that span a solid: the extreme in X, the farthest from it, from their line, and from their plane.</summary>
+        private static bool InitialTetrahedron(IList<Point3D> points, double tolerance, out int[] start)
+        {
+            start = null;
+            int a = 0;
+            for (int i = 1; i < points.Count; i++)
+                if (points[i].X < points[a].X)
+                    a = i;
+            int b = ArgMax(points, p => p.DistanceTo(points[a]));
+            Vector3D ab = points[b] - points[a];
+            if (ab.Length <= tolerance)
+                return false;
+            int c = ArgMax(points, p => Vector3D.Cross(ab, p - points[a]).Length / ab.Length);
+            if (Vector3D.Cross(ab, points[c] - points[a]).Length / ab.Length <= tolerance)
+                return false;
+            int[] triangle = { a, b, c };
+            int d = ArgMax(points, p => Math.Abs(Distance(points, triangle, p)));
+            if (Math.Abs(Distance(points, triangle, points[d])) <= Math.Max(tolerance, 1e-12))
+                return false;
+            start = new[] { a, b, c, d };
+            return true;
+        }
+
+        private static int ArgMax(IList<Point3D> points, Func<Point3D, double> value)
+        {
+            int best = 0;
+            double max = double.MinValue;
+            for (int i = 0; i < points.Count; i++)
+            {
+                double v = value(points[i]);
+                if (v > max)
+                {
+                    max = v;
+                    best = i;
+                }
+            }
+            return best;
+        }
+
+        /// <summary>The piece of the curve between the points nearest p0 and p1.</summary>
+        internal static ICurve aihx(ICurve curve, Point3D p0, Point3D p1)
+        {
+            return curve.SubCurve(p0, p1, out ICurve piece) ? piece : null;
+        }
+
+        /// <summary>
+        /// True when the profile of a revolution must be reversed: its region's normal points
+        /// against the way its centre moves when it turns about the axis through center.
+        /// </summary>
+        internal static bool ProfileNeedsReversal(ICurve contour, Vector3D normal, Vector3D axis, Point3D center)
+        {
+            Point3D centroid = aigu(aigx(contour));
+            Vector3D motion = Vector3D.Cross(axis, centroid - center);
+            return Vector3D.Dot(normal, motion) < 0;
+        }
+
+        /// <summary>As <see cref="ProfileNeedsReversal"/>.</summary>
+        internal static bool aigt(ICurve contour, Vector3D normal, Vector3D axis, Point3D center) => ProfileNeedsReversal(contour, normal, axis, center);
+
+        /// <summary>As <see cref="CoincidenceType"/>: 0 or more when the curves lie on each other, -1 when not.</summary>
+        internal static int CompareCurves(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
+
+        /// <summary>
+        /// The triangles the segment crosses (Möller-Trumbore), keyed by the distance of the
+        /// crossing from the segment's start. points are x, y, z triples and triangles index
+        /// triples of the tessellation; transformation, when given, places the points.
+        /// </summary>
+        internal static List<KeyValuePair<double, devDept.Eyeshot.HitTriangle>> FindClosestTriangle(Transformation transformation, Segment3D segment, double[] points, int[] triangles)
+        {
+            var hits = new List<KeyValuePair<double, devDept.Eyeshot.HitTriangle>>();
+            Vector3D direction = segment.P1 - segment.P0;
+            Point3D Vertex(int i)
+            {
+                var p = new Point3D(points[3 * i], points[3 * i + 1], points[3 * i + 2]);
+                return transformation != null ? transformation * p : p;
+            }
+            for (int k = 0; k + 2 < triangles.Length; k += 3)
+            {
+                Point3D a = Vertex(triangles[k]), b = Vertex(triangles[k + 1]), c = Vertex(triangles[k + 2]);
+                Vector3D e1 = b - a, e2 = c - a;
+                Vector3D p = Vector3D.Cross(direction, e2);
+                double det = Vector3D.Dot(e1, p);
+                if (Math.Abs(det) < 1e-18)
+                    continue;
+                Vector3D s = segment.P0 - a;
+                double u = Vector3D.Dot(s, p) / det;
+                if (u < 0 || u > 1)
+                    continue;
+                Vector3D q = Vector3D.Cross(s, e1);
+                double v = Vector3D.Dot(direction, q) / det;
+                if (v < 0 || u + v > 1)
+                    continue;
+                double t = Vector3D.Dot(e2, q) / det;
+                if (t < 0 || t > 1)
+                    continue;
+                Point3D hit = segment.PointAt(t);
+                hits.Add(new KeyValuePair<double, devDept.Eyeshot.HitTriangle>(t * direction.Length, new devDept.Eyeshot.HitTriangle(hit, k / 3, -1, -1)));
+            }
+            return hits;
+        }
+
+        /// <summary>
+        /// The 3x3 matrix that maps texture coordinates (u, v, 1): scaled by scaleU and scaleV,
+        /// turned by rotation (radians) and moved by the offsets.
+        /// </summary>
+        internal static float[,] GetTransformationMatrix(double scaleU, double scaleV, double offsetU, double offsetV, double rotation)
+        {
+            double cos = Math.Cos(rotation), sin = Math.Sin(rotation);
+            return new float[,]
+            {
+                { (float)(cos * scaleU), (float)(-sin * scaleV), (float)offsetU },
+                { (float)(sin * scaleU), (float)(cos * scaleV), (float)offsetV },
+                { 0, 0, 1 }
+            };
+        }
+
+        /// <summary>
+        /// The curve's pieces as lines and arcs: lines and arcs are kept, a circle becomes a whole
+        /// arc, a polyline its segments, and any other piece the segments of its tessellation
+        /// (tolerance the chordal error, a thousandth of its length when 0). With linesOnly arcs
+        /// are tessellated too; with joinCollinear consecutive lines along one direction are joined.
+        /// </summary>
+        internal static void ApproximateWithArcsAndLines(ICurve curve, double tolerance, bool linesOnly, out ICurve[] pieces, bool joinCollinear)
+        {
+            var result = new List<ICurve>();
+            foreach (ICurve piece in curve.GetIndividualCurves())
+            {
+                if (piece is Line line)
+                    result.Add((ICurve)line.Clone());
+                else if (piece is Arc arc && !linesOnly)
+                    result.Add((ICurve)arc.Clone());
+                else if (piece is Circle circle && !(piece is Arc) && !linesOnly)
+                    result.Add(new Arc(circle.Plane, circle.Center, circle.Radius, 0, TwoPI));
+                else
+                {
+                    double chordalError = tolerance > 0 ? tolerance : 1e-3 * Math.Max(piece.Length(), 1e-9);
+                    Point3D[] points = piece is LinearPath path ? path.Vertices : piece.GetPointsByChordalError(chordalError);
+                    for (int i = 0; i + 1 < points.Length; i++)
+                    {
+                        if (points[i].DistanceTo(points[i + 1]) > 0)
+                            result.Add(new Line((Point3D)points[i].Clone(), (Point3D)points[i + 1].Clone()));
+                    }
+                }
+            }
+            if (joinCollinear)
+            {
+                for (int i = result.Count - 1; i > 0; i--)
+                {
+                    if (result[i] is Line next && result[i - 1] is Line previous &&
+                        Vector3D.AreCoincident(previous.EndPoint - previous.StartPoint, next.EndPoint - next.StartPoint, 1e-9))
+                    {
+                        result[i - 1] = new Line(previous.StartPoint, next.EndPoint);
+                        result.RemoveAt(i);
+                    }
+                }
+            }
+            pieces = result.ToArray();
         }
     }
 }

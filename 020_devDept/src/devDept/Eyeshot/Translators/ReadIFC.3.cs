@@ -63,7 +63,7 @@ namespace devDept.Eyeshot.Translators
             Transformation transformation = new Identity();
             if (sweptAreaSolid.Position != null)
               transformation = (Transformation) new Align3D(Plane.XY, this.ReadPlacementPlane(sweptAreaSolid.Position));
-            Region solid = this.aeuj(sweptAreaSolid.SweptArea, out Point3D profilePoint, context.isClosed);
+            Region solid = this.GetRegion(sweptAreaSolid.SweptArea, out Point3D profilePoint, context.isClosed);
             if (solid != null)
             {
               ((Entity) solid).TransformBy(transformation);
@@ -72,7 +72,7 @@ namespace devDept.Eyeshot.Translators
               switch (sweptAreaSolid)
               {
                 case IIfcExtrudedAreaSolid ifcExtrudedAreaSolid:
-                  Vector3D direction = DirectionConverter.kej(ifcExtrudedAreaSolid.ExtrudedDirection);
+                  Vector3D direction = DirectionConverter.ToVector3D(ifcExtrudedAreaSolid.ExtrudedDirection);
                   direction.TransformBy(transformation);
                   // A zero or negative depth cannot be extruded, so the profile is turned into a
                   // flat solid instead.
@@ -94,7 +94,7 @@ namespace devDept.Eyeshot.Translators
                   IIfcAxis1Placement axis = ifcRevolvedAreaSolid.Axis;
                   Point3D Location = this.ToPoint3D(axis.Location);
                   Location.TransformBy(transformation);
-                  Vector3D axis1 = DirectionConverter.kej(axis.Axis);
+                  Vector3D axis1 = DirectionConverter.ToVector3D(axis.Axis);
                   axis1.TransformBy(transformation);
                   // Revolution needs radians. The angle is converted only when the file declares
                   // degrees; otherwise the raw value is taken to be radians already.
@@ -204,7 +204,7 @@ namespace devDept.Eyeshot.Translators
             int count = sectionedSolid.CrossSections.Count;
             ICurve[] iCurveArray = new ICurve[count];
             for (int index = 0; index < count; ++index)
-              iCurveArray[index] = this.aeuj(sectionedSolid.CrossSections[index], out Point3D _, context.isClosed).ContourList[0];
+              iCurveArray[index] = this.GetRegion(sectionedSolid.CrossSections[index], out Point3D _, context.isClosed).ContourList[0];
             for (int CrossSectionPositions = 0; CrossSectionPositions < count; ++CrossSectionPositions)
             {
               Plane plane = this.ReadPlacementPlane(sectionedSolid.CrossSectionPositions[CrossSectionPositions]);
