@@ -3,12 +3,6 @@ namespace devDept.Eyeshot.Entities
     /// <summary>What the curve holds for its use as a surface's trim curve.</summary>
     public partial class Curve
     {
-        /// <summary>Where the surface intersection that made the curve starts (swapped with the end when the curve is reversed).</summary>
-        internal InitialPoint StartInitialPoint { get; set; }
-
-        /// <summary>Where the surface intersection that made the curve ends.</summary>
-        internal InitialPoint EndInitialPoint { get; set; }
-
         /// <summary>The curve as a trim curve of the same NURBS data and attributes, not yet tied to an edge.</summary>
         internal TrimCurve GetTrimCurve()
         {
