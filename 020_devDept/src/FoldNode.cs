@@ -1,12 +1,15 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The record a block reference link points at: it names a placed product shape (Reference, its
-/// first reference), looked up when the link is resolved.
+/// The record a block reference link points at: the side style of a surface style usage, whose
+/// first reference is its fill area (Appearance), or, for a product's shape, the placed product
+/// shape itself (Reference). Looked up when the link is resolved.
 /// </summary>
 internal sealed class FoldNode : EntryBase
 {
     internal BlockReference2 Reference;
+
+    internal BendNode Appearance;
 
     private int referenceId = -1;
 
@@ -18,7 +21,11 @@ internal sealed class FoldNode : EntryBase
 
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        Reference = EntryBase.tvr(referenceId, entries) as BlockReference2;
+        EntryBase entry = EntryBase.tvr(referenceId, entries);
+        Reference = entry as BlockReference2;
+        Appearance = entry as BendNode;
+        if (Appearance != null)
+            Appearance.ResolveReferences(entries, flag);
         tvk = true;
     }
 }

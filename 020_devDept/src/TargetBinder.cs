@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// Binds to a PointRef when either id resolves to one. Only when neither does, it falls back to a
 /// Curve2.
 /// </summary>
-internal sealed class TargetBinder : EntryBase
+internal sealed partial class TargetBinder : EntryBase
 {
     internal PointRef TargetPoint;
     internal Curve2 TargetName;

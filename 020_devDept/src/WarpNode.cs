@@ -1,14 +1,25 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// A typed record that the item loader makes from a parsed record. Nothing reads its parameters,
-/// so it keeps its entry (id and type name) and is resolved as soon as it is made.
+/// A fill area style: its first reference, the style's colour (Style).
 /// </summary>
 internal sealed class WarpNode : EntryBase
 {
+    internal FaceEntity Style;
+
+    private int referenceId = -1;
+
     internal WarpNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
     {
+        referenceId = data.GetInteger(0, 0);
+    }
+
+    internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
+    {
+        Style = EntryBase.tvr(referenceId, entries) as FaceEntity;
+        if (Style != null)
+            Style.Resolve(entries, flag);
         tvk = true;
     }
 }
