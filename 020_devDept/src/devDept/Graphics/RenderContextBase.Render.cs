@@ -21,12 +21,12 @@ namespace devDept.Graphics
         /// <summary>The blend state last set.</summary>
         public blendStateType CurrentBlendState { get; private set; }
 
-        public virtual void SetState(depthStencilStateType state)
+        public virtual void SetState(depthStencilStateType state, bool force = false)
         {
             CurrentDepthStencilState = state;
         }
 
-        public virtual void SetState(blendStateType state)
+        public virtual void SetState(blendStateType state, bool force = false)
         {
             CurrentBlendState = state;
         }

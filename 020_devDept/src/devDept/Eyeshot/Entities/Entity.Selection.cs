@@ -122,5 +122,12 @@ namespace devDept.Eyeshot.Entities
             }
             return false;
         }
+
+        /// <summary>The data the silhouettes are drawn from (none for an entity without surfaces).</summary>
+        internal virtual SilhoWireData GetSilhouetteData(PreProcessSilhouettesParams data) => null;
+
+        internal virtual SilhoWireData GetSilhouetteWireData(PreProcessSilhouettesParams data) => GetSilhouetteData(data);
+
+        internal virtual SilhoWireData GetFastSilhouetteWireData(PreProcessSilhouettesParams data) => GetSilhouetteWireData(data);
     }
 }
