@@ -164,6 +164,8 @@ namespace devDept.Eyeshot.Entities
             RichSmooth,
             SmoothPlain,
             Silhouette,
+            Shrink,
+            RichShrink,
         };
 
         /// <summary>
@@ -172,7 +174,9 @@ namespace devDept.Eyeshot.Entities
         public enum normalAveragingType
         {
             Averaged,
-            AveragedByAngle
+            AveragedByAngle,
+            None,
+            InCommon
         };
 
         internal sealed class VertexIndexComparer : IComparer<EdgeCandidate>

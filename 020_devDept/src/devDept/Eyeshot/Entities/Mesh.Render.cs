@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
 using System.Drawing;
 using System.Text;
 using devDept.Geometry;
@@ -441,8 +444,8 @@ namespace devDept.Eyeshot.Entities
         {
             // Each face keeps its own buffer, created on first use, and it is recompiled on every
             // Compile.
-            faceData.drawData ??= renderContext.CreateEntityGraphicsData(faceData);
-            renderContext.Compile(faceData.drawData, DrawFace, faceData.Triangles);
+            faceData.GraphicsData ??= renderContext.CreateEntityGraphicsData(faceData);
+            renderContext.Compile(faceData.GraphicsData, DrawFace, faceData.Triangles);
         }
 
         // from Mesh.6.cs
@@ -498,7 +501,7 @@ namespace devDept.Eyeshot.Entities
                 // keep the same order and length.
                 for (int i = 0; i < s.SubItems.Length; i++)
                     if (s.SubItems[i].IsFlagSet(data.SelectionStatus))
-                        data.RenderContext.Draw(Faces[i].drawData);
+                        data.RenderContext.Draw(Faces[i].GraphicsData);
 
                 data.RenderContext.PopShader();
                 data.RenderContext.SetLighting(lighting);
