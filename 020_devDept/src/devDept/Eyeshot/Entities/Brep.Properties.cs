@@ -33,5 +33,18 @@ namespace devDept.Eyeshot.Entities
         {
             tessellation.Dispose();
         }
+
+        /// <summary>Gives a face copy the colour, material, data and texture placement of the face it copies.</summary>
+        internal static void CopyFaceAttributes(Face from, Face to)
+        {
+            to.Color = from.Color;
+            to.MaterialName = from.MaterialName;
+            to.FaceData = from.FaceData;
+            to.TextureScaleU = from.TextureScaleU;
+            to.TextureScaleV = from.TextureScaleV;
+            to.TextureOffsetU = from.TextureOffsetU;
+            to.TextureOffsetV = from.TextureOffsetV;
+            to.TextureRotationAngle = from.TextureRotationAngle;
+        }
     }
 }

@@ -88,6 +88,9 @@ namespace devDept.Eyeshot.Entities
             RegenMode = regenType.RegenAndCompile;
         }
 
+        /// <summary>The curve (in a surface's parameter space) as the trim curve of the 3D edge.</summary>
+        internal Curve ToTrimCurve(ICurve edge) => new TrimCurve(this, edge);
+
         private const int CompareSamples = 7;
 
         /// <summary>
