@@ -38,6 +38,9 @@ internal sealed class CircleSweep
 
     public Vector33 Origin => sfh;
 
+    /// <summary>The middle of the line (its height is the height the tool is pushed at).</summary>
+    public Vector33 Center => new Vector33((sfh.X + sfi.X) / 2, (sfh.Y + sfi.Y) / 2, (sfh.Z + sfi.Z) / 2);
+
     public Vector33 StartPoint => sfh;
 
     public Vector33 EndPoint => sfi;

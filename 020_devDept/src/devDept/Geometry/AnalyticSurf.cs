@@ -181,6 +181,9 @@ namespace devDept.Geometry
         /// <summary>The block reference the surface belongs to: the innermost of the parents.</summary>
         protected static BlockReference Component(Stack<BlockReference> parents) => parents != null && parents.Count > 0 ? parents.Peek() : null;
 
+        /// <summary>True when the curve lies on a side of the surface's natural domain.</summary>
+        public bool OnBoundary(ICurve curve) => OnBoundary(curve, out _);
+
         public abstract void TransformBy(Transformation transform);
 
         public abstract object Clone();

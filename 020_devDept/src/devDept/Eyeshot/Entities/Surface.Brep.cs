@@ -157,6 +157,27 @@ namespace devDept.Eyeshot.Entities
             ClosestPointTo(point, out u, out v);
         }
 
+        /// <summary>
+        /// The surface point nearest to the point, and the point's distance from the surface
+        /// along the normal there (positive on the normal's side).
+        /// </summary>
+        public double ClosestPointTo(Point3D point, out Point3D closest)
+        {
+            closest = ClosestPointTo(point, out double u, out double v);
+            return Vector3D.Dot(new Vector3D(closest, point), NormalAt(u, v));
+        }
+
+        /// <summary>Texture mapping of the surface: offsets, scales and rotation (radians) of its UV coordinates.</summary>
+        public double TextureOffsetU { get; set; }
+
+        public double TextureOffsetV { get; set; }
+
+        public double TextureScaleU { get; set; } = 1;
+
+        public double TextureScaleV { get; set; } = 1;
+
+        public double TextureRotationAngle { get; set; }
+
         /// <summary>True when a side of the domain collapses to a pole (the trimmer then leaves the closing lines' turn unchecked).</summary>
         internal bool aalj() => HasPoles();
 

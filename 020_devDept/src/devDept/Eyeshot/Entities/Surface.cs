@@ -78,6 +78,11 @@ namespace devDept.Eyeshot.Entities
             rightEdge = Copy(another.rightEdge);
             topEdge = Copy(another.topEdge);
             leftEdge = Copy(another.leftEdge);
+            TextureOffsetU = another.TextureOffsetU;
+            TextureOffsetV = another.TextureOffsetV;
+            TextureScaleU = another.TextureScaleU;
+            TextureScaleV = another.TextureScaleV;
+            TextureRotationAngle = another.TextureRotationAngle;
             Trimming = another.Trimming == null ? null : (Region)another.Trimming.Clone();
             if (another._vertices != null)
             {

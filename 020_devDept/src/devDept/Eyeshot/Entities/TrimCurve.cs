@@ -83,6 +83,20 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Set once the curve was used by the intersection loops.</summary>
         internal bool aavg;
 
+        /// <summary>The intersection point the trim starts at (the curve's StartInitialPoint).</summary>
+        internal InitialPoint xod
+        {
+            get => StartInitialPoint;
+            set => StartInitialPoint = value;
+        }
+
+        /// <summary>The intersection point the trim ends at (the curve's EndInitialPoint).</summary>
+        internal InitialPoint xoe
+        {
+            get => EndInitialPoint;
+            set => EndInitialPoint = value;
+        }
+
         /// <summary>The NURBS form of a curve, as a new curve over its own domain.</summary>
         internal static Curve GetTrimmedCurve(ICurve curve)
         {
