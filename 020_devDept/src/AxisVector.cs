@@ -5,7 +5,7 @@ using devDept.Geometry;
 /// <summary>
 /// Named entity holding one vector, written as X, Y, Z after the base fields.
 /// </summary>
-internal sealed class AxisVector : EntityBase
+internal sealed partial class AxisVector : EntityBase
 {
     public devDept.Geometry.Vector3D Position;
 
