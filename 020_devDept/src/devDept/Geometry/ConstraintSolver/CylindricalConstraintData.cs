@@ -8,7 +8,7 @@ namespace devDept.Geometry.ConstraintSolver
     /// its radius.
     /// </summary>
     [Serializable]
-    internal class CylindricalConstraintData : SphericalConstraintData
+    internal partial class CylindricalConstraintData : SphericalConstraintData
     {
         public Vector3D AxisX;
         public Vector3D AxisY;
