@@ -1,0 +1,8 @@
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>Which device drives the mouse navigation.</summary>
+    public enum mouseInputType
+    {
+        Space
+    }
+}

@@ -1,0 +1,12 @@
+namespace devDept.Eyeshot
+{
+    /// <summary>A direction of keyboard navigation.</summary>
+    public enum NavigationDirection
+    {
+        None,
+        Down,
+        Left,
+        Right,
+        Up
+    }
+}

@@ -1,0 +1,11 @@
+namespace devDept.Eyeshot
+{
+    /// <summary>How a hidden-lines view is laid out.</summary>
+    public enum hiddenLinesViewType
+    {
+        Standard,
+        Auto,
+        Inverted,
+        ViewportFit
+    }
+}
