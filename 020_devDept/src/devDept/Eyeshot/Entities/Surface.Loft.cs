@@ -76,6 +76,52 @@ namespace devDept.Eyeshot.Entities
             return surfaces.ToArray();
         }
 
+        /// <summary>
+        /// The surfaces of the curve extruded along the direction while it turns by the angle
+        /// about the axis through center along the direction: the curve's copies at
+        /// numberOfSections + 1 even steps of the move and the turn, lofted by cubic curves; one
+        /// surface a piece of the curve, U along the piece, V along the extrusion.
+        /// </summary>
+        public static Surface[] ExtrudeWithTwist(ICurve curve, Vector3D direction, Point3D center, double angle, int numberOfSections)
+        {
+            numberOfSections = Math.Max(1, numberOfSections);
+            var surfaces = new List<Surface>();
+            foreach (ICurve piece in curve.GetIndividualCurves())
+            {
+                var sections = new List<ICurve>();
+                for (int k = 0; k <= numberOfSections; k++)
+                {
+                    double step = (double)k / numberOfSections;
+                    var section = (ICurve)piece.Clone();
+                    section.TransformBy(Transformation.CreateRotation(angle * step, direction, center + direction * step) * Transformation.CreateTranslation(direction * step));
+                    sections.Add(section);
+                }
+                foreach (Surface surface in Loft(sections, 3, false, false))
+                {
+                    surface.SwapUV();
+                    surfaces.Add(surface);
+                }
+            }
+            return surfaces.ToArray();
+        }
+
+        /// <summary>
+        /// The number of sections of a twisted extrusion for the tolerance: the turn split in
+        /// steps whose arc, on the control point farthest from center, leaves its chord by no more
+        /// than the tolerance (at least one section).
+        /// </summary>
+        public static int GetTwistSectionCount(ICurve nurbs, Point3D center, double angle, double tolerance)
+        {
+            CurveNurbs(nurbs, out _, out _, out Point4D[] points);
+            double radius = points.Max(p => p.Euclid.DistanceTo(center));
+            if (radius <= tolerance || angle == 0)
+            {
+                return 1;
+            }
+            double step = 2 * Math.Acos(1 - tolerance / radius);
+            return Math.Max(1, (int)Math.Ceiling(Math.Abs(angle) / step));
+        }
+
         /// <summary>The surface through the rows of control points (one a section), across them in U.</summary>
         private static Surface LoftRows(Point4D[][] rows, int degree, int sectionDegree, double[] sectionKnots)
         {
