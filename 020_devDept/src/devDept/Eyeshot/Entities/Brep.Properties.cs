@@ -27,5 +27,24 @@ namespace devDept.Eyeshot.Entities
             double volume = GetVolume(out _);
             return Utility.GetMassUsingVolume(material, MaterialName, massUnits, linearUnits, volume, out convertedDensity);
         }
+
+        /// <summary>Frees a face's tessellation (its graphics data) before the face is meshed again.</summary>
+        private static void ReleaseTessellation(FastMesh tessellation)
+        {
+            tessellation.Dispose();
+        }
+
+        /// <summary>Gives a face copy the colour, material, data and texture placement of the face it copies.</summary>
+        internal static void CopyFaceAttributes(Face from, Face to)
+        {
+            to.Color = from.Color;
+            to.MaterialName = from.MaterialName;
+            to.FaceData = from.FaceData;
+            to.TextureScaleU = from.TextureScaleU;
+            to.TextureScaleV = from.TextureScaleV;
+            to.TextureOffsetU = from.TextureOffsetU;
+            to.TextureOffsetV = from.TextureOffsetV;
+            to.TextureRotationAngle = from.TextureRotationAngle;
+        }
     }
 }

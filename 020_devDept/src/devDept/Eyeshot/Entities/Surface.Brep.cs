@@ -136,6 +136,51 @@ namespace devDept.Eyeshot.Entities
             return false;
         }
 
+        /// <summary>The parameters of the surface point nearest to the point; false when it is farther than maxDistance.</summary>
+        public bool Project(Point3D point, double maxDistance, out Point2D uv)
+        {
+            bool near = Project(point, maxDistance, false, out double u, out double v);
+            uv = new Point2D(u, v);
+            return near;
+        }
+
+        /// <summary>The parameters of the surface point nearest to the point.</summary>
+        public void Project(Point3D point, out Point2D uv)
+        {
+            ClosestPointTo(point, out double u, out double v);
+            uv = new Point2D(u, v);
+        }
+
+        /// <summary>The parameters of the surface point nearest to the point.</summary>
+        public void Project(Point3D point, out double u, out double v)
+        {
+            ClosestPointTo(point, out u, out v);
+        }
+
+        /// <summary>
+        /// The surface point nearest to the point, and the point's distance from the surface
+        /// along the normal there (positive on the normal's side).
+        /// </summary>
+        public double ClosestPointTo(Point3D point, out Point3D closest)
+        {
+            closest = ClosestPointTo(point, out double u, out double v);
+            return Vector3D.Dot(new Vector3D(closest, point), NormalAt(u, v));
+        }
+
+        /// <summary>Texture mapping of the surface: offsets, scales and rotation (radians) of its UV coordinates.</summary>
+        public double TextureOffsetU { get; set; }
+
+        public double TextureOffsetV { get; set; }
+
+        public double TextureScaleU { get; set; } = 1;
+
+        public double TextureScaleV { get; set; } = 1;
+
+        public double TextureRotationAngle { get; set; }
+
+        /// <summary>True when a side of the domain collapses to a pole (the trimmer then leaves the closing lines' turn unchecked).</summary>
+        internal bool aalj() => HasPoles();
+
         /// <summary>The point lies on the trimmed surface (the name the booleans use).</summary>
         internal bool IsPointOn(Point3D point, double tolerance) => IsPointOnSurface(point, tolerance);
 
@@ -222,6 +267,29 @@ namespace devDept.Eyeshot.Entities
             UpdateStructure();
             InvalidateTessellation();
             return true;
+        }
+
+        /// <summary>
+        /// Gives the target (a copy of the surface a piece was cut from) the piece's trimming,
+        /// mapped from the reparametrized domain (from the origin, lengthU by lengthV) back onto
+        /// the target's own domain. A side collapsed to a point (degenerate, at
+        /// degeneratedIsoCurve) needs nothing of its own: the trims along it map with the others.
+        /// </summary>
+        internal static void CoonsPatch(Surface target, double lengthU, double lengthV, int degeneratedIsoCurve, Surface piece, bool degenerate)
+        {
+            Interval u = target.DomainU;
+            Interval v = target.DomainV;
+            double scaleU = lengthU > 0 ? u.Length / lengthU : 1;
+            double scaleV = lengthV > 0 ? v.Length / lengthV : 1;
+            target.Trimming = piece.Trimming == null ? null : (Region)piece.Trimming.Clone();
+            target.MapTrimming((x, y) => new Point2D(u.Low + x * scaleU, v.Low + y * scaleV), false);
+            target.InvalidateTessellation();
+        }
+
+        /// <summary>Maps a piece's trimming back onto the original surface (the name the splits by a surface use).</summary>
+        internal static void aafv(Surface target, double lengthU, double lengthV, int degeneratedIsoCurve, Surface piece, bool degenerate)
+        {
+            CoonsPatch(target, lengthU, lengthV, degeneratedIsoCurve, piece, degenerate);
         }
 
         /// <summary>The plain NURBS surface of this one (a specialised surface loses its kind).</summary>
