@@ -122,6 +122,66 @@ namespace devDept.Eyeshot.Entities
             return Math.Max(1, (int)Math.Ceiling(Math.Abs(angle) / step));
         }
 
+        /// <summary>
+        /// The surface that the first and last sections (along U, at v = 0 and 1) and the first
+        /// and last guides (along V, at u = 0 and 1) bound, each run over [0, 1]: the Coons patch
+        /// of the four curves (their two ruled surfaces less the bilinear one of the corners),
+        /// interpolated by a bicubic surface on a grid made finer until its cell middles lie
+        /// within tolerance of the patch.
+        /// </summary>
+        public static Surface Gordon(IList<ICurve> sections, IList<ICurve> guides, double tolerance)
+        {
+            ICurve c0 = sections[0], c1 = sections[sections.Count - 1];
+            ICurve d0 = guides[0], d1 = guides[guides.Count - 1];
+            Point3D PointOn(ICurve curve, double t) => curve.PointAt(curve.Domain.ParameterAt(t));
+            Point3D p00 = PointOn(c0, 0), p10 = PointOn(c0, 1), p01 = PointOn(c1, 0), p11 = PointOn(c1, 1);
+            Point3D Coons(double u, double v)
+            {
+                Point3D a = PointOn(c0, u), b = PointOn(c1, u), c = PointOn(d0, v), d = PointOn(d1, v);
+                double x = (1 - v) * a.X + v * b.X + (1 - u) * c.X + u * d.X - ((1 - u) * (1 - v) * p00.X + u * (1 - v) * p10.X + (1 - u) * v * p01.X + u * v * p11.X);
+                double y = (1 - v) * a.Y + v * b.Y + (1 - u) * c.Y + u * d.Y - ((1 - u) * (1 - v) * p00.Y + u * (1 - v) * p10.Y + (1 - u) * v * p01.Y + u * v * p11.Y);
+                double z = (1 - v) * a.Z + v * b.Z + (1 - u) * c.Z + u * d.Z - ((1 - u) * (1 - v) * p00.Z + u * (1 - v) * p10.Z + (1 - u) * v * p01.Z + u * v * p11.Z);
+                return new Point3D(x, y, z);
+            }
+            Surface surface = null;
+            for (int count = 8; count <= 128; count *= 2)
+            {
+                double[] parameters = Enumerable.Range(0, count + 1).Select(k => (double)k / count).ToArray();
+                double[] knots = BSplineTools.AveragedKnots(parameters, 3);
+                // Across U at each v of the grid, then across V for each control column.
+                var across = new Point4D[count + 1][];
+                for (int j = 0; j <= count; j++)
+                {
+                    double v = parameters[j];
+                    across[j] = BSplineTools.Interpolate(parameters.Select(u => { Point3D p = Coons(u, v); return new Point4D(p.X, p.Y, p.Z, 1); }).ToList(), parameters, 3, knots);
+                }
+                var net = new Point4D[count + 1, count + 1];
+                for (int i = 0; i <= count; i++)
+                {
+                    Point4D[] along = BSplineTools.Interpolate(across.Select(row => row[i]).ToList(), parameters, 3, knots);
+                    for (int j = 0; j <= count; j++)
+                    {
+                        net[i, j] = along[j];
+                    }
+                }
+                surface = new Surface(3, knots, 3, (double[])knots.Clone(), net);
+                bool within = true;
+                for (int i = 0; i < count && within; i++)
+                {
+                    for (int j = 0; j < count && within; j++)
+                    {
+                        double u = (i + 0.5) / count, v = (j + 0.5) / count;
+                        within = surface.PointAt(u, v).DistanceTo(Coons(u, v)) <= tolerance;
+                    }
+                }
+                if (within)
+                {
+                    break;
+                }
+            }
+            return surface;
+        }
+
         /// <summary>The surface through the rows of control points (one a section), across them in U.</summary>
         private static Surface LoftRows(Point4D[][] rows, int degree, int sectionDegree, double[] sectionKnots)
         {
