@@ -508,9 +508,9 @@ namespace devDept.Eyeshot.Entities
                 return Utility.ConvexHull(contour3DOriginal, tol, false, true);
             }
 
-            devDept.Geometry.ConstraintSolver.ConstraintData IMateable.__n592b11518fc600165fdb7043(Stack<BlockReference> parents)
+            devDept.Geometry.ConstraintSolver.ConstraintData IMateable.ResolveConstraintData(Stack<BlockReference> parents)
             {
-                return ((IMateable)Curve).__n592b11518fc600165fdb7043(parents);
+                return ((IMateable)Curve).ResolveConstraintData(parents);
             }
         }
 

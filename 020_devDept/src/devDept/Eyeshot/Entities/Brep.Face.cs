@@ -747,7 +747,7 @@ namespace devDept.Eyeshot.Entities
             #endregion
 
             // IMateable Interface        
-            devDept.Geometry.ConstraintSolver.ConstraintData IMateable.GetMateConstraintData(Stack<BlockReference> parents)
+            devDept.Geometry.ConstraintSolver.ConstraintData IMateable.ResolveConstraintData(Stack<BlockReference> parents)
             {
                 return Surface.GetConstraintData(parents, true);
             }

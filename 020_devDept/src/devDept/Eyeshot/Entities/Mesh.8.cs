@@ -166,6 +166,7 @@ namespace devDept.Eyeshot.Entities
             Silhouette,
             Shrink,
             RichShrink,
+            Plastic,
         };
 
         /// <summary>

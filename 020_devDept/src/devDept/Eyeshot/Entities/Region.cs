@@ -23,7 +23,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The closed contours: the outer one first, then the holes.</summary>
         public List<ICurve> ContourList { get; set; } = new List<ICurve>();
         /// <summary>The contours under the other name the code uses.</summary>
-        internal List<ICurve> zeb => ContourList;
+        internal List<ICurve> zeb { get => ContourList; set => ContourList = value; }
 
         public Region() : base() { entityNature = entityNatureType.Polygon; }
 
