@@ -51,6 +51,8 @@ namespace devDept.Graphics
         public virtual void DrawPlainTrianglesNoColors(IndexTriangle[] triangles, Point3D[] vertices, Vector3D[] normals) { }
         /// <summary>Draws the triangles of the points taken three by three, each corner with its normal.</summary>
         public virtual void DrawTriangles(Point3D[] points, Vector3D[] normals) { }
+        /// <summary>Draws compiled graphics buffers as the given primitives (as compiled, for Undefined).</summary>
+        public virtual void Draw(EntityGraphicsData data, primitiveType mode) => Draw(data);
         /// <summary>Draws the triangles of a vertex buffer.</summary>
         public virtual void DrawIndexedTriangles(VBOParams data) { }
         /// <summary>Draws the normals of the triangles (per triangle or per vertex), the given length long.</summary>
