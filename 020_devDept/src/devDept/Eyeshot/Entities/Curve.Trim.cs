@@ -12,5 +12,17 @@ namespace devDept.Eyeshot.Entities
             trim.EndInitialPoint = EndInitialPoint;
             return trim;
         }
+
+        /// <summary>
+        /// This curve (in a surface's parameter space) as the trim curve of the given edge; the index
+        /// is the trim curve's place in its loop (-1: not given).
+        /// </summary>
+        internal TrimCurve xqn(ICurve edge, int index = -1)
+        {
+            var trim = new TrimCurve(this, edge);
+            trim.CopyAttributes(this);
+            trim.Index = index;
+            return trim;
+        }
     }
 }
