@@ -35,6 +35,25 @@ namespace devDept.Eyeshot.Entities
         public double MinorRadius { get; set; }
 
         /// <summary>
+        /// The kind of a torus by its radii: a negative major radius gives the inner part of a
+        /// self-crossing torus (lemon); a tube reaching the axis just (vortex) or across it (apple);
+        /// else a tube clear of the axis (donut).
+        /// </summary>
+        public static torusType GetTorusType(double majorRadius, double minorRadius)
+        {
+            if (majorRadius < 0)
+            {
+                return torusType.Lemon;
+            }
+            double tolerance = 1e-9 * Math.Max(1, minorRadius);
+            if (Math.Abs(majorRadius - minorRadius) <= tolerance)
+            {
+                return torusType.Vortex;
+            }
+            return majorRadius < minorRadius ? torusType.Apple : torusType.Donut;
+        }
+
+        /// <summary>
         /// A ring when the tube does not reach the axis, a vortex when it touches it, else an apple
         /// (its outer part) or a lemon (its inner part, a minor arc shorter than a half circle).
         /// </summary>
