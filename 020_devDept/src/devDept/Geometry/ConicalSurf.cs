@@ -62,6 +62,17 @@ namespace devDept.Geometry
             edges.Points[0] = Tip;
         }
 
+        /// <summary>
+        /// The untrimmed surface around the loops; a cone opened flat (half angle of a right
+        /// angle) is the plane of its base, so its boundary is a planar surface.
+        /// </summary>
+        public void GetBoundary(ICurve[] loops, out Surface externalBoundary)
+        {
+            externalBoundary = Math.Abs(Math.PI / 2 - Math.Abs(HalfAngle)) < Utility.SmallEps
+                ? new PlanarSurf(Plane).GetUntrimmed(loops, true, out _)
+                : GetUntrimmed(loops, true, out _);
+        }
+
         public override object Clone() => new ConicalSurf(Plane, Radius, HalfAngle, SourceIndex);
     }
 }
