@@ -70,9 +70,15 @@ internal static class ArcBuilder
         else
         {
             ArcCircle arc = qrp(start, end);
-            double angle = PointSide.hxv(arc.kic, point);
-            double firstSweep = GeometryMath2.ghj(PointSide.hxv(arc.kic, start.htn()), angle);
-            double secondSweep = GeometryMath2.ghj(angle, PointSide.hxv(arc.kic, end.htn()));
+            // The sweep up to the point is turned the arc's way, so that arcs of more than half a
+            // turn split right too.
+            double sweep = 4.0 * Math.Atan(start.hti());
+            double firstSweep = (PointSide.hxv(arc.kic, point) - PointSide.hxv(arc.kic, start.htn())) % (2.0 * Math.PI);
+            if (sweep > 0.0 && firstSweep < 0.0)
+                firstSweep += 2.0 * Math.PI;
+            else if (sweep < 0.0 && firstSweep > 0.0)
+                firstSweep -= 2.0 * Math.PI;
+            double secondSweep = sweep - firstSweep;
             result.first = new BulgeVertex(start.htn(), Math.Tan(firstSweep / 4.0));
             result.second = new BulgeVertex(point, Math.Tan(secondSweep / 4.0));
         }
