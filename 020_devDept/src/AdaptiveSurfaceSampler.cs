@@ -107,12 +107,12 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
 
     protected void RunSampling(Point3D[] bounds)
     {
-        // The domain is widened by twice device.pcf() on every side, so the lines run past the
+        // The domain is widened by twice device.GetTolerance() on every side, so the lines run past the
         // visible edge.
-        minU = layout.uaa.sfx.X - 2 * device.pcf();
-        maxU = layout.uaa.sfw.X + 2 * device.pcf();
-        minV = layout.uaa.sfx.Y - 2 * device.pcf();
-        maxV = layout.uaa.sfw.Y + 2 * device.pcf();
+        minU = layout.uaa.sfx.X - 2 * device.GetTolerance();
+        maxU = layout.uaa.sfw.X + 2 * device.GetTolerance();
+        minV = layout.uaa.sfx.Y - 2 * device.GetTolerance();
+        maxV = layout.uaa.sfw.Y + 2 * device.GetTolerance();
 
         var box = new CurveData(new Vector33(minU, minV, lsh), new Vector33(maxU, maxV, lsh));
         ValueBase axis = new CurveWrapper(box);

@@ -76,7 +76,7 @@ sealed class SegmentNode
 		front.Tag = Tag;
 		remaning.Tag = Tag;
 		// The new cut vertex takes the node's tag, which may be null.
-		LeftChild.EndVertex.position = Tag;
+		LeftChild.EndVertex.inside = Tag;
 	}
 
 	/// <summary>

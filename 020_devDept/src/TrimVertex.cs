@@ -13,16 +13,16 @@ internal sealed class TrimVertex : Point2D
       public int? index;
 
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      public TrimVertex LinkedPrevious;
+      public TrimVertex left;
 
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      public TrimVertex LinkedNext;
+      public TrimVertex right;
 
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      public TrimVertex LinkedStart;
+      public TrimVertex down;
 
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      public TrimVertex LinkedEnd;
+      public TrimVertex up;
 
       public TrimVertex(double x, double y) : base(x, y)
       {

@@ -25,12 +25,13 @@ namespace devDept.Geometry
             Set(origin, x, Vector3D.Cross(n, x), n);
         }
 
-        /// <summary>The plane through three points: origin at <paramref name="p1"/>, AxisX toward <paramref name="p2"/>, <paramref name="p3"/> on the positive Y side.</summary>
+        /// <summary>The plane through three points: origin at <paramref name="p1"/>, AxisX toward <paramref name="p2"/>, <paramref name="p3"/> on the positive Y side. Aligned points leave a zero normal, which IsValid reports.</summary>
         public Plane(Point3D p1, Point3D p2, Point3D p3)
         {
             var x = new Vector3D(p1, p2);
             var z = Vector3D.Cross(x, new Vector3D(p1, p3));
-            if (!x.Normalize() || !z.Normalize()) throw new ArgumentException("The three points are aligned.");
+            x.Normalize();
+            z.Normalize();
             Set(p1, x, Vector3D.Cross(z, x), z);
         }
 
