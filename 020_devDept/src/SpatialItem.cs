@@ -75,4 +75,10 @@ internal class SpatialItem
         }
         return found == 2;
     }
+
+    /// <summary>The crossings with a height, as the cut counter names them: <see cref="FindCrossings"/>.</summary>
+    public bool lyr(ref Vector33 first, ref Vector33 second, double z, Point3D[] vertices)
+    {
+        return FindCrossings(ref first, ref second, z, vertices);
+    }
 }
