@@ -8,4 +8,10 @@ internal static class PointConverter
     {
         return new Vector3(point.X / point.W, point.Y / point.W, point.Z / point.W);
     }
+
+    /// <summary>The plane point of a 2D point, as the polygon point test reads its vertices.</summary>
+    public static Coordinate2 uod(Point2D point)
+    {
+        return new Coordinate2(point.X, point.Y);
+    }
 }

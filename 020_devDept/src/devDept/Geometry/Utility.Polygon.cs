@@ -1,0 +1,27 @@
+namespace devDept.Geometry
+{
+    public static partial class Utility
+    {
+        /// <summary>
+        /// True when the point lies on the segment from <paramref name="start"/> to
+        /// <paramref name="end"/>: its squared distance from the nearest point of the segment is at
+        /// most <paramref name="toleranceSquared"/> (the polygon point test's on-boundary check).
+        /// </summary>
+        internal static bool aikk(Coordinate2 point, Coordinate2 start, Coordinate2 end, double toleranceSquared)
+        {
+            double dx = end.knx - start.knx;
+            double dy = end.kny - start.kny;
+            double px = point.knx - start.knx;
+            double py = point.kny - start.kny;
+            double lengthSquared = dx * dx + dy * dy;
+            double t = lengthSquared > 0.0 ? (px * dx + py * dy) / lengthSquared : 0.0;
+            if (t < 0.0)
+                t = 0.0;
+            else if (t > 1.0)
+                t = 1.0;
+            double ex = px - t * dx;
+            double ey = py - t * dy;
+            return ex * ex + ey * ey <= toleranceSquared;
+        }
+    }
+}
