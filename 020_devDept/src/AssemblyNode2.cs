@@ -84,4 +84,20 @@ internal sealed class AssemblyNode2 : EntryBase
     internal bool IsReferenced() => referenced;
 
     internal void SetReferenced(bool value) => referenced = value;
+
+    /// <summary>
+    /// Fills <paramref name="node"/> from a group of shells: the solids' data and the datums read
+    /// from each of the group's references, in the group's order.
+    /// </summary>
+    internal static void FromReferenceGroup(AssemblyNode2 node, ReferenceGroup group, System.Text.StringBuilder log)
+    {
+        if (group.References == null)
+            return;
+
+        foreach (BoundItem reference in group.References)
+        {
+            node.Results.AddRange(reference.Results);
+            node.Datums.AddRange(reference.Datums);
+        }
+    }
 }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-internal sealed class ReferenceGroup : EntryBase
+internal sealed partial class ReferenceGroup : EntryBase
 {
 	private List<int> indices;
 
