@@ -1,13 +1,9 @@
 /// <summary>
-/// A vertex of the planar mesher: its coordinates in the plane, its index in the mesh's vertex
+/// A vertex of the planar mesher: a point of its documents (the coordinates in the plane), its index in the mesh's vertex
 /// list (-1 until it is added) and the marker of the boundary it came from (0 when none).
 /// </summary>
-internal class BoundaryVertex
+internal class BoundaryVertex : Point2D3
 {
-    /// <summary>The coordinates.</summary>
-    internal double hyz;
-    internal double hza;
-
     private int index = -1;
     /// <summary>The marker of the boundary the vertex came from.</summary>
     internal readonly int marker;
@@ -23,17 +19,9 @@ internal class BoundaryVertex
         this.marker = marker;
     }
 
-    internal double X { get { return hyz; } set { hyz = value; } }
-
-    internal double Y { get { return hza; } set { hza = value; } }
-
     internal double GetX() => hyz;
 
     internal double GetY() => hza;
-
-    internal double hzd() => hyz;
-
-    internal double hzf() => hza;
 
     /// <summary>The index in the mesh's vertex list.</summary>
     internal int Id => index;

@@ -31,7 +31,7 @@ internal sealed class MeshCell : IIndexedCollection
 	{
 		Level2 = value;
 	}
-	public int GetLimit()
+	public int GetLevel()
 	{
 		return Group;
 	}
