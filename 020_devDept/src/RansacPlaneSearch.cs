@@ -6,7 +6,7 @@ using devDept.Geometry;
 /// <summary>
 /// Represents a triangle plane to be used in a RANSAC algorithm.
 /// </summary>
-internal sealed class RansacPlaneSearch : RansacSolver<Plane, int>
+internal sealed partial class RansacPlaneSearch : RansacSolver<Plane, int>
 {
     private readonly Point3D[] points;
     private readonly IndexTriangle[] triangles;

@@ -58,9 +58,9 @@ namespace devDept.Eyeshot.Entities
 
             var queue = new Queue<int>();
             // At most 50 passes run, whatever the remaining inlier count.
-            while (ransac.okh() > minInliers && iterations < 50)
+            while (ransac.RemainingCount() > minInliers && iterations < 50)
             {
-                RansacResult<Plane> result = ransac.oki();
+                RansacResult<Plane> result = ransac.ExtractResult();
                 if (!result.Converged)
                     break;
 
@@ -103,7 +103,7 @@ namespace devDept.Eyeshot.Entities
                     planes.Add(result.Model);
                 }
 
-                ransac.okj(result.InlierIndices);
+                ransac.RemoveInliers(result.InlierIndices);
                 iterations++;
                 // A pass that found fewer than minInliers faces ends the search after its
                 // components are stored.
@@ -111,7 +111,7 @@ namespace devDept.Eyeshot.Entities
                     break;
             }
 
-            double[] normals = ransac.okg();
+            double[] normals = ransac.GetNormals();
 
             // grow regions over the faces left unassigned
             double cosAngle = Math.Cos(angleTolerance);
