@@ -6,7 +6,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Milling
 {
     /// <summary>The solid geometry a 3D machining follows: meshes, cut by horizontal planes into waterlines.</summary>
-    public class Geometry3D
+    public partial class Geometry3D
     {
         private readonly Mesh[] meshes;
 
