@@ -4,50 +4,10 @@ using System.Collections.Generic;
 /// A shape representation: its name, its items and its context (Representation, the reference after
 /// the item list), whose units the PMI reader takes.
 /// </summary>
-internal sealed class EntryItem : EntryBase
+internal sealed class EntryItem : RepresentationEntry
 {
-    internal List<EntryBase> Items = new List<EntryBase>();
-
-    internal EntryBase Representation;
-
-    private List<int> itemIds = new List<int>();
-
-    private int contextId = -1;
-
     internal EntryItem(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(id, name, text, entries, ref position, flag)
     {
-        ResolveReferences(entries, flag);
-    }
-
-    /// <summary>
-    /// Reads the item list and the context on the first call; later calls look them up until the
-    /// context is found (items that are not read yet are left out).
-    /// </summary>
-    internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
-    {
-        tvk = false;
-        if (tvf == ParseState.Reading)
-        {
-            itemIds = RecordReferences.ReadList(tvj);
-            contextId = RecordReferences.At(RecordReferences.ReadAfterList(tvj), 0);
-            tvf = ParseState.Parsed;
-            return;
-        }
-        if (tvf == ParseState.Parsed)
-        {
-            Representation = EntryBase.tvr(contextId, entries);
-            Items.Clear();
-            foreach (int itemId in itemIds)
-            {
-                EntryBase item = EntryBase.tvr(itemId, entries);
-                if (item == null)
-                    continue;
-                Items.Add(item);
-            }
-            if (Representation != null)
-                tvf = ParseState.Resolved;
-        }
-        tvk = tvf == ParseState.Resolved;
     }
 }

@@ -4,42 +4,10 @@ using System.Collections.Generic;
 /// A solid bounded by shells (a manifold solid): its name and the shells it refers to, the outer one
 /// first.
 /// </summary>
-internal sealed class ParamItem : EntryBase
+internal sealed class ParamItem : ShellListEntry
 {
-    internal List<EntryBase> Shells = new List<EntryBase>();
-
-    private List<int> shellIds = new List<int>();
-
     internal ParamItem(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(id, name, text, entries, ref position, flag)
     {
-        ResolveReferences(entries, flag);
-    }
-
-    /// <summary>
-    /// Reads the shell references on the first call; later calls look them up until all are found.
-    /// </summary>
-    internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
-    {
-        tvk = false;
-        if (tvf == ParseState.Reading)
-        {
-            shellIds = RecordReferences.Read(tvj);
-            tvf = ParseState.Parsed;
-            return;
-        }
-        if (tvf == ParseState.Parsed)
-        {
-            Shells.Clear();
-            foreach (int shellId in shellIds)
-            {
-                EntryBase shell = EntryBase.tvr(shellId, entries);
-                if (shell != null)
-                    Shells.Add(shell);
-            }
-            if (Shells.Count == shellIds.Count)
-                tvf = ParseState.Resolved;
-        }
-        tvk = tvf == ParseState.Resolved;
     }
 }
