@@ -24,8 +24,8 @@ internal sealed class CylinderBound : CollisionTester
     public override CollisionTester Offset(double wallthick)
     {
         // Makes the bound thicker by the wall on every side: the diameter grows by two walls and
-        // the length by one.
-        return new TubeBound(this.Height + 2 * wallthick, wallthick, this.Radius + wallthick);
+        // the length by one; the wall rounds its corners, which makes it a bull-nose profile.
+        return new CircularProfile(this.Height + 2 * wallthick, wallthick, this.Radius + wallthick);
     }
     public override string ToString()
     {

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// The stock model the milling searches run over: its triangles <see cref="tzz"/> and the box that
+/// holds them all, <see cref="uaa"/>.
+/// </summary>
+internal sealed class MeshModel
+{
+    public readonly List<SpatialItem> tzz = new List<SpatialItem>();
+
+    public QueryBox uaa;
+
+    /// <summary>The model of the triangles, boxed by their boxes together.</summary>
+    public MeshModel(IEnumerable<SpatialItem> triangles)
+    {
+        tzz.AddRange(triangles);
+        double minX = double.MaxValue, minY = double.MaxValue, minZ = double.MaxValue;
+        double maxX = double.MinValue, maxY = double.MinValue, maxZ = double.MinValue;
+        foreach (SpatialItem triangle in tzz)
+        {
+            minX = Math.Min(minX, triangle.lyp.sfx.X);
+            minY = Math.Min(minY, triangle.lyp.sfx.Y);
+            minZ = Math.Min(minZ, triangle.lyp.sfx.Z);
+            maxX = Math.Max(maxX, triangle.lyp.sfw.X);
+            maxY = Math.Max(maxY, triangle.lyp.sfw.Y);
+            maxZ = Math.Max(maxZ, triangle.lyp.sfw.Z);
+        }
+        uaa = new QueryBox(minX, maxX, minY, maxY, minZ, maxZ);
+    }
+}
