@@ -10,7 +10,7 @@ namespace devDept.Serialization
     /// visibility, selectability); each kind of entity adds its geometry and makes the entity back.
     /// </summary>
     [Serializable]
-    public abstract class EntitySurrogate
+    public abstract partial class EntitySurrogate
     {
         public string LayerName;
         public Color Color;

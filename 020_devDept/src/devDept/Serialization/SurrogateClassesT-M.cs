@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Xml.Serialization;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Profiles;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;

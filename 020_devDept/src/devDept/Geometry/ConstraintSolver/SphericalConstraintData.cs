@@ -8,7 +8,7 @@ namespace devDept.Geometry.ConstraintSolver
     /// from it.
     /// </summary>
     [Serializable]
-    internal class SphericalConstraintData : ConstraintData
+    internal partial class SphericalConstraintData : ConstraintData
     {
         public Point3D Center;
         public double Radius;
