@@ -382,16 +382,11 @@ namespace devDept.Eyeshot.Entities
             return closest.DistanceTo(point) <= tolerance;
         }
 
-        public bool PointInversion(Point3D point, double tolerance, out Point2D uv, out Vector2D tangent)
-        {
-            bool found = PointInversion(point, tolerance, out double u, out double v, out tangent);
-            uv = new Point2D(u, v);
-            return found;
-        }
-
         public bool PointInversion(Point3D point, double tolerance, out Point2D uv)
         {
-            return PointInversion(point, tolerance, out uv, out _);
+            bool found = PointInversion(point, tolerance, out double u, out double v, out Vector2D _);
+            uv = new Point2D(u, v);
+            return found;
         }
 
         /// <summary>The surface point nearest to point, with its parameters.</summary>

@@ -1,0 +1,356 @@
+using System;
+using System.Collections.Generic;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Surface
+    {
+        #region Intersection with a plane
+
+        /// <summary>
+        /// Intersects surface with the plane of planarSurface. The curves come as pairs of trims sharing one
+        /// 3D edge: those in surface's parameters (first) and those in planarSurface's (second). The edge runs
+        /// along the cross product of the normals of the trims' surfaces, the first one's first, or the
+        /// planar one's first when <paramref name="swapped"/> (the caller swaps the out parameters then).
+        /// Returns true when there is no intersection.
+        /// </summary>
+        internal static bool aafa(Surface surface, Surface planarSurface, Plane plane, bool swapped, double tolerance, out ICurve[] surfaceTrims, out ICurve[] planeTrims)
+        {
+            var first = new List<ICurve>();
+            var second = new List<ICurve>();
+            Plane planeOfParameters = planarSurface is PlanarSurface planar ? planar.Plane : null;
+            Interval domainU = planarSurface.DomainU, domainV = planarSurface.DomainV;
+            double tol = Math.Max(tolerance, 1e-12);
+
+            foreach (List<Point2D> chain in PlaneContours(surface, plane, tol))
+            {
+                // The planar surface is bounded: the points outside its domain split the chain.
+                var piece = new List<Point2D>();
+                var planeUv = new List<Point2D>();
+                for (int i = 0; i <= chain.Count; i++)
+                {
+                    Point2D uv = i < chain.Count ? chain[i] : null;
+                    Point2D puv = null;
+                    if (uv != null)
+                    {
+                        Point3D p = surface.PointAt(uv);
+                        if (planeOfParameters != null)
+                            puv = planeOfParameters.Project(p);
+                        else
+                            planarSurface.PointInversion(p, double.MaxValue, out puv);
+                    }
+                    bool inside = puv != null && puv.X >= domainU.Min - tol && puv.X <= domainU.Max + tol && puv.Y >= domainV.Min - tol && puv.Y <= domainV.Max + tol;
+                    if (inside)
+                    {
+                        piece.Add(uv);
+                        planeUv.Add(puv);
+                        continue;
+                    }
+                    if (piece.Count > 1)
+                        AddPlaneTrims(surface, planarSurface, plane, swapped, piece, planeUv, first, second);
+                    piece = new List<Point2D>();
+                    planeUv = new List<Point2D>();
+                }
+            }
+
+            surfaceTrims = first.ToArray();
+            planeTrims = second.ToArray();
+            return surfaceTrims.Length == 0;
+        }
+
+        /// <summary>Makes the two trims of one chain of intersection points, oriented by the surfaces' normals.</summary>
+        private static void AddPlaneTrims(Surface surface, Surface planarSurface, Plane plane, bool swapped, List<Point2D> uv, List<Point2D> planeUv, List<ICurve> first, List<ICurve> second)
+        {
+            var points = new Point3D[uv.Count];
+            for (int i = 0; i < uv.Count; i++)
+            {
+                // The edge lies on the plane.
+                Point3D p = surface.PointAt(uv[i]);
+                points[i] = p - plane.AxisZ * plane.DistanceTo(p);
+            }
+
+            int mid = uv.Count / 2 - (uv.Count % 2 == 0 ? 1 : 0);
+            Vector3D along = new Vector3D(points[mid], points[mid + 1]);
+            Vector3D direction = Vector3D.Cross(surface.NormalAt(uv[mid]), plane.AxisZ);
+            if (swapped)
+                direction = -direction;
+            if (Vector3D.Dot(along, direction) < 0)
+            {
+                Array.Reverse(points);
+                uv.Reverse();
+                planeUv.Reverse();
+            }
+
+            double[] knots = PolylineKnots(points);
+            var edge = new Curve(1, knots, points, false);
+            first.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(uv), false), edge) { BoundaryEdge = surface });
+            second.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(planeUv), false), edge) { BoundaryEdge = planarSurface });
+        }
+
+        private static Point3D[] ToPoints(List<Point2D> uv)
+        {
+            var points = new Point3D[uv.Count];
+            for (int i = 0; i < uv.Count; i++)
+                points[i] = new Point3D(uv[i].X, uv[i].Y, 0);
+            return points;
+        }
+
+        /// <summary>The clamped knots of a polyline (degree 1), its parameters its lengths along the points.</summary>
+        private static double[] PolylineKnots(Point3D[] points)
+        {
+            var knots = new double[points.Length + 2];
+            for (int i = 1; i < points.Length; i++)
+                knots[i + 1] = knots[i] + Math.Max(points[i - 1].DistanceTo(points[i]), 1e-12);
+            knots[points.Length + 1] = knots[points.Length];
+            return knots;
+        }
+
+        /// <summary>
+        /// The chains of parameter points where the surface crosses the plane: the signed distances on a grid
+        /// over the domain are contoured cell by cell, and each point is brought onto the plane by Newton steps.
+        /// </summary>
+        private static List<List<Point2D>> PlaneContours(Surface surface, Plane plane, double tolerance)
+        {
+            Interval du = surface.DomainU, dv = surface.DomainV;
+            int nu = Math.Max(16, 4 * surface.CountU()), nv = Math.Max(16, 4 * surface.CountV());
+            var d = new double[nu + 1, nv + 1];
+            for (int i = 0; i <= nu; i++)
+                for (int j = 0; j <= nv; j++)
+                {
+                    double value = plane.DistanceTo(surface.PointAt(du.Low + du.Length * i / nu, dv.Low + dv.Length * j / nv));
+                    d[i, j] = value == 0 ? 1e-300 : value;
+                }
+
+            // A crossing is keyed by its grid edge: (i, j, 0) runs along u from (i, j), (i, j, 1) along v.
+            var crossings = new Dictionary<(int, int, int), Point2D>();
+            var links = new Dictionary<(int, int, int), List<(int, int, int)>>();
+            Func<int, int, int, (int, int, int)?> crossing = (i, j, side) =>
+            {
+                int i2 = side == 0 ? i + 1 : i, j2 = side == 0 ? j : j + 1;
+                double a = d[i, j], b = d[i2, j2];
+                if (a > 0 == b > 0)
+                    return null;
+                var key = (i, j, side);
+                if (!crossings.ContainsKey(key))
+                {
+                    double f = a / (a - b);
+                    double u = du.Low + du.Length * (i + (i2 - i) * f) / nu, v = dv.Low + dv.Length * (j + (j2 - j) * f) / nv;
+                    crossings[key] = OntoPlane(surface, plane, u, v, tolerance);
+                    links[key] = new List<(int, int, int)>();
+                }
+                return key;
+            };
+            Action<(int, int, int)?, (int, int, int)?> link = (a, b) =>
+            {
+                links[a.Value].Add(b.Value);
+                links[b.Value].Add(a.Value);
+            };
+
+            for (int i = 0; i < nu; i++)
+            {
+                for (int j = 0; j < nv; j++)
+                {
+                    var bottom = crossing(i, j, 0);
+                    var top = crossing(i, j + 1, 0);
+                    var left = crossing(i, j, 1);
+                    var right = crossing(i + 1, j, 1);
+                    var found = new List<(int, int, int)?>();
+                    foreach (var c in new[] { bottom, right, top, left })
+                        if (c != null)
+                            found.Add(c);
+                    if (found.Count == 2)
+                        link(found[0], found[1]);
+                    else if (found.Count == 4)
+                    {
+                        // A saddle: the sign at the cell's centre tells which corners the curves go around.
+                        double centre = (d[i, j] + d[i + 1, j] + d[i, j + 1] + d[i + 1, j + 1]) / 4;
+                        if (centre > 0 == d[i, j] > 0)
+                        {
+                            link(bottom, right);
+                            link(top, left);
+                        }
+                        else
+                        {
+                            link(bottom, left);
+                            link(top, right);
+                        }
+                    }
+                }
+            }
+
+            // The links chain into open runs (started at an end) and closed ones.
+            var chains = new List<List<Point2D>>();
+            var used = new HashSet<(int, int, int)>();
+            foreach (bool ends in new[] { true, false })
+            {
+                foreach (var start in links.Keys)
+                {
+                    if (used.Contains(start) || ends && links[start].Count != 1)
+                        continue;
+                    var chain = new List<Point2D>();
+                    var current = start;
+                    while (true)
+                    {
+                        used.Add(current);
+                        chain.Add(crossings[current]);
+                        (int, int, int)? next = null;
+                        foreach (var n in links[current])
+                            if (!used.Contains(n))
+                            {
+                                next = n;
+                                break;
+                            }
+                        if (next == null)
+                            break;
+                        current = next.Value;
+                    }
+                    if (!ends && chain.Count > 2)
+                        chain.Add(chain[0]);
+                    if (chain.Count > 1)
+                        chains.Add(chain);
+                }
+            }
+            return chains;
+        }
+
+        /// <summary>Newton steps along the gradient of the signed distance, from (u, v) to the plane.</summary>
+        private static Point2D OntoPlane(Surface surface, Plane plane, double u, double v, double tolerance)
+        {
+            Interval du = surface.DomainU, dv = surface.DomainV;
+            for (int k = 0; k < 8; k++)
+            {
+                surface.EvaluateDerivatives(u, v, out Point3D p, out Vector3D su, out Vector3D sv, out _);
+                double distance = plane.DistanceTo(p);
+                if (Math.Abs(distance) <= tolerance * 1e-3)
+                    break;
+                double gu = Vector3D.Dot(plane.AxisZ, su), gv = Vector3D.Dot(plane.AxisZ, sv);
+                double g2 = gu * gu + gv * gv;
+                if (g2 < 1e-30)
+                    break;
+                u = Math.Min(du.Max, Math.Max(du.Min, u - distance * gu / g2));
+                v = Math.Min(dv.Max, Math.Max(dv.Min, v - distance * gv / g2));
+            }
+            return new Point2D(u, v);
+        }
+
+        /// <summary>
+        /// Adds the trims the plane intersection gave to the lists of the two surfaces: each set is first
+        /// brought back from the parameters of the planar copy it was computed on (the inverse of the copy's
+        /// parameter map, when there is one) and tied to its surface.
+        /// </summary>
+        internal static void aaez(Surface surfaceA, Surface surfaceB, List<ICurve> trimsA, List<ICurve> trimsB, Transformation mapA, Transformation mapB, ICurve[] curvesA, ICurve[] curvesB)
+        {
+            AddMappedTrims(surfaceA, trimsA, mapA, curvesA);
+            AddMappedTrims(surfaceB, trimsB, mapB, curvesB);
+        }
+
+        private static void AddMappedTrims(Surface surface, List<ICurve> trims, Transformation map, ICurve[] curves)
+        {
+            if (curves == null)
+                return;
+            Transformation back = null;
+            if (map != null)
+            {
+                back = (Transformation)map.Clone();
+                back.Invert();
+            }
+            foreach (ICurve curve in curves)
+            {
+                if (back != null)
+                    curve.TransformBy(back);
+                if (curve is TrimCurve trim)
+                    trim.BoundaryEdge = surface;
+                trims.Add(curve);
+            }
+        }
+
+        #endregion
+
+        #region Planar copies
+
+        /// <summary>
+        /// The planar copy of the surface when it is a plane whose parameters map onto the plane's
+        /// coordinates by an affine map (which comes out, from the surface's parameters to the copy's);
+        /// otherwise the surface itself with no map.
+        /// </summary>
+        internal Surface aaas(out Transformation parameterMap)
+        {
+            return TryAffinePlanar(out PlanarSurface planar, out parameterMap) ? planar : this;
+        }
+
+        /// <summary>
+        /// True, with its planar copy and the map from its parameters to the copy's, for a surface that is a
+        /// plane parametrized affinely (a tabulated surface whose directrix is a straight line).
+        /// </summary>
+        internal bool __nab4923766cedbda272d5ad93(out PlanarSurface planar, out Transformation parameterMap)
+        {
+            return TryAffinePlanar(out planar, out parameterMap);
+        }
+
+        private bool TryAffinePlanar(out PlanarSurface planar, out Transformation parameterMap)
+        {
+            planar = null;
+            parameterMap = null;
+            Interval du = DomainU, dv = DomainV;
+            if (du.Length <= 0 || dv.Length <= 0)
+                return false;
+            Point3D origin = PointAt(du.Low, dv.Low);
+            Vector3D e1 = new Vector3D(origin, PointAt(du.High, dv.Low));
+            Vector3D e2 = new Vector3D(origin, PointAt(du.Low, dv.High));
+            Vector3D normal = Vector3D.Cross(e1, e2);
+            if (normal.Length <= 1e-12 * Math.Max(1, e1.Length * e2.Length))
+                return false;
+
+            // P(u, v) = origin + s e1 + t e2 with s, t the parameters' fractions, checked on a grid.
+            double tolerance = Math.Max(ControlTolerance(), 1e-9 * (e1.Length + e2.Length));
+            for (int i = 0; i <= 4; i++)
+            {
+                for (int j = 0; j <= 4; j++)
+                {
+                    Point3D expected = origin + e1 * (i / 4.0) + e2 * (j / 4.0);
+                    if (PointAt(du.Low + du.Length * i / 4, dv.Low + dv.Length * j / 4).DistanceTo(expected) > tolerance)
+                        return false;
+                }
+            }
+
+            Vector3D axisX = e1 * (1 / e1.Length);
+            normal = normal * (1 / normal.Length);
+            Vector3D axisY = Vector3D.Cross(normal, axisX);
+            var plane = new Plane(origin, axisX, axisY);
+
+            // x = a (u - u0) + b (v - v0), y = c (u - u0) + d (v - v0).
+            double a = Vector3D.Dot(e1, axisX) / du.Length, b = Vector3D.Dot(e2, axisX) / dv.Length;
+            double c = Vector3D.Dot(e1, axisY) / du.Length, d = Vector3D.Dot(e2, axisY) / dv.Length;
+            var matrix = new double[4, 4];
+            matrix[0, 0] = a; matrix[0, 1] = b; matrix[0, 3] = -a * du.Low - b * dv.Low;
+            matrix[1, 0] = c; matrix[1, 1] = d; matrix[1, 3] = -c * du.Low - d * dv.Low;
+            matrix[2, 2] = 1;
+            matrix[3, 3] = 1;
+            parameterMap = new Transformation(matrix);
+
+            double[] xs = { 0, a * du.Length, b * dv.Length, a * du.Length + b * dv.Length };
+            double[] ys = { 0, c * du.Length, d * dv.Length, c * du.Length + d * dv.Length };
+            planar = new PlanarSurface(plane, new Interval(Min(xs), Max(xs)), new Interval(Min(ys), Max(ys)));
+            return true;
+        }
+
+        private static double Min(double[] values)
+        {
+            double min = values[0];
+            foreach (double value in values)
+                min = Math.Min(min, value);
+            return min;
+        }
+
+        private static double Max(double[] values)
+        {
+            double max = values[0];
+            foreach (double value in values)
+                max = Math.Max(max, value);
+            return max;
+        }
+
+        #endregion
+    }
+}
