@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using System.IO.Compression;
 
-using System.Management;
 using System.Collections.Concurrent;
 
 using System.Drawing;
