@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Process-wide settings holder; Lazy makes creation thread-safe, but the setters do no locking.
 /// </summary>
-internal sealed class DocumentInfoTarget
+internal sealed partial class DocumentInfoTarget
 {
 	[Serializable]
 	private sealed class InstanceHolder

@@ -21,7 +21,7 @@ internal sealed class ReferenceObject
           }
       }
 
-      public long GetLength()
+      public long GetSize()
       {
           return Handle.ReadStartOffset();
       }
@@ -29,12 +29,12 @@ internal sealed class ReferenceObject
       /// <summary>
       /// Wraps the handle's parent in a new EntityRef.
       /// </summary>
-      public EntityRef CreateCopy()
+      public EntityRef GetTarget()
       {
           return new EntityRef(Handle.ReadParent());
       }
 
-      public ReadResult Evaluate(List<ChunkStream> intset)
+      public ReadResult Build(List<ChunkStream> intset)
       {
           List<ChunkStream> streams = intset;
           return new ReadResult(Handle.CreateGroup(streams));

@@ -130,7 +130,7 @@ internal sealed class NamespaceReader
     public void ValidateHeader(FileReader reader, ref DiagnosticsReport report)
     {
         reader.ReadStruct(ref report, System.Runtime.InteropServices.Marshal.SizeOf(typeof(DiagnosticsReport)), 0);
-        if (NativeMemory.Compare(report.Signature, StringTable.GetString(-1373631438).ToCharArray(), 8) != 0)
+        if (NativeMemory.CompareChars(report.Signature, StringTable.GetString(-1373631438).ToCharArray(), 8) != 0)
         {
             throw new Exception();
         }
