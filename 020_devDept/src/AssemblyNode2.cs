@@ -100,4 +100,29 @@ internal sealed class AssemblyNode2 : EntryBase
             node.Datums.AddRange(reference.Datums);
         }
     }
+
+    /// <summary>
+    /// Fills <paramref name="node"/> from a solid bounded by shells: one solid's data under the
+    /// solid's name and colour, and the datums read from its shells.
+    /// </summary>
+    internal static void FromParam(AssemblyNode2 node, ParamItem solid, System.Text.StringBuilder log) => FromShells(node, solid);
+
+    /// <summary>Fills <paramref name="node"/> from a model of the other kind, as <see cref="FromParam"/> does.</summary>
+    internal static void FromFilter(AssemblyNode2 node, FilterItem model, System.Text.StringBuilder log) => FromShells(node, model);
+
+    /// <summary>Adds a note read from the file to <paramref name="node"/>.</summary>
+    internal static void FromNote(AssemblyNode2 node, EntryBase note) => node.Notes.Add(note);
+
+    private static void FromShells(AssemblyNode2 node, ShellListEntry model)
+    {
+        PmiContainer container = new PmiContainer();
+        container.Header = model.Name;
+        container.EntityColor = model.Colour;
+        node.Results.Add(container);
+        foreach (EntryBase shell in model.Shells)
+        {
+            if (shell is BoundItem bound)
+                node.Datums.AddRange(bound.Datums);
+        }
+    }
 }

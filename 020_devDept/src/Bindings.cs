@@ -626,7 +626,7 @@ internal sealed class ParameterSetting : EntryBase
 		tvn[1] = -1.0;
 		tvn[2] = -1.0;
 
-		ParseState(links,isEntity);
+		Parse(links,isEntity);
 	}
 
 	public ParameterSetting(DatumEntry entry, double scale)
@@ -635,7 +635,7 @@ internal sealed class ParameterSetting : EntryBase
 		this.scale = scale;
 	}
 
-	internal override void ParseState(Dictionary<int, EntryBase> links, bool isDE)
+	internal override void Parse(Dictionary<int, EntryBase> links, bool isDE)
 	{
 		tvk = false;
 		switch (tvf)

@@ -35,6 +35,9 @@ internal abstract partial class EntryBase
 
     private int id = -1;
 
+    /// <summary>The reader's table the entry was read into (null for an entry made to be written).</summary>
+    internal Dictionary<int, EntryBase> Table;
+
     protected EntryBase()
     {
         tvi = string.Empty;
@@ -49,6 +52,7 @@ internal abstract partial class EntryBase
         tvj = text ?? string.Empty;
         tvf = ParseState.Initial;
         tvk = false;
+        Table = entries;
     }
 
     /// <summary>The record's id in the file.</summary>

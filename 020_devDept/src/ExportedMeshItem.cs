@@ -4,7 +4,7 @@ using System.Collections.Generic;
 /// A mesh as the STEP writer takes it (one planar face per triangle) or the reader gives it back (a
 /// faceted solid's record): its faces and its colour.
 /// </summary>
-internal sealed class ExportedMeshItem : EntryBase
+internal sealed partial class ExportedMeshItem : EntryBase
 {
     internal List<DatumEntry> Faces = new List<DatumEntry>();
 

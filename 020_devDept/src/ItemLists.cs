@@ -1,4 +1,4 @@
-internal sealed class ItemLists
+internal sealed partial class ItemLists
 {
 	private System.Collections.Generic.List<Shipment> primaryItems;
 	private System.Collections.Generic.List<ComponentSource> secondaryItems;

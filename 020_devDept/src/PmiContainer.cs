@@ -38,4 +38,7 @@ internal sealed class PmiContainer
     internal double[] Colour { get => EntityColor; set => EntityColor = value; }
 
     internal double[] ColorValues { get => EntityColor; set => EntityColor = value; }
+
+    /// <summary>The faces of the solid's outer shell, the content the writer checks before writing it.</summary>
+    internal ItemLists Source => IFaces;
 }

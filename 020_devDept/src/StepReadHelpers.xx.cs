@@ -629,7 +629,7 @@ internal sealed class DefaultScaleProvider
     }
 }
 
-internal sealed class EndpointPair : IEntityGroup, ICounters
+internal sealed partial class EndpointPair : IEntityGroup, ICounters
 {
     private BoundaryVertex first;
 

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>An entity that lies on a plane (circles and arcs, regions, texts).</summary>
     [Serializable]
-    public abstract partial class PlanarEntity : Entity
+    public partial class PlanarEntity : Entity
     {
         private Plane _plane = Plane.XY;
 

@@ -271,7 +271,7 @@ namespace devDept.Eyeshot.Translators
                         var cadMaterialTuple = new AssemblyNode2();
                         cadMaterialTuple.SetName(SanitizeBlockName(block.Name));
                         // A block with no units of its own inherits the export units.
-                        cadMaterialTuple.Units = block.Units == linearUnitsType.None ? units : block.Units;
+                        cadMaterialTuple.Units = block.Units == linearUnitsType.Unitless ? units : block.Units;
                         // Every node starts as write-directly. The loop after this one clears the
                         // flag for nodes whose name never got written as an assembly reference.
                         cadMaterialTuple.SetWriteDirectly(true);
@@ -339,7 +339,7 @@ namespace devDept.Eyeshot.Translators
 
             // The version is "Major.Minor.Build" joined with dots. The revision number is not
             // included.
-            string[] version = new string[] { Eyeshot.LicenseManager.Version.Major.ToString(), ".", Eyeshot.LicenseManager.Version.Minor.ToString(), ".", Eyeshot.LicenseManager.Version.Build.ToString() };
+            string[] version = new string[] { LicenseManager.Version.Major.ToString(), ".", LicenseManager.Version.Minor.ToString(), ".", LicenseManager.Version.Build.ToString() };
             string fullVersion = string.Concat(version);
 
             try
