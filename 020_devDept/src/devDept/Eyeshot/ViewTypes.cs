@@ -5,11 +5,15 @@ namespace devDept.Eyeshot
     /// What a mouse action in the viewport does. The code names value 15 SelectByPickSelectedConstraint
     /// (a cast with a comment); the values of the others are not stated.
     /// </summary>
-    public enum actionType { None, SelectByClick, SelectByBox, SelectVisibleByPick, MeasureDistanceDynamic, SelectByPick, SelectVisibleByPickDynamic, SelectVisibleByPickLabel }
+    public enum actionType { None, SelectByClick, SelectByBox, SelectVisibleByPick, MeasureDistanceDynamic, SelectByPick, SelectVisibleByPickDynamic, SelectVisibleByPickLabel,
+        // The workspace's modes; they start above 15 so that the values the sketcher casts (10, 15) stay free.
+        SelectByPolygon = 16, SelectByPolygonEnclosed, SelectByPolygonAndDrag, SelectByBoxEnclosed, SelectByBoxAndDrag, SelectByPickAndDrag,
+        SelectVisibleByBox, SelectVisibleByPolygon, SelectVisibleByPickEntities, SelectVisibleLabelsByBox,
+        Zoom, ZoomWindow, Pan, Rotate, MagnifyingGlass, Cutting, Extrude3D }
 
     public enum viewType { Top, Bottom, Front, Rear, Left, Right, Isometric, Back, Iso, IsoTrimetric, Home }
 
-    public enum displayType { Wireframe, Shaded, Rendered }
+    public enum displayType { Wireframe, Shaded, Rendered, Flat, HiddenLines, Lines }
 
     public enum projectionType { Perspective, Orthographic, Parallel }
 }

@@ -1,0 +1,6 @@
+namespace devDept.Eyeshot.Control
+{
+    public partial class Viewport : IViewport
+    {
+    }
+}
