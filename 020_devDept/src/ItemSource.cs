@@ -1,0 +1,6 @@
+/// <summary>
+/// Where the items of a container or a file record come from (IItemContainer.GetSource, IFileRecord.GetSource).
+/// </summary>
+internal sealed class ItemSource
+{
+}
