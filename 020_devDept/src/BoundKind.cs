@@ -2,5 +2,10 @@
 internal enum BoundKind
 {
     Single,
-    Double
+    Double,
+
+    /// <summary>A float of single precision (4 bytes).</summary>
+    Float = Single,
+    /// <summary>A single-precision float read as a value with inclusive bounds.</summary>
+    Inclusive = Single
 }

@@ -2,7 +2,7 @@
 /// Axis-aligned ranges; a new instance spans the whole double range on every axis rather than
 /// starting empty.
 /// </summary>
-internal sealed class BoxValues
+internal sealed partial class BoxValues
 {
 	private double minX;
 

@@ -28,14 +28,14 @@ internal sealed class ByteStream : EntityNode
         return length;
     }
 
-    /// <summary>Fills the buffer with count bytes of the block, from the given start in it.</summary>
-    public void Write(byte[] buffer, int start, long count)
+    /// <summary>Copies the first count bytes of the block into the buffer, from the given index in it.</summary>
+    public void Write(byte[] buffer, int index, long count)
     {
         jxd(nameof(ByteStream), 0, nameof(Write));
-        if (start < 0 || count < 0 || start + count > length || count > buffer.Length)
+        if (index < 0 || count < 0 || count > length || index + count > buffer.Length)
             throw new ArgumentOutOfRangeException(nameof(count));
         FileReader file = jwz.CurrentFile;
-        file.Read(file.ResolveOffset((ulong)offset) + SectionHeaderSize + (ulong)start, buffer, 0, (int)count);
+        file.Read(file.ResolveOffset((ulong)offset) + SectionHeaderSize, buffer, index, (int)count);
     }
 
     public override bool IsCompatibleWith(EntityNode other)

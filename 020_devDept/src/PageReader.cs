@@ -104,7 +104,7 @@ internal sealed class PageReader {
         ReferenceObject reference = new ReferenceObject(entry.Get(StringTable.GetString(-1373247219)));
         DictionaryObject data = new DictionaryObject(reference.GetTarget());
 
-        page.Type = new PdfTextString(entry.Get(StringTable.GetString(-1373584764))).GetText();
+        page.Id = new PdfTextString(entry.Get(StringTable.GetString(-1373584764))).GetText();
         // Length comes from the reference's size, not from any key in the entry.
         page.Length = reference.GetSize();
 
@@ -142,7 +142,7 @@ internal sealed class PageReader {
         }
 
         if (entry.ContainsKey(StringTable.GetString(-1373630238))) {
-            page.Description = new PdfTextString(entry.Get(StringTable.GetString(-1373630238))).GetText();
+            page.Note = new PdfTextString(entry.Get(StringTable.GetString(-1373630238))).GetText();
         }
 
         if (entry.ContainsKey(StringTable.GetString(-1373630266))) {
