@@ -9,7 +9,7 @@ using devDept.Geometry;
 /// child nodes linked under it. A block that no assembly places is a placeholder: its shapes
 /// are written without a shell of their own.
 /// </summary>
-internal sealed class AssemblyNode2 : EntryBase
+internal sealed partial class AssemblyNode2 : EntryBase
 {
     internal List<ExportedBlockInstance> Instances = new List<ExportedBlockInstance>();
 
