@@ -4,7 +4,7 @@ using devDept.Eyeshot.Translators;
 /// A curve as a part of something written: a segment of a composite curve or a trimmed curve (the
 /// entry it stands for), with the name and the PMI data that go with it.
 /// </summary>
-internal sealed class ComponentSource
+internal sealed partial class ComponentSource
 {
     internal EntryBase Entry;
 

@@ -16,6 +16,16 @@ internal partial class DatumEntry
     /// <summary>The context of the representation the datum was read under.</summary>
     internal EntryBase Context;
 
+    /// <summary>A solid's face's colour, under the name the solid gives it (that of the entry).</summary>
+    internal double[] rgb
+    {
+        get { return Colour; }
+        set { Colour = value; }
+    }
+
+    /// <summary>A solid's face's PMI data, written with the face.</summary>
+    internal devDept.Eyeshot.Translators.PmiData pmiData;
+
     private double[] planeOrigin;
 
     private double[] planeNormal;

@@ -7,7 +7,7 @@ using devDept.Eyeshot.Translators;
 /// apart), the oriented edges the faces' loops refer to, its colour, and its PMI: the elements
 /// grouped with the id of their representation, and those of the legacy form.
 /// </summary>
-internal sealed class PmiContainer
+internal sealed partial class PmiContainer
 {
     internal string Header = string.Empty;
 
