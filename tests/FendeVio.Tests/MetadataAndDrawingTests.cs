@@ -107,8 +107,13 @@ public class MetadataAndDrawingTests
     }
 
     [Fact]
-    public void Dwg_export_is_refused()
+    public void Dwg_export_goes_through_the_dwg_writer()
     {
-        Assert.Throws<NotSupportedException>(() => new ElevationCadExporter().Export(SampleJob.Load(), "e1", ElevationCadFormat.Dwg));
+        // The DWG library's stand-in encodes no drawing, so the stream written holds no bytes.
+        ElevationCadExportResult result = new ElevationCadExporter().Export(SampleJob.Load(), "e1", ElevationCadFormat.Dwg);
+
+        Assert.Equal("A.dwg", result.FileName);
+        Assert.Equal("application/acad", result.ContentType);
+        Assert.Empty(result.Bytes);
     }
 }

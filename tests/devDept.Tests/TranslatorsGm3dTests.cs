@@ -112,9 +112,18 @@ namespace devDept.Tests
                 File.Delete(path);
             }
 
-            // DWG is neither written nor read.
-            Assert.Throws<NotSupportedException>(() => new WriteAutodesk(document, path.Replace(".dxf", ".dwg"), false).DoWork());
-            Assert.False(File.Exists(path.Replace(".dxf", ".dwg")));
+            // A .dwg path goes to WriteDWG, which writes the file at that path (the DWG library's
+            // stand-in encodes no drawing in it); DWG is not read.
+            string dwgPath = path.Replace(".dxf", ".dwg");
+            try
+            {
+                new WriteAutodesk(document, dwgPath, false).DoWork();
+                Assert.True(File.Exists(dwgPath));
+            }
+            finally
+            {
+                File.Delete(dwgPath);
+            }
             var dwg = new ReadAutodesk(new MemoryStream(Encoding.ASCII.GetBytes("AC1032\0\0\0\0\0binary")));
             dwg.DoWork();
             Assert.False(dwg.Result);

@@ -22,6 +22,11 @@ namespace devDept.Graphics
             VolumeTransfer
         }
 
+        /// <summary>How a texture combines with the colour under it (no mode is named by the callers of this build).</summary>
+        public enum textureModeType
+        {
+        }
+
         /// <summary>The size of the bitmap the texture was made from.</summary>
         public Size BitmapSize { get; protected set; }
 

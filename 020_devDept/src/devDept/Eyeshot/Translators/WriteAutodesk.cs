@@ -5,8 +5,8 @@ using System.Threading;
 namespace devDept.Eyeshot.Translators
 {
     /// <summary>
-    /// Writes a document to a DXF file through <see cref="WriteDXF"/>. A path ending in .dwg is
-    /// refused as <see cref="WriteDWG"/> refuses it: DWG is not written in this build.
+    /// Writes a document to a DXF file through <see cref="WriteDXF"/>, or to a DWG file through
+    /// <see cref="WriteDWG"/> when the path ends in .dwg.
     /// </summary>
     public partial class WriteAutodesk : WriteFileAsync
     {
@@ -25,7 +25,7 @@ namespace devDept.Eyeshot.Translators
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
         {
             if (string.Equals(Path.GetExtension(FilePath), ".dwg", StringComparison.OrdinalIgnoreCase))
-                new WriteDWG(writeParams, Stream.Null).DoWork(progress, cancellationToken);
+                new WriteDWG(writeParams, FilePath).DoWork(progress, cancellationToken);
             else
                 new WriteDXF(writeParams, FilePath).DoWork(progress, cancellationToken);
         }
