@@ -9,7 +9,7 @@ using devDept.Eyeshot.Entities;
 /// <summary>
 /// A closed pass that carries the holes inside its outline, along with whether it is an outer loop.
 /// </summary>
-internal sealed class ClosedToolpath : MachiningPass
+internal sealed partial class ClosedToolpath : MachiningPass
 {
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	public Point3D[][] Holes;

@@ -63,6 +63,58 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void ProfileOfARectangleRunsARadiusOutsideItAtEachDepth()
+        {
+            // A 20 x 10 plate profiled 4 deep, 2 at a time, by a cutter of diameter 4.
+            var contour = new Contour2D(new Setup(), new EndMill(4, 0, 0, 0, 20, 40), new Geometry2D(new LinearPath(0, 0, 20, 10)), new Interval(-4, 0), 2);
+            contour.DoWork();
+
+            Toolpath.Motion[] feed = contour.Result.MotionList.Where(m => m.MotionType == motionType.G01 && m.Approach == approachType.None && m.GetPoints().All(p => p.Z < 0)).ToArray();
+            Point3D[] cutting = feed.SelectMany(m => m.GetPoints()).ToArray();
+            Assert.Equal(new[] { -4.0, -2 }, cutting.Select(p => Math.Round(p.Z, 9)).Distinct().OrderBy(z => z));
+            foreach (Point3D p in cutting)
+            {
+                // the cutter's edge touches the plate's sides and never cuts into it
+                double dx = Math.Max(Math.Max(-p.X, p.X - 20), 0), dy = Math.Max(Math.Max(-p.Y, p.Y - 10), 0);
+                Assert.True(Math.Sqrt(dx * dx + dy * dy) >= 2 - 1e-6, $"({p.X}, {p.Y}) cuts into the plate");
+            }
+            Assert.Equal(-2, cutting.Min(p => p.X), 6);
+            Assert.Equal(22, cutting.Max(p => p.X), 6);
+            Assert.Equal(12, cutting.Max(p => p.Y), 6);
+
+            // climb milling, the default: with the cutter turning clockwise, the plate on its right, so round it clockwise
+            Point3D[] loop = feed.Select(m => m.GetPoints()).First(points => points.Length > 4);
+            double twiceArea = 0;
+            for (int i = 0; i + 1 < loop.Length; i++)
+                twiceArea += loop[i].X * loop[i + 1].Y - loop[i + 1].X * loop[i].Y;
+            Assert.True(twiceArea < 0);
+        }
+
+        [Fact]
+        public void ClearingRoundAnIslandCoversTheStockAndSparesTheIsland()
+        {
+            // A 60 x 40 stock, 5 high, cleared down to a 20 x 20 island in its middle by a cutter of diameter 4.
+            var setup = new Setup { Stock = new Stock(new LinearPath(0, 0, 60, 40), new Interval(-5, 0)) };
+            var clearing = new Clearing2D(setup, new EndMill(4, 0, 0, 0, 20, 40), new Geometry2D(new LinearPath(20, 10, 20, 20)), new Interval(-5, 0), 2, 2.5);
+            clearing.DoWork();
+
+            Point3D[] cutting = clearing.Result.MotionList.Where(m => m.MotionType == motionType.G01 && m.Approach == approachType.None).SelectMany(m => m.GetPoints()).Where(p => p.Z < 0).ToArray();
+            Assert.Equal(new[] { -5.0, -2.5 }, cutting.Select(p => Math.Round(p.Z, 9)).Distinct().OrderBy(z => z));
+            foreach (Point3D p in cutting)
+            {
+                // off the island by the cutter's radius, and within the stock grown by it
+                double dx = Math.Max(Math.Max(20 - p.X, p.X - 40), 0), dy = Math.Max(Math.Max(10 - p.Y, p.Y - 30), 0);
+                Assert.True(Math.Sqrt(dx * dx + dy * dy) >= 2 - 1e-3, $"({p.X}, {p.Y}) cuts into the island");
+                Assert.InRange(p.X, -2 - 1e-3, 62 + 1e-3);
+                Assert.InRange(p.Y, -2 - 1e-3, 42 + 1e-3);
+            }
+            // the first ring runs along the island, the last ones reach the stock's corners
+            Assert.Contains(cutting, p => Math.Abs(p.X - 42) < 1e-6 && p.Y >= 10 && p.Y <= 30);
+            Assert.Contains(cutting, p => p.X < 2 && p.Y < 2);
+            Assert.Contains(cutting, p => p.X > 58 && p.Y > 38);
+        }
+
+        [Fact]
         public void CircularLeadsMeetThePathTangentially()
         {
             // A lead of radius 2: in along the quarter arc below its centre (0, 2) to the origin, out along the next quarter.

@@ -24,6 +24,14 @@ namespace devDept.Eyeshot.Entities
             /// <summary>The points the cutter's tip passes, in order.</summary>
             public abstract Point3D[] GetPoints();
 
+            /// <summary>Takes on the kind, approach and tolerance of another motion.</summary>
+            public void CopyFrom(Motion other)
+            {
+                MotionType = other.MotionType;
+                Approach = other.Approach;
+                Tolerance = other.Tolerance;
+            }
+
             public abstract void TransformBy(Transformation transform);
 
             public abstract object Clone();

@@ -24,6 +24,9 @@ namespace devDept.Eyeshot.Milling
         /// <summary>The plane region the passes stay in (XY of the work coordinate system), null for none.</summary>
         protected Region boundary;
 
+        /// <summary>The distance the facing of a level above the part stays inside the box of the region cleared.</summary>
+        public double BoundaryOffset { get; set; }
+
         public Contour3D(Setup setup, EndMill cutter, Geometry3D geometry, Interval zRange, double stepDown) : base(setup, cutter, zRange, stepDown)
         {
             this.geometry = geometry;

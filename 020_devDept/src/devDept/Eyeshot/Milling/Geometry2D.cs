@@ -5,7 +5,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Milling
 {
     /// <summary>The plane curves a 2D machining follows or bounds: a pocket's border and islands, a profile.</summary>
-    public class Geometry2D
+    public partial class Geometry2D
     {
         private readonly ICurve[] curves;
 

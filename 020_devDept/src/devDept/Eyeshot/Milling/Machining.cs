@@ -13,7 +13,7 @@ namespace devDept.Eyeshot.Milling
     /// A machining operation of a setup: it computes the <see cref="Result"/> toolpath of a
     /// cutter over a geometry, level by level between the heights of a range, a step down apart.
     /// </summary>
-    public abstract class Machining : WorkUnit
+    public abstract partial class Machining : WorkUnit
     {
         protected readonly Setup setup;
         protected readonly EndMill cutter;
@@ -209,7 +209,8 @@ namespace devDept.Eyeshot.Milling
                     Point3D start = points[0];
                     var above = new Point3D(start.X, start.Y, RetractHeight);
                     motions.Add(new Toolpath.LinearMotion(last == null ? new[] { new Point3D(start.X, start.Y, ClearanceHeight), above } : new[] { new Point3D(last.X, last.Y, RetractHeight), above }, motionType.G00));
-                    if (useRamp && p == 0 && Ramp != null && Ramp.Angle > 0)
+                    // the descent runs round a closed pass; an open one is entered straight down
+                    if (useRamp && p == 0 && Ramp != null && Ramp.Angle > 0 && acvk(points))
                     {
                         motions.Add(new Toolpath.LinearMotion(new[] { above, new Point3D(start.X, start.Y, start.Z + Ramp.ClearanceHeight) }, motionType.G00));
                         motions.Add(new Toolpath.LinearMotion(RampAlong(points, Ramp.ClearanceHeight, Ramp.Angle), motionType.G01) { Approach = approachType.Ramp });
