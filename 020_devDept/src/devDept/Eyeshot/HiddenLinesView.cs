@@ -37,26 +37,6 @@ namespace devDept.Eyeshot
         public double ViewToWorldConversion() => Scale;
     }
 
-    /// <summary>The colour, line weight and line type a view result is drawn with.</summary>
-    public partial class GfxAttributes
-    {
-        private readonly Color _color;
-
-        public GfxAttributes(Color color, float lineWeight, string lineTypeName)
-        {
-            _color = color;
-            LineWeight = lineWeight;
-            LineTypeName = lineTypeName;
-        }
-
-        public float LineWeight { get; }
-        public string LineTypeName { get; }
-        public Color GetColor() => _color;
-
-        /// <summary>A copy, to be changed without changing these attributes.</summary>
-        public GfxAttributes Clone() => (GfxAttributes)MemberwiseClone();
-    }
-
     /// <summary>
     /// The drawing as seen in a view, as 2-D results in viewport pixels: curves (silhouettes,
     /// edges, wires), filled regions and texts. The drawings here are flat, drawn in planes parallel

@@ -12,7 +12,7 @@ using devDept.Geometry;
 
 namespace devDept.Eyeshot
 {
-    public enum CameraEyePosType { Left, Right, Center }
+    public enum CameraEyePosType { Left, Right, Center, Standard, LeftBottom, Axes }
 
     [Serializable]
     internal struct BoolUser
