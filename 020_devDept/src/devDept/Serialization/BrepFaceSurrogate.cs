@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Linq;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 
 namespace devDept.Serialization
 {
