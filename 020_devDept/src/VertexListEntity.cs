@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using devDept.Geometry;
+
+/// <summary>
+/// The vertex list of a solid as the IGES file carries it (type 502, form 1): the count, then the
+/// coordinates of every vertex. The solid's edges name their end vertices by their one-based position here.
+/// </summary>
+internal sealed class VertexListEntity : EntityBase
+{
+    private readonly IList<Point3D> vertices;
+
+    public VertexListEntity(IList<Point3D> vertices, string layerName)
+        : base(StringTable.GetString(-1373256674), false, layerName, System.Drawing.Color.Black)
+    {
+        this.vertices = vertices;
+        EntityCode = 502;
+        vld = 1;
+    }
+
+    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    {
+        base.__n2bf1e5172eb5416bb008deed(layers);
+        int count = vertices.Count;
+        WriteValue(count, count == 0 ? ';' : ',');
+        for (int i = 0; i < count; i++)
+        {
+            AppendDouble(vertices[i].X, ',');
+            AppendDouble(vertices[i].Y, ',');
+            AppendDouble(vertices[i].Z, i == count - 1 ? ';' : ',');
+        }
+    }
+}
