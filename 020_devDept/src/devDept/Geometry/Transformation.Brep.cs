@@ -1,35 +1,19 @@
-using System;
-
 namespace devDept.Geometry
 {
     public partial class Transformation
     {
-        /// <summary>True when the transformation changes some length: an axis's image is not of unit length.</summary>
-        public bool HasScaling
+        /// <summary>True when the matrix is the identity (each entry within 1e-12 of it), so that points keep their place.</summary>
+        public bool IsIdentity()
         {
-            get
+            for (int row = 0; row < 4; row++)
             {
-                for (int column = 0; column < 3; column++)
+                for (int column = 0; column < 4; column++)
                 {
-                    double length = Math.Sqrt(_matrix[0, column] * _matrix[0, column] + _matrix[1, column] * _matrix[1, column] + _matrix[2, column] * _matrix[2, column]);
-                    if (Math.Abs(length - 1) > 1e-9)
-                        return true;
+                    if (System.Math.Abs(_matrix[row, column] - (row == column ? 1 : 0)) > 1e-12)
+                        return false;
                 }
-                return false;
             }
-        }
-
-        /// <summary>True when the transformation turns the space inside out (its linear part's determinant is negative).</summary>
-        public bool HasReflection
-        {
-            get
-            {
-                double[,] m = _matrix;
-                double determinant = m[0, 0] * (m[1, 1] * m[2, 2] - m[1, 2] * m[2, 1])
-                                   - m[0, 1] * (m[1, 0] * m[2, 2] - m[1, 2] * m[2, 0])
-                                   + m[0, 2] * (m[1, 0] * m[2, 1] - m[1, 1] * m[2, 0]);
-                return determinant < 0;
-            }
+            return true;
         }
     }
 }

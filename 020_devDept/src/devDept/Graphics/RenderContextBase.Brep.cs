@@ -31,6 +31,8 @@ namespace devDept.Graphics
         /// <summary>The length one texture repetition covers; 0 for none.</summary>
         public virtual void SetTextureLength(double length) { }
         public virtual void DrawPoints(Point3D[] points) { }
+        /// <summary>Draws one point (a solid's vertex drawn for picking).</summary>
+        public virtual void DrawBufferedPoint(Point3D point) => DrawPoints(new[] { point });
         /// <summary>Draws the segments of the points taken two by two.</summary>
         public virtual void DrawLines(Point3D[] points) { }
     }

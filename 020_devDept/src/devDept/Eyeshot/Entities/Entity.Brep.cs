@@ -11,6 +11,22 @@ namespace devDept.Eyeshot.Entities
             set => RegenMode = value;
         }
 
+        /// <summary>Set when the entity's selected sub-items change, so that the flattened tree of selected items is built again.</summary>
+        internal bool isDirtyForFlattenTree;
+
+        /// <summary>True when the entity's faces take the texture length of their material (a solid's faces do).</summary>
+        internal virtual bool UseMaterialTextureLength => false;
+
+        /// <summary>Draws the entity's edges for picking, each in its own false colour; nothing for an entity without edges.</summary>
+        protected internal virtual void DrawForSelectionEdges(DrawForSelectionParams data)
+        {
+        }
+
+        /// <summary>Draws the entity's vertices for picking, each in its own false colour; nothing for an entity without vertices.</summary>
+        protected internal virtual void DrawForSelectionVertices(DrawForSelectionParams data)
+        {
+        }
+
         /// <summary>True when the entity holds the geometry it is drawn from (its vertices); a solid adds its edges, faces and tessellation.</summary>
         [System.Runtime.CompilerServices.SpecialName]
         internal virtual bool __ndee586d1164d19d1b5c8623c()
