@@ -2,15 +2,15 @@ using System.Drawing;
 
 namespace devDept.Eyeshot
 {
-    /// <summary>
-    /// The attributes wires are drawn with, starting from the document's layers: the colour, line
-    /// weight and line type of its first layer (layer 0; black, weight 1 when there are none).
-    /// </summary>
-    public class GfxAttributesWire : GfxAttributes
+    /// <summary>The attributes of the wires (curves, edges) at the top of a drawing: those of the document's first layer.</summary>
+    public partial class GfxAttributesWire : GfxAttributes
     {
         public GfxAttributesWire(LayerKeyedCollection layers)
-            : base(layers != null && layers.Count > 0 ? layers[0].Color : Color.Black, layers != null && layers.Count > 0 ? layers[0].LineWeight : 1f, layers != null && layers.Count > 0 ? layers[0].LineTypeName : null)
         {
+            Layer layer = layers != null && layers.Count > 0 ? layers[0] : null;
+            SetColor(layer != null ? layer.Color : Color.Black);
+            LineWeight = layer != null ? layer.LineWeight : 1;
+            LineTypeName = layer?.LineTypeName;
         }
     }
 }
