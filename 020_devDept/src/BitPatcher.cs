@@ -149,11 +149,14 @@ internal static class BitPatcher
         }
     }
 
-    /// <summary>target += weight * source, the vectors read from their start positions.</summary>
+    /// <summary>
+    /// target = source + weight * target, the vectors read from their start positions: the point
+    /// at weight along the direction target from the point source.
+    /// </summary>
     public static void eua(double weight, uint sourceStart, double[] source, uint targetStart, double[] target)
     {
         for (int index = 0; sourceStart + index < source.Length && targetStart + index < target.Length; index++)
-            target[targetStart + index] += weight * source[sourceStart + index];
+            target[targetStart + index] = source[sourceStart + index] + weight * target[targetStart + index];
     }
 
     /// <summary>target += source.</summary>

@@ -18,10 +18,10 @@ internal sealed partial class Bits
     private static readonly uint[,] edgeCorners = { { 0, 1 }, { 1, 2 }, { 2, 0 }, { 0, 3 }, { 1, 3 }, { 2, 3 } };
 
     /// <summary>
-    /// The three corners of the face opposite each corner, in the order that gives the face an
-    /// outward normal on a positively oriented element.
+    /// The three corners of the face opposite each corner, in the order that turns the face's
+    /// normal (b - a) x (c - a) toward the corner on a positively oriented element.
     /// </summary>
-    private static readonly uint[,] faceCorners = { { 1, 2, 3 }, { 0, 3, 2 }, { 0, 1, 3 }, { 0, 2, 1 } };
+    private static readonly uint[,] faceCorners = { { 1, 3, 2 }, { 0, 2, 3 }, { 0, 3, 1 }, { 0, 1, 2 } };
 
     /// <summary>
     /// The solid angle a corner of a regular tetrahedron spans, arccos(23/27): what each corner of
@@ -76,6 +76,14 @@ internal sealed partial class Bits
     {
         for (uint index = 0u; index < 3u; index++)
             target[targetStart + index] = elements[offset + faceCorners[corner, index]];
+    }
+
+    /// <summary>
+    /// The height of a regular tetrahedron over its edge, times 3: sqrt(6).
+    /// </summary>
+    public static double sdq()
+    {
+        return Math.Sqrt(6.0);
     }
 
     /// <summary>

@@ -1,0 +1,11 @@
+/// <summary>
+/// Extremes of index ranges.
+/// </summary>
+internal static class RangeMath
+{
+    /// <summary>The largest index of the elements, sentinels aside; 0 when there is none.</summary>
+    public static uint hzp(MatrixView elements)
+    {
+        return ArrayValidator.MaxIndex(elements);
+    }
+}

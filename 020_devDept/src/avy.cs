@@ -1,0 +1,13 @@
+/// <summary>
+/// Holds the base of the edge selections.
+/// </summary>
+internal static class avy
+{
+    /// <summary>
+    /// A selection of mesh edges, asked whether it holds an edge.
+    /// </summary>
+    internal abstract class SelectionBase
+    {
+        public abstract bool __n32fb60655e816dfed57dd5e0(EdgeKey key);
+    }
+}

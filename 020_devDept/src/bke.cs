@@ -1,0 +1,48 @@
+/// <summary>
+/// The record of a meshing run: its input lists and the figures the run reports (ReportWriter2
+/// prints them, PairSelection fills the counts of what it marked).
+/// </summary>
+internal static class bke
+{
+    internal sealed class StateRecord
+    {
+        /// <summary>The indices of the nodes the run must keep.</summary>
+        public ElementCollector tks = new ElementCollector();
+
+        /// <summary>The edges the run must keep, two indices each.</summary>
+        public MatrixView tkq = new MatrixView();
+
+        /// <summary>The values given per node.</summary>
+        public CopyMode tkx = new CopyMode();
+
+        /// <summary>The nodes and edges marked at the start and at the end.</summary>
+        public uint tlk;
+        public uint tll;
+        public uint tln;
+        public uint tlo;
+        public uint tlm;
+        public uint tlp;
+
+        /// <summary>Counts of the run.</summary>
+        public uint tlh;
+        public uint tli;
+        public uint tlq;
+        public int tlx;
+
+        /// <summary>Measures of the run.</summary>
+        public double tlr;
+        public double tlt;
+        public double tlu;
+        public double tlz;
+        public double tma;
+        public double tmb;
+        public double tmc;
+        public double tme = double.MaxValue;
+
+        /// <summary>The error and warning codes (0 for none), with the name and text reported.</summary>
+        public int tmf;
+        public int tmg;
+        public string tmh = string.Empty;
+        public string tmi = string.Empty;
+    }
+}
