@@ -42,6 +42,18 @@ internal sealed partial class Bits
         this.elements = elements;
     }
 
+    /// <summary>The position of the element's first vertex in the view.</summary>
+    public uint Offset()
+    {
+        return offset;
+    }
+
+    /// <summary>The view the element stands in.</summary>
+    public MatrixView Elements()
+    {
+        return elements;
+    }
+
     /// <summary>The number of indices the element at offset spans.</summary>
     public static uint GetSpan(uint offset)
     {

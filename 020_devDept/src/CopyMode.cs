@@ -153,6 +153,12 @@ internal class CopyMode
         return count == size;
     }
 
+    /// <summary>The same as ResizeWithFill.</summary>
+    public bool Resize(uint size, double filler)
+    {
+        return ResizeWithFill(size, filler);
+    }
+
     /// <summary>
     /// Only the values beyond the previous length are set to filler.
     /// </summary>

@@ -69,6 +69,42 @@ namespace devDept.Tests
             Assert.False(selection.Mark(new EdgeKey(5, 5), true));
         }
 
+        [Fact]
+        public void AStraightLineIsCutIntoSegmentsOfTheSizeAskedFor()
+        {
+            var frame = new CoordinateFrame();
+            frame.SetSize(3, 2);
+            frame.SetAt(3, 10.0);
+            var mesh = new ElementCollector();
+
+            // Length 10 in 4 steps: sizes 2.5 at both ends, three new points between.
+            Assert.Equal(0, SolverHelpers.ComputeSlopeRatio(frame, 0, 1, 4, mesh));
+            Assert.Equal(new uint[] { 0, 2, 3, 4, 1 }, Values(mesh));
+            Assert.Equal(new double[] { 2.5, 0, 0 }, frame.PointAt(2));
+            Assert.Equal(new double[] { 7.5, 0, 0 }, frame.PointAt(4));
+        }
+
+        [Fact]
+        public void WeightRelaxerCountsTheElementsOfTheAskedSizeAMeshHolds()
+        {
+            // A regular tetrahedron of edge 2 sqrt 2, sizes sqrt 2 at its points: 8 elements.
+            var points = new SparseSlotArray(3);
+            points.Append(new double[] { 1, 1, 1 });
+            points.Append(new double[] { 1, -1, -1 });
+            points.Append(new double[] { -1, 1, -1 });
+            points.Append(new double[] { -1, -1, 1 });
+            MatrixView elements = Elements(4, 0, 1, 3, 2);
+            var sizes = new CopyMode(4);
+            for (uint i = 0; i < 4; i++)
+                sizes.SetAt(i, System.Math.Sqrt(2.0));
+            var mesh = new ModelSource2(points, elements, new BufferPair(sizes, new OrderTag(3)));
+            Assert.Equal(1.0, mesh.kzs(0), 9);
+
+            uint count = 0;
+            Assert.Equal(0, new WeightRelaxer(mesh).ComputeMetric(0.0, new Options(), ref count));
+            Assert.Equal(8u, count);
+        }
+
         private static uint[] Values(ElementCollector items) => Slice(items, 0, items.Length());
 
         private static uint[] Slice(ElementCollector items, uint start, uint end)

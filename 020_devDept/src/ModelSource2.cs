@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// A tetrahedral mesh as the mesh improvers read it: its points (Frame), its elements of four
+/// vertices (Elements, with flags for the slots in use), the neighbours across each element's
+/// faces (Adjacency), the size asked for at each point (Rates), each element's shape quality, and
+/// the edges and nodes that must be kept (kxn).
+/// </summary>
+internal class ModelSource2
+{
+    /// <summary>
+    /// The elements, one row of four vertex indices each.
+    /// </summary>
+    public sealed class ElementTable : MatrixView
+    {
+        /// <summary>The number of element slots.</summary>
+        public uint Size()
+        {
+            return uqs();
+        }
+
+        /// <summary>The position of the element's first vertex.</summary>
+        public uint IdAt(uint index)
+        {
+            return RowOffset(index);
+        }
+    }
+
+    /// <summary>
+    /// The element across each face of each element, uint.MaxValue on the mesh's boundary; face
+    /// side is the one opposite the element's corner side.
+    /// </summary>
+    public sealed class NeighborTable
+    {
+        private readonly uint[] neighbors;
+
+        public NeighborTable(ElementTable elements)
+        {
+            uint corners = (uint)Bits.BoundaryDefaults.NBR_BOUNDARIES;
+            neighbors = new uint[elements.Size() * corners];
+            Dictionary<(uint, uint, uint), uint> open = new Dictionary<(uint, uint, uint), uint>();
+            uint[] face = new uint[3];
+            for (uint element = 0u; element < elements.Size(); element++)
+            {
+                for (uint side = 0u; side < corners; side++)
+                {
+                    neighbors[element * corners + side] = uint.MaxValue;
+                    Bits.sdj(side, elements.IdAt(element), elements, 0u, face);
+                    Array.Sort(face);
+                    (uint, uint, uint) key = (face[0], face[1], face[2]);
+                    if (open.TryGetValue(key, out uint other))
+                    {
+                        neighbors[element * corners + side] = other / corners;
+                        neighbors[other] = element;
+                        open.Remove(key);
+                    }
+                    else
+                        open[key] = element * corners + side;
+                }
+            }
+        }
+
+        public uint NeighborAt(uint side, uint element)
+        {
+            return neighbors[element * (uint)Bits.BoundaryDefaults.NBR_BOUNDARIES + side];
+        }
+    }
+
+    public readonly SparseSlotArray Frame;
+
+    public readonly ElementTable Elements = new ElementTable();
+
+    public readonly NeighborTable Adjacency;
+
+    public readonly BufferPair Rates;
+
+    private readonly List<bool> active = new List<bool>();
+
+    private readonly CopyMode qualities = new CopyMode();
+
+    private readonly EdgeLookup kept = new EdgeLookup(false);
+
+    /// <summary>
+    /// The mesh of the points, the elements (four vertex indices each) and the sizes at the points;
+    /// all elements in use.
+    /// </summary>
+    public ModelSource2(SparseSlotArray frame, MatrixView elements, BufferPair rates)
+    {
+        Frame = frame;
+        Rates = rates;
+        Elements.uqi(elements);
+        Adjacency = new NeighborTable(Elements);
+        qualities.Resize(Elements.Size());
+        for (uint element = 0u; element < Elements.Size(); element++)
+        {
+            active.Add(true);
+            qualities.SetAt(element, PrimaryEvaluator.Quality(frame, Elements, Elements.IdAt(element)));
+        }
+    }
+
+    /// <summary>The elements as one list of vertex indices.</summary>
+    public MatrixView kwu
+    {
+        get { return Elements; }
+    }
+
+    public SparseSlotArray kxp()
+    {
+        return Frame;
+    }
+
+    public CoordinateFrame GetFrame()
+    {
+        return Frame;
+    }
+
+    public MatrixView GetMatrix()
+    {
+        return Elements;
+    }
+
+    /// <summary>The flags of the element slots in use.</summary>
+    public List<bool> GetSelection()
+    {
+        return active;
+    }
+
+    /// <summary>The edges and nodes that must be kept.</summary>
+    public EdgeLookup kxn()
+    {
+        return kept;
+    }
+
+    /// <summary>The number of points.</summary>
+    public uint kxw()
+    {
+        return Frame.Count();
+    }
+
+    /// <summary>The number of element slots.</summary>
+    public uint kyo()
+    {
+        return Elements.Size();
+    }
+
+    public uint ActiveCount()
+    {
+        uint count = 0u;
+        foreach (bool flag in active)
+        {
+            if (flag)
+                count++;
+        }
+        return count;
+    }
+
+    public bool IsActive(uint element)
+    {
+        return element < active.Count && active[(int)element];
+    }
+
+    /// <summary>The same as IsActive.</summary>
+    public bool kyx(uint element)
+    {
+        return IsActive(element);
+    }
+
+    /// <summary>The position of the element's first vertex.</summary>
+    public uint kyy(uint element)
+    {
+        return Elements.IdAt(element);
+    }
+
+    /// <summary>The shape quality of each element, 1 for a regular one.</summary>
+    public CopyMode kzr()
+    {
+        return qualities;
+    }
+
+    /// <summary>The element's shape quality.</summary>
+    public double kzs(uint element)
+    {
+        return qualities.ValueAt(element);
+    }
+
+    /// <summary>The edge's length.</summary>
+    public double lbj(EdgeKey edge)
+    {
+        return EdgeKey.qkb(Frame, edge.qjv(0u), edge.qjv(1u));
+    }
+
+    /// <summary>
+    /// The edge's length measured in the sizes at its ends (1 when they agree); with invert a
+    /// length above 1 is turned over, so the result stays at or below 1.
+    /// </summary>
+    public double lbl(EdgeKey edge, bool invert)
+    {
+        return InterpolationMath.ComputeRatio(lbj(edge), Rates.ValueAt(edge.qjv(0u)), Rates.ValueAt(edge.qjv(1u)), invert);
+    }
+
+    /// <summary>
+    /// How many of the vertices at positions [start, end) of the view are nodes to be kept.
+    /// </summary>
+    public uint CountInRange(uint start, MatrixView view, uint end)
+    {
+        uint count = 0u;
+        for (uint position = start; position < end; position++)
+        {
+            if (kept.__n32fb60655e816dfed57dd5e0(view[position]))
+                count++;
+        }
+        return count;
+    }
+}
