@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using devDept.Eyeshot.Entities;
+
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>
+    /// The names the workspace's pieces read its state by, joined to the members that hold it:
+    /// one state under two names, so that each piece reads the same viewports, settings and lists.
+    /// </summary>
+    public abstract partial class Workspace
+    {
+        internal ViewportList lgr => Viewports;
+        internal ViewportList ViewportList => Viewports;
+
+        /// <summary>The active viewport, the blocks, the entities, the control's size in pixels.</summary>
+        internal Viewport iyn() => GetActiveViewport();
+        internal BlockKeyedCollection iez() => GetAllBlocks();
+        internal IList<Entity> ita() => Entities;
+        internal int iev() => GetHeight();
+        internal int iew() => GetWidth();
+
+        internal MaterialKeyedCollection lgi => ActiveMaterials;
+        internal Material lhd => DefaultMaterial;
+        internal BoundingBoxSettings lgt => BoundingBox;
+        internal BackfaceSettings lhk => BackfaceSettings;
+        internal BackfaceSettings Backface => BackfaceSettings;
+
+        /// <summary>The display modes' settings.</summary>
+        internal DisplayModeSettings lhl => WireframeDisplaySettings;
+        internal DisplayModeSettingsShaded lhm => ShadedDisplaySettings;
+        internal DisplayModeSettingsFlat lhn => FlatDisplaySettings;
+        internal DisplayModeSettingsRendered lho => RenderedDisplaySettings;
+        internal DisplayModeSettingsRendered RenderedSettings => RenderedDisplaySettings;
+
+        internal ClippingPlane lhe
+        {
+            get { return ClippingPlane1; }
+            set { ClippingPlane1 = value; }
+        }
+    }
+}
