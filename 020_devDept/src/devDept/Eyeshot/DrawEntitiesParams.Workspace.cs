@@ -33,6 +33,11 @@ namespace devDept.Eyeshot
         internal Action<DrawParams, Entity, GfxAttributesWire> drawFastTransparencyEntityCallBack;
         /// <summary>Draws an entity for the selection pick.</summary>
         internal WorkspaceDrawForSelectionEntityDelegate drawCallBack;
+        /// <summary>What the programs are given, and how the matrices and colors are set for polygons, wires and texts.</summary>
+        internal ShaderParameters ShaderParams;
+        internal WorkspaceSetMatrixAndColorFunc SetMatrixAndColorForPolygons;
+        internal WorkspaceSetMatrixAndColorFunc SetMatrixAndColorForWire;
+        internal WorkspaceSetMatrixAndColorFunc SetMatrixAndColorForText;
 
         internal IWorkspace Workspace;
         internal BlockKeyedCollection Blocks;

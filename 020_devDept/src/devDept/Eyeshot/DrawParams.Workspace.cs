@@ -25,6 +25,8 @@ namespace devDept.Eyeshot
         public bool Isocurves { get; set; }
         public bool PlanarReflections { get; set; }
         public backfaceColorMethodType BackFaceColorMethod { get; set; }
+        /// <summary>What the programs are given for the entity drawn.</summary>
+        public ShaderParameters ShaderParams { get; set; }
         /// <summary>All the block references above the entity, those above the scope included (the nearest on top).</summary>
         public Stack<BlockReference> FullParents { get; set; }
 

@@ -1,5 +1,6 @@
 using System.Drawing;
 using devDept.Geometry;
+using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {
@@ -25,6 +26,8 @@ namespace devDept.Eyeshot
         public float ViewportScaleRatio { get; set; } = 1;
         public selectionStatusType SelectionStatus { get; set; }
         public Plane PlanarReflectionsPlane { get; set; }
+        /// <summary>What the programs of the frame are given (made once per frame).</summary>
+        public ShaderParameters ShaderParams { get; set; }
 
         public bool SwapBuffer { get; set; } = true;
         public bool CaptureSurface { get; set; }

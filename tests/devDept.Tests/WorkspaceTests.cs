@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Threading;
+using devDept.Eyeshot;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class WorkspaceTests
+    {
+        private sealed class RecordingUnit : WorkUnit
+        {
+            private readonly string name;
+            private readonly List<string> ran;
+            private readonly Action<Document> during;
+            private readonly Document document;
+
+            public RecordingUnit(string name, List<string> ran, Document document, Action<Document> during = null)
+            {
+                this.name = name;
+                this.ran = ran;
+                this.document = document;
+                this.during = during;
+            }
+
+            public override void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
+            {
+                ran.Add(name + (document.IsWorkRunning ? "" : " (not running)"));
+                during?.Invoke(document);
+            }
+        }
+
+        [Fact]
+        public void DocumentRunsItsWorkInOrderAndStopsWhenCancelled()
+        {
+            var document = new DesignDocument();
+            var ran = new List<string>();
+            var units = new WorkUnit[]
+            {
+                new RecordingUnit("first", ran, document),
+                new RecordingUnit("second", ran, document, d => d.CancelWork()),
+                new RecordingUnit("third", ran, document)
+            };
+
+            document.DoWorkAsync(null, CancellationToken.None, units).GetAwaiter().GetResult();
+
+            Assert.Equal(new[] { "first", "second" }, ran);
+            Assert.False(document.IsWorkRunning);
+            Assert.False(document.IsWorkCancellationRequested);
+
+            // An empty batch does nothing; a new batch runs again after a cancelled one.
+            document.DoWorkAsync(null, CancellationToken.None, new WorkUnit[0]).GetAwaiter().GetResult();
+            document.DoWork(units[2]);
+            Assert.Equal(new[] { "first", "second", "third" }, ran);
+        }
+
+        [Fact]
+        public void NestedEntityResolvesItsAttributesThroughItsBlockReferences()
+        {
+            var layers = new LayerKeyedCollection();
+            layers.Add("Red", Color.Red);
+            layers["Red"].LineWeight = 2;
+            layers.Add("Blue", Color.Blue);
+
+            var reference = new BlockReference(new Translation(10, 0, 0), "Part") { LayerName = "Red" };
+            var byParent = new Line(0, 0, 1, 0) { ColorMethod = colorMethodType.byParent, LineWeightMethod = colorMethodType.byEntity, LineWeight = 3 };
+            var byLayer = new Line(0, 0, 1, 0) { LayerName = "Blue", LineWeightMethod = colorMethodType.byParent };
+            var parents = new Stack<BlockReference>();
+            parents.Push(reference);
+
+            var nested = new NestedEntity(new SelectedItem(parents, byParent), layers, null, null, true);
+            Assert.Equal(Color.Red.ToArgb(), nested.Color.ToArgb());
+            Assert.Equal(3, nested.LineWeight);
+            Assert.True(Point3D.AreEqual(new Point3D(10, 0, 0), nested.Transformation * new Point3D(0, 0, 0), 1e-12));
+            Assert.Same(reference, nested.Parents.Peek());
+
+            nested = new NestedEntity(new SelectedItem(parents, byLayer), layers, null, null, true);
+            Assert.Equal(Color.Blue.ToArgb(), nested.Color.ToArgb());
+            Assert.Equal(2, nested.LineWeight);
+            Assert.True(NestedEntity.IsGrayMinFr(new NestedEntity(byLayer, nested.Attributes, parents, null, 1, false, false, true, true)));
+        }
+    }
+}
