@@ -23,7 +23,7 @@ internal static class PocketPathBuilder
     /// <param name="stockToLeave">The material left on the walls.</param>
     /// <param name="z">The height of the passes.</param>
     /// <param name="outsideIn">True to cut the outermost ring first, false to start from the innermost.</param>
-    /// <param name="conventional">True for conventional milling (the border counterclockwise, the islands clockwise), false for climb (the other way: with the cutter turning clockwise, the material on the left).</param>
+    /// <param name="conventional">True for conventional milling (the border clockwise, the islands counterclockwise), false for climb (the other way: with the cutter turning clockwise, the wall on its right, so that each tooth enters the chip at its thickest).</param>
     public static MachiningPass[] jou(Region region, double[] normalAngles, EndMill tool, double stepOver, double stockToLeave, double z, bool outsideIn, bool conventional, string text, WorkUnit workUnit, IProgress<WorkUnit.ProgressChangedEventArgs> progress, CancellationToken ct)
     {
         var factory = new GeometryFactory();
@@ -50,9 +50,9 @@ internal static class PocketPathBuilder
             for (int i = 0; i < offset.NumGeometries; i++)
             {
                 var polygon = (Polygon)offset.GetGeometryN(i);
-                rings.Add(Oriented(polygon.ExteriorRing.Coordinates, !conventional));
+                rings.Add(Oriented(polygon.ExteriorRing.Coordinates, conventional));
                 foreach (LineString hole in polygon.InteriorRings)
-                    rings.Add(Oriented(hole.Coordinates, conventional));
+                    rings.Add(Oriented(hole.Coordinates, !conventional));
             }
             levels.Add(rings);
             progress?.Report(new WorkUnit.ProgressChangedEventArgs(Math.Min(99, levels.Count), text));

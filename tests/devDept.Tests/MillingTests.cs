@@ -39,12 +39,12 @@ namespace devDept.Tests
             Assert.Contains(cutting, p => Math.Abs(p.X - (100 - radius)) < 1e-6);
             Assert.Contains(cutting, p => Math.Abs(p.X - (60 + radius)) < 1e-6);
 
-            // climb milling, the default: the cutter turns clockwise, so it goes round the border clockwise
+            // climb milling, the default: the cutter turns clockwise with the wall on its right, so it goes round the border counterclockwise
             Point3D[] outer = toolpath.MotionList.Where(m => m.MotionType == motionType.G01 && m.Approach == approachType.None).Select(m => m.GetPoints()).First(points => points.Any(p => Math.Abs(p.X - (100 - radius)) < 1e-6));
             double twiceArea = 0;
             for (int i = 0; i + 1 < outer.Length; i++)
                 twiceArea += outer[i].X * outer[i + 1].Y - outer[i + 1].X * outer[i].Y;
-            Assert.True(twiceArea < 0);
+            Assert.True(twiceArea > 0);
         }
 
         [Fact]

@@ -84,14 +84,14 @@ namespace devDept.Eyeshot.Milling
                     NetTopologySuite.Geometries.Geometry area = polygons[0];
                     foreach (Polygon hole in polygons.Skip(1))
                         area = area.Difference(hole);
-                    // round the solid: the outside counterclockwise when climbing (the cutter turns clockwise, the material on its left), the holes the other way
+                    // round the solid: the outside clockwise when climbing (the cutter turns clockwise, the wall on its right), the holes the other way
                     NetTopologySuite.Geometries.Geometry offset = BufferOp.Buffer(area, distance, parameters);
                     for (int i = 0; i < offset.NumGeometries; i++)
                     {
                         var polygon = (Polygon)offset.GetGeometryN(i);
-                        passes.Add(Pass(polygon.ExteriorRing.Coordinates, conventional, z));
+                        passes.Add(Pass(polygon.ExteriorRing.Coordinates, !conventional, z));
                         foreach (LineString hole in polygon.InteriorRings)
-                            passes.Add(Pass(hole.Coordinates, !conventional, z));
+                            passes.Add(Pass(hole.Coordinates, conventional, z));
                     }
                 }
                 levels.Add(passes.ToArray());
