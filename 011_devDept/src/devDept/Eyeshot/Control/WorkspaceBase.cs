@@ -25,6 +25,7 @@ namespace devDept.Eyeshot.Control
         internal RenderContextBase EntityProcessor => renderContext;
         internal RenderContextBase ActiveRenderContext => renderContext;
         internal RenderContextBase theContext => renderContext;
+        internal RenderContextBase _preparedWorkspace => renderContext;
 
         /// <summary>The renderer the control creates its context for.</summary>
         public rendererType Renderer { get; set; } = rendererType.Direct3D;

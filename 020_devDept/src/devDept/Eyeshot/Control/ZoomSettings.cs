@@ -1,0 +1,21 @@
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>How the mouse and the keys zoom the view, and how a zoom fit frames the scene.</summary>
+    public class ZoomSettings
+    {
+        public bool Enabled { get; set; } = true;
+
+        /// <summary>The step of one key press (or wheel notch), in percent.</summary>
+        public int KeysStep { get; set; } = 10;
+
+        public zoomStyleType ZoomStyle { get; set; } = zoomStyleType.AtCursorLocation;
+
+        public bool ReverseMouseWheel { get; set; }
+
+        /// <summary>The empty border a zoom fit leaves around the scene, in pixels.</summary>
+        public int FitMargin { get; set; } = 20;
+
+        /// <summary>Whether a zoom fit frames the labels too.</summary>
+        public bool FitLabels { get; set; }
+    }
+}
