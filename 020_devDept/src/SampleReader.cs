@@ -15,7 +15,7 @@ internal sealed class SampleReader : StreamReaderBase
 
     public override ulong ReadSamples(byte[] data, ulong start, ulong end)
     {
-        ulong count = SampleBuffer2.fyj() - SampleBuffer2.fyq();
+        ulong count = SampleBuffer2.GetLength() - SampleBuffer2.GetWriteIndex();
         int i;
         int j;
         int sampleSize = kind == BoundKind.Float ? 4 : 8;
@@ -46,7 +46,7 @@ internal sealed class SampleReader : StreamReaderBase
             for (i = 0; i < (int)count; i++)
             {
                 float value = System.BitConverter.ToSingle(data, i * 4);
-                SampleBuffer2.fyr(value);
+                SampleBuffer2.WriteSingle(value);
             }
         }
         else
@@ -54,7 +54,7 @@ internal sealed class SampleReader : StreamReaderBase
             for (j = 0; j < (int)count; j++)
             {
                 double value = System.BitConverter.ToDouble(data, j * 8);
-                SampleBuffer2.fys(value);
+                SampleBuffer2.WriteDouble(value);
             }
         }
 

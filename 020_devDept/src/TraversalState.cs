@@ -42,7 +42,7 @@ internal sealed class TraversalState
         {
             return true;
         }
-        return this.context.gpn.fyq() == this.context.gpn.fyj();
+        return this.context.gpn.GetWriteIndex() == this.context.gpn.GetLength();
     }
 
     /// <summary>
