@@ -598,7 +598,7 @@ internal sealed class SolverWrapper
 					// reflector vector v; the original value is restored after the update.
 					d2 = a[i + i * li + num];
 					a[i + i * li + num] = 1.0;
-					blas.ojh("Left", m - i + 1, n - i, a, i + i * li + num, 1, tauq[i + num2], ref a, i + (i + 1) * li + num, li, ref work, worki);
+					blas.ApplyScaledUpdate("Left", m - i + 1, n - i, a, i + i * li + num, 1, tauq[i + num2], ref a, i + (i + 1) * li + num, li, ref work, worki);
 					a[i + i * li + num] = d2;
 				}
 			}

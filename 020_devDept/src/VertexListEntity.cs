@@ -17,6 +17,13 @@ internal sealed class VertexListEntity : EntityBase
         vld = 1;
     }
 
+    /// <summary>A vertex list read from its directory entry (the IGES reader keeps the entry; its parameters are not turned into geometry).</summary>
+    public VertexListEntity(int index, int form)
+        : base(index, 0, 0, 0, true, false, form)
+    {
+        vertices = new List<Point3D>();
+    }
+
     public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
     {
         base.__n2bf1e5172eb5416bb008deed(layers);
