@@ -294,7 +294,7 @@ namespace devDept.Eyeshot.Entities
             surfA.PointInversion(p0, deviation, out Point2D ppr0);
             surfA.PointInversion(p1, deviation, out Point2D ppr1);
 
-            NurbsCurve curve = new Line(ppr1.X, ppr1.Y, ppr0.X, ppr0.Y).GetNurbsForm();
+            Curve curve = new Line(ppr1.X, ppr1.Y, ppr0.X, ppr0.Y).GetNurbsForm();
             var tcurve = curve.GetTrimCurve();
 
             return RegisterEdge(new Edge(surfA.LiftCurve(tcurve, tolerance / 10), id0, id1), Edges, tolerance, (StringBuilder)null, remEdge);

@@ -15,7 +15,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>
         /// Merges the two edges meeting at each vertex where this is allowed and returns the number of merged edges.
         /// </summary>
-        int MergeVertexEdges(StringBuilder log, bool rebuild)
+        int MergeVertexEdges(StringBuilder log, bool rebuild = true)
         {
             // Maps each removed edge index to the edge it was merged into; -1 means the edge was
             // never removed. An edge kept in one merge can be removed in a later one, so these

@@ -4,6 +4,12 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Brep
     {
+        /// <summary>The silhouette mesh kept between draws; dropped when the silhouettes' drawing mode changes.</summary>
+        private TrimRegionData cachedSilhouetteMesh;
+
+        /// <summary>The silhouette lines kept between draws; dropped with <see cref="cachedSilhouetteMesh"/>.</summary>
+        private SilhoWireData cachedSilhouetteLines;
+
         /// <summary>True while the face batches and the edge lines are compiled into their graphics data.</summary>
         internal bool Compiling;
 

@@ -11,7 +11,7 @@ namespace devDept.Eyeshot.Entities
         /// into the first of them; the triangles that then have two equal corners go and, unless
         /// <paramref name="keepUnused"/> is set, so do the vertices no triangle uses.
         /// </summary>
-        public void Weld(double tolerance, bool keepUnused)
+        public void Weld(double tolerance, bool keepUnused = false)
         {
             if (tolerance <= 0)
             {

@@ -9,6 +9,12 @@ namespace devDept.Eyeshot.Entities
     /// </summary>
     public partial class Region
     {
+        /// <summary>The contours as the surface's trim loops (the solid's edge renumbering reads them by this name).</summary>
+        internal List<ICurve> TrimLoops => ContourList;
+
+        /// <summary>The contours, by the name the solidifier reads them.</summary>
+        internal List<ICurve> curveList => ContourList;
+
         /// <summary>Turns the region over: its plane's normal is reversed and so are its contours.</summary>
         public void FlipNormal()
         {

@@ -608,7 +608,7 @@ namespace devDept.Eyeshot.Entities
         /// A zero tol means the stored tolerance; a different non-zero value is recorded as
         /// RebuildTolerance.
         /// </summary>
-        public void Rebuild(double tol = 0, bool soft = false)
+        public void Rebuild(double tol = 0, bool fromBoundingBoxRoutine = false)
         {
             if (tol == 0)
             {
@@ -621,9 +621,9 @@ namespace devDept.Eyeshot.Entities
             }
 
             var faces = new List<Face>(baseFaces.Length);
-            // Soft mode rebuilds only faces with no parametric surface or with edited loops; null
-            // faces are skipped there but kept in full mode.
-            if (soft)
+            // For the bounding box only faces with no parametric surface or with edited loops are
+            // rebuilt; null faces are skipped there but kept in the full rebuild.
+            if (fromBoundingBoxRoutine)
             {
                 foreach (var item in baseFaces)
                 {

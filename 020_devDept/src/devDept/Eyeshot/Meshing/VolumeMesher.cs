@@ -29,5 +29,15 @@ namespace devDept.Eyeshot.Meshing
             }
             return !token.IsCancellationRequested;
         }
+
+        /// <summary>Reports the work over (100 percent, and text with args put in its places).</summary>
+        internal void UpdateProgressTo100(string text, IProgress<WorkUnit.ProgressChangedEventArgs> progress, string[] args)
+        {
+            if (progress != null)
+            {
+                string message = text != null && args != null && args.Length > 0 ? string.Format(text, args) : text;
+                progress.Report(new WorkUnit.ProgressChangedEventArgs(100, message));
+            }
+        }
     }
 }
