@@ -39,6 +39,11 @@ internal sealed partial class InitialPoint : Point3D
     /// <summary>Kind of contact: -1 and -2 tell a touching point from a crossing one.</summary>
     internal int TC;
 
+    /// <summary>The intersection curve runs along the trim the point lies on (tangent to it there).</summary>
+    internal bool ahyc;
+    /// <summary>Where the point was found; -3 for the isocurve probe of the surfaces' intersection.</summary>
+    internal int ahyd;
+
     /// <summary>Direction of the intersection curve through the point.</summary>
     internal Vector3D Tangent;
 

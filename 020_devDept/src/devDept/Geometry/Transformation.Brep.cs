@@ -15,5 +15,32 @@ namespace devDept.Geometry
             }
             return true;
         }
+
+        /// <summary>True when the transformation changes lengths: an image of the three axes is not of unit length (within 1e-9).</summary>
+        public bool HasScaling
+        {
+            get
+            {
+                for (int column = 0; column < 3; column++)
+                {
+                    double length = System.Math.Sqrt(_matrix[0, column] * _matrix[0, column] + _matrix[1, column] * _matrix[1, column] + _matrix[2, column] * _matrix[2, column]);
+                    if (System.Math.Abs(length - 1) > 1e-9)
+                        return true;
+                }
+                return false;
+            }
+        }
+
+        /// <summary>True when the transformation mirrors (the determinant of its linear part is negative), turning solids inside out.</summary>
+        public bool HasReflection
+        {
+            get
+            {
+                double determinant = _matrix[0, 0] * (_matrix[1, 1] * _matrix[2, 2] - _matrix[1, 2] * _matrix[2, 1])
+                    - _matrix[0, 1] * (_matrix[1, 0] * _matrix[2, 2] - _matrix[1, 2] * _matrix[2, 0])
+                    + _matrix[0, 2] * (_matrix[1, 0] * _matrix[2, 1] - _matrix[1, 1] * _matrix[2, 0]);
+                return determinant < 0;
+            }
+        }
     }
 }

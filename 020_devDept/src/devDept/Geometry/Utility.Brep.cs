@@ -84,6 +84,17 @@ namespace devDept.Geometry
                    DoOverlapOrTouch(min1.Z, max1.Z, min2.Z, max2.Z, tol);
         }
 
+        /// <summary>As the box test, and gives the corners of the boxes' common part.</summary>
+        internal static bool DoOverlapOrTouchWithIntersectionBox(Point3D min1, Point3D max1, Point3D min2, Point3D max2, out Point3D start, out Point3D end)
+        {
+            bool overlap = DoOverlapOrTouch(min1, max1, min2, max2);
+            IntersectionBox(min1, max1, min2, max2, out start, out end);
+            return overlap;
+        }
+
+        /// <summary>The localized message of the id, looked up under its name.</summary>
+        internal static string RetriveLocalizedMessage(TranslationIds id) => Eyeshot.LocalizationManager.Get(id.ToString());
+
         /// <summary>
         /// As the box test, and gives the size of the boxes' common part (zero sizes when they do
         /// not overlap).

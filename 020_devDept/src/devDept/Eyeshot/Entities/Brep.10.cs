@@ -753,10 +753,10 @@ namespace devDept.Eyeshot.Entities
 			CompactTopology(bottomVertexCount, edgeCount / 3, 0, 0, ref vertices, ref edges, ref faceEdges, ref faceArray, ref capEdges[1]);
 			return new Brep(vertices, edges, faceArray, null, 0.001);
 		}
-		static void AddPlanarCapFaces(List<Face> faces, PlanarSurf bottom, PlanarSurf top, Loop[] bottomLoops, Loop[] topLoops, bool sense)
+		static void AddPlanarCapFaces(List<Face> faces, PlanarSurf bottom, PlanarSurf top, Loop[] bottomLoops, Loop[] topLoops, bool revert)
 		{
-			Face bottomFace = new Face(bottom, bottomLoops, sense);
-			Face topFace = new Face(top, topLoops, !sense);
+			Face bottomFace = new Face(bottom, bottomLoops, revert);
+			Face topFace = new Face(top, topLoops, !revert);
 			faces.Add(bottomFace);
 			faces.Add(topFace);
 		}

@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
-using devDept.Eyeshot.Heal;
 using devDept.Geometry;
 using devDept.Graphics;
 using devDept.Serialization;

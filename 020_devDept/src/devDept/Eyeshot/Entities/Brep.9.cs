@@ -5,7 +5,6 @@ using System.Linq;
 using System.Security;
 using devDept.Geometry;
 using devDept.Serialization;
-using Mesh = devDept.Graphics.Mesh;
 using MIConvexHull;
 using System.Collections.Concurrent;
 

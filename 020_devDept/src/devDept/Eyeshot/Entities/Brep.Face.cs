@@ -885,7 +885,7 @@ namespace devDept.Eyeshot.Entities
             /// </summary>
             internal void ReverseSegments()
             {
-                var reversed = Segments.Reverse().ToArray();
+                var reversed = Enumerable.Reverse(Segments).ToArray();
 
                 for (int i = 0; i < reversed.Length; i++)
                 {

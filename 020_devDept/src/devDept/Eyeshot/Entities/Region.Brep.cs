@@ -9,6 +9,9 @@ namespace devDept.Eyeshot.Entities
     /// </summary>
     public partial class Region
     {
+        /// <summary>True when the point of the region's plane (a parameter point of a trimming) is inside the outer contour and outside every hole.</summary>
+        public bool IsPointInside(Point2D point) => IsPointInside(Plane.PointAt(point));
+
         /// <summary>The contours as the surface's trim loops (the solid's edge renumbering reads them by this name).</summary>
         internal List<ICurve> TrimLoops => ContourList;
 

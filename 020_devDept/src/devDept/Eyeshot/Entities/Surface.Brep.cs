@@ -364,7 +364,7 @@ namespace devDept.Eyeshot.Entities
         /// the curve inverted on the surface, the parameters interpolated); false when a sample
         /// is off the surface.
         /// </summary>
-        public bool DropCurve(ICurve curve, out ICurve uvCurve)
+        public bool DropCurve(ICurve curve, out Curve uvCurve)
         {
             uvCurve = null;
             double tolerance = Math.Max(curve.Length() * 1e-4, 1e-9);
