@@ -24,6 +24,9 @@ namespace devDept.Eyeshot.Milling
         /// <summary>The plane region the passes stay in (XY of the work coordinate system), null for none.</summary>
         protected Region boundary;
 
+        /// <summary>The distance the facing of a level above the part stays inside the box of the region cleared.</summary>
+        public double BoundaryOffset { get; set; }
+
         public Contour3D(Setup setup, EndMill cutter, Geometry3D geometry, Interval zRange, double stepDown) : base(setup, cutter, zRange, stepDown)
         {
             this.geometry = geometry;
@@ -81,14 +84,14 @@ namespace devDept.Eyeshot.Milling
                     NetTopologySuite.Geometries.Geometry area = polygons[0];
                     foreach (Polygon hole in polygons.Skip(1))
                         area = area.Difference(hole);
-                    // round the solid: the outside counterclockwise when climbing (the cutter turns clockwise, the material on its left), the holes the other way
+                    // round the solid: the outside clockwise when climbing (the cutter turns clockwise, the wall on its right), the holes the other way
                     NetTopologySuite.Geometries.Geometry offset = BufferOp.Buffer(area, distance, parameters);
                     for (int i = 0; i < offset.NumGeometries; i++)
                     {
                         var polygon = (Polygon)offset.GetGeometryN(i);
-                        passes.Add(Pass(polygon.ExteriorRing.Coordinates, conventional, z));
+                        passes.Add(Pass(polygon.ExteriorRing.Coordinates, !conventional, z));
                         foreach (LineString hole in polygon.InteriorRings)
-                            passes.Add(Pass(hole.Coordinates, !conventional, z));
+                            passes.Add(Pass(hole.Coordinates, conventional, z));
                     }
                 }
                 levels.Add(passes.ToArray());
