@@ -118,7 +118,16 @@ namespace devDept.Eyeshot.Entities
             return plane.PointAt(ux, uy);
         }
 
-        public override Interval Domain => new Interval(_start, _end);
+        /// <summary>The start and end angles; setting them moves the arc's ends along its circle (Brep's merged arcs, RegionBoolean's snapped ends).</summary>
+        public override Interval Domain
+        {
+            get => new Interval(_start, _end);
+            set
+            {
+                _start = value.Low;
+                _end = value.High;
+            }
+        }
         /// <summary>The sweep of the arc.</summary>
         public double AngleInRadians => _end - _start;
 

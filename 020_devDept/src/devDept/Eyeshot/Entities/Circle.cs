@@ -53,7 +53,12 @@ namespace devDept.Eyeshot.Entities
             set { _radius = value; Tessellate(_chordalErr); }
         }
 
-        public virtual Interval Domain => new Interval(0, 2 * Math.PI);
+        /// <summary>The angles the curve spans: [0, 2π] for a circle; an arc's may be set (see <see cref="Arc.Domain"/>).</summary>
+        public virtual Interval Domain
+        {
+            get => new Interval(0, 2 * Math.PI);
+            set => throw new NotSupportedException("A circle spans [0, 2π]; only an arc's domain is set.");
+        }
         public virtual bool IsClosed => true;
         public Point3D StartPoint => PointAt(Domain.Low);
         public Point3D EndPoint => PointAt(Domain.High);
