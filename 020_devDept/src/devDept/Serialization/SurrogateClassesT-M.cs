@@ -248,7 +248,7 @@ namespace devDept.Serialization
 	}
 
 	[Serializable]
-	public class DicomVolumeSurrogate : EntitySurrogate
+	public partial class DicomVolumeSurrogate : EntitySurrogate
 	{
 		// Volume slice data as byte array.
 		public byte[][] SliceData;
