@@ -157,7 +157,7 @@ namespace devDept.Eyeshot.Translators
 									// A hole is kept only if its projection onto the outer plane
 									// is not self-intersecting; otherwise it falls through and is
 									// removed.
-									if (!Geometry.Utility.IsPolygonSelfIntersecting(l0541))
+									if (!Geometry.Utility.PolygonHasCrossIntersections(l0541))
 										continue;
 								}
 							}
