@@ -3,9 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Threading;
 using devDept.Eyeshot;
+using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
+using Point = System.Drawing.Point;
 
 namespace devDept.Tests
 {
@@ -81,6 +83,27 @@ namespace devDept.Tests
             Assert.Equal(Color.Blue.ToArgb(), nested.Color.ToArgb());
             Assert.Equal(2, nested.LineWeight);
             Assert.True(NestedEntity.IsGrayMinFr(new NestedEntity(byLayer, nested.Attributes, parents, null, 1, false, false, true, true)));
+        }
+
+        [Fact]
+        public void ViewportPansTheSceneWithTheCursorAndZoomsBySteps()
+        {
+            var viewport = new Viewport { Size = new Size(800, 600) };
+            viewport.Camera.UpdateMatrices();
+            PlaneEquation plane = viewport.Camera.FarPlane.Equation;
+            Assert.True(viewport.ScreenToPlane(new Point(400, 300), plane, out Point3D grabbed));
+
+            viewport.PanCamera(new Point(400, 300), new Point(520, 240));
+
+            // The point grabbed is now under the cursor's new place.
+            Assert.True(viewport.ScreenToPlane(new Point(520, 240), viewport.Camera.FarPlane.Equation, out Point3D underCursor));
+            Assert.True(Point3D.AreEqual(grabbed, underCursor, 1e-6));
+
+            double distance = viewport.Camera.Distance;
+            viewport.ZoomCamera(10);
+            Assert.Equal(distance / 1.1, viewport.Camera.Distance, 9);
+            viewport.ZoomCamera(-10);
+            Assert.Equal(distance / 1.1 / 0.9, viewport.Camera.Distance, 9);
         }
     }
 }
