@@ -34,9 +34,19 @@ public class PointTangent : Point3D
     }
 
     /// <summary>
-    /// The tangent as a new vector; changing it leaves the point's tangent as it is.
+    /// The tangent as a new vector (changing that vector leaves the point's tangent as it is);
+    /// setting it takes the vector's components.
     /// </summary>
-    public Vector3D Tangent => new Vector3D(Tx, Ty, Tz);
+    public Vector3D Tangent
+    {
+        get => new Vector3D(Tx, Ty, Tz);
+        set
+        {
+            Tx = value.X;
+            Ty = value.Y;
+            Tz = value.Z;
+        }
+    }
 
     public override object Clone()
     {

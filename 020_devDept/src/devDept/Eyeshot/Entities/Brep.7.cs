@@ -83,7 +83,7 @@ namespace devDept.Eyeshot.Entities
                         // When both ends are the same vertex the arc closes. A full turn is forced
                         // from t0, so t0 = 0.5 gives the domain 0.5 to 0.5 + 2π.
                         if (newStart == newEnd)
-                            ((Arc)mergedCurve).Domain = new Interval(mergedCurve.Domain.t0, 2 * Math.PI + mergedCurve.Domain.t0);
+                            mergedCurve = new Arc(arc.Plane, arc.Center, arc.Radius, mergedCurve.Domain.t0, 2 * Math.PI + mergedCurve.Domain.t0);
                     }
                     else if (keptEdge.Curve is EllipticalArc)
                     {

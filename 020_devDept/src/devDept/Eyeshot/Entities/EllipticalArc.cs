@@ -26,6 +26,12 @@ namespace devDept.Eyeshot.Entities
             Domain = new Interval(a, b);
         }
 
+        /// <summary>The arc from parameter startAngle to endAngle, measured on the plane flipped when flip is true.</summary>
+        public EllipticalArc(Plane plane, Point3D center, double radiusX, double radiusY, double startAngle, double endAngle, bool flip)
+            : this(Flipped(plane, flip), center, radiusX, radiusY, startAngle, endAngle)
+        {
+        }
+
         protected EllipticalArc(EllipticalArc another) : base(another)
         {
         }

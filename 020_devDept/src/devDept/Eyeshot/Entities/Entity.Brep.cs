@@ -27,6 +27,13 @@ namespace devDept.Eyeshot.Entities
         {
         }
 
+        /// <summary>Draws the silhouettes with lines of the given size.</summary>
+        protected internal void DrawSilhouettes(DrawSilhouettesParams data, float thickness)
+        {
+            data.RenderContext?.SetLineSize(thickness);
+            DrawSilhouettes(data);
+        }
+
         /// <summary>True when the entity holds the geometry it is drawn from (its vertices); a solid adds its edges, faces and tessellation.</summary>
         [System.Runtime.CompilerServices.SpecialName]
         internal virtual bool __ndee586d1164d19d1b5c8623c()

@@ -35,6 +35,14 @@ namespace devDept.Eyeshot.Entities
             return ControlPointsEuclid().ToArray();
         }
 
+        /// <summary>The box of the control points grown by the offset on every side.</summary>
+        internal void ControlBoundingBox(double offset, out Point3D min, out Point3D max)
+        {
+            ControlBoundingBox(out min, out max);
+            min = new Point3D(min.X - offset, min.Y - offset, min.Z - offset);
+            max = new Point3D(max.X + offset, max.Y + offset, max.Z + offset);
+        }
+
         private List<Point3D> ControlPointsEuclid()
         {
             var points = new List<Point3D>(controlPoints.Length);
