@@ -539,7 +539,7 @@ internal sealed class ToolpathStep : ToolpathBase
 	{
 		// The search half-width sits just below the kernel's radius so that boxes touching exactly
 		// at the edge are not returned.
-		double tolerance = GeometryKernel.pcf() - 1E-12;
+		double tolerance = GeometryKernel.GetTolerance() - 1E-12;
 		devDept.Geometry.Interval interval = new devDept.Geometry.Interval(point.hbc - tolerance, point.hbc + tolerance);
 		devDept.Geometry.Interval interval2 = new devDept.Geometry.Interval(point.hbd - tolerance, point.hbd + tolerance);
 		BoundingBox box = new BoundingBox
@@ -586,7 +586,7 @@ internal sealed class ToolpathStep : ToolpathBase
 			{
 				visited.Add(current);
 			}
-			GeometryKernel.pck(point, current.pjr, vertices);
+			GeometryKernel.TestTriangle(point, current.pjr, vertices);
 		}
 	}
 }
