@@ -159,7 +159,7 @@ namespace devDept.Eyeshot
 					// When this reference is itself a temporary copy, the original reference
 					// stored in its CollisionData is pushed, so results point at entities in the
 					// model.
-					stack.Push(flag3 ? ((CollisionData)blockReference.EntityData).Entity : blockReference);
+					stack.Push(flag3 ? (BlockReference)((CollisionData)blockReference.EntityData).Entity : blockReference);
 					CollisionData entityData3 = new CollisionData
 					{
 						Entity = entity,
@@ -343,7 +343,7 @@ namespace devDept.Eyeshot
 					Entity entity3 = entities[i];
 					bool flag3 = blockReference.EntityData != null && blockReference.EntityData is CollisionData;
 					Stack<BlockReference> stack = (flag3 ? devDept.Geometry.Utility.CloneStack(((CollisionData)blockReference.EntityData).Parents) : new Stack<BlockReference>());
-					stack.Push(flag3 ? ((CollisionData)blockReference.EntityData).Entity : blockReference);
+					stack.Push(flag3 ? (BlockReference)((CollisionData)blockReference.EntityData).Entity : blockReference);
 					CollisionData entityData = new CollisionData
 					{
 						Entity = entity3,

@@ -32,6 +32,19 @@ namespace devDept.Geometry
             return polygonStatusType.Out;
         }
 
+        /// <summary>True when the segment crosses the polygon's outline (within a billionth of the polygon's size).</summary>
+        public bool Intersect(Segment2D segment)
+        {
+            double tolerance = Size.Diagonal * 1e-9;
+            IList<Point2D> own = OpenPoints();
+            for (int i = 0; i < own.Count; i++)
+            {
+                if (SegmentsCross(own[i], own[(i + 1) % own.Count], segment.P0, segment.P1, tolerance))
+                    return true;
+            }
+            return false;
+        }
+
         /// <summary>True when the segments cross at a point inside both (not at or near their ends).</summary>
         private static bool SegmentsCross(Point2D a, Point2D b, Point2D c, Point2D d, double tolerance)
         {

@@ -6,6 +6,55 @@ namespace devDept.Eyeshot.Entities
     public partial class Curve
     {
         /// <summary>
+        /// The points where the curve crosses or touches the plane: the sign changes of the distance at evenly
+        /// spaced parameters, each narrowed by bisection to the tolerance.
+        /// </summary>
+        public Point3D[] IntersectWith(Plane plane, double tolerance)
+        {
+            const int samples = 64;
+            Interval domain = Domain;
+            var points = new System.Collections.Generic.List<Point3D>();
+            void Add(Point3D point)
+            {
+                if (points.Count == 0 || points[points.Count - 1].DistanceTo(point) > tolerance)
+                    points.Add(point);
+            }
+            double low = domain.Low, lowValue = plane.DistanceTo(PointAt(low));
+            for (int i = 1; i <= samples; i++)
+            {
+                double t = domain.Low + domain.Length * i / samples, value = plane.DistanceTo(PointAt(t));
+                if (lowValue == 0)
+                    Add(PointAt(low));
+                else if (lowValue * value < 0)
+                {
+                    double a = low, b = t, aValue = lowValue;
+                    while (b - a > domain.Length * 1e-15)
+                    {
+                        double middle = (a + b) / 2, middleValue = plane.DistanceTo(PointAt(middle));
+                        if (Math.Abs(middleValue) <= tolerance * 1e-3)
+                        {
+                            a = b = middle;
+                            break;
+                        }
+                        if (middleValue * aValue > 0)
+                        {
+                            a = middle;
+                            aValue = middleValue;
+                        }
+                        else
+                            b = middle;
+                    }
+                    Add(PointAt((a + b) / 2));
+                }
+                low = t;
+                lowValue = value;
+            }
+            if (lowValue == 0)
+                Add(PointAt(low));
+            return points.ToArray();
+        }
+
+        /// <summary>
         /// How two curves lie on each other, as the solid's edge and trim matching reads it. The
         /// short and older names stand for the same cases.
         /// </summary>

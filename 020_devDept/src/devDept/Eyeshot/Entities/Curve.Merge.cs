@@ -7,6 +7,15 @@ namespace devDept.Eyeshot.Entities
     /// <summary>The curve joined, simplified and approximated as the solid's edges and the trimmer ask.</summary>
     public partial class Curve
     {
+        /// <summary>One curve that runs along the curves in turn (each starts where the one before ends).</summary>
+        public static Curve Merge(IList<ICurve> curves)
+        {
+            Curve merged = curves[0].GetNurbsForm();
+            for (int i = 1; i < curves.Count; i++)
+                merged = Merge(merged, curves[i]);
+            return merged;
+        }
+
         /// <summary>
         /// One curve that runs along first and then along second (second starts where first ends):
         /// both in NURBS form at the higher degree, the second's parameters moved on to follow the

@@ -9,6 +9,9 @@ namespace devDept.Eyeshot.Entities
     /// </summary>
     public partial class Region
     {
+        /// <summary>The region of one contour on the plane, the contour oriented about the plane's normal when sortAndOrient is set.</summary>
+        public Region(ICurve contour, Plane plane, bool sortAndOrient) : this(new[] { contour }, plane, sortAndOrient) { }
+
         /// <summary>True when the point of the region's plane (a parameter point of a trimming) is inside the outer contour and outside every hole.</summary>
         public bool IsPointInside(Point2D point) => IsPointInside(Plane.PointAt(point));
 

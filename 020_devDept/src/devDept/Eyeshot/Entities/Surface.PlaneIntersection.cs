@@ -107,10 +107,19 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>
-        /// The chains of parameter points where the surface crosses the plane: the signed distances on a grid
-        /// over the domain are contoured cell by cell, and each point is brought onto the plane by Newton steps.
+        /// The chains of parameter points where the surface crosses the plane, each point brought onto the plane
+        /// by Newton steps.
         /// </summary>
         private static List<List<Point2D>> PlaneContours(Surface surface, Plane plane, double tolerance)
+        {
+            return Contours(surface, plane.DistanceTo, uv => OntoPlane(surface, plane, uv.X, uv.Y, tolerance));
+        }
+
+        /// <summary>
+        /// The chains of parameter points where a signed distance changes sign over the surface: its values on a
+        /// grid over the domain are contoured cell by cell, and each point found is refined.
+        /// </summary>
+        private static List<List<Point2D>> Contours(Surface surface, Func<Point3D, double> distance, Func<Point2D, Point2D> refine)
         {
             Interval du = surface.DomainU, dv = surface.DomainV;
             int nu = Math.Max(16, 4 * surface.CountU()), nv = Math.Max(16, 4 * surface.CountV());
@@ -118,7 +127,7 @@ namespace devDept.Eyeshot.Entities
             for (int i = 0; i <= nu; i++)
                 for (int j = 0; j <= nv; j++)
                 {
-                    double value = plane.DistanceTo(surface.PointAt(du.Low + du.Length * i / nu, dv.Low + dv.Length * j / nv));
+                    double value = distance(surface.PointAt(du.Low + du.Length * i / nu, dv.Low + dv.Length * j / nv));
                     d[i, j] = value == 0 ? 1e-300 : value;
                 }
 
@@ -136,7 +145,7 @@ namespace devDept.Eyeshot.Entities
                 {
                     double f = a / (a - b);
                     double u = du.Low + du.Length * (i + (i2 - i) * f) / nu, v = dv.Low + dv.Length * (j + (j2 - j) * f) / nv;
-                    crossings[key] = OntoPlane(surface, plane, u, v, tolerance);
+                    crossings[key] = refine(new Point2D(u, v));
                     links[key] = new List<(int, int, int)>();
                 }
                 return key;

@@ -200,12 +200,12 @@ namespace devDept.Eyeshot.Entities {
                     if (shell == 0) {
                         // Surfaces, the Flipped flag and the cached plane are copied from this
                         // Brep onto the clone, so the merge edits the copy and not the live faces.
-                        this.CopyFaceSurfaces(this.baseFaces[faceIndex], copy.baseFaces[faceIndex], false, null, 0);
+                        CopyFaceSurfaces(this.baseFaces[faceIndex], copy.baseFaces[faceIndex], false, null, 0);
                         copy.baseFaces[faceIndex].Flipped = this.baseFaces[faceIndex].Flipped;
                         copy.baseFaces[faceIndex].CachedPlane = (devDept.Geometry.Plane)this.baseFaces[faceIndex].CachedPlane?.Clone();
                     }
                     else {
-                        this.CopyFaceSurfaces(this.innerFaces[shell - 1][faceIndex], copy.innerFaces[shell - 1][faceIndex], false, null, 0);
+                        CopyFaceSurfaces(this.innerFaces[shell - 1][faceIndex], copy.innerFaces[shell - 1][faceIndex], false, null, 0);
                         copy.innerFaces[shell - 1][faceIndex].Flipped = this.innerFaces[shell - 1][faceIndex].Flipped;
                         copy.innerFaces[shell - 1][faceIndex].CachedPlane = (devDept.Geometry.Plane)this.innerFaces[shell - 1][faceIndex].CachedPlane?.Clone();
                     }

@@ -1,0 +1,145 @@
+using System;
+using System.Collections.Generic;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Surface
+    {
+        #region Intersection of two surfaces
+
+        /// <summary>
+        /// Intersects two surfaces: the signed distance from the second one (along its normal) is contoured
+        /// over the first one's parameters and each point is brought onto both by alternate projections. A
+        /// planar second surface is cut exactly (<see cref="aafa"/>). The curves come as pairs of trims sharing
+        /// one 3D edge, on the first surface and on the second, running along the cross product of their
+        /// normals. False when they do not meet.
+        /// </summary>
+        internal static bool IntersectSurfaces(Surface first, Surface second, double tolerance, out ICurve[] firstTrims, out ICurve[] secondTrims)
+        {
+            tolerance = Math.Max(tolerance, 1e-12);
+            Plane plane = second is PlanarSurface planar ? planar.Plane : null;
+            if (plane == null && second.TryGetPlanar(out PlanarSurface flat))
+                plane = flat.Plane;
+            if (plane != null)
+                return !aafa(first, second, plane, false, tolerance, out firstTrims, out secondTrims);
+
+            var trimsA = new List<ICurve>();
+            var trimsB = new List<ICurve>();
+            Func<Point3D, double> distance = p =>
+            {
+                Point3D q = second.ClosestPointTo(p, out double u, out double v);
+                return Vector3D.Dot(new Vector3D(q, p), second.NormalAt(u, v));
+            };
+            foreach (List<Point2D> chain in Contours(first, distance, uv => OntoSurface(first, second, uv, tolerance)))
+            {
+                var uvB = new List<Point2D>(chain.Count);
+                var points = new Point3D[chain.Count];
+                for (int i = 0; i < chain.Count; i++)
+                {
+                    Point3D p = first.PointAt(chain[i]);
+                    Point3D q = second.ClosestPointTo(p, out double u, out double v);
+                    uvB.Add(new Point2D(u, v));
+                    points[i] = new Point3D((p.X + q.X) / 2, (p.Y + q.Y) / 2, (p.Z + q.Z) / 2);
+                }
+                AddTrimPair(first, second, uvB, chain, points, false, trimsA, trimsB);
+            }
+            firstTrims = trimsA.ToArray();
+            secondTrims = trimsB.ToArray();
+            return firstTrims.Length > 0;
+        }
+
+        /// <summary>
+        /// Alternate projections from the first surface's point (u, v) onto the second surface and back, through
+        /// the midpoint, until the two points meet within the tolerance.
+        /// </summary>
+        private static Point2D OntoSurface(Surface first, Surface second, Point2D uv, double tolerance)
+        {
+            double u = uv.X, v = uv.Y;
+            for (int k = 0; k < 30; k++)
+            {
+                Point3D p = first.PointAt(u, v);
+                Point3D q = second.ClosestPointTo(p, out _, out _);
+                if (p.DistanceTo(q) <= tolerance * 1e-2)
+                    break;
+                var middle = new Point3D((p.X + q.X) / 2, (p.Y + q.Y) / 2, (p.Z + q.Z) / 2);
+                first.ClosestPointTo(middle, out u, out v);
+            }
+            return new Point2D(u, v);
+        }
+
+        /// <summary>
+        /// Makes the two trims of one chain of intersection points, sharing their edge, the edge running along
+        /// the cross product of the normals (the second surface's first when swapped).
+        /// </summary>
+        private static void AddTrimPair(Surface first, Surface second, List<Point2D> uvSecond, List<Point2D> uvFirst, Point3D[] points, bool swapped, List<ICurve> firstTrims, List<ICurve> secondTrims)
+        {
+            int mid = points.Length / 2 - (points.Length % 2 == 0 ? 1 : 0);
+            Vector3D along = new Vector3D(points[mid], points[mid + 1]);
+            Vector3D direction = Vector3D.Cross(first.NormalAt(uvFirst[mid]), second.NormalAt(uvSecond[mid]));
+            if (swapped)
+                direction = -direction;
+            if (Vector3D.Dot(along, direction) < 0)
+            {
+                Array.Reverse(points);
+                uvFirst.Reverse();
+                uvSecond.Reverse();
+            }
+
+            double[] knots = PolylineKnots(points);
+            var edge = new Curve(1, knots, points, false);
+            firstTrims.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(uvFirst), false), edge) { BoundaryEdge = first });
+            secondTrims.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(uvSecond), false), edge) { BoundaryEdge = second });
+        }
+
+        /// <summary>The 3D curves where two surfaces meet (empty when they do not).</summary>
+        internal static void Intersection(Surface first, Surface second, double tolerance, out ICurve[] curves)
+        {
+            IntersectSurfaces(first, second, tolerance, out ICurve[] trims, out _);
+            curves = Edges(trims);
+        }
+
+        /// <summary>The 3D curves where the surface meets the plane (the second surface, when given, is not needed: the plane is).</summary>
+        internal static void aaek(Surface surface, Surface other, Plane plane, double tolerance, out ICurve[] curves)
+        {
+            surface.ControlBoundingBox(out Point3D min, out Point3D max);
+            aafa(surface, aaad(plane, min, max), plane, false, tolerance, out ICurve[] trims, out _);
+            curves = Edges(trims);
+        }
+
+        /// <summary>
+        /// The intersection of two patches as the booleans' split reads it: the 3D curves in intersections, the
+        /// trims on the second patch in otherCurves, the largest distance of the curves' points from the two
+        /// surfaces as residual; DontTouch when nothing was found.
+        /// </summary>
+        internal static void aaey(Surface first, Surface second, List<ICurve> intersections, List<ICurve> otherCurves, double tolerance, bool swapped, out ssiFailureType failure, out double residual, out int count, bool trimmed)
+        {
+            IntersectSurfaces(first, second, tolerance, out ICurve[] trimsA, out ICurve[] trimsB);
+            residual = 0;
+            foreach (ICurve curve in Edges(trimsA))
+            {
+                intersections.Add(curve);
+                Interval domain = curve.Domain;
+                for (int i = 0; i <= 4; i++)
+                {
+                    Point3D p = curve.PointAt(domain.Low + domain.Length * i / 4);
+                    residual = Math.Max(residual, first.ClosestPointTo(p, out _, out _).DistanceTo(p));
+                    residual = Math.Max(residual, second.ClosestPointTo(p, out _, out _).DistanceTo(p));
+                }
+            }
+            otherCurves.AddRange(trimsB);
+            count = trimsA.Length;
+            failure = count == 0 ? ssiFailureType.DontTouch : ssiFailureType.Success;
+        }
+
+        private static ICurve[] Edges(ICurve[] trims)
+        {
+            var edges = new ICurve[trims.Length];
+            for (int i = 0; i < trims.Length; i++)
+                edges[i] = ((TrimCurve)trims[i]).Edge;
+            return edges;
+        }
+
+        #endregion
+    }
+}
