@@ -1,4 +1,5 @@
 using System.Drawing;
+using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
 {
@@ -25,6 +26,12 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Draws the entity's vertices for picking, each in its own false colour; nothing for an entity without vertices.</summary>
         protected internal virtual void DrawForSelectionVertices(DrawForSelectionParams data)
         {
+        }
+
+        /// <summary>Moves the entity's vertices as <see cref="TransformBy"/> does (each point once); whole tells that the whole entity moves.</summary>
+        private protected virtual void ApplyTransformToVertices(Transformation transform, bool whole)
+        {
+            TransformPoints(_vertices, transform, NewPointSet());
         }
 
         /// <summary>Draws the silhouettes with lines of the given size.</summary>

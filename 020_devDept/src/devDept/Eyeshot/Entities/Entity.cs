@@ -168,7 +168,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Applies a transformation to the entity; the base transforms every vertex.</summary>
         public virtual void TransformBy(Transformation transform)
         {
-            TransformPoints(_vertices, transform, NewPointSet());
+            ApplyTransformToVertices(transform, true);
             RegenMode = regenType.RegenAndCompile;
         }
 
