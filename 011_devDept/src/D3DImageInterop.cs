@@ -145,7 +145,7 @@ sealed class D3DImageInterop : IDisposable
         sw.Restart();
 
 
-        using (Dispatcher.CurrentDispatcher.DisableProcessing())
+        using (System.Windows.Threading.Dispatcher.CurrentDispatcher.DisableProcessing())
         {
             lock (PendingUpdates)
             {
