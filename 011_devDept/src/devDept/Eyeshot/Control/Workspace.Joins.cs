@@ -32,6 +32,16 @@ namespace devDept.Eyeshot.Control
         internal DisplayModeSettingsRendered lho => RenderedDisplaySettings;
         internal DisplayModeSettingsRendered RenderedSettings => RenderedDisplaySettings;
 
+        public Viewport ActiveViewport => GetActiveViewport();
+
+        /// <summary>The main viewport: the first (a workspace always keeps one).</summary>
+        internal Viewport GetMainViewport() => Viewports[0];
+
+        /// <summary>The block references above the entity being drawn, the nearest on top.</summary>
+        internal Stack<BlockReference> GetBrStack(DrawParams drawParams) => drawParams.Parents;
+        internal Stack<BlockReference> getParents(DrawParams drawParams) => drawParams.Parents;
+        internal Stack<BlockReference> GetParentBlockRefs(DrawParams drawParams) => drawParams.Parents;
+
         internal ClippingPlane lhe
         {
             get { return ClippingPlane1; }
