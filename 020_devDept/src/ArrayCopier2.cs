@@ -60,6 +60,15 @@ internal static class ArrayCopier2
         return true;
     }
 
+    /// <summary>The least of the values; double.MaxValue for none.</summary>
+    public static double osd(CopyMode values)
+    {
+        double least = double.MaxValue;
+        for (uint index = values.StartOffset(); index != values.EndOffset(); index++)
+            least = Math.Min(least, values[index]);
+        return least;
+    }
+
     /// <summary>The sum of the values.</summary>
     public static double Accumulate(CopyMode values)
     {

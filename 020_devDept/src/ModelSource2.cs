@@ -71,7 +71,7 @@ internal class ModelSource2
 
     public readonly ElementTable Elements = new ElementTable();
 
-    public readonly NeighborTable Adjacency;
+    public NeighborTable Adjacency;
 
     public readonly BufferPair Rates;
 
@@ -197,6 +197,67 @@ internal class ModelSource2
     public double lbl(EdgeKey edge, bool invert)
     {
         return InterpolationMath.ComputeRatio(lbj(edge), Rates.ValueAt(edge.qjv(0u)), Rates.ValueAt(edge.qjv(1u)), invert);
+    }
+
+    /// <summary>
+    /// The listed elements' rows, into rows (four indices each).
+    /// </summary>
+    public void kzc(ElementCollector elementIds, MatrixView rows)
+    {
+        uint width = (uint)Bits.BoundaryDefaults.NBR_BOUNDARIES;
+        rows.SetSize(width, elementIds.Length());
+        for (uint index = 0u; index < elementIds.Length(); index++)
+            BitPatcher.etb(Elements.IdAt(elementIds.ValueAt(index)), Elements, rows.RowOffset(index), rows, width);
+    }
+
+    /// <summary>
+    /// The shape qualities of the elements given as rows, into qualities; false when one is at or
+    /// below the least quality accepted.
+    /// </summary>
+    public bool kzx(MatrixView rows, CopyMode qualities, double least)
+    {
+        if (!qualities.Resize(rows.uqs()))
+            return false;
+        bool accepted = true;
+        for (uint row = 0u; row < rows.uqs(); row++)
+        {
+            double quality = PrimaryEvaluator.Quality(Frame, rows, rows.RowOffset(row));
+            qualities.SetAt(row, quality);
+            if (quality <= least)
+                accepted = false;
+        }
+        return accepted;
+    }
+
+    /// <summary>
+    /// Puts the elements given as rows (with their qualities) in place of the listed ones, which
+    /// are no longer in use, and lists the new elements in newIds; false when they cannot be held.
+    /// </summary>
+    public bool lam(ElementCollector oldIds, MatrixView rows, CopyMode rowQualities, ElementCollector newIds)
+    {
+        uint width = (uint)Bits.BoundaryDefaults.NBR_BOUNDARIES;
+        uint first = Elements.Size();
+        if (!Elements.SetSize(width, first + rows.uqs()) || !qualities.Resize(first + rows.uqs()))
+            return false;
+        for (uint index = 0u; index < oldIds.Length(); index++)
+            active[(int)oldIds.ValueAt(index)] = false;
+        for (uint row = 0u; row < rows.uqs(); row++)
+        {
+            BitPatcher.etb(rows.RowOffset(row), rows, Elements.IdAt(first + row), Elements, width);
+            qualities.SetAt(first + row, rowQualities.ValueAt(row));
+            active.Add(true);
+            newIds.Append(first + row);
+        }
+        Adjacency = new NeighborTable(Elements);
+        return true;
+    }
+
+    /// <summary>
+    /// Takes the vertex out of the mesh: its point's slot is freed.
+    /// </summary>
+    public void __n784ccabd7ae05b7be63ce668(uint vertex)
+    {
+        Frame.MarkUsed(vertex);
     }
 
     /// <summary>

@@ -105,6 +105,30 @@ namespace devDept.Tests
             Assert.Equal(8u, count);
         }
 
+        [Fact]
+        public void ElementSolverGivesANewPointTheSizeInterpolatedInTheElementHoldingIt()
+        {
+            // A tetrahedron with sizes 1 to 4 at its corners and a new point at its centroid.
+            var frame = new CoordinateFrame();
+            frame.SetSize(3, 5);
+            double[] coordinates = { 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0, 1, 0.25, 0.25, 0.25 };
+            for (uint i = 0; i < coordinates.Length; i++)
+                frame.SetAt(i, coordinates[i]);
+            MatrixView elements = Elements(4, 0, 1, 2, 3);
+            var targets = new ElementCollector(5);
+            for (uint i = 0; i < 4; i++)
+                targets.SetAt(i, i);
+            targets.SetAt(4, uint.MaxValue);
+            var sizes = new CopyMode(5);
+            for (uint i = 0; i < 4; i++)
+                sizes.SetAt(i, i + 1);
+            var skin = new ElementCollector();
+            skin.Append(4);
+
+            Assert.Equal(0, ElementSolver.Solve(frame, elements, Elements(4, 0, 1, 2, 3), targets, sizes, skin, false));
+            Assert.Equal(2.5, sizes.ValueAt(4), 9);
+        }
+
         private static uint[] Values(ElementCollector items) => Slice(items, 0, items.Length());
 
         private static uint[] Slice(ElementCollector items, uint start, uint end)
