@@ -727,7 +727,7 @@ namespace devDept.Eyeshot.Entities
 		{
 			// Edges are skipped when hidden, in LightWeight mode, or when the edge data is
 			// invalid.
-			if (EdgeStyle != Entities.EdgeStyle.Hidden && !LightWeight && drawEdgesData.IsValid())
+			if (EdgeStyle != edgeStyleType.None && !LightWeight && drawEdgesData.IsValid())
 			{
 				if (TryApplySelectionColor(data, SelectionMode))
 					return;
