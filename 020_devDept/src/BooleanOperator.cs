@@ -95,6 +95,52 @@ internal static class BooleanOperator
         return results;
     }
 
+    /// <summary>
+    /// The union of the loops of <paramref name="operands"/> less those of
+    /// <paramref name="subtracted"/> (null: none), each set filling where the sum of its loops'
+    /// windings is positive: the bounding loops, outer ones counter-clockwise and holes clockwise.
+    /// The operands at the indices <paramref name="skipFirst"/>, <paramref name="skipSecond"/> and
+    /// <paramref name="skipThird"/> are left out (uint.MaxValue: none). The loops are gathered in
+    /// the cache's working list; <paramref name="split"/> tells whether any loop was cut, and
+    /// <paramref name="splitLoops"/>, when given, receives that for each loop taken part.
+    /// </summary>
+    public static List<Contour3> vhy(List<Contour3> subtracted, List<Contour3> operands, BooleanContext.ContextCache cache, out bool split, List<bool> splitLoops, uint skipFirst, uint skipSecond, uint skipThird)
+    {
+        List<Contour3> loops = cache.Loops;
+        loops.Clear();
+        for (int i = 0; i < operands.Count; i++)
+        {
+            if (i != skipFirst && i != skipSecond && i != skipThird)
+                loops.Add(operands[i]);
+        }
+        int count = loops.Count;
+        if (subtracted != null)
+            loops.AddRange(subtracted);
+        Func<int[], bool> filled = windings =>
+        {
+            int inOperands = 0;
+            int inSubtracted = 0;
+            for (int i = 0; i < windings.Length; i++)
+            {
+                if (i < count)
+                    inOperands += windings[i];
+                else
+                    inSubtracted += windings[i];
+            }
+            return inOperands > 0 && inSubtracted <= 0;
+        };
+        bool[] cut = new bool[0];
+        List<Contour3> result = loops.Count == 0 ? new List<Contour3>() : Trace(new List<Contour3>(loops), filled, out cut);
+        split = false;
+        foreach (bool loopCut in cut)
+        {
+            split |= loopCut;
+            splitLoops?.Add(loopCut);
+        }
+        loops.Clear();
+        return result;
+    }
+
     private static BoolResult Sort(List<Contour3> loops)
     {
         BoolResult result = new BoolResult();

@@ -7,7 +7,7 @@ using devDept.Geometry;
 /// Offsets a 2D region made of outer and inner loops. The offset loops are intersected with one
 /// another, and only the pieces that keep the required distance from the source loops are kept.
 /// </summary>
-internal sealed class BooleanSolver
+internal sealed partial class BooleanSolver
 {
     private bool option;
 

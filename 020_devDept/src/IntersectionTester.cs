@@ -32,6 +32,12 @@ internal sealed class IntersectionTester
         gec = point;
     }
 
+    /// <summary>The crossings and common stretches of two loops, into a BooleanSolver's reused lists.</summary>
+    internal static void ged(Contour3 first, Contour3 second, Graph firstIndex, BooleanSolver.Workspace workspace)
+    {
+        ged(first, second, firstIndex, workspace.isf, workspace.isg);
+    }
+
     /// <summary>
     /// Finds where the segments of <paramref name="first"/> and <paramref name="second"/> cross
     /// (<paramref name="intersects"/>) and where they overlap (<paramref name="coincident"/>, each
