@@ -11,9 +11,6 @@ namespace devDept.Eyeshot.Entities
         /// <summary>True when the curve is a straight line (a line, or a path of two points).</summary>
         internal static bool IsLine(this ICurve curve) => Utility.IsLine(curve);
 
-        /// <summary>The tight box of the curve, from its NURBS form.</summary>
-        internal static void GetTightBBox(this ICurve curve, out Point3D min, out Point3D max) => curve.GetNurbsForm().GetTightBBox(out min, out max);
-
         /// <summary>True when the curve's points lie within tolerance of the plane.</summary>
         internal static bool IsInPlane(this ICurve curve, Plane plane, double tolerance)
         {
