@@ -12,7 +12,7 @@ using devDept.Graphics;
 namespace devDept.Serialization
 {
 	[Serializable]
-	public class DicomVolumeSurrogate : EntitySurrogate
+	public partial class DicomVolumeSurrogate : EntitySurrogate
 	{
 		// Volume slice data as byte array.
 		public byte[][] SliceData;
