@@ -7,8 +7,8 @@ using Toolpath = devDept.Eyeshot.Entities.Toolpath;
 /// <summary>
 /// A lead placed on a pass: the lead's motions, made for an approach or a departure within the
 /// tolerance, moved from the lead's frame onto the pass's point at the index and the given height,
-/// the lead's X axis along the pass there and its Y axis on the side away from the material (the
-/// right of the pass when climbing, with the material on its left; the left when milling
+/// the lead's X axis along the pass there and its Y axis on the side away from the wall (the left
+/// of the pass when climbing, with the wall on the cutter's right; the right when milling
 /// conventionally).
 /// </summary>
 internal abstract class MillingCutter
@@ -30,7 +30,7 @@ internal abstract class MillingCutter
         var axisX = new Vector3D(points[to].X - points[from].X, points[to].Y - points[from].Y, 0);
         axisX.Normalize();
         var left = new Vector3D(-axisX.Y, axisX.X, 0);
-        Vector3D axisY = direction == cutDirectionType.Conventional ? left : new Vector3D(-left.X, -left.Y, 0);
+        Vector3D axisY = direction == cutDirectionType.Conventional ? new Vector3D(-left.X, -left.Y, 0) : left;
         var placement = new Transformation(new Point3D(points[index].X, points[index].Y, height), axisX, axisY, Vector3D.AxisZ);
 
         fog = lead.Motions.Select(motion =>

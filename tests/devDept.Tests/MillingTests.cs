@@ -88,6 +88,21 @@ namespace devDept.Tests
             for (int i = 0; i + 1 < loop.Length; i++)
                 twiceArea += loop[i].X * loop[i + 1].Y - loop[i + 1].X * loop[i].Y;
             Assert.True(twiceArea < 0);
+
+            // each pass is entered and left along quarter arcs of the cutter's radius on the side away from the plate
+            var motions = contour.Result.MotionList;
+            int first = motions.IndexOf(feed[0]);
+            Point3D[] leadIn = motions[first - 1].GetPoints(), leadOut = motions[first + 1].GetPoints();
+            Assert.Equal(approachType.Lead, motions[first - 1].Approach);
+            Assert.Equal(approachType.Lead, motions[first + 1].Approach);
+            Assert.Equal(0, Point3D.Distance(leadIn[leadIn.Length - 1], loop[0]), 6);
+            Assert.Equal(0, Point3D.Distance(leadOut[0], loop[loop.Length - 1]), 6);
+            Assert.Equal(2 * Math.Sqrt(2), Point3D.Distance(leadIn[0], loop[0]), 2);
+            foreach (Point3D p in leadIn.Concat(leadOut))
+            {
+                double dx = Math.Max(Math.Max(-p.X, p.X - 20), 0), dy = Math.Max(Math.Max(-p.Y, p.Y - 10), 0);
+                Assert.True(Math.Sqrt(dx * dx + dy * dy) >= 2 - 1e-6, $"lead point ({p.X}, {p.Y}) cuts into the plate");
+            }
         }
 
         [Fact]

@@ -191,7 +191,8 @@ namespace devDept.Eyeshot.Milling
         /// <summary>
         /// Joins the passes, in order, into the <see cref="Result"/>: from the clearance height the
         /// cutter goes over each pass at the retract height and down to it (with the ramp, at the first
-        /// pass of each level, along the pass at the ramp's angle), cuts it and goes back up.
+        /// pass of each level, along the pass at the ramp's angle; else along the lead-in, when there
+        /// is one, placed at the pass's start), cuts it, leaves along the lead-out and goes back up.
         /// </summary>
         internal void ConcatenateXYToolpath(MachiningPass[][] toolpaths, StringBuilder log, bool useRamp, int tool, bool reverse)
         {
@@ -207,18 +208,34 @@ namespace devDept.Eyeshot.Milling
                     if (points.Length == 0)
                         continue;
                     Point3D start = points[0];
-                    var above = new Point3D(start.X, start.Y, RetractHeight);
-                    motions.Add(new Toolpath.LinearMotion(last == null ? new[] { new Point3D(start.X, start.Y, ClearanceHeight), above } : new[] { new Point3D(last.X, last.Y, RetractHeight), above }, motionType.G00));
                     // the descent runs round a closed pass; an open one is entered straight down
-                    if (useRamp && p == 0 && Ramp != null && Ramp.Angle > 0 && acvk(points))
+                    bool ramp = useRamp && p == 0 && Ramp != null && Ramp.Angle > 0 && acvk(points);
+                    // otherwise a pass is entered and left along the leads, placed at its ends
+                    MachiningPass pass = reverse ? new ClosedPathPass(points) : level[p];
+                    Toolpath.Motion[] leadIn = !ramp && LeadIn != null && points.Length > 1 ? new LeadMotionGenerator(LeadIn, pass, 0, true, tolerance, start.Z, CutDirectionMode).fog : new Toolpath.Motion[0];
+                    Point3D entry = leadIn.Length > 0 ? leadIn[0].GetPoints()[0] : start;
+                    var above = new Point3D(entry.X, entry.Y, RetractHeight);
+                    motions.Add(new Toolpath.LinearMotion(last == null ? new[] { new Point3D(entry.X, entry.Y, ClearanceHeight), above } : new[] { new Point3D(last.X, last.Y, RetractHeight), above }, motionType.G00));
+                    if (ramp)
                     {
                         motions.Add(new Toolpath.LinearMotion(new[] { above, new Point3D(start.X, start.Y, start.Z + Ramp.ClearanceHeight) }, motionType.G00));
                         motions.Add(new Toolpath.LinearMotion(RampAlong(points, Ramp.ClearanceHeight, Ramp.Angle), motionType.G01) { Approach = approachType.Ramp });
                     }
                     else
-                        motions.Add(new Toolpath.LinearMotion(new[] { above, start }, motionType.G01));
+                        motions.Add(new Toolpath.LinearMotion(new[] { above, entry }, motionType.G01));
+                    motions.AddRange(leadIn);
                     motions.Add(new Toolpath.LinearMotion(points, motionType.G01));
                     last = points[points.Length - 1];
+                    if (!ramp && LeadOut != null && points.Length > 1)
+                    {
+                        Toolpath.Motion[] leadOut = new LeadMotionGenerator(LeadOut, pass, points.Length - 1, false, tolerance, last.Z, CutDirectionMode).fog;
+                        motions.AddRange(leadOut);
+                        if (leadOut.Length > 0)
+                        {
+                            Point3D[] end = leadOut[leadOut.Length - 1].GetPoints();
+                            last = end[end.Length - 1];
+                        }
+                    }
                     motions.Add(new Toolpath.LinearMotion(new[] { last, new Point3D(last.X, last.Y, RetractHeight) }, motionType.G00));
                 }
             }
