@@ -59,8 +59,8 @@ namespace devDept.Eyeshot
         BlockReference BuildRootEntity();
         void ResetAllConvexHulls(IReadOnlyList<Block> blocks, bool flag);
         IList<Entity> GetAllEntities();
-        bool IsSelected<T>(bool flag, T item, Entity entity);
-        bool ShouldDrawAsSelected<T>(bool flag, T item);
+        bool IsSelected<T>(bool flag, T item, Entity entity) where T : DrawParams;
+        bool ShouldDrawAsSelected<T>(bool flag, T item) where T : DrawParams;
         bool DrawTrianglesForShadowMap(DrawEntitiesParams data);
         void ResetNeededConvexHull();
         void InitializeRootBlock();

@@ -42,6 +42,16 @@ namespace devDept.Eyeshot.Control
         internal Stack<BlockReference> getParents(DrawParams drawParams) => drawParams.Parents;
         internal Stack<BlockReference> GetParentBlockRefs(DrawParams drawParams) => drawParams.Parents;
 
+        /// <summary>Whether an entity counts as selected (its parent's or its own selection), is clipped, is drawn selected.</summary>
+        internal bool SetParentSelected<T>(bool parentSelected, T drawParams, Entity entity) where T : DrawParams => GetParentSelected(parentSelected, drawParams, entity);
+        internal bool satisfy<T>(bool parentSelected, T drawParams, Entity entity) where T : DrawParams => GetParentSelected(parentSelected, drawParams, entity);
+        internal bool imo<T>(bool parentSelected, T drawParams, Entity entity) where T : DrawParams => GetParentSelected(parentSelected, drawParams, entity);
+        internal bool SetParentClippable<T>(bool parentClippable, T drawParams, Entity entity) where T : DrawParams => CanClipWithAnEntity(parentClippable, drawParams, entity);
+        internal bool satisfyClippable<T>(bool parentClippable, T drawParams, Entity entity) where T : DrawParams => CanClipWithAnEntity(parentClippable, drawParams, entity);
+        internal bool IsDrawingSelected<T>(bool selected, T drawParams) where T : DrawParams => DetermineIfAnyPartsSelected(selected, drawParams);
+        internal bool satisfyCombined<T>(bool selected, T drawParams) where T : DrawParams => DetermineIfAnyPartsSelected(selected, drawParams);
+        internal bool imq<T>(bool selected, T drawParams) where T : DrawParams => DetermineIfAnyPartsSelected(selected, drawParams);
+
         internal ClippingPlane lhe
         {
             get { return ClippingPlane1; }
