@@ -71,7 +71,7 @@ namespace devDept.Eyeshot
         string XRefName { get; }
     }
 
-    public interface IDesign : IWorkspace
+    public partial interface IDesign : IWorkspace
     {
         DesignDocument Document { get; }
         MaterialKeyedCollection Materials { get; set; }

@@ -8,7 +8,7 @@ namespace devDept.Geometry.ConstraintSolver
     /// A point of a constraint sketch, in the sketch plane's coordinates.
     /// </summary>
     [Serializable]
-    public class SketchPoint : SketchCurve
+    public partial class SketchPoint : SketchCurve
     {
         internal Param X;
         internal Param Y;
