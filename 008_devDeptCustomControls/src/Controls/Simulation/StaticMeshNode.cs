@@ -372,7 +372,7 @@ namespace devDept.CustomControls.Controls.Simulation
         private void FindVerticesMinMax(int mode = 0)
         {
             var cnt = this.FemMesh.Vertices.Length;
-            if (cnt != 0 && this.PlotMode != FemMesh.plotType.None)
+            if (cnt != 0 && this.PlotMode != FemMesh.plotType.none)
             {
                 var labels = this.Simulation.Labels;
                 var minFn = (Node)this.FemMesh.Vertices[0];
@@ -458,7 +458,7 @@ namespace devDept.CustomControls.Controls.Simulation
         private void FindElementsMinMax(int mode = 0)
         {
             var cnt = this.FemMesh.Elements.Length;
-            if (cnt != 0 && this.PlotMode != FemMesh.plotType.None)
+            if (cnt != 0 && this.PlotMode != FemMesh.plotType.none)
             {
                 var labels = this.Simulation.Labels;
 
