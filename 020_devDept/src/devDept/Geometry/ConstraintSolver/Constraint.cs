@@ -12,7 +12,7 @@ namespace devDept.Geometry.ConstraintSolver
     /// brings to the solver.
     /// </summary>
     [Serializable]
-    public abstract class Constraint : SketchItem
+    public abstract partial class Constraint : SketchItem
     {
         private List<Id> entities = new List<Id>();
 

@@ -1,0 +1,72 @@
+using System;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using devDept.Geometry.ConstraintSolver;
+using Xunit;
+
+namespace devDept.Tests
+{
+    /// <summary>The sketcher's editing of a sketch entity: its tools add, join, constrain, drag and delete.</summary>
+    public class SketcherTests
+    {
+        private static void AssertAt(Point3D expected, Point3D actual)
+        {
+            Assert.True(expected.DistanceTo(actual) < 1e-6, $"expected {expected}, got {actual}");
+        }
+
+        [Fact]
+        public void JoinedConstrainedCurvesSolveAndDeletingAConstraintFreesThem()
+        {
+            var sketch = new SketchEntity(new Sketch());
+            var first = sketch.AddLine(new Point2D(0, 0), new Point2D(10, 1));
+            var second = sketch.AddLine(new Point2D(10.5, 1.5), new Point2D(12, 6));
+            Assert.True(first.IsSketchEntity());
+            Assert.Equal(8, sketch.DOF);
+
+            sketch.AddConstraintJoin(sketch.EndPoint(first), sketch.StartPoint(second)).GConstraint.SolveForConnectedEntities();
+            var horizontal = sketch.AddConstraintHorizontal(first);
+            horizontal.GConstraint.SolveForConnectedEntities();
+            var middle = sketch.AddPoint(new Point2D(3, 3));
+            sketch.AddConstraintMidPoint(middle, first).GConstraint.SolveForConnectedEntities();
+
+            Assert.True(Math.Abs(first.StartPoint.Y - first.EndPoint.Y) < 1e-6);
+            AssertAt(first.EndPoint, second.StartPoint);
+            AssertAt(sketch.EndPoint(first).Position, first.EndPoint);
+            AssertAt((first.StartPoint + first.EndPoint) / 2, middle.Position);
+            Assert.Equal(5, sketch.DOF);
+            Assert.Equal(3, sketch.Constraints.Count);
+            // A point joined to a curve that is not of the sketch makes no constraint.
+            Assert.Null(sketch.AddConstraintJoin(middle, new Line(0, 0, 1, 1)));
+
+            sketch.DeleteConstraint(horizontal);
+            Assert.Equal(6, sketch.DOF);
+            sketch.DeleteEntity(second);
+            Assert.Single(sketch.Constraints);
+            Assert.False(second.IsSketchEntity());
+            Assert.DoesNotContain(second, sketch.CurveList);
+        }
+
+        [Fact]
+        public void DraggedEndMovesTheLineWithinItsConstraintsAndMirroredPointsFollow()
+        {
+            var sketch = new SketchEntity(new Sketch());
+            var line = sketch.AddLine(new Point2D(0, 0), new Point2D(10, 0));
+            sketch.AddConstraintHorizontal(line);
+            var axis = sketch.AddLine(new Point2D(5, -5), new Point2D(5, 5));
+            sketch.AddConstraintVertical(axis);
+            sketch.AddConstraintMirror(sketch.StartPoint(line), sketch.EndPoint(line), axis);
+
+            var end = sketch.EndPoint(line);
+            sketch.DragStart(new Point2D(10, 0), new Entity[] { end });
+            sketch.DragTo(new Point2D(12, 3));
+            sketch.DragEnd();
+
+            // The end goes where it was dragged; the line stays horizontal, the axis vertical, and
+            // the start is the end's mirror image about the axis (which may slide sideways).
+            AssertAt(new Point3D(12, 3), line.EndPoint);
+            Assert.True(Math.Abs(axis.StartPoint.X - axis.EndPoint.X) < 1e-6);
+            AssertAt(new Point3D(2 * axis.StartPoint.X - 12, 3), line.StartPoint);
+        }
+    }
+}
