@@ -10,6 +10,9 @@ internal class QueryPoint : Vector33
 {
     private Hit contact;
 
+    /// <summary>The contact that lifted the point last (null while none has).</summary>
+    public Hit Contact => contact;
+
     public double hbc => X;
 
     public double hbd => Y;
