@@ -1,12 +1,21 @@
 using System.Collections.Generic;
 
-/// <summary>Small helpers over lists: reversing a range in place, and a comparer of index pairs.</summary>
+/// <summary>Small helpers over lists: reversing a range in place, padding to a count, and a comparer of index pairs.</summary>
 internal static class ArrayHelper
 {
     /// <summary>Reverses the items from <paramref name="start"/> up to (not including) <paramref name="end"/> in place.</summary>
     public static void qca<T>(int start, int end, List<T> items)
     {
         items.Reverse(start, end - start);
+    }
+
+    /// <summary>Pads the list with <paramref name="value"/> up to <paramref name="count"/> items (a longer list is cut to it).</summary>
+    public static void qcj<T>(List<T> items, int count, T value)
+    {
+        if (items.Count > count)
+            items.RemoveRange(count, items.Count - count);
+        while (items.Count < count)
+            items.Add(value);
     }
 
     /// <summary>
