@@ -103,6 +103,13 @@ namespace devDept.Tests
                 double dx = Math.Max(Math.Max(-p.X, p.X - 20), 0), dy = Math.Max(Math.Max(-p.Y, p.Y - 10), 0);
                 Assert.True(Math.Sqrt(dx * dx + dy * dy) >= 2 - 1e-6, $"lead point ({p.X}, {p.Y}) cuts into the plate");
             }
+            // climbing clockwise round the plate, the lead-in curves in counterclockwise from outside (G03); milling conventionally it comes from the other side, clockwise (G02)
+            Assert.Equal(motionType.G03, motions[first - 1].MotionType);
+            var conventional = new Contour2D(new Setup(), new EndMill(4, 0, 0, 0, 20, 40), new Geometry2D(new LinearPath(0, 0, 20, 10)), new Interval(-2, 0), 2) { CutDirectionMode = cutDirectionType.Conventional };
+            conventional.DoWork();
+            Toolpath.Motion conventionalLead = conventional.Result.MotionList.First(m => m.Approach == approachType.Lead);
+            Assert.Equal(motionType.G02, conventionalLead.MotionType);
+            Assert.All(conventionalLead.GetPoints(), p => Assert.True(p.X < -1e-6 || p.X > 20 + 1e-6 || p.Y < -1e-6 || p.Y > 10 + 1e-6, $"lead point ({p.X}, {p.Y}) inside the plate"));
         }
 
         [Fact]

@@ -90,7 +90,14 @@ namespace devDept.Eyeshot.Entities
                 return points;
             }
 
-            public override void TransformBy(Transformation transform) => plane.TransformBy(transform);
+            public override void TransformBy(Transformation transform)
+            {
+                // G02 and G03 turn as seen from above: an arc whose plane comes to face down (a mirrored placement) turns the other way
+                double up = plane.AxisZ.Z;
+                plane.TransformBy(transform);
+                if (up * plane.AxisZ.Z < 0 && MotionType != motionType.G01 && MotionType != motionType.G00)
+                    MotionType = MotionType == motionType.G02 ? motionType.G03 : motionType.G02;
+            }
 
             public override object Clone() => new CircularMotion(plane, radius, new Interval(domain.Low, domain.High)) { MotionType = MotionType, Approach = Approach, Tolerance = Tolerance };
         }
