@@ -2673,7 +2673,7 @@ namespace devDept.CustomControls
                 if (selectedEntities.Count > 0)
                 {
                     // Form New
-                    string newBlockName = Geometry.Utility.GetUnusedBlockName("NewBlock", _workspace.Blocks, true);
+                    string newBlockName = devDept.Geometry.Utility.GetUnusedBlockName("NewBlock", _workspace.Blocks, true);
                     // The new block's name is based on the parent block when there is one, or on
                     // "NewBlock" at the top level. GetUnusedBlockName keeps it unique.
                     System.Windows.Forms.TreeNode parent = SelectedNodes[0].Parent;
@@ -2689,7 +2689,7 @@ namespace devDept.CustomControls
                     {
                         var br = SelectedNode.Parent.Tag as EntityTag;
                         parentBlockName = (br.Entity as BlockReference).BlockName;
-                        newBlockName = Geometry.Utility.GetUnusedBlockName(parentBlockName, _workspace.Blocks, true);
+                        newBlockName = devDept.Geometry.Utility.GetUnusedBlockName(parentBlockName, _workspace.Blocks, true);
                     }
 
                     FormNew(selectedEntities, newBlockName);
@@ -2770,7 +2770,7 @@ namespace devDept.CustomControls
         /// </summary>
         private static System.Collections.Generic.List<System.Windows.Forms.TreeNode> _editStructureNodes = new System.Collections.Generic.List<System.Windows.Forms.TreeNode>();
 
-        private static Geometry.Transformation _editStructureTransformation = Geometry.Transformation.CreateIdentity();
+        private static devDept.Geometry.Transformation _editStructureTransformation = devDept.Geometry.Transformation.CreateIdentity();
 
         private void EditStructureOnClick(object sender, System.EventArgs e)
         {
@@ -2789,7 +2789,7 @@ namespace devDept.CustomControls
                     // are assumed to share one source context.
                     _editStructureTransformation = SelectedItems[0].Item is Eyeshot.Entities.Entity
                         ? _workspace.GetStackTransformation(SelectedItems[0].Parents)
-                        : Geometry.Transformation.CreateIdentity();
+                        : devDept.Geometry.Transformation.CreateIdentity();
                     paste.Enabled = true;
                 }
             }
@@ -2801,7 +2801,7 @@ namespace devDept.CustomControls
             {
                 System.Collections.Generic.IEnumerable<Eyeshot.Entities.Entity> targetCollection = null;
 
-                Geometry.Transformation _targetTransformation = Geometry.Transformation.CreateIdentity();
+                devDept.Geometry.Transformation _targetTransformation = devDept.Geometry.Transformation.CreateIdentity();
 
                 EntityTag tag = SelectedNode.Tag as EntityTag;
 
@@ -2818,7 +2818,7 @@ namespace devDept.CustomControls
 
                     _targetTransformation = tag.Entity is BlockReference
                     ? _workspace.GetStackTransformation(SelectedItems[0].Parents) * ((BlockReference)tag.Entity).GetFullTransformation(_workspace.Blocks)
-                    : Geometry.Transformation.CreateIdentity();
+                    : devDept.Geometry.Transformation.CreateIdentity();
 
                     // The source transform maps the cut entities to world space, and the inverted
                     // target transform maps world space into the target block. The product
@@ -2879,7 +2879,7 @@ namespace devDept.CustomControls
             // Structure cut state is cleared even when the paste found no target, so a failed
             // paste drops the cut.
             _editStructureNodes.Clear();
-            _editStructureTransformation = Geometry.Transformation.CreateIdentity();
+            _editStructureTransformation = devDept.Geometry.Transformation.CreateIdentity();
             paste.Enabled = false;
         }
 
@@ -2908,7 +2908,7 @@ namespace devDept.CustomControls
             // yields one new gear block.
             if (!blocksMap.ContainsKey(br.BlockName))
             {
-                string newBlockName = Geometry.Utility.GetUnusedBlockName(br.BlockName, keys, true);
+                string newBlockName = devDept.Geometry.Utility.GetUnusedBlockName(br.BlockName, keys, true);
 
                 var newBlock = (Eyeshot.Block)_workspace.Blocks[br.BlockName].Clone();
                 newBlock.Name = newBlockName;
@@ -2952,7 +2952,7 @@ namespace devDept.CustomControls
         public static void EditStructure(
             Eyeshot.Entities.Entity ent, 
             System.Collections.Generic.IEnumerable<Eyeshot.Entities.Entity> sourceCollection, 
-            Geometry.Transformation fullTransformation,
+            devDept.Geometry.Transformation fullTransformation,
             System.Collections.Generic.IEnumerable<Eyeshot.Entities.Entity> targetCollection)
         {
             // Moving within the same collection does nothing, and in that case the transform is
@@ -3010,7 +3010,7 @@ namespace devDept.CustomControls
 
             _workspace.Blocks.Add(newBlock);
 
-            Geometry.Point3D center = Geometry.Point3D.Origin;
+            devDept.Geometry.Point3D center = devDept.Geometry.Point3D.Origin;
             // The new block's origin is the centre of the first entity's bounding box. For
             // example, a box spanning (0,0,0) to (10,4,2) puts the origin at (5,2,1).
             if (entList.Count > 0)
@@ -3051,7 +3051,7 @@ namespace devDept.CustomControls
         }
 
         private static bool FormNewInternal(System.Collections.Generic.IList<Eyeshot.Entities.Entity> entList,
-           System.Collections.Generic.IEnumerable<Eyeshot.Entities.Entity> entities, Eyeshot.Block bl, Geometry.Point3D center)
+           System.Collections.Generic.IEnumerable<Eyeshot.Entities.Entity> entities, Eyeshot.Block bl, devDept.Geometry.Point3D center)
         {
             int count = 0;
             System.Collections.Generic.List<Eyeshot.Entities.Entity> foundEnts = new System.Collections.Generic.List<Eyeshot.Entities.Entity>();

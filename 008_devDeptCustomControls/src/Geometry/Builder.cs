@@ -8,6 +8,7 @@ using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using devDept.Serialization;
 using System.Drawing;
+using Region = devDept.Eyeshot.Entities.Region;
 
 namespace devDept.CustomControls.Geometry
 {

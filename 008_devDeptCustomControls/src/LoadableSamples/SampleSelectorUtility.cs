@@ -256,7 +256,7 @@ namespace devDept.CustomControls.LoadableSamples
 			}
 
 			string currentSample = string.IsNullOrEmpty(currentSampleName) ? string.Empty : $"[{currentSampleName}]";
-			_parent.Title = $"Eyeshot {_version} {Geometry.Utility.ProductEdition} {_originalTitle} {currentSample}";
+			_parent.Title = $"Eyeshot {_version} {devDept.Geometry.Utility.ProductEdition} {_originalTitle} {currentSample}";
 		}
 
         // This is so that the hyperlinks can direct properly.
@@ -426,7 +426,7 @@ namespace devDept.CustomControls.LoadableSamples
 			}
 
 			_listBox.Items.Clear();
-			licenseType productEdition = Geometry.Utility.ProductEdition;
+			licenseType productEdition = devDept.Geometry.Utility.ProductEdition;
 			foreach (Sample sample in filteredSamples)
 			{
 				// implicit eyeshot.registerkey() check

@@ -116,8 +116,8 @@ namespace devDept.CustomControls.Controls.Manufacture
                 return;
             try
             {
-                Cutter = new EndMill((double)diameterNumericUpDown.Value, Geometry.Utility.DegToRad((double)alphaNumericUpDown.Value), (double)(double)cornerRadiusNumericUpDown.Value,
-                    Geometry.Utility.DegToRad((double)betaNumericUpDown.Value), (double)fluteLengthNumericUpDown.Value,
+                Cutter = new EndMill((double)diameterNumericUpDown.Value, devDept.Geometry.Utility.DegToRad((double)alphaNumericUpDown.Value), (double)(double)cornerRadiusNumericUpDown.Value,
+                    devDept.Geometry.Utility.DegToRad((double)betaNumericUpDown.Value), (double)fluteLengthNumericUpDown.Value,
                     (double)shaftLengthNumericUpDown.Value);
             }
             catch (Exception ex)

@@ -11,6 +11,7 @@ namespace devDept.CustomControls.Controls.Simulation
     using devDept.Geometry;
     using System.Collections.Generic;
     using System.Linq;
+    using Point = System.Drawing.Point;
     
     /// <summary>
     /// Tree node for one meshing of a solid used in modal analysis. It owns the FemMesh placed in

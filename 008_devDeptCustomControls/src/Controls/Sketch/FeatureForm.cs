@@ -11,11 +11,11 @@ namespace devDept.CustomControls.Controls.Sketch
         /// The decimal overload builds a one-sided interval from 0 to l, e.g. 90 gives [0, 90].
         /// </summary>
         public FeatureForm(bool axisGroupNeeded, bool patternGroupNeeded, bool circularPattern, decimal l = 90m, bool isAxisGroupBoxEnabled = false, bool isRangeGroupBoxEnabled = true, bool absOnSecondAmount = false)
-            : this(axisGroupNeeded, patternGroupNeeded, circularPattern, new Geometry.Interval(0.0, (double)l), isAxisGroupBoxEnabled, isRangeGroupBoxEnabled, absOnSecondAmount)
+            : this(axisGroupNeeded, patternGroupNeeded, circularPattern, new devDept.Geometry.Interval(0.0, (double)l), isAxisGroupBoxEnabled, isRangeGroupBoxEnabled, absOnSecondAmount)
         {
         }
 
-        public FeatureForm(bool axisGroupNeeded, bool patternGroupNeeded, bool circularPattern, Geometry.Interval interval, bool isAxisGroupBoxEnabled = false, bool isRangeGroupBoxEnabled = true, bool absOnSecondAmount = false)
+        public FeatureForm(bool axisGroupNeeded, bool patternGroupNeeded, bool circularPattern, devDept.Geometry.Interval interval, bool isAxisGroupBoxEnabled = false, bool isRangeGroupBoxEnabled = true, bool absOnSecondAmount = false)
         {
             InitializeComponent();
 
@@ -72,7 +72,7 @@ namespace devDept.CustomControls.Controls.Sketch
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public Geometry.Vector3D Axis { get; set; }
+        public devDept.Geometry.Vector3D Axis { get; set; }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public double Amount { get; set; }
@@ -99,11 +99,11 @@ namespace devDept.CustomControls.Controls.Sketch
 
         public bool IsSeconAmountEnabled { get { return enableSecondamountCheckBox.Checked; } }
 
-        public Geometry.Interval AmountInterval
+        public devDept.Geometry.Interval AmountInterval
         {
             // The opposite amount becomes the Low end only while the checkbox is ticked; otherwise
             // Low is 0, whatever value the second box still holds.
-            get { return IsSeconAmountEnabled ? new Geometry.Interval(SecondAmount, Amount) : new Geometry.Interval(0.0, Amount); }
+            get { return IsSeconAmountEnabled ? new devDept.Geometry.Interval(SecondAmount, Amount) : new devDept.Geometry.Interval(0.0, Amount); }
         }
 
         public bool IsAxisUnchanged { get { return keepAsIsRadio.Checked; } }
@@ -126,11 +126,11 @@ namespace devDept.CustomControls.Controls.Sketch
         private void SetRevolutionAxis()
         {
             if (axisXRadioButton.Checked)
-                Axis = Geometry.Vector3D.AxisX;
+                Axis = devDept.Geometry.Vector3D.AxisX;
             else if (axisYRadioButton.Checked)
-                Axis = Geometry.Vector3D.AxisY;
+                Axis = devDept.Geometry.Vector3D.AxisY;
             else if (axisZRadioButton.Checked)
-                Axis = Geometry.Vector3D.AxisZ;
+                Axis = devDept.Geometry.Vector3D.AxisZ;
             else if (selecetAxisRadioButton.Checked)
                 Axis = null;
         }
@@ -139,7 +139,7 @@ namespace devDept.CustomControls.Controls.Sketch
         {
             numberOfInstances = (int)nudCircularInstances.Value;
             // The box holds degrees; callers receive radians.
-            angleInRad = Geometry.Utility.DegToRad((double)nudCircularAngle.Value);
+            angleInRad = devDept.Geometry.Utility.DegToRad((double)nudCircularAngle.Value);
 
             return IsCircularPattern;
         }
@@ -162,7 +162,7 @@ namespace devDept.CustomControls.Controls.Sketch
             nudCircularInstances.Value = pattern.Number;
             // double.MaxValue marks an angle that was never set, so the box falls back to 10
             // degrees instead of converting a value far beyond its 360 maximum.
-            nudCircularAngle.Value = pattern.AngleInRad == double.MaxValue ? 10M : (decimal)Geometry.Utility.RadToDeg(pattern.AngleInRad);
+            nudCircularAngle.Value = pattern.AngleInRad == double.MaxValue ? 10M : (decimal)devDept.Geometry.Utility.RadToDeg(pattern.AngleInRad);
         }
 
         internal void SetRectangularPatternData<T>(ExtrudePattern<T> pattern) where T : Eyeshot.Entities.Entity
