@@ -52,6 +52,12 @@ namespace devDept.Eyeshot.Control
         internal bool satisfyCombined<T>(bool selected, T drawParams) where T : DrawParams => DetermineIfAnyPartsSelected(selected, drawParams);
         internal bool imq<T>(bool selected, T drawParams) where T : DrawParams => DetermineIfAnyPartsSelected(selected, drawParams);
 
+        /// <summary>Paints the scene again after a change.</summary>
+        internal void RedrawScene() => Invalidate();
+
+        /// <summary>The selection filter in force.</summary>
+        internal selectionFilterType activeSelectionFilter => SelectionFilter;
+
         internal ClippingPlane lhe
         {
             get { return ClippingPlane1; }
