@@ -4,7 +4,7 @@ using System.IO;
 
 namespace devDept.Geometry
 {
-    /// <summary>Helpers of the viewport library: images to bytes and back.</summary>
+    /// <summary>Helpers of the viewport library: images to bytes and back, the texture mapping's transformation.</summary>
     public static partial class UtilityEx
     {
         /// <summary>An image from the bytes of an image file (PNG, BMP, JPEG...).</summary>
@@ -23,6 +23,21 @@ namespace devDept.Geometry
                 image.Save(stream, ImageFormat.Png);
                 return stream.ToArray();
             }
+        }
+
+        /// <summary>
+        /// The transformation of texture coordinates (u, v, 1) for a texture scaled, then rotated by an angle
+        /// in radians, then moved by an offset: a 3x3 matrix applied to the column (u, v, 1).
+        /// </summary>
+        public static float[,] jvh(float offsetU, float offsetV, float angle, float scaleU, float scaleV)
+        {
+            float cos = (float)System.Math.Cos(angle), sin = (float)System.Math.Sin(angle);
+            return new float[,]
+            {
+                { cos * scaleU, -sin * scaleV, offsetU },
+                { sin * scaleU, cos * scaleV, offsetV },
+                { 0, 0, 1 }
+            };
         }
     }
 }
