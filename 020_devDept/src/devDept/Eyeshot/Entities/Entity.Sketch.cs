@@ -10,5 +10,11 @@ namespace devDept.Eyeshot.Entities
         {
             return sketchOwner != null;
         }
+
+        /// <summary>Whether the entity draws a construction curve of its sketch (one that makes no profile).</summary>
+        public bool IsConstruction()
+        {
+            return sketchOwner != null && sketchOwner.IsConstruction(this);
+        }
     }
 }

@@ -65,9 +65,8 @@ namespace devDept.Eyeshot.Entities
             var line = new SketchLine(Inner, start, end);
             Register(line.Start, new Point(DrawingPlane.PointAt(start)));
             Register(line.End, new Point(DrawingPlane.PointAt(end)));
-            var entity = (Line)Register(line, new Line(DrawingPlane, start, end));
-            Sketch.CurveList.Add(entity);
-            return entity;
+            Sketch.AddCurve(line);
+            return (Line)Register(line, line.GetEntity());
         }
 
         /// <summary>A line of the sketch where the line entity lies on the sketch plane.</summary>
@@ -81,9 +80,8 @@ namespace devDept.Eyeshot.Entities
         {
             var circle = new SketchCircle(Inner, center, radius);
             Register(circle.Center, new Point(DrawingPlane.PointAt(center)));
-            var entity = (Circle)Register(circle, new Circle(DrawingPlane, center, radius));
-            Sketch.CurveList.Add(entity);
-            return entity;
+            Sketch.AddCurve(circle);
+            return (Circle)Register(circle, circle.GetEntity());
         }
 
         /// <summary>A circle of the sketch through the point, about the centre.</summary>
@@ -171,6 +169,23 @@ namespace devDept.Eyeshot.Entities
             return Find(first) is SketchPoint a && Find(second) is SketchPoint b && Find(axis) is SketchLine line ? Add(new VisualConstraint(null, null, new MirrorConstraint(Inner, a, b, line))) : null;
         }
 
+        /// <summary>Whether the entity's curve is for construction.</summary>
+        internal bool IsConstruction(Entity entity)
+        {
+            return Find(entity)?.Construction ?? false;
+        }
+
+        /// <summary>
+        /// Makes the entity's curve a construction curve (it helps to constrain the others and
+        /// makes no profile) or a normal one again.
+        /// </summary>
+        public void SetConstruction(Entity entity, bool construction)
+        {
+            var curve = Find(entity);
+            if (curve != null)
+                curve.Construction = construction;
+        }
+
         /// <summary>The constraint shown by the entity (a dimension of a value constraint), or null.</summary>
         public VisualConstraint GetConstraint(Entity entity)
         {
@@ -223,8 +238,8 @@ namespace devDept.Eyeshot.Entities
                     DeleteEntity(subEntity);
             }
             Inner.RemoveItem(curve);
+            Sketch.RemoveCurve(curve);
             curveOf.Remove(entity);
-            Sketch.CurveList.Remove(entity as ICurve);
             entity.sketchOwner = null;
         }
 

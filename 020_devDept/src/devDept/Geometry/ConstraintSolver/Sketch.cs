@@ -237,7 +237,16 @@ namespace devDept.Geometry.ConstraintSolver
             return new[] { new Region(contours.ToArray(), SketchPlane, sortAndOrient) };
         }
 
-        private void AddCurve(SketchCurve curve)
+        /// <summary>
+        /// Takes the curve out of the curves drawn (the sketch entity's editing deletes it).
+        /// </summary>
+        internal void RemoveCurve(SketchCurve curve)
+        {
+            curves.Remove(curve);
+            CurveList.Remove(curve.GetEntity() as ICurve);
+        }
+
+        internal void AddCurve(SketchCurve curve)
         {
             curves.Add(curve);
             Entity entity;
