@@ -9,7 +9,9 @@ namespace devDept.Eyeshot
         // The workspace's modes; they start above 15 so that the values the sketcher casts (10, 15) stay free.
         SelectByPolygon = 16, SelectByPolygonEnclosed, SelectByPolygonAndDrag, SelectByBoxEnclosed, SelectByBoxAndDrag, SelectByPickAndDrag,
         SelectVisibleByBox, SelectVisibleByPolygon, SelectVisibleByPickEntities, SelectVisibleLabelsByBox,
-        Zoom, ZoomWindow, Pan, Rotate, MagnifyingGlass, Cutting, Extrude3D }
+        Zoom, ZoomWindow, Pan, Rotate, MagnifyingGlass, Cutting, Extrude3D,
+        // the sketcher's modes: picking under a pick box, a selection window, panning by the mouse
+        SelectVisibleByPickBox, SelectWindow, PanByMouse }
 
     public enum viewType { Top, Bottom, Front, Rear, Left, Right, Isometric, Back, Iso, IsoTrimetric, Home }
 
