@@ -59,7 +59,7 @@ namespace devDept.Eyeshot
         /// the entity's method for it. A material named by the entity is taken when it is one of
         /// <paramref name="materials"/> (or when no collection is given); otherwise the parent's stays.
         /// </summary>
-        public void Propagate(Entity entity, Layer layer, MaterialKeyedCollection materials)
+        public virtual void Propagate(Entity entity, Layer layer, MaterialKeyedCollection materials)
         {
             switch (entity.ColorMethod)
             {
