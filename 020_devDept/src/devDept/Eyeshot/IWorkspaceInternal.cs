@@ -27,6 +27,9 @@ namespace devDept.Eyeshot
         /// <summary>The color an entity outside the block being edited is drawn with.</summary>
         Color ComputeNonCurrentEntityColor(Entity entity, Color color, bool flag1, bool flag2);
         bool IsRenderingContextValid();
+        bool IsHardwareAccelerated { get; }
+        /// <summary>Sets the colour an item is drawn in for selection and maps that colour back to the item.</summary>
+        void SetColorDrawForSelectionAndUpdateIdItemsMap<T>(DrawForSelectionParams data, ISelectableItem item, int partIndex = -1, int shellIndex = -1) where T : SelectedItem, new();
         bool IsRenderingContextValid(RenderContextBase context);
         bool IsAnimationRunning { get; }
         bool SuspendSetColorForSelection { get; set; }
