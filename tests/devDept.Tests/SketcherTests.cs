@@ -45,6 +45,18 @@ namespace devDept.Tests
             Assert.Single(sketch.Constraints);
             Assert.False(second.IsSketchEntity());
             Assert.DoesNotContain(second, sketch.CurveList);
+
+            // A length typed for the line holds it, and its dimension leads back to the constraint.
+            var length = sketch.AddConstraintLength(first, 12, false, new Point2D(5, -3));
+            length.GConstraint.SolveForConnectedEntities();
+            Assert.True(Math.Abs(first.StartPoint.DistanceTo(first.EndPoint) - 12) < 1e-6);
+            Assert.Same(length, sketch.GetConstraint(length.ConstraintDimension));
+
+            var other = sketch.AddLine(new Point2D(0, 4), new Point2D(8, 7));
+            sketch.AddConstraintParallelLines(other, first).GConstraint.SolveForConnectedEntities();
+            var a = first.EndPoint - first.StartPoint;
+            var b = other.EndPoint - other.StartPoint;
+            Assert.True(Math.Abs(a.X * b.Y - a.Y * b.X) < 1e-6);
         }
 
         [Fact]

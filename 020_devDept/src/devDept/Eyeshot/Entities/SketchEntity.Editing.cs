@@ -163,6 +163,18 @@ namespace devDept.Eyeshot.Entities
             return Find(point) is SketchPoint sp && Find(entity) is SketchLine line ? Add(new PointAtVisualConstraint(null, null, new MidPointConstraint(Inner, sp, line))) : null;
         }
 
+        /// <summary>Keeps two sketch lines parallel.</summary>
+        public VisualConstraint AddConstraintParallelLines(Line first, Line second)
+        {
+            return Find(first) is SketchLine a && Find(second) is SketchLine b && a != b ? Add(new VisualConstraint(null, null, new ParallelConstraint(Inner, a, b))) : null;
+        }
+
+        /// <summary>Keeps three sketch points on one line.</summary>
+        public VisualConstraint AddConstraintCollinearPoints(Point first, Point second, Point third)
+        {
+            return Find(first) is SketchPoint a && Find(second) is SketchPoint b && Find(third) is SketchPoint c ? Add(new VisualConstraint(null, null, new CollinearPointsConstraint(Inner, a, b, c))) : null;
+        }
+
         /// <summary>Keeps two sketch points mirrored about a sketch line.</summary>
         public VisualConstraint AddConstraintMirror(Point first, Point second, Line axis)
         {
