@@ -4,7 +4,7 @@ using devDept.Eyeshot.Entities;
 namespace devDept.Geometry
 {
     /// <summary>A NURBS surface given by its degrees, knots and homogeneous control points.</summary>
-    public class NurbsSurf : AnalyticSurf
+    public partial class NurbsSurf : AnalyticSurf
     {
         public NurbsSurf(int degreeU, double[] knotVectorU, int degreeV, double[] knotVectorV, Point4D[,] controlPoints)
             : this(degreeU, knotVectorU, degreeV, knotVectorV, controlPoints, 0)

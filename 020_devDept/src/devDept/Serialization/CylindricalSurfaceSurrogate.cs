@@ -22,14 +22,14 @@ namespace devDept.Serialization
 
 		/// <summary>
 		/// Files older than revolved cylindrical surface V2 keep the radius in the Radius field.
-		/// Newer files take it from the primitive, which must then be a GCylindricalSurface.
+		/// Newer files take it from the primitive, which must then be a CylindricalSurf (the cylinder primitive).
 		/// </summary>
 		protected internal double GetRadius()
 		{
 			if (!Serializer.SupportsRevolvedCylindricalSurfaceV2(Version))
 				return Radius;
 
-			return ((GCylindricalSurface)Primitive).Radius;
+			return ((CylindricalSurf)Primitive).Radius;
 		}
 
 		protected override Entity ConvertToObject()
