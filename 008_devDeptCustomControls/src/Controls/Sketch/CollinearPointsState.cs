@@ -1,5 +1,4 @@
 using devDept.Eyeshot;
-using devDept.Eyeshot.Constraints;
 using devDept.Eyeshot.Entities;
 
 namespace devDept.CustomControls.Controls.Sketch

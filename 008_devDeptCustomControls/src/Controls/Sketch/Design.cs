@@ -1,11 +1,9 @@
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Entities.ConstraintSolver;
 using devDept.Graphics;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using devDept.Eyeshot.Control;
-using devDept.Geometry.Constants;
 
 namespace devDept.CustomControls.Controls.Sketch
 {

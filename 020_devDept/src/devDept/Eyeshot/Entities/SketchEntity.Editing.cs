@@ -304,6 +304,20 @@ namespace devDept.Eyeshot.Entities
             UpdateEntities();
         }
 
+        /// <summary>
+        /// Puts a sketch point at the place (projected on the sketch plane) without solving, so
+        /// that the solver starts from the geometry as the caller has set it.
+        /// </summary>
+        public void Move(Point point, Point3D position)
+        {
+            if (!(Find(point) is SketchPoint sp))
+                return;
+            var onPlane = DrawingPlane.Project(position);
+            sp.X.ahlq(onPlane.X);
+            sp.Y.ahlq(onPlane.Y);
+            UpdateEntity(sp, DrawingPlane);
+        }
+
         /// <summary>Ends the dragging: the dragged points are free again as they were.</summary>
         public void DragEnd()
         {
