@@ -37,8 +37,6 @@ namespace devDept.Graphics
         /// <summary>Whether the frame is drawn for a bitmap (into its own target).</summary>
         internal bool drawForBitmap;
 
-        private bool multisample;
-
         public D3DRenderContext(Size size, ControlData data, IWorkspace parentWorkspace)
             : base(size, data, parentWorkspace)
         {
@@ -51,14 +49,6 @@ namespace devDept.Graphics
 
         /// <summary>The composition of the drawing passes.</summary>
         internal ProgDrawCompositingBase ProgDrawCompositingBase { get; set; }
-
-        /// <summary>Whether the drawing is multisampled.</summary>
-        public bool MultisampleEnabled => multisample;
-
-        public void EnableMultisample(bool enable)
-        {
-            multisample = enable;
-        }
 
         /// <summary>A device-removed reason as text.</summary>
         internal string jxc(SharpDX.Result reason) => reason.ToString();
