@@ -1,0 +1,12 @@
+/// <summary>
+/// The copies the binary readers make of the arrays they read, so that a copied header or record
+/// shares no array with the one it was copied from.
+/// </summary>
+internal static class ArrayCopier
+{
+    /// <summary>A copy of the array (null stays null).</summary>
+    internal static T[] mae<T>(T[] source)
+    {
+        return source == null ? null : (T[])source.Clone();
+    }
+}
