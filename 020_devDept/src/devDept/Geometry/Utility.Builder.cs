@@ -39,5 +39,38 @@ namespace devDept.Geometry
             points.Add((Point3D)curve.EndPoint.Clone());
             return points.ToArray();
         }
+
+        /// <summary>
+        /// The lines touching two circles of one plane, each from its point on the first circle to
+        /// its point on the second: the two outer tangents first (not crossing the line of the
+        /// centers), then the two inner ones (crossing it) when the circles lie apart; on each pair
+        /// the first turns counter-clockwise from the line of the centers, about the first circle's
+        /// normal.
+        /// </summary>
+        public static Line[] GetLinesTangentToTwoCircles(Circle first, Circle second)
+        {
+            Plane plane = first.Plane;
+            Point2D c1 = plane.Project(first.Center), c2 = plane.Project(second.Center);
+            double dx = c2.X - c1.X, dy = c2.Y - c1.Y, d = Math.Sqrt(dx * dx + dy * dy);
+            double r1 = first.Radius, r2 = second.Radius;
+            var lines = new List<Line>();
+            if (d <= 0)
+                return lines.ToArray();
+            double theta = Math.Atan2(dy, dx);
+            // outer (the second point on the same side) and inner (on the opposite side) tangents
+            foreach (double sign in new[] { 1.0, -1.0 })
+            {
+                double cos = (r1 - sign * r2) / d;
+                if (Math.Abs(cos) > 1)
+                    continue;
+                double phi = Math.Acos(cos);
+                foreach (double turn in new[] { phi, -phi })
+                {
+                    double nx = Math.Cos(theta + turn), ny = Math.Sin(theta + turn);
+                    lines.Add(new Line(plane.PointAt(c1.X + r1 * nx, c1.Y + r1 * ny), plane.PointAt(c2.X + sign * r2 * nx, c2.Y + sign * r2 * ny)));
+                }
+            }
+            return lines.ToArray();
+        }
     }
 }
