@@ -57,6 +57,17 @@ namespace devDept.Tests
             var a = first.EndPoint - first.StartPoint;
             var b = other.EndPoint - other.StartPoint;
             Assert.True(Math.Abs(a.X * b.Y - a.Y * b.X) < 1e-6);
+
+            // A reference dimension holds nothing: the line keeps its length, which it shows.
+            double otherLength = other.StartPoint.DistanceTo(other.EndPoint);
+            var shown = sketch.AddConstraintLength(other, 3, true, new Point2D(0, 10));
+            sketch.UpdateAndInvalidate();
+            Assert.True(Math.Abs(other.StartPoint.DistanceTo(other.EndPoint) - otherLength) < 1e-6);
+            Assert.True(Math.Abs(shown.Value - otherLength) < 1e-6);
+            shown.Reference = false;
+            shown.Value = 3;
+            sketch.UpdateAndInvalidate();
+            Assert.True(Math.Abs(other.StartPoint.DistanceTo(other.EndPoint) - 3) < 1e-6);
         }
 
         [Fact]

@@ -16,19 +16,49 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The dimension that shows the value.</summary>
         public Dimension ConstraintDimension { get; internal set; }
 
+        private bool reference;
+
         /// <summary>
-        /// The value the measure is held at (radians for an angle). The new value holds from the
-        /// next solve.
+        /// The value the measure is held at (radians for an angle); the new value holds from the
+        /// next solve. A reference dimension gives the measure as the curves stand.
         /// </summary>
         public double Value
         {
-            get { return ((ValueConstraint)Constraint).ahwk; }
+            get
+            {
+                if (reference)
+                    ((ValueConstraint)Constraint).ahwp();
+                return ((ValueConstraint)Constraint).ahwk;
+            }
             set { ((ValueConstraint)Constraint).ahwk = value; }
         }
 
         /// <summary>
-        /// A reference dimension only shows the measure: the sketch does not hold it.
+        /// A reference dimension only shows the measure: its constraint leaves the solver (it
+        /// still names its curves), and comes back when the flag is cleared.
         /// </summary>
-        public bool Reference { get; set; }
+        public bool Reference
+        {
+            get { return reference; }
+            set
+            {
+                if (value == reference)
+                    return;
+                reference = value;
+                var solverSketch = Constraint.GetSketch();
+                if (solverSketch == null)
+                    return;
+                if (value)
+                {
+                    Constraint.Destroy();
+                }
+                else
+                {
+                    solverSketch.AddConstraint(Constraint);
+                    foreach (var curve in Constraint.GetEntities())
+                        curve?.InternalConstraints.Add(Constraint);
+                }
+            }
+        }
     }
 }
