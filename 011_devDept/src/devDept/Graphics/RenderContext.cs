@@ -26,8 +26,5 @@ namespace devDept.Graphics
 
         /// <summary>The workspace the context draws for.</summary>
         public IWorkspace GetWorkspace() => workspace;
-
-        /// <summary>Creates the device and its surfaces; false when that fails. There is no device to create here.</summary>
-        public virtual bool Create() => false;
     }
 }
