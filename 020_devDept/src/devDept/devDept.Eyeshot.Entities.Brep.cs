@@ -162,7 +162,7 @@ namespace devDept
                 {
                     public float TextureScaleU { get; set; } = 1;
                     public float TextureScaleV { get; set; } = 1;
-                    public TessellationMesh(IList<Point3D> vertices, IList<Triangle> triangles) : base(vertices, triangles) { }
+                    public TessellationMesh(IList<Point3D> vertices, IList<IndexTriangle> triangles) : base(vertices, triangles) { }
 
                     /// <summary>
                     /// The base copy is called with false, and the four texture values are copied

@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Meshing
     /// The mesher of a solid's volume, as a solid's tessellation sees it: it chooses the mesher of
     /// each edge and hears the progress of the face meshing, which it can cancel.
     /// </summary>
-    public class VolumeMesher
+    public partial class VolumeMesher
     {
         /// <summary>The mesher of an edge curve with the element sizes at its ends.</summary>
         public virtual CurveMesher CreateCurveMesher(ICurve curve, SizesOnCurve sizes)
