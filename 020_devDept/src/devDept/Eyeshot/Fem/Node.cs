@@ -21,10 +21,11 @@ namespace devDept.Eyeshot.Fem
 
         public bool Restrained => restraints[0] || restraints[1] || restraints[2];
 
-        /// <summary>Restrains the translations (the imposed displacements are not kept: nothing in this build reads them).</summary>
+        /// <summary>Restrains the translations and imposes the displacements along them.</summary>
         public void SetRestraint(bool x, bool y, bool z, double dx, double dy, double dz)
         {
             restraints = new[] { x, y, z };
+            Displacement = new[] { dx, dy, dz };
         }
 
         /// <summary>Adds a force to the node.</summary>
@@ -40,6 +41,7 @@ namespace devDept.Eyeshot.Fem
         {
             copy.restraints = (bool[])restraints.Clone();
             copy.load = (double[])load?.Clone();
+            copy.Displacement = (double[])Displacement?.Clone();
         }
 
         public override object Clone()
