@@ -1,4 +1,5 @@
 using System.Drawing;
+using devDept.Eyeshot;
 using devDept.Geometry;
 
 namespace devDept.Graphics
@@ -9,17 +10,10 @@ namespace devDept.Graphics
     /// </summary>
     public partial class RenderContextBase
     {
-        /// <summary>The colours of a material as the context holds them.</summary>
-        public class MaterialColors
-        {
-            public Color Diffuse { get; set; } = Color.FromArgb(150, 150, 150);
-            public Color Ambient { get; set; } = Color.FromArgb(50, 50, 50);
-        }
-
-        /// <summary>The front material's colours.</summary>
-        public MaterialColors CurrentMaterial { get; } = new MaterialColors();
-        /// <summary>The back material's colours.</summary>
-        public MaterialColors CurrentBackMaterial { get; } = new MaterialColors();
+        /// <summary>The front material (its colours: diffuse and ambient).</summary>
+        public Material CurrentMaterial { get; } = new Material(null);
+        /// <summary>The back material.</summary>
+        public Material CurrentBackMaterial { get; } = new Material(null);
 
         /// <summary>The current line width, the line size in pixels.</summary>
         public float CurrentLineWidth => CurrentLineSize;
