@@ -44,10 +44,15 @@ namespace devDept.Eyeshot.Entities
         {
             get
             {
+                // The count is taken at the solved state; the curves are put back where they were.
+                var parameters = Inner.GetCurves().SelectMany(c => c.GetParameters()).Distinct().ToList();
+                var values = parameters.Select(p => p.ahlp()).ToList();
                 var solver = new SketchSolver();
                 Inner.CollectDependents(solver, null, null);
                 solver.Solve();
                 solver.ComputeDegreesOfFreedom(out int free);
+                for (int i = 0; i < parameters.Count; i++)
+                    parameters[i].ahlq(values[i]);
                 return free;
             }
         }
@@ -214,6 +219,7 @@ namespace devDept.Eyeshot.Entities
         public IEnumerable<VisualConstraint> RedundantConstraints()
         {
             Inner.SolveItem(out _, null);
+            UpdateEntities();
             var redundant = new HashSet<Constraint>(Inner.GetRedundantConstraints());
             return constraints.Where(c => redundant.Contains(c.Constraint)).ToList();
         }
