@@ -26,5 +26,10 @@ namespace devDept.Graphics
 
         /// <summary>The workspace the context draws for.</summary>
         public IWorkspace GetWorkspace() => workspace;
+
+        /// <summary>Frees the textures of the viewports' borders (none are made here).</summary>
+        public virtual void DisposeBorderTextures()
+        {
+        }
     }
 }

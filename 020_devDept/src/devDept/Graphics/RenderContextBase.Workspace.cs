@@ -56,6 +56,11 @@ namespace devDept.Graphics
         {
         }
 
+        /// <summary>Sends the per-object data (matrices, colors, material) to the shaders.</summary>
+        public virtual void UpdateConstantBufferPerObject()
+        {
+        }
+
         public virtual void SetClippable(bool clippable)
         {
             Clippable = clippable;
