@@ -92,7 +92,7 @@ namespace devDept.CustomControls
                     newItem.SubItems.Add(hatchPattern.Description);
                     // The third column shows the number of line definitions in the pattern. A
                     // pattern whose Lines is null would throw here.
-                    newItem.SubItems.Add(hatchPattern.Lines.Length.ToString());
+                    newItem.SubItems.Add(hatchPattern.Lines.Count.ToString());
 
                     Items.Add(newItem);
                 }
