@@ -80,16 +80,19 @@ namespace devDept.Tests
             sketch.AddConstraintVertical(axis);
             sketch.AddConstraintMirror(sketch.StartPoint(line), sketch.EndPoint(line), axis);
 
+            // The axis' lower end is held; dragging slides nothing there.
+            sketch.AddConstraintPointFixed(sketch.StartPoint(axis));
             var end = sketch.EndPoint(line);
             sketch.DragStart(new Point2D(10, 0), new Entity[] { end });
             sketch.DragTo(new Point2D(12, 3));
             sketch.DragEnd();
 
-            // The end goes where it was dragged; the line stays horizontal, the axis vertical, and
-            // the start is the end's mirror image about the axis (which may slide sideways).
+            // The end goes where it was dragged; the line stays horizontal, the held axis vertical,
+            // and the start is the end's mirror image about the axis at x = 5.
             AssertAt(new Point3D(12, 3), line.EndPoint);
             Assert.True(Math.Abs(axis.StartPoint.X - axis.EndPoint.X) < 1e-6);
-            AssertAt(new Point3D(2 * axis.StartPoint.X - 12, 3), line.StartPoint);
+            AssertAt(new Point3D(5, -5), axis.StartPoint);
+            AssertAt(new Point3D(-2, 3), line.StartPoint);
         }
     }
 }

@@ -168,6 +168,12 @@ namespace devDept.Eyeshot.Entities
             return Find(point) is SketchPoint sp && Find(entity) is SketchLine line ? Add(new PointAtVisualConstraint(null, null, new MidPointConstraint(Inner, sp, line))) : null;
         }
 
+        /// <summary>Holds a sketch point where it is.</summary>
+        public VisualConstraint AddConstraintPointFixed(Point point)
+        {
+            return Find(point) is SketchPoint sp ? Add(new VisualConstraint(null, null, new PointFixedConstraint(Inner, sp))) : null;
+        }
+
         /// <summary>Keeps two sketch lines parallel.</summary>
         public VisualConstraint AddConstraintParallelLines(Line first, Line second)
         {
