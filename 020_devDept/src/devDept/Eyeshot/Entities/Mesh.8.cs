@@ -167,6 +167,10 @@ namespace devDept.Eyeshot.Entities
             Shrink,
             RichShrink,
             Plastic,
+            /// <summary>Smooth, its normals corrected per pixel (the features' solids are shown so).</summary>
+            PhongCorrect,
+            /// <summary>Quads following a surface's control net, biased towards its shape (the simulation's highlight of a solid).</summary>
+            QuadControlNetBiased,
         };
 
         /// <summary>

@@ -19,6 +19,22 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// Remove.
 		/// </summary>
-		Remove = 2
+		Remove = 2,
+		/// <summary>
+		/// Ignore: leave the projected curves as they are.
+		/// </summary>
+		Ignore = 3,
+		/// <summary>
+		/// InvalidateProjectionInfo: drop the projection data, so that it is computed again.
+		/// </summary>
+		InvalidateProjectionInfo = 4,
+		/// <summary>
+		/// SkipHistoryAndDialogs: run a feature without adding it to the history or asking the user.
+		/// </summary>
+		SkipHistoryAndDialogs = 5,
+		/// <summary>
+		/// useRegenMode: do what the entity's regeneration mode asks.
+		/// </summary>
+		useRegenMode = 6
 	}
 }
