@@ -9,6 +9,8 @@ internal sealed class oa : IShaderTechnique
 {
     public GLShader Shader { get; set; }
 
+    IShader IShaderTechnique.Shader => Shader;
+
     public bool IsCompiled => Shader != null && Shader.IsCompiled;
 
     public bool UpdatedInFrame { get; set; }

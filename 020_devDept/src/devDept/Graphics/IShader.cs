@@ -10,5 +10,8 @@ namespace devDept.Graphics
 
         /// <summary>Compiles the program for the given render context; returns true when it uses shaders.</summary>
         bool Compile(RenderContextBase renderContext);
+
+        /// <summary>Sets the program's parameters (a ShaderParameters of the renderer).</summary>
+        void SetParameters(object parameters);
     }
 }

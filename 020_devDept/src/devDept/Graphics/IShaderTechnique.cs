@@ -7,6 +7,9 @@ namespace devDept.Graphics
     /// </summary>
     public interface IShaderTechnique
     {
+        /// <summary>The technique's shader program.</summary>
+        IShader Shader { get; }
+
         /// <summary>Whether the technique is compiled and ready to draw.</summary>
         bool IsCompiled { get; }
 
