@@ -484,8 +484,8 @@ namespace devDept.Eyeshot.Entities
                         projectedPoints[i] = projContou3D + vv * (1 + eps);
                     }
 
-                    var newConvexHull = Utility.ConvexHull2D(projectedPoints).Vertices;
-                    Utility.Triangulate(newConvexHull, null, true, false, out contour2D, out IndexTriangle[] triangles);
+                    var newConvexHull = Utility.ConvexHull2D(projectedPoints);
+                    Utility.TriangulatePolygon(newConvexHull, null, out contour2D, out IndexTriangle[] triangles);
 
                     var contour3DTmp = new Point3D[contour2D.Length];
                     for (int i = 0; i < contour2D.Length; ++i)
