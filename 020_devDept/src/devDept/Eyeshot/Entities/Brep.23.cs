@@ -891,7 +891,7 @@ namespace devDept.Eyeshot.Entities
             {
                 Edge ediis = Edges[ed];
                 // Each edge curve is exported as NURBS data, keyed by its position in Edges.
-                ComponentSource brepEdge = new ComponentSource(TrimCurve.GetNurbs(ediis.Curve).NurbsData, ed, ediis.StartPointIndex, ediis.EndPointIndex);
+                ComponentSource brepEdge = new ComponentSource(TrimCurve.GetTrimmedCurve(ediis.Curve).NurbsData, ed, ediis.StartPointIndex, ediis.EndPointIndex);
                 if(ediis.TranslationID != null && !string.IsNullOrEmpty(ediis.TranslationID.Name))
                     brepEdge.SetName(WriteSTEP.SanitizeBlockName(ediis.TranslationID.Name));
 
