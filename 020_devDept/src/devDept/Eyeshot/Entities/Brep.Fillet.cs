@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Brep
+    {
+        /// <summary>
+        /// The samples of a blended edge for <see cref="Surface.aada"/>: points along the edge with
+        /// their unit tangents (reversed when the edge runs against its first face, flipped), about
+        /// one every chainingTolerance and no fewer than 17 nor more than 257, between the faces of the
+        /// two sides. The blend's sections then start on the first faces (its trimming side 0, the
+        /// start curve) and end on the second (side 2, the end curve).
+        /// </summary>
+        private List<SurfaceBlendData> wxk(Edge edge, List<Surface> startCuts, List<Surface> endCuts, double chainingTolerance, bool flipped, bool sameSense, double distance, bool chamfer, out int startCurveIndex, out int endCurveIndex, out Surface.SurfaceEndInfo endInfo)
+        {
+            startCurveIndex = 0;
+            endCurveIndex = 2;
+            endInfo = default(Surface.SurfaceEndInfo);
+            ICurve curve = edge.Curve;
+            double length = curve.Length();
+            int segments = 16;
+            if (chainingTolerance > 0 && length / chainingTolerance > segments)
+            {
+                segments = (int)Math.Min(256, Math.Ceiling(length / chainingTolerance));
+            }
+            var samples = new PointTangent[segments + 1];
+            Interval domain = curve.Domain;
+            for (int i = 0; i <= segments; i++)
+            {
+                double t = domain.Low + domain.Length * i / segments;
+                Point3D p = curve.PointAt(t);
+                Vector3D tangent = curve.TangentAt(t);
+                if (flipped)
+                {
+                    tangent = -tangent;
+                }
+                samples[i] = new PointTangent(p.X, p.Y, p.Z) { Tx = tangent.X, Ty = tangent.Y, Tz = tangent.Z };
+            }
+            var data = new SurfaceBlendData
+            {
+                Samples = samples,
+                StartParam = domain.Low,
+                EndParam = domain.High,
+                LeftSurface = startCuts.Count > 0 ? startCuts[0] : null,
+                RightSurface = endCuts.Count > 0 ? endCuts[0] : null,
+                StartSurface = startCuts.Count > 0 ? startCuts[0] : null,
+                EndSurface = endCuts.Count > 0 ? endCuts[0] : null,
+                Boundary = curve as Curve,
+                Mode = chamfer ? Surface.BlendMode.Chamfer : Surface.BlendMode.Fillet
+            };
+            return new List<SurfaceBlendData> { data };
+        }
+    }
+}
