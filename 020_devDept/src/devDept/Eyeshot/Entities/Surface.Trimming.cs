@@ -176,7 +176,7 @@ namespace devDept.Eyeshot.Entities
             foreach (ICurve curve in contour.GetIndividualCurves())
             {
                 Entity entity = (Entity)curve;
-                Point3D[] vertices = entity.Vertices ?? curve.GetPointsByChordalError(1e-3 * Math.Max(1e-9, curve.Length()));
+                Point3D[] vertices = entity.Vertices != null && entity.Vertices.Length > 1 ? entity.Vertices : curve.GetPointsByChordalError(1e-3 * Math.Max(1e-9, curve.Length()));
                 foreach (Point3D vertex in vertices)
                 {
                     points.Add(new Point2D(vertex.X, vertex.Y));
