@@ -3,35 +3,12 @@ using devDept.Geometry;
 
 /// <summary>
 /// A plane as the IGES file carries it (type 190, form 1): a point on it, its normal and reference direction.
-/// The plane's origin, Z axis and X axis are written before it, as a point (type 116) and two
-/// directions (type 123).
 /// </summary>
-internal sealed class PlaneBlock : EntityBase
+internal sealed class PlaneBlock : PlacedSurfaceBlock
 {
-    private readonly Plane plane;
-
-    private EntityBase origin, axisZ, axisX;
-
     public PlaneBlock(Plane plane, string layerName)
-        : base(StringTable.GetString(-1373256674), false, layerName, System.Drawing.Color.Black)
+        : base(plane, 190, layerName)
     {
-        this.plane = plane;
-
-        EntityCode = 190;
-        vld = 1;
-    }
-
-    public override void Layout(ref int pointer, string layer)
-    {
-        base.Layout(ref pointer, layer);
-        origin = new OriginMarker(plane.Origin, layer);
-        axisZ = new AxisVector(plane.AxisZ, layer);
-        axisX = new AxisVector(plane.AxisX, layer);
-        foreach (EntityBase child in new[] { origin, axisZ, axisX })
-        {
-            child.AssignPosition(ref pointer);
-            Children.Add(child);
-        }
     }
 
     public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
