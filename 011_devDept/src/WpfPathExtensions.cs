@@ -16,7 +16,7 @@ internal static class WpfPathExtensions
 		{
 			DiagnosticLog.eby(ResourceDecoder.Lookup(665505216), new object[0]);
 		}
-		if (segment is ArcSegment arcSegment)
+		if (segment is System.Windows.Media.ArcSegment arcSegment)
 		{
 			start = arcSegment.AppendSegment(start, path);
 		}
@@ -24,7 +24,7 @@ internal static class WpfPathExtensions
 		{
 			start = bezierSegment.AppendSegment(start, path);
 		}
-		else if (segment is LineSegment lineSegment)
+		else if (segment is System.Windows.Media.LineSegment lineSegment)
 		{
 			start = lineSegment.AppendSegment(start, path);
 		}
@@ -52,7 +52,7 @@ internal static class WpfPathExtensions
 		return start;
 	}
 
-	private static PointF AppendSegment(this LineSegment segment, PointF start, GraphicsPath path)
+	private static PointF AppendSegment(this System.Windows.Media.LineSegment segment, PointF start, GraphicsPath path)
 	{
 		PointF end = segment.Point.ToPointF();
 		path.AddLine(start, end);
@@ -138,7 +138,7 @@ internal static class WpfPathExtensions
 	/// Arcs are flattened by intersecting the closed arc figure with its slightly inflated bounds;
 	/// WPF returns the result as simpler segments that are replayed here.
 	/// </summary>
-	private static PointF AppendSegment(this ArcSegment segment, PointF start, GraphicsPath path)
+	private static PointF AppendSegment(this System.Windows.Media.ArcSegment segment, PointF start, GraphicsPath path)
 	{
 		PathGeometry arcGeometry = new PathGeometry
 		{
@@ -165,7 +165,7 @@ internal static class WpfPathExtensions
 		PathFigure figure = flattened.Figures[0];
 		// The first segment is the closing line back to the start and is skipped; the rest are
 		// replayed from start.
-		if (!(figure.Segments[0] is LineSegment))
+		if (!(figure.Segments[0] is System.Windows.Media.LineSegment))
 		{
 			throw new InvalidOperationException(ResourceDecoder.Lookup(665505344));
 		}
@@ -173,7 +173,7 @@ internal static class WpfPathExtensions
 		for (int i = 1; i < figure.Segments.Count; i++)
 		{
 			// An arc in the output would recurse without end, so it is rejected.
-			if (figure.Segments[i] is ArcSegment)
+			if (figure.Segments[i] is System.Windows.Media.ArcSegment)
 			{
 				throw new InvalidOperationException(ResourceDecoder.Lookup(665505392));
 			}
