@@ -1,3 +1,4 @@
+using System;
 using devDept.Geometry;
 using devDept.Graphics;
 
@@ -36,6 +37,29 @@ internal class PlanarShadowBase
 
     /// <summary>Draws the shadow texture on the plane, a square of the given side about the shadow's center.</summary>
     protected virtual void Draw(RenderContextBase renderContext, double size, Plane plane, Transformation transformation, Point3D boxMin, Point3D boxMax)
+    {
+    }
+    /// <summary>
+    /// Where the shadow's (and the reflection's) floor lies along the up axis of the orientation (Y for the
+    /// XZ plane and the Y-up orientation, else Z): at the box's lowest point, the box moved by the
+    /// transformation, if any; NaN without a box.
+    /// </summary>
+    internal double GetZPos(orientationType orientation, Transformation transformation, Point3D boxMin, Point3D boxMax, double nearClip)
+    {
+        if (boxMin == null || boxMax == null)
+            return double.NaN;
+        Point3D min = boxMin, max = boxMax;
+        if (transformation != null)
+        {
+            min = transformation * boxMin;
+            max = transformation * boxMax;
+        }
+        bool yUp = orientation == orientationType.XZ || orientation == orientationType.UpAxisY;
+        return yUp ? Math.Min(min.Y, max.Y) : Math.Min(min.Z, max.Z);
+    }
+
+    /// <summary>Frees the shadow's target and texture (none are made here).</summary>
+    public virtual void Dispose()
     {
     }
 }

@@ -47,9 +47,6 @@ namespace devDept.Graphics
 
         internal Device _device => jvo;
 
-        /// <summary>The composition of the drawing passes.</summary>
-        internal ProgDrawCompositingBase ProgDrawCompositingBase { get; set; }
-
         /// <summary>A device-removed reason as text.</summary>
         internal string jxc(SharpDX.Result reason) => reason.ToString();
 
@@ -71,12 +68,6 @@ namespace devDept.Graphics
 
         internal SamplerState jyo(Filter filter, bool wrapU, bool wrapV, Device device, float maxAnisotropy)
             => GetSamplerState(filter, wrapU, wrapV, device, maxAnisotropy);
-
-        public virtual bool InitProgDrawCompositing()
-        {
-            ProgDrawCompositingBase = null;
-            return false;
-        }
 
         internal virtual Texture2D GetBackBufferTexture() => jvw;
 
@@ -128,19 +119,19 @@ namespace devDept.Graphics
         {
         }
 
-        public virtual void BeginDraw()
+        public override void BeginDraw()
         {
         }
 
-        public virtual void EndDraw(bool swapBuffer)
+        public override void EndDraw(bool swapBuffer)
         {
         }
 
-        public virtual void BeginDrawForSelection()
+        public override void BeginDrawForSelection()
         {
         }
 
-        public virtual void EndDrawForSelection()
+        public override void EndDrawForSelection()
         {
         }
 
@@ -152,12 +143,12 @@ namespace devDept.Graphics
         {
         }
 
-        public virtual void Resize(Size size)
+        public override void Resize(Size size)
         {
             Size = size;
         }
 
-        public virtual void Dispose()
+        public override void Dispose()
         {
             ClearBuffers();
             ResourceHelper.dbu(ref jvy);

@@ -63,7 +63,7 @@ namespace devDept.Graphics
             bool generateMipmaps = true, bool wrapTexture = true, bool wrapMirrored = true, bool supportPartialMipmapChainGeneration = false);
 
         /// <summary>Loads the texture from an image.</summary>
-        public abstract void Load(RenderContextBase renderContext, System.Drawing.Bitmap loadedBitmap, textureFilteringFunctionType magFilter,
+        public abstract override void Load(RenderContextBase renderContext, System.Drawing.Bitmap loadedBitmap, textureFilteringFunctionType magFilter,
             textureFilteringFunctionType minFilter = textureFilteringFunctionType.Linear, bool forceLinearFilters = true,
             bool generateMipmaps = true, bool wrapTexture = true, bool wrapMirrored = true, bool supportPartialMipmapChainGeneration = false);
 
@@ -88,7 +88,7 @@ namespace devDept.Graphics
         }
 
         /// <summary>Frees the view and the sampler; the texture resource is kept.</summary>
-        public virtual void FreeResources()
+        public override void FreeResources()
         {
             if (jzr != null)
             {

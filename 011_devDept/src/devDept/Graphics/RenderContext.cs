@@ -27,6 +27,18 @@ namespace devDept.Graphics
         /// <summary>The workspace the context draws for.</summary>
         public IWorkspace GetWorkspace() => workspace;
 
+        /// <summary>
+        /// Draws a frame on a texture (or, without one, into a bitmap's pixels): the scene's drawing runs as
+        /// given; with no device there is no target to draw on or to read the pixels back from, so the texture
+        /// and the bitmap stay as they are.
+        /// </summary>
+        public virtual void DrawOnTextureOrBitmap(TextureBase texture, object target, System.Drawing.Imaging.BitmapData bitmapData, int stride,
+            bool antialiasingAvailable, bool antialiasing, antialiasingSamplesNumberType antialiasingSamples, int width, int height,
+            drawSceneFuncDelegate drawScene, object sceneParams, bool drawOverlay, int bytesPerPixel, bool flip)
+        {
+            drawScene?.Invoke(sceneParams);
+        }
+
         /// <summary>Frees the textures of the viewports' borders (none are made here).</summary>
         public virtual void DisposeBorderTextures()
         {

@@ -18,6 +18,8 @@ namespace devDept.Eyeshot
             Workspace = workspace;
             entList = entities;
             DrawParams = drawParams;
+            if (drawParams != null && drawParams.RenderContext == null)
+                drawParams.RenderContext = workspace?.RenderContext;
             this.simplify = simplify;
         }
 

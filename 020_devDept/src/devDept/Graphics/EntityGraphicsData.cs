@@ -10,6 +10,9 @@ namespace devDept.Graphics
     {
         public void Dispose() { }
 
+        /// <summary>What the buffers were made for (the entity, or the part of one).</summary>
+        public object Parent { get; set; }
+
         /// <summary>True when the buffers can be drawn (the stand-in's always can: there is nothing to compile).</summary>
         public bool IsValid() => true;
     }

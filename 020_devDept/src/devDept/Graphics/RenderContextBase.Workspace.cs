@@ -38,7 +38,7 @@ namespace devDept.Graphics
         /// <summary>How many model-view matrices are pushed.</summary>
         public int ModelViewDepth => modelViewDepth;
 
-        public virtual void SetShader(shaderType shader, ShaderParameters parameters, bool force = false)
+        public virtual void SetShader(shaderType shader, ShaderParameters parameters = null, bool force = false)
         {
             CurrentShader = shader;
             CurrentShaderParameters = parameters;

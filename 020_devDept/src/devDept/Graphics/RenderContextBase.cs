@@ -27,7 +27,7 @@ namespace devDept.Graphics
         public static readonly Color selectionWithThickHaloColor = Color.FromArgb(1, 254, 254, 1);
 
         /// <summary>New graphics buffers for an entity or a part of one (the stand-in's hold nothing).</summary>
-        public virtual EntityGraphicsData CreateEntityGraphicsData(object owner) => new EntityGraphicsData();
+        public virtual EntityGraphicsData CreateEntityGraphicsData(object owner) => new EntityGraphicsData { Parent = owner };
         /// <summary>Draws compiled graphics buffers.</summary>
         public virtual void Draw(EntityGraphicsData data) { }
         public virtual void SetMaterialFrontAmbient(Color color, bool overrideFalseColor = false) { }

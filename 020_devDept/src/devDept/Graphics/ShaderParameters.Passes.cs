@@ -24,5 +24,21 @@ namespace devDept.Graphics
             Environment = environment;
             EnvironmentMapping = environment != null;
         }
+
+        /// <summary>Readies the parameters for the transparent pass (drawn with the context and environment map given, lit).</summary>
+        public void PrepareForTransparency(RenderContextBase renderContext, IEnvironment environment)
+        {
+            PrepareForRender(renderContext, environment);
+            Lighting = true;
+        }
+
+        /// <summary>Readies the parameters for wires: unlit, without normals or textures.</summary>
+        public void PrepareForWireframe()
+        {
+            PrimitiveType = shaderPrimitiveType.Wires;
+            Lighting = false;
+            WithNormals = false;
+            Texture2D = false;
+        }
     }
 }

@@ -7,6 +7,7 @@ namespace devDept.Graphics
         NoBlend = Default,
         Disabled = Default,
         AlphaBlend,
+        BlendAlpha = AlphaBlend,
         AlphaBlending = AlphaBlend,
         BlendingWithAlphaEnabled = AlphaBlend,
         AlphaToCoverage,

@@ -30,6 +30,10 @@ namespace devDept.Graphics
         StencilReplaceOnDepthPass = 8192,
         StencilIncrementSaturate = 16384,
         StencilDecrementSaturate = 32768,
-        StencilGreater2PassStencilOps = 65536
+        StencilGreater2PassStencilOps = 65536,
+        /// <summary>No depth test (as DepthTestOff).</summary>
+        DepthOff = DepthTestOff,
+        /// <summary>The depth read (tested, not written) and no stencil test.</summary>
+        DepthRStencilOff = DepthWriteDisable | StencilTestOff
     }
 }

@@ -1111,7 +1111,7 @@ namespace devDept.Eyeshot.Control
                 {
                     try
                     {
-                        ClippingStateHolder.InitSelection(RendererVersion, allEntities, BoundingBoxOptions.WorldMin, BoundingBoxOptions.WorldMax, this);
+                        ClippingStateHolder.RenderPlanarShadow(RendererVersion, allEntities, BoundingBoxOptions.WorldMin, BoundingBoxOptions.WorldMax, this);
                         // IsFrameReady is cleared only after InitSelection succeeds, so after an
                         // exception the next call tries again. Errors are reported and raised
                         // through ErrorRaisedHandler instead of being thrown.

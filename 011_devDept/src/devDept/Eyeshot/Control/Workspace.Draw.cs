@@ -99,7 +99,7 @@ namespace devDept.Eyeshot.Control
                     if (ShouldUseSeparateBuffers(myParams))
                         renderContext.ProgDrawCompositingBase.BindTarget(ProgDrawCompositingBase.progDrawFrameBuffer.Default);
                                         
-                    ClippingStateHolder.DrawFloor(myParams.RenderContext, FarClip, GetReflectionPlane(), null, BoundingBoxOptions.Min, BoundingBoxOptions.Max); 
+                    ClippingStateHolder.DrawShadowBase(myParams.RenderContext, FarClip, GetReflectionPlane(), null, BoundingBoxOptions.Min, BoundingBoxOptions.Max); 
 
                     if (ShouldUseSeparateBuffers(myParams))
                         renderContext.ProgDrawCompositingBase.RestoreBuffers();
