@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Fem;
@@ -140,6 +142,43 @@ namespace devDept.Tests
             Assert.Equal(new[] { 0.0, 0.0, -5.0 }, ((Node)read.Vertices[2]).Load);
             Assert.Equal(steel.Young, read.Elements[0].Material.Young);
             Assert.Equal(steel.Poisson, read.Elements[0].Material.Poisson);
+        }
+
+        [Fact]
+        public void WritesABoxAsAnIfcAdvancedBrepOfItsSixFacesAndEightCorners()
+        {
+            var document = new DesignDocument();
+            document.Entities.Add(Brep.CreateBox(2, 3, 4));
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".ifc");
+            try
+            {
+                new WriteIFC(document, path).DoWork();
+
+                // label -> record, from the file's DATA section (#n=TYPE(...);)
+                var records = File.ReadAllLines(path).Select(l => Regex.Match(l, @"^#(\d+)=(.*);$"))
+                    .Where(m => m.Success).ToDictionary(m => "#" + m.Groups[1].Value, m => m.Groups[2].Value);
+                string Ref(string record, int i) => Regex.Matches(record, @"#\d+")[i].Value;
+
+                // The proxy element's body is the advanced brep, whose closed shell holds the six faces.
+                string proxy = records.Values.Single(r => r.StartsWith("IFCBUILDINGELEMENTPROXY("));
+                string shape = records[Ref(records[Ref(proxy, 1)], 0)];
+                Assert.StartsWith("IFCSHAPEREPRESENTATION(", shape);
+                Assert.Contains("'AdvancedBrep'", shape);
+                string brep = records[Ref(shape, 1)];
+                Assert.StartsWith("IFCADVANCEDBREP(", brep);
+                string shell = records[Ref(brep, 0)];
+                Assert.Equal(6, Regex.Matches(shell, @"#\d+").Count);
+
+                // Its vertices are the box's corners.
+                var corners = records.Values.Where(r => r.StartsWith("IFCVERTEXPOINT(")).Select(r => records[Ref(r, 0)]).OrderBy(c => c).ToArray();
+                var expected = from x in new[] { "0.", "2." } from y in new[] { "0.", "3." } from z in new[] { "0.", "4." }
+                               select "IFCCARTESIANPOINT((" + x + "," + y + "," + z + "))";
+                Assert.Equal(expected.OrderBy(c => c), corners);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
         }
     }
 }

@@ -234,7 +234,7 @@ namespace devDept.Eyeshot.Translators
 			ifcModelLocal.Header.FileName.Organization.Add(organization);
 			ifcModelLocal.Header.FileName.OriginatingSystem = originatingSystem;
 
-			LicenseManager.GetProductNameAndVersion(out _, out _, out _, out var productVersion, out var license, out _);
+			var productVersion = LicenseManager.Version;
 			ifcModelLocal.Header.FileName.PreprocessorVersion = $"Eyeshot version {productVersion.Major}.{productVersion.Minor}.{productVersion.Build}";
 
 			return ifcModelLocal;
