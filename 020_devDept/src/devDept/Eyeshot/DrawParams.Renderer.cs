@@ -24,4 +24,12 @@ namespace devDept.Eyeshot
         {
         }
     }
+
+    public partial class CompileParams
+    {
+        /// <summary>The parameters of a compilation with the render context of a workspace.</summary>
+        public CompileParams(IWorkspace workspace) : this(workspace?.RenderContext)
+        {
+        }
+    }
 }

@@ -249,6 +249,16 @@ namespace devDept.Graphics
             PolygonOffsetForShadowEnabled = enable;
         }
 
+        /// <summary>The line stipple's factor and pattern (its dashes' bits), set with the camera the dashes are scaled for.</summary>
+        public int LineStippleFactor { get; private set; } = 1;
+        public int LineStipplePattern { get; private set; } = 0xFFFF;
+
+        public virtual void SetLineStipple(int factor, int pattern, Camera camera)
+        {
+            LineStippleFactor = factor;
+            LineStipplePattern = pattern;
+        }
+
         public virtual void InitializePreviousColorsHiddenLines(bool singleColor)
         {
         }
