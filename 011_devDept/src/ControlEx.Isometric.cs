@@ -16,7 +16,7 @@ using Rectangle = System.Drawing.Rectangle;
 /// fill one 16-byte row after the base block.
 /// </summary>
 [StructLayout(LayoutKind.Sequential)]
-internal struct AlignedBlock<T> : IConstantBuffer where T : struct, IConstantBuffer
+internal partial struct AlignedBlock<T> : IConstantBuffer where T : struct, IConstantBuffer
 {
     private T baseBlock;
 

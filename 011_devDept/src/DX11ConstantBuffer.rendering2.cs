@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 /// Wraps a constant buffer and appends the per-frame camera data after it, so the marshalled layout
 /// is the inner buffer followed by VertexData.
 /// </summary>
-internal struct SnapshotStruct<T0> : IConstantBuffer 
+internal partial struct SnapshotStruct<T0> : IConstantBuffer 
     where T0 : struct, IConstantBuffer 
 {
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -26,7 +26,7 @@ internal struct SnapshotStruct<T0> : IConstantBuffer
     /// </summary>
     public void ApplyState(PerFrameData frameData)
     {
-        this.m_ConstantBuffer.ApplyState(frameData);
+        this.m_ConstantBuffer.LoadFrom(frameData);
         this.m_CameraData = frameData.cameraData;
     }
 }

@@ -89,6 +89,11 @@ internal abstract class GeometryBuffer : IIndexedGeometry, System.IDisposable
         drawOrder = value;
     }
 
+    public int GetVertexCount()
+    {
+        return elementCount;
+    }
+
     public int GetIndexCount()
     {
         return sortOrder;

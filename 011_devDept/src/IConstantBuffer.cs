@@ -8,3 +8,34 @@ internal interface IConstantBuffer
 
     void LoadFrom(PerFrameData data);
 }
+
+// The constant buffers that give the interface's two members under other names (the names their own
+// callers use stay): MarshalSize and LoadFrom forward to them.
+internal partial struct MatrixVertexData
+{
+    public int MarshalSize() => GetNativeSize();
+    public void LoadFrom(PerFrameData data) => ReadFrom(data);
+}
+
+internal partial struct TextureCoordData
+{
+    public int MarshalSize() => GetNativeSize();
+    public void LoadFrom(PerFrameData data) => ReadFrom(data);
+}
+
+internal partial struct ShadowConfigData
+{
+    public int MarshalSize() => GetNativeSize();
+    public void LoadFrom(PerFrameData data) => ReadFrom(data);
+}
+
+internal partial struct AlignedBlock<T>
+{
+    public int MarshalSize() => ComputeSize();
+}
+
+internal partial struct SnapshotStruct<T0>
+{
+    public int MarshalSize() => SizeInBytes();
+    public void LoadFrom(PerFrameData data) => ApplyState(data);
+}

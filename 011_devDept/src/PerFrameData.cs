@@ -42,7 +42,7 @@ internal sealed class PerFrameData : IDataPerFrame
     public ExtraBlock extraBlock;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    public dje_zT3HZ9AJ5R2LUPG5S8BE7D27U5EC7DE5Y33_ejd additionalBlock;
+    public GridLayoutBlock additionalBlock;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public MatrixVertexData matrixData;
 

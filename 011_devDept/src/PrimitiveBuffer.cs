@@ -21,12 +21,12 @@ internal abstract class PrimitiveBuffer<TOwner> : GeometryBuffer where TOwner : 
 			this.indexLists = new System.Collections.Generic.List<System.Collections.Generic.List<int>>();
 		}
 		int num = (indices == null) ? 0 : indices.Length;
-		this.__n8d973e1af5e5adfe832b75f2(count, values, indices, primitive, parameter, num, true);
+		this.AddPrimitives(count, values, indices, primitive, parameter, num, true);
 		// The owner must be attached before the parameter step below, because attaching discards
 		// the staged vertex and index lists.
 		this.AttachOwner(owner);
 		this.__n40afe5edea7635789d2c2c89(parameter);
-		this.SortOrder = num;
+		this.set_SortOrder(num);
 	}
 
 	///////////////////////////////////////////////////////////////////////////

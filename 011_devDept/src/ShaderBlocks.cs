@@ -74,7 +74,7 @@ internal struct MatrixBlock2 : IMatrixSerializable
 internal struct RenderStyleBlock : IMatrixSerializable
 {
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-    public ObjectTransformBlock Transform;
+    public SceneTransform Transform;
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
     public float LineWidth;

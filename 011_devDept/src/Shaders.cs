@@ -26,7 +26,7 @@ internal struct LightSourceData : ILightsData
     /// <summary>
     /// Light direction.
     /// </summary>
-    public Vector3 DirectionVector;
+    public SharpDX.Vector3 DirectionVector;
 
     /// <summary>
     /// 1.0 if the light is enabled, 0.0 otherwise.
@@ -36,7 +36,7 @@ internal struct LightSourceData : ILightsData
     /// <summary>
     /// Light position.
     /// </summary>
-    public Vector3 PositionVector;
+    public SharpDX.Vector3 PositionVector;
 
     /// <summary>
     /// Spotlight exponent.
@@ -46,7 +46,7 @@ internal struct LightSourceData : ILightsData
     /// <summary>
     /// (Constant, Linear, Quadratic) attenuation factors.
     /// </summary>
-    public Vector3 AttenuationVector;
+    public SharpDX.Vector3 AttenuationVector;
 
     /// <summary>
     /// Float that determines the light type.
@@ -162,7 +162,7 @@ internal struct LightSourceData : ILightsData
 /// <summary>
 /// Shader data for model and normals matrices.
 /// </summary>
-internal struct MatrixVertexData : IConstantBuffer
+internal partial struct MatrixVertexData : IConstantBuffer
 {
     /// <summary>
     /// Model matrix.
@@ -203,7 +203,7 @@ internal struct MatrixVertexData : IConstantBuffer
     /// Copies data from the per frame data.
     /// </summary>
     /// <param name="source">Source object.</param>
-    public void ReadFrom(PerFrameData source) => this = source.matrixVertexData;
+    public void ReadFrom(PerFrameData source) => this = source.matrixData;
 }
 
 /// <summary>
@@ -269,7 +269,7 @@ internal struct RenderStateData : IMatrixSerializable
 /// <summary>
 /// Shader data for texture coordinates.
 /// </summary>
-internal struct TextureCoordData : IConstantBuffer
+internal partial struct TextureCoordData : IConstantBuffer
 {
     /// <summary>
     /// Texture matrix.
@@ -289,7 +289,7 @@ internal struct TextureCoordData : IConstantBuffer
     /// Copies data from the per frame data.
     /// </summary>
     /// <param name="source">Source object.</param>
-    public void ReadFrom(PerFrameData source) => this = source.textureCoordData;
+    public void ReadFrom(PerFrameData source) => this = source.textureCoords;
 }
 
 /// <summary>
@@ -389,7 +389,7 @@ internal struct MaterialParamData : IMatrixSerializable
 /// <summary>
 /// Shader data for clipping planes and viewport size.
 /// </summary>
-internal struct ShadowConfigData : IConstantBuffer
+internal partial struct ShadowConfigData : IConstantBuffer
 {
     public Vector4 ClipPlane0;
 

@@ -335,7 +335,7 @@ internal struct Vector2Block : IConstantBuffer
     }
     public void LoadFrom(PerFrameData a)
     {
-        this = a.vector2Block;
+        this = a.vector2Data;
     }
 }
 /// <summary>
@@ -401,8 +401,8 @@ internal struct TransformBlock : IMatrixSerializable
         // The clip plane is filled from the same color array used for line tint, four components
         // in order.
         ClipPlane = new SharpDX.Vector4(a.GetColor().ToArray());
-        DiffuseColor = new SharpDX.Vector3(a.frontMaterial.DiffuseVector.Red, a.frontMaterial.DiffuseVector.Green, a.frontMaterial.DiffuseVector.Blue);
-        Opacity = a.frontMaterial.DiffuseVector.Alpha;
+        DiffuseColor = new SharpDX.Vector3(a.frontMaterial.DiffuseColor.Red, a.frontMaterial.DiffuseColor.Green, a.frontMaterial.DiffuseColor.Blue);
+        Opacity = a.frontMaterial.DiffuseColor.Alpha;
         Thickness = a.clippableValue;
     }
 }
@@ -430,7 +430,7 @@ internal struct MatrixBlock : IMatrixSerializable
 internal struct ScalarBlock : IMatrixSerializable
 {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    public ObjectHeaderBlock Header;
+    public SceneTransform Header;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public float Weight;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -479,7 +479,7 @@ internal struct GridLayoutBlock : IConstantBuffer
     }
     public void LoadFrom(PerFrameData a)
     {
-        this = a.layoutBlock;
+        this = a.additionalBlock;
     }
 }
 /// <summary>

@@ -1,0 +1,22 @@
+/// <summary>
+/// Stand-ins for the renderer's buffer and shader handles that RenderInterfaces.cs's batch and container interfaces
+/// hand out (the renderer is not rebuilt): nothing implements those interfaces here, so they hold nothing.
+/// </summary>
+internal class BufferSource
+{
+}
+
+/// <summary>Stand-in for a primitive buffer bound to its owner's device resources (see <see cref="BufferSource"/>).</summary>
+internal class ResourceBinder<TBuffer, TOwner>
+{
+}
+
+/// <summary>Stand-in for the geometry a provider hands to the renderer (see <see cref="BufferSource"/>).</summary>
+internal class GeometryData
+{
+}
+
+/// <summary>Stand-in for a compiled shader's constants a program keeps (see <see cref="BufferSource"/>): none are compiled here.</summary>
+internal class ShaderSource
+{
+}
