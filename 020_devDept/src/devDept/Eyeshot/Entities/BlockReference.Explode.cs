@@ -24,5 +24,18 @@ namespace devDept.Eyeshot.Entities
             }
             return result.ToArray();
         }
+
+        /// <summary>
+        /// As <see cref="Explode(BlockKeyedCollection, bool)"/>; with <paramref name="explodeHatches"/>
+        /// each hatch comes out as the mesh of the area it fills.
+        /// </summary>
+        public Entity[] Explode(BlockKeyedCollection blocks, bool deepExplode, bool explodeHatches)
+        {
+            Entity[] result = Explode(blocks, deepExplode);
+            for (int i = 0; explodeHatches && i < result.Length; i++)
+                if (result[i] is Hatch hatch)
+                    result[i] = hatch.ConvertToMesh();
+            return result;
+        }
     }
 }

@@ -27,6 +27,15 @@ namespace devDept.Eyeshot.Entities
             return mesh;
         }
 
+        /// <summary>As <see cref="ConvertToMesh(double, double, Mesh.natureType)"/>, the vertices welded when <paramref name="weld"/> is set.</summary>
+        public Mesh ConvertToMesh(double chordalError, double angleTolerance, Mesh.natureType nature, bool weld)
+        {
+            var mesh = ConvertToMesh(chordalError, angleTolerance, nature);
+            if (weld)
+                mesh.Weld();
+            return mesh;
+        }
+
         /// <summary>Tessellates again with the given (finer) chordal error and angle.</summary>
         public void IncreaseResolution(double chordalError, double angleTolerance)
         {

@@ -256,7 +256,7 @@ namespace devDept.Eyeshot.Translators
             }
             
             int l = meshTriangles.GetLength(0);
-            var buffer32 = "EyeShot Stl Export Utility (http://www.stlexport.example)".ToCharArray();
+            var buffer32 = "EyeShot Stl Export Utility (http://www.stlexport.example)".PadRight(80).ToCharArray();
             fileStream.Write(buffer32);
             int smallRealProperty = l;
             // The triangle count comes straight after the header, so every buffer must be
@@ -424,7 +424,6 @@ namespace devDept.Eyeshot.Translators
                     Vector3D normal;
                     switch (mesh.MeshNature)
                     {
-                        case Mesh.natureType.Smooth:
                         case Mesh.natureType.SmoothPlain:
                         case Mesh.natureType.Plain:
                         case Mesh.natureType.Silhouette:
