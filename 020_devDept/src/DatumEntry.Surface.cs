@@ -63,23 +63,14 @@ internal partial class DatumEntry
     internal bool[] LoopSenses;
 
     /// <summary>
-    /// A B-spline face from the control points and the U and V knots, bounded by the loops; the
-    /// degree in each direction is the knot count less the point count less one.
+    /// The face: this surface, of the kind and sense it was made with, bounded by the loops (ids of
+    /// their oriented edges) with their senses.
     /// </summary>
-    internal DatumEntry(List<List<Shipment>> points, List<List<double>> knots, ZoneItem[] loops, bool[] loopSenses)
+    internal DatumEntry Bound(ZoneItem[] loops, bool[] loopSenses)
     {
         Loops = loops;
         LoopSenses = loopSenses;
-        if (points != null && knots != null && points.Count > 0)
-        {
-            CreateBSplineSurface(knots[0].Count - points.Count - 1, knots[1].Count - points[0].Count - 1, knots[0], knots[1], points);
-        }
-    }
-
-    /// <summary>The U and V knot vectors, in that order.</summary>
-    internal List<List<double>> GetKnots()
-    {
-        return new List<List<double>> { KnotsU, KnotsV };
+        return this;
     }
 
     internal void CreateBSplineSurface(int degreeU, int degreeV, List<double> knotsU, List<double> knotsV, List<List<Shipment>> points)

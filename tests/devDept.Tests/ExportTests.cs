@@ -1,7 +1,9 @@
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
@@ -20,6 +22,33 @@ namespace devDept.Tests
             var document = new DesignDocument();
             document.Entities.Add(box);
             return document;
+        }
+
+        [Fact]
+        public void WritesABoxToStepAsAnAdvancedBrep()
+        {
+            var document = BoxDocument();
+            var box = (Brep)document.Entities[0];
+            var file = new MemoryStream();
+            new WriteSTEP(document, file).DoWork();
+
+            // Entity instances by id: their type name and their parameters.
+            var records = new Dictionary<string, (string Name, string Text)>();
+            foreach (Match m in Regex.Matches(Encoding.ASCII.GetString(file.ToArray()), @"^(#\d+)=([A-Z_0-9]*)(.*);\r?$", RegexOptions.Multiline))
+                records.Add(m.Groups[1].Value, (m.Groups[2].Value, m.Groups[3].Value));
+            int Count(string name) => records.Values.Count(r => r.Name == name);
+            Assert.Equal(8, Count("VERTEX_POINT"));
+            Assert.Equal(12, Count("EDGE_CURVE"));
+            Assert.Equal(0, Count("FACE"));
+            // Each face is written on its plane, with the sense the solid gives it.
+            var faces = records.Where(r => r.Value.Name == "ADVANCED_FACE").ToList();
+            Assert.Equal(box.Faces.Select(f => f.Sense ? ".T." : ".F."), faces.Select(f => f.Value.Text.Substring(f.Value.Text.Length - 4, 3)));
+            Assert.All(faces, f => Assert.Equal("PLANE", records[Regex.Matches(f.Value.Text, @"#\d+").Last().Value].Name));
+            var shell = records.Single(r => r.Value.Name == "CLOSED_SHELL");
+            Assert.Equal(faces.Select(f => f.Key), Regex.Matches(shell.Value.Text, @"#\d+").Select(m => m.Value));
+            Assert.Equal("(''," + shell.Key + ")", records.Single(r => r.Value.Name == "MANIFOLD_SOLID_BREP").Value.Text);
+            // Every instance named is written.
+            Assert.All(records.Values.SelectMany(r => Regex.Matches(r.Text, @"#\d+").Select(m => m.Value)), id => Assert.True(records.ContainsKey(id), id));
         }
 
         [Fact]

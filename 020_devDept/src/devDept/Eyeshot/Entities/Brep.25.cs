@@ -240,7 +240,7 @@ namespace devDept.Eyeshot.Entities {
                 // No trim loops are passed here; trimming is carried by the loop indices built
                 // above.
                 var nurbsSurface = BuildFaceFromSurface(singleWallBreps.Surface, null, singleWallBreps.Sense);
-                var croppedFace = new DatumEntry(nurbsSurface.controlPoints, nurbsSurface.GetKnots(), loops, senseLoops);
+                var croppedFace = nurbsSurface.Bound(loops, senseLoops);
                 if (singleWallBreps.Color.HasValue) {
                     croppedFace.rgb = Geometry.Utility.ColorToDoubleArray(singleWallBreps.Color.Value);
                 }
