@@ -35,7 +35,7 @@ namespace devDept.CustomControls
 			{
 				// The arrow starts 90 units behind the plane origin along the normal and points
 				// along the normal, showing the plane's orientation.
-				Mesh arrow = Mesh.CreateArrow(Plane.Origin - 90 * Plane.AxisZ, Plane.AxisZ, 10, 65, 15, 20, 30, Mesh.natureType.Smooth, Mesh.edgeStyleType.HardOnly);
+				Mesh arrow = Mesh.CreateArrow(Plane.Origin - 90 * Plane.AxisZ, Plane.AxisZ, 10, 65, 15, 20, 30, Mesh.natureType.Smooth, Mesh.edgeStyleType.Sharp);
 				return new Entity[] { previousResult, arrow };
 			}
 

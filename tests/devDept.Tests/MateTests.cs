@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
@@ -31,6 +32,28 @@ namespace devDept.Tests
             Assert.Equal(1, axis.Z, 6);
             // The shaft, fixed, stays.
             Assert.Equal(Point3D.Origin, shaft.Transformation * Point3D.Origin);
+        }
+
+        [Fact]
+        public void DistanceMateHoldsTheTypedGapAndUndoPutsThePartBack()
+        {
+            var block = new Block("assembly");
+            var floor = new BlockReference(new Translation(0, 0, 0), "floor") { IsFixed = true };
+            var plate = new BlockReference(new Translation(1, 2, 5), "plate");
+            block.Entities.Add(floor);
+            block.Entities.Add(plate);
+            var mate = new DistanceMate(new PlanarConstraintData(floor, Point3D.Origin, Vector3D.AxisZ), new PlanarConstraintData(plate, Point3D.Origin, Vector3D.AxisZ));
+            // It starts at the gap the parts have.
+            Assert.Equal(5, mate.Distance, 6);
+
+            mate.ChangeDistance(2);
+            Assert.True(block.AddMate(mate, true, true));
+            Assert.Equal(2, (plate.Transformation * Point3D.Origin).Z, 6);
+            Assert.Equal(1, (plate.Transformation * Vector3D.AxisZ).Z, 6);
+
+            block.UndoAddMate(mate);
+            Assert.Empty(block.MatesList);
+            Assert.Equal(5, (plate.Transformation * Point3D.Origin).Z, 6);
         }
     }
 }

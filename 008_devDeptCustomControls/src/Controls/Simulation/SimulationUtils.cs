@@ -285,7 +285,7 @@ namespace devDept.CustomControls.Controls.Simulation
                     YieldStrength = 250,
                     Density = 550,
                     TextureLength = 100f,
-                    LinearUnits = linearUnitsType.millimeters
+                    LinearUnits = linearUnitsType.Millimeters
                 };
                 materials.Add(tempMat);
             }

@@ -11,9 +11,11 @@ namespace devDept.Eyeshot
         SelectVisibleByBox, SelectVisibleByPolygon, SelectVisibleByPickEntities, SelectVisibleLabelsByBox,
         Zoom, ZoomWindow, Pan, Rotate, MagnifyingGlass, Cutting, Extrude3D,
         // the sketcher's modes: picking under a pick box, a selection window, panning by the mouse
-        SelectVisibleByPickBox, SelectWindow, PanByMouse }
+        SelectVisibleByPickBox, SelectWindow, PanByMouse,
+        // the assembly tools' modes: a face of a component, one visible entity, a plane
+        SelectFacePartialByPick, SelectVisibleByPickSingle, SelectPlane }
 
-    public enum viewType { Top, Bottom, Front, Rear, Left, Right, Isometric, Back, Iso, IsoTrimetric, Home }
+    public enum viewType { Top, Bottom, Front, Rear, Left, Right, Isometric, Back, Iso, IsoTrimetric, Home, Trimetric, Axonometric }
 
     public enum displayType { Wireframe, Shaded, Rendered, Flat, HiddenLines, Lines }
 

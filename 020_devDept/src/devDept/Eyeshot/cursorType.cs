@@ -4,6 +4,8 @@ namespace devDept.Eyeshot
     public enum cursorType
     {
         Default,
+        /// <summary>The usual cursor (the same as <see cref="Default"/>).</summary>
+        Standard = Default,
         AppStarting,
         Arrow,
         Cross,

@@ -31,6 +31,8 @@ namespace devDept.Eyeshot
         SketchItem = SketchEntities,
         SketchPlanes = 256,
         Window = 512,
-        Crossing = 1024
+        Crossing = 1024,
+        /// <summary>A whole component (block reference) of an assembly.</summary>
+        Component = 2048
     }
 }

@@ -25,6 +25,16 @@ namespace devDept.Geometry
         /// <summary>How the surface is generated.</summary>
         public abstract Surface.surfaceType Type { get; }
 
+        /// <summary>
+        /// True, with the plane, when the surface is flat within the tolerance; a cylinder, cone,
+        /// sphere, torus or revolution never is.
+        /// </summary>
+        public virtual bool IsPlanar(double tolerance, out Plane plane)
+        {
+            plane = null;
+            return false;
+        }
+
         /// <summary>True when the surface closes on itself along a seam (it is periodic).</summary>
         public virtual bool HasSeam => false;
 

@@ -52,7 +52,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>True, with the plane, when all control points lie within tolerance of one plane.</summary>
-        public bool IsPlanar(double tolerance, out Plane plane)
+        public override bool IsPlanar(double tolerance, out Plane plane)
         {
             return Build(null, true, false).IsPlanar(tolerance, out plane);
         }

@@ -45,6 +45,13 @@ namespace devDept.Geometry
 
         public override Surface.surfaceType Type => Surface.surfaceType.Planar;
 
+        /// <summary>Always true, with a copy of the surface's frame.</summary>
+        public override bool IsPlanar(double tolerance, out Plane plane)
+        {
+            plane = (Plane)Plane.Clone();
+            return true;
+        }
+
         protected override Surface Build(IList<Point3D> points, bool sense, bool shifted)
         {
             Plane plane = sense ? Plane : new Plane(Plane.Origin, Plane.AxisX, -Plane.AxisY);

@@ -36,6 +36,19 @@ namespace devDept.Geometry
             return surface;
         }
 
+        /// <summary>True, with the plane, when the directrix is a straight line not along the generatrix.</summary>
+        public override bool IsPlanar(double tolerance, out Plane plane)
+        {
+            plane = null;
+            if (!(Directrix is Line line))
+                return false;
+            Vector3D along = new Vector3D(line.StartPoint, line.EndPoint);
+            if (Vector3D.Cross(along, Generatrix).Length <= 1e-12 * along.Length * Generatrix.Length)
+                return false;
+            plane = new Plane(line.StartPoint, along, Generatrix);
+            return true;
+        }
+
         /// <summary>True, with the cylinder, when the directrix is a circle swept along its normal.</summary>
         public bool TryGetCylindrical(out CylindricalSurf cylinder)
         {

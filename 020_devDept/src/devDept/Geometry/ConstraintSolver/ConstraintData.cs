@@ -26,6 +26,14 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         internal abstract int Order { get; }
 
+        /// <summary>The same geometry on another component (a copy of a block places its mates on its own references).</summary>
+        internal ConstraintData CopyFor(BlockReference component)
+        {
+            var copy = (ConstraintData)MemberwiseClone();
+            copy.Component = component;
+            return copy;
+        }
+
         /// <summary>
         /// The saved form of the data. Only the kinds that have one override this.
         /// </summary>

@@ -10,7 +10,7 @@ namespace devDept.Geometry.ConstraintSolver
     /// moves the free components until they are.
     /// </summary>
     [Serializable]
-    public abstract class Mate
+    public abstract partial class Mate
     {
         /// <summary>
         /// The first side.

@@ -1,0 +1,65 @@
+using System;
+
+namespace devDept.Geometry.ConstraintSolver
+{
+    /// <summary>
+    /// Holds the angle, in degrees, between the directions of two components' faces (a plane's
+    /// normal, an axis); flipped measures it from the second direction reversed.
+    /// </summary>
+    public class AngleMate : Mate
+    {
+        internal AngleMate(ConstraintData a, ConstraintData b, bool flipped = false) : base(a, b, flipped)
+        {
+            Angle = Measure();
+            UpdateName();
+        }
+
+        /// <summary>The angle held, in degrees.</summary>
+        public double Angle { get; private set; }
+
+        /// <summary>Holds another angle from the next solve on.</summary>
+        public void ChangeAngle(double angle)
+        {
+            Angle = angle;
+            equations1 = null;
+            equations2 = null;
+            UpdateName();
+        }
+
+        protected override void UpdateName()
+        {
+            name = "Angle: " + Component1.BlockName + " - " + Component2.BlockName + " (" + Angle.ToString("0.###") + "°)" + (Flipped ? " (Flipped)" : "");
+        }
+
+        public override bool IsFlippable()
+        {
+            return true;
+        }
+
+        public override devDept.Serialization.MateSurrogate ConvertToSurrogate()
+        {
+            throw new NotSupportedException(GetType().Name);
+        }
+
+        protected override void UpdateEquationsInternal()
+        {
+            ExpVector d1 = Direction(ahjs, ahjs.Component.GetTransform());
+            ExpVector d2 = Direction(ahjt, ahjt.Component.GetTransform());
+            if (d1 == null || d2 == null)
+                return;
+            Scalar cosine = Math.Cos(Angle * Math.PI / 180);
+            equations2.Add(ExpVector.DotProduct(d1, d2) - (Flipped ? -cosine : cosine));
+        }
+
+        /// <summary>The angle the two directions make now, in degrees (0 when a side has none).</summary>
+        private double Measure()
+        {
+            ExpVector d1 = Direction(ahjs, ahjs.Component.GetTransform());
+            ExpVector d2 = Direction(ahjt, ahjt.Component.GetTransform());
+            if (d1 == null || d2 == null)
+                return 0;
+            double cosine = Math.Max(-1, Math.Min(1, ExpVector.DotProduct(d1, d2).hnr()));
+            return Math.Acos(Flipped ? -cosine : cosine) * 180 / Math.PI;
+        }
+    }
+}
