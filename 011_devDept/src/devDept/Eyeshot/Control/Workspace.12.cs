@@ -104,7 +104,7 @@ namespace devDept.Eyeshot.Control
 			backgroundTexture.Dispose();
 		}
 
-		internal static Bitmap CreateTextBitmap(string text, Font font, Color color, Color backgroundColor, IntPtr thisPtr, RotateFlipType rotateFlip, bool smoothing, bool outlinedText, Color outlineColor, int outlineThickness)
+		internal static Bitmap CreateTextBitmap(string text, Font font, Color color, Color backgroundColor, IntPtr thisPtr, RotateFlipType rotateFlip, bool smoothing = true, bool outlinedText = false, Color outlineColor = default(Color), int outlineThickness = 0)
 		{
 			using (System.Drawing.Graphics graphicsTemp = System.Drawing.Graphics.FromHwnd(thisPtr))
 			{

@@ -252,7 +252,7 @@ namespace devDept.Eyeshot.Control
                 UiTimer.Stop();
                 // The Tick handler is removed before disposal, so a tick that is already queued
                 // cannot call into a timer that has been released.
-                UiTimer.Tick -= UiTimer_Tick;
+                UiTimer.Tick -= OnRefreshTimerTick;
                 UiTimer.Dispose();
                 UiTimer = null;
             }
@@ -685,7 +685,7 @@ namespace devDept.Eyeshot.Control
                 // IdleTimer is a System.Timers.Timer, so Elapsed is raised on a thread-pool
                 // thread, not on the UI thread.
                 IdleTimer = new Timer(CameraChangedFrequency);
-                IdleTimer.Elapsed += IdleTimer_Elapsed;
+                IdleTimer.Elapsed += OnCameraTimerTick;
 
                 StartBackgroundService();
                 FrameStopwatch.Start();

@@ -7,5 +7,8 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>The pixels one key press pans the view by.</summary>
         public int KeysStep { get; set; } = 20;
+
+        /// <summary>The mouse binding of the pan (a guess: the middle button with Ctrl).</summary>
+        public MouseButton MouseButton { get; set; } = new MouseButton(mouseButtonsZPR.Middle, 0x20000);
     }
 }

@@ -4,5 +4,8 @@ namespace devDept.Eyeshot.Control
     public partial class RotateSettings
     {
         public bool Enabled { get; set; } = true;
+
+        /// <summary>The mouse binding of the rotation (a guess: the middle button alone).</summary>
+        public MouseButton MouseButton { get; set; } = new MouseButton(mouseButtonsZPR.Middle);
     }
 }

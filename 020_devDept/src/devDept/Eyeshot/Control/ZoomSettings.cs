@@ -17,5 +17,8 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>Whether a zoom fit frames the labels too.</summary>
         public bool FitLabels { get; set; }
+
+        /// <summary>The mouse binding of the zoom (a guess: the middle button with Shift).</summary>
+        public MouseButton MouseButton { get; set; } = new MouseButton(mouseButtonsZPR.Middle, 0x10000);
     }
 }

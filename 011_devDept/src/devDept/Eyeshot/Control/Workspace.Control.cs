@@ -1,0 +1,245 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using devDept.Eyeshot.Entities;
+using devDept.Graphics;
+using Cursor = System.Windows.Input.Cursor;
+using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
+
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>
+    /// The control's input, cursors and settings as the pieces read them: the names they use for the workspace's own
+    /// state joined to the members that hold it, the mouse-down and mouse-move bookkeeping, the cursors per action and
+    /// the pick box's cursor.
+    /// </summary>
+    public abstract partial class Workspace
+    {
+        /// <summary>The index of the active viewport, which the passes draw last.</summary>
+        internal int lgs
+        {
+            get { return ElementCount; }
+            set { ElementCount = value; }
+        }
+
+        internal int activeViewportIndex => ActiveViewportIndex;
+
+        /// <summary>The rendered mode's lights: the environment map and the shadows.</summary>
+        internal DisplayModeSettingsRendered lightsData => RenderedDisplaySettings;
+
+        internal MaterialKeyedCollection materialCollection => ActiveMaterials;
+
+        /// <summary>The object manipulator, whose preview the viewports draw.</summary>
+        internal ObjectManipulator previewManipulator => Manipulator;
+
+        /// <summary>The built-in cursors, which the workspace shares with every other window and never frees.</summary>
+        internal static HashSet<Cursor> SharedCursors => StandardCursors;
+
+        /// <summary>The keys the navigation (fly, walk) moves the camera with.</summary>
+        internal ShortcutKeysSettings NavigationSettings => ShortcutKeys;
+
+        /// <summary>The settings of a display mode (the hidden-lines and lines modes draw as their own settings and the wireframe say).</summary>
+        internal DisplayModeSettings GetDisplayModeSettings(displayType displayMode)
+        {
+            switch (displayMode)
+            {
+                case displayType.Shaded: return ShadedDisplaySettings;
+                case displayType.Rendered: return RenderedDisplaySettings;
+                case displayType.Flat: return FlatDisplaySettings;
+                case displayType.HiddenLines: return HiddenLines;
+                default: return WireframeDisplaySettings;
+            }
+        }
+
+        internal DisplayModeSettings imx(displayType displayMode) => GetDisplayModeSettings(displayMode);
+
+        internal DisplayModeSettings GetDrawMode(displayType displayMode) => GetDisplayModeSettings(displayMode);
+
+        #region Mouse
+
+        /// <summary>A mouse button is pressed: it is recorded as held down, with where it went down.</summary>
+        internal void HandleMouseDown(MouseEventArgs e)
+        {
+            MouseDowns.Add(e.Button);
+            DragStartPosition = e.Location;
+            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            {
+                MouseDownPosition = e.Location;
+                LastMousePosition = e.Location;
+            }
+            if (Viewports.Count > 0)
+                UpdateMovingState(GetActiveViewport(), e);
+        }
+
+        /// <summary>The mouse moves: whether it moves the view is updated, and its position kept.</summary>
+        internal void HandleMouseMove(MouseEventArgs e)
+        {
+            if (Viewports.Count > 0 && MouseDowns.Count > 0)
+                UpdateMovingState(GetActiveViewport(), e);
+            LastMousePosition = e.Location;
+        }
+
+        /// <summary>A mouse event at the control's pixels made relative to the viewport's corner; false when the point lies outside the viewport.</summary>
+        internal bool ConvertMouseArgsToViewport(Viewport viewport, ref MouseEventArgs args)
+        {
+            System.Drawing.Point location = args.Location;
+            bool inside = location.X >= viewport.Location.X && location.X < viewport.Location.X + viewport.Size.Width
+                          && location.Y >= viewport.Location.Y && location.Y < viewport.Location.Y + viewport.Size.Height;
+            args = new MouseEventArgs(args.Button, args.Clicks, location.X - viewport.Location.X, location.Y - viewport.Location.Y, args.Delta);
+            return inside;
+        }
+
+        #endregion
+
+        #region Cursors
+
+        /// <summary>The cursor of the pick box, built at the pick box's size.</summary>
+        internal Cursor PickCursor;
+
+        /// <summary>The cursors the workspace made for its other actions (none: the renderer's cursor images are not loaded).</summary>
+        private Cursor cursorAddRemove;
+        private Cursor basicSelectionCursor;
+        private Cursor cutCenterCursor;
+        private Cursor defaultCursor;
+        private Cursor panCursor;
+
+        /// <summary>The navigation's cursors: the built-in ones closest to each action.</summary>
+        internal Cursor ZoomWindowCursor => System.Windows.Input.Cursors.Cross;
+        internal Cursor ZoomCursor => System.Windows.Input.Cursors.SizeNS;
+        internal Cursor PanCursor => System.Windows.Input.Cursors.SizeAll;
+        internal Cursor RotateCursor => System.Windows.Input.Cursors.Hand;
+
+        /// <summary>The cursor type of the action in progress.</summary>
+        internal cursorType GetActionCursorType()
+        {
+            switch (CurrentAction)
+            {
+                case actionType.Zoom: return cursorType.Zoom;
+                case actionType.ZoomWindow: return cursorType.ZoomWindow;
+                case actionType.Pan: return cursorType.Pan;
+                case actionType.Rotate: return cursorType.Rotate;
+            }
+            if (IsSelectByPickAction())
+                return cursorType.Pick;
+            if (IsSelectByBoxAction() || IsSelectByPolygonAction())
+                return cursorType.Cross;
+            return cursorType.Default;
+        }
+
+        /// <summary>The cursor the workspace shows for the action in progress.</summary>
+        internal Cursor GetDefaultCursor() => GetCursorOrDefault(GetActionCursorType()) as Cursor;
+
+        /// <summary>Shows the cursor of a type.</summary>
+        internal void SetCursorType(cursorType type)
+        {
+            ApplyCursorType(type);
+        }
+
+        /// <summary>Shows a cursor on the workspace.</summary>
+        internal void SetCursor(Cursor cursor)
+        {
+            base.Cursor = cursor;
+        }
+
+        /// <summary>The cursors shown now (the workspace's and its WinForms host's), to be restored later.</summary>
+        internal CursorContainer SnapshotCursors() => new CursorContainer(base.Cursor, HostControl?.Cursor);
+
+        internal void RestoreCursors(CursorContainer container)
+        {
+            base.Cursor = container.Cursor;
+            if (HostControl != null && container.CursorWF != null)
+                HostControl.Cursor = container.CursorWF;
+        }
+
+        /// <summary>
+        /// The pick box's cursor as a cursor file (32x32, 32 bits): a square outline of the pick box's size around the
+        /// hot spot in the middle.
+        /// </summary>
+        internal Stream CreatePickCursorStream()
+        {
+            const int size = 32;
+            int half = Math.Min(PickBoxSize, size - 2) / 2;
+            int c = size / 2;
+            var stream = new MemoryStream();
+            var w = new BinaryWriter(stream);
+            // file header: reserved, type 2 (cursor), one image
+            w.Write((short)0); w.Write((short)2); w.Write((short)1);
+            // directory entry: size, colors, reserved, hot spot, data size and offset
+            int xorSize = size * size * 4, andSize = size * size / 8, dataSize = 40 + xorSize + andSize;
+            w.Write((byte)size); w.Write((byte)size); w.Write((byte)0); w.Write((byte)0);
+            w.Write((short)c); w.Write((short)c); w.Write(dataSize); w.Write(22);
+            // bitmap header (the height counts the color and the mask rows)
+            w.Write(40); w.Write(size); w.Write(size * 2); w.Write((short)1); w.Write((short)32);
+            w.Write(0); w.Write(xorSize + andSize); w.Write(0); w.Write(0); w.Write(0); w.Write(0);
+            // colors, bottom row first: black outline, transparent elsewhere
+            for (int y = size - 1; y >= 0; y--)
+                for (int x = 0; x < size; x++)
+                {
+                    bool edge = (Math.Abs(x - c) == half && Math.Abs(y - c) <= half) || (Math.Abs(y - c) == half && Math.Abs(x - c) <= half);
+                    w.Write(edge ? unchecked((int)0xFF000000) : 0);
+                }
+            // the mask: all transparent where the colors are (the alpha decides)
+            for (int i = 0; i < andSize; i++)
+                w.Write((byte)0);
+            w.Flush();
+            stream.Position = 0;
+            return stream;
+        }
+
+        #endregion
+
+        /// <summary>The handlers the pieces keep once, made by the workspace's lambdas.</summary>
+        private sealed class CachedDelegates
+        {
+            internal static readonly CachedDelegates Instance = new CachedDelegates();
+
+            internal static Func<Entity, bool> entityFilter;
+
+            internal static Func<Entity, double> getScreenSize;
+
+            internal void NoOp(Entity entity) { }
+
+            internal void ClearCurveSelection(Entity entity)
+            {
+                if (entity is CompositeCurve curve)
+                    SelectionInfoSubItems.ClearSelectionCore(selectionStatusType.Permanent, curve, curve.SubCurvesSelectionInfo);
+            }
+
+            internal void ClearRegionSelection(Entity entity)
+            {
+                if (entity is Region region)
+                    SelectionInfoSubItems.ClearSelectionCore(selectionStatusType.Permanent, region, region.SubContoursSelectionInfo);
+            }
+
+            internal void ClearSketchSelection(Entity entity)
+            {
+                if (entity is SketchEntity sketch)
+                    SelectionInfoSubItems.ClearSelectionCore(selectionStatusType.Permanent, sketch, sketch.SketchCurvesSelectionInfo);
+            }
+
+            internal void ClearFaceSelection(Entity entity)
+            {
+                entity.ClearSelectionFaces(selectionStatusType.Permanent);
+            }
+
+            internal void ClearBrepEdgeSelection(Entity entity)
+            {
+                if (entity is Brep brep)
+                    brep.ClearEdgesSelection(selectionStatusType.Permanent);
+            }
+
+            internal void ClearBrepVertexSelection(Entity entity)
+            {
+                if (entity is Brep brep)
+                    brep.ClearVerticesSelection(selectionStatusType.Permanent);
+            }
+
+            internal bool IsDirtyForFlattenTree(Entity entity) => entity.isDirtyForFlattenTree;
+
+            internal double GetScreenSize(Entity entity) => entity.screenSize;
+
+            /// <summary>Whether an entity lies wholly inside the selection's frustum.</summary>
+            internal bool AllVerticesInFrustum2(Entity entity, FrustumParams frustumParams) => entity.AllVerticesInFrustum(frustumParams);
+        }
+    }
+}

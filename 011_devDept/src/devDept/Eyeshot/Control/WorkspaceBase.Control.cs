@@ -1,0 +1,233 @@
+// Stand-in: the host half of the workspace's base. The control's window, its WinForms or WPF host, the 3-D mouse
+// and touch devices belong to the host control, which is not rebuilt: no window is created or attached and no device
+// is opened. What the workspace's own code implies is kept for real: the keys and mouse buttons held down, the
+// moving state, the host's cursors, and the WPF mouse events turned into the control's mouse events in pixels.
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Input;
+using devDept.Graphics;
+using Forms = System.Windows.Forms;
+
+namespace devDept.Eyeshot.Control
+{
+    public abstract partial class WorkspaceBase
+    {
+        /// <summary>The WPF control that hosts the workspace and lends it its font (none: the workspace stands alone).</summary>
+        internal System.Windows.Controls.Control hostControl;
+
+        /// <summary>The WinForms control that hosts the workspace (none: the workspace is a WPF element).</summary>
+        internal Forms.Control HostControl;
+
+        /// <summary>The WinForms control that receives the input when the workspace is hosted in WinForms.</summary>
+        internal Forms.Control renderControl;
+
+        /// <summary>The window the renderer draws into (none is created here).</summary>
+        internal HostWindow hostWindow;
+
+        private HostAdapter hostAdapter;
+
+        /// <summary>The host's cursors (those of a WinForms host).</summary>
+        internal HostAdapter GetHostAdapter() => hostAdapter ?? (hostAdapter = new HostAdapter());
+
+        /// <summary>The render context, under the name the design-time code reads it by.</summary>
+        internal RenderContextBase designerHandle => renderContext;
+
+        /// <summary>True when the workspace is a plain WPF element (not hosted in a WinForms control).</summary>
+        internal bool IsNativeWpf() => HostControl == null;
+
+        /// <summary>True when a host provides the window, so that the workspace creates none of its own.</summary>
+        internal bool IsEmbedded() => HostControl != null;
+
+        /// <summary>True when the mouse input comes as WPF events.</summary>
+        internal bool UsesWpfInput() => IsNativeWpf();
+
+        /// <summary>True when touch comes as WPF events (WPF raises them by default).</summary>
+        internal bool IsWpfTouchEnabled() => true;
+
+        /// <summary>True when the control shows its frames through a WPF D3DImage: the Direct3D renderer in a WPF element.</summary>
+        internal bool UsesD3DImage() => Renderer == rendererType.Direct3D && IsNativeWpf();
+
+        /// <summary>Whether the D3DImage shows a surface shared with the renderer's device.</summary>
+        internal bool useSharedSurface;
+
+        /// <summary>Whether a resize repaints at once.</summary>
+        internal bool doRender = true;
+
+        /// <summary>True for a control with no window of its own, which takes no input.</summary>
+        internal bool isWindowless;
+
+        internal bool repaintRequested;
+
+        internal bool backBufferShouldBeResized;
+
+        /// <summary>The font the status texts were last built with.</summary>
+        internal System.Drawing.Font cachedFont;
+
+        /// <summary>True while the control is shown by a designer.</summary>
+        internal bool IsHostedInDesigner() => IsDesignMode();
+
+        /// <summary>The scale from the control's device-independent units to pixels.</summary>
+        internal float GetDpiScale() => GetScalingLevel().Height;
+
+        /// <summary>Creates the window the renderer draws into: none is created here.</summary>
+        internal void CreateHostWindow()
+        {
+            hostWindow = new HostWindow();
+        }
+
+        /// <summary>Parents the renderer's window to the host's: no window exists here.</summary>
+        internal void AttachToHost(IntPtr handle) { }
+
+        /// <summary>The control is loaded: it gets its handle, and with it its render context.</summary>
+        internal void OnLoaded(object sender, RoutedEventArgs e)
+        {
+            CreateControl();
+        }
+
+        #region Input
+
+        /// <summary>The keys held down.</summary>
+        internal KeyboardState KeyboardState { get; } = new KeyboardState();
+
+        /// <summary>The mouse buttons held down, recorded at their press and removed at their release.</summary>
+        internal MouseDownList MouseDowns { get; } = new MouseDownList();
+
+        /// <summary>True while the mouse moves the view (a zoom, pan or rotation with its button held).</summary>
+        internal bool Moving { get; set; }
+
+        /// <summary>True while a navigation started by the mouse lasts.</summary>
+        internal bool NavigationActive { get; set; }
+
+        /// <summary>True while Ctrl is held.</summary>
+        internal bool IsKeyDownControl => (KeyboardState.Modifiers & Forms.Keys.Control) != 0;
+
+        /// <summary>The system events (display and power changes) and the devices' input: nothing to subscribe here.</summary>
+        internal void SubscribeSystemEvents() { }
+
+        internal void InitializeInput() { }
+
+        internal void UnsubscribeEvents(bool disposing) { }
+
+        /// <summary>The 3-D mouse's messages and events: no device is opened.</summary>
+        internal void addMouse3dMsgHandling() { }
+
+        internal void addMouse3dDllMsgHandling() { }
+
+        internal void SubscribeMouse3DEvents() { }
+
+        internal void DisposeMouse3D() { }
+
+        /// <summary>A WPF mouse button event as the control's mouse event, at its position in pixels.</summary>
+        internal static Forms.MouseEventArgs GetMouseEventArgs(WorkspaceBase workspace, MouseButtonEventArgs e)
+        {
+            return ToMouseEventArgs(workspace, e);
+        }
+
+        internal static Forms.MouseEventArgs ToMouseEventArgs(WorkspaceBase workspace, MouseButtonEventArgs e)
+        {
+            System.Drawing.Point location = ToPixels(workspace, e.GetPosition(workspace));
+            return new Forms.MouseEventArgs(ToMouseButtons(e.ChangedButton), e.ClickCount, location.X, location.Y, 0);
+        }
+
+        /// <summary>A WPF mouse wheel event as the control's mouse event (no button, the wheel's delta).</summary>
+        internal static Forms.MouseEventArgs GetMouseEventArgs(WorkspaceBase workspace, MouseWheelEventArgs e)
+        {
+            System.Drawing.Point location = ToPixels(workspace, e.GetPosition(workspace));
+            return new Forms.MouseEventArgs(Forms.MouseButtons.None, 0, location.X, location.Y, e.Delta);
+        }
+
+        private static System.Drawing.Point ToPixels(WorkspaceBase workspace, Point point)
+        {
+            System.Drawing.SizeF scale = workspace.GetScalingLevel();
+            return new System.Drawing.Point((int)(point.X * scale.Width), (int)(point.Y * scale.Height));
+        }
+
+        internal static Forms.MouseButtons ToMouseButtons(System.Windows.Input.MouseButton button)
+        {
+            switch (button)
+            {
+                case System.Windows.Input.MouseButton.Left: return Forms.MouseButtons.Left;
+                case System.Windows.Input.MouseButton.Right: return Forms.MouseButtons.Right;
+                case System.Windows.Input.MouseButton.Middle: return Forms.MouseButtons.Middle;
+                case System.Windows.Input.MouseButton.XButton1: return Forms.MouseButtons.XButton1;
+                case System.Windows.Input.MouseButton.XButton2: return Forms.MouseButtons.XButton2;
+                default: return Forms.MouseButtons.None;
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>Stand-in for the renderer's window: none is created, so it has no handle.</summary>
+    internal sealed class HostWindow
+    {
+        public IntPtr Handle => IntPtr.Zero;
+    }
+
+    /// <summary>The cursors of a WinForms host: one per cursor type, and the one shown.</summary>
+    internal sealed class HostAdapter
+    {
+        private Dictionary<cursorType, Forms.Cursor> cursors;
+
+        /// <summary>The cursor the host built last (the pick box).</summary>
+        public Forms.Cursor Cursor { get; set; }
+
+        /// <summary>The cursor shown.</summary>
+        public Forms.Cursor CurrentCursor { get; set; }
+
+        public Dictionary<cursorType, Forms.Cursor> GetCursors() => cursors;
+
+        public void SetCursors(Dictionary<cursorType, Forms.Cursor> map)
+        {
+            cursors = map;
+        }
+
+        public void SetCursorType(cursorType type, Forms.Cursor cursor)
+        {
+            if (cursors == null)
+                cursors = new Dictionary<cursorType, Forms.Cursor>();
+            cursors[type] = cursor;
+        }
+
+        /// <summary>The cursor of a type (the default one when the type has none), which becomes the one shown.</summary>
+        public Forms.Cursor GetCursor(cursorType type)
+        {
+            if (cursors == null || !cursors.TryGetValue(type, out Forms.Cursor cursor) || cursor == null)
+                cursor = Forms.Cursors.Default;
+            CurrentCursor = cursor;
+            return cursor;
+        }
+    }
+
+    /// <summary>The workspace's cursor per type; with a WinForms host, also the host's cursors.</summary>
+    internal sealed class CursorDictionary : Dictionary<cursorType, Cursor>, IDisposable
+    {
+        private readonly WorkspaceBase owner;
+        private Dictionary<cursorType, Forms.Cursor> formsCursors;
+
+        public CursorDictionary(WorkspaceBase owner)
+        {
+            this.owner = owner;
+        }
+
+        /// <summary>Hands the host its own map of WinForms cursors.</summary>
+        public void SetFormsCursors(Dictionary<cursorType, Forms.Cursor> cursors)
+        {
+            formsCursors = cursors;
+            owner.GetHostAdapter().SetCursors(cursors);
+        }
+
+        /// <summary>Frees the host's cursors (the workspace frees its own) and forgets every entry.</summary>
+        public void Dispose()
+        {
+            if (formsCursors != null)
+            {
+                foreach (Forms.Cursor cursor in formsCursors.Values)
+                    cursor?.Dispose();
+                formsCursors.Clear();
+            }
+            Clear();
+        }
+    }
+}
