@@ -70,6 +70,7 @@ namespace Xbim.Common
     /// <summary>A defined type holding a real.</summary>
     public interface IExpressRealType : IExpressValueType
     {
+        new double Value { get; }
     }
 
     /// <summary>A model: its instances.</summary>

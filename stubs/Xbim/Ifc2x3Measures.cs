@@ -17,6 +17,8 @@ namespace Xbim.Ifc2x3.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcParameterValue(double value) => new IfcParameterValue(value);
 
         public static implicit operator double(IfcParameterValue value) => value._value;

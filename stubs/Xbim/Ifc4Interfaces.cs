@@ -589,6 +589,12 @@ namespace Xbim.Ifc4.Interfaces
     {
     }
 
+    public interface IIfcFaceSurface : IIfcFace
+    {
+        IIfcSurface FaceSurface { get; }
+        IfcBoolean SameSense { get; }
+    }
+
     public interface IIfcMappedItem : IIfcRepresentationItem
     {
         IIfcRepresentationMap MappingSource { get; }
@@ -814,6 +820,7 @@ namespace Xbim.Ifc4.Interfaces
     public interface IIfcMaterialDefinitionRepresentation : IPersistEntity
     {
         IItemSet<IIfcRepresentation> Representations { get; }
+        IIfcMaterial RepresentedMaterial { get; }
     }
 
     public interface IIfcClosedShell : IIfcConnectedFaceSet

@@ -129,6 +129,8 @@ namespace Xbim.Ifc4.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcLengthMeasure(double value) => new IfcLengthMeasure(value);
 
         public static implicit operator double(IfcLengthMeasure value) => value._value;
@@ -156,6 +158,8 @@ namespace Xbim.Ifc4.MeasureResource
         }
 
         public object Value => _value;
+
+        double IExpressRealType.Value => _value;
 
         public static implicit operator IfcPositiveLengthMeasure(double value) => new IfcPositiveLengthMeasure(value);
 
@@ -185,6 +189,8 @@ namespace Xbim.Ifc4.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcPlaneAngleMeasure(double value) => new IfcPlaneAngleMeasure(value);
 
         public static implicit operator double(IfcPlaneAngleMeasure value) => value._value;
@@ -212,6 +218,8 @@ namespace Xbim.Ifc4.MeasureResource
         }
 
         public object Value => _value;
+
+        double IExpressRealType.Value => _value;
 
         public static implicit operator IfcParameterValue(double value) => new IfcParameterValue(value);
 
@@ -241,6 +249,8 @@ namespace Xbim.Ifc4.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcRatioMeasure(double value) => new IfcRatioMeasure(value);
 
         public static implicit operator double(IfcRatioMeasure value) => value._value;
@@ -268,6 +278,8 @@ namespace Xbim.Ifc4.MeasureResource
         }
 
         public object Value => _value;
+
+        double IExpressRealType.Value => _value;
 
         public static implicit operator IfcNormalisedRatioMeasure(double value) => new IfcNormalisedRatioMeasure(value);
 
@@ -297,6 +309,8 @@ namespace Xbim.Ifc4.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcReal(double value) => new IfcReal(value);
 
         public static implicit operator double(IfcReal value) => value._value;
@@ -324,6 +338,8 @@ namespace Xbim.Ifc4.MeasureResource
         }
 
         public object Value => _value;
+
+        double IExpressRealType.Value => _value;
 
         public static implicit operator IfcAreaMeasure(double value) => new IfcAreaMeasure(value);
 
@@ -353,6 +369,8 @@ namespace Xbim.Ifc4.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcVolumeMeasure(double value) => new IfcVolumeMeasure(value);
 
         public static implicit operator double(IfcVolumeMeasure value) => value._value;
@@ -381,6 +399,8 @@ namespace Xbim.Ifc4.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcMassMeasure(double value) => new IfcMassMeasure(value);
 
         public static implicit operator double(IfcMassMeasure value) => value._value;
@@ -408,6 +428,8 @@ namespace Xbim.Ifc4.MeasureResource
         }
 
         public object Value => _value;
+
+        double IExpressRealType.Value => _value;
 
         public static implicit operator IfcCountMeasure(double value) => new IfcCountMeasure(value);
 

@@ -25,6 +25,8 @@ namespace Xbim.Ifc4x3.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcLengthMeasure(double value) => new IfcLengthMeasure(value);
 
         public static implicit operator double(IfcLengthMeasure value) => value._value;
@@ -52,6 +54,8 @@ namespace Xbim.Ifc4x3.MeasureResource
         }
 
         public object Value => _value;
+
+        double IExpressRealType.Value => _value;
 
         public static implicit operator IfcParameterValue(double value) => new IfcParameterValue(value);
 
@@ -221,6 +225,8 @@ namespace Xbim.Ifc4x3.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcReal(double value) => new IfcReal(value);
 
         public static implicit operator double(IfcReal value) => value._value;
@@ -248,6 +254,8 @@ namespace Xbim.Ifc4x3.MeasureResource
         }
 
         public object Value => _value;
+
+        double IExpressRealType.Value => _value;
 
         public static implicit operator IfcNumericMeasure(double value) => new IfcNumericMeasure(value);
 
@@ -277,6 +285,8 @@ namespace Xbim.Ifc4x3.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcPositiveLengthMeasure(double value) => new IfcPositiveLengthMeasure(value);
 
         public static implicit operator double(IfcPositiveLengthMeasure value) => value._value;
@@ -305,6 +315,8 @@ namespace Xbim.Ifc4x3.MeasureResource
 
         public object Value => _value;
 
+        double IExpressRealType.Value => _value;
+
         public static implicit operator IfcNormalisedRatioMeasure(double value) => new IfcNormalisedRatioMeasure(value);
 
         public static implicit operator double(IfcNormalisedRatioMeasure value) => value._value;
@@ -332,6 +344,8 @@ namespace Xbim.Ifc4x3.MeasureResource
         }
 
         public object Value => _value;
+
+        double IExpressRealType.Value => _value;
 
         public static implicit operator IfcPlaneAngleMeasure(double value) => new IfcPlaneAngleMeasure(value);
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using devDept.Eyeshot;
 
 namespace devDept.Geometry
 {
@@ -48,6 +49,18 @@ namespace devDept.Geometry
                 return left + right + delta / 15;
             return AdaptiveSimpson(function, a, m, fa, flm, fm, left, tolerance / 2, depth - 1)
                  + AdaptiveSimpson(function, m, b, fm, frm, fb, right, tolerance / 2, depth - 1);
+        }
+
+        /// <summary>The largest angle of the arc that fillets two lines: past a half turn it goes round the other way.</summary>
+        internal const double aicl = Math.PI;
+
+        /// <summary>
+        /// Draws the direction mark of a curve on the view: an arrow at the point along the
+        /// direction, of a fixed size on screen. The viewport's renderer is a plain stand-in that
+        /// draws nothing, so neither does this.
+        /// </summary>
+        internal static void DrawArrowOnView(DrawParams data, Vector3D direction, Point3D point)
+        {
         }
     }
 }

@@ -244,14 +244,14 @@ namespace devDept.Eyeshot.Translators
                     // they can be traced in the source file.
                     var stringBuilder = log;
                     var stringBuilder2 = stringBuilder;
-                    var stringBuilder3 = new StringBuilder.AppendInterpolatedStringHandler(62, 3, stringBuilder);
-                    stringBuilder3.AppendLiteral(StringTable.GetString(-1373302147));
-                    stringBuilder3.AppendFormatted(text);
-                    stringBuilder3.AppendLiteral(StringTable.GetString(-1373302210));
-                    stringBuilder3.AppendFormatted(((Xbim.Common.IPersistEntity)representation).ExpressType.ExpressName);
-                    stringBuilder3.AppendLiteral(StringTable.GetString(-1373253280));
-                    stringBuilder3.AppendFormatted(((Xbim.Common.IPersistEntity)representation).EntityLabel);
-                    stringBuilder2.AppendLine(ref stringBuilder3);
+                    var stringBuilder3 = new StringBuilder();
+                    stringBuilder3.Append(StringTable.GetString(-1373302147));
+                    stringBuilder3.Append(text);
+                    stringBuilder3.Append(StringTable.GetString(-1373302210));
+                    stringBuilder3.Append(((Xbim.Common.IPersistEntity)representation).ExpressType.ExpressName);
+                    stringBuilder3.Append(StringTable.GetString(-1373253280));
+                    stringBuilder3.Append(((Xbim.Common.IPersistEntity)representation).EntityLabel);
+                    stringBuilder2.AppendLine(stringBuilder3.ToString());
                     continue;
                 }
 

@@ -130,17 +130,17 @@ namespace devDept.Eyeshot.Translators
             // original domain, so trimming the start first would shift the domain that EndParam is
             // measured against. For example, domain [0,10] with EndParam 0.8 cuts at 8.
             if (endParam.HasValue)
-              directrix.TrimAt(directrix.Domain.Low + directrix.Domain.Length * (double) endParam.Value, false);
+              if (directrix.SubCurve(directrix.Domain.Low, directrix.Domain.Low + directrix.Domain.Length * (double) endParam.Value, out ICurve endTrimmed)) directrix = endTrimmed;
             endParam = ifcSweptDiskSolid.StartParam;
             if (endParam.HasValue)
-              directrix.TrimAt(directrix.Domain.Low + directrix.Domain.Length * (double) endParam.Value, true);
+              if (directrix.SubCurve(directrix.Domain.Low + directrix.Domain.Length * (double) endParam.Value, directrix.Domain.High, out ICurve startTrimmed)) directrix = startTrimmed;
             // The profile plane sits at the trimmed start, normal to the tangent there, so the
             // circle is swept perpendicular to the path.
             Plane plane = new Plane(directrix.StartPoint, directrix.StartTangent);
             Region profile;
             if (!ifcSweptDiskSolid.InnerRadius.HasValue)
             {
-              profile = Region.CreateCircle(plane, (double) ifcSweptDiskSolid.Radius);
+              profile = Region.CreateCircle(plane, 0, 0, (double) ifcSweptDiskSolid.Radius);
             }
             else
             {
@@ -413,7 +413,7 @@ namespace devDept.Eyeshot.Translators
     /// </summary>
     private static Mesh BuildSmoothMesh(Mesh[] meshes, int startIndex, Mesh.natureType nature)
     {
-      return Mesh.ysv(meshes, nature, false);
+      return Mesh.JoinMeshes(meshes, nature, false);
     }
 
     /// <summary>

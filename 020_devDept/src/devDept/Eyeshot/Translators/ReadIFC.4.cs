@@ -163,7 +163,7 @@ namespace devDept.Eyeshot.Translators
 							}
 							l0449.RemoveAt(l0535);
 						}
-						l0414.Add(Entities.Mesh.CreatePlanar(l0526, l0449, Entities.Mesh.natureType.Smooth));
+						l0414.Add(Eyeshot.Entities.Mesh.CreatePlanar(l0526, l0449, Eyeshot.Entities.Mesh.natureType.Smooth));
 					}
 				}
 				return l0414;
@@ -331,7 +331,7 @@ namespace devDept.Eyeshot.Translators
 						// curve raised by the end height of the profile is added before
 						// interpolating a degree 3 curve.
 						l0864.Add(l0875.PointAt(l0875.Domain.High) + new Geometry.Point3D(0, 0, l0874.PointAt(l0874.Domain.High).Y));
-						l0097 = Entities.Curve.GlobalInterpolation(l0864, 3);
+						l0097 = Eyeshot.Entities.Curve.GlobalInterpolation(l0864, 3);
 					}
 
 				}
@@ -497,7 +497,7 @@ namespace devDept.Eyeshot.Translators
 						// The file's knot list is used only when its length equals degree +
 						// control points + 1; otherwise a uniform knot vector is generated.
 						Entities.Curve l0831 = new Entities.Curve(l0826, l0824.Length == l0826 + l0825.Count + 1 ? l0824 : 
-							Entities.NurbsBase.UniformKnotVector(l0826, l0825.Count), l0827, true);
+							Eyeshot.Entities.NurbsBase.UniformKnotVector(l0826, l0825.Count), l0827, true);
 						l0097 = l0831;
 					}
 				}

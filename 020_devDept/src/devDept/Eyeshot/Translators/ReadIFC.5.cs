@@ -532,7 +532,7 @@ namespace devDept.Eyeshot.Translators
                 {
                     var l1t = l1.Offset(radius, positiveFirstOffset ? planeAxis : -1 * planeAxis, false);
                     var l2t = l2.Offset(radius, positiveSecondOffset ? planeAxis : -1 * planeAxis, false);
-                    var ccs1_t = l1t[0].IntersectWith(l2t[0], 0, true);
+                    var ccs1_t = Utility.Intersection(l1t[0], l2t[0], 0, true);
                     if (ccs1_t.Length == 1 && !Vector3D.AreParallel(l1.Tangent, l2.Tangent))
                     {
                         var intersection = ccs1_t[0];

@@ -296,7 +296,7 @@ namespace devDept.Eyeshot.Translators
             }
 
             protected ClothoidCurve(ClothoidCurve source)
-                : base(source, false)
+                : base(source)
             {
                 SetScale(source.GetScale());
                 SetDomain(source.Domain);
@@ -346,7 +346,7 @@ namespace devDept.Eyeshot.Translators
                     Vertices[i] = PointAt(t);
                 }
 
-                UpdateBoundingBox(rParams);
+                UpdateBoundingBox();
 
                 RegenMode = regenType.CompileOnly;
             }

@@ -6,9 +6,9 @@ namespace devDept.Eyeshot.Translators
 {
     /// <summary>
     /// Plain stand-in for the IFC reader's entry (its constructor and DoWork). The reader's
-    /// pieces (ReadIFC.cs, ReadIFC.2-8.cs) are out of the build: they stand on an IFC package that
-    /// is not served, and none of them holds the constructor or DoWork. Reading logs that the
-    /// file is not readable and gives no entities.
+    /// pieces (ReadIFC.cs, ReadIFC.2-8.cs) read through the stand-in of an IFC package that is not
+    /// served, which opens no file, and none of them holds the constructor or DoWork. Reading
+    /// logs that the file is not readable and gives no entities.
     /// </summary>
     public partial class ReadIFC : ReadFileAsync
     {

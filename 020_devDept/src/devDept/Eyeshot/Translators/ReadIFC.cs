@@ -101,7 +101,7 @@ namespace devDept.Eyeshot.Translators
                   // The mesh is built in targetPlacement; when that is only the local placement,
                   // invLocalPlacement (the parent chain's composed placement) is applied next, so
                   // the mesh always ends up in the full placement, the same as the other branches.
-                  var m = region.ExtrudeAsMesh(extrusionVector * p.startValue, p.endValue, 0, Mesh.natureType.RichSmooth);
+                  var m = region.ExtrudeAsMesh(extrusionVector * p.startValue, p.endValue, Mesh.natureType.RichSmooth);
 
                   if (!localCoordinates)
                     m.TransformBy(invLocalPlacement);
