@@ -1098,7 +1098,7 @@ namespace devDept.Eyeshot.Control
             // Runs before the double-click event is raised to handlers.
             jpd(Rectangle.Empty);
 
-            if (SceneRenderer != null && SceneRenderer.bma())
+            if (SceneRenderer != null && SceneRenderer.IsMultiTouchActive())
                 RaiseMultiTouchDoubleClick((MouseEventArgs)e);
 
             base.OnDoubleClick(e);
@@ -1107,7 +1107,7 @@ namespace devDept.Eyeshot.Control
         internal void RaiseMouseEvent(MouseEventArgs e)
         {
             // Forwarded only while SceneRenderer is present and bma returns true.
-            if (SceneRenderer != null && SceneRenderer.bma() && MouseUpHandler != null)
+            if (SceneRenderer != null && SceneRenderer.IsMultiTouchActive() && MouseUpHandler != null)
                 MouseUpHandler(this, e);
         }
 

@@ -327,13 +327,13 @@ namespace devDept.Eyeshot.Control
 				Focus();
 
 			// The point is registered before it is read back below.
-			SceneRenderer.AddTouchPoint(this, e);
+			SceneRenderer.HandleTouchDown(this, e);
 
-			var t = SceneRenderer.GetTouchPoint(this, e);
+			var t = SceneRenderer.GetScaledTouchLocation(this, e);
 			var mainTouchMea = new MouseEventArgs(MouseButtons.Left, 1, t.X, t.Y, 0);
 			// Only the first contact is turned into mouse input. Later contacts reach the renderer
 			// only.
-			if (SceneRenderer.IsFirst(e))
+			if (SceneRenderer.IsPrimaryContact(e))
 			{
 				if (ActionMode != actionType.None || IsMouseOverToolBarOrIcon(GetActiveViewport(), mainTouchMea))
 					HandleMouseMove(new MouseEventArgs(MouseButtons.None, 0, t.X, t.Y, 0));
@@ -350,9 +350,9 @@ namespace devDept.Eyeshot.Control
 				return;
 
 			// Unlike down and move, every lifted contact raises a mouse up, not only the first.
-			SceneRenderer.RemoveTouchPoint(this, e);
+			SceneRenderer.HandleTouchUp(this, e);
 			
-			var t = SceneRenderer.GetTouchPoint(this, e);
+			var t = SceneRenderer.GetScaledTouchLocation(this, e);
 			var mainTouchMea = new MouseEventArgs(MouseButtons.Left, 1, t.X, t.Y, 0);
 			HandleMouseUp(mainTouchMea);
 		}
@@ -364,12 +364,12 @@ namespace devDept.Eyeshot.Control
 			if (SceneRenderer == null)
 				return;
 
-			SceneRenderer.UpdateTouchPoint(this, e);
+			SceneRenderer.HandleTouchMove(this, e);
 
 			// Only the first contact drives mouse-style navigation.
-			if (SceneRenderer.IsFirst(e))
+			if (SceneRenderer.IsPrimaryContact(e))
 			{
-				var t = SceneRenderer.GetTouchPoint(this, e);
+				var t = SceneRenderer.GetScaledTouchLocation(this, e);
 				HandleMouseMove(new MouseEventArgs(MouseButtons.Left, 1, t.X, t.Y, 0));
 			}
 		}
@@ -377,7 +377,7 @@ namespace devDept.Eyeshot.Control
 		protected override void OnManipulationDelta(ManipulationDeltaEventArgs e)
 		{
 			base.OnManipulationDelta(e);
-			SceneRenderer?.OnManipulationDelta(e);
+			SceneRenderer?.HandleManipulationDelta(e);
 		}
 
 		protected override void OnStylusSystemGesture(StylusSystemGestureEventArgs e)

@@ -19,22 +19,22 @@ namespace devDept.Eyeshot.Control
 	{
 		protected internal virtual void OnMultiTouchMove(object sender, MultiTouch.TouchEventArgs e)
 		{
-			this.SceneRenderer.OnTouchMove(sender, e);
+			this.SceneRenderer.HandleTouchMove(sender, e);
 		}
 
 		protected internal virtual void OnMultiTouchDown(object sender, MultiTouch.TouchEventArgs e)
 		{
-			this.SceneRenderer.OnTouchDown(sender, e);
+			this.SceneRenderer.HandleTouchDown(sender, e);
 		}
 
 		protected internal virtual void OnMultiTouchUp(object sender, MultiTouch.TouchEventArgs e)
 		{
-			this.SceneRenderer.OnTouchUp(sender, e);
+			this.SceneRenderer.HandleTouchUp(sender, e);
 		}
 
 		internal void HandleMouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			this.SceneRenderer.OnMouseClick(sender, e);
+			this.SceneRenderer.HandleLongPress(sender, e);
 		}
 
 		protected internal virtual void OnMultiTouchClick(object sender, System.Windows.Input.MouseButtonEventArgs e)
@@ -50,7 +50,7 @@ namespace devDept.Eyeshot.Control
 			bool flag = this.SceneRenderer != null;
 			if (flag)
 			{
-				this.SceneRenderer.OnMouseDoubleClick(sender, e);
+				this.SceneRenderer.HandleIgnoredMouseEvent(sender, e);
 			}
 		}
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Threading.Tasks;
+using devDept.Geometry;
 using devDept.Eyeshot.Entities;
 using devDept.Graphics;
 using Cursor = System.Windows.Input.Cursor;
@@ -54,6 +56,87 @@ namespace devDept.Eyeshot.Control
         internal DisplayModeSettings imx(displayType displayMode) => GetDisplayModeSettings(displayMode);
 
         internal DisplayModeSettings GetDrawMode(displayType displayMode) => GetDisplayModeSettings(displayMode);
+
+        /// <summary>The shaded mode's settings, under the name the telemetry reads them by.</summary>
+        internal DisplayModeSettingsShaded ShadedSettings => ShadedDisplaySettings;
+
+        /// <summary>
+        /// The progressive drawing's frame rate, in frames per second (0: the scene is drawn whole in one frame, which is
+        /// the default here, a guess), and the screen size under which an entity is left out of a frame (0: none is).
+        /// </summary>
+        internal int lhr;
+
+        internal double lhs;
+
+        internal double SimplifyThreshold => lhs;
+
+        /// <summary>The pieces' names for the workspace's own steps and state.</summary>
+        internal void ixq(Viewport viewport) => RaiseCameraMoveBegin(viewport);
+
+        internal void jep(IViewport viewport, viewType view) => FireViewChanged(viewport, view);
+
+        internal bool jei() => IsAnimationRunning();
+
+        internal void jgp(SelectionChangedEventArgs args) => RaiseSelectionChanged(args);
+
+        internal Stack<Block> isv() => GetOpenBlocks();
+
+        internal Transformation isq() => GetInverseTransformation();
+
+        internal ObjectManipulator lgn => Manipulator;
+
+        internal System.Drawing.Point iya() => GetCursorScreenPosition();
+
+        internal Viewport GetCurrentViewport() => GetActiveViewport();
+
+        internal int GetViewportIndex(Viewport viewport) => Viewports.IndexOf(viewport);
+
+        internal int getViewportIndex(Viewport viewport) => Viewports.IndexOf(viewport);
+
+        /// <summary>The camera's move on a viewport ends.</summary>
+        internal void HandleMoveEnd(int viewportIndex) => EndCameraMove(Viewports[viewportIndex]);
+
+        /// <summary>The error state set from a flag, or entered with a message.</summary>
+        internal void UpdateErrorState(bool error) => SetErrorState(error);
+
+        internal void UpdateErrorState(string message) => ReportError(message);
+
+        /// <summary>The background work, as the obsolete StartWork and the list overloads ask for it.</summary>
+        internal Task DoWorkAsyncInternal(Progress<WorkUnit.ProgressChangedEventArgs> progress, IReadOnlyList<WorkUnit> workUnits) => DoWorkAsync(workUnits, progress);
+
+        internal void StartWorkTask(WorkUnit workUnit)
+        {
+            _ = DoWorkAsync(workUnit);
+        }
+
+        /// <summary>The workspace takes input again after its background work and shows its result.</summary>
+        internal void ResumeAfterWork()
+        {
+            Invalidate();
+        }
+
+        /// <summary>A setting changed: the scene is painted again when the workspace refreshes by itself.</summary>
+        internal void ValidateProperty()
+        {
+            if (ShouldAutoRefresh())
+                Invalidate();
+        }
+
+        /// <summary>Paints the scene again now (the back buffer at the control's size).</summary>
+        internal void RedrawWithDefaultViewport()
+        {
+            backBufferShouldBeResized = false;
+            PaintBackBuffer();
+            SwapBuffers();
+        }
+
+        /// <summary>True while the mouse moves the view or drags with a button held.</summary>
+        internal bool IsMovingOrDragging() => Moving || MouseDowns.Count > 0;
+
+        /// <summary>The color around the viewports: the host window's background.</summary>
+        internal System.Drawing.Color GetBackgroundColor() => System.Drawing.SystemColors.Control;
+
+        internal System.Drawing.Color jow() => GetBackgroundColor();
 
         #region Mouse
 

@@ -85,6 +85,21 @@ namespace devDept.Eyeshot.Control
             CreateControl();
         }
 
+        /// <summary>The image the designer shows in place of the scene (none).</summary>
+        internal System.Windows.Controls.Image bkgImageSourceImage;
+
+        /// <summary>Shows or hides the error overlay: the control is painted again, and its paint draws the overlay.</summary>
+        internal void ShowErrorState(bool error)
+        {
+            Invalidate();
+        }
+
+        /// <summary>The mouse navigation's adorners (the host's): none are shown here.</summary>
+        internal void _SetAdornersVisibility(bool visible) { }
+
+        /// <summary>A diagnostic dump of the selection (the host's debugger): nothing here.</summary>
+        internal void DebugSelectInfo() { }
+
         #region Input
 
         /// <summary>The keys held down.</summary>
@@ -95,6 +110,9 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>True while the mouse moves the view (a zoom, pan or rotation with its button held).</summary>
         internal bool Moving { get; set; }
+
+        /// <summary>True while a background work batch holds a unit that writes a file asynchronously (actions then wait for it).</summary>
+        internal bool IsWorkPending2;
 
         /// <summary>True while a navigation started by the mouse lasts.</summary>
         internal bool NavigationActive { get; set; }

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 
 namespace devDept.Eyeshot.Control
@@ -38,7 +39,7 @@ namespace devDept.Eyeshot.Control
     }
 
     /// <summary>The mouse buttons held down on the control, in the order they were pressed.</summary>
-    public class MouseDownList
+    public class MouseDownList : ICollection<mouseButtonsZPR>
     {
         private readonly List<mouseButtonsZPR> buttons = new List<mouseButtonsZPR>();
 
@@ -56,5 +57,13 @@ namespace devDept.Eyeshot.Control
         public bool Contains(mouseButtonsZPR button) => buttons.Contains(button);
 
         public void Clear() => buttons.Clear();
+
+        public bool IsReadOnly => false;
+
+        public void CopyTo(mouseButtonsZPR[] array, int arrayIndex) => buttons.CopyTo(array, arrayIndex);
+
+        public IEnumerator<mouseButtonsZPR> GetEnumerator() => buttons.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => buttons.GetEnumerator();
     }
 }
