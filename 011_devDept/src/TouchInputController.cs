@@ -481,7 +481,7 @@ internal sealed class TouchInputController
                 eArgs = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Right, 1, location.X, location.Y, 0);
                 parent.RaiseMouseClickEvent(this, eArgs);
                 parent.OnMouseActivate(eArgs);
-                parent.Mouse_RightButtonDown(new MouseButtonEventArgs(Mouse.PrimaryDevice, Environment.TickCount, MouseButton.Right));
+                parent.Mouse_RightButtonDown(new MouseButtonEventArgs(Mouse.PrimaryDevice, Environment.TickCount, System.Windows.Input.MouseButton.Right));
             }
         }
         // re-enables cursor capture and repainting when no finger is on the screen

@@ -138,6 +138,114 @@ namespace devDept.Eyeshot.Control
 
         internal System.Drawing.Color jow() => GetBackgroundColor();
 
+        /// <summary>The camera steps of the keys, under the names ZoomOut and the pans call them by.</summary>
+        internal void iuk(int amount, bool invalidateZRange) => ZoomOutBy(amount, invalidateZRange);
+
+        internal void iul(int amount, bool invalidateZRange) => PanLeftBy(amount, invalidateZRange);
+
+        internal void ium(int amount, bool invalidateZRange) => PanRightBy(amount, invalidateZRange);
+
+        internal void iun(int amount, bool invalidateZRange) => PanDownBy(amount, invalidateZRange);
+
+        internal void iuo(int amount, bool invalidateZRange) => PanUpBy(amount, invalidateZRange);
+
+        /// <summary>The camera's rotation by a mouse (or finger) move and about an axis.</summary>
+        internal void Rotate(int dx, int dy, bool animate) => RotateCamera2(dx, dy, animate);
+
+        internal void DoRotateZoom(int dx, int dy, bool animate) => RotateCamera2(dx, dy, animate);
+
+        internal void DoRotateZoom(Vector3D axis, double angle, bool isRelative, bool animate) => RotateCamera4(axis, angle, isRelative, animate);
+
+        #region Touch and 3-D mouse
+
+        /// <summary>True when the workspace is a WPF element (its touches come as WPF events and through its window).</summary>
+        internal bool PresentationMode => IsNativeWpf();
+
+        /// <summary>True when the workspace is hosted in a WinForms control (it then has no WPF window of its own).</summary>
+        internal bool IsElementHosted => !IsNativeWpf();
+
+        /// <summary>The WPF window that holds the workspace.</summary>
+        internal System.Windows.Window ParentWindow => System.Windows.Window.GetWindow(this);
+
+        internal bool MultiTouchEnabled => MultiTouch.Enabled;
+
+        /// <summary>The window the viewports are drawn in.</summary>
+        internal IntPtr HandleViewport => ControlHandle;
+
+        /// <summary>The action a finger starts on a viewport: the rotation, when touch may rotate.</summary>
+        internal actionType MultiTouchActionMode => MultiTouch.Rotate ? actionType.Rotate : actionType.None;
+
+        internal void AttachMTEvents() => SubscribeMultiTouchEvents();
+
+        internal void DetachMTEvents() => UnsubscribeMultiTouchEvents();
+
+        /// <summary>Makes the viewport under a point (in the control's pixels) the active one; its index, or -1 when none is there.</summary>
+        internal int GetViewportAtPoint(System.Drawing.Point location)
+        {
+            for (int i = 0; i < Viewports.Count; i++)
+            {
+                Viewport viewport = Viewports[i];
+                if (location.X >= viewport.Location.X && location.X < viewport.Location.X + viewport.Size.Width
+                    && location.Y >= viewport.Location.Y && location.Y < viewport.Location.Y + viewport.Size.Height)
+                {
+                    ActiveViewportIndex = i;
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>A touch gesture starts and ends moving the camera.</summary>
+        internal void BeginViewportLayout(Viewport viewport) => RaiseCameraMoveBegin(viewport);
+
+        internal void EndViewportLayout(Viewport viewport) => EndCameraMove(viewport);
+
+        /// <summary>A long press is a click of the right button.</summary>
+        internal void RaiseMouseClickEvent(object sender, MouseEventArgs e) => RaiseMultiTouchClick(e);
+
+        /// <summary>The control takes the focus at a click.</summary>
+        internal void OnMouseActivate(MouseEventArgs e)
+        {
+            Focus();
+        }
+
+        /// <summary>A right button press sent to the workspace as WPF's right button down event.</summary>
+        internal void Mouse_RightButtonDown(System.Windows.Input.MouseButtonEventArgs e)
+        {
+            e.RoutedEvent = System.Windows.UIElement.MouseRightButtonDownEvent;
+            RaiseEvent(e);
+        }
+
+        /// <summary>The action in progress ends (no action is active until the default one is set back).</summary>
+        internal void ClearCurrentAction()
+        {
+            ActionMode = actionType.None;
+        }
+
+        /// <summary>The workspace shows the cursor of its action again.</summary>
+        internal void SetDefaultAction()
+        {
+            SetCursorType(GetActionCursorType());
+        }
+
+        /// <summary>The 3-D mouse's reports raised as the workspace's events.</summary>
+        internal void ButtonDown(object sender, Mouse3D.ButtonEventArgs e) => ButtonPressedHandler?.Invoke(sender, e);
+
+        internal void ButtonPressed(object sender, Mouse3D.ButtonEventArgs e) => ButtonPressedHandler?.Invoke(sender, e);
+
+        internal void MoveMouse(object sender, Mouse3D.MoveEventArgs e) => MouseMoveHandler?.Invoke(sender, e);
+
+        /// <summary>The workspace handles its own 3-D mouse events (UnhookMouse3DEvents takes them off).</summary>
+        internal void SubscribeMouse3DEvents()
+        {
+            Mouse3DMove += OnMouse3DMove;
+            Mouse3DButtonDown += OnMouse3DButtonDown;
+            Mouse3DButtonUp += OnMouse3DButtonUp;
+            ContextMenuOpening += UpdateMouse3DContextMenu;
+        }
+
+        #endregion
+
         #region Mouse
 
         /// <summary>A mouse button is pressed: it is recorded as held down, with where it went down.</summary>

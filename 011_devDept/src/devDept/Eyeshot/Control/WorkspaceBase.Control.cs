@@ -132,8 +132,6 @@ namespace devDept.Eyeshot.Control
 
         internal void addMouse3dDllMsgHandling() { }
 
-        internal void SubscribeMouse3DEvents() { }
-
         internal void DisposeMouse3D() { }
 
         /// <summary>A WPF mouse button event as the control's mouse event, at its position in pixels.</summary>

@@ -31,6 +31,13 @@ namespace devDept.Eyeshot.Control.MultiTouch.Win32Helper
 
         /// <summary>The window whose touch messages the handler receives.</summary>
         public IntPtr HandleWindow { get; internal set; }
+
+        /// <summary>Lets a window's touch messages go (no window was subclassed here).</summary>
+        public static void OnDestroy(Handler handler)
+        {
+            if (handler != null)
+                handler.HandleWindow = IntPtr.Zero;
+        }
     }
 
     /// <summary>Makes the touch message receivers for windows.</summary>
