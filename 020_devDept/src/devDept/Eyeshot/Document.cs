@@ -11,11 +11,11 @@ namespace devDept.Eyeshot
     public partial class Document
     {
         public EntityList Entities { get; } = new EntityList();
-        public LayerKeyedCollection Layers { get; } = new LayerKeyedCollection();
-        public BlockKeyedCollection Blocks { get; } = new BlockKeyedCollection();
-        public MaterialKeyedCollection Materials { get; } = new MaterialKeyedCollection();
-        public LineTypeKeyedCollection LineTypes { get; } = new LineTypeKeyedCollection();
-        public HatchPatternKeyedCollection HatchPatterns { get; } = new HatchPatternKeyedCollection();
+        public LayerKeyedCollection Layers { get; set; } = new LayerKeyedCollection();
+        public BlockKeyedCollection Blocks { get; set; } = new BlockKeyedCollection();
+        public MaterialKeyedCollection Materials { get; set; } = new MaterialKeyedCollection();
+        public LineTypeKeyedCollection LineTypes { get; set; } = new LineTypeKeyedCollection();
+        public HatchPatternKeyedCollection HatchPatterns { get; set; } = new HatchPatternKeyedCollection();
         public linearUnitsType Units { get; set; } = linearUnitsType.Millimeters;
     }
 

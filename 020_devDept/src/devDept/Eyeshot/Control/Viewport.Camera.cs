@@ -72,5 +72,37 @@ namespace devDept.Eyeshot.Control
                 Camera.RotateByAngle(viewFrame, center, right, -dy * DegreesPerPixel, false, false, out _, out _, out _);
             Camera.UpdateMatrices();
         }
+
+        public void RotateCamera(int dx, int dy, bool animate) => RotateCamera(dx, dy);
+
+        public void RotateCamera(Point from, Point to) => RotateCamera(to.X - from.X, to.Y - from.Y);
+
+        /// <summary>Turns the view about the target so that the direction <paramref name="from"/> goes to <paramref name="to"/>.</summary>
+        public void RotateCamera(Vector3D from, Vector3D to, bool animate)
+        {
+            Vector3D axis = Vector3D.Cross(from, to);
+            if (axis.Length < 1e-12)
+                return;
+            double cos = Vector3D.Dot(from, to) / (from.Length * to.Length);
+            double angle = Math.Acos(Math.Max(-1, Math.Min(1, cos))) * 180 / Math.PI;
+            RotateCamera(axis, angle, false, animate);
+        }
+
+        /// <summary>Turns the view about the target by the angle in degrees, about an axis in model coordinates or, relative, in the camera's (right, up, toward the viewer).</summary>
+        public void RotateCamera(Vector3D axis, double angle, bool isRelative, bool animate)
+        {
+            if (isRelative)
+            {
+                Camera.GetFrame(out _, out Vector3D right, out Vector3D up, out Vector3D direction);
+                axis = right * axis.X + up * axis.Y - direction * axis.Z;
+            }
+            Camera.RotateByAngle(GetViewFrame(), Camera.Target, axis, angle, false, animate, out _, out _, out _);
+            Camera.UpdateMatrices();
+        }
+
+        /// <summary>The point the mouse rotation starts from (the mouse down point).</summary>
+        internal Point rotationStartLocation;
+
+        public void RotateCamera(Point mouseLocation) => rotationStartLocation = mouseLocation;
     }
 }

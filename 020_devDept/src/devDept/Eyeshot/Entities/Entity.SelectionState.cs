@@ -7,8 +7,14 @@ namespace devDept.Eyeshot.Entities
 {
     public abstract partial class Entity
     {
-        /// <summary>Whether this instance of the entity (under the block references given) is selected with the status: the entity's own flag here.</summary>
-        internal virtual bool IsSelected(Stack<BlockReference> parents, selectionStatusType selectionStatus) => Selected;
+        /// <summary>Whether this instance of the entity (under the block references given; the entity itself at the top) has the status.</summary>
+        internal virtual bool IsSelected(Stack<BlockReference> parents, selectionStatusType selectionStatus)
+        {
+            if (parents == null || parents.Count == 0)
+                return _selectionInfo.SelectionInfo.IsFlagSet(selectionStatus);
+            SelectionInfoItem info = SelectionInfoItemBase.FindInstance(parents, this, null, InstanceSelectionInfo);
+            return info != null && info.SelectionInfo.IsFlagSet(selectionStatus);
+        }
 
         /// <summary>True when parts of the entity, rather than the whole, are what is selected (an entity without parts: never).</summary>
         protected internal virtual bool SelectedInternal() => false;

@@ -55,7 +55,18 @@ namespace devDept.Eyeshot.Entities
         public virtual colorMethodType LineWeightMethod { get; set; } = colorMethodType.byLayer;
         public virtual string MaterialName { get; set; }
         public virtual bool Visible { get; set; } = true;
-        public virtual bool Selected { get; set; }
+        /// <summary>Whether the entity is selected: the permanent flag of its selection state at the top of the scene.</summary>
+        public virtual bool Selected
+        {
+            get => _selectionInfo.SelectionInfo.IsFlagSet(selectionStatusType.Permanent);
+            set
+            {
+                if (value)
+                    _selectionInfo.SelectionInfo.SetFlag(selectionStatusType.Permanent);
+                else
+                    _selectionInfo.SelectionInfo.UnsetFlag(selectionStatusType.Permanent);
+            }
+        }
         /// <summary>Any object the program attaches to the entity.</summary>
         public object EntityData { get; set; }
         /// <summary>Whether the entity needs to be regenerated or compiled before it is drawn.</summary>
