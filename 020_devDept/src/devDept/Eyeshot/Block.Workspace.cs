@@ -61,20 +61,13 @@ namespace devDept.Eyeshot
 
     public partial class BlockKeyedCollection
     {
-        /// <summary>A collection holding the same blocks.</summary>
-        public BlockKeyedCollection(IEnumerable<Block> blocks)
-        {
-            AddRange(blocks);
-        }
-
         /// <summary>Adds the blocks, those of a name already there excepted.</summary>
         public void AddRange(IEnumerable<Block> blocks)
         {
             if (blocks == null)
                 return;
             foreach (Block block in blocks)
-                if (!Contains(block.Name))
-                    Add(block);
+                TryAdd(block);
         }
 
         /// <summary>The block that holds the scene's top entities (the document's; null for a collection outside a document).</summary>

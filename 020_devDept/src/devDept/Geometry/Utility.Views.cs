@@ -87,20 +87,6 @@ namespace devDept.Geometry
                 }
             return r;
         }
-
-        /// <summary>The first name of the form prefix, prefix1, prefix2... that no block has (with <paramref name="startFromOne"/>, numbered from the start).</summary>
-        public static string GetUnusedBlockName(string prefix, BlockKeyedCollection blocks, bool startFromOne)
-        {
-            int i = startFromOne ? 1 : 0;
-            string name;
-            do
-            {
-                name = i == 0 ? prefix : prefix + i;
-                i++;
-            }
-            while (blocks != null && blocks.Contains(name));
-            return name;
-        }
     }
 
     public static partial class UtilityEx
