@@ -20,3 +20,8 @@ internal class GeometryData
 internal class ShaderSource
 {
 }
+
+/// <summary>Stand-in for the engine that draws a workspace's viewports (see <see cref="BufferSource"/>): the workspace holds a field of it that nothing sets here.</summary>
+internal class ViewportEngine
+{
+}

@@ -25,6 +25,16 @@ namespace devDept.Eyeshot
         }
     }
 
+    public partial class DrawForSelectionParams
+    {
+        public DrawForSelectionParams() { }
+
+        public DrawForSelectionParams(Control.Viewport viewport, BlockKeyedCollection blocks, ShaderParameters shaderParams)
+            : base(viewport, blocks, shaderParams)
+        {
+        }
+    }
+
     public partial class CompileParams
     {
         /// <summary>The parameters of a compilation with the render context of a workspace.</summary>

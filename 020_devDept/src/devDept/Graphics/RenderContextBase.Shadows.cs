@@ -31,9 +31,12 @@ namespace devDept.Graphics
         {
         }
 
-        public virtual void SetState(rasterizerStateType state, bool force = false)
+        /// <summary>Sets the rasterizer state; returns the one set before.</summary>
+        public virtual rasterizerStateType? SetState(rasterizerStateType state, bool force = false)
         {
+            rasterizerStateType previous = CurrentRasterizerState;
             CurrentRasterizerState = state;
+            return previous;
         }
 
         public virtual void ClearColor(Color color)
