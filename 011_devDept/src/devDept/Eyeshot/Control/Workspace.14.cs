@@ -481,7 +481,7 @@ namespace devDept.Eyeshot.Control
                 try
                 {
                     size = image.Size;
-                    return image.ToByteArray();
+                    return UtilityEx.ConvertImageToBytes(image);
                 }
                 finally
                 {

@@ -730,7 +730,7 @@ namespace devDept.Eyeshot.Control
 
                     switch (entity_.entityNature)
                     {
-                        case Entities.entityNatureType.Point:
+                        case devDept.Eyeshot.Entities.entityNatureType.Point:
                             {
                                 // For points and curves the rasterizer state and the shader are
                                 // pushed before the size change, and both are popped after the
@@ -741,7 +741,7 @@ namespace devDept.Eyeshot.Control
                                 pointOrLineNature = true;
                                 break;
                             }
-                        case Entities.entityNatureType.Curve:
+                        case devDept.Eyeshot.Entities.entityNatureType.Wire:
                             {
                                 renderContext_.PushRasterizerState();
                                 renderContext_.PushShader();

@@ -660,7 +660,7 @@ namespace devDept.Eyeshot.Control
                 {
                     if (!jei() || femMeshAnimation)
                     {
-                        if (iyn().hje != displayType.HiddenLines)
+                        if (iyn().DisplayMode != displayType.HiddenLines)
                         {
                             if (!IsAntiAliasingAvailable || !AntiAliasing)
                             {
@@ -901,9 +901,9 @@ namespace devDept.Eyeshot.Control
             jnb.UpdateConstantBufferPerFrame(myParams.ShaderParams);
 
             var vp = (Viewport)myParams.Viewport;
-            DisplayModeSettings dms = imx(vp.hje);
+            DisplayModeSettings dms = imx(vp.DisplayMode);
 
-            if (vp.hje != displayType.HiddenLines || !HiddenLines.DashedHiddenLines)
+            if (vp.DisplayMode != displayType.HiddenLines || !HiddenLines.DashedHiddenLines)
             {
                 // The depth function is Always here, so that the entity pass writes depth and
                 // stencil without depth rejection.

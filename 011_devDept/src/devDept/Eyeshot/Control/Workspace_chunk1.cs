@@ -104,7 +104,7 @@ namespace devDept.Eyeshot.Control
 
 			Viewport currentViewport = GetActiveViewport();
 
-			ScreenPolygonParams data = new ScreenPolygonParams(m, mz, sp, sl, mp, mpwp, currentViewport.hje, currentViewport.hix, this, entityTransform)
+			ScreenPolygonParams data = new ScreenPolygonParams(m, mz, sp, sl, mp, mpwp, currentViewport.DisplayMode, currentViewport.hix, this, entityTransform)
 			{
 				IsLeafSelection = AssemblySelectionMode == assemblySelectionType.Leaf,
 				FirstOnly = firstOnly

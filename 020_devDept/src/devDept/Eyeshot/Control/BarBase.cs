@@ -3,7 +3,7 @@ using System.Drawing;
 namespace devDept.Eyeshot.Control
 {
     /// <summary>A strip drawn over the viewport (the toolbars): the renderer draws it in its bounds.</summary>
-    public class BarBase
+    public partial class BarBase
     {
         public bool Visible { get; set; } = true;
 

@@ -22,11 +22,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The entities of the cube's highlights and labels (the library's own).</summary>
         internal IList<Entity> GetInternalEntities() => _internalEntities;
 
-        /// <summary>Whether the cube is drawn in this viewport: in the current one, or in all when not designing.</summary>
-        internal bool has(bool isCurrentViewport, bool isDesignMode) => Visible;
-
-        internal void DrawInternal(DrawSceneParams data) { }
-
         public static ViewCubeIcon GetDefaultViewCubeIcon() => new ViewCubeIcon();
     }
 
@@ -37,8 +32,6 @@ namespace devDept.Eyeshot.Control
         {
             Visible = false;
         }
-
-        internal void Draw(DrawSceneParams data) { }
 
         public static ScaleBar GetDefaultScaleBar() => new ScaleBar();
     }

@@ -1,7 +1,7 @@
 namespace devDept.Eyeshot.Control
 {
     /// <summary>A decoration drawn over the viewport (origin symbol, coordinate icon...) that can be shown or hidden.</summary>
-    public class ViewportElement
+    public partial class ViewportElement
     {
         public bool Visible { get; set; } = true;
 

@@ -18,6 +18,9 @@ namespace devDept.Eyeshot.Control
         /// <summary>Whether a zoom fit frames the labels too.</summary>
         public bool FitLabels { get; set; }
 
+        /// <summary>How a zoom fit frames the scene in a perspective view.</summary>
+        public Camera.perspectiveFitType PerspectiveFitMode { get; set; } = Camera.perspectiveFitType.Accurate;
+
         /// <summary>The mouse binding of the zoom (a guess: the middle button with Shift).</summary>
         public MouseButton MouseButton { get; set; } = new MouseButton(mouseButtonsZPR.Middle, 0x10000);
     }

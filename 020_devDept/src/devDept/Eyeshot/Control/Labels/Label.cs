@@ -9,7 +9,17 @@ namespace devDept.Eyeshot.Control.Labels
     {
         public bool Visible { get; set; } = true;
 
-        public bool Selected { get; set; }
+        public bool Selected
+        {
+            get => _selectionInfo.SelectionInfo.IsFlagSet(selectionStatusType.Permanent);
+            set
+            {
+                if (value)
+                    _selectionInfo.SelectionInfo.SetFlag(selectionStatusType.Permanent);
+                else
+                    _selectionInfo.SelectionInfo.UnsetFlag(selectionStatusType.Permanent);
+            }
+        }
 
         public Point3D AnchorPoint { get; set; }
 
