@@ -126,21 +126,19 @@ namespace devDept.Geometry
         /// </summary>
         public static int Compact(Point3D[] vertices, IndexTriangle[] triangles, out Point3D[] compactVertices)
         {
+            // The kept vertices stay in their order, so when none is dropped nothing moves.
             int[] map = new int[vertices.Length];
             for (int i = 0; i < map.Length; i++) map[i] = -1;
-            var list = new List<Point3D>(vertices.Length);
             foreach (var t in triangles)
+                map[t.V1] = map[t.V2] = map[t.V3] = 0;
+            var list = new List<Point3D>(vertices.Length);
+            for (int i = 0; i < map.Length; i++)
             {
-                if (map[t.V1] < 0) { map[t.V1] = list.Count; list.Add(vertices[t.V1]); }
-                if (map[t.V2] < 0) { map[t.V2] = list.Count; list.Add(vertices[t.V2]); }
-                if (map[t.V3] < 0) { map[t.V3] = list.Count; list.Add(vertices[t.V3]); }
+                if (map[i] == 0) { map[i] = list.Count; list.Add(vertices[i]); }
             }
 
             int dropped = vertices.Length - list.Count;
-            bool moved = dropped > 0;
-            for (int i = 0; i < map.Length && !moved; i++)
-                moved = map[i] >= 0 && map[i] != i;
-            if (!moved)
+            if (dropped == 0)
             {
                 compactVertices = vertices;
                 return 0;

@@ -12,7 +12,8 @@ namespace devDept.Eyeshot.Entities
 
             /// <summary>
             /// Tessellates a planar face: its trim loops (through the edges' vertices) as a region on the face's
-            /// plane, turned to the face's side, triangulated within the tolerance.
+            /// plane (which <see cref="IsPlanar"/> already turns to the face's side), triangulated within the tolerance;
+            /// the loops trim the face's plane into its parametric surfaces.
             /// </summary>
             internal void xpf(Edge[] edges, double tolerance)
             {
@@ -23,9 +24,7 @@ namespace devDept.Eyeshot.Entities
                     Tessellation = new FastMesh(new float[0], new int[0], new float[0], false);
                     return;
                 }
-                plane = (Plane)plane.Clone();
-                if (!Sense)
-                    plane.Flip();
+                SetParametric(Entities.Surface.TrimSurface(Surface.GetUntrimmed(loops, Sense, out _), loops, tolerance, 0, null, null));
                 var region = new Region(loops, plane, true);
                 Tessellation = region.ConvertToMesh(tolerance, Mesh.natureType.Plain).ConvertToFastMesh();
             }
@@ -67,6 +66,7 @@ namespace devDept.Eyeshot.Entities
                 Surface[] pieces = Entities.Surface.TrimSurface(untrimmed, loops, deviation, angle, null, null);
                 if (pieces != null && pieces.Length != 0 && alternate != null && NeedsSeamRetessellation(pieces, untrimmed, alternate, loops))
                     pieces = Entities.Surface.TrimSurface(alternate, loops, deviation, angle, null, null);
+                SetParametric(pieces);
                 if (pieces == null || pieces.Length == 0)
                 {
                     Tessellation = new FastMesh(new float[0], new int[0], new float[0], false);

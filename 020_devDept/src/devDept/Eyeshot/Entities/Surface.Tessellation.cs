@@ -94,6 +94,18 @@ namespace devDept.Eyeshot.Entities
         {
             var trimmer = new SurfaceTrimmer(untrimmed);
             int index = 0;
+            if (untrimmed.IsClosedU || untrimmed.IsClosedV)
+            {
+                // The loops' curves along the seam are left out; the seam's sides close the contours again, on
+                // those edges.
+                var seams = new List<ICurve>();
+                ICurve[] kept = SurfaceTrimmer.ExtractTrimmedCurves(untrimmed, loops, seams, out _);
+                if (kept.Length > 0)
+                {
+                    loops = kept;
+                    edges ??= seams;
+                }
+            }
             var closed = new List<ICurve>();
             var open = new List<ICurve>();
             foreach (ICurve loop in loops)
