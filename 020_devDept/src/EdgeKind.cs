@@ -18,18 +18,24 @@ internal enum EdgeKind
     NonManifold,
     /// <summary>Crossed by an intersection curve.</summary>
     Intersected,
-    /// <summary>An edge made from an intersection curve.</summary>
-    IntersectionCurve,
+    /// <summary>
+    /// Crossed by an intersection curve: <see cref="Intersected"/> under the name the boolean's vertex snap
+    /// (Brep.SnapToEdgeVertex) sets it by, which the trimmed edges (Brep.AddTrimmedEdge) read.
+    /// </summary>
+    IntersectionCurve = Intersected,
     /// <summary>Its start vertex has moved.</summary>
     StartMoved,
     /// <summary>Its end vertex has moved.</summary>
     EndMoved,
-    /// <summary>Split: the first piece.</summary>
-    SplitStart,
-    /// <summary>Split: a middle piece.</summary>
-    SplitBetween,
-    /// <summary>Split: the last piece.</summary>
-    SplitEnd,
+    /// <summary>
+    /// Split: the first piece, whose end is the split point (already a vertex of the new solid): its start is
+    /// the one to move, as <see cref="StartMoved"/>, the name the trimmed edges read it by.
+    /// </summary>
+    SplitStart = StartMoved,
+    /// <summary>Split: a middle piece, both ends split points: taken over as it is, as <see cref="Copy"/>.</summary>
+    SplitBetween = Copy,
+    /// <summary>Split: the last piece, whose start is the split point: its end moves, as <see cref="EndMoved"/>.</summary>
+    SplitEnd = EndMoved,
     /// <summary>Lies on an overlap of one solid's face.</summary>
     Overlap1Edge,
     /// <summary>Lies on an overlap of both solids' faces.</summary>

@@ -15,8 +15,9 @@ internal class SurfaceBoundsHelper
     }
 
     /// <summary>
-    /// The size of the box of the curves' end points in parameter space; the surface's domain
-    /// when there are no curves.
+    /// The size of the box of the curves' ends projected onto the surface, in parameter space (the trimmer's
+    /// <see cref="SurfaceTrimmer.ComputeUvBounds"/>: the curves are 3D edges); the surface's domain when there
+    /// are no curves.
     /// </summary>
     public Size2D tyi(ICurve[] curves)
     {
@@ -24,17 +25,6 @@ internal class SurfaceBoundsHelper
         {
             return surface.DomainSize();
         }
-        double minX = double.MaxValue, minY = double.MaxValue, maxX = double.MinValue, maxY = double.MinValue;
-        foreach (ICurve curve in curves)
-        {
-            foreach (Point3D point in new[] { curve.StartPoint, curve.EndPoint })
-            {
-                minX = Math.Min(minX, point.X);
-                minY = Math.Min(minY, point.Y);
-                maxX = Math.Max(maxX, point.X);
-                maxY = Math.Max(maxY, point.Y);
-            }
-        }
-        return new Size2D(maxX - minX, maxY - minY);
+        return SurfaceTrimmer.ComputeUvBounds(surface, curves);
     }
 }

@@ -106,7 +106,7 @@ internal sealed class SurfaceTrimmer
     /// A single curve contributes both its start and end. With several curves only the starts are
     /// used, since consecutive curves share ends. Every projection uses an unbounded distance.
     /// </summary>
-    private static Size2D ComputeUvBounds(Surface srf, ICurve[] curves)
+    internal static Size2D ComputeUvBounds(Surface srf, ICurve[] curves)
     {
         int count = curves.Length;
         List<Point2D> points = new List<Point2D>();

@@ -1,3 +1,4 @@
+using System;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
@@ -16,6 +17,35 @@ namespace devDept.Tests
             Mesh mesh = box.ConvertToMesh();
             Assert.Equal(6000, mesh.GetVolume(out Point3D centroid), 6);
             Assert.Equal(new Point3D(5, 10, 15), centroid);
+        }
+
+        // A box 10x20x30 and a cylinder of radius 3 through it along Z, longer than the box.
+        private static Brep BooleanOfBoxAndCylinder(Func<Brep, Brep, Brep[]> operation, out double volume)
+        {
+            Brep cylinder = Brep.CreateCylinder(3, 50);
+            cylinder.Translate(5, 10, -10);
+            Brep[] result = operation(Brep.CreateBox(10, 20, 30), cylinder);
+            Assert.Single(result);
+            result[0].Regen(0.01);
+            volume = result[0].ConvertToMesh().GetVolume(out _);
+            return result[0];
+        }
+
+        [Fact]
+        public void BoxMinusCylinderLeavesAHoleThroughIt()
+        {
+            Brep difference = BooleanOfBoxAndCylinder(Brep.Difference, out double volume);
+            Assert.Equal(7, difference.Faces.Length);
+            Assert.Equal(6000 - Math.PI * 9 * 30, volume, 10.0);
+        }
+
+        [Fact]
+        public void UnionAndIntersectionKeepTheirOwnSides()
+        {
+            BooleanOfBoxAndCylinder(Brep.Union, out double union);
+            Assert.Equal(6000 + Math.PI * 9 * 20, union, 10.0);
+            BooleanOfBoxAndCylinder(Brep.Intersection, out double intersection);
+            Assert.Equal(Math.PI * 9 * 30, intersection, 10.0);
         }
     }
 }

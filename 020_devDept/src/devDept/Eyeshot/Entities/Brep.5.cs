@@ -339,7 +339,7 @@ namespace devDept.Eyeshot.Entities
 
 			bool _FlipA, _FlipB;
 			// The flags decide which solid's intersection curves are reversed, so kept pieces face
-			// the right way for each operation; for example Difference keeps A's sense and
+			// the right way for each operation; for example Intersection keeps A's sense and
 			// reverses B's.
 			switch (booleanAction)
 			{
@@ -347,11 +347,11 @@ namespace devDept.Eyeshot.Entities
 					_FlipA = true;
 					_FlipB = false;
 					break;
-				case BooleanMode.Difference:
+				case BooleanMode.Intersection:
 					_FlipA = false;
 					_FlipB = true;
 					break;
-				case BooleanMode.Intersection:
+				case BooleanMode.Difference:
 					_FlipA = true;
 					_FlipB = true;
 					break;
@@ -387,10 +387,10 @@ namespace devDept.Eyeshot.Entities
 				{
 					switch (booleanAction)
 					{
-						case BooleanMode.Intersection:
+						case BooleanMode.Difference:
 							Brep bb = MergeSolids(new Brep[2] { a, b }, rebuildTolerance, true);
 							return new[] { bb };
-						case BooleanMode.Difference:
+						case BooleanMode.Intersection:
 							return new Brep[1] { (Brep)b.Clone() };
 						case BooleanMode.Union:
 							return new Brep[1] { (Brep)a.Clone() };
@@ -400,9 +400,9 @@ namespace devDept.Eyeshot.Entities
 				{
 					switch (booleanAction)
 					{
-						case BooleanMode.Intersection:
-							return new Brep[0];
 						case BooleanMode.Difference:
+							return new Brep[0];
+						case BooleanMode.Intersection:
 							return new Brep[1] { (Brep)a.Clone() };
 						case BooleanMode.Union:
 							return new Brep[1] { (Brep)b.Clone() };
@@ -412,15 +412,15 @@ namespace devDept.Eyeshot.Entities
 				{
 					switch (booleanAction)
 					{
-						case BooleanMode.Intersection:
+						case BooleanMode.Difference:
 							suffixTrimEdges = true;
 							return new Brep[1] { (Brep)a.Clone() };
 						case BooleanMode.Union:
 							suffixTrimEdges = true;
-							// Disjoint solids: the union is both unchanged, the intersection
-							// returns A and the difference none, each with suffixTrimEdges set.
+							// Disjoint solids: the union is both unchanged, the difference
+							// returns A and the intersection none, each with suffixTrimEdges set.
 							return new Brep[2] { (Brep)a.Clone(), (Brep)b.Clone() };
-						case BooleanMode.Difference:
+						case BooleanMode.Intersection:
 							suffixTrimEdges = true;
 							return new Brep[0];
 					}
@@ -505,9 +505,9 @@ namespace devDept.Eyeshot.Entities
 					if (aEdgeIndex != -1)
 					{
 						overlapEdgeMarked |= aType2;
-						// In an intersection, a fillet tag is never overwritten, and an
+						// In a difference, a fillet tag is never overwritten, and an
 						// Overlap2Edge tag is kept rather than downgraded.
-						if (booleanAction == BooleanMode.Intersection && (aType2 || (tr.Relation == Face.FaceRelation.InOverlap)) && a.Edges[aEdgeIndex].EdgeCache != EdgeKind.Overlap2Edge)
+						if (booleanAction == BooleanMode.Difference && (aType2 || (tr.Relation == Face.FaceRelation.InOverlap)) && a.Edges[aEdgeIndex].EdgeCache != EdgeKind.Overlap2Edge)
 						{
 							a.Edges[aEdgeIndex].EdgeCache = EdgeKind.Overlap1Edge;
 						}
@@ -676,9 +676,9 @@ namespace devDept.Eyeshot.Entities
 			// faces.
 			if (newCurves.Count == 0 && wasAOverlap)
 			{
-				if (booleanAction == BooleanMode.Intersection)
-					return new Brep[1] { (Brep)a.Clone() };
 				if (booleanAction == BooleanMode.Difference)
+					return new Brep[1] { (Brep)a.Clone() };
+				if (booleanAction == BooleanMode.Intersection)
 					return new Brep[0];
 			}
 
@@ -721,14 +721,14 @@ namespace devDept.Eyeshot.Entities
 				if (!f0list.ContainsKey(aFaceIndex) && !aFace.IsMeshDirty && booleanAction != BooleanMode.Union && aFace.ContainedEdgeIndices != null)
 				{
 					bool hasMatch = HasMatchingAdjacentFace(a, b, aFace, rebuildTolerance, out Face matchingFace);
-					if (booleanAction == BooleanMode.Intersection && hasMatch && matchingFace != null)
+					if (booleanAction == BooleanMode.Difference && hasMatch && matchingFace != null)
 					{
 						aFace.IsMeshDirty = true;
 						matchingFace.IsMeshDirty = true;
 					}
 					else
 					{
-						if (booleanAction == BooleanMode.Intersection && !hasMatch && aFace.CompareResults.Contains(Face.FaceRelation.IntersectOp))
+						if (booleanAction == BooleanMode.Difference && !hasMatch && aFace.CompareResults.Contains(Face.FaceRelation.IntersectOp))
 						{
 							bool boxesTouch = false;
 							for (int relIndex = 0; relIndex < aFace.ContainedEdgeIndices.Count; relIndex++)
@@ -759,10 +759,10 @@ namespace devDept.Eyeshot.Entities
 			for (int aFaceIndex = 0; aFaceIndex < a.Faces.Length; aFaceIndex++)
 			{
 				Face newEdge = a.Faces[aFaceIndex];
-				// A faces are rebuilt when they carry curves, are caps outside Difference, or
+				// A faces are rebuilt when they carry curves, are caps outside Intersection, or
 				// share a coincident edge or circular loop in a union.
 				if (f0list.ContainsKey(aFaceIndex) ||
-					(newEdge.IsCapped && booleanAction != BooleanMode.Difference) ||
+					(newEdge.IsCapped && booleanAction != BooleanMode.Intersection) ||
 					((HasCoincidentEdge(a, b, newEdge) || HasCoincidentCircularLoop(a, b, newEdge)) && (!newEdge.IsMeshDirty && booleanAction == BooleanMode.Union)))
 				{
 					newEdge.IsMeshDirty = true;
@@ -870,7 +870,7 @@ namespace devDept.Eyeshot.Entities
 
 					curSurface.IsMeshDirty = true;
 
-					var alwaysFalse = booleanAction == BooleanMode.Intersection;
+					var alwaysFalse = booleanAction == BooleanMode.Difference;
 					// B faces bordering A take the material, color and data of the first related A
 					// face so the result looks continuous.
 					string Mat = (curSurface.ContainedEdgeIndices != null

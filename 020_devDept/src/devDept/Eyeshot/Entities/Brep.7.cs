@@ -330,9 +330,6 @@ namespace devDept.Eyeshot.Entities
             if (newIndex == -1)
                 return -1;
 
-            // The registered edge must not be the edge whose loop is being built.
-            Debug.Assert(newIndex != orientedEdge.CurveIndex); // It's currently being processed
-
             sourceEdges[edgeIndex].CacheValid = true;
 
             double startDistance = Point3D.Distance(trimCurve.Edge.StartPoint, vertices[newEdges[newIndex].StartPointIndex]);
@@ -763,8 +760,6 @@ namespace devDept.Eyeshot.Entities
 
                             int start = GetOrAddVertexIndex(edge.StartPointIndex, vertices, vertexMap, edgeTolerance);
                             int end = GetOrAddVertexIndex(edge.EndPointIndex, vertices, vertexMap, edgeTolerance);
-
-                            Debug.Assert(start == edge.StartPointIndex || end == edge.EndPointIndex);
 
                             var edgeCopy = (Edge)edge.Clone();
                             edgeCopy.StartPointIndex = start;

@@ -9,8 +9,9 @@ namespace devDept.Eyeshot.Entities
         #region Intersection with a plane
 
         /// <summary>
-        /// Intersects surface with the plane of planarSurface. The curves come as pairs of trims sharing one
-        /// 3D edge: those in surface's parameters (first) and those in planarSurface's (second). The edge runs
+        /// Intersects surface with the plane of planarSurface. The curves come as pairs of trims along one
+        /// 3D edge (each trim its own copy, which the callers move back from their local frame one by one):
+        /// those in surface's parameters (first) and those in planarSurface's (second). The edge runs
         /// along the cross product of the normals of the trims' surfaces, the first one's first, or the
         /// planar one's first when <paramref name="swapped"/> (the caller swaps the out parameters then).
         /// Returns true when there is no intersection.
@@ -85,7 +86,7 @@ namespace devDept.Eyeshot.Entities
             double[] knots = PolylineKnots(points);
             var edge = new Curve(1, knots, points, false);
             first.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(uv), false), edge) { BoundaryEdge = surface });
-            second.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(planeUv), false), edge) { BoundaryEdge = planarSurface });
+            second.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(planeUv), false), (Curve)edge.Clone()) { BoundaryEdge = planarSurface });
         }
 
         private static Point3D[] ToPoints(List<Point2D> uv)

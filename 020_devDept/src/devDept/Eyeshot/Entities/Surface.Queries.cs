@@ -44,7 +44,7 @@ namespace devDept.Eyeshot.Entities
             var max = new Point3D(double.MinValue, double.MinValue, double.MinValue);
             foreach (ICurve curve in curves)
             {
-                Point3D[] points = ((Entity)curve).Vertices ?? new[] { curve.StartPoint, curve.EndPoint };
+                Point3D[] points = ((Entity)curve).Vertices is { Length: > 0 } vertices ? vertices : new[] { curve.StartPoint, curve.EndPoint };
                 foreach (Point3D p in points)
                 {
                     min.X = Math.Min(min.X, p.X);

@@ -94,23 +94,38 @@ namespace devDept.Eyeshot.Entities
         {
             var trimmer = new SurfaceTrimmer(untrimmed);
             int index = 0;
+            // On a closed surface the loops' curves along the seam are left out (their trims could lie on either
+            // side of it); the seam's sides close the contours again, on those edges.
+            var seams = new List<ICurve>();
             if (untrimmed.IsClosedU || untrimmed.IsClosedV)
             {
-                // The loops' curves along the seam are left out; the seam's sides close the contours again, on
-                // those edges.
-                var seams = new List<ICurve>();
-                ICurve[] kept = SurfaceTrimmer.ExtractTrimmedCurves(untrimmed, loops, seams, out _);
-                if (kept.Length > 0)
-                {
-                    loops = kept;
+                SurfaceTrimmer.ExtractTrimmedCurves(untrimmed, loops, seams, out _);
+                if (seams.Count > 0)
                     edges ??= seams;
-                }
             }
             var closed = new List<ICurve>();
             var open = new List<ICurve>();
+            // The open curves are joined within the largest gap between them; with the seams left out, between
+            // those that follow each other in a loop.
+            double closeTolerance = 0;
             foreach (ICurve loop in loops)
             {
                 ICurve[] curves = trimmer.TrimCurves(loop, ref index);
+                if (seams.Count > 0)
+                {
+                    var run = new List<ICurve>();
+                    foreach (ICurve curve in curves.Append(null))
+                    {
+                        if (curve != null && !seams.Contains(((TrimCurve)curve).Edge))
+                        {
+                            run.Add(curve);
+                            continue;
+                        }
+                        closeTolerance = Math.Max(closeTolerance, SurfaceTrimmer.GetSafeGap(run, false));
+                        run.Clear();
+                    }
+                    curves = curves.Where(c => !seams.Contains(((TrimCurve)c).Edge)).ToArray();
+                }
                 if (curves.Length == 0)
                 {
                     continue;
@@ -133,9 +148,10 @@ namespace devDept.Eyeshot.Entities
             var contours = new List<ICurve>();
             if (open.Count > 0 || untrimmed.IsClosedU || untrimmed.IsClosedV || untrimmed.HasPoles())
             {
+                if (seams.Count == 0)
+                    closeTolerance = SurfaceTrimmer.GetSafeGap(open, false);
                 List<List<ICurve>> groups = open.Count > 0 ? trimmer.SplitIntoLoops(open.ToArray(), true) : new List<List<ICurve>>();
                 var innerLoops = closed.Where(c => !IsCounterClockwise(c)).ToList();
-                double closeTolerance = SurfaceTrimmer.GetSafeGap(open, false);
                 ICurve[] trimmed = trimmer.GetTrimmedCurves(groups ?? new List<List<ICurve>>(), tolerance, angularTolerance, autoSizes, closeTolerance, innerLoops, edges ?? new List<ICurve>(), out _, ref index);
                 contours.AddRange(trimmed);
                 contours.AddRange(closed.Where(c => !contours.Contains(c)));

@@ -162,6 +162,9 @@ namespace devDept.Eyeshot.Entities
                 reparametrized.knotsV[k] -= domainV.Low;
             }
             reparametrized.MapTrimming((x, y) => new Point2D(x - domainU.Low, y - domainV.Low), false);
+            // A plane's parameters stay its coordinates: its origin moves to the domain's new start.
+            if (reparametrized is PlanarSurface planar)
+                planar.Plane.Origin = planar.Plane.PointAt(domainU.Low, domainV.Low);
         }
 
         /// <summary>True when the closed parameter-space contour runs counter-clockwise.</summary>

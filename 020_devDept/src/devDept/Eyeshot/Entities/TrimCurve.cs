@@ -33,6 +33,7 @@ namespace devDept.Eyeshot.Entities
             isPseudoEdge = another.isPseudoEdge;
             aavg = another.aavg;
             EdgeIndex = another.EdgeIndex;
+            FromBooleanIntersection = another.FromBooleanIntersection;
             CopyAttributes(another);
         }
 
@@ -105,5 +106,20 @@ namespace devDept.Eyeshot.Entities
         }
 
         public override object Clone() => new TrimCurve(this);
+
+        /// <summary>
+        /// Turns the trim around, its 3D edge with it (a reversed copy: edges are shared between trims), so
+        /// the edge keeps running the way the trim does.
+        /// </summary>
+        public override void Reverse()
+        {
+            base.Reverse();
+            if (Edge != null)
+            {
+                ICurve reversed = (ICurve)((Entity)Edge).Clone();
+                reversed.Reverse();
+                Edge = reversed;
+            }
+        }
     }
 }
