@@ -12,6 +12,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Font = System.Drawing.Font;
+using Point = System.Drawing.Point;
 
 namespace devDept.Eyeshot.Control
 {

@@ -12,6 +12,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Graphics;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
+using Point = System.Windows.Point;
 
 namespace devDept.Eyeshot.Control
 {

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using devDept.Geometry;
 using devDept.Eyeshot.Entities;
 using devDept.Graphics;
+using Point = System.Drawing.Point;
 
 namespace devDept.Eyeshot.Control
 {

@@ -9,6 +9,7 @@ using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Serialization;
+using Region = devDept.Eyeshot.Entities.Region;
 
 namespace devDept.Eyeshot.Control
 {

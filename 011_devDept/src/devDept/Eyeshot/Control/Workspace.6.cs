@@ -13,6 +13,7 @@ using System.Drawing;
 using System.Drawing.Text;
 using System.Linq;
 using System.Windows.Forms;
+using Point = System.Drawing.Point;
 
 
 namespace devDept.Eyeshot.Control
