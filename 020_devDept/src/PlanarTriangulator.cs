@@ -8,7 +8,8 @@ using NetTopologySuite.Triangulate;
 /// The planar mesher behind Utility.TriangulatePlanar, on NetTopologySuite's conforming
 /// Delaunay triangulation: the builder's vertices as sites, its loops and segments as
 /// constraints; the triangles outside the region are then cleared by flooding from the hull and
-/// from each hole, never across a constraint.
+/// from each hole, never across a constraint. Loops alone go through the constrained
+/// triangulation of their polygon.
 /// </summary>
 internal static class PlanarTriangulator
 {
@@ -59,7 +60,13 @@ internal static class PlanarTriangulator
         Envelope envelope = sites.EnvelopeInternal;
         double size = Math.Max(envelope.Width, envelope.Height);
         triangulation.Tolerance = size * 1e-12;
-        Geometry result = triangulation.GetTriangles(factory);
+        // Loops alone (one outer, its holes) go through the constrained triangulation of their
+        // polygon, which adds no points: the conforming one splits the sides at a sharp corner
+        // without end (a 50 x 2 parallelogram fails with "Locate failed to converge").
+        var outers = builder.Loops.Where(l => !l.Hole).ToList();
+        Geometry result = outers.Count == 1 && builder.GetGroups().Count == 0 && builder.GetPoints().Count == 0 && (extra == null || extra.Count == 0)
+            ? NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator.Triangulate(factory.CreatePolygon(Ring(factory, outers[0].Loop), builder.Loops.Where(l => l.Hole).Select(l => Ring(factory, l.Loop)).ToArray()))
+            : triangulation.GetTriangles(factory);
 
         // The triangles, with the points added on split segments numbered after the vertices.
         var triangles = new List<int[]>();
@@ -105,6 +112,13 @@ internal static class PlanarTriangulator
             cells.Add(cell);
         }
         return new PlanarMesh(vertices, cells);
+    }
+
+    private static LinearRing Ring(GeometryFactory factory, ContourLoop loop)
+    {
+        var points = loop.Vertices.Select(v => new Coordinate(v.GetX(), v.GetY())).ToList();
+        points.Add(points[0].Copy());
+        return factory.CreateLinearRing(points.ToArray());
     }
 
     private static double Cross(List<BoundaryVertex> vertices, int a, int b, int c)

@@ -1831,7 +1831,7 @@ internal sealed partial class SurfaceTessellator : CurveValidator
         triangles = mesher.Result.Elements.Cast<Tria3>().Select(element => new IndexTriangle(element.Connection[0], element.Connection[1], element.Connection[2])).ToArray();
     }
 
-    private static void Triangulate(PlanarMeshBuilder builder, out Point2D[] vertices, out IndexTriangle[] triangles)
+    internal static void Triangulate(PlanarMeshBuilder builder, out Point2D[] vertices, out IndexTriangle[] triangles)
     {
         var options = new MesherOptions();
         options.SetMode(2);

@@ -79,6 +79,24 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void RegionMeshedIntoTrianglesCoversItsAreaAndLeavesItsHoleOpen()
+        {
+            var region = Region.Difference(Square(0, 0, 10), Region.CreateCircle(5, 5, 2)).Single();
+            var mesh = region.ConvertToMesh(0, Mesh.natureType.Plain);
+            double area = 0;
+            foreach (IndexTriangle t in mesh.Triangles)
+            {
+                Point3D a = mesh.Vertices[t.V1], b = mesh.Vertices[t.V2], c = mesh.Vertices[t.V3];
+                area += Vector3D.Cross(b - a, c - a).Z / 2;
+                // Outside the hole's chords, which lie within the chordal error (0.01) of its circle.
+                Assert.True(new Point3D((a.X + b.X + c.X) / 3, (a.Y + b.Y + c.Y) / 3).DistanceTo(new Point3D(5, 5)) > 1.99);
+            }
+            Assert.Equal(region.GetArea(), area, 9);
+            // The hole is a polygon inscribed in its circle: a little less than 4 pi taken away.
+            Assert.InRange(area, 100 - 4 * Math.PI, 100 - 4 * Math.PI + 0.1);
+        }
+
+        [Fact]
         public void MovingARegionMovesCornersSharedByItsLinesOnce()
         {
             // As 027 builds its chart boxes: four lines that share their corner points.

@@ -137,10 +137,7 @@ namespace devDept.Geometry
             }
 
             int dropped = vertices.Length - list.Count;
-            bool moved = dropped > 0;
-            for (int i = 0; i < map.Length && !moved; i++)
-                moved = map[i] >= 0 && map[i] != i;
-            if (!moved)
+            if (dropped == 0)
             {
                 compactVertices = vertices;
                 return 0;

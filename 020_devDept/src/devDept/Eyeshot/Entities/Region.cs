@@ -11,7 +11,8 @@ namespace devDept.Eyeshot.Entities
     /// <summary>
     /// A planar area bounded by closed contours: the first is the outer boundary, the others are
     /// holes. Its <see cref="Entity.Vertices"/> are the tessellated outer boundary (the first point
-    /// not repeated). The boolean operations run on the tessellated contours through
+    /// not repeated). The boolean operations run on the contours themselves (lines and arcs kept)
+    /// through <see cref="RegionBoolean"/>; the offset on the tessellated contours through
     /// NetTopologySuite.
     /// </summary>
     [Serializable]
@@ -207,7 +208,7 @@ namespace devDept.Eyeshot.Entities
 
         public override object Clone() => new Region(this);
 
-        #region Booleans (NetTopologySuite)
+        #region Polygons for the offset (NetTopologySuite) and booleans (RegionBoolean)
         private static readonly GeometryFactory Factory = new GeometryFactory();
 
         /// <summary>The region as a polygon in <paramref name="plane"/>'s coordinates.</summary>
@@ -251,21 +252,17 @@ namespace devDept.Eyeshot.Entities
             return result.ToArray();
         }
 
-        private static Region[] Boolean(Region a, Region b, Func<NtsGeometry, NtsGeometry, NtsGeometry> operation)
-        {
-            var plane = a.Plane;
-            var result = operation(a.ToPolygon(plane), b.ToPolygon(plane));
-            return FromGeometry(result, plane, a);
-        }
+        // RegionBoolean's names do not tell its rules: SubtractRegions joins the outers (SubtractRule),
+        // IntersectRegions cuts the other away (IntersectRule), MergeRegions keeps the common part (MergeRule).
 
         /// <summary>The union of two coplanar regions (one region, or several when they do not touch).</summary>
-        public static Region[] Union(Region a, Region b) => Boolean(a, b, (x, y) => x.Union(y));
+        public static Region[] Union(Region a, Region b) => RegionBoolean.SubtractRegions(a, b, Utility.aick, out _, out _);
 
         /// <summary>The part of <paramref name="a"/> outside <paramref name="b"/> (none, one or several regions).</summary>
-        public static Region[] Difference(Region a, Region b) => Boolean(a, b, (x, y) => x.Difference(y));
+        public static Region[] Difference(Region a, Region b) => RegionBoolean.IntersectRegions(a, b, Utility.aick, out _, out _);
 
         /// <summary>The common part of two coplanar regions (none, one or several regions).</summary>
-        public static Region[] Intersection(Region a, Region b) => Boolean(a, b, (x, y) => x.Intersection(y));
+        public static Region[] Intersection(Region a, Region b) => RegionBoolean.MergeRegions(a, b, Utility.aick, out _, out _);
 
         /// <summary>The union of this region and another; this region is not changed.</summary>
         public Region[] Union(Region other) => Union(this, other);
