@@ -94,5 +94,40 @@ namespace devDept.Tests
             AssertAt(new Point3D(5, -5), axis.StartPoint);
             AssertAt(new Point3D(-2, 3), line.StartPoint);
         }
+
+        [Fact]
+        public void AngleBetweenLinesHoldsAndUndoRedoStepThroughStoredStates()
+        {
+            var sketch = new SketchEntity(new Sketch());
+            var first = sketch.AddLine(new Point2D(0, 0), new Point2D(10, 0));
+            sketch.AddConstraintHorizontal(first).GConstraint.SolveForConnectedEntities();
+            sketch.StoreHistory();
+            var second = sketch.AddLine(new Point2D(10, 0), new Point2D(15, 4));
+            sketch.AddConstraintJoin(sketch.EndPoint(first), sketch.StartPoint(second)).GConstraint.SolveForConnectedEntities();
+            // The second line turns 30 degrees counterclockwise from the first.
+            var angle = sketch.AddConstraintAngle(first, second, new Point2D(12, 1), Math.PI / 6, false);
+            angle.GConstraint.SolveForConnectedEntities();
+            var d = second.EndPoint - second.StartPoint;
+            Assert.True(Math.Abs(Math.Atan2(d.Y, d.X) - Math.PI / 6) < 1e-6);
+            sketch.StoreHistory();
+            Assert.False(sketch.RedoReady);
+
+            sketch.Undo();
+            Assert.Single(sketch.CurveList);
+            Assert.Single(sketch.Constraints);
+            Assert.False(sketch.UndoReady);
+            Assert.True(sketch.RedoReady);
+
+            sketch.Redo();
+            Assert.Equal(2, sketch.CurveList.Count);
+            Assert.Equal(3, sketch.Constraints.Count);
+            // The restored sketch still holds its angle when its line is moved.
+            var restored = (Line)sketch.CurveList[1];
+            Assert.NotNull(sketch.EndPoint(restored));
+            sketch.Move(sketch.EndPoint(restored), sketch.Plane.PointAt(new Point2D(10, 8)));
+            sketch.UpdateAndInvalidate();
+            d = restored.EndPoint - restored.StartPoint;
+            Assert.True(Math.Abs(Math.Atan2(d.Y, d.X) - Math.PI / 6) < 1e-6);
+        }
     }
 }

@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace devDept.Geometry.ConstraintSolver
+{
+    /// <summary>
+    /// Holds the angle, in radians, by which the first line's direction turns to the second's
+    /// (counterclockwise positive).
+    /// </summary>
+    [Serializable]
+    public class AngleConstraint : ValueConstraint
+    {
+        internal AngleConstraint(ConstraintSketch sketch, SketchLine first, SketchLine second) : base(sketch)
+        {
+            aher(first);
+            aher(second);
+        }
+
+        protected AngleConstraint(AngleConstraint another) : base(another)
+        {
+        }
+
+        protected AngleConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        internal override IEnumerable<Scalar> GetResiduals()
+        {
+            var first = ahey<SketchLine>(0);
+            var second = ahey<SketchLine>(1);
+            ExpVector a = first.GetPoint(1) - first.GetPoint(0);
+            ExpVector b = second.GetPoint(1) - second.GetPoint(0);
+            Scalar sine = ExpVector.ahhs(a, b).z;
+            Scalar cosine = ExpVector.ahhr(a, b);
+            // The turn less the value, brought within a half turn either way, so that the residual
+            // is smooth where the angle holds.
+            double c = Math.Cos(ahwk), s = Math.Sin(ahwk);
+            yield return Scalar.hnl(sine * c - cosine * s, cosine * c + sine * s);
+        }
+
+        public override object Clone()
+        {
+            return new AngleConstraint(this);
+        }
+    }
+}
