@@ -1,0 +1,436 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading.Tasks;
+using devDept.Geometry;
+using devDept.Eyeshot.Entities;
+using devDept.Graphics;
+using Cursor = System.Windows.Input.Cursor;
+using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
+
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>
+    /// The control's input, cursors and settings as the pieces read them: the names they use for the workspace's own
+    /// state joined to the members that hold it, the mouse-down and mouse-move bookkeeping, the cursors per action and
+    /// the pick box's cursor.
+    /// </summary>
+    public abstract partial class Workspace
+    {
+        /// <summary>The index of the active viewport, which the passes draw last.</summary>
+        internal int lgs
+        {
+            get { return ElementCount; }
+            set { ElementCount = value; }
+        }
+
+        internal int activeViewportIndex => ActiveViewportIndex;
+
+        /// <summary>The rendered mode's lights: the environment map and the shadows.</summary>
+        internal DisplayModeSettingsRendered lightsData => RenderedDisplaySettings;
+
+        internal MaterialKeyedCollection materialCollection => ActiveMaterials;
+
+        /// <summary>The object manipulator, whose preview the viewports draw.</summary>
+        internal ObjectManipulator previewManipulator => Manipulator;
+
+        /// <summary>The built-in cursors, which the workspace shares with every other window and never frees.</summary>
+        internal static HashSet<Cursor> SharedCursors => StandardCursors;
+
+        /// <summary>The keys the navigation (fly, walk) moves the camera with.</summary>
+        internal ShortcutKeysSettings NavigationSettings => ShortcutKeys;
+
+        /// <summary>The settings of a display mode (the hidden-lines and lines modes draw as their own settings and the wireframe say).</summary>
+        internal DisplayModeSettings GetDisplayModeSettings(displayType displayMode)
+        {
+            switch (displayMode)
+            {
+                case displayType.Shaded: return ShadedDisplaySettings;
+                case displayType.Rendered: return RenderedDisplaySettings;
+                case displayType.Flat: return FlatDisplaySettings;
+                case displayType.HiddenLines: return HiddenLines;
+                default: return WireframeDisplaySettings;
+            }
+        }
+
+        internal DisplayModeSettings imx(displayType displayMode) => GetDisplayModeSettings(displayMode);
+
+        internal DisplayModeSettings GetDrawMode(displayType displayMode) => GetDisplayModeSettings(displayMode);
+
+        /// <summary>The shaded mode's settings, under the name the telemetry reads them by.</summary>
+        internal DisplayModeSettingsShaded ShadedSettings => ShadedDisplaySettings;
+
+        /// <summary>
+        /// The progressive drawing's frame rate, in frames per second (0: the scene is drawn whole in one frame, which is
+        /// the default here, a guess), and the screen size under which an entity is left out of a frame (0: none is).
+        /// </summary>
+        internal int lhr;
+
+        internal double lhs;
+
+        internal double SimplifyThreshold => lhs;
+
+        /// <summary>The pieces' names for the workspace's own steps and state.</summary>
+        internal void ixq(Viewport viewport) => RaiseCameraMoveBegin(viewport);
+
+        internal void jep(IViewport viewport, viewType view) => FireViewChanged(viewport, view);
+
+        internal bool jei() => IsAnimationRunning();
+
+        internal void jgp(SelectionChangedEventArgs args) => RaiseSelectionChanged(args);
+
+        internal Stack<Block> isv() => GetOpenBlocks();
+
+        internal Transformation isq() => GetInverseTransformation();
+
+        internal ObjectManipulator lgn => Manipulator;
+
+        internal System.Drawing.Point iya() => GetCursorScreenPosition();
+
+        internal Viewport GetCurrentViewport() => GetActiveViewport();
+
+        internal int GetViewportIndex(Viewport viewport) => Viewports.IndexOf(viewport);
+
+        internal int getViewportIndex(Viewport viewport) => Viewports.IndexOf(viewport);
+
+        /// <summary>The camera's move on a viewport ends.</summary>
+        internal void HandleMoveEnd(int viewportIndex) => EndCameraMove(Viewports[viewportIndex]);
+
+        /// <summary>The error state set from a flag, or entered with a message.</summary>
+        internal void UpdateErrorState(bool error) => SetErrorState(error);
+
+        internal void UpdateErrorState(string message) => ReportError(message);
+
+        /// <summary>The background work, as the obsolete StartWork and the list overloads ask for it.</summary>
+        internal Task DoWorkAsyncInternal(Progress<WorkUnit.ProgressChangedEventArgs> progress, IReadOnlyList<WorkUnit> workUnits) => DoWorkAsync(workUnits, progress);
+
+        internal void StartWorkTask(WorkUnit workUnit)
+        {
+            _ = DoWorkAsync(workUnit);
+        }
+
+        /// <summary>The workspace takes input again after its background work and shows its result.</summary>
+        internal void ResumeAfterWork()
+        {
+            Invalidate();
+        }
+
+        /// <summary>A setting changed: the scene is painted again when the workspace refreshes by itself.</summary>
+        internal void ValidateProperty()
+        {
+            if (ShouldAutoRefresh())
+                Invalidate();
+        }
+
+        /// <summary>Paints the scene again now (the back buffer at the control's size).</summary>
+        internal void RedrawWithDefaultViewport()
+        {
+            backBufferShouldBeResized = false;
+            PaintBackBuffer();
+            SwapBuffers();
+        }
+
+        /// <summary>True while the mouse moves the view or drags with a button held.</summary>
+        internal bool IsMovingOrDragging() => Moving || MouseDowns.Count > 0;
+
+        /// <summary>The color around the viewports: the host window's background.</summary>
+        internal System.Drawing.Color GetBackgroundColor() => System.Drawing.SystemColors.Control;
+
+        internal System.Drawing.Color jow() => GetBackgroundColor();
+
+        /// <summary>The camera steps of the keys, under the names ZoomOut and the pans call them by.</summary>
+        internal void iuk(int amount, bool invalidateZRange) => ZoomOutBy(amount, invalidateZRange);
+
+        internal void iul(int amount, bool invalidateZRange) => PanLeftBy(amount, invalidateZRange);
+
+        internal void ium(int amount, bool invalidateZRange) => PanRightBy(amount, invalidateZRange);
+
+        internal void iun(int amount, bool invalidateZRange) => PanDownBy(amount, invalidateZRange);
+
+        internal void iuo(int amount, bool invalidateZRange) => PanUpBy(amount, invalidateZRange);
+
+        /// <summary>The camera's rotation by a mouse (or finger) move and about an axis.</summary>
+        internal void Rotate(int dx, int dy, bool animate) => RotateCamera2(dx, dy, animate);
+
+        internal void DoRotateZoom(int dx, int dy, bool animate) => RotateCamera2(dx, dy, animate);
+
+        internal void DoRotateZoom(Vector3D axis, double angle, bool isRelative, bool animate) => RotateCamera4(axis, angle, isRelative, animate);
+
+        #region Touch and 3-D mouse
+
+        /// <summary>True when the workspace is a WPF element (its touches come as WPF events and through its window).</summary>
+        internal bool PresentationMode => IsNativeWpf();
+
+        /// <summary>True when the workspace is hosted in a WinForms control (it then has no WPF window of its own).</summary>
+        internal bool IsElementHosted => !IsNativeWpf();
+
+        /// <summary>The WPF window that holds the workspace.</summary>
+        internal System.Windows.Window ParentWindow => System.Windows.Window.GetWindow(this);
+
+        internal bool MultiTouchEnabled => MultiTouch.Enabled;
+
+        /// <summary>The window the viewports are drawn in.</summary>
+        internal IntPtr HandleViewport => ControlHandle;
+
+        /// <summary>The action a finger starts on a viewport: the rotation, when touch may rotate.</summary>
+        internal actionType MultiTouchActionMode => MultiTouch.Rotate ? actionType.Rotate : actionType.None;
+
+        internal void AttachMTEvents() => SubscribeMultiTouchEvents();
+
+        internal void DetachMTEvents() => UnsubscribeMultiTouchEvents();
+
+        /// <summary>Makes the viewport under a point (in the control's pixels) the active one; its index, or -1 when none is there.</summary>
+        internal int GetViewportAtPoint(System.Drawing.Point location)
+        {
+            for (int i = 0; i < Viewports.Count; i++)
+            {
+                Viewport viewport = Viewports[i];
+                if (location.X >= viewport.Location.X && location.X < viewport.Location.X + viewport.Size.Width
+                    && location.Y >= viewport.Location.Y && location.Y < viewport.Location.Y + viewport.Size.Height)
+                {
+                    ActiveViewportIndex = i;
+                    return i;
+                }
+            }
+            return -1;
+        }
+
+        /// <summary>A touch gesture starts and ends moving the camera.</summary>
+        internal void BeginViewportLayout(Viewport viewport) => RaiseCameraMoveBegin(viewport);
+
+        internal void EndViewportLayout(Viewport viewport) => EndCameraMove(viewport);
+
+        /// <summary>A long press is a click of the right button.</summary>
+        internal void RaiseMouseClickEvent(object sender, MouseEventArgs e) => RaiseMultiTouchClick(e);
+
+        /// <summary>The control takes the focus at a click.</summary>
+        internal void OnMouseActivate(MouseEventArgs e)
+        {
+            Focus();
+        }
+
+        /// <summary>A right button press sent to the workspace as WPF's right button down event.</summary>
+        internal void Mouse_RightButtonDown(System.Windows.Input.MouseButtonEventArgs e)
+        {
+            e.RoutedEvent = System.Windows.UIElement.MouseRightButtonDownEvent;
+            RaiseEvent(e);
+        }
+
+        /// <summary>The action in progress ends (no action is active until the default one is set back).</summary>
+        internal void ClearCurrentAction()
+        {
+            ActionMode = actionType.None;
+        }
+
+        /// <summary>The workspace shows the cursor of its action again.</summary>
+        internal void SetDefaultAction()
+        {
+            SetCursorType(GetActionCursorType());
+        }
+
+        /// <summary>The 3-D mouse's reports raised as the workspace's events.</summary>
+        internal void ButtonDown(object sender, Mouse3D.ButtonEventArgs e) => ButtonPressedHandler?.Invoke(sender, e);
+
+        internal void ButtonPressed(object sender, Mouse3D.ButtonEventArgs e) => ButtonPressedHandler?.Invoke(sender, e);
+
+        internal void MoveMouse(object sender, Mouse3D.MoveEventArgs e) => MouseMoveHandler?.Invoke(sender, e);
+
+        /// <summary>The workspace handles its own 3-D mouse events (UnhookMouse3DEvents takes them off).</summary>
+        internal void SubscribeMouse3DEvents()
+        {
+            Mouse3DMove += OnMouse3DMove;
+            Mouse3DButtonDown += OnMouse3DButtonDown;
+            Mouse3DButtonUp += OnMouse3DButtonUp;
+            ContextMenuOpening += UpdateMouse3DContextMenu;
+        }
+
+        #endregion
+
+        #region Mouse
+
+        /// <summary>A mouse button is pressed: it is recorded as held down, with where it went down.</summary>
+        internal void HandleMouseDown(MouseEventArgs e)
+        {
+            MouseDowns.Add(e.Button);
+            DragStartPosition = e.Location;
+            if (e.Button == System.Windows.Forms.MouseButtons.Left)
+            {
+                MouseDownPosition = e.Location;
+                LastMousePosition = e.Location;
+            }
+            if (Viewports.Count > 0)
+                UpdateMovingState(GetActiveViewport(), e);
+        }
+
+        /// <summary>The mouse moves: whether it moves the view is updated, and its position kept.</summary>
+        internal void HandleMouseMove(MouseEventArgs e)
+        {
+            if (Viewports.Count > 0 && MouseDowns.Count > 0)
+                UpdateMovingState(GetActiveViewport(), e);
+            LastMousePosition = e.Location;
+        }
+
+        /// <summary>A mouse event at the control's pixels made relative to the viewport's corner; false when the point lies outside the viewport.</summary>
+        internal bool ConvertMouseArgsToViewport(Viewport viewport, ref MouseEventArgs args)
+        {
+            System.Drawing.Point location = args.Location;
+            bool inside = location.X >= viewport.Location.X && location.X < viewport.Location.X + viewport.Size.Width
+                          && location.Y >= viewport.Location.Y && location.Y < viewport.Location.Y + viewport.Size.Height;
+            args = new MouseEventArgs(args.Button, args.Clicks, location.X - viewport.Location.X, location.Y - viewport.Location.Y, args.Delta);
+            return inside;
+        }
+
+        #endregion
+
+        #region Cursors
+
+        /// <summary>The cursor of the pick box, built at the pick box's size.</summary>
+        internal Cursor PickCursor;
+
+        /// <summary>The cursors the workspace made for its other actions (none: the renderer's cursor images are not loaded).</summary>
+        private Cursor cursorAddRemove;
+        private Cursor basicSelectionCursor;
+        private Cursor cutCenterCursor;
+        private Cursor defaultCursor;
+        private Cursor panCursor;
+
+        /// <summary>The navigation's cursors: the built-in ones closest to each action.</summary>
+        internal Cursor ZoomWindowCursor => System.Windows.Input.Cursors.Cross;
+        internal Cursor ZoomCursor => System.Windows.Input.Cursors.SizeNS;
+        internal Cursor PanCursor => System.Windows.Input.Cursors.SizeAll;
+        internal Cursor RotateCursor => System.Windows.Input.Cursors.Hand;
+
+        /// <summary>The cursor type of the action in progress.</summary>
+        internal cursorType GetActionCursorType()
+        {
+            switch (CurrentAction)
+            {
+                case actionType.Zoom: return cursorType.Zoom;
+                case actionType.ZoomWindow: return cursorType.ZoomWindow;
+                case actionType.Pan: return cursorType.Pan;
+                case actionType.Rotate: return cursorType.Rotate;
+            }
+            if (IsSelectByPickAction())
+                return cursorType.Pick;
+            if (IsSelectByBoxAction() || IsSelectByPolygonAction())
+                return cursorType.Cross;
+            return cursorType.Default;
+        }
+
+        /// <summary>The cursor the workspace shows for the action in progress.</summary>
+        internal Cursor GetDefaultCursor() => GetCursorOrDefault(GetActionCursorType()) as Cursor;
+
+        /// <summary>Shows the cursor of a type.</summary>
+        internal void SetCursorType(cursorType type)
+        {
+            ApplyCursorType(type);
+        }
+
+        /// <summary>Shows a cursor on the workspace.</summary>
+        internal void SetCursor(Cursor cursor)
+        {
+            base.Cursor = cursor;
+        }
+
+        /// <summary>The cursors shown now (the workspace's and its WinForms host's), to be restored later.</summary>
+        internal CursorContainer SnapshotCursors() => new CursorContainer(base.Cursor, HostControl?.Cursor);
+
+        internal void RestoreCursors(CursorContainer container)
+        {
+            base.Cursor = container.Cursor;
+            if (HostControl != null && container.CursorWF != null)
+                HostControl.Cursor = container.CursorWF;
+        }
+
+        /// <summary>
+        /// The pick box's cursor as a cursor file (32x32, 32 bits): a square outline of the pick box's size around the
+        /// hot spot in the middle.
+        /// </summary>
+        internal Stream CreatePickCursorStream()
+        {
+            const int size = 32;
+            int half = Math.Min(PickBoxSize, size - 2) / 2;
+            int c = size / 2;
+            var stream = new MemoryStream();
+            var w = new BinaryWriter(stream);
+            // file header: reserved, type 2 (cursor), one image
+            w.Write((short)0); w.Write((short)2); w.Write((short)1);
+            // directory entry: size, colors, reserved, hot spot, data size and offset
+            int xorSize = size * size * 4, andSize = size * size / 8, dataSize = 40 + xorSize + andSize;
+            w.Write((byte)size); w.Write((byte)size); w.Write((byte)0); w.Write((byte)0);
+            w.Write((short)c); w.Write((short)c); w.Write(dataSize); w.Write(22);
+            // bitmap header (the height counts the color and the mask rows)
+            w.Write(40); w.Write(size); w.Write(size * 2); w.Write((short)1); w.Write((short)32);
+            w.Write(0); w.Write(xorSize + andSize); w.Write(0); w.Write(0); w.Write(0); w.Write(0);
+            // colors, bottom row first: black outline, transparent elsewhere
+            for (int y = size - 1; y >= 0; y--)
+                for (int x = 0; x < size; x++)
+                {
+                    bool edge = (Math.Abs(x - c) == half && Math.Abs(y - c) <= half) || (Math.Abs(y - c) == half && Math.Abs(x - c) <= half);
+                    w.Write(edge ? unchecked((int)0xFF000000) : 0);
+                }
+            // the mask: all transparent where the colors are (the alpha decides)
+            for (int i = 0; i < andSize; i++)
+                w.Write((byte)0);
+            w.Flush();
+            stream.Position = 0;
+            return stream;
+        }
+
+        #endregion
+
+        /// <summary>The handlers the pieces keep once, made by the workspace's lambdas.</summary>
+        private sealed class CachedDelegates
+        {
+            internal static readonly CachedDelegates Instance = new CachedDelegates();
+
+            internal static Func<Entity, bool> entityFilter;
+
+            internal static Func<Entity, double> getScreenSize;
+
+            internal void NoOp(Entity entity) { }
+
+            internal void ClearCurveSelection(Entity entity)
+            {
+                if (entity is CompositeCurve curve)
+                    SelectionInfoSubItems.ClearSelectionCore(selectionStatusType.Permanent, curve, curve.SubCurvesSelectionInfo);
+            }
+
+            internal void ClearRegionSelection(Entity entity)
+            {
+                if (entity is Region region)
+                    SelectionInfoSubItems.ClearSelectionCore(selectionStatusType.Permanent, region, region.SubContoursSelectionInfo);
+            }
+
+            internal void ClearSketchSelection(Entity entity)
+            {
+                if (entity is SketchEntity sketch)
+                    SelectionInfoSubItems.ClearSelectionCore(selectionStatusType.Permanent, sketch, sketch.SketchCurvesSelectionInfo);
+            }
+
+            internal void ClearFaceSelection(Entity entity)
+            {
+                entity.ClearSelectionFaces(selectionStatusType.Permanent);
+            }
+
+            internal void ClearBrepEdgeSelection(Entity entity)
+            {
+                if (entity is Brep brep)
+                    brep.ClearEdgesSelection(selectionStatusType.Permanent);
+            }
+
+            internal void ClearBrepVertexSelection(Entity entity)
+            {
+                if (entity is Brep brep)
+                    brep.ClearVerticesSelection(selectionStatusType.Permanent);
+            }
+
+            internal bool IsDirtyForFlattenTree(Entity entity) => entity.isDirtyForFlattenTree;
+
+            internal double GetScreenSize(Entity entity) => entity.screenSize;
+
+            /// <summary>Whether an entity lies wholly inside the selection's frustum.</summary>
+            internal bool AllVerticesInFrustum2(Entity entity, FrustumParams frustumParams) => entity.AllVerticesInFrustum(frustumParams);
+        }
+    }
+}
