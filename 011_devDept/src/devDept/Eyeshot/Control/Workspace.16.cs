@@ -12,6 +12,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Graphics;
 using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
+using Point = System.Windows.Point;
 
 namespace devDept.Eyeshot.Control
 {
@@ -1111,7 +1112,7 @@ namespace devDept.Eyeshot.Control
                 {
                     try
                     {
-                        ClippingStateHolder.InitSelection(RendererVersion, allEntities, BoundingBoxOptions.WorldMin, BoundingBoxOptions.WorldMax, this);
+                        ClippingStateHolder.RenderPlanarShadow(RendererVersion, allEntities, BoundingBoxOptions.WorldMin, BoundingBoxOptions.WorldMax, this);
                         // IsFrameReady is cleared only after InitSelection succeeds, so after an
                         // exception the next call tries again. Errors are reported and raised
                         // through ErrorRaisedHandler instead of being thrown.
