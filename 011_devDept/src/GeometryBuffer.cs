@@ -91,7 +91,7 @@ internal abstract class GeometryBuffer : IIndexedGeometry, System.IDisposable
 
     public int GetVertexCount()
     {
-        return elementCount;
+        return GetDrawOrder();
     }
 
     public int GetIndexCount()

@@ -10,7 +10,7 @@ internal interface IConstantBuffer
 }
 
 // The constant buffers that give the interface's two members under other names (the names their own
-// callers use stay): MarshalSize and LoadFrom forward to them.
+// callers use stay): MarshalSize and LoadFrom forward to them (AlignedBlock's in AlignedBlock.Size.cs).
 internal partial struct MatrixVertexData
 {
     public int MarshalSize() => GetNativeSize();
@@ -27,11 +27,6 @@ internal partial struct ShadowConfigData
 {
     public int MarshalSize() => GetNativeSize();
     public void LoadFrom(PerFrameData data) => ReadFrom(data);
-}
-
-internal partial struct AlignedBlock<T>
-{
-    public int MarshalSize() => ComputeSize();
 }
 
 internal partial struct SnapshotStruct<T0>

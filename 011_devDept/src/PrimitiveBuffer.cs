@@ -25,7 +25,7 @@ internal abstract class PrimitiveBuffer<TOwner> : GeometryBuffer where TOwner : 
 		// The owner must be attached before the parameter step below, because attaching discards
 		// the staged vertex and index lists.
 		this.AttachOwner(owner);
-		this.__n40afe5edea7635789d2c2c89(parameter);
+		this.SetDrawOrder(parameter);
 		this.set_SortOrder(num);
 	}
 
