@@ -117,5 +117,27 @@ namespace devDept.Tests
                 displacement[free[r]] = u[r];
             return displacement;
         }
+
+        [Fact]
+        public void ForceOnASolidsFaceIsSharedByTheNodesOnThatFaceOnly()
+        {
+            var box = devDept.Eyeshot.Entities.Brep.CreateBox(10, 10, 10);
+            box.Regen(0.01);
+            var nodes = new List<Point3D>
+            {
+                new Node(0, 0, 10), new Node(10, 0, 10), new Node(10, 10, 10), new Node(0, 10, 10), new Node(5, 5, 10),
+                new Node(5, 5, 5), new Node(5, 5, 0), new Node(15, 5, 10)
+            };
+            var mesh = new devDept.Eyeshot.Entities.FemMesh(nodes, new Element[0]);
+            // The top face: the one whose plane holds the first five nodes (the last one is on its
+            // plane but outside the face).
+            int top = Enumerable.Range(0, box.Faces.Length).Single(f => mesh.GetNodesByFace(f, box).Contains(4));
+            Assert.Equal(new[] { 0, 1, 2, 3, 4 }, mesh.GetNodesByFace(top, box).OrderBy(i => i));
+
+            mesh.SetForceOnFace(new Vector3D(0, 0, -50), top, box);
+            Assert.All(nodes.Take(5), n => Assert.Equal(-10, ((Node)n).Load[2], 9));
+            Assert.False(((Node)nodes[5]).Loaded);
+            Assert.False(((Node)nodes[7]).Loaded);
+        }
     }
 }
