@@ -12,6 +12,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Font = System.Drawing.Font;
+using Point = System.Drawing.Point;
 
 namespace devDept.Eyeshot.Control
 {
@@ -481,7 +482,7 @@ namespace devDept.Eyeshot.Control
                 try
                 {
                     size = image.Size;
-                    return image.ToByteArray();
+                    return UtilityEx.ConvertImageToBytes(image);
                 }
                 finally
                 {
