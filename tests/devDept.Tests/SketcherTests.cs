@@ -129,5 +129,25 @@ namespace devDept.Tests
             d = restored.EndPoint - restored.StartPoint;
             Assert.True(Math.Abs(Math.Atan2(d.Y, d.X) - Math.PI / 6) < 1e-6);
         }
+
+        [Fact]
+        public void RectangleStaysARectangleAndPolygonVerticesStayOnTheirCircleWhenAPointMoves()
+        {
+            var sketch = new SketchEntity(new Sketch());
+            var rectangle = sketch.AddRectangle(0, 0, 4, 2);
+            sketch.Move(sketch.StartPoint(rectangle[2]), sketch.Plane.PointAt(new Point2D(6, 5)));
+            sketch.UpdateAndInvalidate();
+            AssertAt(rectangle[0].EndPoint, rectangle[1].StartPoint);
+            Assert.True(Math.Abs(rectangle[0].StartPoint.Y - rectangle[0].EndPoint.Y) < 1e-6);
+            Assert.True(Math.Abs(rectangle[1].StartPoint.X - rectangle[1].EndPoint.X) < 1e-6);
+            Assert.True(Math.Abs(rectangle[2].StartPoint.Y - rectangle[2].EndPoint.Y) < 1e-6);
+
+            var sides = sketch.AddPolygon(new Point2D(20, 0), 3, 6, out Point center, out Point vertex, 0);
+            Assert.Equal(6, sides.Length);
+            sketch.Move(vertex, sketch.Plane.PointAt(new Point2D(25, 0)));
+            sketch.UpdateAndInvalidate();
+            double radius = center.Position.DistanceTo(vertex.Position);
+            Assert.All(sides, side => Assert.True(Math.Abs(center.Position.DistanceTo(side.StartPoint) - radius) < 1e-6));
+        }
     }
 }

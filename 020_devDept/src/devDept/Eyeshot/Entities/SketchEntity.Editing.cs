@@ -120,7 +120,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>
-        /// Joins a point to another point (they coincide) or to a line (the point lies on it).
+        /// Joins a point to another point (they coincide) or to a line or circle (the point lies on it).
         /// Null when the entities are not of the sketch, or not a point and a point or a line.
         /// </summary>
         public VisualConstraint AddConstraintJoin(Point point, Entity entity)
@@ -133,6 +133,8 @@ namespace devDept.Eyeshot.Entities
                     return Add(new VisualConstraint(null, null, new CoincidentConstraint(Inner, sp, other)));
                 case SketchLine line:
                     return Add(new VisualConstraint(null, null, new PointOnConstraint(Inner, sp, line)));
+                case SketchCircle circle:
+                    return Add(new VisualConstraint(null, null, new PointOnCircleConstraint(Inner, sp, circle)));
                 default:
                     return null;
             }

@@ -1,0 +1,11 @@
+namespace devDept.Eyeshot.Entities
+{
+    public partial class Circle
+    {
+        /// <summary>Twice the radius.</summary>
+        public double Diameter
+        {
+            get { return 2 * Radius; }
+        }
+    }
+}

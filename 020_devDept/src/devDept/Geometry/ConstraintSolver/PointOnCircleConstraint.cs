@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+
+namespace devDept.Geometry.ConstraintSolver
+{
+    /// <summary>Keeps a point on a circle: its distance from the centre is the radius.</summary>
+    [Serializable]
+    public class PointOnCircleConstraint : Constraint
+    {
+        internal PointOnCircleConstraint(ConstraintSketch sketch, SketchPoint point, SketchCircle circle) : base(sketch)
+        {
+            aher(point);
+            aher(circle);
+        }
+
+        protected PointOnCircleConstraint(PointOnCircleConstraint another) : base(another)
+        {
+        }
+
+        protected PointOnCircleConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        internal override IEnumerable<Scalar> GetResiduals()
+        {
+            var point = ahey<SketchPoint>(0);
+            var circle = ahey<SketchCircle>(1);
+            yield return (point.GetVector() - circle.Center.GetVector()).ahhv() - circle.Radius;
+        }
+
+        public override object Clone()
+        {
+            return new PointOnCircleConstraint(this);
+        }
+    }
+}
