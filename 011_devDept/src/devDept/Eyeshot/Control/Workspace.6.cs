@@ -933,7 +933,7 @@ namespace devDept.Eyeshot.Control
             return !isPlanarReflecting && ima(dms, simplify) && (vp.DisplayMode != displayType.Flat || dms.EdgeColorMethod == edgeColorMethodType.NoEdges);
         }
 
-        internal void DrawPass(DrawSceneParams drawEntitiesParams, bool zoomRectIsEmpty, Workspace.DrawPassOptions callerLocation)
+        internal void DrawPass(DrawSceneParams drawEntitiesParams, bool zoomRectIsEmpty, DrawPassOptions callerLocation)
         {
             DrawPass(drawEntitiesParams, zoomRectIsEmpty, callerLocation, imx(drawEntitiesParams.Viewport.DisplayMode));
         }

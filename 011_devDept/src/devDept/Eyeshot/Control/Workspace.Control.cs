@@ -246,6 +246,72 @@ namespace devDept.Eyeshot.Control
 
         #endregion
 
+        /// <summary>The keyboard's and the mouse's navigation state (made when the control gets its handle).</summary>
+        private NavigationState navigationState;
+
+        private MouseNavigationState mouseNavigationState;
+
+        /// <summary>
+        /// The settings a new workspace starts with, before the constructor sets the rest: the display modes' settings
+        /// from their factories, the hidden lines, the selection, the backfaces (none drawn), eight lights (the front,
+        /// back-left, back-right and top lights on, then the four white presets), six clipping planes, and the empty
+        /// stacks of open blocks, actions and block references.
+        /// </summary>
+        private void InitializeDefaults()
+        {
+            DisplayMode = CreateWireframeDisplaySettings();
+            ShadedDisplay = CreateShadedDisplaySettings();
+            FlatDisplay = CreateFlatDisplaySettings();
+            RenderedDisplay = CreateRenderedDisplaySettings();
+            HiddenLineOptions = CreateHiddenLinesSettings();
+            SelectionOptions = new SelectionSettings();
+            backfaceSettings = new BackfaceSettings(backfaceColorMethodType.None, System.Drawing.Color.Gray);
+            Lights = new LightSettings[]
+            {
+                CreateFrontLight(), CreateBackLeftLight(), CreateBackRightLight(), CreateTopLight(),
+                CreateWhiteLight(), CreateWhiteLightPreset2(), CreateWhiteLightPreset3(), CreateWhiteLightPreset4()
+            };
+            ClippingPlanes = new ClippingPlaneBase[6];
+            for (int i = 0; i < ClippingPlanes.Length; i++)
+                ClippingPlanes[i] = new ClippingPlane();
+            OpenBlocks = new Stack<OpenBlockData>();
+            ActionHistory = new Stack<actionType>();
+            BlockStack = new Stack<BlockReference>();
+            ChildWorkspaces = new List<Workspace>();
+            FrameStopwatch = new System.Diagnostics.Stopwatch();
+        }
+
+        /// <summary>The viewports, under the names the shadow pass and the copy read them by, and a viewport's index.</summary>
+        internal ViewportList viewports => Viewports;
+
+        internal int GetViewportLayout(Viewport viewport) => Viewports.IndexOf(viewport);
+
+        /// <summary>Every viewport shows the workspace's settings again.</summary>
+        internal void RefreshAllViewports() => RefreshWorkspace();
+
+        /// <summary>The host's anti-aliasing switch follows the workspace's (the host's; nothing here).</summary>
+        internal virtual void OnSyncAntiAliasingControl() { }
+
+        /// <summary>The controls the workspace holds on top of its viewports (the progress bar).</summary>
+        private readonly List<object> topLevelControls = new List<object>();
+
+        internal void AddTopLevelControl(object control)
+        {
+            if (!topLevelControls.Contains(control))
+                topLevelControls.Add(control);
+        }
+
+        internal void RemoveTopLevelControl(object control) => topLevelControls.Remove(control);
+
+        /// <summary>True when the renderer told its vendor.</summary>
+        internal bool HasVendorInfo() => !string.IsNullOrEmpty(RendererVendor);
+
+        /// <summary>The container of the workspace's components (its timers and menus).</summary>
+        private void InitializeComponents()
+        {
+            Components = new System.ComponentModel.Container();
+        }
+
         #region Mouse
 
         /// <summary>A mouse button is pressed: it is recorded as held down, with where it went down.</summary>
@@ -432,5 +498,52 @@ namespace devDept.Eyeshot.Control
             /// <summary>Whether an entity lies wholly inside the selection's frustum.</summary>
             internal bool AllVerticesInFrustum2(Entity entity, FrustumParams frustumParams) => entity.AllVerticesInFrustum(frustumParams);
         }
+    }
+
+    /// <summary>The keyboard navigation's state (the walk and fly keys repeat through the workspace's navigation timer).</summary>
+    internal sealed class NavigationState
+    {
+    }
+
+    /// <summary>
+    /// The timeline of a machining simulation (the workspace's parent when it simulates a manufacture). A fresh
+    /// timeline holds nothing to save.
+    /// </summary>
+    internal sealed class SimulationTimeLine
+    {
+        internal Workspace ParentWorkspace;
+
+        internal bool ShouldSerialize() => false;
+    }
+}
+
+/// <summary>
+/// Stand-in for the 3-D mouse's rotation receiver: the device's rotation and the camera's center and rotation it was
+/// last told about are kept; no device is driven.
+/// </summary>
+internal sealed class ControlRenderer
+{
+    private readonly devDept.Eyeshot.Control.Workspace owner;
+
+    internal ControlRenderer(devDept.Eyeshot.Control.Workspace owner)
+    {
+        this.owner = owner;
+    }
+
+    internal devDept.Eyeshot.Control.Mouse3D.RotationVector LastRotation { get; private set; }
+
+    internal devDept.Geometry.Point3D RotationCenter { get; private set; }
+
+    internal devDept.Geometry.Quaternion CameraRotation { get; private set; }
+
+    internal void RotationEvent(devDept.Eyeshot.Control.Mouse3D.RotationVector rotation)
+    {
+        LastRotation = rotation;
+    }
+
+    internal void RotationEvent(devDept.Geometry.Point3D center, devDept.Geometry.Quaternion rotation)
+    {
+        RotationCenter = center;
+        CameraRotation = rotation;
     }
 }

@@ -186,7 +186,7 @@ namespace devDept.Eyeshot.Control
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool IsHandlingResize;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Workspace.CursorStateCapture ActiveStateContext;
+        private Workspace.CursorStateTracker ActiveStateContext;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal bool IsCursorVisible;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -100,6 +100,38 @@ namespace devDept.Eyeshot.Control
         /// <summary>A diagnostic dump of the selection (the host's debugger): nothing here.</summary>
         internal void DebugSelectInfo() { }
 
+        #region The user interface's textures (the renderer's: nothing is compiled or drawn here)
+
+        internal void CompileHintAndAxis(RenderContextBase context, bool hardwareAccelerated, float dpiScale, IntPtr handle) { }
+
+        internal void CompileProgressBar(RenderContextBase context, float dpiScale, IntPtr handle) { }
+
+        internal void CompileUserInterfaceBackground(RenderContextBase context, float dpiScale, IntPtr handle) { }
+
+        internal void CompileMagnifyingGlass(RenderContextBase context, float dpiScale, IntPtr handle) { }
+
+        internal void CompileSceneElements(RenderContextBase context) { }
+
+        /// <summary>The coordinate system icon's labels before its regeneration.</summary>
+        internal void UpdateCsWidgetContents() { }
+
+        /// <summary>Whether the device can draw the planar reflections a viewport asks for.</summary>
+        internal void CheckReflectiveHardware(Viewport viewport) { }
+
+        /// <summary>The post-processing effects' resources.</summary>
+        internal void ReleaseEffects() { }
+
+        /// <summary>The viewports' border textures.</summary>
+        internal void InitializeBorder() { }
+
+        /// <summary>A viewport made known to the host window once the control has its handle.</summary>
+        internal void RegisterViewport(Viewport viewport) { }
+
+        /// <summary>Whether the viewports' rounded corners are drawn (their corner bitmaps are made with GDI+).</summary>
+        internal bool CanDrawRoundedCorners() => true;
+
+        #endregion
+
         #region Input
 
         /// <summary>The keys held down.</summary>
