@@ -572,49 +572,17 @@ namespace devDept.Geometry
         }
 
         /// <summary>
-        /// The triangles of a polygon with holes, counterclockwise; <paramref name="points"/> are
-        /// the polygon's points (each once), which the triangles index.
+        /// The triangles of a polygon with holes, counterclockwise, through the planar mesher as the
+        /// tessellator runs it on a planar face (the outer loop and the holes as its boundaries);
+        /// <paramref name="points"/> are the loops' points, which the triangles index.
         /// </summary>
         internal static void TriangulatePolygon(IList<Point2D> outer, IList<IList<Point2D>> holes, out Point2D[] points, out IndexTriangle[] triangles)
         {
-            var index = new Dictionary<(double, double), int>();
-            var list = new List<Point2D>();
-            NetTopologySuite.Geometries.LinearRing Ring(IList<Point2D> loop)
-            {
-                var coordinates = new List<NetTopologySuite.Geometries.Coordinate>();
-                foreach (var p in loop)
-                {
-                    if (!index.ContainsKey((p.X, p.Y)))
-                    {
-                        index.Add((p.X, p.Y), list.Count);
-                        list.Add(p);
-                    }
-                    coordinates.Add(new NetTopologySuite.Geometries.Coordinate(p.X, p.Y));
-                }
-                if (!coordinates[0].Equals2D(coordinates[coordinates.Count - 1]))
-                    coordinates.Add(coordinates[0].Copy());
-                return NetTopologySuite.Geometries.GeometryFactory.Default.CreateLinearRing(coordinates.ToArray());
-            }
-
-            var shell = Ring(outer);
-            var inner = new List<NetTopologySuite.Geometries.LinearRing>();
-            if (holes != null)
-                foreach (var hole in holes)
-                    inner.Add(Ring(hole));
-            var polygon = NetTopologySuite.Geometries.GeometryFactory.Default.CreatePolygon(shell, inner.ToArray());
-            var result = NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator.Triangulate(polygon);
-
-            var tris = new List<IndexTriangle>(result.NumGeometries);
-            for (int i = 0; i < result.NumGeometries; i++)
-            {
-                var c = result.GetGeometryN(i).Coordinates;
-                int a = index[(c[0].X, c[0].Y)], b = index[(c[1].X, c[1].Y)], d = index[(c[2].X, c[2].Y)];
-                double cross = (c[1].X - c[0].X) * (c[2].Y - c[0].Y) - (c[1].Y - c[0].Y) * (c[2].X - c[0].X);
-                if (cross != 0)
-                    tris.Add(cross > 0 ? new IndexTriangle(a, b, d) : new IndexTriangle(a, d, b));
-            }
-            points = list.ToArray();
-            triangles = tris.ToArray();
+            var builder = new PlanarMeshBuilder();
+            builder.AddBoundary(CreateContourLoop(outer, 1, null), false);
+            for (int k = 0; holes != null && k < holes.Count; k++)
+                builder.AddBoundary(CreateContourLoop(holes[k], k + 2, null), true);
+            SurfaceTessellator.Triangulate(builder, out points, out triangles);
         }
 
         #endregion

@@ -393,17 +393,11 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// A flat mesh of the region bounded by <paramref name="outer"/> (and <paramref name="holes"/>,
-        /// when given), points in the coordinates of <paramref name="sketchPlane"/>: the planar
-        /// mesher as the tessellator runs it on a planar face, the outer loop and the holes as its
-        /// boundaries.
+        /// when given), points in the coordinates of <paramref name="sketchPlane"/>.
         /// </summary>
         public static T CreatePlanar<T>(Plane sketchPlane, IList<Point2D> outer, IList<IList<Point2D>> holes, natureType meshNature) where T : Mesh, new()
         {
-            var builder = new PlanarMeshBuilder();
-            builder.AddBoundary(Utility.CreateContourLoop(outer, 1, null), false);
-            for (int k = 0; holes != null && k < holes.Count; k++)
-                builder.AddBoundary(Utility.CreateContourLoop(holes[k], k + 2, null), true);
-            SurfaceTessellator.Triangulate(builder, out Point2D[] points, out IndexTriangle[] triangles);
+            Utility.TriangulatePolygon(outer, holes, out Point2D[] points, out IndexTriangle[] triangles);
             T mesh = new T();
             mesh.SetNature(meshNature, edgeStyleType.Sharp);
             mesh.BuildFromTriangles(points, triangles);
