@@ -482,7 +482,7 @@ namespace devDept.Eyeshot.Control
                 try
                 {
                     size = image.Size;
-                    return image.ToByteArray();
+                    return UtilityEx.ConvertImageToBytes(image);
                 }
                 finally
                 {
