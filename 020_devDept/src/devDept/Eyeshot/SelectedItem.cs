@@ -8,7 +8,7 @@ namespace devDept.Eyeshot
     /// reached through, outermost at the bottom of the stack. Two selected items are equal when they
     /// name the same item through the same references.
     /// </summary>
-    public class SelectedItem
+    public partial class SelectedItem
     {
         public SelectedItem(object item)
         {

@@ -16,12 +16,5 @@ namespace devDept.Eyeshot.Control
 
             internal Workspace owner => viewport.parentWorkspace as Workspace;
         }
-
-        extension(ToolBar toolBar)
-        {
-            /// <summary>A mouse release on the control: the toolbar's button under it takes the click.</summary>
-            internal bool MouseUp(Workspace workspace, System.Windows.Forms.MouseEventArgs e, ToolBarButton.ClickEventHandler handler)
-                => toolBar.MouseUp(workspace, e.Location, handler, new System.ComponentModel.HandledEventArgs());
-        }
     }
 }

@@ -9,7 +9,12 @@ namespace devDept.Eyeshot.Control
     /// </summary>
     public partial class ClippingPlane : ClippingPlaneBase, IDisposable
     {
-        public bool Capping { get; set; }
+        /// <summary>Whether the cut sections are closed: the capping mode is not None (turned on, by their contour).</summary>
+        public bool Capping
+        {
+            get => CappingMode != cappingType.None;
+            set => CappingMode = value ? cappingType.Contour : cappingType.None;
+        }
 
         public Color CappingColor { get; set; } = Color.Red;
 

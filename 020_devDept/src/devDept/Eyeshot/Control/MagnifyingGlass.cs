@@ -1,0 +1,42 @@
+using System.Drawing;
+
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>
+    /// The magnifying glass the magnifying glass action shows under the mouse: shown while the action's
+    /// button is down, hidden when it is released. The renderer draws the magnified image.
+    /// </summary>
+    internal static class MagnifyingGlass
+    {
+        /// <summary>Whether the glass is shown.</summary>
+        internal static bool visible;
+
+        /// <summary>Where the glass stands, in control pixels.</summary>
+        internal static Point location;
+
+        /// <summary>The button is released: the glass is hidden.</summary>
+        internal static void Up(IWorkspace owner, Point at)
+        {
+            location = at;
+            visible = false;
+        }
+
+        /// <summary>Draws the glass over the workspace's image (the renderer's: nothing here).</summary>
+        internal static void Render(IWorkspace owner, DrawSceneParams data) { }
+
+        internal static void Dispose()
+        {
+            visible = false;
+        }
+    }
+
+    /// <summary>The settings of the magnifying glass.</summary>
+    public class MagnifyingGlassSettings
+    {
+        /// <summary>The glass's side, in pixels.</summary>
+        public int Size { get; set; } = 150;
+
+        /// <summary>How many times the glass magnifies.</summary>
+        public double Factor { get; set; } = 2;
+    }
+}
