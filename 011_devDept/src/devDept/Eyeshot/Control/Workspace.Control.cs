@@ -312,6 +312,21 @@ namespace devDept.Eyeshot.Control
             Components = new System.ComponentModel.Container();
         }
 
+        /// <summary>A text's bitmap, under the name the machining label asks for it by.</summary>
+        internal static System.Drawing.Bitmap ism(string text, System.Drawing.Font font, System.Drawing.Color color, System.Drawing.Color backgroundColor, IntPtr thisPtr,
+            System.Drawing.RotateFlipType rotateFlip, bool smoothing, bool outlinedText, System.Drawing.Color outlineColor, int outlineThickness)
+            => CreateTextBitmap(text, font, color, backgroundColor, thisPtr, rotateFlip, smoothing, outlinedText, outlineColor, outlineThickness);
+
+        /// <summary>True when the mouse (at the control's pixels) is over one of the viewport's visible toolbars (the icons have no bounds here).</summary>
+        internal bool IsMouseOverToolBarOrIcon(Viewport viewport, MouseEventArgs e)
+        {
+            System.Drawing.Point location = new System.Drawing.Point(e.X - viewport.Location.X, e.Y - viewport.Location.Y);
+            foreach (ToolBar toolBar in viewport.ToolBars)
+                if (toolBar.Contains(location))
+                    return true;
+            return false;
+        }
+
         #region Mouse
 
         /// <summary>A mouse button is pressed: it is recorded as held down, with where it went down.</summary>
