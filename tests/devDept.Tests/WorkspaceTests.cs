@@ -105,5 +105,24 @@ namespace devDept.Tests
             viewport.ZoomCamera(-10);
             Assert.Equal(distance / 1.1 / 0.9, viewport.Camera.Distance, 9);
         }
+
+        [Fact]
+        public void SelectionIsKeptPerInstanceSeenThroughBlockReferences()
+        {
+            var line = new Line(new Point3D(0, 0, 0), new Point3D(10, 0, 0));
+            var reference = new BlockReference(new Point3D(100, 0, 0), "B");
+            var throughReference = new Stack<BlockReference>();
+            throughReference.Push(reference);
+
+            line.GetSelectionInfo(throughReference).SelectionInfo.SetFlag(selectionStatusType.Permanent);
+
+            Assert.True(line.GetSelection(throughReference));
+            Assert.True(line.IsAnyInstanceSelected());
+            Assert.False(line.Selected);
+
+            line.Selected = true;
+            Assert.True(line.IsSelected(new Stack<BlockReference>(), selectionStatusType.Permanent));
+            Assert.True(line._selectionInfo.SelectionInfo.IsFlagSet(selectionStatusType.Permanent));
+        }
     }
 }

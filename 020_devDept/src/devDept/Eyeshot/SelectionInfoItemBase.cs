@@ -72,6 +72,8 @@ namespace devDept.Eyeshot
                 array.InitSubItemsArray(shells);
                 created = array;
             }
+            else if (typeof(T) == typeof(SelectionInfoItem))
+                created = new SelectionInfoItem(parents, item);
             else
             {
                 var subItems = new SelectionInfoSubItems(parents, item);
