@@ -149,5 +149,33 @@ namespace devDept.Tests
             double radius = center.Position.DistanceTo(vertex.Position);
             Assert.All(sides, side => Assert.True(Math.Abs(center.Position.DistanceTo(side.StartPoint) - radius) < 1e-6));
         }
+
+        [Fact]
+        public void SketchWrittenByItsEntityReadsBackWithItsCurvesConstraintsAndPlane()
+        {
+            var sketch = new Sketch { SketchPlane = new Plane(new Point3D(0, 0, 5), Vector3D.AxisZ) };
+            var sides = sketch.AddPolygon(new Point2D(0, 0), new Point2D(10, 0), new Point2D(10, 6), new Point2D(0, 6));
+            sketch.AddConstraintHorizontal(sides[0]);
+            sketch.AddConstraintLength(sides[0]);
+            sketch.AddCircle(5, 3, 1, true, false);
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                new SketchEntity(sketch).Write(file, System.Xml.Formatting.Indented);
+                var read = new Sketch();
+                read.Read(file);
+
+                Assert.Equal(5, read.CurveList.Count);
+                Assert.Equal(5, read.SketchPlane.Origin.Z, 9);
+                Assert.Equal(solveFailureType.Success, read.Solve());
+                // The outline with its hole makes one region, as the written sketch does.
+                var region = Assert.Single(read.ConvertToRegions(true));
+                Assert.Equal(2, region.ContourList.Count);
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
     }
 }

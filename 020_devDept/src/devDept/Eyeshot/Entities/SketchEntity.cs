@@ -25,11 +25,16 @@ namespace devDept.Eyeshot.Entities
         public Sketch Sketch { get; private set; }
 
         /// <summary>
-        /// The plane of the sketch.
+        /// The plane of the sketch; setting it moves the sketch's entities onto the new plane.
         /// </summary>
         public Plane Plane
         {
             get { return Sketch.SketchPlane; }
+            set
+            {
+                Sketch.SketchPlane = value;
+                UpdateEntities();
+            }
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace devDept.Geometry.ConstraintSolver
     /// moves the curves until the constraints hold; the curves are drawn by the entities of
     /// <see cref="CurveList"/>, in the plane's coordinates, and closed loops of them make regions.
     /// </summary>
-    public class Sketch
+    public partial class Sketch
     {
         internal ConstraintSketch InnerSketch = new ConstraintSketch();
 
