@@ -52,6 +52,23 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void WritesTheModelBesideItsBlockReferencesToStep()
+        {
+            // On the assembly path the model's own box is written beside the block's.
+            var document = BoxDocument();
+            var block = new Block("Part");
+            block.Entities.Add(Brep.CreateBox(5, 5, 5));
+            document.Blocks.Add(block);
+            document.Entities.Add(new BlockReference(new Point3D(50, 0, 0), "Part", 0));
+            var file = new MemoryStream();
+            new WriteSTEP(document, file).DoWork();
+
+            var records = Regex.Matches(Encoding.ASCII.GetString(file.ToArray()), @"^#\d+=([A-Z_0-9]*)", RegexOptions.Multiline).Select(m => m.Groups[1].Value).ToList();
+            Assert.Equal(2, records.Count(r => r == "MANIFOLD_SOLID_BREP"));
+            Assert.Equal(2, records.Count(r => r == "PRODUCT"));
+        }
+
+        [Fact]
         public void WritesABoxToBinaryStl()
         {
             var file = new MemoryStream();

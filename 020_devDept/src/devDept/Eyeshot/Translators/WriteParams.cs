@@ -26,9 +26,10 @@ namespace devDept.Eyeshot.Translators
         /// <param name="document">Document</param>
         /// <param name="selectedOnly">Indicates whether to write only selected items.</param>
         /// <param name="openBlockOnly">Set to true to export only the entities of the open block (if any), false to export the model space entities. Only applies to blocked drastings, has no effect on non blocked drawings.</param>
-        public WriteParams(Document document, bool selectedOnly = false, bool openBlockOnly = false) : this(document.Entities, document.Layers, document.Blocks, selectedOnly)
+        public WriteParams(Document document, bool selectedOnly = false, bool openBlockOnly = false) : this(document.RootBlock.Entities, document.Layers, document.Blocks, selectedOnly)
         {
-            // The entities, layers and blocks all come from the document. The open block's name
+            // The entities, layers and blocks all come from the document; the entities are its
+            // root block's, the model space, which its blocks then know. The open block's name
             // is recorded only when openBlockOnly is true and model space is not open, so
             // OpenBlock is read only in that case.
             if (openBlockOnly && !document.IsModelSpaceOpen())

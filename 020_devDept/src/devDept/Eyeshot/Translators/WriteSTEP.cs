@@ -261,7 +261,7 @@ namespace devDept.Eyeshot.Translators
             {
                 log.AppendLine(ExternalBlocksDetectedMessage);
 
-                foreach (var block in blocks)
+                foreach (var block in blocks.RootBlock == null ? blocks : blocks.Prepend(blocks.RootBlock))
                 {
                     // For the model space block, the filtered entity list is written instead of
                     // block.Entities, so the layer and selection filters above still apply.
