@@ -99,6 +99,25 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void WritesFramesQuadsAndFastMeshesToBinaryStl()
+        {
+            // Each kind is written as its own triangles: the rod's and the ball's tessellation, the
+            // quad's two and the flat mesh's.
+            var bar = new Bar(new Point3D(0, 0, 0), new Point3D(0, 0, 10), 1);
+            var joint = new Joint(new Point3D(0, 0, 10), 1.5);
+            var document = new DesignDocument();
+            document.Entities.AddRange(new Entity[] { bar, joint, new Quad(new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 1, 0), new Point3D(0, 1, 0)),
+                new FastMesh(new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 1, 0), new Point3D(0, 1, 0) }, new[] { new IndexTriangle(0, 1, 2), new IndexTriangle(0, 2, 3) }) });
+            foreach (var entity in document.Entities)
+                entity.Regen(0.01);
+            var file = new MemoryStream();
+            new WriteSTL(document, file).DoWork();
+
+            Assert.True(bar.Triangles.Length > 0 && joint.Triangles.Length > 0);
+            Assert.Equal(bar.Triangles.Length + joint.Triangles.Length + 2 + 2, new BinaryReader(new MemoryStream(file.ToArray(), 80, 4)).ReadInt32());
+        }
+
+        [Fact]
         public void AsciiStlFacetsCarryTheirOwnNormal()
         {
             // The solid's mesh is smooth: its normals are the corners', not one a triangle.

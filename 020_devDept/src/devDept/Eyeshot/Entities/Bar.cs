@@ -4,7 +4,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     /// <summary>A bar of a frame: a round rod of the given radius from one point to another.</summary>
-    public partial class Bar : Entity
+    public partial class Bar : Entity, IFace, ITriangles
     {
         public Bar(Point3D startPoint, Point3D endPoint, double radius) : base(entityNatureType.Solid)
         {
@@ -34,6 +34,35 @@ namespace devDept.Eyeshot.Entities
             axis.Normalize();
             Plane plane = new Plane(StartPoint, axis);
             return new CylindricalSurface(plane, Radius, new Interval(0, 2 * Math.PI), new Interval(0, length));
+        }
+
+        /// <summary>The triangles of the rod's tessellation (made by <see cref="Regen(RegenParams)"/>), on <see cref="Entity.Vertices"/>.</summary>
+        public IndexTriangle[] Triangles { get; private set; }
+
+        /// <summary>Tessellates the rod within the chordal error.</summary>
+        public override void Regen(RegenParams data)
+        {
+            Mesh mesh = ConvertToMesh(data.ChordalErr, 0, Mesh.natureType.Smooth, false);
+            _vertices = mesh.Vertices;
+            Triangles = mesh.Triangles;
+            base.Regen(data);
+        }
+
+        /// <summary>The rod as one mesh (its own copy).</summary>
+        public Mesh[] GetTessellation() => new[] { ConvertToMesh(0, 0, Mesh.natureType.Smooth, false) };
+
+        /// <summary>
+        /// The rod as a mesh of the given nature, in as many slices round it as keep the chordal
+        /// error within the deviation and each slice within the angle (an eighth of a turn for none).
+        /// </summary>
+        public Mesh ConvertToMesh(double deviation, double angle, Mesh.natureType nature, bool weld)
+        {
+            int slices = Math.Max(3, Utility.NumberOfSegments(Radius, 2 * Math.PI, deviation, angle > 0 ? angle : Math.PI / 4));
+            Mesh mesh = Mesh.CreateCylinder(Radius, StartPoint, EndPoint, slices, nature);
+            if (weld)
+                mesh.Weld();
+            mesh.CopyAttributes(this);
+            return mesh;
         }
 
         public override void TransformBy(Transformation transform)

@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Entities
     /// their tessellation in one.
     /// </summary>
     [Serializable]
-    public partial class FastMesh : Entity
+    public partial class FastMesh : Entity, IFace
     {
         public float[] PointArray;
         public int[] TriangleArray;
@@ -169,6 +169,18 @@ namespace devDept.Eyeshot.Entities
             }
             base.TransformBy(transform);
         }
+
+        /// <summary>The whole mesh as a <see cref="Mesh"/> of the given nature, welded when <paramref name="weld"/> is set (the deviation and angle change nothing).</summary>
+        Mesh IFace.ConvertToMesh(double deviation, double angle, Mesh.natureType nature, bool weld)
+        {
+            Mesh mesh = ConvertToMesh(0, 0, nature, false);
+            if (weld)
+                mesh.Weld();
+            return mesh;
+        }
+
+        /// <summary>The whole mesh as one <see cref="Mesh"/>.</summary>
+        public Mesh[] GetTessellation() => new[] { ConvertToMesh(0, 0, Mesh.natureType.Smooth, false) };
 
         /// <summary>
         /// The mesh as a <see cref="Mesh"/> of the given nature, from <paramref name="firstPoint"/>

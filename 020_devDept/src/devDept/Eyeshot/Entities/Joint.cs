@@ -4,7 +4,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Entities
 {
     /// <summary>A joint of a frame: a ball of the given radius centred on a point.</summary>
-    public partial class Joint : Entity
+    public partial class Joint : Entity, IFace, ITriangles
     {
         public Joint(Point3D position, double radius) : base(entityNatureType.Solid)
         {
@@ -28,6 +28,36 @@ namespace devDept.Eyeshot.Entities
         {
             Plane plane = new Plane(Position, Vector3D.AxisZ);
             return new SphericalSurface(plane, Radius, new Interval(0, 2 * Math.PI), new Interval(-Math.PI / 2, Math.PI / 2));
+        }
+
+        /// <summary>The triangles of the ball's tessellation (made by <see cref="Regen(RegenParams)"/>), on <see cref="Entity.Vertices"/>.</summary>
+        public IndexTriangle[] Triangles { get; private set; }
+
+        /// <summary>Tessellates the ball within the chordal error.</summary>
+        public override void Regen(RegenParams data)
+        {
+            Mesh mesh = ConvertToMesh(data.ChordalErr, 0, Mesh.natureType.Smooth, false);
+            _vertices = mesh.Vertices;
+            Triangles = mesh.Triangles;
+            base.Regen(data);
+        }
+
+        /// <summary>The ball as one mesh (its own copy).</summary>
+        public Mesh[] GetTessellation() => new[] { ConvertToMesh(0, 0, Mesh.natureType.Smooth, false) };
+
+        /// <summary>
+        /// The ball as a mesh of the given nature, in as many slices round it as keep the chordal
+        /// error within the deviation and each slice within the angle (an eighth of a turn for none).
+        /// </summary>
+        public Mesh ConvertToMesh(double deviation, double angle, Mesh.natureType nature, bool weld)
+        {
+            int slices = Math.Max(3, Utility.NumberOfSegments(Radius, 2 * Math.PI, deviation, angle > 0 ? angle : Math.PI / 4));
+            Mesh mesh = Mesh.CreateSphere(Radius, slices, Math.Max(2, slices / 2), nature);
+            mesh.Translate(Position.X, Position.Y, Position.Z);
+            if (weld)
+                mesh.Weld();
+            mesh.CopyAttributes(this);
+            return mesh;
         }
 
         public override void TransformBy(Transformation transform)

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
     /// becomes when it is converted to a solid, and what converts back to one mesh. (The solid
     /// modelling operations of the kernel are not part of this repository.)
     /// </summary>
-    public partial class Solid : Entity
+    public partial class Solid : Entity, IFace
     {
         /// <summary>A piece of a solid's mesh whose vertex array is shared with the solid: only its first <see cref="VertexCount"/> vertices are its own.</summary>
         public partial class Portion : Mesh
@@ -83,6 +83,9 @@ namespace devDept.Eyeshot.Entities
             mesh.CopyAttributes(this);
             return mesh;
         }
+
+        /// <summary>The portions as meshes (copies: the callers merge and move them).</summary>
+        public Mesh[] GetTessellation() => Portions.Select(p => (Mesh)p.Clone()).ToArray();
 
         public override object Clone() => new Solid(this);
     }

@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Entities
 {
     /// <summary>A flat triangle given by its three corners.</summary>
     [Serializable]
-    public partial class Triangle : Entity
+    public partial class Triangle : Entity, IFace
     {
         public Triangle(Point3D p1, Point3D p2, Point3D p3) : base(entityNatureType.Polygon)
         {
@@ -40,6 +40,9 @@ namespace devDept.Eyeshot.Entities
             mesh.Regen(deviation);
             return mesh;
         }
+
+        /// <summary>The triangle as one mesh.</summary>
+        public Mesh[] GetTessellation() => new[] { ConvertToMesh() };
 
         public override object Clone() => new Triangle(this);
     }
