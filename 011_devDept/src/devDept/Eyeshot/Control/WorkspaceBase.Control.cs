@@ -97,6 +97,14 @@ namespace devDept.Eyeshot.Control
         /// <summary>The mouse navigation's adorners (the host's): none are shown here.</summary>
         internal void _SetAdornersVisibility(bool visible) { }
 
+        /// <summary>
+        /// The selection box or polygon drawn over the scene while a selection action drags (the host's adorner layer,
+        /// none here); an empty rectangle takes it away.
+        /// </summary>
+        internal void DrawAdornersOnSelectActions(System.Drawing.Rectangle selectionBox) { }
+
+        internal void jpd(System.Drawing.Rectangle selectionBox) => DrawAdornersOnSelectActions(selectionBox);
+
         /// <summary>A diagnostic dump of the selection (the host's debugger): nothing here.</summary>
         internal void DebugSelectInfo() { }
 
