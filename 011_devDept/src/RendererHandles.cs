@@ -16,9 +16,14 @@ internal class GeometryData
 {
 }
 
-/// <summary>Stand-in for a compiled shader's constants a program keeps (see <see cref="BufferSource"/>): none are compiled here.</summary>
+/// <summary>
+/// Stand-in for a compiled shader's constants a program keeps (see <see cref="BufferSource"/>): the slots its
+/// parameter and environment constant buffers bind to, -1 (none) as no shader is compiled here.
+/// </summary>
 internal class ShaderSource
 {
+    public int ParameterSlot { get; } = -1;
+    public int EnvironmentSlot { get; } = -1;
 }
 
 /// <summary>Stand-in for the engine that draws a workspace's viewports (see <see cref="BufferSource"/>): the workspace holds a field of it that nothing sets here.</summary>
