@@ -19,6 +19,20 @@ namespace devDept.Eyeshot
 
         public bool OverrideSceneExtents { get; set; }
 
+        /// <summary>Whether the box is shown.</summary>
+        public bool Visible { get; set; }
+
+        /// <summary>The units the box's sizes are shown in (none: the workspace's).</summary>
+        public linearUnitsType? UnitsOverride { get; set; }
+
+        /// <summary>The box's sizes and corner as shown (its drawing is the renderer's).</summary>
+        internal double[] shownSizes = new double[3];
+
+        internal void UpdateDrawingData(Graphics.RenderContextBase renderContext, double sizeY, double sizeZ, double sizeX, int entityCount, Point3D corner, Control.Viewport viewport, linearUnitsType units)
+        {
+            shownSizes = new[] { sizeX, sizeY, sizeZ };
+        }
+
         /// <summary>The margin around the extents, in model units.</summary>
         public double BoundingBoxMargin { get; set; }
 

@@ -14,6 +14,16 @@ namespace devDept.Eyeshot
                 UpdateMatrices();
         }
 
+        /// <summary>The plane the camera was last mirrored in.</summary>
+        internal Plane reflectionPlane;
+
+        /// <summary>Mirrors the camera in the plane, or back (the planar reflections' pass does it twice).</summary>
+        public void Reflect(Plane plane)
+        {
+            reflectionPlane = plane;
+            Reflect();
+        }
+
         /// <summary>Works out the projection and model-view matrices (a zoom rectangle narrows the view for the renderer only).</summary>
         internal void SetupModelViewProjection(RectangleF zoomRect, bool updateMatrices, bool pick, bool planarReflections, CameraEyePosType eyePosition, bool forAntiAlias)
         {

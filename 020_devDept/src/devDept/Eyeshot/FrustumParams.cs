@@ -9,7 +9,7 @@ namespace devDept.Eyeshot
     /// when everything is in), the transformation of the block references walked through and
     /// whether a hit adds the entity as a selected leaf.
     /// </summary>
-    public partial class FrustumParams
+    public partial class FrustumParams : IIsolateParams
     {
         internal FrustumParams(PlaneEquation[] frustum, IWorkspaceInternal workspace, BlockKeyedCollection blocks)
         {
@@ -46,5 +46,10 @@ namespace devDept.Eyeshot
         internal List<SelectedItem> LeafSelectionInfo;
         /// <summary>While set, a hit does not add a selected leaf (the caller adds one for the whole entity).</summary>
         internal bool ForceSkipLeafAdd;
+
+        /// <summary>Whether the walk is inside an isolated block reference (a pick walks in from the top).</summary>
+        bool IIsolateParams.ParentIsolated => false;
+
+        Stack<BlockReference> IIsolateParams.Parents => Parents;
     }
 }

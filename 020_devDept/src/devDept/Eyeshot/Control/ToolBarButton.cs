@@ -32,6 +32,9 @@ namespace devDept.Eyeshot.Control
 
         public string ToolTipText { get; set; }
 
+        /// <summary>Whether the cancel is shown while a work runs (the progress toolbar's button).</summary>
+        public bool ShowCancel { get; set; }
+
         /// <summary>The toolbar the button is on.</summary>
         public ToolBar ParentContainer { get; internal set; }
 
@@ -59,6 +62,8 @@ namespace devDept.Eyeshot.Control
         internal void CreateTextures(RenderContextBase renderContext, IWorkspace workspace, GraphicsPath path, Image image, int width, int height, int textureWidth, int textureHeight, Color highlightColor) { }
 
         internal void DisposeTextures() { }
+
+        internal void ReleaseGraphicsResources() => DisposeTextures();
 
         public void Dispose() => DisposeTextures();
     }
@@ -109,8 +114,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>Whether the button differs from the default one (and is written by the designer): a text of its own.</summary>
         internal bool ShouldSerialize() => !string.IsNullOrEmpty(ToolTipText);
 
-        /// <summary>Whether the cancel is shown while a work runs.</summary>
-        public bool ShowCancel { get; set; } = true;
     }
 
     /// <summary>The buttons of a toolbar: a button added joins the toolbar.</summary>

@@ -110,6 +110,8 @@ namespace devDept.Eyeshot.Control
 
         internal PlaneEquation[] ComputeProjViewModelMatrix(bool planarReflections) => GetCurrentFrustumInWorldCoordinates(planarReflections);
 
+        internal PlaneEquation[] ComputeFrustum(bool preserveInvisibles) => GetCurrentFrustumInWorldCoordinates(false);
+
         /// <summary>Fits the view to the items given (entities, as seen through their block references), with a margin in pixels.</summary>
         public void ZoomFit(IList<SelectedItem> items, int margin) => ZoomFit(items, margin, Camera.perspectiveFitType.Accurate);
 

@@ -44,6 +44,9 @@ namespace devDept.Eyeshot.Control
             Visible = false;
         }
 
+        /// <summary>Draws the legend over the viewport (the renderer's: nothing here).</summary>
+        internal void Draw(IWorkspace workspace, Viewport viewport) { }
+
         internal void Draw(DrawSceneParams data) { }
     }
 

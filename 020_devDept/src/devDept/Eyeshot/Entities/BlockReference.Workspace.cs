@@ -58,6 +58,30 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
+        /// <summary>
+        /// Draws the entities of the referenced block through the pass given: the pass runs over them with
+        /// this reference on top of the parents and its transformation taken on, then both are put back.
+        /// </summary>
+        internal void Draw(DrawEntitiesParams data, WorkspaceDrawCallback callback)
+        {
+            IList<Entity> entities = GetEntities(data.Blocks ?? (data.Workspace as IWorkspaceInternal)?.GetAllBlocks(), data.DrawParams.Parents);
+            IList<Entity> savedList = data.entList;
+            Transformation savedTransformation = data.DrawParams.Transformation;
+            data.entList = entities;
+            data.DrawParams.Transformation = savedTransformation == null ? Transformation : savedTransformation * Transformation;
+            data.DrawParams.Parents.Push(this);
+            try
+            {
+                callback(data);
+            }
+            finally
+            {
+                data.DrawParams.Parents.Pop();
+                data.DrawParams.Transformation = savedTransformation;
+                data.entList = savedList;
+            }
+        }
+
         /// <summary>Works out the reference's box from its block's (as <see cref="UpdateBoundingBox(BlockKeyedCollection)"/>).</summary>
         internal void UpdateBoundingBoxQuick(TraversalParams data) => UpdateBoundingBox(data.Blocks);
     }
@@ -69,6 +93,9 @@ namespace devDept.Eyeshot
 
     public partial class SelectedItem
     {
+        /// <summary>An item not set yet (the pick's map makes its items so, then sets them).</summary>
+        public SelectedItem() : this((object)null) { }
+
         /// <summary>The items at the indices of the list, each seen through (a copy of) the parents given.</summary>
         internal static IEnumerable<SelectedItem> ConvertIndicesToItems(IEnumerable<int> indices, Stack<BlockReference> parents, IList<Entity> entities)
         {
