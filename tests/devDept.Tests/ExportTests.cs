@@ -52,6 +52,23 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void WritesTheModelBesideItsBlockReferencesToStep()
+        {
+            // On the assembly path the model's own box is written beside the block's.
+            var document = BoxDocument();
+            var block = new Block("Part");
+            block.Entities.Add(Brep.CreateBox(5, 5, 5));
+            document.Blocks.Add(block);
+            document.Entities.Add(new BlockReference(new Point3D(50, 0, 0), "Part", 0));
+            var file = new MemoryStream();
+            new WriteSTEP(document, file).DoWork();
+
+            var records = Regex.Matches(Encoding.ASCII.GetString(file.ToArray()), @"^#\d+=([A-Z_0-9]*)", RegexOptions.Multiline).Select(m => m.Groups[1].Value).ToList();
+            Assert.Equal(2, records.Count(r => r == "MANIFOLD_SOLID_BREP"));
+            Assert.Equal(2, records.Count(r => r == "PRODUCT"));
+        }
+
+        [Fact]
         public void WritesABoxToBinaryStl()
         {
             var file = new MemoryStream();
@@ -79,6 +96,25 @@ namespace devDept.Tests
             Assert.Equal(2200, mesh.GetArea(out _), 3);
             Assert.Equal(6000, mesh.GetVolume(out Point3D centroid), 3);
             Assert.True(Point3D.AreEqual(new Point3D(5, 10, 15), centroid, 1e-4));
+        }
+
+        [Fact]
+        public void WritesFramesQuadsAndFastMeshesToBinaryStl()
+        {
+            // Each kind is written as its own triangles: the rod's and the ball's tessellation, the
+            // quad's two and the flat mesh's.
+            var bar = new Bar(new Point3D(0, 0, 0), new Point3D(0, 0, 10), 1);
+            var joint = new Joint(new Point3D(0, 0, 10), 1.5);
+            var document = new DesignDocument();
+            document.Entities.AddRange(new Entity[] { bar, joint, new Quad(new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 1, 0), new Point3D(0, 1, 0)),
+                new FastMesh(new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(1, 1, 0), new Point3D(0, 1, 0) }, new[] { new IndexTriangle(0, 1, 2), new IndexTriangle(0, 2, 3) }) });
+            foreach (var entity in document.Entities)
+                entity.Regen(0.01);
+            var file = new MemoryStream();
+            new WriteSTL(document, file).DoWork();
+
+            Assert.True(bar.Triangles.Length > 0 && joint.Triangles.Length > 0);
+            Assert.Equal(bar.Triangles.Length + joint.Triangles.Length + 2 + 2, new BinaryReader(new MemoryStream(file.ToArray(), 80, 4)).ReadInt32());
         }
 
         [Fact]
