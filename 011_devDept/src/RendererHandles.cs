@@ -30,3 +30,39 @@ internal class ShaderSource
 internal class ViewportEngine
 {
 }
+
+/// <summary>
+/// Stand-in for the owner an OpenGL vertex buffer applies itself to (see <see cref="BufferSource"/>): it tells
+/// whether the buffer's GL objects are to be made again (as given when made).
+/// </summary>
+internal sealed class BufferSource2 : PrimitiveOwner
+{
+    private readonly bool regenerate;
+
+    public BufferSource2(bool regenerate)
+    {
+        this.regenerate = regenerate;
+    }
+
+    /// <summary>Whether the buffers are made again at the next upload.</summary>
+    internal bool dud() => regenerate;
+}
+
+/// <summary>The OpenGL drawing mode of a primitive type (GL_LINES, GL_TRIANGLES, GL_TRIANGLE_STRIP; GL_POINTS for none).</summary>
+internal static class PrimitiveMapper
+{
+    internal static int dtv(devDept.Graphics.primitiveType type)
+    {
+        switch (type)
+        {
+            case devDept.Graphics.primitiveType.Lines:
+                return 1;
+            case devDept.Graphics.primitiveType.Triangles:
+                return 4;
+            case devDept.Graphics.primitiveType.TriangleStrip:
+                return 5;
+            default:
+                return 0;
+        }
+    }
+}

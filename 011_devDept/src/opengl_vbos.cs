@@ -55,14 +55,14 @@ internal class OglVertexBuffer : ListedPrimitiveBase<int, BufferSource2>
 
     public override void Render(devDept.Graphics.RenderContext context, int key, uint? startIndex = null, uint? endIndex = null)
     {
-        if (dsf.Count == 0)
+        if (vertexBuffers.Count == 0)
         {
             return;
         }
         // Per-object uniforms are refreshed before any chunk is bound.
         context.UpdateConstantBufferPerObject();
-        dsm = key;
-        devDept.Graphics.VertexBufferData vertexBufferData = dsf[key];
+        renderPass = key;
+        devDept.Graphics.VertexBufferData vertexBufferData = vertexBuffers[key];
         for (int i = vertexBufferData.firstChunk; i <= vertexBufferData.lastChunk; i++)
         {
             OpenGL.gl.BindVertexArrays_(vertexArrayIds[i]);
@@ -84,8 +84,8 @@ internal class OglVertexBuffer : ListedPrimitiveBase<int, BufferSource2>
 
     internal override void ApplyToOwner(BufferSource2 context)
     {
-        List<List<float>> vertexChunks = dsh;
-        List<List<int>> indexChunks = dsg;
+        List<List<float>> vertexChunks = vertexLists;
+        List<List<int>> indexChunks = indexLists;
         if (vertexChunks.Count == 0)
         {
             return;
@@ -172,7 +172,7 @@ internal class OglVertexBuffer : ListedPrimitiveBase<int, BufferSource2>
     {
         if (!pendingLayout.HasValue)
         {
-            pendingLayout = new OglVertexBuffer.AttributeLayout(dss());
+            pendingLayout = new OglVertexBuffer.AttributeLayout(GetComponentSize());
         }
         OglVertexBuffer.AttributeLayout value = pendingLayout.Value;
         for (int i = 0; i < value.GetAttributeCount(); i++)
