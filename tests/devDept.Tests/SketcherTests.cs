@@ -177,5 +177,22 @@ namespace devDept.Tests
                 System.IO.File.Delete(file);
             }
         }
+
+        [Fact]
+        public void PointsDistancesHoldAlongTheirAxisOnTheSideThePointsAreOn()
+        {
+            var sketch = new SketchEntity(new Sketch());
+            var a = sketch.AddPoint(new Point2D(5, 0));
+            var b = sketch.AddPoint(new Point2D(1, 3));
+            sketch.AddConstraintPointFixed(a).GConstraint.SolveForConnectedEntities();
+            sketch.AddConstraintHorizontalPointsDistance(a, b, 2, false, new Point2D(3, 5)).GConstraint.SolveForConnectedEntities();
+            sketch.AddConstraintVerticalPointsDistance(a, b, 7, false, new Point2D(7, 2)).GConstraint.SolveForConnectedEntities();
+            // b stays left of and above a.
+            AssertAt(new Point3D(3, 7, 0), b.Position);
+
+            var c = sketch.AddPoint(new Point2D(0, 0));
+            sketch.AddConstraintAlignedPointsDistance(a, c, 10, false, new Point2D(2, -2)).GConstraint.SolveForConnectedEntities();
+            Assert.Equal(10, a.Position.DistanceTo(c.Position), 6);
+        }
     }
 }

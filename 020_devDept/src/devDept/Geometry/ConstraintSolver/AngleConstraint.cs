@@ -11,6 +11,11 @@ namespace devDept.Geometry.ConstraintSolver
     [Serializable]
     public class AngleConstraint : ValueConstraint
     {
+        /// <summary>An empty constraint, filled in by the sketch's file reader.</summary>
+        internal AngleConstraint(ConstraintSketch sketch) : base(sketch)
+        {
+        }
+
         internal AngleConstraint(ConstraintSketch sketch, SketchLine first, SketchLine second) : base(sketch)
         {
             aher(first);

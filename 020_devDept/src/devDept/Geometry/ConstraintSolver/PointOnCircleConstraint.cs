@@ -8,6 +8,11 @@ namespace devDept.Geometry.ConstraintSolver
     [Serializable]
     public class PointOnCircleConstraint : Constraint
     {
+        /// <summary>An empty constraint, filled in by the sketch's file reader.</summary>
+        internal PointOnCircleConstraint(ConstraintSketch sketch) : base(sketch)
+        {
+        }
+
         internal PointOnCircleConstraint(ConstraintSketch sketch, SketchPoint point, SketchCircle circle) : base(sketch)
         {
             aher(point);
