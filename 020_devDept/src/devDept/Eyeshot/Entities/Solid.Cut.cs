@@ -244,28 +244,7 @@ namespace devDept.Eyeshot.Entities
         {
             int votes = 0;
             foreach (Vector3D direction in rays)
-            {
-                int crossings = 0;
-                foreach (Point3D[] t in triangles)
-                {
-                    Vector3D e1 = t[1] - t[0], e2 = t[2] - t[0];
-                    Vector3D p = Vector3D.Cross(direction, e2);
-                    double det = Vector3D.Dot(e1, p);
-                    if (Math.Abs(det) < 1e-15)
-                        continue;
-                    Vector3D s = point - t[0];
-                    double u = Vector3D.Dot(s, p) / det;
-                    if (u < 0 || u > 1)
-                        continue;
-                    Vector3D q = Vector3D.Cross(s, e1);
-                    double v = Vector3D.Dot(direction, q) / det;
-                    if (v < 0 || u + v > 1)
-                        continue;
-                    if (Vector3D.Dot(e2, q) / det > 0)
-                        crossings++;
-                }
-                votes += crossings % 2;
-            }
+                votes += Crossings(point, direction, triangles) % 2;
             return votes >= 2;
         }
 

@@ -40,7 +40,12 @@ namespace devDept.Eyeshot.Entities
         private static bool IsInside(Point3D point, List<Point3D[]> triangles)
         {
             // A direction unlikely to run along an edge or a face.
-            var direction = new Vector3D(0.5773502691896258, 0.5773502691896257, 0.5773502691896259);
+            return Crossings(point, new Vector3D(0.5773502691896258, 0.5773502691896257, 0.5773502691896259), triangles) % 2 == 1;
+        }
+
+        /// <summary>How many of the triangles the ray from the point in the direction crosses (Moeller-Trumbore).</summary>
+        private static int Crossings(Point3D point, Vector3D direction, List<Point3D[]> triangles)
+        {
             int crossings = 0;
             foreach (Point3D[] t in triangles)
             {
@@ -60,7 +65,7 @@ namespace devDept.Eyeshot.Entities
                 if (Vector3D.Dot(e2, q) / det > 0)
                     crossings++;
             }
-            return crossings % 2 == 1;
+            return crossings;
         }
     }
 }
