@@ -1,4 +1,4 @@
-using devDept.Eyeshot.Camera;
+using static devDept.Eyeshot.Camera;
 using devDept.Eyeshot.Control.Labels;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;

@@ -386,7 +386,7 @@ namespace devDept.Eyeshot.Control
                     if (BorderOptions.eha())
                         UpdateRoundedCorners();
 
-                    if (Renderer != renderType.OpenGL)
+                    if (Renderer != rendererType.OpenGL)
                         ApplyOpacityMask();
 
                     for (int i = 0; i < ViewportCollection.Count; i++)

@@ -216,7 +216,7 @@ namespace devDept.Eyeshot.Control
 			// running, the inner call does not start a second one.
 			MouseButtonCount++;
 			Viewport vp = ws.GetActiveViewport();
-			Camera.Camera vpCamera = vp.Camera;
+			devDept.Eyeshot.Camera vpCamera = vp.Camera;
 
 			switch (vkey)
 			{

@@ -33,6 +33,9 @@ namespace devDept.Eyeshot.Control
         /// <summary>The render context, under the name the design-time code reads it by.</summary>
         internal RenderContextBase designerHandle => renderContext;
 
+        /// <summary>The render context, under the name a selected entity's line weight is set with.</summary>
+        internal RenderContextBase LineWeightMethod => renderContext;
+
         /// <summary>True when the workspace is a plain WPF element (not hosted in a WinForms control).</summary>
         internal bool IsNativeWpf() => HostControl == null;
 
