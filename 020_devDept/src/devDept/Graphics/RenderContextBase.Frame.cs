@@ -136,6 +136,17 @@ namespace devDept.Graphics
         {
         }
 
+        /// <summary>Draws triangles given by their corners, three a triangle, unlit.</summary>
+        public virtual void DrawTriangles(Point3D[] points)
+        {
+        }
+
+        /// <summary>Multiplies the model view by a 4x4 matrix given column by column.</summary>
+        public virtual void MultMatrixModelView(double[] matrixByColumn)
+        {
+            MultMatrixModelView(new Transformation(matrixByColumn, false));
+        }
+
         public virtual void DrawPointsRGB(PointRGB[] points)
         {
         }

@@ -15,6 +15,12 @@ namespace devDept.Graphics
             Size = loadedBitmap.Size;
         }
 
+        /// <summary>Enlarges a side to the next power of two.</summary>
+        public static void MakePowerOfTwoBigger(RenderContextBase context, ref int size)
+        {
+            size = NextPowerOfTwo(size);
+        }
+
         /// <summary>Frees the device's resources but the texture itself (none here).</summary>
         public virtual void FreeResources()
         {

@@ -32,6 +32,9 @@ namespace devDept.Eyeshot.Control
             EnsureSilhoCompositing();
         }
 
+        /// <summary>Whether the control's surface has a stencil buffer; there is no surface here.</summary>
+        private bool HasStencilBuffer() => false;
+
         /// <summary>Takes the render target off the control's host (none is attached here).</summary>
         private void DetachRenderTarget()
         {
