@@ -139,5 +139,20 @@ namespace devDept.Tests
             Assert.False(((Node)nodes[5]).Loaded);
             Assert.False(((Node)nodes[7]).Loaded);
         }
+
+        [Fact]
+        public void StaticAnimationGrowsTheDeformationAndAModeShapeSwings()
+        {
+            var moved = new Node(1, 0, 0) { Unknowns = new[] { new double[] { 0.5, 0, 0 } } };
+            var mesh = new devDept.Eyeshot.Entities.FemMesh(new List<Point3D> { moved, new Node(0, 0, 0) }, new Element[0]) { AmplificationFactor = 2 };
+            mesh.PrepareAnimation(3, null, null);
+            Assert.Equal(1, mesh.AnimationFrames[0][0].X, 9);
+            Assert.Equal(1.5, mesh.AnimationFrames[1][0].X, 9);
+            Assert.Equal(2, mesh.AnimationFrames[2][0].X, 9);
+
+            mesh.NaturalFrequencies = new[] { 10.0 };
+            mesh.PrepareAnimation(4, null, null);
+            Assert.Equal(new[] { 1.0, 2, 1, 0 }, mesh.AnimationFrames.Select(f => Math.Round(f[0].X, 9)));
+        }
     }
 }
