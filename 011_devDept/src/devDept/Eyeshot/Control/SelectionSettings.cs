@@ -7,7 +7,7 @@ namespace devDept.Eyeshot.Control
     /// scale of their line weight and the halo around them. The default colors are a guess (the code does not state
     /// them): yellow, and light blue while selecting.
     /// </summary>
-    public class SelectionSettings
+    public class SelectionSettings : ISelectionSettings
     {
         public Color Color { get; set; } = GetDefaultColor();
 

@@ -936,7 +936,7 @@ namespace devDept.Eyeshot.Control
 		/// Logs only when the host function returns true. Error and Warning pass the exception on,
 		/// while Info and Verbose drop it. Any other level, including Off, logs nothing.
 		/// </summary>
-		internal static void WriteTrace(string source, TraceLevel level, Exception exception, object[] args)
+		internal static void WriteTrace(string source, TraceLevel level, Exception exception, object[] args = null)
 		{
 			bool flag = (bool)global::InvocationHost.GetInstance().InvokeFunction(global::InvocationHost.CurrentContext(), "/-#PGqYU&[", null);
 			if (flag)

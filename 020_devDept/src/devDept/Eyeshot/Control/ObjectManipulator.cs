@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Control
     /// transforms them by the transformation reached, Cancel leaves them as they were. The handles
     /// it shows are the renderer's.
     /// </summary>
-    public partial class ObjectManipulator : IDisposable
+    public partial class ObjectManipulator : IDisposable, IObjectManipulator
     {
         public enum styleType { Standard, CAD }
 
