@@ -1,4 +1,7 @@
 using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {
@@ -29,6 +32,38 @@ namespace devDept.Eyeshot
             _capturedView = (double[])modelViewProjection?.Clone();
             Dirty = false;
             return changed;
+        }
+
+        /// <summary>
+        /// Reads back the item ids drawn over a rectangle of the viewport (the whole viewport's image is kept
+        /// with its id map and view, for the next picks): four bytes a pixel, rows of the rectangle's width. With
+        /// no device nothing was drawn, so every pixel is black, no item.
+        /// </summary>
+        public byte[] CaptureBackbuffer(RenderContextBase renderContext, Control.Viewport viewport, int viewportIndex, string instanceId,
+            bool wholeViewport, Dictionary<int, SelectedItem> idItemsMap, bool selectableOnly, double[] modelViewProjection,
+            Rectangle rectangle, bool returnItem, out int stride, out int bytesPerPixel, bool inner)
+        {
+            bytesPerPixel = 4;
+            stride = System.Math.Max(rectangle.Width, 0) * bytesPerPixel;
+            var image = new byte[stride * System.Math.Max(rectangle.Height, 0)];
+            if (wholeViewport)
+            {
+                if (inner)
+                {
+                    SelectionImage.InnerSelectionImage = image;
+                    SelectionImage.InnerIdItemsMap = idItemsMap;
+                }
+                else
+                {
+                    SelectionImage.Image = image;
+                    SelectionImage.IdItemsMap = idItemsMap;
+                }
+                SelectionImage.Stride = stride;
+                SelectionImage.Bpp = bytesPerPixel;
+                SelectionImage.SelectableOnly = selectableOnly;
+                ChangedView(modelViewProjection, returnItem);
+            }
+            return image;
         }
     }
 
