@@ -236,6 +236,14 @@ namespace devDept.Eyeshot.Control
 
         internal void DrawViewCube(int[] viewFrame) { }
 
+        internal void DrawRotationCenter(RenderContextBase renderContext, ShaderParameters shaderParameters, TextureBase overlayTexture) { }
+
+        /// <summary>The control's window is made: the renderer's resources of the viewport would be made now (none here).</summary>
+        internal void HandleCreated(EventArgs e) { }
+
+        /// <summary>The items drawn in the viewport's frame for a box or polygon pick, by their false color: the renderer draws them, so none here.</summary>
+        internal Dictionary<int, SelectedItem> GetSelectedItemsInFrame(int selectedCount, bool selectableOnly) => new Dictionary<int, SelectedItem>();
+
         internal void DrawLabels(RenderContextBase renderContext, float drawScale) { }
 
         internal void PreDrawOverlay(DrawSceneParams data) { }
