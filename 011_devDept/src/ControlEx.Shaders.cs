@@ -8,7 +8,7 @@ using devDept.Graphics;
 /// fields, so the build methods that read lights, backgrounds or the render context need the
 /// four-argument constructor.
 /// </summary>
-internal sealed class ShaderFactory
+internal sealed partial class ShaderFactory
 {
     private readonly OglRenderContext renderContext;
     private readonly LightSettings[] lights;

@@ -31,7 +31,7 @@ sealed class FrameShaderParameters : ShaderParameters, IDataPerFrame
         {
             for (var i = 0; i < db.lights.Length; i++)
             {
-                if (db.lights[i].shadowIntensity <= 0) continue;
+                if (db.lights[i].ShadowYieldValue <= 0) continue;
                 LightWithShadow = i;
                 break;
             }

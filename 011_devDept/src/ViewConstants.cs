@@ -37,5 +37,14 @@ internal struct ViewConstants
 
     [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
     public SharpDX.Vector4 LightColor;
+
+    // The frame's shadow data as FrameShaderParameters reads it (its names; 16 bytes with the padding).
+    [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+    public SharpDX.Vector2 shadowTextureScale;
+
+    [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+    public float shadowAmbientFactor;
+
+    private float shadowPadding;
     #endregion
 }

@@ -43,7 +43,7 @@ internal sealed class VolumeRenderingShader<TConstants> : ShaderProgram<Transfor
 			block.LightProjectionMatrix = new SharpDX.Matrix(parameters.VolumeToWorld);
 			block.Intensity = parameters.RgbDiscardTexture;
 			block.Range = parameters.AlphaDiscardTexture;
-			block.dje_zMHSENWESWF6WNNA_ejd = parameters.Gamma;
+			block.Bias = parameters.Gamma;
 			block.Flags = (parameters.DoGamma ? 1 : 0);
 		}
 		context.UpdateSubresource<TransformBlock>(ref block, this.ParameterBuffer(), 0, 0, 0, null);

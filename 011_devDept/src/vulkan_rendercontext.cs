@@ -53,7 +53,7 @@ internal sealed class OglShaderSelector : ShaderFactoryBase
     /// Each case passes a fixed set of flags to a shaderContext factory method; the Stereo variant
     /// of a kind usually differs from its mono case by one flag.
     /// </summary>
-    internal override devDept.Graphics.GLShader __n9af2821944cafafe940cde5e(shaderType st)
+    internal override devDept.Graphics.GLShader CreateShader(shaderType st)
     {
         switch (st)
         {

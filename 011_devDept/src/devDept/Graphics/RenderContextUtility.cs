@@ -38,6 +38,12 @@ namespace devDept.Graphics
             return ConvertColor(first).ToArgb() == ConvertColor(second).ToArgb();
         }
 
+        /// <summary>Whether two GDI+ colors are the same (their ARGB values; a named color equals its value).</summary>
+        public static bool AreEqual(System.Drawing.Color first, System.Drawing.Color second)
+        {
+            return first.ToArgb() == second.ToArgb();
+        }
+
         /// <summary>A WPF point as the GDI+ point of the pixel it falls in.</summary>
         public static System.Drawing.Point ConvertPoint(System.Windows.Point point)
         {

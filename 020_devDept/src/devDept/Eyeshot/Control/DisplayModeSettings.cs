@@ -8,5 +8,8 @@ namespace devDept.Eyeshot.Control
         public bool ShowInternalWires { get; set; }
 
         public float EdgeThickness { get; set; } = 1;
+
+        /// <summary>The shadows the mode draws (none by default; the rendered mode's start as playback).</summary>
+        public devDept.Graphics.shadowType ShadowMode { get; set; }
     }
 }

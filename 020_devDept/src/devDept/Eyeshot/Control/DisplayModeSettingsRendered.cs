@@ -7,7 +7,10 @@ namespace devDept.Eyeshot.Control
     {
         public bool EnvironmentMapping { get; set; }
 
-        public shadowType ShadowMode { get; set; } = shadowType.Playback;
+        public DisplayModeSettingsRendered()
+        {
+            ShadowMode = shadowType.Playback;
+        }
 
         public realisticShadowQualityType RealisticShadowQuality { get; set; } = realisticShadowQualityType.Sharp;
 

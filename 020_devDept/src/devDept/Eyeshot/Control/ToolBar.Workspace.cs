@@ -26,7 +26,7 @@ namespace devDept.Eyeshot.Control
                 return null;
             var local = new Point(location.X - Bounds.X, location.Y - Bounds.Y);
             foreach (ToolBarButton button in Buttons)
-                if (button.Visibility == ToolBarButton.ButtonVisibility.Visible && button.Bounds.Contains(local))
+                if (button.Visibility == ToolBarButton.ButtonVisibility.Visible && button.Enabled && button.Bounds.Contains(local))
                     return button;
             return null;
         }

@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Control
     /// A click pushes a toggle button (the others spring back) and raises the toolbar's click handler.
     /// The renderer draws it; here it keeps its state.
     /// </summary>
-    public class ToolBarButton : IDisposable
+    public partial class ToolBarButton : IDisposable
     {
         public enum ButtonStateType { Up, Pressed }
 

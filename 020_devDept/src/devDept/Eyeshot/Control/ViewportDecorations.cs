@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Control
     /// standard view when a face is clicked. The renderer draws it; here it keeps its settings and
     /// the entities it is made of.
     /// </summary>
-    public class ViewCubeIcon : ViewportElement
+    public partial class ViewCubeIcon : ViewportElement
     {
         /// <summary>Whether a click on the cube animates the camera to the new view.</summary>
         public bool AnimateCamera { get; set; } = true;
@@ -26,7 +26,7 @@ namespace devDept.Eyeshot.Control
     }
 
     /// <summary>The bar that shows the scale of the view. The renderer draws it.</summary>
-    public class ScaleBar : ViewportElement
+    public partial class ScaleBar : ViewportElement
     {
         public ScaleBar()
         {
@@ -37,7 +37,7 @@ namespace devDept.Eyeshot.Control
     }
 
     /// <summary>A color legend drawn over the viewport (the values a contour plot's colors stand for). The renderer draws it.</summary>
-    public class Legend : ViewportElement
+    public partial class Legend : ViewportElement
     {
         public Legend()
         {
