@@ -12,7 +12,7 @@ namespace devDept.CustomControls
 	/// A modelling step that trims the previous result with the plane held by another plane
 	/// feature. Flip chooses which side of the plane is kept.
 	/// </summary>
-	public class CutByPlane<T> : Feature<T> where T : Entity
+	public partial class CutByPlane<T> : Feature<T> where T : Entity
 	{
 		private const String PLANE_FEATURE_ATTRIBUTE = "PlaneFeature";
 		private const String FLIP_ATTRIBUTE = "flip";

@@ -130,7 +130,7 @@ namespace devDept.CustomControls
 				var from = _features.Take(start).LastOrDefault(x => x.HasResult()); //start from a feature preceeding the selected one (included if wanted).
 				if (from != null)
 				{
-					_body = (from as Feature<Brep>)?.Result ?? (from as Feature<Mesh>)?.Result;
+					_body = (Entity)(from as Feature<Brep>)?.Result ?? (from as Feature<Mesh>)?.Result;
 				}
 			}
 			else if (lastFeature != null)
@@ -142,7 +142,7 @@ namespace devDept.CustomControls
 				var from = _features.Take(end).LastOrDefault(x => x.HasResult()); //end to a feature passed this too (not included if not wanted).
 				if (from != null)
 				{
-					_body = (from as Feature<Brep>)?.Result ?? (from as Feature<Mesh>)?.Result;
+					_body = (Entity)(from as Feature<Brep>)?.Result ?? (from as Feature<Mesh>)?.Result;
 				}
 			}
 			else if (FeaturesCount > 0)
@@ -152,7 +152,7 @@ namespace devDept.CustomControls
 				if (base_ != null)
 				{
 					start = _features.IndexOf(base_) + 1;
-					_body = (base_ as Feature<Brep>)?.Result ?? (base_ as Feature<Mesh>)?.Result;
+					_body = (Entity)(base_ as Feature<Brep>)?.Result ?? (base_ as Feature<Mesh>)?.Result;
 				}
 			}
 

@@ -12,7 +12,7 @@ namespace devDept.CustomControls
     /// <summary>
     /// Provides the elements required to extrude a sketch.
     /// </summary>
-    public class Extrude<T> : SketchFeature<T> where T : Entity
+    public partial class Extrude<T> : SketchFeature<T> where T : Entity
     {
         private const string EXTRUDE_AMOUNT_ELEMENT = "Amount";
         private const string PREPROCESSED_ATTRIBUTE = "preprocessed";

@@ -12,7 +12,7 @@ namespace devDept.CustomControls
     /// Base class for design features.
     /// </summary>
     /// <typeparam name="T">Output type of this feature (e.g. Brep). Must be derived from Entity.</typeparam>
-    public abstract class Feature<T> : FeatureBase where T : Entity
+    public abstract partial class Feature<T> : FeatureBase where T : Entity
     {
         /// <summary>
         /// Executes this feature.

@@ -8,7 +8,7 @@ namespace devDept.CustomControls
     /// <summary>
     /// Represents an edge-based feature (e.g. Chamfer or Fillet).
     /// </summary>
-    public abstract class FeatureOnEdge<T> : Feature<T> where T : Entity
+    public abstract partial class FeatureOnEdge<T> : Feature<T> where T : Entity
     {
         /// <summary>
         /// Gets the index of the edge on which this feature applies (e.g. index in a Brep).

@@ -10,7 +10,7 @@ namespace devDept.CustomControls
 	/// <summary>
 	/// A modelling step that mirrors the body across Plane.
 	/// </summary>
-	public class MirrorFeature<T> : Feature<T> where T : Entity
+	public partial class MirrorFeature<T> : Feature<T> where T : Entity
 	{
 		protected override String ElementName => "Mirror";
 

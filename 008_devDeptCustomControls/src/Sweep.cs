@@ -8,7 +8,7 @@ namespace devDept.CustomControls
     /// <summary>
     /// Provides basic constructor for sweep feature.
     /// </summary>
-    public class Sweep<T> : SketchFeature<T> where T : Entity
+    public partial class Sweep<T> : SketchFeature<T> where T : Entity
     {
         private const string RAIL_ELEMENT = "Rail";
         private const string TOL_ATTRIBUTE = "tolerance";
