@@ -3,7 +3,6 @@ using devDept.CustomControls.Controls.Simulation;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.EventArgs;
 using devDept.Eyeshot.Translators;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
@@ -3485,7 +3484,7 @@ namespace devDept.CustomControls
 
         private void WorkspaceOnKeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            _ctrlPressed = Keyboard.Modifiers == ModifierKeys.Control;
+            _ctrlPressed = Keyboard.Modifiers == System.Windows.Input.ModifierKeys.Control;
 
             // Ctrl+X and Delete in the viewport remove the matching nodes directly. The workspace
             // performs the actual entity removal itself.

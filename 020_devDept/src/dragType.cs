@@ -1,7 +1,7 @@
 /// <summary>
 /// How a component moves while the mates are solved: Free moves and turns it every way.
 /// </summary>
-internal enum dragType
+public enum dragType
 {
     Free,
 }

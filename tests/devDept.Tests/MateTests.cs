@@ -55,5 +55,24 @@ namespace devDept.Tests
             Assert.Empty(block.MatesList);
             Assert.Equal(5, (plate.Transformation * Point3D.Origin).Z, 6);
         }
+
+        [Fact]
+        public void DraggingAComponentTakesItsMatedPartAlong()
+        {
+            var block = new Block("assembly");
+            var plate = new BlockReference(new Translation(0, 0, 0), "plate");
+            var cover = new BlockReference(new Translation(1, 2, 5), "cover");
+            block.Entities.Add(plate);
+            block.Entities.Add(cover);
+            Assert.Equal(12, block.DegreesOfFreedom);
+            Assert.True(block.AddMate(new DistanceMate(new PlanarConstraintData(plate, Point3D.Origin, Vector3D.AxisZ), new PlanarConstraintData(cover, Point3D.Origin, Vector3D.AxisZ)), true, true));
+            Assert.Equal(9, block.DegreesOfFreedom);
+
+            // The plate goes 3 up under the mouse; the cover keeps its gap of 5 above it.
+            Assert.Equal(solveFailureType.Success, block.SolveWithDrag(plate, null, new Point3D(0, 0, 0), new Point3D(0, 0, 3), dragType.Free));
+            Assert.Equal(3, (plate.Transformation * Point3D.Origin).Z, 6);
+            Assert.Equal(8, (cover.Transformation * Point3D.Origin).Z, 6);
+            Assert.False(plate.IsFixed);
+        }
     }
 }

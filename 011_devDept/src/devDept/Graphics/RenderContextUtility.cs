@@ -39,7 +39,7 @@ namespace devDept.Graphics
         }
 
         /// <summary>A WPF point as the GDI+ point of the pixel it falls in.</summary>
-        public static System.Drawing.Point ConvertPoint(System.Windows.Point point)
+        public static System.Drawing.Point ConvertPoint(this System.Windows.Point point)
         {
             return new System.Drawing.Point((int)System.Math.Floor(point.X), (int)System.Math.Floor(point.Y));
         }

@@ -77,8 +77,41 @@ namespace devDept.Eyeshot
         {
             if (mates.Count == 0)
                 return solveFailureType.Success;
+            var solver = BuildSolver(out List<BlockReference> free);
+            solveFailureType result = solver.Solve();
+            if (result == solveFailureType.Success)
+                foreach (BlockReference component in free)
+                    component.GetTransform().Write();
+            return result;
+        }
+
+        /// <summary>
+        /// The ways the components can still move: six for each free component that no mate
+        /// holds, and for the mated ones the unknowns of their placements that the mates leave
+        /// free. No component moves.
+        /// </summary>
+        public int DegreesOfFreedom
+        {
+            get
+            {
+                int unmated = Entities.OfType<BlockReference>().Count(c => !c.IsFixed && !mates.Any(m => m.Component1 == c || m.Component2 == c));
+                if (mates.Count == 0)
+                    return 6 * unmated;
+                var solver = BuildSolver(out _);
+                var values = solver.Parameters.Select(p => p.ahlp()).ToList();
+                solver.Solve();
+                solver.ComputeDegreesOfFreedom(out int free);
+                for (int i = 0; i < values.Count; i++)
+                    solver.Parameters[i].ahlq(values[i]);
+                return 6 * unmated + free;
+            }
+        }
+
+        /// <summary>The solver of the mates, the placements of the free components its unknowns.</summary>
+        private SketchSolver BuildSolver(out List<BlockReference> free)
+        {
             var solver = new SketchSolver();
-            var free = new List<BlockReference>();
+            free = new List<BlockReference>();
             foreach (Mate mate in mates)
             {
                 foreach (BlockReference component in new[] { mate.Component1, mate.Component2 })
@@ -94,11 +127,7 @@ namespace devDept.Eyeshot
             }
             foreach (Mate mate in mates)
                 solver.AddMate(mate);
-            solveFailureType result = solver.Solve();
-            if (result == solveFailureType.Success)
-                foreach (BlockReference component in free)
-                    component.GetTransform().Write();
-            return result;
+            return solver;
         }
 
         /// <summary>A copy of the block: copies of its entities, and its mates between the copied components.</summary>

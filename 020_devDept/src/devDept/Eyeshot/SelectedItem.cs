@@ -8,7 +8,7 @@ namespace devDept.Eyeshot
     /// reached through, outermost at the bottom of the stack. Two selected items are equal when they
     /// name the same item through the same references.
     /// </summary>
-    public partial class SelectedItem
+    public partial class SelectedItem : SelectedItemBase
     {
         public SelectedItem(object item)
         {
@@ -22,11 +22,18 @@ namespace devDept.Eyeshot
             Parents = parents ?? new Stack<BlockReference>();
         }
 
-        /// <summary>The item picked.</summary>
-        public object Item { get; set; }
+        private object item;
 
-        /// <summary>The block references the item is reached through.</summary>
-        public Stack<BlockReference> Parents { get; set; }
+        /// <summary>The item picked (an entity, a label...; the base's item when it can be selected).</summary>
+        public new object Item
+        {
+            get { return item; }
+            set
+            {
+                item = value;
+                base.Item = value as ISelectableItem;
+            }
+        }
 
         public bool HasParents() => Parents != null && Parents.Count > 0;
 

@@ -885,12 +885,12 @@ using actionType=devDept.Eyeshot.actionType;
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         internal assemblySelectionType AssemblySelection
         {
-            get { return AssemblySelectionMode; }
+            get { return assemblySelectionMode; }
             // The captured view is reset so the next pick reflects the new assembly selection
             // mode.
             set
             {
-                AssemblySelectionMode = value;
+                assemblySelectionMode = value;
 
                 if (Viewports.Count > 0)
                     GetActiveViewport().Camera.ZBufferData.ResetCapturedView();

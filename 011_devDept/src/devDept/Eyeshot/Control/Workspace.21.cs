@@ -655,7 +655,7 @@ namespace devDept.Eyeshot.Control
 
 			FrustumParams frustumParams = new FrustumParams(planes, activeCameraRectFrustumSegments, clientViewport.Height, clientViewport.Width, null, MaxPatternRepetitions, this, accParentTransform)
 			{
-				IsLeafSelection = AssemblySelectionMode == assemblySelectionType.Leaf,
+				IsLeafSelection = AssemblySelectionMode != assemblySelectionType.Branch,
 				FirstOnly = firstOnly
 			};
 

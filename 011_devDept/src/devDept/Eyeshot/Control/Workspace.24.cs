@@ -285,7 +285,7 @@ namespace devDept.Eyeshot.Control
         public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
 
         #region Selection
-        public enum assemblySelectionType { Branch, Leaf };
+        public enum assemblySelectionType { Branch, Leaf, DeepFirstOccurrence };
         #endregion
 
         internal sealed class CursorStateTracker

@@ -377,7 +377,7 @@ namespace devDept.Eyeshot.Control
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int UndoDepth;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Workspace.assemblySelectionType AssemblySelectionMode;
+        private Workspace.assemblySelectionType assemblySelectionMode;
         /// <summary>
         /// As with the other stacks, an empty BlockStack throws on Pop or Peek.
         /// </summary>

@@ -106,7 +106,7 @@ namespace devDept.Eyeshot.Control
 
 			ScreenPolygonParams data = new ScreenPolygonParams(m, mz, sp, sl, mp, mpwp, currentViewport.DisplayMode, currentViewport.hix, this, entityTransform)
 			{
-				IsLeafSelection = AssemblySelectionMode == assemblySelectionType.Leaf,
+				IsLeafSelection = AssemblySelectionMode != assemblySelectionType.Branch,
 				FirstOnly = firstOnly
 			};
 

@@ -91,12 +91,6 @@ namespace devDept.Eyeshot.Entities
         /// <summary>True when the entity is selected.</summary>
         public bool IsSelected() => Selected;
 
-        /// <summary>Whether this instance of the entity, under the block references given, is visible (the entity's own visibility here).</summary>
-        public virtual bool GetVisibility(Stack<BlockReference> parents) => Visible;
-
-        /// <summary>Whether this instance of the entity, under the block references given, can be selected (the entity's own flag here).</summary>
-        public virtual bool GetSelectability(Stack<BlockReference> parents) => Selectable;
-
         /// <summary>Copies layer, colors, line type and weight, material, visibility and data from another entity.</summary>
         public virtual void CopyAttributes(Entity another)
         {
