@@ -12,7 +12,7 @@ namespace devDept.Eyeshot
     /// What the library (the entities, the picks, the viewports) reads of and asks of the workspace
     /// that shows them. The WPF workspace implements it, member by member, over its own state.
     /// </summary>
-    internal interface IWorkspaceInternal : IWorkspace
+    internal partial interface IWorkspaceInternal : IWorkspace
     {
         BlockKeyedCollection GetAllBlocks();
         IBoundingBoxSettings BoundingBox { get; }

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Translators
 	/// <summary>
 	/// Represents a supporting file to be exported along with the main model file.
 	/// </summary>
-	public class MultiFileItem
+	public partial class MultiFileItem
 	{
 		public readonly string FullPath;
 		public readonly fileType FileType;

@@ -60,7 +60,7 @@ namespace devDept.Eyeshot.Translators
 			return sameExtension;
 		}
 
-        internal override void DoWork(System.IProgress<WorkUnit.ProgressChangedEventArgs> progress, System.Threading.CancellationToken ct)
+        public override void DoWork(System.IProgress<WorkUnit.ProgressChangedEventArgs> progress, System.Threading.CancellationToken ct)
 		{
 			base.DoWork(progress, ct);
 
