@@ -107,6 +107,31 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void RenderedMaterialIsTheNamedOneUnlessDrawnGrayElseTheDefaultInTheColor()
+        {
+            var layers = new LayerKeyedCollection();
+            layers.Add("Default", Color.White);
+            var materials = new MaterialKeyedCollection { new Material("Glass", Color.FromArgb(100, Color.LightBlue)) };
+            var defaultMaterial = new Material("Default", Color.Gray);
+            var line = new Line(0, 0, 1, 0) { MaterialName = "Glass", Color = Color.Red, ColorMethod = colorMethodType.byEntity };
+            var attributes = new GfxAttributesColorAndMaterial(Color.Black, layers, null);
+            attributes.Propagate(line, layers[0], materials);
+
+            Assert.Same(materials["Glass"], attributes.GetMaterial(layers, defaultMaterial, false, null, line, false));
+            Assert.True(attributes.IsMaterialTransparent(layers, defaultMaterial, false, null, line, false));
+            Assert.False(attributes.IsColorTransparent(false, null, line, false));
+
+            // Drawn gray, the entity shows the default material in its color; the default stays as it was.
+            Material gray = attributes.GetMaterial(layers, defaultMaterial, true, null, line, false);
+            Assert.NotSame(defaultMaterial, gray);
+            Assert.Equal(Color.Red.ToArgb(), gray.Diffuse.ToArgb());
+            Assert.Equal(Color.Gray.ToArgb(), defaultMaterial.Diffuse.ToArgb());
+
+            // A material the collection lacks gives the default in the color: a transparent color, a transparent material.
+            Assert.True(GfxAttributesColor.GetMaterial(materials, "Missing", Color.FromArgb(128, Color.Red), defaultMaterial, false, null, line, false).IsTransparent());
+        }
+
+        [Fact]
         public void SelectionIsKeptPerInstanceSeenThroughBlockReferences()
         {
             var line = new Line(new Point3D(0, 0, 0), new Point3D(10, 0, 0));

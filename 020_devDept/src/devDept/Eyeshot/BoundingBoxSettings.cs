@@ -10,7 +10,7 @@ namespace devDept.Eyeshot
     /// of their center), or the fixed ones given (Min, Max) when <see cref="OverrideSceneExtents"/> is
     /// set, and the margin added around them when the near and far planes are worked out.
     /// </summary>
-    public class BoundingBoxSettings : IBoundingBoxSettings, IDisposable
+    public partial class BoundingBoxSettings : IBoundingBoxSettings, IDisposable
     {
         /// <summary>The fixed extents, used in place of the scene's with <see cref="OverrideSceneExtents"/>.</summary>
         public Point3D Min { get; set; } = new Point3D(-1, -1, -1);

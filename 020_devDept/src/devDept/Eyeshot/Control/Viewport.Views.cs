@@ -188,15 +188,15 @@ namespace devDept.Eyeshot.Control
 
         internal void UpdateProjectionMatrixSize(IList<Point3D> points) => AdjustNearAndFarPlanes(points);
 
-        /// <summary>Sets the projection for the viewport's size (the control's height given).</summary>
-        internal void UpdateProjection(int height, IntPtr handle, bool updateMatrices)
+        /// <summary>Sets the projection for the viewport's size (the control's height and render context given).</summary>
+        internal void UpdateProjection(int height, devDept.Graphics.RenderContextBase renderContext, bool updateMatrices)
         {
             Camera.SetAspect(GetViewFrame());
             if (updateMatrices)
                 Camera.UpdateMatrices();
         }
 
-        internal void SetCameraMatrices(int height, bool updateMatrices) => UpdateProjection(height, IntPtr.Zero, updateMatrices);
+        internal void SetCameraMatrices(int height, bool updateMatrices) => UpdateProjection(height, null, updateMatrices);
 
         /// <summary>Sets the pick, zoom and depth ranges of the projection; the stand-in renderer keeps none.</summary>
         internal void SetZoomFactor(float near, float far) { }

@@ -82,6 +82,9 @@ namespace devDept.Eyeshot.Control
     {
         /// <summary>The legend's entries, each a colored box.</summary>
         public List<LegendItem> Items { get; } = new List<LegendItem>();
+
+        /// <summary>Draws the legend over a zoom window's part of the viewport, from the corner given (the renderer's: nothing here).</summary>
+        internal void Draw(IWorkspace workspace, Viewport viewport, float drawScale, float viewportScaleRatio, int x, int y) { }
     }
 
     /// <summary>An entry of a legend: a box of the color it stands for, its size in pixels.</summary>
