@@ -2,7 +2,7 @@
 /// The copies the binary readers make of the arrays they read, so that a copied header or record
 /// shares no array with the one it was copied from.
 /// </summary>
-internal static class ArrayCopier
+internal static partial class ArrayCopier
 {
     /// <summary>A copy of the array (null stays null).</summary>
     internal static T[] mae<T>(T[] source)

@@ -2,7 +2,7 @@
 /// Reads a binary file's structures from a <see cref="ValueReader"/>, knowing the file's version:
 /// the structures read differently from one version to the next.
 /// </summary>
-internal sealed class BitReader
+internal sealed partial class BitReader
 {
     private ValueReader reader;
     private double version;

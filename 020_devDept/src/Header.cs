@@ -5,7 +5,7 @@ using System;
 /// </summary>
 internal sealed class Header
 {
-    private IndexSource indices;
+    private ModelSource indices;
 
     private int firstMode;
 
@@ -15,7 +15,7 @@ internal sealed class Header
 
     private Payload payload;
 
-    public Header(IndexSource source, int first, int second, int third, Payload data)
+    public Header(ModelSource source, int first, int second, int third, Payload data)
     {
         indices = source;
         firstMode = first;
@@ -28,7 +28,7 @@ internal sealed class Header
     /// Mode, start and end are accepted but not stored, so the three mode fields keep their default
     /// of zero.
     /// </summary>
-    public Header(IndexSource source, int mode, long start, Payload data, long end)
+    public Header(ModelSource source, int mode, long start, Payload data, long end)
     {
         indices = source;
         payload = data;
@@ -36,23 +36,23 @@ internal sealed class Header
 
     public int GetFlagCount()
     {
-        return indices.__nb7618d24c3100510a08581e3();
+        return indices.Rank();
     }
 
     public int[] GetIndexList()
     {
-        return indices.__n35e3682f704c6ebd7a3ec294();
+        return indices.Dimensions();
     }
 
     public int[] GetSecondaryIndexList()
     {
-        return indices.__n627ccdcd2cdeca2f0ca194c4();
+        return indices.HeaderShape();
     }
 
     public Header CloneDeep()
     {
         // Copies the index source and the payload, where present, instead of sharing them.
-        return new Header(indices.__n9c0feb21e672bad26ce6cc48(), firstMode, secondMode, thirdMode, (payload != null) ? payload.__n9c0feb21e672bad26ce6cc48() : null);
+        return new Header(indices.Copy(), firstMode, secondMode, thirdMode, (payload != null) ? payload.__n9c0feb21e672bad26ce6cc48() : null);
     }
 
     /// <summary>
@@ -66,7 +66,7 @@ internal sealed class Header
         int first;
         int second;
         int third;
-        IndexSource source = IndexSource.oqm(reader);
+        ModelSource source = ModelSource.Read(reader);
         long end;
         Payload data;
         if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0)

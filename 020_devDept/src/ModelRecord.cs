@@ -27,13 +27,13 @@ internal sealed class ModelRecord : ModelComponent
     }
 
     [System.Runtime.CompilerServices.SpecialName]
-    public override int Dimension() => source.__nb7618d24c3100510a08581e3();
+    public override int Dimension() => source.Rank();
 
     [System.Runtime.CompilerServices.SpecialName]
-    public override int[] FirstIndices() => source.__n35e3682f704c6ebd7a3ec294();
+    public override int[] FirstIndices() => source.Dimensions();
 
     [System.Runtime.CompilerServices.SpecialName]
-    public override int[] __n627ccdcd2cdeca2f0ca194c4() => source.__n627ccdcd2cdeca2f0ca194c4();
+    public override int[] __n627ccdcd2cdeca2f0ca194c4() => source.HeaderShape();
 
     public string GetLabel() => label;
 
@@ -42,7 +42,7 @@ internal sealed class ModelRecord : ModelComponent
         // Arrays are copied so the clone does not share them; children are cloned with the new
         // record as parent.
         var b = new ModelRecord(
-            source.__n9c0feb21e672bad26ce6cc48(),
+            source.Copy(),
             flags,
             label,
             ArrayCopier.mae(rows),
@@ -66,7 +66,7 @@ internal sealed class ModelRecord : ModelComponent
     public static ModelRecord ReadFrom(BitReader a)
     {
         var c2 = a.__nfd2cc5f059e2ca66631ba2d2();
-        ModelSource d2 = ModelSource.jin(a);
+        ModelSource d2 = ModelSource.Read(a);
         // Only data at version 10 or above carries the extra field read here.
         if (a.__n64db0980a9193c3c67f8eb50() >= 10d)
         {

@@ -25,7 +25,7 @@ internal sealed class ModelSource
 
 	public int[] HeaderShape()
 	{
-		return header.__n627ccdcd2cdeca2f0ca194c4();
+		return header.GetValues();
 	}
 
 	public ModelSource Copy()

@@ -27,12 +27,12 @@ internal sealed class RecordHeader
 		this.stream = stream;
 	}
 
-	public TerminatorRecord Header()
+	public TerminatorRecord GetTypeName()
 	{
 		return header;
 	}
 
-	public int Code()
+	public int GetLength()
 	{
 		return code;
 	}
@@ -42,7 +42,7 @@ internal sealed class RecordHeader
 		return count;
 	}
 
-	public ValueReader Stream()
+	public ValueReader GetReader()
 	{
 		return stream;
 	}

@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+
+/// <summary>The flags of the vertices of a mesh stored by topology: a count, then one integer a vertex.</summary>
+internal sealed class ChecksumBlock
+{
+    private readonly IList<int> flags;
+
+    private ChecksumBlock(IList<int> flags)
+    {
+        this.flags = flags;
+    }
+
+    public static ChecksumBlock Read(BitReader reader) => new ChecksumBlock(ArrayReader.ncp(reader, ElementType.Int32));
+}

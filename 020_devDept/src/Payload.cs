@@ -1,0 +1,35 @@
+/// <summary>
+/// The quantization a stored mesh's arrays were written with: the bits of the positions, the
+/// normals, the colours and the texture coordinates, one byte each (0 when not quantized).
+/// </summary>
+internal sealed class Payload
+{
+    private readonly int positionBits;
+    private readonly int normalBits;
+    private readonly int colorBits;
+    private readonly int texCoordBits;
+
+    private Payload(int positionBits, int normalBits, int colorBits, int texCoordBits)
+    {
+        this.positionBits = positionBits;
+        this.normalBits = normalBits;
+        this.colorBits = colorBits;
+        this.texCoordBits = texCoordBits;
+    }
+
+    /// <summary>A copy.</summary>
+    public Payload __n9c0feb21e672bad26ce6cc48() => new Payload(positionBits, normalBits, colorBits, texCoordBits);
+
+    /// <summary>Reads the four bit counts.</summary>
+    public static Payload Read(BitReader reader)
+    {
+        ValueReader values = reader.GetReader();
+        int positionBits = values.lux();
+        int normalBits = values.lux();
+        int colorBits = values.lux();
+        int texCoordBits = values.lux();
+        return new Payload(positionBits, normalBits, colorBits, texCoordBits);
+    }
+
+    public static Payload qlo(BitReader reader) => Read(reader);
+}
