@@ -10,5 +10,8 @@ namespace devDept
 
         /// <summary>Gives <paramref name="value"/> its display name, replacing one given before.</summary>
         internal static void SetDisplayName(Enum value, string name) => displayNames[value] = name;
+
+        /// <summary>The display name given to <paramref name="value"/>, else its name.</summary>
+        internal static string GetDisplayName(Enum value) => displayNames.TryGetValue(value, out string name) ? name : value.ToString();
     }
 }

@@ -30,6 +30,15 @@ namespace devDept.Diagnostic
         /// <summary>The highest level written; Off writes nothing.</summary>
         public TraceLevel TraceLevel { get; set; } = TraceLevel.Off;
 
+        /// <summary>Whether the controls show their diagnostic figures (level, ids) over the scene; off by default.</summary>
+        public bool DisplayDiagnosticInfo { get; set; }
+
+        /// <summary>Whether the controls keep images of their back buffers for the log; off by default.</summary>
+        public bool CaptureBackbufferImages { get; set; }
+
+        /// <summary>This log's id, one per process, which the diagnostic figures show.</summary>
+        public string Id { get; } = Guid.NewGuid().ToString("N").Substring(0, 8);
+
         /// <summary>Writes the log's first line: the library's name and version and the operating system.</summary>
         public void WriteHeader()
         {

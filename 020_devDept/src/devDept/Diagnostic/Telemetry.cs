@@ -20,6 +20,12 @@ namespace devDept.Diagnostic
 
         internal static readonly Telemetry Instance = new Telemetry();
 
+        /// <summary>Whether usages are collected: never here, as nothing is sent.</summary>
+        internal bool CollectData => false;
+
+        /// <summary>Whether a progressive drawing was completed (reported with the usages).</summary>
+        internal bool ProgressiveDrawing { get; set; }
+
         /// <summary>Reports one use of <paramref name="item"/> in the module.</summary>
         internal void AddUsage(object item, moduleType module)
         {

@@ -29,6 +29,6 @@ namespace devDept.Eyeshot
         public int MaxHatchPatternLines { get; set; } = 10000;
 
         /// <summary>The scale of all line types' patterns.</summary>
-        public double LineTypeScale { get; set; } = 1;
+        public float LineTypeScale { get; set; } = 1;
     }
 }

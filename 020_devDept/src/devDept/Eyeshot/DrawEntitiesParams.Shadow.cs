@@ -2,7 +2,7 @@ using devDept.Graphics;
 
 namespace devDept.Eyeshot
 {
-    internal partial class DrawEntitiesParams
+    public partial class DrawEntitiesParams
     {
         /// <summary>What the shadow maps of the list's drawing are fitted to.</summary>
         internal ShadowMapData.GfxShadowParams gfxShadowParams;

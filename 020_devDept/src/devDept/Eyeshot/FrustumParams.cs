@@ -28,6 +28,12 @@ namespace devDept.Eyeshot
             Transformation = transformation;
         }
 
+        /// <summary>A frustum test through the blocks of the workspace's document (or through none).</summary>
+        internal FrustumParams(PlaneEquation[] frustum, bool withBlocks, IWorkspaceInternal workspace)
+            : this(frustum, workspace, withBlocks ? workspace?.Document?.Blocks : null)
+        {
+        }
+
         internal PlaneEquation[] Frustum;
         /// <summary>The edges of the picked rectangle's frustum.</summary>
         internal Segment3D[] FrustumSegments;

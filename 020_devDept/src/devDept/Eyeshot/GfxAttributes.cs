@@ -59,6 +59,8 @@ namespace devDept.Eyeshot
         /// the entity's method for it. A material named by the entity is taken when it is one of
         /// <paramref name="materials"/> (or when no collection is given); otherwise the parent's stays.
         /// </summary>
+        public void Propagate(Entity entity, Layer layer, LayerKeyedCollection layers) => Propagate(entity, layer, (MaterialKeyedCollection)null);
+
         public virtual void Propagate(Entity entity, Layer layer, MaterialKeyedCollection materials)
         {
             switch (entity.ColorMethod)

@@ -27,6 +27,11 @@ namespace devDept.Eyeshot
             IndexTriangle[] triangles, IndexLine[] lines, bool isClosed)
             => CalculateModelSilhouettes(entity, parents, points, triangles, lines, isClosed);
 
+        /// <summary>The silhouettes of the entities prepared before a hidden-lines drawing (none computed here).</summary>
+        internal static void PreProcessSilhouettesForDraw(IList<Entity> entities, PreProcessSilhouettesParams data)
+        {
+        }
+
         internal static void DrawModelSilhouettes(Entity entity, DrawSilhouettesParams data)
         {
         }

@@ -18,6 +18,10 @@ namespace devDept.Eyeshot
         void DrawForSelection(DrawForSelectionParams data);
         void SetShader(DrawParams data);
         void Render(RenderParams data);
+        /// <summary>The rendered pass's fast drawing (the entity's Render).</summary>
+        void RenderFast(RenderParams data);
+        void DrawSilhouettes(DrawSilhouettesParams data);
+        void DrawIsocurves(DrawParams data);
         void DrawForShadow(RenderParams data);
         /// <summary>Advances the entity's animation to the given frame.</summary>
         void Animate(int frame);

@@ -18,6 +18,17 @@ namespace devDept.Eyeshot
             Transformation = transformation;
         }
 
+        /// <summary>As above, for a viewport in the given display mode seen through its camera.</summary>
+        internal ScreenPolygonParams(int[] viewport, double[] projectionModelView, IList<Point2D> screenPolygon, IList<Segment2D> screenLines, Point2D mousePosition, Point2D mousePositionWithPixels, displayType displayMode, Camera camera, IWorkspaceInternal workspace, Transformation transformation)
+            : this(viewport, projectionModelView, screenPolygon, screenLines, mousePosition, mousePositionWithPixels, workspace, transformation)
+        {
+            DisplayMode = displayMode;
+            Camera = camera;
+        }
+
+        /// <summary>The camera of the viewport picked in.</summary>
+        internal Camera Camera;
+
         /// <summary>The viewport: x, y, width, height.</summary>
         internal int[] Viewport;
         /// <summary>The projection times model-view matrix, column by column.</summary>

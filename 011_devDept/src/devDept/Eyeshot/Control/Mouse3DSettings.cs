@@ -73,6 +73,9 @@ namespace devDept.Eyeshot.Control
         /// <summary>Whether the device's center of rotation waits to be shown: the device reports none.</summary>
         internal bool frn() => false;
 
+        /// <summary>Whether the 3-D mouse is moving the view: it is enabled and a move is pending.</summary>
+        internal bool IsActive() => Enabled && frn();
+
         /// <summary>Shows the device's center of rotation on a viewport: the device reports none.</summary>
         internal void frs(Viewport viewport) { }
 

@@ -192,7 +192,7 @@ namespace devDept.Eyeshot.Control
 				bool flag2 = this.ExtraControlState != null;
 				if (flag2)
 				{
-					this.ExtraControlState.ProcessMessage(message, lParam, this);
+					this.ExtraControlState.OnRawInput(message, lParam, this);
 				}
 				result = false;
 			}

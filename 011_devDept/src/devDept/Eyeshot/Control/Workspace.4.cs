@@ -892,7 +892,7 @@ namespace devDept.Eyeshot.Control
                 }
             }
 
-            BorderOptions.SetChanged(false);
+            BorderOptions.SetInvalidated(false);
 
             Color borderColor = RenderContextUtility.ConvertColor(BorderOptions.Color);
             int radius = BorderOptions.CornerRadius;

@@ -383,7 +383,7 @@ namespace devDept.Eyeshot.Control
 
                 if (BorderOptions != null && params_.ZoomRect.IsEmpty)
                 {
-                    if (BorderOptions.eha())
+                    if (BorderOptions.IsInvalidated())
                         UpdateRoundedCorners();
 
                     if (Renderer != rendererType.OpenGL)

@@ -142,7 +142,7 @@ namespace devDept.Eyeshot.Control
 			private bool IsSelectableNature(Entity ent)
 			{
 				// These are the natures that are made only of curves or lines.
-				return ent.entityNature == entityNatureType.Wireframe || ent.entityNature == entityNatureType.CurvesOnly || ent.entityNature == entityNatureType.LinesOnly;
+				return ent.entityNature == entityNatureType.Wire;
 			}
 
 			#region DrawForSelection methods (static)
@@ -394,7 +394,7 @@ namespace devDept.Eyeshot.Control
 						selColor = RenderContextBase.selectionWithoutHaloColor;
 						selBackColor = RenderContextBase.selectionWithoutHaloColor;
 						break;
-					case haloType.Normal:
+					case haloType.Slim:
 						selColor = RenderContextBase.selectionWithHaloColor;
 						selBackColor = RenderContextBase.selectionWithHaloBackColor;
 						break;

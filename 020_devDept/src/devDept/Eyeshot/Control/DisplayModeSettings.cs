@@ -8,5 +8,10 @@ namespace devDept.Eyeshot.Control
         public bool ShowInternalWires { get; set; }
 
         public float EdgeThickness { get; set; } = 1;
+
+        /// <summary>The shadows the mode draws (none but in the rendered mode, by default).</summary>
+        public devDept.Graphics.shadowType ShadowMode { get; set; }
+
+        internal devDept.Graphics.shadowType shadowMode => ShadowMode;
     }
 }

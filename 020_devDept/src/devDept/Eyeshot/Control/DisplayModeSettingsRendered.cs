@@ -7,7 +7,13 @@ namespace devDept.Eyeshot.Control
     {
         public bool EnvironmentMapping { get; set; }
 
-        public shadowType ShadowMode { get; set; } = shadowType.Playback;
+        public DisplayModeSettingsRendered()
+        {
+            ShadowMode = shadowType.Playback;
+        }
+
+        /// <summary>The image the environment is mapped from (none: the renderer's default).</summary>
+        public object EnvironmentMappingImage { get; set; }
 
         public realisticShadowQualityType RealisticShadowQuality { get; set; } = realisticShadowQualityType.Sharp;
 

@@ -14,6 +14,18 @@ namespace devDept.Eyeshot.Control
         /// <summary>Where the glass stands, in control pixels.</summary>
         internal static Point location;
 
+        /// <summary>Whether the magnified image must be taken again from the scene (a new frame was drawn under it).</summary>
+        internal static bool imageOutdated;
+
+        internal static void flu(bool outdated) => imageOutdated = outdated;
+
+        /// <summary>The button is pressed: the glass is shown at <paramref name="at"/>.</summary>
+        internal static void flq(IWorkspace owner, Point at)
+        {
+            location = at;
+            visible = true;
+        }
+
         /// <summary>The button is released: the glass is hidden.</summary>
         internal static void Up(IWorkspace owner, Point at)
         {

@@ -33,6 +33,9 @@ namespace devDept.Eyeshot.Entities
         void IEntityInternal.DrawForSelection(DrawForSelectionParams data) => DrawForSelection(data);
         void IEntityInternal.SetShader(DrawParams data) => SetShader(data);
         void IEntityInternal.Render(RenderParams data) => Render(data);
+        void IEntityInternal.RenderFast(RenderParams data) => Render(data);
+        void IEntityInternal.DrawSilhouettes(DrawSilhouettesParams data) => DrawSilhouettes(data);
+        void IEntityInternal.DrawIsocurves(DrawParams data) => DrawIsocurves(data);
         void IEntityInternal.DrawForShadow(RenderParams data) => DrawForShadow(data);
         void IEntityInternal.Animate(int frame) => Animate(frame);
         bool IEntityInternal.IsCrossing(FrustumParams data) => InsideOrCrossingFrustum(data);

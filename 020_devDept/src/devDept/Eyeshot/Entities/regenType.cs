@@ -24,6 +24,11 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>
 		/// Regeneration only, no compile (the code does not state its value; it follows the others).
 		/// </summary>
-		RegenOnly
+		RegenOnly,
+		/// <summary>
+		/// Only the parent's data is regenerated (a parent block reference's, while a block is edited in place; the
+		/// code does not state its value).
+		/// </summary>
+		ParentOnly
 	}
 }

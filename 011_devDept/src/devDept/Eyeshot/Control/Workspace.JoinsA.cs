@@ -1,0 +1,274 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using devDept.Graphics;
+
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>
+    /// The names the pieces (Workspace.3 to .12, .Draw, .Design, _chunk1) call the workspace's steps by, joined to the
+    /// members that do them, and the few steps no piece holds (W8, w8a). The drawing steps that only the renderer does
+    /// (copying and compositing the frame buffers, the selection highlight, the back buffer shown) are plain stand-ins
+    /// that draw nothing.
+    /// </summary>
+    public abstract partial class Workspace
+    {
+        /// <summary>Whether drawing stops: the control's handle is gone.</summary>
+        internal bool __nf82d5ee56c6e99cde2ecf4ac() => IsHandleDestroyed();
+
+        /// <summary>The temporary entities drawn over the scene.</summary>
+        internal void __n19d18735595c8fd33630acba(DrawSceneParams data) => DrawTempEntities(data);
+
+        /// <summary>The camera and lights set for a viewport.</summary>
+        internal void irn(Viewport viewport, bool planarReflections, RectangleF zoomRect, CameraEyePosType cameraEyePos, bool forAntiAlias)
+            => SetupCameraAndLights(viewport, planarReflections, zoomRect, cameraEyePos, forAntiAlias);
+
+        /// <summary>A viewport's own overlay (its labels, legends, toolbars...).</summary>
+        internal void iqw(DrawSceneParams data) => DrawScene2(data);
+
+        /// <summary>Whether the mouse is over a toolbar or an icon of the viewport.</summary>
+        internal bool ixg(Viewport viewport, System.Windows.Forms.MouseEventArgs e) => IsMouseOverToolBarOrIcon(viewport, e);
+
+        /// <summary>Whether the frustum changed and the entities' visibility must be worked out again.</summary>
+        internal bool imf(ComputeEntitiesVisibilityParams data, FrustumParams frustum) => UpdateFrustum(data, frustum);
+
+        /// <summary>Whether the silhouettes are drawn in the display mode.</summary>
+        internal bool ima(DisplayModeSettings displayMode, bool simplify) => CheckForSilhouettes(displayMode, simplify);
+
+        /// <summary>The entities' visibility and frustum worked out (the drawing's frustum culling).</summary>
+        internal void FrustumCullingDrawEngine(ComputeEntitiesVisibilityParams data, FrustumParams frustum, bool extendFrustumXY, bool extendFrustumZ)
+            => ComputeFrustumAndVisibility(data, frustum, extendFrustumXY, extendFrustumZ);
+
+        internal void processVisibilityWireframeDrawList(ComputeEntitiesVisibilityParams data, bool preserveInvisibles, BlockKeyedCollection blocks, bool extendFrustumXY, bool extendFrustumZ)
+            => ComputeFrustumAndVisibility(data, preserveInvisibles, blocks, extendFrustumXY, extendFrustumZ);
+
+        internal void processVisibilityWireframeVertexAccess(ComputeEntitiesVisibilityParams data, FrustumParams frustum) => ComputeEntitiesVisibility(data, frustum);
+
+        /// <summary>The rendering pipeline set for a display mode (culling, shader, per-frame data).</summary>
+        internal void SetupCamera(DrawSceneParams data, DisplayModeSettings displayMode, bool gpuCullingOn) => SetupRenderingPipeline(data, displayMode, gpuCullingOn);
+
+        /// <summary>The culling state of a display mode.</summary>
+        internal void ApplyDisplayModeSettings(DisplayModeSettings displayMode, bool gpuCullingOn) => SetCullingState(displayMode, gpuCullingOn);
+
+        internal void SetNoCulling(DisplayModeSettings displayMode, bool gpuCullingOn) => SetCullingState(displayMode, gpuCullingOn);
+
+        internal bool shouldDrawOnlyFaceCloserToCameraWithTransparency(DisplayModeSettings displayMode) => ShowEdgesBackFaceCulling(displayMode);
+
+        /// <summary>Whether a viewport draws with accurate transparency.</summary>
+        internal bool hasTransparency() => HasSemiTransparentViewport();
+
+        /// <summary>The block references being edited in place, the innermost on top.</summary>
+        internal Stack<CurrentBlockRefData> GetCurrentSelectedBlockReferences() => GetCurrentBlockRefs();
+
+        /// <summary>The blocks being edited closed, the root one disposed or kept.</summary>
+        internal void ResetSelection(bool updateBoundingBox, bool disposeRootBlock) => PopOpenBlocks(updateBoundingBox, disposeRootBlock);
+
+        /// <summary>The workspace's own blocks beside the document's.</summary>
+        internal BlockKeyedCollection InternalBlocks => ExtraBlocks;
+
+        /// <summary>Whether an entity is drawn: it and its layer are visible, seen through its block references.</summary>
+        internal bool TestIfEntityShouldBeDrawn(Entity entity, Stack<BlockReference> parents) => entity.IsVisible(parents, Layers, AttributeReferenceVisibilityMode);
+
+        internal bool IsEntityDrawable(Entity entity, Stack<BlockReference> parents) => entity.IsVisible(parents, Layers, AttributeReferenceVisibilityMode);
+
+        internal bool isEntityNotFiltered(Entity entity, Stack<BlockReference> parents) => entity.IsVisible(parents, Layers, AttributeReferenceVisibilityMode);
+
+        /// <summary>The materials the entities' attributes are resolved from.</summary>
+        internal MaterialKeyedCollection entityLineWeightMethod => ActiveMaterials;
+
+        /// <summary>The material an entity without its own falls back to.</summary>
+        internal Material TextureBaseList => DefaultMaterial;
+
+        internal BackfaceSettings BackfaceDisplay => BackfaceSettings;
+
+        /// <summary>The selection filter the selection box works with.</summary>
+        internal selectionFilterType fence => SelectionFilter;
+
+        /// <summary>
+        /// The entities the clipping planes' caps are drawn for, from <paramref name="start"/>: all of them, as no entity
+        /// of the library is infinite (none would have to be left out of the caps).
+        /// </summary>
+        internal IList<Entity> FilterClippingPlaneInfiniteEntities(IList<Entity> entities, BlockReference parent, int start)
+        {
+            var result = new List<Entity>(Math.Max(0, entities.Count - start));
+            for (int i = start; i < entities.Count; i++)
+                result.Add(entities[i]);
+            return result;
+        }
+
+        /// <summary>The block reference being edited, whose colors the caps take (null at the root).</summary>
+        internal BlockReference GetClippingPlaneAffectedColorBlockReference()
+            => GetCurrentBlockRefs().Count > 0 ? GetCurrentBlockRefs().Peek().BlockReference : null;
+
+        /// <summary>The workspace, whose settings the viewports take.</summary>
+        internal Workspace GetViewportSettings() => this;
+
+        /// <summary>Whether the grid is drawn at the origin (the grids are placed by their own planes).</summary>
+        internal bool getGridAtOrigin() => false;
+
+        /// <summary>The colors the entities outside the block being edited blend into: the control's background.</summary>
+        internal ColorTheme GetColorTheme() => new ColorTheme(jow());
+
+        /// <summary>
+        /// The display mode's pass: the hidden-lines mode with its own colors, the wireframe mode with the wires'
+        /// attributes, the modes with back faces in their own colors with those, the others with the display mode's.
+        /// </summary>
+        internal void DrawPass(DrawSceneParams data, bool zoomRectIsEmpty, DrawPassOptions options, DisplayModeSettings displayMode)
+        {
+            var viewport = (Viewport)data.Viewport;
+            bool useSilhouette = CheckForSilhouettes(displayMode, data.Simplify);
+            switch (viewport.DisplayMode)
+            {
+                case displayType.HiddenLines:
+                    DrawEntitiesAttributes(data, options, displayMode, data.Entities);
+                    break;
+                case displayType.Wireframe:
+                    DrawEntitiesWithGfxAttributes(data, options, new GfxAttributesWire(Layers));
+                    break;
+                default:
+                    if (BackfaceSettings.ColorMethod != backfaceColorMethodType.SamePropertiesAsFrontFaces)
+                        DrawEntitiesWithBackfaceColors(data, displayMode, useSilhouette, options, new GfxAttributesRendered(Layers));
+                    else
+                        DrawEntitiesWithDisplayMode(data, displayMode, useSilhouette, options, new GfxAttributesRendered(Layers));
+                    break;
+            }
+        }
+
+        /// <summary>The entities' pass in the display mode: their polygons, then their transparent parts.</summary>
+        internal void ilo(DrawSceneParams data, DisplayModeSettings displayMode, bool flag)
+            => DrawPass(data, data.ZoomRect.IsEmpty, DrawPassOptions.polygons | DrawPassOptions.transparency, displayMode);
+
+        /// <summary>The entities' silhouettes.</summary>
+        internal void imw(DrawSceneParams data, DisplayModeSettings displayMode, bool flag)
+        {
+            var drawParams = new DrawSilhouettesParams
+            {
+                Viewport = data.Viewport,
+                Blocks = data.Blocks,
+                ShaderParams = data.ShaderParams,
+                RenderContext = data.RenderContext,
+                Attributes = new GfxAttributesWire(Layers),
+                LineWeightFactor = data.LineWeightFactor,
+            };
+            DrawEntitySilhouettes(new DrawEntitiesParams(this, data.Entities, drawParams, data.Simplify));
+        }
+
+        /// <summary>The scene drawn, in one viewport or (none given) in all: the drawing's parameters made from the arguments.</summary>
+        internal void DrawSceneInternal(Viewport viewport, float drawScale, float lineWeightFactor, RectangleF zoomRect, bool swapBuffer, bool drawOverlay,
+            bool captureSurface, bool simplify, bool zBufferOnly, IList<Entity> entities, bool thumbnail)
+        {
+            DrawScene(new DrawSceneParams
+            {
+                Viewport = viewport,
+                DrawScale = drawScale,
+                LineWeightFactor = lineWeightFactor,
+                ZoomRect = Rectangle.Round(zoomRect),
+                SwapBuffer = swapBuffer,
+                DrawOverlay = drawOverlay,
+                CaptureSurface = captureSurface,
+                Simplify = simplify,
+                ZBufferOnly = zBufferOnly,
+                Entities = entities,
+                Thumbnail = thumbnail,
+                IsDesignMode = IsDesignMode(),
+                Workspace = this,
+                Blocks = GetAllBlocks(),
+                RenderContext = renderContext,
+            });
+        }
+
+        /// <summary>All the viewports drawn (for an export).</summary>
+        internal void RenderScene() => DrawSceneInternal(null, 1, OrientationScale, RectangleF.Empty, false, false, false, false, false, null, false);
+
+        /// <summary>One viewport drawn.</summary>
+        internal void RenderSceneFromViewport(int index) => DrawSceneInternal(Viewports[index], 1, OrientationScale, RectangleF.Empty, false, false, false, false, false, null, false);
+
+        /// <summary>
+        /// The extrude action's click run again under the cursor once the progressive image is complete: the action is
+        /// the modelling workspace's and none runs here, so the paint request stands as it was.
+        /// </summary>
+        internal bool ixa(System.Windows.Forms.MouseEventArgs e, bool flag, Viewport viewport, ref bool paint) => paint;
+
+        /// <summary>The progressive drawing's wait cursor, shown from its first batch to its last.</summary>
+        private CursorContainer? progressiveDrawingCursor;
+
+        internal bool jnf => ShouldShowWaitCursor();
+
+        internal void jpl() => progressiveDrawingCursor = SetWaitCursor();
+
+        internal void jpm()
+        {
+            if (progressiveDrawingCursor != null)
+                RestoreCursor(progressiveDrawingCursor.Value);
+            progressiveDrawingCursor = null;
+        }
+
+        /// <summary>Writes a message of the control to the library's log at its level, with the exception for errors and warnings.</summary>
+        internal void Log(string message, TraceLevel level, Exception exception, params object[] args)
+        {
+            switch (level)
+            {
+                case TraceLevel.Error: Diagnostic.Logger.Instance.Error(InstanceId, message, exception, args); break;
+                case TraceLevel.Warning: Diagnostic.Logger.Instance.Warn(InstanceId, message, exception, args); break;
+                case TraceLevel.Info: Diagnostic.Logger.Instance.Info(InstanceId, message, args); break;
+                case TraceLevel.Verbose: Diagnostic.Logger.Instance.Trace(InstanceId, message, args); break;
+            }
+        }
+
+        /// <summary>The library's run-time services started: its licence state (the checker, made on first use).</summary>
+        internal void InitializeRuntimeServices() => _ = LicenseManager.ProductEdition;
+
+        /// <summary>Whether the control asks for the product's registration: while no valid licence is held.</summary>
+        internal static bool ShouldRegister(Workspace workspace, bool force) => force || !LicenseManager.ajbt();
+
+        /// <summary>The registration prompt. Stand-in: the licence service's window is not rebuilt; none is shown and no licence is made.</summary>
+        internal static void Register(Workspace workspace) { }
+
+        #region Renderer stand-ins (nothing drawn)
+
+        /// <summary>The frame's start (renderer).</summary>
+        internal void iyd() { }
+
+        /// <summary>The other viewports' image kept in the back buffer while one is drawn (renderer).</summary>
+        internal void ijg(bool clear) { }
+
+        /// <summary>The progressive drawing's buffers composited (renderer).</summary>
+        internal void ije(bool blend, bool intermediate) { }
+
+        /// <summary>The selected entities' highlight over a viewport (renderer).</summary>
+        internal void DrawSelectionHighlight(Viewport viewport, BlockKeyedCollection blocks) { }
+
+        /// <summary>The back buffer shown once drawn (renderer).</summary>
+        internal void PaintBackBufferIfReady(bool force) { }
+
+        /// <summary>The draw handlers added by the application (renderer).</summary>
+        internal void DrawAdditionalDrawHandlers(DrawSceneParams data) { }
+
+        /// <summary>The scene's own elements: grids, origin symbols (renderer).</summary>
+        internal void DrawSceneElements(DrawSceneParams data, bool forShadows) { }
+
+        /// <summary>The wireframe state of a display mode set on the render context (renderer).</summary>
+        internal void SetRenderContextWireframe(int displayModeCode) { }
+
+        internal int getInternalCodeDisplayMode(displayType displayMode) => (int)displayMode;
+
+        /// <summary>The GPU's visibility culling buffer filled (renderer).</summary>
+        internal void fillCommandsVisibilityCullingBuffer(Viewport viewport) { }
+
+        #endregion
+    }
+
+    /// <summary>The colors the workspace draws the entities outside the block being edited with.</summary>
+    internal sealed class ColorTheme
+    {
+        internal ColorTheme(Color blendingColor)
+        {
+            BlendingColor = blendingColor;
+        }
+
+        internal Color BlendingColor { get; }
+    }
+}
