@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Control
 
         public float EdgeThickness { get; set; } = 1;
 
-        /// <summary>The shadows the mode draws (none but in the rendered mode, by default).</summary>
+        /// <summary>The shadows the mode draws (none by default; the rendered mode's start as playback).</summary>
         public devDept.Graphics.shadowType ShadowMode { get; set; }
 
         internal devDept.Graphics.shadowType shadowMode => ShadowMode;
