@@ -11,5 +11,7 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>The shadows the mode draws (none by default; the rendered mode's start as playback).</summary>
         public devDept.Graphics.shadowType ShadowMode { get; set; }
+
+        internal devDept.Graphics.shadowType shadowMode => ShadowMode;
     }
 }
