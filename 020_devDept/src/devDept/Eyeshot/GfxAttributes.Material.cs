@@ -28,20 +28,20 @@ namespace devDept.Eyeshot
         /// The material the entity is drawn with: the one resolved with these attributes, unless the entity
         /// is drawn gray; else the default material in the attributes' color (gray for a gray entity).
         /// </summary>
-        internal Material GetMaterial(LayerKeyedCollection layers, Material defaultMaterial, bool forceGray, IWorkspace workspace, Entity entity, bool forBlending)
+        internal Material GetMaterial(LayerKeyedCollection layers, Material defaultMaterial, bool forceGray, IWorkspaceInternal workspace, Entity entity, bool forBlending = false)
         {
             if (!forceGray && Material != null)
                 return Material;
-            return GetMaterial(null, null, GetColor(forceGray, workspace as IWorkspaceInternal, entity, false, forBlending), defaultMaterial, forceGray, workspace, entity, forBlending);
+            return GetMaterial(null, null, GetColor(forceGray, workspace, entity, false, forBlending), defaultMaterial, forceGray, workspace, entity, forBlending);
         }
 
         /// <summary>The material resolved, or the default one (the attributes hold one material, whatever the index).</summary>
         internal Material GetMaterial(int materialIndex, Material defaultMaterial) => Material ?? defaultMaterial;
 
-        internal bool IsMaterialTransparent(LayerKeyedCollection layers, Material defaultMaterial, bool forceGray, IWorkspace workspace, Entity entity, bool forBlending)
+        internal bool IsMaterialTransparent(LayerKeyedCollection layers, Material defaultMaterial, bool forceGray, IWorkspaceInternal workspace, Entity entity, bool forBlending)
             => GetMaterial(layers, defaultMaterial, forceGray, workspace, entity, forBlending).IsTransparent();
 
-        internal bool IsColorTransparent(bool forceGray, IWorkspace workspace, Entity entity, bool forBlending)
-            => GetColor(forceGray, workspace as IWorkspaceInternal, entity, false, forBlending).A < 255;
+        internal bool IsColorTransparent(bool forceGray, IWorkspaceInternal workspace, Entity entity, bool forBlending)
+            => GetColor(forceGray, workspace, entity, false, forBlending).A < 255;
     }
 }

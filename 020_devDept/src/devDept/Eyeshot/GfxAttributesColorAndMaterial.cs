@@ -32,21 +32,6 @@ namespace devDept.Eyeshot
 
         public bool IsMaterialTransparent() => Material != null && Material.Diffuse.A < 255;
 
-        /// <summary>The material to draw the entity with: the one resolved, else the default.</summary>
-        internal Material GetMaterial(LayerKeyedCollection layers, Material defaultMaterial, bool forceGray, IWorkspaceInternal workspace, Entity entity, bool forBlending = false)
-            => Material ?? defaultMaterial;
-
-        /// <summary>Whether the material the entity is drawn with lets light through.</summary>
-        internal bool IsMaterialTransparent(LayerKeyedCollection layers, Material defaultMaterial, bool forceGray, IWorkspaceInternal workspace, Entity entity, bool forBlending)
-        {
-            Material material = GetMaterial(layers, defaultMaterial, forceGray, workspace, entity, forBlending);
-            return material != null && material.Diffuse.A < 255;
-        }
-
-        /// <summary>Whether the color the entity is drawn with lets light through.</summary>
-        internal bool IsColorTransparent(bool forceGray, IWorkspaceInternal workspace, Entity entity, bool forBlending)
-            => GetColor(forceGray, workspace, entity, false, forBlending).A < 255;
-
         public override void Assign(GfxAttributes other)
         {
             base.Assign(other);
