@@ -6,14 +6,11 @@ namespace devDept.CustomControls.Controls.Drafting
 {
     /// <summary>
     /// A design workspace for drawing in two dimensions: the sketcher control is built on it. It
-    /// adds what the sketch tools ask of the workspace: the mouse position of an event, the mouse
-    /// capture while a tool drags, the kind of item a pick selects, and the drawing's units.
+    /// adds what the sketch tools ask of the workspace: the mouse capture while a tool drags and
+    /// the drawing's units.
     /// </summary>
     public class Drafting2D : Design
     {
-        /// <summary>The kind of item (entity, vertex, edge...) that a pick selects.</summary>
-        public selectionFilterType SelectionFilterMode { get; set; }
-
         /// <summary>The units of the drawing (those of its document).</summary>
         public linearUnitsType Units
         {
@@ -35,12 +32,6 @@ namespace devDept.CustomControls.Controls.Drafting
                 else
                     ReleaseMouseCapture();
             }
-        }
-
-        /// <summary>The position of the mouse event, in the control's coordinates.</summary>
-        public System.Windows.Point GetMousePosition(System.Windows.Input.MouseEventArgs e)
-        {
-            return e.GetPosition(this);
         }
     }
 }

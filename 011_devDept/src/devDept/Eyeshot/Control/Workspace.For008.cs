@@ -23,6 +23,13 @@ namespace devDept.Eyeshot.Control
             set { AssemblySelection = value; }
         }
 
+        /// <summary>The materials of the workspace's document.</summary>
+        public MaterialKeyedCollection Materials
+        {
+            get { return ActiveMaterials; }
+            set { ActiveMaterials = value; }
+        }
+
         /// <summary>The triad that moves the selected entities.</summary>
         public ObjectManipulator ObjectManipulator => Manipulator;
 

@@ -186,7 +186,7 @@ namespace devDept.Eyeshot.Entities
         /// The mesh as a <see cref="Mesh"/> of the given nature, from <paramref name="firstPoint"/>
         /// (in points) and <paramref name="firstTriangle"/> (in triangles) on.
         /// </summary>
-        public Mesh ConvertToMesh(int firstPoint, int firstTriangle, Mesh.natureType nature, bool dynamic)
+        public Mesh ConvertToMesh(int firstPoint, int firstTriangle, Mesh.natureType nature, bool dynamic = false)
         {
             var points = new List<Point3D>();
             for (int i = 3 * firstPoint; i + 2 < PointArray.Length; i += 3)
