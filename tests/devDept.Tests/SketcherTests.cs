@@ -194,5 +194,22 @@ namespace devDept.Tests
             sketch.AddConstraintAlignedPointsDistance(a, c, 10, false, new Point2D(2, -2)).GConstraint.SolveForConnectedEntities();
             Assert.Equal(10, a.Position.DistanceTo(c.Position), 6);
         }
+
+        [Fact]
+        public void ASlotKeepsItsEndsTangentWhenItsWidthIsTyped()
+        {
+            var sketch = new SketchEntity(new Sketch());
+            var slot = sketch.AddSlot(0, 0, 10, 2, 0);
+            // Where, which way, how long and how wide: the slot's tool leaves it free in these.
+            Assert.Equal(5, sketch.DOF);
+            // (the region's area is its arcs' tessellation's: within a percent)
+            Assert.InRange(sketch.Sketch.ConvertToRegions(true).Single().GetArea(out _), 0.99 * (40 + 4 * Math.PI), 40 + 4 * Math.PI);
+
+            sketch.AddConstraintLength((Line)slot[0], 10, false, new Point2D(5, -4)).GConstraint.SolveForConnectedEntities();
+            sketch.AddConstraintDiameter((Circle)slot[1], 6, false, new Point2D(14, 0)).GConstraint.SolveForConnectedEntities();
+
+            Assert.Equal(3, ((Arc)slot[3]).Radius, 6);
+            Assert.InRange(sketch.Sketch.ConvertToRegions(true).Single().GetArea(out _), 0.99 * (60 + 9 * Math.PI), 60 + 9 * Math.PI);
+        }
     }
 }

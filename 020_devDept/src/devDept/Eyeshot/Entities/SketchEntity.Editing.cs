@@ -101,16 +101,20 @@ namespace devDept.Eyeshot.Entities
             return AddCircle(DrawingPlane.Project(circle.Center), circle.Radius);
         }
 
-        /// <summary>The point entity at the start of a sketch line; null for other entities.</summary>
+        /// <summary>The point entity at the start of a sketch line or arc; null for other entities.</summary>
         public Point StartPoint(Entity entity)
         {
-            return curveOf.TryGetValue(entity, out var curve) && curve is SketchLine line ? (Point)line.Start.GetEntity() : null;
+            if (!curveOf.TryGetValue(entity, out var curve))
+                return null;
+            return curve is SketchLine line ? (Point)line.Start.GetEntity() : curve is SketchArc arc ? (Point)arc.Start.GetEntity() : null;
         }
 
-        /// <summary>The point entity at the end of a sketch line; null for other entities.</summary>
+        /// <summary>The point entity at the end of a sketch line or arc; null for other entities.</summary>
         public Point EndPoint(Entity entity)
         {
-            return curveOf.TryGetValue(entity, out var curve) && curve is SketchLine line ? (Point)line.End.GetEntity() : null;
+            if (!curveOf.TryGetValue(entity, out var curve))
+                return null;
+            return curve is SketchLine line ? (Point)line.End.GetEntity() : curve is SketchArc arc ? (Point)arc.End.GetEntity() : null;
         }
 
         /// <summary>The point entity at the centre of a sketch circle; null for other entities.</summary>
@@ -356,6 +360,9 @@ namespace devDept.Eyeshot.Entities
                 case Line line when curve is SketchLine sl:
                     line.StartPoint = plane.PointAt(sl.Start.Position);
                     line.EndPoint = plane.PointAt(sl.End.Position);
+                    break;
+                case Arc arc when curve is SketchArc sa:
+                    Sketch.UpdateArc(arc, sa, plane);
                     break;
                 case Circle circle when curve is SketchCircle sc:
                     circle.Center = plane.PointAt(sc.Center.Position);

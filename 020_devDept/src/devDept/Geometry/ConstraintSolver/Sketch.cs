@@ -203,38 +203,54 @@ namespace devDept.Geometry.ConstraintSolver
         public Region[] ConvertToRegions(bool sortAndOrient)
         {
             var contours = new List<ICurve>();
-            var open = new List<SketchLine>();
+            var open = new List<SketchCurve>();
             foreach (var curve in curves.Where(c => !c.Construction))
             {
-                if (curve is SketchLine line)
-                    open.Add(line);
+                if (curve is SketchLine || curve is SketchArc)
+                    open.Add(curve);
                 else
                     contours.Add((ICurve)curve.GetEntity());
             }
             while (open.Count > 0)
             {
-                var loop = new List<SketchLine> { open[0] };
+                // The pieces join end to start; a piece that meets the chain by its end is run backwards.
+                var loop = new List<ICurve> { (ICurve)open[0].GetEntity().Clone() };
+                var first = EndPoints(open[0]).start;
+                var end = EndPoints(open[0]).end;
                 open.RemoveAt(0);
-                while (true)
+                while (end.DistanceTo(first) >= 1e-6)
                 {
-                    var end = loop[loop.Count - 1].End.Position;
-                    if (end.DistanceTo(loop[0].Start.Position) < 1e-6)
-                        break;
-                    int next = open.FindIndex(l => l.Start.Position.DistanceTo(end) < 1e-6);
+                    int next = open.FindIndex(c => EndPoints(c).start.DistanceTo(end) < 1e-6);
+                    bool reversed = false;
+                    if (next < 0)
+                    {
+                        next = open.FindIndex(c => EndPoints(c).end.DistanceTo(end) < 1e-6);
+                        reversed = true;
+                    }
                     if (next < 0)
                     {
                         loop = null;
                         break;
                     }
-                    loop.Add(open[next]);
+                    var piece = (ICurve)open[next].GetEntity().Clone();
+                    var ends = EndPoints(open[next]);
+                    if (reversed)
+                        piece.Reverse();
+                    end = reversed ? ends.start : ends.end;
+                    loop.Add(piece);
                     open.RemoveAt(next);
                 }
                 if (loop != null)
-                    contours.Add(new CompositeCurve(loop.Select(l => (ICurve)l.GetEntity().Clone())));
+                    contours.Add(new CompositeCurve(loop));
             }
             if (contours.Count == 0)
                 return new Region[0];
             return new[] { new Region(contours.ToArray(), SketchPlane, sortAndOrient) };
+        }
+
+        private static (Point2D start, Point2D end) EndPoints(SketchCurve curve)
+        {
+            return curve is SketchArc arc ? (arc.Start.Position, arc.End.Position) : (((SketchLine)curve).Start.Position, ((SketchLine)curve).End.Position);
         }
 
         /// <summary>
@@ -250,7 +266,9 @@ namespace devDept.Geometry.ConstraintSolver
         {
             curves.Add(curve);
             Entity entity;
-            if (curve is SketchCircle circle)
+            if (curve is SketchArc arc)
+                entity = new Arc(SketchPlane, arc.Center.Position, arc.Radius.ahlp(), arc.GetAngles().Low, arc.GetAngles().High);
+            else if (curve is SketchCircle circle)
                 entity = new Circle(SketchPlane, circle.Center.Position, circle.Radius.ahlp());
             else
                 entity = new Line(SketchPlane, ((SketchLine)curve).Start.Position, ((SketchLine)curve).End.Position);
@@ -267,6 +285,8 @@ namespace devDept.Geometry.ConstraintSolver
                     line.StartPoint = SketchPlane.PointAt(((SketchLine)curve).Start.Position);
                     line.EndPoint = SketchPlane.PointAt(((SketchLine)curve).End.Position);
                 }
+                else if (curve.GetEntity() is Arc arc)
+                    UpdateArc(arc, (SketchArc)curve, SketchPlane);
                 else if (curve.GetEntity() is Circle circle)
                 {
                     circle.Plane = SketchPlane;
@@ -274,6 +294,15 @@ namespace devDept.Geometry.ConstraintSolver
                     circle.Radius = ((SketchCircle)curve).Radius.ahlp();
                 }
             }
+        }
+
+        /// <summary>Puts the arc entity where the sketch's arc is: its center, radius and end angles on the plane.</summary>
+        internal static void UpdateArc(Arc arc, SketchArc curve, Plane plane)
+        {
+            arc.Plane = (Plane)plane.Clone();
+            arc.Center = plane.PointAt(curve.Center.Position);
+            arc.Radius = curve.Radius.ahlp();
+            arc.Domain = curve.GetAngles();
         }
     }
 }
