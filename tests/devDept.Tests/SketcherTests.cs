@@ -210,6 +210,13 @@ namespace devDept.Tests
 
             Assert.Equal(3, ((Arc)slot[3]).Radius, 6);
             Assert.InRange(sketch.Sketch.ConvertToRegions(true).Single().GetArea(out _), 0.99 * (60 + 9 * Math.PI), 60 + 9 * Math.PI);
+
+            // Along an arc: free in its center, the arc's radius and angles, and its width.
+            var curved = new SketchEntity(new Sketch());
+            curved.AddCircularSlot(0, 0, 0, Math.PI / 2, 10, 1);
+            Assert.Equal(6, curved.DOF);
+            double area = Math.PI / 4 * (121 - 81) + Math.PI;
+            Assert.InRange(curved.Sketch.ConvertToRegions(true).Single().GetArea(out _), 0.99 * area, area);
         }
     }
 }

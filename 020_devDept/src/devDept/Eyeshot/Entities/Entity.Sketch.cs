@@ -16,5 +16,8 @@ namespace devDept.Eyeshot.Entities
         {
             return sketchOwner != null && sketchOwner.IsConstruction(this);
         }
+
+        /// <summary>The curve of the solver's sketch that this entity draws; null for an entity of no sketch.</summary>
+        public Geometry.ConstraintSolver.SketchItem GetSketchItem() => sketchOwner?.Find(this);
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
@@ -40,10 +41,54 @@ namespace devDept.Eyeshot.Entities
             return Sketch.AddSlot(x, y, length, radius, angle, false).Select(RegisterCurve).ToArray();
         }
 
+        /// <summary>
+        /// A slot along an arc (see <see cref="Sketch.AddCircularSlot"/>): its start's end, outer
+        /// arc, far end and inner arc, joined and tangent.
+        /// </summary>
+        public Entity[] AddCircularSlot(double x, double y, double startAngle, double deltaAngle, double radius, double slotRadius)
+        {
+            return Sketch.AddCircularSlot(x, y, startAngle, deltaAngle, radius, slotRadius).Select(RegisterCurve).ToArray();
+        }
+
         /// <summary>Keeps the line tangent to the arc (or circle).</summary>
         public VisualConstraint AddConstraintTangent(Line line, Circle arc)
         {
             return Find(line) is SketchLine a && Find(arc) is SketchCircle b ? Add(new VisualConstraint(null, null, new TangentConstraint(Inner, a, b))) : null;
+        }
+
+        /// <summary>
+        /// Adds curves where they lie (a part's edges imported as a sketch): its lines, arcs,
+        /// circles and points, projected on the sketch's plane, for construction when construction
+        /// is set; other entities are left out. Gives the entities added.
+        /// </summary>
+        public Entity[] AddEntities(IList<Entity> entities, bool construction)
+        {
+            var added = new List<Entity>();
+            foreach (Entity entity in entities)
+            {
+                Entity curve;
+                switch (entity)
+                {
+                    case Arc arc:
+                        curve = AddArc(arc);
+                        break;
+                    case Circle circle:
+                        curve = AddCircle(circle);
+                        break;
+                    case Line line:
+                        curve = AddLine(line);
+                        break;
+                    case Point point:
+                        curve = AddPoint(DrawingPlane.Project(point.Position));
+                        break;
+                    default:
+                        continue;
+                }
+                if (construction)
+                    SetConstruction(curve, true);
+                added.Add(curve);
+            }
+            return added.ToArray();
         }
 
         /// <summary>Gives a curve already in the solver's sketch its entities: its points' and its own.</summary>

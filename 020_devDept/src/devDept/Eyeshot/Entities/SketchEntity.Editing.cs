@@ -371,7 +371,7 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        private SketchCurve Find(Entity entity)
+        internal SketchCurve Find(Entity entity)
         {
             return entity != null && curveOf.TryGetValue(entity, out var curve) ? curve : null;
         }

@@ -43,6 +43,38 @@ namespace devDept.Geometry.ConstraintSolver
             return slot;
         }
 
+        /// <summary>
+        /// A slot along an arc: about the center (x, y), from the start angle through the delta
+        /// angle on the circle of the radius, the slot's half width slotRadius. Its curves, in order
+        /// round the slot counter-clockwise: the start's rounded end, the outer arc, the far rounded
+        /// end, the inner arc; joined, the outer and inner arcs concentric, each end's center on
+        /// the radius through its ends (so the ends are tangent to the arcs).
+        /// </summary>
+        public SketchCurve[] AddCircularSlot(double x, double y, double startAngle, double deltaAngle, double radius, double slotRadius)
+        {
+            var center = new Point2D(x, y);
+            double endAngle = startAngle + deltaAngle;
+            var startEnd = new SketchArc(InnerSketch, center + new Vector2D(Math.Cos(startAngle), Math.Sin(startAngle)) * radius, slotRadius, startAngle + Math.PI, startAngle + 2 * Math.PI);
+            var outer = new SketchArc(InnerSketch, center, radius + slotRadius, startAngle, endAngle);
+            var farEnd = new SketchArc(InnerSketch, center + new Vector2D(Math.Cos(endAngle), Math.Sin(endAngle)) * radius, slotRadius, endAngle, endAngle + Math.PI);
+            var inner = new SketchArc(InnerSketch, center, radius - slotRadius, startAngle, endAngle);
+            var slot = new SketchCurve[] { startEnd, outer, farEnd, inner };
+            foreach (var curve in slot)
+                AddCurve(curve);
+
+            new CoincidentConstraint(InnerSketch, startEnd.End, outer.Start);
+            new CoincidentConstraint(InnerSketch, outer.End, farEnd.Start);
+            new CoincidentConstraint(InnerSketch, farEnd.End, inner.End);
+            new CoincidentConstraint(InnerSketch, inner.Start, startEnd.Start);
+            AddConstraintConcentric(outer, inner);
+            foreach (var end in new[] { startEnd, farEnd })
+            {
+                new CollinearPointsConstraint(InnerSketch, outer.Center, end.Center, end.Start);
+                new CollinearPointsConstraint(InnerSketch, outer.Center, end.Center, end.End);
+            }
+            return slot;
+        }
+
         /// <summary>Keeps the line tangent to the circle or arc.</summary>
         public void AddConstraintTangent(SketchLine line, SketchCircle circle)
         {
