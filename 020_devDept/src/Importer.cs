@@ -860,7 +860,7 @@ internal sealed class Importer : EntityReaderBase
                     IList<double> colors = null;
                     if (frame.GetExtras() != null)
                     {
-                        colors = frame.GetExtras().GetColors();
+                        colors = frame.GetExtras().GetVertices();
                     }
                     IList<int> pointIndices = frame.GetSecondaryIndices();
                     IList<int> offsets = frame.GetPrimaryIndices();

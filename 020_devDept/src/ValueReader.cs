@@ -7,7 +7,7 @@ using devDept.Diagnostic;
 /// read value by value from a position, in the byte order of <see cref="lte"/>. Like the readers of
 /// the files it serves, it has a capacity, a limit (the end of what is written) and a position.
 /// </summary>
-internal sealed class ValueReader
+internal sealed partial class ValueReader
 {
     /// <summary>The byte orders: none chosen yet, least significant byte first, most significant first.</summary>
     internal enum ReadMode

@@ -70,5 +70,18 @@ namespace devDept.Tests
 
             Assert.Equal(new[] { 0.0, -1.0, 20.0, 255.0, 1.0, 10.0 }, positions);
         }
+
+        [Fact]
+        public void ImporterRefusesAFileOfAVersionItDoesNotRead()
+        {
+            byte[] header = System.Text.Encoding.ASCII.GetBytes("Version 7.0 JT".PadRight(80));
+            var importer = new Importer();
+
+            Assert.False(importer.OpenFile(new MemoryStream(header), "part"));
+
+            string[] problem = Assert.Single(importer.GetProblems());
+            Assert.EndsWith("7", problem[1]);
+            Assert.Empty(importer.GetNodeMap());
+        }
     }
 }
