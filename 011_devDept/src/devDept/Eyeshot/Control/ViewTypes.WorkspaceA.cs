@@ -66,6 +66,12 @@ namespace devDept.Eyeshot.Control
             internal void DrawLabel(DrawSceneParams data) { }
         }
 
+        extension(Legend legend)
+        {
+            /// <summary>The legend drawn in a zoomed window of the viewport, scaled and moved (renderer: nothing drawn).</summary>
+            internal void Draw(IWorkspace workspace, Viewport viewport, float drawScale, float viewportScaleRatio, int x, int y) { }
+        }
+
         extension(ObjectManipulator manipulator)
         {
             /// <summary>The manipulator's geometry for the pick (renderer: nothing made).</summary>

@@ -103,6 +103,12 @@ namespace devDept.Eyeshot.Control
         internal BlockReference GetClippingPlaneAffectedColorBlockReference()
             => GetCurrentBlockRefs().Count > 0 ? GetCurrentBlockRefs().Peek().BlockReference : null;
 
+        /// <summary>The hints' panel over the active viewport.</summary>
+        internal HintPanel HintPanel { get; } = new HintPanel();
+
+        /// <summary>The image laid over the control (none unless the application sets one).</summary>
+        internal ScreenOverlay ScreenOverlay { get; set; }
+
         /// <summary>The workspace, whose settings the viewports take.</summary>
         internal Workspace GetViewportSettings() => this;
 
