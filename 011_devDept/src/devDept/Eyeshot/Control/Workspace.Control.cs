@@ -255,7 +255,9 @@ namespace devDept.Eyeshot.Control
         /// The settings a new workspace starts with, before the constructor sets the rest: the display modes' settings
         /// from their factories, the hidden lines, the selection, the backfaces (none drawn), eight lights (the front,
         /// back-left, back-right and top lights on, then the four white presets), six clipping planes, and the empty
-        /// stacks of open blocks, actions and block references.
+        /// stacks of open blocks, actions and block references; the workspace's own and pending block collections (empty),
+        /// the animation's lock, the control's data, the wires' attributes and the selection box's and magnifying glass's
+        /// settings.
         /// </summary>
         private void InitializeDefaults()
         {
@@ -279,6 +281,13 @@ namespace devDept.Eyeshot.Control
             BlockStack = new Stack<BlockReference>();
             ChildWorkspaces = new List<Workspace>();
             FrameStopwatch = new System.Diagnostics.Stopwatch();
+            BlockCollection = new BlockKeyedCollection();
+            PendingBlocks = new BlockKeyedCollection();
+            WorkState = new object();
+            ControlData = new ControlData();
+            WireAttributes = new GfxAttributesWire(null);
+            SelectionBoxColors = new SelectionBoxColorsSettings();
+            MagnifierOptions = new MagnifyingGlassSettings();
         }
 
         /// <summary>The viewports, under the names the shadow pass and the copy read them by, and a viewport's index.</summary>

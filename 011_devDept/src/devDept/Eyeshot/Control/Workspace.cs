@@ -31,6 +31,9 @@ namespace devDept.Eyeshot.Control
 			if (DesignerProperties.GetIsInDesignMode(this))
 				IsPanning = true;
 
+			RenderStopwatch = new System.Diagnostics.Stopwatch();
+			FrameTimes = new Queue<double>();
+			ElementRegistry = new HashSet<FrameworkElement>();
 			InitializeDefaults();
 			shortcutKeys = new ShortcutKeysSettings();
 			MultiTouch = CreateDefaultMultiTouch();
