@@ -25,8 +25,8 @@ internal class PlanarShadowBase
     {
     }
 
-    /// <summary>Turns what was drawn into the shadow texture, with what the workspace keeps for the shadow (not read here).</summary>
-    protected virtual void PostCreatePlanarShadows(RenderContextBase renderContext, object shadowSettings)
+    /// <summary>Turns what was drawn into the shadow texture, for the workspace's orientation (its floor).</summary>
+    protected virtual void PostCreatePlanarShadows(RenderContextBase renderContext, orientationType orientation)
     {
     }
 
