@@ -103,6 +103,15 @@ namespace devDept.Eyeshot.Control
         internal BlockReference GetClippingPlaneAffectedColorBlockReference()
             => GetCurrentBlockRefs().Count > 0 ? GetCurrentBlockRefs().Peek().BlockReference : null;
 
+        /// <summary>The texture the planar shadow pass turns its drawing into.</summary>
+        internal TextureMosaic lhp => ShadowMosaic;
+
+        /// <summary>A touch's long press, taken as a click: the control takes the keyboard focus.</summary>
+        internal void MouseClickHandler() => Focus();
+
+        /// <summary>The entities under a box of the viewport highlighted as a click of the button would select them.</summary>
+        internal void HighlightByMouseMove(System.Windows.Forms.MouseButtons button, Rectangle box) => HandleSelectionClick(button, box);
+
         /// <summary>The hints' panel over the active viewport.</summary>
         internal HintPanel HintPanel { get; } = new HintPanel();
 
