@@ -25,8 +25,8 @@ internal class PlanarShadowBase
     {
     }
 
-    /// <summary>Turns what was drawn into the shadow texture, for the workspace's orientation (its floor).</summary>
-    protected virtual void PostCreatePlanarShadows(RenderContextBase renderContext, orientationType orientation)
+    /// <summary>Turns what was drawn into the shadow texture, the workspace's shadow mosaic.</summary>
+    protected virtual void PostCreatePlanarShadows(RenderContextBase renderContext, TextureMosaic shadowMosaic)
     {
     }
 
