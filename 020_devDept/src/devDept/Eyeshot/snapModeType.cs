@@ -1,8 +1,10 @@
 namespace devDept.Eyeshot
 {
-    /// <summary>What the cursor snaps to.</summary>
+    /// <summary>What the cursor snaps to: a mask, tested bit by bit.</summary>
+    [System.Flags]
     public enum snapModeType
     {
-        PointsOfInterest
+        None = 0,
+        PointsOfInterest = 1
     }
 }
