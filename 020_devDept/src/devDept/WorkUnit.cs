@@ -24,6 +24,9 @@ namespace devDept
             public int Progress { get; }
 
             public string Text { get; }
+
+            /// <summary>Whether the step has no known length (its progress is shown running, not by percentage).</summary>
+            public bool Continuous { get; internal set; }
         }
 
         /// <summary>Messages collected while working, one per line.</summary>
@@ -65,7 +68,7 @@ namespace devDept
         protected void StartContinuousAnimation(string text, IProgress<ProgressChangedEventArgs> progress)
         {
             continuousText = text;
-            progress?.Report(new ProgressChangedEventArgs(0, text));
+            progress?.Report(new ProgressChangedEventArgs(0, text) { Continuous = true });
         }
 
         /// <summary>Reports that the step of unknown length has ended.</summary>

@@ -11,7 +11,7 @@ namespace devDept.Eyeshot
     /// within scope, frozen, sketch or wireframe entities), how (halo, separate buffers, depth only)
     /// and what was found on the way (selected, transparent, frozen entities).
     /// </summary>
-    internal partial class DrawEntitiesParams
+    public partial class DrawEntitiesParams
     {
         internal DrawEntitiesParams(IWorkspace workspace, IList<Entity> entities, DrawParams drawParams, bool simplify)
         {

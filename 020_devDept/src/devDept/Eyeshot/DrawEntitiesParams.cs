@@ -8,7 +8,7 @@ namespace devDept.Eyeshot
     /// blocks they insert: the entities, the drawing parameters, whether the drawing is simplified
     /// and whether the entities drawn are within the current scope.
     /// </summary>
-    internal partial class DrawEntitiesParams
+    public partial class DrawEntitiesParams
     {
         internal DrawParams DrawParams;
         internal IList<Entity> entList;

@@ -52,6 +52,7 @@ namespace devDept.Eyeshot
             LineWeight = other.LineWeight;
             LineTypeName = other.LineTypeName;
             MaterialName = other.MaterialName;
+            Layer0 = other.Layer0;
         }
 
         /// <summary>
@@ -61,6 +62,8 @@ namespace devDept.Eyeshot
         /// </summary>
         public virtual void Propagate(Entity entity, Layer layer, MaterialKeyedCollection materials)
         {
+            if (Layer0 != null && layer != null && layer.Name == LayerKeyedCollection.DefaultLayerName)
+                layer = Layer0;
             switch (entity.ColorMethod)
             {
                 case colorMethodType.byEntity: _color = entity.Color; break;

@@ -4,5 +4,8 @@ namespace devDept.Eyeshot
     public interface ISelectableItem
     {
         bool Selected { get; set; }
+
+        /// <summary>Whether the instance reached through the block references given is selected.</summary>
+        bool GetSelection(System.Collections.Generic.Stack<devDept.Eyeshot.Entities.BlockReference> parents);
     }
 }

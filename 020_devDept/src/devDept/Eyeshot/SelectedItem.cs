@@ -10,20 +10,20 @@ namespace devDept.Eyeshot
     /// </summary>
     public partial class SelectedItem
     {
-        public SelectedItem(object item)
+        public SelectedItem(ISelectableItem item)
         {
             Item = item;
             Parents = new Stack<BlockReference>();
         }
 
-        public SelectedItem(Stack<BlockReference> parents, object item)
+        public SelectedItem(Stack<BlockReference> parents, ISelectableItem item)
         {
             Item = item;
             Parents = parents ?? new Stack<BlockReference>();
         }
 
         /// <summary>The item picked.</summary>
-        public object Item { get; set; }
+        public ISelectableItem Item { get; set; }
 
         /// <summary>The block references the item is reached through.</summary>
         public Stack<BlockReference> Parents { get; set; }

@@ -1,5 +1,5 @@
 namespace devDept.Eyeshot
 {
     /// <summary>A drawing pass over a list of entities, handed down into the blocks they insert.</summary>
-    internal delegate void WorkspaceDrawCallback(DrawEntitiesParams drawEntitiesParams);
+    public delegate void WorkspaceDrawCallback(DrawEntitiesParams drawEntitiesParams);
 }

@@ -189,34 +189,7 @@ namespace devDept.Graphics
         /// pixels show.
         /// </summary>
         public virtual int[] GetEntityIndicesFromBmp(Rectangle box, bool all, byte[] bits, int bytesPerPixel, int stride)
-        {
-            var counts = new Dictionary<int, int>();
-            var found = new List<int>();
-            if (bits == null || bytesPerPixel < 3)
-                return found.ToArray();
-            for (int y = box.Top; y < box.Bottom; y++)
-            {
-                for (int x = box.Left; x < box.Right; x++)
-                {
-                    int at = y * stride + x * bytesPerPixel;
-                    if (at < 0 || at + 2 >= bits.Length)
-                        continue;
-                    int code = bits[at + 2] | bits[at + 1] << 8 | bits[at] << 16;
-                    if (code == 0)
-                        continue;
-                    if (!counts.TryGetValue(code - 1, out int count))
-                        found.Add(code - 1);
-                    counts[code - 1] = count + 1;
-                }
-            }
-            if (all || found.Count == 0)
-                return found.ToArray();
-            int best = found[0];
-            foreach (int index in found)
-                if (counts[index] > counts[best])
-                    best = index;
-            return new[] { best };
-        }
+            => devDept.Geometry.Utility.GetEntityIndicesFromBmp(box, !all, bits, bytesPerPixel, stride);
 
         /// <summary>A pick matrix: the projection narrowed to a rectangle of the viewport (x, y, width, height).</summary>
         public virtual double[] ComputePickMatrix(RectangleF pick, Size size, int[] viewport)

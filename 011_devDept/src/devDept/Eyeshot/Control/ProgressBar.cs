@@ -39,6 +39,26 @@ namespace devDept.Eyeshot.Control
             ParentWorkspace?.Invalidate();
         }
 
+        /// <summary>Starts the timer that moves a running bar (a work of unknown length): its frames are the renderer's, so none here.</summary>
+        internal void StartTimerIfNeeded() { }
+
+        /// <summary>The workspace showing the bar changed its visibility: the bar is laid out again and painted.</summary>
+        internal void TopLevelControl_ChangingVisibility(object sender, System.EventArgs e)
+        {
+            UpdateLayout();
+            Redraw();
+        }
+
+        /// <summary>After a work: the visibility and value saved before it come back, the cancel and the running state end.</summary>
+        internal void Restore(WorkspaceBase workspace)
+        {
+            Visible = previousVisibility;
+            Value = previousValue;
+            cancelling = false;
+            StopMarquee();
+            workspace?.Invalidate();
+        }
+
         internal void CompileTextures(WorkspaceBase workspace, Viewport viewport) { }
 
         internal void Draw(DrawSceneParams data) { }

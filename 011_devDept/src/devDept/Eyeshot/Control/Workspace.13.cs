@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using static devDept.Geometry.Utility;
-using BoxBB = devDept.Geometry.Box;
 
 namespace devDept.Eyeshot.Control
 {

@@ -150,7 +150,7 @@ namespace devDept.Eyeshot.Control
             {
                 if (!entity.IsSketchEntity())
                 {
-                    layer = ((EyeshotKeyedCollection<Layer>)Layers).GetItemFast(entity.LayerName);
+                    layer = ((NamedKeyedCollection<Layer>)Layers).GetItemFast(entity.LayerName);
                     Stack<BlockReference> visibilityParents;
                     // With a root reference, visibility is checked against the full path from
                     // Parents down. The attribute, isolation, clipping and selection checks use
@@ -475,7 +475,7 @@ namespace devDept.Eyeshot.Control
         byte[] IWorkspaceInternal.GetMachiningLabelImage(string text, Color foreColor, Color backColor, IntPtr handle, out Size size)
         {
             int fontSize = 40;
-            Font font = new Font(ResourceDecoder.Lookup(665459598), fontSize, FontStyle.Bold);
+            Font font = new Font(ResourceDecoder.Lookup(665459598), fontSize, System.Drawing.FontStyle.Bold);
             try
             {
                 Image image = ism(text, font, foreColor, backColor, handle, default(RotateFlipType), true, false, default(Color), 0);
@@ -757,7 +757,7 @@ namespace devDept.Eyeshot.Control
                 Point3D newPosition;
                 Quaternion newRotation;
                 double newAngle;
-                viewport.Camera.RotateByAngle(viewport.GetViewFrame(), viewport.Rotate.RotationCenter, axis, angle, true, false, out newPosition, out newRotation, out newAngle);
+                viewport.Camera.RotateByAngle(viewport.GetViewFrame(), viewport.Camera.centerOfRotation, axis, angle, true, false, out newPosition, out newRotation, out newAngle);
             }
             // The near and far planes are adjusted after every rotation, because the camera has
             // moved relative to the scene.

@@ -549,7 +549,7 @@ namespace devDept.Eyeshot.Control
                 viewFrame = viewport_.GetViewFrame()
             };
             
-            entitiesParams.animating = IsAnimating();
+            entitiesParams.animating = IsAnimating;
             entitiesParams.defaultMaterial = defaultMaterial;
             entitiesParams.boundingBox = boundingBox;
 

@@ -1163,14 +1163,14 @@ namespace devDept.Eyeshot.Control
                         switch (CurrentAction)
                         {
                             case actionType.SelectByPick:
-                                ProcessSelection(selectionRectangle, newSelection: true, addToPrevious, ea, true);
+                                ProcessSelection(selectionRectangle, firstOnly: true, addToPrevious, ea, true);
 
                                 RaiseSelectionChanged(ea);
 
                                 break;
                             case actionType.SelectVisibleByBox:
                             case actionType.SelectVisibleByPick:
-                                ProcessSelectionVisibleOnly(selectionRectangle, newSelection: true, addToPrevious, ea, true, false);
+                                ProcessSelectionVisibleOnly(selectionRectangle, firstOnly: true, addToPrevious, ea, true, false);
 
                                 RaiseSelectionChanged(ea);
 
@@ -1178,7 +1178,7 @@ namespace devDept.Eyeshot.Control
                             // Label selection raises the viewport's label event instead of the
                             // workspace SelectionChanged event.
                             case actionType.SelectVisibleLabelsByBox:
-                                ProcessSelectionVisibleOnlyLabels(selectionRectangle, newSelection: true, addToPrevious, ea, true);
+                                ProcessSelectionVisibleOnlyLabels(selectionRectangle, firstOnly: true, addToPrevious, ea, true);
 
                                 mainVp.FireLabelSelectionChanged(ea);
 

@@ -438,7 +438,7 @@ namespace devDept.Eyeshot.Control
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int UiTickCount;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal global::HostController HostController;
+        internal global::HostController HostController = new global::HostController();
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private bool IsHostAttached;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -89,11 +89,11 @@ namespace devDept.Eyeshot.Control
             return p;
         }
 
-        public IList<Point3D> ScreenToWorld(IList<Point> locations)
+        public Point3D[] ScreenToWorld(IList<Point> locations)
         {
-            var result = new List<Point3D>(locations.Count);
-            foreach (Point p in locations)
-                result.Add(ScreenToWorld(p));
+            var result = new Point3D[locations.Count];
+            for (int i = 0; i < result.Length; i++)
+                result[i] = ScreenToWorld(locations[i]);
             return result;
         }
 

@@ -44,6 +44,9 @@ namespace devDept.Eyeshot.Control.Labels
 
         internal SelectionInfoItem _selectionInfo => _ownSelectionInfo != null && ReferenceEquals(_ownSelectionInfo.Item, this) ? _ownSelectionInfo : (_ownSelectionInfo = new SelectionInfoItem(null, this));
 
+        /// <summary>Whether the label is selected (a label is not reached through block references).</summary>
+        public bool GetSelection(System.Collections.Generic.Stack<devDept.Eyeshot.Entities.BlockReference> parents) => Selected;
+
         /// <summary>Makes the label's image for the renderer; the stand-in renderer keeps none.</summary>
         internal virtual void Regen(RenderContextBase renderContext, float drawScale) { }
     }

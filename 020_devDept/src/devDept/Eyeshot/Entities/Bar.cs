@@ -43,6 +43,7 @@ namespace devDept.Eyeshot.Entities
         public override void Regen(RegenParams data)
         {
             Mesh mesh = ConvertToMesh(data.ChordalErr, 0, Mesh.natureType.Smooth, false);
+            Slices = SliceCount(data.ChordalErr, 0);
             _vertices = mesh.Vertices;
             Triangles = mesh.Triangles;
             base.Regen(data);
@@ -57,13 +58,19 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         public Mesh ConvertToMesh(double deviation, double angle, Mesh.natureType nature, bool weld)
         {
-            int slices = Math.Max(3, Utility.NumberOfSegments(Radius, 2 * Math.PI, deviation, angle > 0 ? angle : Math.PI / 4));
-            Mesh mesh = Mesh.CreateCylinder(Radius, StartPoint, EndPoint, slices, nature);
+            Mesh mesh = Mesh.CreateCylinder(Radius, StartPoint, EndPoint, SliceCount(deviation, angle), nature);
             if (weld)
                 mesh.Weld();
             mesh.CopyAttributes(this);
             return mesh;
         }
+
+        /// <summary>The slices round the rod that keep the chordal error within the deviation and each slice within the angle (an eighth of a turn for none).</summary>
+        private int SliceCount(double deviation, double angle)
+            => Math.Max(3, Utility.NumberOfSegments(Radius, 2 * Math.PI, deviation, angle > 0 ? angle : Math.PI / 4));
+
+        /// <summary>The slices round the rod of its last tessellation (each a quad of its side).</summary>
+        public int Slices { get; private set; }
 
         public override void TransformBy(Transformation transform)
         {

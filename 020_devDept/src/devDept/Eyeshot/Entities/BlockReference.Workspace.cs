@@ -94,7 +94,7 @@ namespace devDept.Eyeshot
     public partial class SelectedItem
     {
         /// <summary>An item not set yet (the pick's map makes its items so, then sets them).</summary>
-        public SelectedItem() : this((object)null) { }
+        public SelectedItem() : this((ISelectableItem)null) { }
 
         /// <summary>The items at the indices of the list, each seen through (a copy of) the parents given.</summary>
         internal static IEnumerable<SelectedItem> ConvertIndicesToItems(IEnumerable<int> indices, Stack<BlockReference> parents, IList<Entity> entities)

@@ -128,9 +128,9 @@ namespace devDept.Eyeshot.Entities
         /// Clears the flag from the sub-items (faces, edges, vertices, curves) of one instance of an item and
         /// gives those that had it, as selected sub-items of the kind asked (faces with their shell's index).
         /// </summary>
-        internal static List<T> ClearChildrenItemsSelection<T>(selectionStatusType selectionStatus, Stack<BlockReference> parents, object item, SelectionInfo[] subItems, int shellIndex) where T : SelectedSubItem, new()
+        internal static List<SelectedSubItem> ClearChildrenItemsSelection<T>(selectionStatusType selectionStatus, Stack<BlockReference> parents, ISelectableItem item, SelectionInfo[] subItems, int shellIndex) where T : SelectedSubItem, new()
         {
-            var result = new List<T>();
+            var result = new List<SelectedSubItem>();
             if (subItems == null)
                 return result;
             for (int i = 0; i < subItems.Length; i++)

@@ -60,6 +60,29 @@ namespace devDept.Eyeshot.Entities
             return mesh;
         }
 
+        /// <summary>
+        /// The corners of a triangle of the tessellation and their normals, written into the vectors
+        /// given: on a ball each points from the center out through the corner.
+        /// </summary>
+        public void GetTriangleVerticesAndNormals(int index, out Point3D p0, out Point3D p1, out Point3D p2, Vector3D n0, Vector3D n1, Vector3D n2)
+        {
+            IndexTriangle triangle = Triangles[index];
+            p0 = _vertices[triangle.V1];
+            p1 = _vertices[triangle.V2];
+            p2 = _vertices[triangle.V3];
+            SetRadialNormal(p0, n0);
+            SetRadialNormal(p1, n1);
+            SetRadialNormal(p2, n2);
+        }
+
+        private void SetRadialNormal(Point3D point, Vector3D normal)
+        {
+            normal.X = point.X - Position.X;
+            normal.Y = point.Y - Position.Y;
+            normal.Z = point.Z - Position.Z;
+            normal.Normalize();
+        }
+
         public override void TransformBy(Transformation transform)
         {
             Position = transform * Position;

@@ -76,7 +76,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>
         /// Used by Faces.
         /// </summary>
-        public class FaceCollection : EyeshotDisposableCollection<FaceElement>
+        public partial class FaceCollection : EyeshotDisposableCollection<FaceElement>
         {
             public FaceCollection() : base()
             {
@@ -171,6 +171,11 @@ namespace devDept.Eyeshot.Entities
             PhongCorrect,
             /// <summary>Quads following a surface's control net, biased towards its shape (the simulation's highlight of a solid).</summary>
             QuadControlNetBiased,
+            /// <summary>The transparent pass's names of the natures it reads (one normal a triangle; a normal a vertex; each textured).</summary>
+            TriangleFlatColors = Plain,
+            TriangleSmooth = Smooth,
+            Textured = RichPlain,
+            TriangleSmoothTexturedAndColored = RichSmooth,
         };
 
         /// <summary>

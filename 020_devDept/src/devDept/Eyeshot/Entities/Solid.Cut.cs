@@ -20,7 +20,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The smoothing angle of the portions' meshes (radians).</summary>
         public double SmoothingAngle
         {
-            get => Portions.Length > 0 ? Portions[0].SmoothingAngle : Math.PI / 6;
+            get => Portions.Count > 0 ? Portions[0].SmoothingAngle : Math.PI / 6;
             set
             {
                 foreach (Portion p in Portions)

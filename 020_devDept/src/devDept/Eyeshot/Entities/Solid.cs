@@ -26,7 +26,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The closed meshes the solid is made of.</summary>
-        public Portion[] Portions { get; set; } = new Portion[0];
+        public IList<Portion> Portions { get; set; } = new Portion[0];
 
         public Solid() : base(entityNatureType.Solid) { }
 

@@ -4,7 +4,7 @@ namespace devDept.Eyeshot.Entities
     /// A view of a model placed on a drawing's sheet: a block reference whose block starts with the view's hidden-lines
     /// entities (their count is hdlCount), which the workspace skips while the view is not being edited (in scope).
     /// </summary>
-    public class VectorView : BlockReference
+    public partial class VectorView : BlockReference
     {
         public VectorView(string blockName) : base(blockName)
         {

@@ -34,6 +34,14 @@ namespace devDept.Eyeshot.Entities
 		/// </summary>
 		Solid = 6,
 		/// <summary>A triangle mesh (the code does not state its value; it follows the others).</summary>
-		Mesh = 7
+		Mesh = 7,
+		/// <summary>
+		/// An entity kept out of the drawing passes (the transparent pass skips it).
+		/// </summary>
+		Hidden = 8,
+		/// <summary>
+		/// The cap a clipping plane's section draws (the transparent pass skips it).
+		/// </summary>
+		SectionSurface = 9
 	}
 }

@@ -22,7 +22,7 @@ namespace devDept.Eyeshot.Translators
         /// <summary>Keeps a copy of a solid and puts it back.</summary>
         private sealed class SolidKeeper
         {
-            private readonly List<(Solid Solid, Solid.Portion[] Portions)> kept = new List<(Solid, Solid.Portion[])>();
+            private readonly List<(Solid Solid, IList<Solid.Portion> Portions)> kept = new List<(Solid, IList<Solid.Portion>)>();
 
             /// <summary>Keeps a copy of the solid's portions.</summary>
             internal void izm(Solid solid)
