@@ -326,6 +326,43 @@ namespace devDept.Eyeshot.Control
     {
         /// <summary>Draws entities into the viewport's selection image (the renderer's: nothing is drawn here).</summary>
         internal void DrawEntitiesOnViewport(Viewport viewport, IList<Entity> entities) { }
+
+        /// <summary>The viewport's camera changed off the control's thread: it is applied (the camera's listeners told).</summary>
+        internal void ApplyViewport(Viewport viewport) => RaiseCameraChanged(viewport);
+
+        /// <summary>Lays the toolbars out before a print (their coordinates are the renderer's layout: nothing to do here).</summary>
+        internal void RetrieveToolbarCoordinates() { }
+
+        /// <summary>The viewer settings (JSON) of the design the preset manager loaded last.</summary>
+        internal string ShowPresetManagerResult;
+
+        /// <summary>
+        /// The design the preset manager shows: a design of the size given (pixels) with the document of the file given
+        /// read into it. The design's number is the manager's.
+        /// </summary>
+        internal Design LoadPresetDesign(int designId, string fileName, int width, int height)
+        {
+            var design = new Design { Width = width, Height = height };
+            var reader = new Translators.ReadFile(fileName);
+            reader.DoWork();
+            reader.OpenTo(design.Document, null, false);
+            return design;
+        }
+    }
+
+    /// <summary>The sketch's editing as the workspace ends it.</summary>
+    internal static class SketchEditingExtensions
+    {
+        /// <summary>
+        /// Leaves the sketch's editing: the design it was edited in edits no sketch any more. Its curves stay as they are
+        /// (<paramref name="keepChanges"/> is the sketcher's: keeping or undoing the edits is its own).
+        /// </summary>
+        internal static void Exit(this SketchEntity sketch, bool keepChanges)
+        {
+            if (sketch.parent is Design design && design.CurrentSketch == sketch)
+                design.CurrentSketch = null;
+            sketch.parent = null;
+        }
     }
 
     /// <summary>How a closed loop's points are made from its curves: <see cref="SRBase"/>, each curve tessellated within the chordal error.</summary>

@@ -80,6 +80,9 @@ namespace devDept.Eyeshot.Control
             Camera.UpdateMatrices();
         }
 
+        /// <summary>Draws the viewport into a texture (the renderer's: nothing is drawn here).</summary>
+        internal void hrb(TextureBase texture, Rectangle rectangle, float drawScaleFactor, bool drawBackground, bool hdwAcceleration, bool flag) { }
+
         /// <summary>The point the next rotations turn about, under the viewport point given.</summary>
         internal void hro(int x, int y) => SetRotationPoint(x, y);
 
