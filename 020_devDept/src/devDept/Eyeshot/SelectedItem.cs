@@ -8,7 +8,7 @@ namespace devDept.Eyeshot
     /// reached through, outermost at the bottom of the stack. Two selected items are equal when they
     /// name the same item through the same references.
     /// </summary>
-    public partial class SelectedItem
+    public partial class SelectedItem : SelectedItemBase
     {
         public SelectedItem(ISelectableItem item)
         {
@@ -21,12 +21,6 @@ namespace devDept.Eyeshot
             Item = item;
             Parents = parents ?? new Stack<BlockReference>();
         }
-
-        /// <summary>The item picked.</summary>
-        public ISelectableItem Item { get; set; }
-
-        /// <summary>The block references the item is reached through.</summary>
-        public Stack<BlockReference> Parents { get; set; }
 
         public bool HasParents() => Parents != null && Parents.Count > 0;
 
