@@ -12,6 +12,9 @@ namespace devDept.Eyeshot.Control
             ShadowMode = shadowType.Playback;
         }
 
+        /// <summary>The image the environment is mapped from (none: the renderer's default).</summary>
+        public object EnvironmentMappingImage { get; set; }
+
         public realisticShadowQualityType RealisticShadowQuality { get; set; } = realisticShadowQualityType.Sharp;
 
         public bool PlanarReflections { get; set; }
