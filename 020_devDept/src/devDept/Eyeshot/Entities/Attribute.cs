@@ -30,6 +30,8 @@ namespace devDept.Eyeshot.Entities
     {
         public AttributeReferenceData(Plane plane, Point3D insertionPoint, string value, double height) : base(plane, insertionPoint, value, height) { }
 
+        public AttributeReferenceData(Point3D insertionPoint, string value, double height) : base(insertionPoint, value, height) { }
+
         protected AttributeReferenceData(AttributeReferenceData another) : base(another)
         {
             Invisible = another.Invisible;

@@ -35,9 +35,3 @@ namespace devDept.Eyeshot.Entities
             => Draw(data, new WorkspaceDrawCallback(callback));
     }
 }
-
-namespace devDept.Eyeshot
-{
-    /// <summary>The selection pick's pass over a list of entities, handed down into the blocks they insert.</summary>
-    public delegate void WorkspaceDrawForSelectionCallback(DrawEntitiesParams drawEntitiesParams);
-}
