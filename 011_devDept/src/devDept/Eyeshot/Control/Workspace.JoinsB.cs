@@ -50,19 +50,6 @@ namespace devDept.Eyeshot.Control
 
         internal bool IsParentClippable<T>(bool parentClippable, T drawParams, Entity entity) where T : DrawParams => CanClipWithAnEntity(parentClippable, drawParams, entity);
 
-        /// <summary>The settings the planar shadows are finished with: the rendered mode's (its shadows').</summary>
-        internal DisplayModeSettingsRendered lhp => RenderedDisplaySettings;
-
-        /// <summary>A touch's long press on the control, as the mouse's right click: the control's context menu opens.</summary>
-        internal void MouseClickHandler()
-        {
-            if (ContextMenu != null)
-                ContextMenu.IsOpen = true;
-        }
-
-        /// <summary>Highlights what lies under a box (a touch's long press): the selection click's pick over the box.</summary>
-        internal void HighlightByMouseMove(System.Windows.Forms.MouseButtons button, Rectangle box) => HandleSelectionClick(button, box);
-
         /// <summary>The keyboard navigation's step after a timer tick: the scene is painted again.</summary>
         internal void CompleteNavigation() => RedrawWithDefaultViewport();
 

@@ -143,9 +143,5 @@ namespace devDept.Eyeshot.Control
             var plane = new PlaneEquation(normal.X, normal.Y, normal.Z, -(normal.X * a.X + normal.Y * a.Y + normal.Z * a.Z));
             return plane.ValueAt(inside) < 0 ? new PlaneEquation(-plane.A, -plane.B, -plane.C, -plane.D) : plane;
         }
-
-        /// <summary>Sets the projection for the viewport's size; the render context is the renderer's and not needed.</summary>
-        internal void UpdateProjection(int height, RenderContextBase renderContext, bool updateMatrices)
-            => UpdateProjection(height, IntPtr.Zero, updateMatrices);
     }
 }
