@@ -10,29 +10,16 @@ namespace devDept.Eyeshot
     /// </summary>
     public partial class SelectedItem : SelectedItemBase
     {
-        public SelectedItem(object item)
+        public SelectedItem(ISelectableItem item)
         {
             Item = item;
             Parents = new Stack<BlockReference>();
         }
 
-        public SelectedItem(Stack<BlockReference> parents, object item)
+        public SelectedItem(Stack<BlockReference> parents, ISelectableItem item)
         {
             Item = item;
             Parents = parents ?? new Stack<BlockReference>();
-        }
-
-        private object item;
-
-        /// <summary>The item picked (an entity, a label...; the base's item when it can be selected).</summary>
-        public new object Item
-        {
-            get { return item; }
-            set
-            {
-                item = value;
-                base.Item = value as ISelectableItem;
-            }
         }
 
         public bool HasParents() => Parents != null && Parents.Count > 0;
