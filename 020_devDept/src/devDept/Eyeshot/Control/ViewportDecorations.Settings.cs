@@ -83,6 +83,9 @@ namespace devDept.Eyeshot.Control
         /// <summary>The legend's entries, each a colored box.</summary>
         public List<LegendItem> Items { get; } = new List<LegendItem>();
 
+        /// <summary>The line under the legend's title (the units of its values, say).</summary>
+        public string Subtitle { get; set; }
+
         /// <summary>Draws the legend over a zoom window's part of the viewport, from the corner given (the renderer's: nothing here).</summary>
         internal void Draw(IWorkspace workspace, Viewport viewport, float drawScale, float viewportScaleRatio, int x, int y) { }
     }
