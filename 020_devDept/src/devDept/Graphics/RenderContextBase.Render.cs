@@ -41,7 +41,7 @@ namespace devDept.Graphics
         public virtual void PushShader() { }
         public virtual void PopShader() { }
 
-        public virtual void DrawPlainTriangles(IndexTriangle[] triangles, Point3D[] vertices, Vector3D[] normals) { }
+        public virtual void DrawPlainTriangles(IndexTriangle[] triangles, Point3D[] vertices, Vector3D[] normals = null) { }
         public virtual void DrawSmoothTriangles(IndexTriangle[] triangles, Point3D[] vertices, Vector3D[] normals) { }
         public virtual void DrawColorPlainTriangles(IndexTriangle[] triangles, Point3D[] vertices, Vector3D[] normals) { }
         public virtual void DrawColorSmoothTriangles(IndexTriangle[] triangles, Point3D[] vertices, Vector3D[] normals) { }
