@@ -89,12 +89,8 @@ namespace devDept.Eyeshot.Control
             /// <summary>The sketch's overlay (renderer: nothing drawn).</summary>
             internal void DrawOverlay(DrawSceneParams data) { }
 
-            /// <summary>Ends the editing of the sketch: the design it is edited in has no current sketch any more.</summary>
-            internal void Exit()
-            {
-                if (sketch.parent is Design design && ReferenceEquals(design.CurrentSketch, sketch))
-                    design.CurrentSketch = null;
-            }
+            /// <summary>Ends the editing of the sketch, its curves kept as they are (the sketch's exit, Workspace.JoinsB.cs).</summary>
+            internal void Exit() => SketchEditingExtensions.Exit(sketch, true);
         }
 
         extension(Dimension dimension)

@@ -129,7 +129,8 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>
         /// The display mode's pass: the hidden-lines mode with its own colors, the wireframe mode with the wires'
-        /// attributes, the modes with back faces in their own colors with those, the others with the display mode's.
+        /// attributes, the modes whose back faces take the entity's or their own color with those colors, the others (back
+        /// faces culled or as the front ones) with the display mode's.
         /// </summary>
         internal void DrawPass(DrawSceneParams data, bool zoomRectIsEmpty, DrawPassOptions options, DisplayModeSettings displayMode)
         {
@@ -144,7 +145,7 @@ namespace devDept.Eyeshot.Control
                     DrawEntitiesWithGfxAttributes(data, options, new GfxAttributesWire(Layers));
                     break;
                 default:
-                    if (BackfaceSettings.ColorMethod != backfaceColorMethodType.SamePropertiesAsFrontFaces)
+                    if (BackfaceSettings.ColorMethod == backfaceColorMethodType.EntityColor || BackfaceSettings.ColorMethod == backfaceColorMethodType.BackFaceColor)
                         DrawEntitiesWithBackfaceColors(data, displayMode, useSilhouette, options, new GfxAttributesRendered(Layers));
                     else
                         DrawEntitiesWithDisplayMode(data, displayMode, useSilhouette, options, new GfxAttributesRendered(Layers));
