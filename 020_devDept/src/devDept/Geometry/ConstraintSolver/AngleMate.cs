@@ -21,9 +21,7 @@ namespace devDept.Geometry.ConstraintSolver
         public void ChangeAngle(double angle)
         {
             Angle = angle;
-            equations1 = null;
-            equations2 = null;
-            UpdateName();
+            ValueChanged();
         }
 
         protected override void UpdateName()
@@ -36,16 +34,9 @@ namespace devDept.Geometry.ConstraintSolver
             return true;
         }
 
-        public override devDept.Serialization.MateSurrogate ConvertToSurrogate()
-        {
-            throw new NotSupportedException(GetType().Name);
-        }
-
         protected override void UpdateEquationsInternal()
         {
-            ExpVector d1 = Direction(ahjs, ahjs.Component.GetTransform());
-            ExpVector d2 = Direction(ahjt, ahjt.Component.GetTransform());
-            if (d1 == null || d2 == null)
+            if (!GetDirections(out _, out _, out ExpVector d1, out ExpVector d2))
                 return;
             Scalar cosine = Math.Cos(Angle * Math.PI / 180);
             equations2.Add(ExpVector.DotProduct(d1, d2) - (Flipped ? -cosine : cosine));
@@ -54,9 +45,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>The angle the two directions make now, in degrees (0 when a side has none).</summary>
         private double Measure()
         {
-            ExpVector d1 = Direction(ahjs, ahjs.Component.GetTransform());
-            ExpVector d2 = Direction(ahjt, ahjt.Component.GetTransform());
-            if (d1 == null || d2 == null)
+            if (!GetDirections(out _, out _, out ExpVector d1, out ExpVector d2))
                 return 0;
             double cosine = Math.Max(-1, Math.Min(1, ExpVector.DotProduct(d1, d2).hnr()));
             return Math.Acos(Flipped ? -cosine : cosine) * 180 / Math.PI;

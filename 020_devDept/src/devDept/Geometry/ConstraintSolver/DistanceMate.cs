@@ -1,5 +1,3 @@
-using System;
-
 namespace devDept.Geometry.ConstraintSolver
 {
     /// <summary>
@@ -23,9 +21,7 @@ namespace devDept.Geometry.ConstraintSolver
         public void ChangeDistance(double distance)
         {
             Distance = distance;
-            equations1 = null;
-            equations2 = null;
-            UpdateName();
+            ValueChanged();
         }
 
         protected override void UpdateName()
@@ -36,11 +32,6 @@ namespace devDept.Geometry.ConstraintSolver
         public override bool IsFlippable()
         {
             return true;
-        }
-
-        public override devDept.Serialization.MateSurrogate ConvertToSurrogate()
-        {
-            throw new NotSupportedException(GetType().Name);
         }
 
         protected override void UpdateEquationsInternal()

@@ -104,6 +104,18 @@ namespace devDept.Geometry.ConstraintSolver
             return value * value;
         }
 
+        /// <summary>
+        /// The directions the two sides give the mate (as <see cref="Direction"/>), the sides in
+        /// the order of their kinds; false when a side has none.
+        /// </summary>
+        internal bool GetDirections(out ConstraintData first, out ConstraintData second, out ExpVector firstDirection, out ExpVector secondDirection)
+        {
+            GetOrderedConstraints(out first, out second, out _, out _);
+            firstDirection = Direction(first, first.Component.GetTransform());
+            secondDirection = Direction(second, second.Component.GetTransform());
+            return firstDirection != null && secondDirection != null;
+        }
+
         /// <summary>The direction a side gives a mate: a plane's normal or an axis; null for a side with neither.</summary>
         internal static ExpVector Direction(ConstraintData data, ComponentTransform placement)
         {

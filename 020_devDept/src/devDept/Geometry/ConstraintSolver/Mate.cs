@@ -109,7 +109,19 @@ namespace devDept.Geometry.ConstraintSolver
 
         public abstract bool IsFlippable();
 
-        public abstract devDept.Serialization.MateSurrogate ConvertToSurrogate();
+        /// <summary>The mate's saved form; a mate that has none refuses.</summary>
+        public virtual devDept.Serialization.MateSurrogate ConvertToSurrogate()
+        {
+            throw new System.NotSupportedException(GetType().Name);
+        }
+
+        /// <summary>Holds a new value (an angle, a distance) from the next solve on: the equations are built again and the name shows it.</summary>
+        protected void ValueChanged()
+        {
+            equations1 = null;
+            equations2 = null;
+            UpdateName();
+        }
 
         /// <summary>
         /// The two sides in the order of their kinds (<see cref="ConstraintData.Order"/>), with

@@ -1,5 +1,3 @@
-using System;
-
 namespace devDept.Geometry.ConstraintSolver
 {
     /// <summary>
@@ -22,17 +20,9 @@ namespace devDept.Geometry.ConstraintSolver
             return false;
         }
 
-        public override devDept.Serialization.MateSurrogate ConvertToSurrogate()
-        {
-            throw new NotSupportedException(GetType().Name);
-        }
-
         protected override void UpdateEquationsInternal()
         {
-            GetOrderedConstraints(out ConstraintData first, out ConstraintData second, out _, out _);
-            ExpVector d1 = Direction(first, first.Component.GetTransform());
-            ExpVector d2 = Direction(second, second.Component.GetTransform());
-            if (d1 == null || d2 == null)
+            if (!GetDirections(out ConstraintData first, out ConstraintData second, out ExpVector d1, out ExpVector d2))
                 return;
             if (first is PlanarConstraintData && !(second is PlanarConstraintData))
                 equations1.Add(ExpVector.CrossProduct(d1, d2));

@@ -24,11 +24,6 @@ namespace devDept.Geometry.ConstraintSolver
             return true;
         }
 
-        public override devDept.Serialization.MateSurrogate ConvertToSurrogate()
-        {
-            throw new NotSupportedException(GetType().Name);
-        }
-
         protected override void UpdateEquationsInternal()
         {
             GetOrderedConstraints(out ConstraintData first, out ConstraintData second, out _, out _);
