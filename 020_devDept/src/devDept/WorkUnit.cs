@@ -32,8 +32,13 @@ namespace devDept
         /// <summary>Runs the work without progress report or cancellation.</summary>
         public void DoWork()
         {
+            var watch = System.Diagnostics.Stopwatch.StartNew();
             DoWork(null, CancellationToken.None);
+            ExecutionTime = watch.ElapsedMilliseconds;
         }
+
+        /// <summary>How long the last run took, in milliseconds.</summary>
+        public long ExecutionTime { get; internal set; }
 
         /// <summary>Runs the work.</summary>
         public abstract void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken);

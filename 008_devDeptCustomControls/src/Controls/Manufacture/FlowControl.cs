@@ -371,7 +371,7 @@ namespace devDept.CustomControls.Controls.Manufacture
                             TreeNode itemsNode = operation.TreeNode.Nodes.Add("Items: " + CountItems(operation.Geometry));
                             AddNodeImage(itemsNode);
 
-                            if (Geometry.Utility.ProductEdition != licenseType.Representation && operation.Machining is devDept.Eyeshot.Milling.Machining3D machining3D)
+                            if (devDept.Geometry.Utility.ProductEdition != licenseType.Representation && operation.Machining is devDept.Eyeshot.Milling.Machining3D machining3D)
                             {
                                 TreeNode toleranceNode = operation.TreeNode.Nodes.Add("Tolerance: " + machining3D.Tolerance);
                                 AddNodeImage(toleranceNode);

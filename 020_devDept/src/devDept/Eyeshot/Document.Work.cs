@@ -62,7 +62,9 @@ namespace devDept.Eyeshot
                 {
                     if (source.IsCancellationRequested)
                         break;
+                    var watch = System.Diagnostics.Stopwatch.StartNew();
                     await Task.Run(() => workUnit.DoWork(progress, source.Token)).ConfigureAwait(false);
+                    workUnit.ExecutionTime = watch.ElapsedMilliseconds;
                 }
             }
             finally

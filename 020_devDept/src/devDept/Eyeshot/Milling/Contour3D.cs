@@ -18,6 +18,9 @@ namespace devDept.Eyeshot.Milling
         /// <summary>The solid geometry.</summary>
         protected new readonly Geometry3D geometry;
 
+        /// <summary>The meshes the machining follows, as entities of the model.</summary>
+        public override IList<Entity> Tessellation => geometry?.GetEntities() ?? new Entity[0];
+
         /// <summary>The heights of the waterlines, null to take them from the Z range and the step down.</summary>
         private readonly double[] zHeights;
 

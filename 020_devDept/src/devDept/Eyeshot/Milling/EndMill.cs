@@ -30,5 +30,14 @@ namespace devDept.Eyeshot.Milling
         public double FluteLength { get; }
 
         public double ShaftLength { get; }
+
+        /// <summary>
+        /// The cutter as it is drawn: a cylinder of its diameter from its tip (at the origin) up
+        /// its flute and shaft. Plain stand-in on the drawing side: the tip's shape is not drawn.
+        /// </summary>
+        public Eyeshot.Entities.Mesh GetVisualRep()
+        {
+            return Eyeshot.Entities.Mesh.CreateCylinder(Diameter / 2, FluteLength + ShaftLength, 32);
+        }
     }
 }

@@ -31,5 +31,8 @@ namespace devDept.Eyeshot.Milling
                 return points;
             }).ToArray();
         }
+
+        /// <summary>The curves as entities of the model.</summary>
+        internal Entity[] GetEntities() => curves.OfType<Entity>().ToArray();
     }
 }

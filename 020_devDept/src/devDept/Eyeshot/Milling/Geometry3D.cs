@@ -53,5 +53,8 @@ namespace devDept.Eyeshot.Milling
                 }
             return polylines.ToArray();
         }
+
+        /// <summary>The meshes as entities of the model.</summary>
+        internal Entity[] GetEntities() => meshes.Cast<Entity>().ToArray();
     }
 }

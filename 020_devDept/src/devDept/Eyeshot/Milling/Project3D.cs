@@ -17,6 +17,9 @@ namespace devDept.Eyeshot.Milling
     public class Project3D : Machining3D
     {
         private readonly Geometry3D geometry;
+
+        /// <summary>The meshes the machining follows, as entities of the model.</summary>
+        public override IList<Entity> Tessellation => geometry?.GetEntities() ?? new Entity[0];
         private readonly Point3D[] points;
 
         /// <param name="points">The path to drop the cutter along.</param>
