@@ -45,7 +45,7 @@ namespace devDept.CustomControls.Controls.Sketch
             }
             else
             {
-                var mousePoint = RenderContextUtility.ConvertPoint((System.Drawing.Point)State.Design.GetMousePosition(mea));
+                var mousePoint = RenderContextUtility.ConvertPoint(State.Design.GetMousePosition(mea));
                 Entity en = State.Design.GetEntityByPosition(mousePoint);
 
                 // Clicks on empty space, non-lines or lines outside the sketch are ignored and

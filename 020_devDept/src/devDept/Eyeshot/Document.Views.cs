@@ -75,11 +75,14 @@ namespace devDept.Eyeshot
             }
         }
 
-        /// <summary>The chordal error the curved entities are tessellated with: a thousandth of the scene's diagonal (0.01 for an empty scene).</summary>
-        internal double GetVisualRefinement()
+        /// <summary>
+        /// How finely the curved entities are tessellated for the screen: a chordal error of a
+        /// thousandth of the scene's diagonal (0.01 for an empty scene), in this document.
+        /// </summary>
+        public virtual RegenParams GetVisualRefinement()
         {
             double diagonal = Entities.GetBoundingBox(out var min, out var max) ? min.DistanceTo(max) : 0;
-            return diagonal > 0 ? diagonal / 1000 : 0.01;
+            return new RegenParams(diagonal > 0 ? diagonal / 1000 : 0.01, this);
         }
 
         /// <summary>The renderer's resources of the document's entities: the stand-in renderer keeps none.</summary>

@@ -417,7 +417,7 @@ namespace devDept.Eyeshot.Control
         }
 
         /// <summary>Shows a cursor on the workspace.</summary>
-        internal void SetCursor(Cursor cursor)
+        public void SetCursor(Cursor cursor)
         {
             base.Cursor = cursor;
         }
