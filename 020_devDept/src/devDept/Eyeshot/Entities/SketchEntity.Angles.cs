@@ -24,6 +24,21 @@ namespace devDept.Eyeshot.Entities
             return AddValue(new AngleVisualConstraint(null, null, constraint, dimension), reference);
         }
 
+        /// <summary>
+        /// Holds the sweep (radians) of a sketch arc, shown by an angular dimension through the place
+        /// clicked, about the arc's center.
+        /// </summary>
+        public ValueVisualConstraint AddConstraintAngle(Arc arc, double value, bool reference, Point2D dimensionPosition)
+        {
+            if (!(Find(arc) is SketchArc a))
+                return null;
+            var constraint = new AngleConstraint(Inner, a) { ahwk = value };
+            var plane = (Plane)DrawingPlane.Clone();
+            plane.Origin = DrawingPlane.PointAt(a.Center.Position);
+            var dimension = new AngularDim(plane, DrawingPlane.PointAt(a.Start.Position), DrawingPlane.PointAt(a.End.Position), DrawingPlane.PointAt(dimensionPosition), DimensionTextHeight);
+            return AddValue(new AngleVisualConstraint(null, null, constraint, dimension), reference);
+        }
+
         /// <summary>The end of the line farther from the point.</summary>
         private static Point2D Farther(SketchLine line, Point2D point)
         {

@@ -6,7 +6,7 @@ namespace devDept.Geometry.ConstraintSolver
 {
     /// <summary>
     /// Holds the angle, in radians, by which the first line's direction turns to the second's
-    /// (counterclockwise positive).
+    /// (counterclockwise positive), or an arc's sweep.
     /// </summary>
     [Serializable]
     public class AngleConstraint : ValueConstraint
@@ -22,6 +22,12 @@ namespace devDept.Geometry.ConstraintSolver
             aher(second);
         }
 
+        /// <summary>Holds an arc's sweep (counterclockwise from its start to its end).</summary>
+        internal AngleConstraint(ConstraintSketch sketch, SketchArc arc) : base(sketch)
+        {
+            aher(arc);
+        }
+
         protected AngleConstraint(AngleConstraint another) : base(another)
         {
         }
@@ -32,10 +38,20 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var first = ahey<SketchLine>(0);
-            var second = ahey<SketchLine>(1);
-            ExpVector a = first.GetPoint(1) - first.GetPoint(0);
-            ExpVector b = second.GetPoint(1) - second.GetPoint(0);
+            ExpVector a, b;
+            if (ahet(0) is SketchArc arc)
+            {
+                // An arc's sweep: from the radius to its start to the radius to its end.
+                a = arc.Start.GetVector() - arc.Center.GetVector();
+                b = arc.End.GetVector() - arc.Center.GetVector();
+            }
+            else
+            {
+                var first = ahey<SketchLine>(0);
+                var second = ahey<SketchLine>(1);
+                a = first.GetPoint(1) - first.GetPoint(0);
+                b = second.GetPoint(1) - second.GetPoint(0);
+            }
             Scalar sine = ExpVector.ahhs(a, b).z;
             Scalar cosine = ExpVector.ahhr(a, b);
             // The turn less the value, brought within a half turn either way, so that the residual
