@@ -75,10 +75,7 @@ namespace devDept.Eyeshot
             }
         }
 
-        /// <summary>
-        /// How finely the curved entities are tessellated for the screen: a chordal error of a
-        /// thousandth of the scene's diagonal (0.01 for an empty scene), in this document.
-        /// </summary>
+        /// <summary>The tessellation the curved entities are regenerated with: a chordal error of a thousandth of the scene's diagonal (0.01 for an empty scene).</summary>
         public virtual RegenParams GetVisualRefinement()
         {
             double diagonal = Entities.GetBoundingBox(out var min, out var max) ? min.DistanceTo(max) : 0;

@@ -89,11 +89,11 @@ namespace devDept.Eyeshot.Control
             return p;
         }
 
-        public IList<Point3D> ScreenToWorld(IList<Point> locations)
+        public Point3D[] ScreenToWorld(IList<Point> locations)
         {
-            var result = new List<Point3D>(locations.Count);
-            foreach (Point p in locations)
-                result.Add(ScreenToWorld(p));
+            var result = new Point3D[locations.Count];
+            for (int i = 0; i < result.Length; i++)
+                result[i] = ScreenToWorld(locations[i]);
             return result;
         }
 
@@ -188,15 +188,15 @@ namespace devDept.Eyeshot.Control
 
         internal void UpdateProjectionMatrixSize(IList<Point3D> points) => AdjustNearAndFarPlanes(points);
 
-        /// <summary>Sets the projection for the viewport's size (the control's height given).</summary>
-        internal void UpdateProjection(int height, IntPtr handle, bool updateMatrices)
+        /// <summary>Sets the projection for the viewport's size (the control's height and render context given).</summary>
+        internal void UpdateProjection(int height, devDept.Graphics.RenderContextBase renderContext, bool updateMatrices)
         {
             Camera.SetAspect(GetViewFrame());
             if (updateMatrices)
                 Camera.UpdateMatrices();
         }
 
-        internal void SetCameraMatrices(int height, bool updateMatrices) => UpdateProjection(height, IntPtr.Zero, updateMatrices);
+        internal void SetCameraMatrices(int height, bool updateMatrices) => UpdateProjection(height, null, updateMatrices);
 
         /// <summary>Sets the pick, zoom and depth ranges of the projection; the stand-in renderer keeps none.</summary>
         internal void SetZoomFactor(float near, float far) { }
