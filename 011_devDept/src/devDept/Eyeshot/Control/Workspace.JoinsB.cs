@@ -144,7 +144,7 @@ namespace devDept.Eyeshot.Control
         /// <summary>Whether the snap stays on for the action that was running before the current one (a navigation that interrupts it).</summary>
         public bool SnapOnPreviousAction { get; set; }
 
-        /// <summary>Whether the current action picks points, so that the points of interest are shown to snap to.</summary>
+        /// <summary>Whether the current action picks points, so that the points of interest are shown to snap to (which actions these are is a guess: the code does not list them).</summary>
         internal bool IsSnapActionActive() => IsSnapActionActive(ActionMode);
 
         internal static bool IsSnapActionActive(actionType action)
