@@ -1,6 +1,6 @@
 namespace devDept.Eyeshot.Control
 {
-    /// <summary>The workspace's view settings under the names the viewer settings read them by, and its coordinate system indicator.</summary>
+    /// <summary>The workspace's view settings under the names its callers read them by (the active viewport's camera, grid, origin symbol and labels), and its coordinate system indicator.</summary>
     public partial class Workspace
     {
         /// <summary>The settings of the shaded display mode, shared by all viewports.</summary>
@@ -9,6 +9,18 @@ namespace devDept.Eyeshot.Control
             get => ShadedDisplaySettings;
             set => ShadedDisplaySettings = value;
         }
+
+        /// <summary>The active viewport's camera.</summary>
+        public Camera Camera => ActiveViewport.Camera;
+
+        /// <summary>The active viewport's first grid (null: none).</summary>
+        public Grid Grid => ActiveViewport.Grid;
+
+        /// <summary>The active viewport's origin symbol.</summary>
+        public OriginSymbol OriginSymbol => ActiveViewport.OriginSymbol;
+
+        /// <summary>The active viewport's labels.</summary>
+        public LabelList Labels => ActiveViewport.Labels;
 
         /// <summary>The indicator of the coordinate system worked in (drawn by the renderer).</summary>
         internal CoordinateSystemIndicator CoordinateSystemIndicator { get; } = new CoordinateSystemIndicator();
