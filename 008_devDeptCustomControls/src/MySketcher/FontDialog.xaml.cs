@@ -2,7 +2,6 @@ using devDept.CustomControls.Controls.Sketch;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
-using devDept.Eyeshot.Labels;
 using devDept.Geometry;
 using System;
 using System.ComponentModel;
@@ -221,7 +220,7 @@ namespace MySketcher
         }
 
         // Handle FontFamily selection change
-        private void FontFamilyComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        private void FontFamilyComboBox_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
             if (PreviewTextBlock != null && cmbFonts.SelectedItem != null)
             {

@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Windows;
-using Xbim.Ifc.Extensions;
-using static SketcherControl;
+using static MySketcher.SketcherControl;
 
 namespace MySketcher
 {
@@ -24,7 +23,7 @@ namespace MySketcher
 
         private void OK_Click(object sender, RoutedEventArgs e)
         {
-            if(LayerName.Text.IsEmpty())
+            if(string.IsNullOrEmpty(LayerName.Text))
             {
                 MessageBox.Show("Layer name cannot be empty");
                 return;

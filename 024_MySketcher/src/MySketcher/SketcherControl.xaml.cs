@@ -1723,7 +1723,7 @@ namespace MySketcher
 
         private void ExportSketchDXFDWGButton_Click( object sender, RoutedEventArgs e )
         {
-            ImportExportHelper.ShowExportDialog( design1, exportFormats.DXF, out string filePath );
+            ImportExportHelper.ShowExportDialog( design1, exportFormats.Autodesk, out string filePath );
 
             try
             {
@@ -1753,12 +1753,12 @@ namespace MySketcher
 
             // The dialog fills _yAxisUp, _jittering and _insertAsBlock. design1_WorkCompleted
             // reads these flags when a read finishes.
-            ImportExportHelper.ShowImportDialog( importFormats.DXF, ref filePath, ref _yAxisUp, ref _jittering, ref _insertAsBlock);
+            ImportExportHelper.ShowImportDialog( importFormats.Autodesk, ref filePath, ref _yAxisUp, ref _jittering, ref _insertAsBlock);
 
             try
             { 
                 // Nothing is read when the dialog was cancelled or the chosen path does not exist.
-                if( filePath != null && Path.Exists( filePath ) )
+                if( filePath != null && File.Exists( filePath ) )
                 {
                     // The sketch is solved before reading, so the imported curves are merged into
                     // a settled system.

@@ -271,6 +271,7 @@ namespace devDept.Eyeshot.Entities
             Sketch.RemoveCurve(curve);
             curveOf.Remove(entity);
             entity.sketchOwner = null;
+            OnSketchCurveDeleted(entity);
         }
 
         /// <summary>Solves the whole sketch and moves its entities; nothing when updating is off.</summary>
@@ -278,8 +279,9 @@ namespace devDept.Eyeshot.Entities
         {
             if (!Params.PerformAutoUpdate)
                 return;
-            Inner.SolveItem(out _, dragTarget);
+            var result = Inner.SolveItem(out _, dragTarget);
             UpdateEntities();
+            OnSystemSolved(result, false);
         }
 
         /// <summary>
@@ -316,10 +318,11 @@ namespace devDept.Eyeshot.Entities
                 point.Y.ahlq(start.Y + offset.Y);
                 point.Fixed = true;
             }
-            Inner.SolveItem(out _, null);
+            var result = Inner.SolveItem(out _, null);
             foreach (var (point, _, wasFixed) in dragged)
                 point.Fixed = wasFixed;
             UpdateEntities();
+            OnSystemSolved(result, true);
         }
 
         /// <summary>
@@ -381,6 +384,7 @@ namespace devDept.Eyeshot.Entities
             curve.SetEntity(entity);
             curveOf[entity] = curve;
             entity.sketchOwner = this;
+            OnSketchCurveLinked(entity);
             return entity;
         }
 

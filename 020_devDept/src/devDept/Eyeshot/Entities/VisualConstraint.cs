@@ -6,7 +6,7 @@ namespace devDept.Eyeshot.Entities
     /// A constraint of a sketch entity as the user sees it: the solver's constraint, the sketch it
     /// belongs to, and the labels that show it in the viewport.
     /// </summary>
-    public class VisualConstraint
+    public partial class VisualConstraint
     {
         internal IViewportInternal viewportInternal;
 

@@ -19,6 +19,7 @@ namespace devDept.Eyeshot.Translators
         {
             stream = File.OpenRead(filePath);
             ownsStream = true;
+            FilePath = filePath;
         }
 
         protected ReadFileAsync(Stream stream)
