@@ -14,7 +14,6 @@ using SC_LicenseReader;
 using System.Collections.ObjectModel;
 using devDept;
 using devDept.CustomControls;
-using devDept.CustomControls.FeatureTreeView;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;

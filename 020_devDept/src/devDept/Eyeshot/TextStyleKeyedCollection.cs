@@ -1,7 +1,7 @@
 namespace devDept.Eyeshot
 {
     /// <summary>A named style of the document's texts.</summary>
-    public class TextStyle
+    public partial class TextStyle
     {
         public TextStyle(string name)
         {

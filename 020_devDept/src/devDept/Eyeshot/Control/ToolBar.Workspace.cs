@@ -37,8 +37,10 @@ namespace devDept.Eyeshot.Control
             ToolBarButton button = GetButtonAt(location);
             if (button == null)
                 return false;
-            button.Click();
-            handler?.Invoke(button, args ?? new HandledEventArgs());
+            var e = args ?? new HandledEventArgs();
+            button.OnClick(e);
+            if (!e.Handled)
+                handler?.Invoke(button, e);
             return true;
         }
 

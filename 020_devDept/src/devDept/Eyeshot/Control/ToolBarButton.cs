@@ -49,13 +49,17 @@ namespace devDept.Eyeshot.Control
 
         public void SetVisibility(ButtonVisibility visibility) => Visibility = visibility;
 
-        /// <summary>A click: a toggle button changes state, another is pressed for the click's time.</summary>
-        internal virtual void Click()
+        /// <summary>Raised when the button is clicked; a handler that sets <see cref="HandledEventArgs.Handled"/> keeps the workspace from taking the click.</summary>
+        public event ClickEventHandler Click;
+
+        /// <summary>A click: a toggle button changes state, another is pressed for the click's time; then <see cref="Click"/> is raised.</summary>
+        internal virtual void OnClick(HandledEventArgs e)
         {
             if (IsToggle)
                 _state = _state == ButtonStateType.Pressed ? ButtonStateType.Up : ButtonStateType.Pressed;
             else
                 _state = ButtonStateType.Pressed;
+            Click?.Invoke(this, e);
         }
 
         /// <summary>The renderer's images of the button: the stand-in renderer keeps none.</summary>
