@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Drawing;
+using devDept.Geometry;
 
 namespace devDept.Eyeshot.Control
 {
@@ -103,6 +104,48 @@ namespace devDept.Eyeshot.Control
     /// <summary>A histogram drawn over the viewport (how many values fall in each range). The renderer draws it.</summary>
     public class Histogram : ViewportElement
     {
+        public Histogram()
+        {
+        }
+
+        /// <summary>
+        /// A histogram of the data's bins, titled, its numbers in the format given. What the two sizes, five colors
+        /// and three switches stand for is a guess from their order (the renderer that draws them is not rebuilt).
+        /// </summary>
+        public Histogram(HistogramData data, int barWidth, int height, string title, Color barColor, Color backgroundColor,
+            Color textColor, Color minColor, Color maxColor, bool showTitle, bool showValues, bool logarithmic, string formatString)
+        {
+            Data = data;
+            BarWidth = barWidth;
+            Height = height;
+            Title = title;
+            BarColor = barColor;
+            BackgroundColor = backgroundColor;
+            TextColor = textColor;
+            MinColor = minColor;
+            MaxColor = maxColor;
+            ShowTitle = showTitle;
+            ShowValues = showValues;
+            Logarithmic = logarithmic;
+            FormatString = formatString;
+        }
+
+        public HistogramData Data { get; set; }
+        public int BarWidth { get; set; }
+        public int Height { get; set; }
+        public string Title { get; set; }
+        public Color BarColor { get; set; }
+        public Color BackgroundColor { get; set; }
+        public Color TextColor { get; set; }
+        public Color MinColor { get; set; }
+        public Color MaxColor { get; set; }
+        public bool ShowTitle { get; set; }
+        public bool ShowValues { get; set; }
+        public bool Logarithmic { get; set; }
+
+        /// <summary>The format of the numbers written (a composite format, "{0:0.00}" say).</summary>
+        public string FormatString { get; set; }
+
         public static Histogram GetDefaultHistogram() => new Histogram();
     }
 
