@@ -15,16 +15,9 @@ namespace devDept.Eyeshot.Milling
         public Interval RangeZ { get; }
 
         /// <summary>
-        /// The material the machining simulation cuts: the outline extruded over the heights, as a
-        /// mesh whose chords are the outline's size over the square root of the resolution.
+        /// The material the machining simulation cuts: about <paramref name="resolution"/> square
+        /// columns over the outline, from the stock's bottom to its top.
         /// </summary>
-        public SimulationStock GetSimulationStock(int resolution)
-        {
-            var bottom = (Region)Clone();
-            bottom.Translate(0, 0, RangeZ.Min);
-            double size = System.Math.Max(BoxSize.X, BoxSize.Y);
-            Mesh material = bottom.ExtrudeAsMesh(new Vector3D(0, 0, RangeZ.Max - RangeZ.Min), size / System.Math.Sqrt(System.Math.Max(1, resolution)), Mesh.natureType.Plain);
-            return new SimulationStock(material);
-        }
+        public SimulationStock GetSimulationStock(int resolution) => new SimulationStock(this, resolution);
     }
 }
