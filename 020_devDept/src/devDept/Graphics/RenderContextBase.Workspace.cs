@@ -82,9 +82,12 @@ namespace devDept.Graphics
             CurrentCullFace = cullFace;
         }
 
-        public virtual void SetPointSize(float size, bool smooth = true, bool forceUpdate = false)
+        /// <summary>Sets the point size; gives the size it replaces, to be set back.</summary>
+        public virtual float SetPointSize(float size, bool smooth = true, bool forceUpdate = false)
         {
+            float previous = CurrentPointSize;
             CurrentPointSize = size;
+            return previous;
         }
 
         public virtual void PushModelView()

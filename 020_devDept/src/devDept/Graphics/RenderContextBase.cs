@@ -16,7 +16,13 @@ namespace devDept.Graphics
         public float CurrentLineSize { get; private set; } = 1;
 
         public virtual void SetColorWireframe(Color color, bool overrideFalseColor = false) { CurrentWireColor = color; }
-        public virtual void SetLineSize(float size, bool smooth = true, bool forceUpdate = false) { CurrentLineSize = size; }
+        /// <summary>Sets the line size; gives the size it replaces, to be set back.</summary>
+        public virtual float SetLineSize(float size, bool smooth = true, bool forceUpdate = false)
+        {
+            float previous = CurrentLineSize;
+            CurrentLineSize = size;
+            return previous;
+        }
         public virtual void DrawLine(float x1, float y1, float z1, float x2, float y2, float z2) { }
         public virtual void DrawLine(Point3D p1, Point3D p2) { }
 
