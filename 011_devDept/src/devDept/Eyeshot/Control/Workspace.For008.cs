@@ -30,6 +30,18 @@ namespace devDept.Eyeshot.Control
             set { ActiveMaterials = value; }
         }
 
+        /// <summary>The labels of the active viewport.</summary>
+        public LabelList Labels => ActiveViewport.Labels;
+
+        /// <summary>The camera of the active viewport.</summary>
+        public Camera Camera => ActiveViewport.Camera;
+
+        /// <summary>The grid of the active viewport (its first).</summary>
+        public Grid Grid => ActiveViewport.Grid;
+
+        /// <summary>The origin symbol of the active viewport.</summary>
+        public OriginSymbol OriginSymbol => ActiveViewport.OriginSymbol;
+
         /// <summary>The triad that moves the selected entities.</summary>
         public ObjectManipulator ObjectManipulator => Manipulator;
 
