@@ -40,12 +40,7 @@ namespace devDept.Eyeshot.Entities
         public void StoreHistory()
         {
             history.RemoveRange(historyIndex + 1, history.Count - historyIndex - 1);
-            history.Add(new HistoryState
-            {
-                Sketch = new Sketch(Sketch),
-                DrawnPoints = new HashSet<Id>(curveOf.Values.OfType<SketchPoint>().Select(p => p.GetItemId())),
-                Constraints = constraints.Select(c => (c, c.Constraint.GetItemId(), (c as ValueVisualConstraint)?.Reference ?? false, (Dimension)(c as ValueVisualConstraint)?.ConstraintDimension.Clone())).ToList()
-            });
+            history.Add(Snapshot());
             historyIndex = history.Count - 1;
         }
 
