@@ -1,0 +1,34 @@
+using devDept.Eyeshot.Translators;
+using devDept.Serialization;
+
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>The workspace's members as 024's sketcher window reads them.</summary>
+    public abstract partial class Workspace
+    {
+        /// <summary>The settings of the rendered display mode.</summary>
+        public DisplayModeSettingsRendered Rendered => RenderedDisplaySettings;
+
+        /// <summary>The frame rate under which the drawing is simplified while the view moves (0: never).</summary>
+        public double MinimumFramerate { get; set; }
+
+        /// <summary>The layer the user works on: the window selects, moves and lists entities by it.</summary>
+        public string ActiveLayerName { get; set; } = LayerKeyedCollection.DefaultLayerName;
+
+        /// <summary>The layer the dimensions made in the workspace go to.</summary>
+        public string DimensionLayerName { get; set; } = LayerKeyedCollection.DefaultLayerName;
+
+        /// <summary>Gives the control the keyboard focus.</summary>
+        public void SetFocus()
+        {
+            Focus();
+        }
+
+        /// <summary>Writes the workspace's entities and tables to the model file at the path (geometry and tessellation, compressed), and waits for it.</summary>
+        public void SaveFile(string fileName)
+        {
+            DoWork(new WriteFile(new WriteFileParams(Entities, Layers, Blocks, Materials, TextStyles, LineTypes, contentType.GeometryAndTessellation,
+                serializationType.Compressed, Document.Units, false, HatchPatterns, null), fileName));
+        }
+    }
+}
