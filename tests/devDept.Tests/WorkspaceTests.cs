@@ -132,6 +132,32 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void ToolBarClickGoesToTheShownEnabledButtonUnderTheMouse()
+        {
+            var toolBar = new ToolBar { Bounds = new Rectangle(100, 10, 80, 20) };
+            var home = new HomeToolBarButton { Bounds = new Rectangle(0, 0, 20, 20) };
+            var fit = new ZoomFitToolBarButton { Bounds = new Rectangle(20, 0, 20, 20), Enabled = false };
+            var toggle = new ToolBarButton { Bounds = new Rectangle(40, 0, 20, 20), IsToggle = true };
+            toolBar.Buttons.Add(home);
+            toolBar.Buttons.Add(fit);
+            toolBar.Buttons.Add(toggle);
+            var clicked = new List<object>();
+            ToolBarButton.ClickEventHandler handler = (sender, e) => clicked.Add(sender);
+
+            Assert.True(toolBar.MouseUp(null, new Point(105, 15), handler, null));
+            Assert.False(toolBar.MouseUp(null, new Point(125, 15), handler, null)); // disabled
+            Assert.False(toolBar.MouseUp(null, new Point(95, 15), handler, null)); // beside the toolbar
+            Assert.True(toolBar.MouseUp(null, new Point(145, 15), handler, null));
+            Assert.Equal(ToolBarButton.ButtonStateType.Pressed, toggle.GetCurrentState());
+            Assert.True(toolBar.MouseUp(null, new Point(145, 15), handler, null));
+            Assert.Equal(ToolBarButton.ButtonStateType.Up, toggle.GetCurrentState());
+
+            toggle.SetVisibility(ToolBarButton.ButtonVisibility.Invisible);
+            Assert.False(toolBar.MouseUp(null, new Point(145, 15), handler, null));
+            Assert.Equal(new object[] { home, toggle, toggle }, clicked);
+        }
+
+        [Fact]
         public void SelectionIsKeptPerInstanceSeenThroughBlockReferences()
         {
             var line = new Line(new Point3D(0, 0, 0), new Point3D(10, 0, 0));
