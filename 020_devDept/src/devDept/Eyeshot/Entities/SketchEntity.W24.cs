@@ -86,6 +86,30 @@ namespace devDept.Eyeshot.Entities
             UpdateEntities();
         }
 
+        /// <summary>Keeps two sketch lines on one line.</summary>
+        public VisualConstraint AddConstraintCollinear(Line first, Line second)
+        {
+            return Find(first) is SketchLine a && Find(second) is SketchLine b && a != b ? Add(new VisualConstraint(null, null, new CollinearConstraint(Inner, a, b))) : null;
+        }
+
+        /// <summary>Keeps two sketch lines at a right angle.</summary>
+        public VisualConstraint AddConstraintPerpendicular(Line first, Line second)
+        {
+            return Find(first) is SketchLine a && Find(second) is SketchLine b && a != b ? Add(new VisualConstraint(null, null, new PerpendicularConstraint(Inner, a, b))) : null;
+        }
+
+        /// <summary>Gives two sketch lines one length.</summary>
+        public VisualConstraint AddConstraintEqualLength(Line first, Line second)
+        {
+            return Find(first) is SketchLine a && Find(second) is SketchLine b && a != b ? Add(new VisualConstraint(null, null, new EqualLengthConstraint(Inner, a, b))) : null;
+        }
+
+        /// <summary>Gives two sketch circles or arcs one radius.</summary>
+        public VisualConstraint AddConstraintEqualRadius(Circle first, Circle second)
+        {
+            return Find(first) is SketchCircle a && Find(second) is SketchCircle b && a != b ? Add(new VisualConstraint(null, null, new EqualRadiusConstraint(Inner, a, b))) : null;
+        }
+
         private void MovePoints(Func<Point2D, Point2D> move)
         {
             var points = new HashSet<SketchPoint>();
