@@ -101,7 +101,7 @@ namespace devDept.Eyeshot.Control
     }
 
     /// <summary>A histogram drawn over the viewport (how many values fall in each range). The renderer draws it.</summary>
-    public class Histogram : ViewportElement
+    public partial class Histogram : ViewportElement
     {
         public static Histogram GetDefaultHistogram() => new Histogram();
     }

@@ -1,0 +1,26 @@
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Eyeshot.Meshing;
+
+namespace devDept.Eyeshot.Control
+{
+    /// <summary>The finite-element workspace's meshing of solids, run as the workspace's work (its <see cref="VolumeMesher.Result"/> is the mesh).</summary>
+    public partial class Simulation
+    {
+        /// <summary>
+        /// Meshes the solid's volume with linear tetrahedra of the largest of the sizes given (one a
+        /// vertex of the solid); the quadratic elements, the gradation, the shape quality's weight
+        /// and the edge quality are not honoured by this build's mesher.
+        /// </summary>
+        public void Mesh(Brep brep, double[] sizes, bool quadratic, double maxGradation, double shapeQualityWeight, bool computeEdgeQuality)
+        {
+            StartWork(new VolumeMesher(new[] { brep }, sizes.Max(), Materials));
+        }
+
+        /// <summary>Meshes the block's solids with linear tetrahedra of the size given, each of the material it names.</summary>
+        public void Mesh(Block block, BlockKeyedCollection blocks, MaterialKeyedCollection materials, double maxSize, bool quadratic)
+        {
+            StartWork(new VolumeMesher(block.Entities.OfType<Brep>(), maxSize, materials));
+        }
+    }
+}
