@@ -4,6 +4,12 @@ namespace MySketcher
 {
     public partial class SketcherControl
     {
+        /// <summary>Keeps the help in step with the current tool while the mouse moves (the tools change it as they go).</summary>
+        private void MouseMoveHandler( object sender, System.Windows.Input.MouseEventArgs e )
+        {
+            helpTextBlock.Text = design1.Help;
+        }
+
         /// <summary>Adds a layer of the name, color and weight asked for, on in the drawing and in the list.</summary>
         void AddLayer_Click( object sender, System.Windows.RoutedEventArgs e )
         {

@@ -744,11 +744,11 @@ namespace devDept.Eyeshot.Control
             {
                 if (aroundY)
                 {
-                    Rotate(0, (int)(-angle), false);
+                    DoRotateZoom(0, (int)(-angle), false);
                 }
                 else
                 {
-                    Rotate((int)(-angle), 0, false);
+                    DoRotateZoom((int)(-angle), 0, false);
                 }
             }
             else

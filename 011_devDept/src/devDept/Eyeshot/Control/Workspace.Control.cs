@@ -150,8 +150,6 @@ namespace devDept.Eyeshot.Control
         internal void iuo(int amount, bool invalidateZRange) => PanUpBy(amount, invalidateZRange);
 
         /// <summary>The camera's rotation by a mouse (or finger) move and about an axis.</summary>
-        internal void Rotate(int dx, int dy, bool animate) => RotateCamera2(dx, dy, animate);
-
         internal void DoRotateZoom(int dx, int dy, bool animate) => RotateCamera2(dx, dy, animate);
 
         internal void DoRotateZoom(Vector3D axis, double angle, bool isRelative, bool animate) => RotateCamera4(axis, angle, isRelative, animate);

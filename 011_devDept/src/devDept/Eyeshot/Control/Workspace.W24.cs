@@ -9,6 +9,9 @@ namespace devDept.Eyeshot.Control
         /// <summary>The settings of the rendered display mode.</summary>
         public DisplayModeSettingsRendered Rendered => RenderedDisplaySettings;
 
+        /// <summary>How the active viewport's camera rotates (and whether the user can rotate it).</summary>
+        public RotateSettings Rotate => ActiveViewport.Rotate;
+
         /// <summary>The frame rate under which the drawing is simplified while the view moves (0: never).</summary>
         public double MinimumFramerate { get; set; }
 
