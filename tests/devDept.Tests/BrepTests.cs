@@ -1,4 +1,5 @@
 using System;
+using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
@@ -46,6 +47,24 @@ namespace devDept.Tests
             Assert.Equal(6000 + Math.PI * 9 * 20, union, 10.0);
             BooleanOfBoxAndCylinder(Brep.Intersection, out double intersection);
             Assert.Equal(Math.PI * 9 * 30, intersection, 10.0);
+        }
+
+        [Fact]
+        public void OverlappingBoxesCollideAndBoxesApartDoNot()
+        {
+            foreach (collisionCheckType method in new[] { collisionCheckType.OB, collisionCheckType.OBWithSubdivisionTree })
+            {
+                Brep fixedBox = Brep.CreateBox(10, 10, 10), overlapping = Brep.CreateBox(10, 10, 10), apart = Brep.CreateBox(10, 10, 10);
+                overlapping.Translate(5, 5, 5);
+                apart.Translate(20, 0, 0);
+                foreach (Brep box in new[] { fixedBox, overlapping, apart })
+                    box.Regen(0.01);
+                var detection = new CollisionDetection(new Entity[] { fixedBox }, new Entity[] { overlapping, apart }, new BlockKeyedCollection(), false, method);
+                detection.DoWork(null, System.Threading.CancellationToken.None);
+                CollisionResult hit = Assert.Single(detection.Result);
+                Assert.Same(fixedBox, hit.CollidedEntities.first.Entity);
+                Assert.Same(overlapping, hit.CollidedEntities.second.Entity);
+            }
         }
     }
 }
