@@ -21,7 +21,7 @@ using SelectionChangedEventHandler = devDept.Eyeshot.Control.Workspace.Selection
 
 namespace devDept.CustomControls
 {
-    public class AssemblyTreeView : MultiSelectTreeView
+    public partial class AssemblyTreeView : MultiSelectTreeView
     {
         #region [  Private Readonlys and Constants  ]
 
@@ -2106,8 +2106,6 @@ namespace devDept.CustomControls
         private const string FIX_BLOCKREFERENCE_LABEL = "Fix";
 
         private const string FLOAT_BLOCKREFERENCE_LABEL = "Float";
-
-        public static readonly decimal DefaultInput = 10;
 
         private void AddFilletChamfer(devDept.Eyeshot.Entities.Brep brep, int edgeIndex)
         {

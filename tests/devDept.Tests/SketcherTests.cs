@@ -218,5 +218,32 @@ namespace devDept.Tests
             double area = Math.PI / 4 * (121 - 81) + Math.PI;
             Assert.InRange(curved.Sketch.ConvertToRegions(true).Single().GetArea(out _), 0.99 * area, area);
         }
+
+        [Fact]
+        public void TrimCutsALineAtItsNeighboursCrossingsAndHoldsTheCutEndsOnThem()
+        {
+            var sketch = new SketchEntity(new Sketch());
+            var line = sketch.AddLine(new Point2D(0, 0), new Point2D(10, 0));
+            var left = sketch.AddLine(new Point2D(3, -2), new Point2D(3, 2));
+            var right = sketch.AddLine(new Point2D(7, -2), new Point2D(7, 2));
+            sketch.AddConstraintVertical(left);
+
+            Assert.True(sketch.Trim(new Point2D(5, 0.1)));
+
+            AssertAt(new Point3D(0, 0), line.StartPoint);
+            AssertAt(new Point3D(3, 0), line.EndPoint);
+            var rest = sketch.CurveList.OfType<Line>().Single(l => l != line && l != left && l != right);
+            AssertAt(new Point3D(7, 0), rest.StartPoint);
+            AssertAt(new Point3D(10, 0), rest.EndPoint);
+
+            // The cut end stays on the crossing line as it moves.
+            sketch.DragStart(new Point2D(3, 2), new Entity[] { left });
+            sketch.DragTo(new Point2D(4, 2));
+            Assert.Equal(4, line.EndPoint.X, 6);
+
+            // A line that nothing crosses is not trimmed (the tool deletes it instead).
+            sketch.AddLine(new Point2D(0, 20), new Point2D(10, 20));
+            Assert.False(sketch.Trim(new Point2D(5, 20)));
+        }
     }
 }

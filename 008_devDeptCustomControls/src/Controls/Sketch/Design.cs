@@ -7,7 +7,7 @@ using devDept.Eyeshot.Control;
 
 namespace devDept.CustomControls.Controls.Sketch
 {
-    public class SketcherDesign : Drafting.Drafting2D
+    public partial class SketcherDesign : Drafting.Drafting2D
     {
         private State _state;
 

@@ -9,5 +9,8 @@ namespace devDept.Eyeshot
 
         /// <summary>The entities drawn for a while only (previews), not part of the model.</summary>
         TempEntityList TempEntities { get; }
+
+        /// <summary>Where the mouse position (screen) falls on the plane in the active view; false when it misses it.</summary>
+        bool ScreenToPlane(System.Drawing.Point mousePos, Geometry.Plane plane, out Geometry.Point3D intPoint);
     }
 }

@@ -4,5 +4,5 @@ using devDept.Eyeshot.Control.Labels;
 namespace devDept.Eyeshot.Control
 {
     /// <summary>The labels of a viewport.</summary>
-    public class LabelList : List<Label> { }
+    public partial class LabelList : List<Label> { }
 }

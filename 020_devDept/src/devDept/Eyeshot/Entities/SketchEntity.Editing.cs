@@ -106,7 +106,7 @@ namespace devDept.Eyeshot.Entities
         {
             if (!curveOf.TryGetValue(entity, out var curve))
                 return null;
-            return curve is SketchLine line ? (Point)line.Start.GetEntity() : curve is SketchArc arc ? (Point)arc.Start.GetEntity() : null;
+            return curve is SketchLine line ? (Point)line.Start.GetEntity() : curve is SketchArc arc ? (Point)arc.Start.GetEntity() : (Point)StartOf(curve)?.GetEntity();
         }
 
         /// <summary>The point entity at the end of a sketch line or arc; null for other entities.</summary>
@@ -114,13 +114,13 @@ namespace devDept.Eyeshot.Entities
         {
             if (!curveOf.TryGetValue(entity, out var curve))
                 return null;
-            return curve is SketchLine line ? (Point)line.End.GetEntity() : curve is SketchArc arc ? (Point)arc.End.GetEntity() : null;
+            return curve is SketchLine line ? (Point)line.End.GetEntity() : curve is SketchArc arc ? (Point)arc.End.GetEntity() : (Point)EndOf(curve)?.GetEntity();
         }
 
         /// <summary>The point entity at the centre of a sketch circle; null for other entities.</summary>
         public Point CenterPoint(Entity entity)
         {
-            return curveOf.TryGetValue(entity, out var curve) && curve is SketchCircle circle ? (Point)circle.Center.GetEntity() : null;
+            return curveOf.TryGetValue(entity, out var curve) && curve is SketchCircle circle ? (Point)circle.Center.GetEntity() : curve is SketchEllipse ellipse ? (Point)ellipse.Center.GetEntity() : null;
         }
 
         /// <summary>
@@ -370,6 +370,9 @@ namespace devDept.Eyeshot.Entities
                 case Circle circle when curve is SketchCircle sc:
                     circle.Center = plane.PointAt(sc.Center.Position);
                     circle.Radius = sc.Radius.ahlp();
+                    break;
+                case Entity drawnEntity when curve is ISketchDrawnCurve drawn:
+                    drawn.UpdateEntity(drawnEntity, plane);
                     break;
             }
         }

@@ -266,7 +266,9 @@ namespace devDept.Geometry.ConstraintSolver
         {
             curves.Add(curve);
             Entity entity;
-            if (curve is SketchArc arc)
+            if (curve is ISketchDrawnCurve drawn)
+                entity = curve.GetEntity() ?? drawn.CreateEntity(SketchPlane);
+            else if (curve is SketchArc arc)
                 entity = new Arc(SketchPlane, arc.Center.Position, arc.Radius.ahlp(), arc.GetAngles().Low, arc.GetAngles().High);
             else if (curve is SketchCircle circle)
                 entity = new Circle(SketchPlane, circle.Center.Position, circle.Radius.ahlp());
@@ -293,6 +295,8 @@ namespace devDept.Geometry.ConstraintSolver
                     circle.Center = SketchPlane.PointAt(((SketchCircle)curve).Center.Position);
                     circle.Radius = ((SketchCircle)curve).Radius.ahlp();
                 }
+                else if (curve is ISketchDrawnCurve drawn && curve.GetEntity() != null)
+                    drawn.UpdateEntity(curve.GetEntity(), SketchPlane);
             }
         }
 

@@ -1,0 +1,44 @@
+using System;
+using devDept.Geometry;
+
+namespace devDept.Eyeshot.Entities
+{
+    /// <summary>A curve moved across itself by an offset (the sketcher's offset tool).</summary>
+    public static class CurveOffset
+    {
+        /// <summary>
+        /// The curve moved by the offset across itself, towards the reference direction crossed with
+        /// the curve's direction: a line, an arc or a circle through their own offsets (a circle as
+        /// its arc), other curves as a cubic spline through their points so moved. None when the
+        /// curve cannot be moved so.
+        /// </summary>
+        public static ICurve[] Offset(this ICurve curve, double offsetVal, Vector3D refDirectionNotParallelToCurvePlaneNormal)
+        {
+            switch (curve)
+            {
+                case Line line:
+                    return line.Offset(offsetVal, refDirectionNotParallelToCurvePlaneNormal);
+                case Arc arc:
+                    return arc.Offset(offsetVal, refDirectionNotParallelToCurvePlaneNormal);
+                case Circle circle:
+                    double towardsNormal = Vector3D.Dot(refDirectionNotParallelToCurvePlaneNormal, circle.Plane.AxisZ);
+                    double radius = towardsNormal > 0 ? circle.Radius - offsetVal : circle.Radius + offsetVal;
+                    if (Math.Abs(towardsNormal) < 1e-12 || radius <= 0)
+                        return new ICurve[0];
+                    return new ICurve[] { new Circle(circle.Plane, circle.Center, radius) };
+            }
+            const int count = 64;
+            var points = new Point3D[count + 1];
+            Interval domain = curve.Domain;
+            for (int i = 0; i <= count; i++)
+            {
+                double t = domain.Low + (domain.High - domain.Low) * i / count;
+                Vector3D side = Vector3D.Cross(refDirectionNotParallelToCurvePlaneNormal, curve.TangentAt(t));
+                if (!side.Normalize())
+                    return new ICurve[0];
+                points[i] = curve.PointAt(t) + side * offsetVal;
+            }
+            return new ICurve[] { Curve.GlobalInterpolation(points, 3) };
+        }
+    }
+}
