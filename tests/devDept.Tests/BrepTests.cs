@@ -47,5 +47,39 @@ namespace devDept.Tests
             BooleanOfBoxAndCylinder(Brep.Intersection, out double intersection);
             Assert.Equal(Math.PI * 9 * 30, intersection, 10.0);
         }
+
+        private static double VolumeOf(Brep solid)
+        {
+            solid.Regen(0.001);
+            return solid.ConvertToMesh().GetVolume(out _);
+        }
+
+        [Fact]
+        public void BoxSplitByAPlaneGivesTwoSolidsThatAddUp()
+        {
+            Brep box = Brep.CreateBox(10, 20, 30);
+            Assert.Equal(booleanFailureType.Success, box.SplitBy(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ), out Brep[] left, out Brep[] right));
+            Assert.Single(left);
+            Assert.Single(right);
+            double below = VolumeOf(left[0]), above = VolumeOf(right[0]);
+            Assert.Equal(6000, below + above, 6);
+            Assert.Equal(2400, Math.Min(below, above), 6);
+        }
+
+        [Fact]
+        public void FilletOfAnEdgeTakesItsCornerOff()
+        {
+            Brep filleted = Brep.CreateBox(10, 10, 10);
+            Assert.Equal(ssiFailureType.Success, filleted.Fillet(0, 2));
+            Assert.Equal(1000 - (1 - Math.PI / 4) * 4 * 10, VolumeOf(filleted), 0.1);
+        }
+
+        [Fact]
+        public void ChamferOfAnEdgeTakesItsCornerOff()
+        {
+            Brep chamfered = Brep.CreateBox(10, 10, 10);
+            Assert.Equal(ssiFailureType.Success, chamfered.Chamfer(0, 2));
+            Assert.Equal(1000 - 2 * 10, VolumeOf(chamfered), 6);
+        }
     }
 }

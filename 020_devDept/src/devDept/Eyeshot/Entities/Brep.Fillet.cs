@@ -29,7 +29,9 @@ namespace devDept.Eyeshot.Entities
             Interval domain = curve.Domain;
             for (int i = 0; i <= segments; i++)
             {
-                double t = domain.Low + domain.Length * i / segments;
+                // The sections run from the edge's end to its start, against the first face (the one
+                // going along the edge), so that the blend lofted in their order faces out of the solid.
+                double t = domain.High - domain.Length * i / segments;
                 Point3D p = curve.PointAt(t);
                 Vector3D tangent = curve.TangentAt(t);
                 if (flipped)

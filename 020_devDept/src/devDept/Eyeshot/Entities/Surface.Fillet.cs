@@ -76,10 +76,11 @@ namespace devDept.Eyeshot.Entities
                 Surface blend = lofted[0];
                 blend.Trimming = blend.CreateTrimming(TrimmingMode.Natural);
                 ICurve[] sides = blend.Trimming.ContourList[0].GetIndividualCurves();
-                // The rails are the new edges of the blend: distinct indices below the brep's own,
-                // so that the caller's map from rail to face keeps both.
-                TagRail(sides[startCurveIndex], -3 - 2 * surfaces.Count);
-                TagRail(sides[endCurveIndex], -4 - 2 * surfaces.Count);
+                // The rails are the new edges of the blend: distinct indices above the brep's own,
+                // so that the caller's map from rail to face keeps both (a negative index is a new
+                // curve still to be numbered, which the face split renumbers with its neighbours).
+                TagRail(sides[startCurveIndex], RailIndex - 2 * surfaces.Count);
+                TagRail(sides[endCurveIndex], RailIndex - 1 - 2 * surfaces.Count);
                 railsA.Add(sides[startCurveIndex]);
                 railsB.Add(sides[endCurveIndex]);
                 // A rail on the edge itself (a zero distance) merges into the face's edge.
@@ -92,6 +93,8 @@ namespace devDept.Eyeshot.Entities
             secondRails = railsB.ToArray();
             return surfaces.Count == 0 ? ssiFailureType.InvalidFillet : result;
         }
+
+        private const int RailIndex = int.MaxValue / 2;
 
         private static void TagRail(ICurve rail, int edgeIndex)
         {

@@ -24,30 +24,41 @@ namespace devDept.Eyeshot.Entities
             Interval domainU = planarSurface.DomainU, domainV = planarSurface.DomainV;
             double tol = Math.Max(tolerance, 1e-12);
 
+            Func<Point2D, Point2D> onPlane = uv =>
+            {
+                Point3D p = surface.PointAt(uv);
+                if (planeOfParameters != null)
+                    return planeOfParameters.Project(p);
+                planarSurface.PointInversion(p, double.MaxValue, out Point2D puv);
+                return puv;
+            };
+            // Both surfaces are bounded by their trimming (the planar one at least by its domain).
+            Func<Point2D, bool> isInside = uv =>
+            {
+                Point2D puv = onPlane(uv);
+                return puv != null && puv.X >= domainU.Min - tol && puv.X <= domainU.Max + tol && puv.Y >= domainV.Min - tol && puv.Y <= domainV.Max + tol &&
+                    InsideTrimming(planarSurface, puv) && InsideTrimming(surface, uv);
+            };
+
             foreach (List<Point2D> chain in PlaneContours(surface, plane, tol))
             {
-                // The planar surface is bounded: the points outside its domain split the chain.
+                // The points outside the surfaces split the chain; a piece ends where the chain crosses their boundary.
                 var piece = new List<Point2D>();
                 var planeUv = new List<Point2D>();
                 for (int i = 0; i <= chain.Count; i++)
                 {
                     Point2D uv = i < chain.Count ? chain[i] : null;
-                    Point2D puv = null;
-                    if (uv != null)
+                    if (uv != null && isInside(uv))
                     {
-                        Point3D p = surface.PointAt(uv);
-                        if (planeOfParameters != null)
-                            puv = planeOfParameters.Project(p);
-                        else
-                            planarSurface.PointInversion(p, double.MaxValue, out puv);
-                    }
-                    bool inside = puv != null && puv.X >= domainU.Min - tol && puv.X <= domainU.Max + tol && puv.Y >= domainV.Min - tol && puv.Y <= domainV.Max + tol;
-                    if (inside)
-                    {
+                        if (piece.Count == 0 && i > 0)
+                            piece.Add(BoundaryPoint(isInside, uv, chain[i - 1]));
                         piece.Add(uv);
-                        planeUv.Add(puv);
                         continue;
                     }
+                    if (piece.Count > 0 && uv != null)
+                        piece.Add(BoundaryPoint(isInside, chain[i - 1], uv));
+                    foreach (Point2D point in piece)
+                        planeUv.Add(onPlane(point));
                     if (piece.Count > 1)
                         AddPlaneTrims(surface, planarSurface, plane, swapped, piece, planeUv, first, second);
                     piece = new List<Point2D>();
@@ -58,6 +69,31 @@ namespace devDept.Eyeshot.Entities
             surfaceTrims = first.ToArray();
             planeTrims = second.ToArray();
             return surfaceTrims.Length == 0;
+        }
+
+        /// <summary>True when the surface has no trimming or the parameter point lies within it.</summary>
+        private static bool InsideTrimming(Surface surface, Point2D uv)
+        {
+            if (surface.Trimming == null || surface.Trimming.ContourList.Count == 0)
+                return true;
+            var loops = new List<List<ICurve>>();
+            foreach (ICurve contour in surface.Trimming.ContourList)
+                loops.Add(new List<ICurve>(contour.GetIndividualCurves()));
+            return InsideLoops(loops, new Point3D(uv.X, uv.Y, 0));
+        }
+
+        /// <summary>The point between an inside and an outside parameter point where the boundary lies, by bisection.</summary>
+        private static Point2D BoundaryPoint(Func<Point2D, bool> isInside, Point2D inside, Point2D outside)
+        {
+            for (int k = 0; k < 50; k++)
+            {
+                Point2D mid = new Point2D((inside.X + outside.X) / 2, (inside.Y + outside.Y) / 2);
+                if (isInside(mid))
+                    inside = mid;
+                else
+                    outside = mid;
+            }
+            return inside;
         }
 
         /// <summary>Makes the two trims of one chain of intersection points, oriented by the surfaces' normals.</summary>
