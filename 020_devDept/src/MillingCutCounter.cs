@@ -9,7 +9,7 @@ using devDept.Geometry;
 /// Counts how many cut paths each circle sweep produces against workpiece triangles, and records
 /// each accepted path on its sweep.
 /// </summary>
-internal sealed class MillingCutCounter : MillingBase
+internal sealed partial class MillingCutCounter : MillingBase
 {
     [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
     private devDept.Eyeshot.Milling.Setup setup;

@@ -137,6 +137,33 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void ClearingOfABoxMeshRunsItsInnermostPassARadiusOffTheWalls()
+        {
+            // A 40 x 20 box, 10 high, in a 80 x 60 stock, cleared from 10 down to 0, 5 at a time, by a cutter of diameter 6.
+            var setup = new Setup { Stock = new Stock(new LinearPath(-20, -20, 80, 60), new Interval(0, 10)) };
+            var clearing = new Clearing3D(setup, new EndMill(6, 0, 0, 0, 20, 20), new Geometry3D(Mesh.CreateBox(40, 20, 10)), new Interval(0, 10), 5, 2.5);
+            clearing.DoWork();
+
+            Point3D[] cutting = clearing.Result.MotionList.Where(m => m.MotionType == motionType.G01 && m.Approach == approachType.None).SelectMany(m => m.GetPoints()).Where(p => p.Z < 10).ToArray();
+            Assert.Equal(new[] { 0.0, 5 }, cutting.Select(p => Math.Round(p.Z, 9)).Distinct().OrderBy(z => z));
+            double Distance(Point3D p)
+            {
+                double dx = Math.Max(Math.Max(-p.X, p.X - 40), 0), dy = Math.Max(Math.Max(-p.Y, p.Y - 20), 0);
+                return Math.Sqrt(dx * dx + dy * dy);
+            }
+            // the cutter's centre stays a radius off the box at each level, within the tolerance, and the innermost pass runs along the walls there
+            const double radius = 3, tolerance = 0.1;
+            Assert.All(cutting, p => Assert.True(Distance(p) >= radius - tolerance, $"({p.X}, {p.Y}, {p.Z}) cuts into the box"));
+            foreach (double z in new[] { 0.0, 5 })
+            {
+                Point3D[] level = cutting.Where(p => Math.Abs(p.Z - z) < 1e-9).ToArray();
+                Assert.Equal(radius, level.Min(Distance), 2);
+                Assert.Contains(level, p => Math.Abs(p.X - 43) < 1e-6 && p.Y > 0 && p.Y < 20);
+                Assert.Contains(level, p => Math.Abs(p.Y + 3) < 1e-6 && p.X > 0 && p.X < 40);
+            }
+        }
+
+        [Fact]
         public void CircularLeadsMeetThePathTangentially()
         {
             // A lead of radius 2: in along the quarter arc below its centre (0, 2) to the origin, out along the next quarter.

@@ -11,7 +11,7 @@ namespace devDept.Eyeshot.Milling
 	/// <summary>
 	/// Clears materiale above given waterlines.
 	/// </summary>
-	public class Clearing3D : Contour3D
+	public partial class Clearing3D : Contour3D
 	{
 		/// <summary>
 		/// Clears materiale above given waterlines.

@@ -27,6 +27,12 @@ namespace devDept.Eyeshot.Milling
         /// <summary>The plane region the passes stay in (XY of the work coordinate system), null for none.</summary>
         protected Region boundary;
 
+        /// <summary>
+        /// True when the waterlines are the paths of the cutter's centre round the part (its sides a
+        /// radius off the walls, from <see cref="MillingCutCounter"/>'s sweeps), false for the meshes' sections.
+        /// </summary>
+        protected virtual bool CutterCentreWaterlines => false;
+
         /// <summary>The distance the facing of a level above the part stays inside the box of the region cleared.</summary>
         public double BoundaryOffset { get; set; }
 
@@ -44,8 +50,9 @@ namespace devDept.Eyeshot.Milling
         }
 
         /// <summary>
-        /// The waterlines from the top down, each a height and the sections there (none above the
-        /// stock's top, when there is a stock), and the boundary as a plane region (null without
+        /// The waterlines from the top down, each a height and the sections there, or the cutter
+        /// centre's paths round them (<see cref="CutterCentreWaterlines"/>; none above the stock's
+        /// top, when there is a stock), and the boundary as a plane region (null without
         /// one); null when cancelled.
         /// </summary>
         protected (double, Point2D[][])[] GetWaterlines(Stock stock, IProgress<ProgressChangedEventArgs> progress, CancellationToken ct, out PolyRegion2D clippingRegion)
@@ -58,7 +65,9 @@ namespace devDept.Eyeshot.Milling
             var waterlines = new List<(double, Point2D[][])>(heights.Length);
             for (int i = 0; i < heights.Length; i++)
             {
-                Point2D[][] section = geometry.GetSection(heights[i], acut, tolerance);
+                Point2D[][] section = CutterCentreWaterlines
+                    ? new MillingCutCounter().GetWaterlines(setup, geometry, cutter, heights[i], stepDown, tolerance).ToArray()
+                    : geometry.GetSection(heights[i], acut, tolerance);
                 if (section.Length > 0)
                     waterlines.Add((heights[i], section));
                 if (!UpdateProgressAndCheckCancelled(i, heights.Length, ComputingPassesText, progress, ct))
