@@ -193,5 +193,34 @@ namespace devDept.Tests
             groundwater.MergeWith(empty, true, true);
             Assert.Single(groundwater.Triangles);
         }
+
+        [Fact]
+        public void ReadsTheStrokedAndFilledPathsOfAVectorPdfPageIntoCurves()
+        {
+            // One 200 x 100 point page: a red line, a filled rectangle and a circle (four Bezier arcs).
+            var builder = new UglyToad.PdfPig.Writer.PdfDocumentBuilder();
+            var page = builder.AddPage(200, 100);
+            page.SetStrokeColor(255, 0, 0);
+            page.DrawLine(new UglyToad.PdfPig.Core.PdfPoint(10, 20), new UglyToad.PdfPig.Core.PdfPoint(110, 70));
+            page.SetStrokeColor(0, 0, 255);
+            page.DrawRectangle(new UglyToad.PdfPig.Core.PdfPoint(30, 40), 50, 20, 1, true);
+            page.DrawCircle(new UglyToad.PdfPig.Core.PdfPoint(150, 50), 40);
+
+            // As GM3D reads a ".pdf": from a memory stream, DoWork, then the reader's entities.
+            var reader = new ReadPDF(new MemoryStream(builder.Build()));
+            reader.DoWork();
+
+            Assert.True(reader.Result);
+            var paths = reader.Entities.Cast<LinearPath>().ToList();
+            Assert.Equal(3, paths.Count);
+            // In PDF units, the page laid below the origin: y less the page's height.
+            Assert.Equal(new[] { new Point3D(10, -80, 0), new Point3D(110, -30, 0) }, paths[0].Vertices);
+            Assert.Equal(Color.FromArgb(255, 0, 0), paths[0].Color);
+            Assert.Equal(new[] { new Point3D(30, -60, 0), new Point3D(80, -60, 0), new Point3D(80, -40, 0), new Point3D(30, -40, 0), new Point3D(30, -60, 0) }, paths[1].Vertices);
+            Assert.Equal(Color.FromArgb(0, 0, 255), paths[1].Color);
+            Assert.True(paths[2].Vertices.Length > 16);
+            Assert.All(paths[2].Vertices, p => Assert.Equal(20, p.DistanceTo(new Point3D(150, -50, 0)), 1));
+            Assert.Equal(paths[2].Vertices[0], paths[2].Vertices[paths[2].Vertices.Length - 1]);
+        }
     }
 }
