@@ -58,6 +58,9 @@ namespace devDept.Eyeshot.Control
                     toolBlockRef = new BlockReference(block.Name);
                 }
                 BlockReference old = ToolBlockRef;
+                // the previous cutter's block goes with its reference
+                if (old != null && Blocks.Contains(old.BlockName))
+                    Blocks.Remove(old.BlockName);
                 Show(ref old, toolBlockRef);
                 ToolBlockRef = toolBlockRef;
                 PlaceTool();
