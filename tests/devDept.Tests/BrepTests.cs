@@ -1,4 +1,5 @@
 using System;
+using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
@@ -80,6 +81,24 @@ namespace devDept.Tests
             Brep chamfered = Brep.CreateBox(10, 10, 10);
             Assert.Equal(ssiFailureType.Success, chamfered.Chamfer(0, 2));
             Assert.Equal(1000 - 2 * 10, VolumeOf(chamfered), 6);
+        }
+
+        [Fact]
+        public void OverlappingBoxesCollideAndBoxesApartDoNot()
+        {
+            foreach (collisionCheckType method in new[] { collisionCheckType.OB, collisionCheckType.OBWithSubdivisionTree })
+            {
+                Brep fixedBox = Brep.CreateBox(10, 10, 10), overlapping = Brep.CreateBox(10, 10, 10), apart = Brep.CreateBox(10, 10, 10);
+                overlapping.Translate(5, 5, 5);
+                apart.Translate(20, 0, 0);
+                foreach (Brep box in new[] { fixedBox, overlapping, apart })
+                    box.Regen(0.01);
+                var detection = new CollisionDetection(new Entity[] { fixedBox }, new Entity[] { overlapping, apart }, new BlockKeyedCollection(), false, method);
+                detection.DoWork(null, System.Threading.CancellationToken.None);
+                CollisionResult hit = Assert.Single(detection.Result);
+                Assert.Same(fixedBox, hit.CollidedEntities.first.Entity);
+                Assert.Same(overlapping, hit.CollidedEntities.second.Entity);
+            }
         }
     }
 }
