@@ -154,5 +154,89 @@ namespace devDept.Tests
             mesh.PrepareAnimation(4, null, null);
             Assert.Equal(new[] { 1.0, 2, 1, 0 }, mesh.AnimationFrames.Select(f => Math.Round(f[0].X, 9)));
         }
+        [Fact]
+        public void CantileverOfTetra10BendsAsBeamTheorySays()
+        {
+            // A bar 10 long with a 1 x 1 section, clamped at x = 0, a downward force at its free end.
+            var steel = new Material("steel", System.Drawing.Color.Gray, 2.0e5, 0.3, 250, 7.85e-9, 1.2e-5);
+            var mesh = Tetra10Bar(10, 1, 20, 2, steel);
+            const double force = -1;
+            var end = mesh.Vertices.Cast<Node>().Where(n => n.X > 10 - 1e-9).ToArray();
+            foreach (Node node in mesh.Vertices)
+                if (node.X < 1e-9)
+                    node.SetRestraint(true, true, true, 0, 0, 0);
+            foreach (Node node in end)
+                node.SetForce(0, force / end.Length, 0);
+
+            var solver = new Solver(mesh, 1e-10, 2 * mesh.NumberOfDegreesOfFreedom * mesh.Vertices.Length);
+            solver.DoWork();
+
+            Assert.True(mesh.Solved);
+            // Timoshenko beam: bending P L^3 / 3EI plus shear P L / (5/6 G A).
+            double inertia = 1 / 12.0;
+            double expected = force * 1000 / (3 * steel.Young * inertia) + force * 10 / (5.0 / 6 * steel.Young / 2.6);
+            double tip = end.Average(n => n.Unknowns[0][1]);
+            Assert.InRange(tip / expected, 0.97, 1.03);
+            // at mid-span the top fibre carries M c / I
+            double top = mesh.Vertices.Cast<Node>().Where(n => Math.Abs(n.X - 5) < 1e-9 && n.Y > 1 - 1e-9).Average(n => n.Stresses[0]);
+            Assert.InRange(top / (-force * 5 * 0.5 / inertia), 0.95, 1.05);
+        }
+
+        [Fact]
+        public void CantileverOfTetra10VibratesAsBeamTheorySays()
+        {
+            var steel = new Material("steel", System.Drawing.Color.Gray, 2.0e5, 0.3, 250, 7.85e-9, 1.2e-5);
+            var mesh = Tetra10Bar(10, 1, 20, 2, steel);
+            foreach (Node node in mesh.Vertices)
+                if (node.X < 1e-9)
+                    node.SetRestraint(true, true, true, 0, 0, 0);
+
+            new Solver(mesh, 4, 1e-4, 5 * mesh.NumberOfDegreesOfFreedom * mesh.Vertices.Length).DoWork();
+
+            // Euler-Bernoulli: f1 = 1.8751^2 / 2 pi sqrt(EI / rho A L^4), twice (the section is square).
+            double first = 1.8751 * 1.8751 / (2 * Math.PI) * Math.Sqrt(steel.Young / 12 / (steel.Density * 1e4));
+            Assert.Equal(4, mesh.NaturalFrequencies.Length);
+            Assert.InRange(mesh.NaturalFrequencies[0] / first, 0.97, 1.03);
+            Assert.InRange(mesh.NaturalFrequencies[1] / first, 0.97, 1.03);
+            Assert.True(mesh.NaturalFrequencies[2] > 2 * first);
+            Assert.All(mesh.Vertices.Cast<Node>(), n => Assert.Equal(4, n.Unknowns.Length));
+        }
+
+        /// <summary>A bar along X (length, square side), each of its cells cut into six quadratic tetrahedra.</summary>
+        private static devDept.Eyeshot.Entities.FemMesh Tetra10Bar(double length, double side, int cellsAlong, int cellsAcross, Material material)
+        {
+            var nodes = new List<Point3D>();
+            var index = new Dictionary<(int, int, int), int>();
+            // the grid is twice as fine as the cells: its odd places are the midside nodes
+            int Node(int i, int j, int k)
+            {
+                if (!index.TryGetValue((i, j, k), out int n))
+                {
+                    index[(i, j, k)] = n = nodes.Count;
+                    nodes.Add(new Node(i * length / cellsAlong / 2, j * side / cellsAcross / 2, k * side / cellsAcross / 2));
+                }
+                return n;
+            }
+
+            int[][] corners = { new[] { 0, 0, 0 }, new[] { 1, 0, 0 }, new[] { 1, 1, 0 }, new[] { 0, 1, 0 }, new[] { 0, 0, 1 }, new[] { 1, 0, 1 }, new[] { 1, 1, 1 }, new[] { 0, 1, 1 } };
+            int[][] tetrahedra = { new[] { 0, 1, 2, 6 }, new[] { 0, 2, 3, 6 }, new[] { 0, 3, 7, 6 }, new[] { 0, 7, 4, 6 }, new[] { 0, 4, 5, 6 }, new[] { 0, 5, 1, 6 } };
+            var elements = new List<Element>();
+            for (int i = 0; i < cellsAlong; i++)
+                for (int j = 0; j < cellsAcross; j++)
+                    for (int k = 0; k < cellsAcross; k++)
+                        foreach (int[] tetrahedron in tetrahedra)
+                        {
+                            int[][] c = tetrahedron.Select(t => new[] { 2 * (i + corners[t][0]), 2 * (j + corners[t][1]), 2 * (k + corners[t][2]) }).ToArray();
+                            var a = new Vector3D(c[1][0] - c[0][0], c[1][1] - c[0][1], c[1][2] - c[0][2]);
+                            var b = new Vector3D(c[2][0] - c[0][0], c[2][1] - c[0][1], c[2][2] - c[0][2]);
+                            var h = new Vector3D(c[3][0] - c[0][0], c[3][1] - c[0][1], c[3][2] - c[0][2]);
+                            if (Vector3D.Dot(Vector3D.Cross(a, b), h) < 0)
+                                (c[1], c[2]) = (c[2], c[1]);
+                            int Mid(int p, int q) => Node((c[p][0] + c[q][0]) / 2, (c[p][1] + c[q][1]) / 2, (c[p][2] + c[q][2]) / 2);
+                            elements.Add(new Tetra10(Node(c[0][0], c[0][1], c[0][2]), Mid(0, 1), Node(c[1][0], c[1][1], c[1][2]), Mid(1, 2),
+                                Node(c[2][0], c[2][1], c[2][2]), Mid(2, 0), Mid(0, 3), Mid(1, 3), Mid(2, 3), Node(c[3][0], c[3][1], c[3][2]), material));
+                        }
+            return new devDept.Eyeshot.Entities.FemMesh(nodes, elements);
+        }
     }
 }
