@@ -41,9 +41,6 @@ namespace devDept.Eyeshot.Fem
             modal = true;
         }
 
-        /// <summary>The mesh solved.</summary>
-        public FemMesh FemMesh => femMesh;
-
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
         {
             Point3D[] nodes = femMesh.Vertices;
