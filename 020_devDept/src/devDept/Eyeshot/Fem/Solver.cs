@@ -3,276 +3,314 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 using MathNet.Numerics.LinearAlgebra;
+using MathNet.Numerics.LinearAlgebra.Double;
 
 namespace devDept.Eyeshot.Fem
 {
     /// <summary>
-    /// The linear elastic analysis of a mesh of 4-noded tetrahedra, in the units its nodes and
-    /// materials share: static (the displacements under the nodes' forces and imposed
-    /// displacements, and the stresses, averaged at the nodes) or modal (the lowest natural
-    /// frequencies and their mode shapes, with the mass lumped at the nodes). The system is solved
-    /// by preconditioned conjugate gradients; the modes by subspace iteration.
+    /// The solver of a finite-element mesh, run as a work unit. A linear static analysis assembles
+    /// the elements' stiffness, the nodes' forces and the elements' distributed loads, imposes the
+    /// restraints and solves by conjugate gradients to the given tolerance; each node gets its displacements
+    /// (<see cref="Node.Unknowns"/>[0]) and its stresses averaged over its elements. A modal analysis
+    /// finds the lowest natural frequencies (Hz, in <see cref="FemMesh.NaturalFrequencies"/>) and
+    /// their mode shapes (one <see cref="Node.Unknowns"/> per mode, the largest component 1) by
+    /// subspace iteration on the stiffness and the consistent mass.
     /// </summary>
     public class Solver : WorkUnit
     {
-        private readonly FemMesh mesh;
-        private readonly int numberOfModes;
+        private readonly FemMesh femMesh;
         private readonly double tolerance;
         private readonly int maxIterations;
+        private readonly int numberOfModes;
+        private readonly bool modal;
 
-        /// <summary>A static analysis: conjugate gradients to the relative residual <paramref name="tolerance"/>, in at most <paramref name="maxIterations"/> steps.</summary>
-        public Solver(FemMesh mesh, double tolerance, int maxIterations) : this(mesh, 0, tolerance, maxIterations)
+        /// <summary>A linear static analysis.</summary>
+        public Solver(FemMesh femMesh, double tolerance, int maxIterations)
         {
-        }
-
-        /// <summary>A modal analysis of the lowest <paramref name="numberOfModes"/> modes.</summary>
-        public Solver(FemMesh mesh, int numberOfModes, double tolerance, int maxIterations)
-        {
-            this.mesh = mesh;
-            this.numberOfModes = numberOfModes;
+            this.femMesh = femMesh;
             this.tolerance = tolerance;
-            this.maxIterations = maxIterations;
+            this.maxIterations = Math.Max(1, maxIterations);
         }
 
-        /// <summary>The stiffness over the free degrees of freedom, row by row (column, value).</summary>
-        private (int, double)[][] stiffness;
-        private double[] mass;
-        private int[] free;
+        /// <summary>A modal analysis of the given number of modes.</summary>
+        public Solver(FemMesh femMesh, int numberOfModes, double tolerance, int maxIterations) : this(femMesh, tolerance, maxIterations)
+        {
+            this.numberOfModes = numberOfModes;
+            modal = true;
+        }
 
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
         {
-            Node[] nodes = mesh.Vertices.Cast<Node>().ToArray();
-            var tetras = mesh.Elements.Cast<Tetra4>().ToArray();
-            int dofs = 3 * nodes.Length;
+            Point3D[] nodes = femMesh.Vertices;
+            Element[] elements = femMesh.Elements;
+            int dofPerNode = femMesh.NumberOfDegreesOfFreedom;
+            int size = nodes.Length * dofPerNode;
 
-            // the free degrees of freedom are numbered in order; a restrained one is -1
-            free = new int[dofs];
-            int count = 0;
-            for (int d = 0; d < dofs; d++)
-                free[d] = nodes[d / 3].Restraints[d % 3] ? -1 : count++;
-
-            var rows = new Dictionary<int, double>[count];
-            for (int i = 0; i < count; i++)
-                rows[i] = new Dictionary<int, double>();
-            var rhs = new double[count];
-            mass = new double[count];
-            for (int d = 0; d < dofs; d++)
-                if (free[d] >= 0 && nodes[d / 3].Load != null)
-                    rhs[free[d]] = nodes[d / 3].Load[d % 3];
-
-            foreach (Tetra4 tetra in tetras)
+            var stiffness = new Dictionary<int, double>[size];
+            var mass = modal ? new Dictionary<int, double>[size] : null;
+            for (int i = 0; i < size; i++)
             {
-                double[,] k = ElementStiffness(tetra, nodes, out double volume);
-                for (int a = 0; a < 12; a++)
-                {
-                    int ga = 3 * tetra.Connection[a / 3] + a % 3;
-                    if (free[ga] < 0)
-                        continue;
-                    mass[free[ga]] += tetra.Material.Density * volume / 4;
-                    for (int b = 0; b < 12; b++)
-                    {
-                        int gb = 3 * tetra.Connection[b / 3] + b % 3;
-                        if (free[gb] >= 0)
-                        {
-                            rows[free[ga]].TryGetValue(free[gb], out double v);
-                            rows[free[ga]][free[gb]] = v + k[a, b];
-                        }
-                        else
-                            rhs[free[ga]] -= k[a, b] * nodes[gb / 3].Displacement[gb % 3];
-                    }
-                }
+                stiffness[i] = new Dictionary<int, double>();
+                if (modal)
+                    mass[i] = new Dictionary<int, double>();
             }
-            stiffness = rows.Select(r => r.Select(e => (e.Key, e.Value)).ToArray()).ToArray();
 
-            if (numberOfModes <= 0)
+            var load = new double[size];
+            for (int e = 0; e < elements.Length; e++)
             {
-                double[] u = Solve(rhs);
-                for (int i = 0; i < nodes.Length; i++)
-                    nodes[i].Unknowns = new[] { Displacements(i, nodes[i], u) };
-                ComputeStresses(nodes, tetras);
-                mesh.NaturalFrequencies = null;
+                if (!UpdateProgressAndCheckCancelled(e, elements.Length, "Assembling", progress, cancellationToken))
+                    return;
+                Element element = elements[e];
+                AddTo(stiffness, ElementStiffness(element, nodes, e), element, dofPerNode);
+                if (modal)
+                    AddTo(mass, ElementMass(element, nodes, e), element, dofPerNode);
+                if (element.distLoad != null)
+                    for (int j = 0; j < element.TotalDof; j++)
+                        load[GlobalDof(element, j, dofPerNode)] += element.distLoad[j];
             }
-            else
-                SolveModes(nodes, progress, cancellationToken);
-        }
 
-        /// <summary>The node's displacements: the solved ones, the imposed ones where it is restrained.</summary>
-        private double[] Displacements(int index, Node node, double[] u)
-        {
-            int first = 3 * index;
-            return Enumerable.Range(0, 3).Select(i => free[first + i] >= 0 ? u[free[first + i]] : node.Displacement[i]).ToArray();
-        }
-
-        /// <summary>The stresses (sx, sy, sz, sxy, syz, sxz) of each element, averaged at its nodes.</summary>
-        private static void ComputeStresses(Node[] nodes, Tetra4[] tetras)
-        {
-            var sums = new double[nodes.Length, 6];
-            var counts = new int[nodes.Length];
-            foreach (Tetra4 tetra in tetras)
-            {
-                double[,] b = StrainMatrix(tetra, nodes, out _);
-                double[,] d = Elasticity(tetra.Material);
-                var strain = new double[6];
-                for (int r = 0; r < 6; r++)
-                    for (int c = 0; c < 12; c++)
-                        strain[r] += b[r, c] * nodes[tetra.Connection[c / 3]].Unknowns[0][c % 3];
-                foreach (int n in tetra.Connection)
-                {
-                    counts[n]++;
-                    for (int r = 0; r < 6; r++)
-                        for (int c = 0; c < 6; c++)
-                            sums[n, r] += d[r, c] * strain[c];
-                }
-            }
             for (int n = 0; n < nodes.Length; n++)
-                nodes[n].Stresses = Enumerable.Range(0, 6).Select(r => counts[n] > 0 ? sums[n, r] / counts[n] : 0).ToArray();
+                if (nodes[n] is Node node && node.Load != null)
+                    for (int k = 0; k < dofPerNode && k < 3; k++)
+                        load[n * dofPerNode + k] += node.Load[k];
+
+            // the restrained degrees of freedom take their imposed displacement (none in a modal
+            // analysis); those with no stiffness are held at 0
+            var imposed = new double?[size];
+            for (int n = 0; n < nodes.Length; n++)
+                if (nodes[n] is Node node)
+                    for (int k = 0; k < dofPerNode && k < 3; k++)
+                        if (node.Restraints[k])
+                            imposed[n * dofPerNode + k] = modal || node.Displacement == null ? 0 : node.Displacement[k];
+            for (int i = 0; i < size; i++)
+                if (stiffness[i].Count == 0)
+                    imposed[i] = 0;
+
+            for (int i = 0; i < size; i++)
+            {
+                if (imposed[i] == null)
+                    continue;
+                double value = imposed[i].Value;
+                foreach (KeyValuePair<int, double> entry in stiffness[i])
+                    if (entry.Key != i && imposed[entry.Key] == null)
+                    {
+                        load[entry.Key] -= entry.Value * value;
+                        stiffness[entry.Key].Remove(i);
+                    }
+                stiffness[i] = new Dictionary<int, double> { { i, 1 } };
+                load[i] = value;
+                if (modal)
+                {
+                    foreach (int j in mass[i].Keys.ToList())
+                        mass[j].Remove(i);
+                    mass[i].Clear();
+                }
+            }
+
+            SparseMatrix global = ToMatrix(stiffness);
+            if (modal)
+                SolveModes(global, ToMatrix(mass), imposed, nodes, dofPerNode, progress, cancellationToken);
+            else
+            {
+                Vector<double> u = Solve(global, Vector<double>.Build.DenseOfArray(load));
+                if (u == null)
+                    return;
+                for (int n = 0; n < nodes.Length; n++)
+                    if (nodes[n] is Node node)
+                        node.Unknowns = new[] { Enumerable.Range(0, dofPerNode).Select(c => u[n * dofPerNode + c]).ToArray() };
+                femMesh.NaturalFrequencies = null;
+                ComputeStresses(nodes, elements, dofPerNode);
+            }
+
+            UpdateProgressTo100("Solved", progress);
+        }
+
+        /// <summary>The global degree of freedom of an element's degree of freedom.</summary>
+        private static int GlobalDof(Element element, int j, int dofPerNode) => element.Connection[j / element.NumberOfDofPerNode] * dofPerNode + j % element.NumberOfDofPerNode;
+
+        private static double[,] ElementStiffness(Element element, Point3D[] nodes, int index)
+        {
+            if (element is Element2D plane)
+            {
+                plane.CalcStiffness(nodes, index);
+                return plane.K;
+            }
+            return element.SolidStiffness(nodes, index);
+        }
+
+        private static double[,] ElementMass(Element element, Point3D[] nodes, int index)
+        {
+            if (element is Element2D plane)
+            {
+                plane.CalcMass(nodes, index);
+                return plane.M;
+            }
+            return element.SolidMass(nodes, index);
+        }
+
+        private static void AddTo(Dictionary<int, double>[] global, double[,] local, Element element, int dofPerNode)
+        {
+            for (int i = 0; i < element.TotalDof; i++)
+            {
+                Dictionary<int, double> row = global[GlobalDof(element, i, dofPerNode)];
+                for (int j = 0; j < element.TotalDof; j++)
+                {
+                    if (local[i, j] == 0)
+                        continue;
+                    int column = GlobalDof(element, j, dofPerNode);
+                    row.TryGetValue(column, out double sum);
+                    row[column] = sum + local[i, j];
+                }
+            }
+        }
+
+        private static SparseMatrix ToMatrix(Dictionary<int, double>[] rows) =>
+            SparseMatrix.OfIndexed(rows.Length, rows.Length, rows.SelectMany((row, i) => row.Select(entry => Tuple.Create(i, entry.Key, entry.Value))));
+
+        /// <summary>
+        /// Solves K u = f by the conjugate gradients with a diagonal preconditioner (K is symmetric
+        /// and positive definite once restrained), until the residual is the tolerance of the load;
+        /// null when the iterations run out first.
+        /// </summary>
+        private Vector<double> Solve(SparseMatrix k, Vector<double> f)
+        {
+            Vector<double> u = Vector<double>.Build.Dense(f.Count);
+            double target = tolerance * f.L2Norm();
+            if (target == 0)
+                return u;
+            Vector<double> inverseDiagonal = k.Diagonal().Map(d => 1 / d);
+            Vector<double> r = f.Clone();
+            Vector<double> z = r.PointwiseMultiply(inverseDiagonal);
+            Vector<double> p = z.Clone();
+            double rz = r.DotProduct(z);
+            for (int iteration = 0; iteration < maxIterations; iteration++)
+            {
+                Vector<double> kp = k * p;
+                double alpha = rz / p.DotProduct(kp);
+                u.Add(p.Multiply(alpha), u);
+                r.Subtract(kp.Multiply(alpha), r);
+                if (r.L2Norm() <= target)
+                    return u;
+                z = r.PointwiseMultiply(inverseDiagonal);
+                double next = r.DotProduct(z);
+                p = z.Add(p.Multiply(next / rz));
+                rz = next;
+            }
+            log.AppendLine("The solver did not converge in " + maxIterations + " iterations.");
+            return null;
         }
 
         /// <summary>
-        /// Subspace iteration: a block of vectors is solved through the stiffness again and again and
-        /// reduced to the small eigenproblem of the block, until the lowest eigenvalues change by less
-        /// than the tolerance.
+        /// The subspace iteration: the vectors are moved by K^-1 M, the reduced eigenproblem of the
+        /// subspace is solved, until the lowest frequencies change less than the tolerance.
         /// </summary>
-        private void SolveModes(Node[] nodes, IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
+        private void SolveModes(SparseMatrix k, SparseMatrix m, double?[] imposed, Point3D[] nodes, int dofPerNode, IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
         {
-            int n = mass.Length;
-            int size = Math.Min(n, Math.Max(2 * numberOfModes, numberOfModes + 8));
-            int modes = Math.Min(numberOfModes, n);
+            int[] free = Enumerable.Range(0, k.RowCount).Where(i => imposed[i] == null).ToArray();
+            int modes = Math.Min(numberOfModes, free.Length);
+            if (modes <= 0)
+                return;
+            int count = Math.Min(Math.Max(2 * modes, modes + 8), free.Length);
+
             var random = new Random(1);
-            var block = Enumerable.Range(0, size).Select(_ => Enumerable.Range(0, n).Select(i => mass[i] * (random.NextDouble() - 0.5)).ToArray()).ToArray();
-            double[] previous = null, values = null;
-            double[][] vectors = null;
-            for (int iteration = 0; iteration < 100; iteration++)
+            Matrix<double> x = Matrix<double>.Build.Dense(k.RowCount, count);
+            foreach (int i in free)
             {
-                double[][] x = block.Select(Solve).ToArray();
-                var kr = Matrix<double>.Build.Dense(size, size, (i, j) => Dot(x[i], Multiply(x[j])));
-                var mr = Matrix<double>.Build.Dense(size, size, (i, j) => Enumerable.Range(0, n).Sum(k => x[i][k] * mass[k] * x[j][k]));
-                // the reduced generalized problem, made standard through the mass's Cholesky factor
-                var l = mr.Cholesky().Factor;
-                var li = l.Inverse();
-                var evd = (li * kr * li.Transpose()).Evd(MathNet.Numerics.LinearAlgebra.Symmetricity.Symmetric);
-                var q = li.Transpose() * evd.EigenVectors;
-                int[] order = Enumerable.Range(0, size).OrderBy(i => evd.EigenValues[i].Real).ToArray();
-                values = order.Select(i => evd.EigenValues[i].Real).ToArray();
-                vectors = order.Select(c => Enumerable.Range(0, n).Select(k => Enumerable.Range(0, size).Sum(j => x[j][k] * q[j, c])).ToArray()).ToArray();
-                block = vectors.Select(v => v.Select((e, k) => mass[k] * e).ToArray()).ToArray();
-                bool converged = previous != null && Enumerable.Range(0, modes).All(i => Math.Abs(values[i] - previous[i]) <= tolerance * Math.Abs(values[i]));
-                previous = values;
-                if (!UpdateProgressAndCheckCancelled(iteration, 100, null, progress, cancellationToken) || converged)
+                x[i, 0] = 1;
+                for (int c = 1; c < count; c++)
+                    x[i, c] = random.NextDouble() - 0.5;
+            }
+
+            double[] eigenvalues = null, previous = null;
+            for (int iteration = 0; iteration < maxIterations; iteration++)
+            {
+                if (!UpdateProgressAndCheckCancelled(iteration, maxIterations, "Computing the modes", progress, cancellationToken))
+                    return;
+                Matrix<double> mx = m * x;
+                Matrix<double> y = Matrix<double>.Build.Dense(k.RowCount, count);
+                for (int c = 0; c < count; c++)
+                {
+                    Vector<double> column = Solve(k, mx.Column(c));
+                    if (column == null)
+                        return;
+                    y.SetColumn(c, column);
+                }
+
+                Matrix<double> reducedK = y.TransposeThisAndMultiply(k * y);
+                Matrix<double> reducedM = y.TransposeThisAndMultiply(m * y);
+                reducedK = (reducedK + reducedK.Transpose()) / 2;
+                reducedM = (reducedM + reducedM.Transpose()) / 2;
+                // K q = lambda M q as a standard problem: M = L Lt, (L^-1 K L^-t) v = lambda v, q = L^-t v
+                Matrix<double> lower = reducedM.Cholesky().Factor;
+                Matrix<double> lowerInverse = lower.Inverse();
+                Matrix<double> standard = lowerInverse * reducedK * lowerInverse.Transpose();
+                var evd = ((standard + standard.Transpose()) / 2).Evd(Symmetricity.Symmetric);
+                int[] order = Enumerable.Range(0, count).OrderBy(i => evd.EigenValues[i].Real).ToArray();
+                Matrix<double> q = lowerInverse.Transpose() * evd.EigenVectors;
+                x = Matrix<double>.Build.Dense(k.RowCount, count);
+                Matrix<double> moved = y * q;
+                for (int c = 0; c < count; c++)
+                    x.SetColumn(c, moved.Column(order[c]));
+                eigenvalues = order.Select(i => evd.EigenValues[i].Real).ToArray();
+
+                if (previous != null && Enumerable.Range(0, modes).All(i => Math.Abs(eigenvalues[i] - previous[i]) <= tolerance * Math.Abs(eigenvalues[i])))
                     break;
+                previous = eigenvalues;
             }
 
-            mesh.NaturalFrequencies = values.Take(modes).Select(v => Math.Sqrt(Math.Max(v, 0)) / (2 * Math.PI)).ToArray();
-            for (int index = 0; index < nodes.Length; index++)
+            femMesh.NaturalFrequencies = eigenvalues.Take(modes).Select(l => Math.Sqrt(Math.Max(0, l)) / (2 * Math.PI)).ToArray();
+            for (int n = 0; n < nodes.Length; n++)
+                if (nodes[n] is Node node)
+                    node.Unknowns = new double[modes][];
+            for (int mode = 0; mode < modes; mode++)
             {
-                int first = 3 * index;
-                nodes[index].Unknowns = Enumerable.Range(0, modes).Select(m => Enumerable.Range(0, 3).Select(i => free[first + i] >= 0 ? vectors[m][free[first + i]] : 0).ToArray()).ToArray();
+                Vector<double> shape = x.Column(mode);
+                double largest = shape.AbsoluteMaximum();
+                int at = shape.AbsoluteMaximumIndex();
+                double scale = largest > 0 ? Math.Sign(shape[at]) / largest : 1;
+                for (int n = 0; n < nodes.Length; n++)
+                    if (nodes[n] is Node node)
+                        node.Unknowns[mode] = Enumerable.Range(0, dofPerNode).Select(c => shape[n * dofPerNode + c] * scale).ToArray();
             }
         }
 
-        private double[] Multiply(double[] v)
+        /// <summary>The stresses at the nodes, each node's the average of its elements'.</summary>
+        private static void ComputeStresses(Point3D[] nodes, Element[] elements, int dofPerNode)
         {
-            var result = new double[v.Length];
-            for (int i = 0; i < v.Length; i++)
-                foreach ((int column, double value) in stiffness[i])
-                    result[i] += value * v[column];
-            return result;
-        }
+            var numberOfElementsPerNode = new int[nodes.Length];
+            foreach (Element element in elements)
+                foreach (int n in element.Connection)
+                    numberOfElementsPerNode[n]++;
+            foreach (Point3D point in nodes)
+                if (point is Node node)
+                    node.Stresses = null;
 
-        private static double Dot(double[] a, double[] b)
-        {
-            double sum = 0;
-            for (int i = 0; i < a.Length; i++)
-                sum += a[i] * b[i];
-            return sum;
-        }
-
-        /// <summary>Conjugate gradients, preconditioned by the stiffness's diagonal.</summary>
-        private double[] Solve(double[] b)
-        {
-            int n = b.Length;
-            var diagonal = stiffness.Select((row, i) => row.Where(e => e.Item1 == i).Select(e => e.Item2).DefaultIfEmpty(1).First()).ToArray();
-            var x = new double[n];
-            var r = (double[])b.Clone();
-            var z = r.Select((e, i) => e / diagonal[i]).ToArray();
-            var p = (double[])z.Clone();
-            double rz = Dot(r, z), norm = Math.Sqrt(Dot(b, b));
-            for (int iteration = 0; iteration < maxIterations && Math.Sqrt(Dot(r, r)) > tolerance * norm; iteration++)
+            for (int e = 0; e < elements.Length; e++)
             {
-                double[] ap = Multiply(p);
-                double alpha = rz / Dot(p, ap);
-                for (int i = 0; i < n; i++)
+                Element element = elements[e];
+                if (element is Element2D plane)
                 {
-                    x[i] += alpha * p[i];
-                    r[i] -= alpha * ap[i];
-                    z[i] = r[i] / diagonal[i];
+                    plane.CalcStress(nodes, e, numberOfElementsPerNode, false);
+                    continue;
                 }
-                double next = Dot(r, z);
-                for (int i = 0; i < n; i++)
-                    p[i] = z[i] + next / rz * p[i];
-                rz = next;
-            }
-            return x;
-        }
 
-        /// <summary>The isotropic elasticity matrix of the material.</summary>
-        private static double[,] Elasticity(Material material)
-        {
-            double e = material.Young, nu = material.Poisson;
-            double lambda = e * nu / ((1 + nu) * (1 - 2 * nu)), mu = e / (2 * (1 + nu));
-            var d = new double[6, 6];
-            for (int i = 0; i < 3; i++)
-            {
-                for (int j = 0; j < 3; j++)
-                    d[i, j] = lambda;
-                d[i, i] = lambda + 2 * mu;
-                d[i + 3, i + 3] = mu;
-            }
-            return d;
-        }
-
-        /// <summary>The strains of the element from its nodes' displacements (constant over it), and its volume.</summary>
-        private static double[,] StrainMatrix(Tetra4 tetra, Node[] nodes, out double volume)
-        {
-            // the shape functions' gradients are the inverse of the nodes' affine coordinates
-            var c = Matrix<double>.Build.Dense(4, 4, (i, j) =>
-            {
-                Node p = nodes[tetra.Connection[i]];
-                return j == 0 ? 1 : j == 1 ? p.X : j == 2 ? p.Y : p.Z;
-            });
-            volume = Math.Abs(c.Determinant()) / 6;
-            var g = c.Inverse();
-            var b = new double[6, 12];
-            for (int i = 0; i < 4; i++)
-            {
-                double dx = g[1, i], dy = g[2, i], dz = g[3, i];
-                b[0, 3 * i] = dx;
-                b[1, 3 * i + 1] = dy;
-                b[2, 3 * i + 2] = dz;
-                b[3, 3 * i] = dy; b[3, 3 * i + 1] = dx;
-                b[4, 3 * i + 1] = dz; b[4, 3 * i + 2] = dy;
-                b[5, 3 * i] = dz; b[5, 3 * i + 2] = dx;
-            }
-            return b;
-        }
-
-        /// <summary>The element's stiffness: its volume times B' D B.</summary>
-        private static double[,] ElementStiffness(Tetra4 tetra, Node[] nodes, out double volume)
-        {
-            double[,] b = StrainMatrix(tetra, nodes, out volume);
-            double[,] d = Elasticity(tetra.Material);
-            var k = new double[12, 12];
-            for (int i = 0; i < 12; i++)
-                for (int j = 0; j < 12; j++)
+                var u = new double[element.TotalDof];
+                for (int i = 0; i < element.NumberOfNodes; i++)
+                    if (nodes[element.Connection[i]] is Node node)
+                        for (int c = 0; c < 3; c++)
+                            u[3 * i + c] = node.Unknowns[0][c];
+                double[,] stresses = element.SolidNodalStresses(nodes, e, u);
+                for (int i = 0; i < element.NumberOfNodes; i++)
                 {
-                    double sum = 0;
-                    for (int r = 0; r < 6; r++)
-                        for (int s = 0; s < 6; s++)
-                            sum += b[r, i] * d[r, s] * b[s, j];
-                    k[i, j] = volume * sum;
+                    if (!(nodes[element.Connection[i]] is Node node))
+                        continue;
+                    node.Stresses ??= new double[6];
+                    for (int s = 0; s < 6; s++)
+                        node.Stresses[s] += stresses[i, s] / numberOfElementsPerNode[element.Connection[i]];
                 }
-            return k;
+            }
         }
     }
 }
