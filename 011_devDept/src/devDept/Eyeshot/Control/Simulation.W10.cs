@@ -8,19 +8,19 @@ namespace devDept.Eyeshot.Control
     public partial class Simulation
     {
         /// <summary>
-        /// Meshes the solid's volume with linear tetrahedra of the largest of the sizes given (one a
-        /// vertex of the solid); the quadratic elements, the gradation, the shape quality's weight
-        /// and the edge quality are not honoured by this build's mesher.
+        /// Meshes the solid's volume with tetrahedra (quadratic when asked) of the largest of the sizes
+        /// given (one a vertex of the solid); the gradation, the shape quality's weight and the edge
+        /// quality are not honoured by this build's mesher.
         /// </summary>
         public void Mesh(Brep brep, double[] sizes, bool quadratic, double maxGradation, double shapeQualityWeight, bool computeEdgeQuality)
         {
-            StartWork(new VolumeMesher(new[] { brep }, sizes.Max(), Materials));
+            StartWork(new VolumeMesher(new[] { brep }, sizes.Max(), Materials) { Quadratic = quadratic });
         }
 
-        /// <summary>Meshes the block's solids with linear tetrahedra of the size given, each of the material it names.</summary>
+        /// <summary>Meshes the block's solids with tetrahedra (quadratic when asked) of the size given, each of the material it names.</summary>
         public void Mesh(Block block, BlockKeyedCollection blocks, MaterialKeyedCollection materials, double maxSize, bool quadratic)
         {
-            StartWork(new VolumeMesher(block.Entities.OfType<Brep>(), maxSize, materials));
+            StartWork(new VolumeMesher(block.Entities.OfType<Brep>(), maxSize, materials) { Quadratic = quadratic });
         }
     }
 }

@@ -9,7 +9,7 @@ using devDept.Geometry;
 namespace devDept.Eyeshot.Meshing
 {
     /// <summary>
-    /// The meshing of solids' volumes into 4-noded tetrahedra, run as work: the cubes of a grid of
+    /// The meshing of solids' volumes into tetrahedra (4-noded, or 10-noded when <see cref="Quadratic"/>), run as work: the cubes of a grid of
     /// the element size whose centres lie inside a solid (its tessellation crossed an odd number of
     /// times along X), each split into five tetrahedra (mirrored from one cube to the next, so that
     /// neighbours share their faces' diagonals). The boundary follows the grid, not the faces.
@@ -95,7 +95,7 @@ namespace devDept.Eyeshot.Meshing
                         return;
                 }
             }
-            Result = new FemMesh(nodes, elements);
+            Result = new FemMesh(nodes, Quadratic ? ToQuadratic(nodes, elements) : elements);
         }
 
         /// <summary>A tetrahedron whose first three nodes run counterclockwise seen from the fourth.</summary>
