@@ -13,21 +13,11 @@ namespace devDept.Eyeshot
         /// </summary>
         public void CopyTo(Document destination, bool replaceRootBlock, bool keepTessellation)
         {
-            foreach (Layer layer in Layers)
-                if (!destination.Layers.Contains(layer.Name))
-                    destination.Layers.Add(layer);
-            foreach (Material material in Materials)
-                if (!destination.Materials.Contains(material.Name))
-                    destination.Materials.Add(material);
-            foreach (var lineType in LineTypes)
-                if (!destination.LineTypes.Contains(lineType.Name))
-                    destination.LineTypes.Add(lineType);
-            foreach (var textStyle in TextStyles)
-                if (!destination.TextStyles.Contains(textStyle.Name))
-                    destination.TextStyles.Add(textStyle);
-            foreach (var hatchPattern in HatchPatterns)
-                if (!destination.HatchPatterns.Contains(hatchPattern.Name))
-                    destination.HatchPatterns.Add(hatchPattern);
+            mergeCollections(Layers, destination.Layers, conflictPolicy.KeepExisting, out _, null);
+            mergeCollections(Materials, destination.Materials, conflictPolicy.KeepExisting, out _, null);
+            mergeCollections(LineTypes, destination.LineTypes, conflictPolicy.KeepExisting, out _, null);
+            mergeCollections(TextStyles, destination.TextStyles, conflictPolicy.KeepExisting, out _, null);
+            mergeCollections(HatchPatterns, destination.HatchPatterns, conflictPolicy.KeepExisting, out _, null);
             foreach (Block block in Blocks)
             {
                 if (ReferenceEquals(block, Blocks.RootBlock))
