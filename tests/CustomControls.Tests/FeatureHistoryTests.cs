@@ -1,13 +1,20 @@
+using System;
 using devDept.CustomControls;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
+using devDept.Geometry.ConstraintSolver;
 using Xunit;
 
 public class FeatureHistoryTests
 {
+  private static double VolumeOf(Brep solid)
+  {
+    solid.Regen(0.001);
+    return solid.ConvertToMesh().GetVolume(out _);
+  }
+
   // A history of features builds the solid: a body (imported), then mirrored across the YZ plane; the mirror's
-  // solid lies on the other side, and the body before it stays where it was. (The sketch features run through
-  // DesignHistory, whose WPF-typed field does not load under Mono; this build's Brep cannot cut a box by a plane.)
+  // solid lies on the other side, and the body before it stays where it was.
   [Fact]
   public void A_mirror_feature_reflects_the_body_before_it_and_leaves_that_body_in_place()
   {
@@ -22,5 +29,58 @@ public class FeatureHistoryTests
     body.Result.Regen(0.1);
     body.Result.ConvertToMesh().GetVolume(out Point3D before);
     Assert.Equal(5, before.X, 6);
+  }
+
+  // SketchFeature<Brep>.Execute ends by calling DesignHistory.UpdateProjectedCurves, and DesignHistory (a field
+  // of the WPF Design type) does not load under Mono. For a sketch on a fixed plane with no projected curves
+  // that call does nothing, so these run what Execute runs besides it: the feature on a copy of the body before.
+  private class UnprojectedExtrude : Extrude<Brep>
+  {
+    public UnprojectedExtrude(SketchEntity sketch, double amount) : base(sketch, amount) { }
+    public bool ExecuteOn(Brep previous) => ExecuteInternal((Brep)previous?.Clone());
+  }
+
+  private class UnprojectedExtrudeRemove : ExtrudeRemove<Brep>
+  {
+    public UnprojectedExtrudeRemove(FeatureBase previous, SketchEntity sketch, Interval amount) : base(previous, sketch, amount) { }
+    public bool ExecuteOn(Brep previous) => ExecuteInternal((Brep)previous?.Clone());
+  }
+
+  // A 10x6 rectangle extruded 5 deep, then a round hole (radius 1) cut through it; after the extrude's depth
+  // changes, the features run again in order, each on the body before it, as DesignHistory.Reload's loop does.
+  [Fact]
+  public void A_sketch_extruded_then_cut_regenerates_with_the_new_depth()
+  {
+    var outline = new SketchEntity(new Sketch());
+    outline.AddRectangle(0, 0, 10, 6);
+    var hole = new SketchEntity(new Sketch());
+    hole.AddCircle(new Point2D(5, 3), 1);
+    var extrude = new UnprojectedExtrude(outline, 5);
+    var cut = new UnprojectedExtrudeRemove(extrude, hole, new Interval(-1, 20));
+
+    Func<Brep> regenerate = () =>
+    {
+      Assert.True(extrude.ExecuteOn(null));
+      Assert.True(cut.ExecuteOn(extrude.Result));
+      return cut.Result;
+    };
+    Assert.Equal((60 - Math.PI) * 5, VolumeOf(regenerate()), 0.2);
+    Assert.Equal(300, VolumeOf(extrude.Result), 6);
+    extrude.Amount = new Interval(0, 8);
+    Assert.Equal((60 - Math.PI) * 8, VolumeOf(regenerate()), 0.2);
+  }
+
+  // The fillet picks an edge of the body before it by index (with the edge's faces, as a picked edge carries
+  // them) and rounds it on a copy: the corner's (1 - pi/4) r^2 along the edge goes, the body before stays.
+  [Fact]
+  public void A_fillet_rounds_an_edge_of_the_body_before_it()
+  {
+    var box = new Imported<Brep>(Brep.CreateBox(10, 20, 30));
+    Brep.Edge edge = box.Result.Edges[0];
+    var fillet = new Fillet<Brep>(box, 0, edge.Parents, 2);
+    Assert.True(fillet.Execute());
+
+    Assert.Equal(6000 - (1 - Math.PI / 4) * 4 * edge.Curve.Length(), VolumeOf(fillet.Result), 0.1);
+    Assert.Equal(6000, VolumeOf(box.Result), 6);
   }
 }

@@ -69,8 +69,10 @@ namespace devDept.Eyeshot.Entities
         /// <param name="tolerance">Brep tolerance, 0 for the default</param>
         public Brep ExtrudeAsBrep(Vector3D amount, double draftAngleInRadians = 0, double tolerance = 0)
         {
+            // The extrusion's flag turns its faces over: set when the outer contour does not run
+            // counterclockwise about the extrusion vector, else the solid comes out inside out.
             if (draftAngleInRadians == 0)
-                return Brep.Extrude(this, amount, true, true, tolerance);
+                return Brep.Extrude(this, amount, GetArea() < 0 != Vector3D.Dot(amount, Plane.AxisZ) < 0, true, tolerance);
 
             // A tapered extrusion is the drafted extrusion of the single contour.
             if (ContourList.Count > 1)
