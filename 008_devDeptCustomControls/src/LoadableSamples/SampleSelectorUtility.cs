@@ -566,7 +566,7 @@ namespace devDept.CustomControls.LoadableSamples
             Design design = _focusedDesign;
             if (design == null)
                 return;
-            WriteFile writeFile = ImportExportHelper.ShowSaveDialog(design, null, null, true, false);
+            WriteFile writeFile = ImportExportHelper.ShowSaveDialog(design, null);
             writeFile?.DoWork();
         }
 

@@ -2084,7 +2084,7 @@ namespace MySketcher
 
         private void OpenProjectBtn_Click(object sender, EventArgs e)
         {
-            ReadFileAsync reader = ImportExportHelper.ShowOpenDialog( ref _insertAsBlock, true );
+            ReadFileAsync reader = ImportExportHelper.ShowOpenDialog( out _insertAsBlock, true );
 
             if( reader == null )
                 return;
