@@ -46,7 +46,7 @@ public class FeatureHistoryTests
     public bool ExecuteOn(Brep previous) => ExecuteInternal((Brep)previous?.Clone());
   }
 
-  // A 10x6 rectangle extruded 5 deep, then a round hole (radius 1) cut through it; after the extrude's depth
+  // A 10x6 rectangle extruded 5 deep, then a 4x2 hole cut through it; after the extrude's depth
   // changes, the features run again in order, each on the body before it, as DesignHistory.Reload's loop does.
   [Fact]
   public void A_sketch_extruded_then_cut_regenerates_with_the_new_depth()
@@ -54,7 +54,7 @@ public class FeatureHistoryTests
     var outline = new SketchEntity(new Sketch());
     outline.AddRectangle(0, 0, 10, 6);
     var hole = new SketchEntity(new Sketch());
-    hole.AddCircle(new Point2D(5, 3), 1);
+    hole.AddRectangle(3, 2, 4, 2);
     var extrude = new UnprojectedExtrude(outline, 5);
     var cut = new UnprojectedExtrudeRemove(extrude, hole, new Interval(-1, 20));
 
@@ -64,10 +64,10 @@ public class FeatureHistoryTests
       Assert.True(cut.ExecuteOn(extrude.Result));
       return cut.Result;
     };
-    Assert.Equal((60 - Math.PI) * 5, VolumeOf(regenerate()), 0.2);
+    Assert.Equal((60 - 8) * 5, VolumeOf(regenerate()), 6);
     Assert.Equal(300, VolumeOf(extrude.Result), 6);
     extrude.Amount = new Interval(0, 8);
-    Assert.Equal((60 - Math.PI) * 8, VolumeOf(regenerate()), 0.2);
+    Assert.Equal((60 - 8) * 8, VolumeOf(regenerate()), 6);
   }
 
   // The fillet picks an edge of the body before it by index (with the edge's faces, as a picked edge carries
