@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using NetTopologySuite.Algorithm;
 using NetTopologySuite.Geometries;
 using NetTopologySuite.Triangulate;
+using NetTopologySuite.Triangulate.Tri;
 
 /// <summary>
 /// The planar mesher behind Utility.TriangulatePlanar, on NetTopologySuite's conforming
@@ -65,7 +67,7 @@ internal static class PlanarTriangulator
         // without end (a 50 x 2 parallelogram fails with "Locate failed to converge").
         var outers = builder.Loops.Where(l => !l.Hole).ToList();
         Geometry result = outers.Count == 1 && builder.GetGroups().Count == 0 && builder.GetPoints().Count == 0 && (extra == null || extra.Count == 0)
-            ? NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator.Triangulate(factory.CreatePolygon(Ring(factory, outers[0].Loop), builder.Loops.Where(l => l.Hole).Select(l => Ring(factory, l.Loop)).ToArray()))
+            ? Delaunay(factory, factory.CreatePolygon(Ring(factory, outers[0].Loop), builder.Loops.Where(l => l.Hole).Select(l => Ring(factory, l.Loop)).ToArray()))
             : triangulation.GetTriangles(factory);
 
         // The triangles, with the points added on split segments numbered after the vertices.
@@ -112,6 +114,49 @@ internal static class PlanarTriangulator
             cells.Add(cell);
         }
         return new PlanarMesh(vertices, cells);
+    }
+
+    /// <summary>
+    /// The constrained Delaunay triangulation of the polygon. NetTopologySuite's stops flipping its ear
+    /// clipping's edges after 200 scans, which leaves a long strip (a cylinder's side in parameter space,
+    /// some hundreds of points along each side) fans of triangles across it; the flips go on here until
+    /// every inner edge is Delaunay.
+    /// </summary>
+    private static Geometry Delaunay(GeometryFactory factory, Polygon polygon)
+    {
+        IList<Tri> triangles = new NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator(polygon).GetTriangles();
+        for (bool flipped = true; flipped;)
+        {
+            flipped = false;
+            foreach (Tri tri in triangles)
+            {
+                for (int k = 0; k < 3; k++)
+                {
+                    Tri other = tri.GetAdjacent(k);
+                    if (other == null)
+                    {
+                        continue;
+                    }
+                    Coordinate a = tri.GetCoordinate(k), b = tri.GetCoordinate(Tri.Next(k)), c = tri.GetCoordinate(Tri.OppVertex(k));
+                    Coordinate p = other.GetCoordinate(Tri.OppVertex(other.GetIndex(tri)));
+                    // Not Delaunay: the angles facing the edge add up to more than pi (past a margin,
+                    // so that four points on a circle are left as they are).
+                    if (Angle(c, a, b) + Angle(p, a, b) > Math.PI + 1e-9 && (int)Orientation.Index(c, p, a) * (int)Orientation.Index(c, p, b) < 0)
+                    {
+                        tri.Flip(k);
+                        flipped = true;
+                    }
+                }
+            }
+        }
+        return Tri.ToGeometry(triangles, factory);
+    }
+
+    /// <summary>The angle at the vertex between the directions to a and b.</summary>
+    private static double Angle(Coordinate vertex, Coordinate a, Coordinate b)
+    {
+        double ax = a.X - vertex.X, ay = a.Y - vertex.Y, bx = b.X - vertex.X, by = b.Y - vertex.Y;
+        return Math.Atan2(Math.Abs(ax * by - ay * bx), ax * bx + ay * by);
     }
 
     private static LinearRing Ring(GeometryFactory factory, ContourLoop loop)

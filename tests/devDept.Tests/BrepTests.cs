@@ -56,6 +56,22 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void CircleRegionExtrudedBackwardsIsItsCylinder()
+        {
+            // As 008's GetDrawing129 builds it. The circle is chorded at a sagitta of at most 0.001:
+            // each chord's lost segment is under 2/3 of chord x sagitta, under (2/3)(0.001)(2 pi 30) 38 < 4.8 in all.
+            Brep cylinder = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
+            Assert.Equal(Math.PI * 900 * 38, VolumeOf(cylinder), 4.8);
+        }
+
+        [Fact]
+        public void ClockwiseRectangleRegionExtrudesToItsVolume()
+        {
+            var clockwise = new LinearPath(new Point3D(0, 0), new Point3D(0, 6), new Point3D(10, 6), new Point3D(10, 0), new Point3D(0, 0));
+            Assert.Equal(300, VolumeOf(new Region(clockwise).ExtrudeAsBrep(5)), 6);
+        }
+
+        [Fact]
         public void BoxSplitByAPlaneGivesTwoSolidsThatAddUp()
         {
             Brep box = Brep.CreateBox(10, 20, 30);

@@ -69,10 +69,16 @@ namespace devDept.Eyeshot.Entities
         /// <param name="tolerance">Brep tolerance, 0 for the default</param>
         public Brep ExtrudeAsBrep(Vector3D amount, double draftAngleInRadians = 0, double tolerance = 0)
         {
-            // The extrusion's flag turns its faces over: set when the outer contour does not run
-            // counterclockwise about the extrusion vector, else the solid comes out inside out.
+            // The extrusion's flag turns its faces over when the vector runs against the plane's normal,
+            // about which the outer contour must run counterclockwise (a clockwise one: the plane turned
+            // over), else the caps or the sides come out inside out.
             if (draftAngleInRadians == 0)
-                return Brep.Extrude(this, amount, GetArea() < 0 != Vector3D.Dot(amount, Plane.AxisZ) < 0, true, tolerance);
+            {
+                var plane = (Plane)Plane.Clone();
+                if (GetArea() < 0) plane.Flip();
+                GetContourAndHoles(out ICurve contour, out IList<ICurve> holes);
+                return Brep.Extrude(contour, holes, amount, Vector3D.Dot(amount, plane.AxisZ) < 0, true, plane, tolerance);
+            }
 
             // A tapered extrusion is the drafted extrusion of the single contour.
             if (ContourList.Count > 1)
