@@ -128,6 +128,11 @@ namespace devDept.Tests
             Assert.Equal(new Point3D(4, 2), path.IntersectWith(new Line(new Point3D(3, 2), new Point3D(6, 2)), 0, true).Single());
             path.ClosestPointTo(new Point3D(5, 1), out double t);
             Assert.Equal(1.25, t, 9);
+
+            // Two circles give first the point left of the line from the first center to the second
+            // (the simulation sample's builder, 008 GetDrawing129, takes [0] as the outer tangent point).
+            var crossing = new Circle(Point3D.Origin, 2).IntersectWith(new Arc(new Point3D(0, -2), 2, 0, 2 * Math.PI));
+            Assert.True(Point3D.AreEqual(new Point3D(Math.Sqrt(3), -1), crossing[0], 1e-9));
         }
     }
 }

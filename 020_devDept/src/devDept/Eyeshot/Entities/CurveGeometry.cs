@@ -65,7 +65,11 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        /// <summary>The points where two curves meet, ordered along the first one.</summary>
+        /// <summary>
+        /// The points where two curves meet, ordered along the first one; two circles' (or arcs')
+        /// points come as <see cref="ArcArc"/> finds them, the one left of the line from the first
+        /// center to the second (about the first's normal) first.
+        /// </summary>
         internal static Point3D[] Intersect(ICurve a, ICurve b, double tolerance, bool ignoreZ)
         {
             if (tolerance <= 0) tolerance = DefaultTolerance;
@@ -75,7 +79,7 @@ namespace devDept.Eyeshot.Entities
                 foreach (var y in pb)
                     foreach (var (t, p) in IntersectPieces(Flat(x, ignoreZ), Flat(y, ignoreZ), tolerance))
                         if (!found.Any(f => f.p.DistanceTo(p) <= Math.Max(tolerance, 1e-9))) found.Add((t, p));
-            return found.OrderBy(f => f.t).Select(f => f.p).ToArray();
+            return (a is Circle && b is Circle ? found : found.OrderBy(f => f.t).ToList()).Select(f => f.p).ToArray();
         }
 
         private static Piece Flat(Piece p, bool ignoreZ)
