@@ -50,20 +50,21 @@ namespace devDept.Tests
         }
 
         [Fact]
-        public void UnionWithABoxThroughACylindersSideAddsThePartOutside()
+        public void UnionWithABoxThroughACylindersSideAndEndAddsThePartOutside()
         {
             // As the simulation sample's body (008 GetDrawing129): a cylinder of radius 30 along Y,
-            // 38 long, and a box x -10..0, z 0..68, y 5..33 through its side, which cuts a loop of
-            // four curves into it. Outside the cylinder the box leaves 680 - (5 sqrt(800) +
-            // 450 asin(1/3)) = 385.652 of its section, over 28; tessellated at 0.01 the cylinder
-            // comes out about 45 short.
+            // 38 long, and a box x -10..0, z 0..68, y 5..45 through its side and its end cap. Outside
+            // the cylinder the box leaves 680 - (5 sqrt(800) + 450 asin(1/3)) = 385.652 of its
+            // section over 33, and all 680 over 7; tessellated at 0.01 the cylinder comes out about
+            // 45 short.
             Brep solid = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
             Region section = Region.CreateRectangle(Plane.XZ, -10, 0, 10, 68, 0, false);
             section.Translate(0, 5, 0);
-            Assert.True(solid.ExtrudeAdd(section, -28));
+            Assert.True(solid.ExtrudeAdd(section, -40));
             Assert.True(solid.IsClosed);
             solid.Regen(0.01);
-            Assert.InRange(solid.ConvertToMesh().GetVolume(out _), Math.PI * 900 * 38 + 385.652 * 28 - 100, Math.PI * 900 * 38 + 385.652 * 28);
+            double expected = Math.PI * 900 * 38 + 385.652 * 33 + 680 * 7;
+            Assert.InRange(solid.ConvertToMesh().GetVolume(out _), expected - 100, expected);
         }
 
         private static double VolumeOf(Brep solid)

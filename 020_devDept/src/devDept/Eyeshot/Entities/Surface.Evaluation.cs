@@ -378,6 +378,16 @@ namespace devDept.Eyeshot.Entities
 
         public bool PointInversion(Point3D point, double tolerance, out double u, out double v, out Vector2D tangent)
         {
+            if (this is PlanarSurface planar)
+            {
+                // A plane's parameters are its coordinates, past its domain too (the trimmer maps a
+                // planar face's circles through their control points, which lie outside).
+                Point2D uv = planar.Plane.Project(point);
+                u = uv.X;
+                v = uv.Y;
+                tangent = point is PointTangent t ? new Vector2D(t.Tx * planar.Plane.AxisX.X + t.Ty * planar.Plane.AxisX.Y + t.Tz * planar.Plane.AxisX.Z, t.Tx * planar.Plane.AxisY.X + t.Ty * planar.Plane.AxisY.Y + t.Tz * planar.Plane.AxisY.Z) : null;
+                return Math.Abs(planar.Plane.DistanceTo(point)) <= tolerance;
+            }
             Point3D closest = Closest(point, out u, out v, out tangent);
             return closest.DistanceTo(point) <= tolerance;
         }

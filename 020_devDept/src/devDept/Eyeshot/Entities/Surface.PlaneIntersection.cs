@@ -51,12 +51,12 @@ namespace devDept.Eyeshot.Entities
                     if (uv != null && isInside(uv))
                     {
                         if (piece.Count == 0 && i > 0)
-                            piece.Add(BoundaryPoint(isInside, uv, chain[i - 1]));
+                            piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, uv, chain[i - 1]), tol));
                         piece.Add(uv);
                         continue;
                     }
                     if (piece.Count > 0 && uv != null)
-                        piece.Add(BoundaryPoint(isInside, chain[i - 1], uv));
+                        piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, chain[i - 1], uv), tol));
                     foreach (Point2D point in piece)
                         planeUv.Add(onPlane(point));
                     if (piece.Count > 1)
@@ -94,6 +94,44 @@ namespace devDept.Eyeshot.Entities
                     outside = mid;
             }
             return inside;
+        }
+
+        /// <summary>
+        /// The point where the intersection leaves the faces, from the bisection's (which tests against
+        /// polygons of the trimming curves) onto the trimming curve it crosses: onto the nearer point of
+        /// either face's trimming, then back onto the plane on the surface, in turn, until the two meet.
+        /// </summary>
+        private static Point2D OntoBoundary(Surface surface, Surface planarSurface, Plane plane, Func<Point2D, Point2D> onPlane, Point2D uv, double tolerance)
+        {
+            for (int k = 0; k < 50; k++)
+            {
+                Point3D p = surface.PointAt(uv);
+                Point3D q = NearestOnTrimming(surface, uv), r = NearestOnTrimming(planarSurface, onPlane(uv));
+                Point3D target = q == null || r != null && r.DistanceTo(p) < q.DistanceTo(p) ? r : q;
+                if (target == null || target.DistanceTo(p) <= tolerance)
+                    break;
+                surface.PointInversion(target, double.MaxValue, out Point2D back);
+                uv = OntoPlane(surface, plane, back.X, back.Y, tolerance);
+            }
+            return uv;
+        }
+
+        /// <summary>The point of the surface's trimming curves nearest (in parameters) to uv, on the surface; null when untrimmed.</summary>
+        private static Point3D NearestOnTrimming(Surface surface, Point2D uv)
+        {
+            if (uv == null || surface.Trimming == null)
+                return null;
+            var point = new Point3D(uv.X, uv.Y, 0);
+            Point3D best = null;
+            foreach (ICurve contour in surface.Trimming.ContourList)
+                foreach (ICurve curve in contour.GetIndividualCurves())
+                {
+                    curve.ClosestPointTo(point, out double t);
+                    Point3D q = curve.PointAt(t);
+                    if (best == null || q.DistanceTo(point) < best.DistanceTo(point))
+                        best = q;
+                }
+            return best == null ? null : surface.PointAt(best.X, best.Y);
         }
 
         /// <summary>Makes the two trims of one chain of intersection points, oriented by the surfaces' normals.</summary>
