@@ -110,6 +110,24 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void TheSampleArmProfileRunsItsArcsTheWayItsOutlineGoes()
+        {
+            // The simulation sample's arm profile (008 GetDrawing129, p2trimmed): its arcs of -pi and
+            // -pi/2 run clockwise from the plane's X axis, so the first one, trimmed from its start at the
+            // line's end, keeps the quarter from (33, -16) to (27, -10); the arc of pi/2 at (49, 13) runs
+            // against the outline and is turned. The 34 x 35 box less three rounded corners 3 (36 - 9 pi),
+            // the slot 120 + 8 pi, the 6 x 15 notch and the quarter 9 pi: 872 + 10 pi.
+            var l4 = new Line(Plane.XY, 37, -16, 33, -16);
+            var ar2 = new Arc(Plane.XY, new Point3D(33, -10, 0), 6, -Math.PI);
+            ar2.TrimBy(Utility.Intersection(ar2, l4, 0, true)[0], true);
+            var region = new Region(new CompositeCurve(new Line(Plane.XY, 21, 5, 21, 19), new Line(Plane.XY, 21, 19, 49, 19), new Arc(Plane.XY, new Point3D(49, 13, 0), 6, Utility.HalfPI),
+                new Line(Plane.XY, 55, 13, 55, -10), new Arc(Plane.XY, new Point3D(49, -10, 0), 6, -Utility.HalfPI), new Line(Plane.XY, 49, -16, 45, -16), new Line(Plane.XY, 45, -16, 45, -1),
+                new Arc(Plane.XY, new Point3D(41, -1, 0), 4, Math.PI), new Line(Plane.XY, 37, -1, 37, -16), l4, ar2, new Line(Plane.XY, 27, -10, 27, -1),
+                new Arc(Plane.XY, new Point3D(21, -1, 0), 6, Utility.HalfPI)));
+            Assert.Equal(872 + 10 * Math.PI, Math.Abs(region.ConvertToMesh(0.001, Mesh.natureType.Plain).GetArea(out _)), 1);
+        }
+
+        [Fact]
         public void CurvesMeetWhereTheyCross()
         {
             var line = new Line(new Point3D(-5, 1), new Point3D(5, 1));

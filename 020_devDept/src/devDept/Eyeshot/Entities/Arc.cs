@@ -22,7 +22,14 @@ namespace devDept.Eyeshot.Entities
         public Arc(Point3D center, double radius, double angle) : this(Plane.XY, center, radius, angle) { }
 
         /// <summary>An arc on a plane through <paramref name="center"/>, from the plane's X axis through <paramref name="angle"/> (a negative angle runs clockwise).</summary>
-        public Arc(Plane plane, Point3D center, double radius, double angle) : this(plane, center, radius, Math.Min(0, angle), Math.Max(0, angle)) { }
+        public Arc(Plane plane, Point3D center, double radius, double angle) : this(angle < 0 ? Flipped(plane) : plane, center, radius, 0, Math.Abs(angle)) { }
+
+        private static Plane Flipped(Plane plane)
+        {
+            var flipped = (Plane)plane.Clone();
+            flipped.Flip();
+            return flipped;
+        }
 
         /// <summary>As <see cref="Arc(Plane, Point3D, double, double, double)"/> with the center in the plane's coordinates.</summary>
         public Arc(Plane plane, Point2D center, double radius, double startAngle, double endAngle) : this(plane, plane.PointAt(center), radius, startAngle, endAngle) { }
