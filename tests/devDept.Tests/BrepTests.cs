@@ -67,6 +67,20 @@ namespace devDept.Tests
             Assert.InRange(solid.ConvertToMesh().GetVolume(out _), expected - 100, expected);
         }
 
+        [Fact]
+        public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
+        {
+            // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise
+            // on XY, turned about Y; its rings 15..20.5 over 3, 15..17.5 over 20, 8.5..17.5 over 18. Its
+            // circular edges are fitted by the trimmer through their points' tangents.
+            Brep shape = new LinearPath(new Point3D(15, -3, 0), new Point3D(20.5, -3, 0), new Point3D(20.5, 0, 0), new Point3D(17.5, 0, 0),
+                new Point3D(17.5, 38, 0), new Point3D(8.5, 38, 0), new Point3D(8.5, 20, 0), new Point3D(15, 20, 0), new Point3D(15, -3, 0))
+                .RevolveAsBrep(0, Utility.TwoPI, Vector3D.AxisY, Point3D.Origin, 0);
+            Assert.True(shape.IsClosed);
+            double expected = Math.PI * ((20.5 * 20.5 - 15 * 15) * 3 + (17.5 * 17.5 - 15 * 15) * 20 + (17.5 * 17.5 - 8.5 * 8.5) * 18);
+            Assert.InRange(VolumeOf(shape), expected - 20, expected);
+        }
+
         private static double VolumeOf(Brep solid)
         {
             solid.Regen(0.001);

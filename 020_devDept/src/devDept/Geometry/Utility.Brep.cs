@@ -618,14 +618,15 @@ namespace devDept.Geometry
         }
 
         /// <summary>
-        /// True when the profile of a revolution must be reversed: its region's normal points
-        /// against the way its centre moves when it turns about the axis through center.
+        /// True when the profile of a revolution must be reversed: the normal about which it runs
+        /// counter-clockwise (its region's normal, or the opposite one for a clockwise contour)
+        /// points the way its centre moves when it turns about the axis through center.
         /// </summary>
         internal static bool ProfileNeedsReversal(ICurve contour, Vector3D normal, Vector3D axis, Point3D center)
         {
             Point3D centroid = aigu(aigx(contour));
             Vector3D motion = Vector3D.Cross(axis, centroid - center);
-            return Vector3D.Dot(normal, motion) < 0;
+            return Vector3D.Dot(normal, motion) > 0 == IsCounterClockwise(contour, new Plane(centroid, normal));
         }
 
         /// <summary>As <see cref="ProfileNeedsReversal"/>.</summary>

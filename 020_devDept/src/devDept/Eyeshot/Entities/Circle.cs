@@ -181,6 +181,14 @@ namespace devDept.Eyeshot.Entities
         public override void Regen(RegenParams data)
         {
             Tessellate(data.ChordalErr);
+            // The points carry the tangent, as a solid's edges do for the trimmer that fits a face's
+            // trims to them (SurfaceTrimmer.InvertPoints).
+            _vertices = _vertices.Select(p =>
+            {
+                Vector3D tangent = Vector3D.Cross(Plane.AxisZ, new Vector3D(Center, p));
+                tangent.Normalize();
+                return (Point3D)new PointTangent(p.X, p.Y, p.Z, tangent.X, tangent.Y, tangent.Z);
+            }).ToArray();
             base.Regen(data);
         }
 
