@@ -68,6 +68,37 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void UnionWithABoxFlushWithACylindersEndKeepsTheirCommonFaceOnce()
+        {
+            // 008 GetDrawing129's first ExtrudeAdd: the box of the test above ends at y = 38, flush
+            // with the cylinder's end cap, so their end faces overlap on that plane. Outside the
+            // cylinder the box leaves 385.652 of its section over 33 (y 5..38); tessellated at 0.01
+            // the cylinder's side loses under (2/3)(0.01)(2 pi 30) 38 < 48, the box's arcs less.
+            Brep solid = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
+            Region section = Region.CreateRectangle(Plane.XZ, -10, 0, 10, 68, 0, false);
+            section.Translate(0, 5, 0);
+            Assert.True(solid.ExtrudeAdd(section, -33));
+            Assert.True(solid.IsClosed);
+            solid.Regen(0.01);
+            double expected = Math.PI * 900 * 38 + 385.652 * 33;
+            Assert.InRange(solid.ConvertToMesh().GetVolume(out _), expected - 50, expected);
+        }
+
+        [Fact]
+        public void UnionWithABoxFlushWithABoxsTopAndBottomAddsThePartOutside()
+        {
+            // A box 4x4x10 standing out 2 past the side of a 10x10x10 box, flush with its top and bottom:
+            // 1000 + 2 x 4 x 10 = 1080, exact (planar faces).
+            Brep solid = Brep.CreateBox(10, 10, 10);
+            Brep other = Brep.CreateBox(4, 4, 10);
+            other.Translate(8, 2, 0);
+            Brep[] result = Brep.Union(solid, other);
+            Assert.Single(result);
+            Assert.True(result[0].IsClosed);
+            Assert.Equal(1080, VolumeOf(result[0]), 6);
+        }
+
+        [Fact]
         public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
         {
             // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise

@@ -348,6 +348,7 @@ namespace devDept.Eyeshot.Entities
                                                             if (_b.Faces[n].ContainedEdgeIndices != null && _a.PropagateTrimAcrossEdge(_baSrf, j, n, _trimCurve0, _trimCurve1, _bbSrf, _bHasInner, false))
                                                             {
                                                                 _mustFlipDirection = true;
+                                                                _trimCurve1.Relation = _trimCurve1.xof == Face.FaceRelation.CoincidentOpposite ? Face.FaceRelation.IntersectOpOverlapFlipped : Face.FaceRelation.InSplit;
                                                             }
 
                                                             // second face has hole.
@@ -355,6 +356,7 @@ namespace devDept.Eyeshot.Entities
                                                             {
                                                                 Array.Reverse(_trimCurve0.xog);
                                                                 Array.Reverse(_trimCurve1.xog);
+                                                                _trimCurve0.Relation = _trimCurve0.xof == Face.FaceRelation.CoincidentOpposite ? Face.FaceRelation.IntersectOpOverlapFlipped : Face.FaceRelation.IntersectOp;
                                                             }
 
                                                             ((Entity)_wireEdgesCurve).EntityData = new ValueTuple<int, int>(j, n);

@@ -582,6 +582,10 @@ namespace devDept.Eyeshot.Entities
 					if (aKeep && bKeep)
 					{
 						ICurve crv = tr.Edge;
+						// A curve along an edge of A (where a coplanar face's outline meets it) takes that edge's own
+						// piece, so the faces on both sides of the edge share one edge.
+						if (aEval && aEdgeIndex != -1 && SubCurveAlong(a.Edges[aEdgeIndex].Curve, crv, out ICurve piece))
+							crv = piece;
 
 						int aVert = -1;
 						int bVert = -1;
@@ -913,6 +917,21 @@ namespace devDept.Eyeshot.Entities
 			}
 
 			return new Brep[0];
+		}
+
+		/// <summary>The piece of the edge's curve between the curve's ends, running as the curve does.</summary>
+		private static bool SubCurveAlong(ICurve edgeCurve, ICurve curve, out ICurve piece)
+		{
+			Point3D middle = curve.PointAt(curve.Domain.Mid);
+			bool along = edgeCurve.SubCurve(curve.StartPoint, curve.EndPoint, out piece);
+			if (edgeCurve.SubCurve(curve.EndPoint, curve.StartPoint, out ICurve against) &&
+				(!along || Point3D.Distance(against.PointAt(against.Domain.Mid), middle) < Point3D.Distance(piece.PointAt(piece.Domain.Mid), middle)))
+			{
+				against.Reverse();
+				piece = against;
+				return true;
+			}
+			return along;
 		}
 
 		private static bool TrimIntersectingCurves(Brep a, Brep b, double absoluteTolerance, ref ICurve[] Curves0, ref ICurve[] Curves1, out Brep wrkA, out Brep wrkB)

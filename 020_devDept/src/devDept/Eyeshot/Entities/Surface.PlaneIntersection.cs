@@ -37,7 +37,7 @@ namespace devDept.Eyeshot.Entities
             {
                 Point2D puv = onPlane(uv);
                 return puv != null && puv.X >= domainU.Min - tol && puv.X <= domainU.Max + tol && puv.Y >= domainV.Min - tol && puv.Y <= domainV.Max + tol &&
-                    InsideTrimming(planarSurface, puv) && InsideTrimming(surface, uv);
+                    (InsideTrimming(planarSurface, puv) || OnTrimming(planarSurface, puv, tol)) && (InsideTrimming(surface, uv) || OnTrimming(surface, uv, tol));
             };
 
             foreach (List<Point2D> chain in PlaneContours(surface, plane, tol))
@@ -51,15 +51,16 @@ namespace devDept.Eyeshot.Entities
                     if (uv != null && isInside(uv))
                     {
                         if (piece.Count == 0 && i > 0)
-                            piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, uv, chain[i - 1]), tol));
+                            piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, uv, chain[i - 1]), chain[i - 1], tol));
                         piece.Add(uv);
                         continue;
                     }
                     if (piece.Count > 0 && uv != null)
-                        piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, chain[i - 1], uv), tol));
+                        piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, chain[i - 1], uv), uv, tol));
                     foreach (Point2D point in piece)
                         planeUv.Add(onPlane(point));
-                    if (piece.Count > 1)
+                    // A piece that only touches the faces at a point (boundary points count as inside) is no curve.
+                    if (piece.Count > 1 && surface.PointAt(piece[0]).DistanceTo(surface.PointAt(piece[piece.Count / 2])) + surface.PointAt(piece[piece.Count / 2]).DistanceTo(surface.PointAt(piece[piece.Count - 1])) > tol * 10)
                         AddPlaneTrims(surface, planarSurface, plane, swapped, piece, planeUv, first, second);
                     piece = new List<Point2D>();
                     planeUv = new List<Point2D>();
@@ -82,6 +83,12 @@ namespace devDept.Eyeshot.Entities
             return InsideLoops(loops, new Point3D(uv.X, uv.Y, 0));
         }
 
+        private static bool OnTrimming(Surface surface, Point2D uv, double tolerance)
+        {
+            Point3D nearest = NearestOnTrimming(surface, uv);
+            return nearest != null && nearest.DistanceTo(surface.PointAt(uv.X, uv.Y)) <= tolerance;
+        }
+
         /// <summary>The point between an inside and an outside parameter point where the boundary lies, by bisection.</summary>
         private static Point2D BoundaryPoint(Func<Point2D, bool> isInside, Point2D inside, Point2D outside)
         {
@@ -101,14 +108,16 @@ namespace devDept.Eyeshot.Entities
         /// polygons of the trimming curves) onto the trimming curve it crosses: onto the nearer point of
         /// either face's trimming, then back onto the plane on the surface, in turn, until the two meet.
         /// </summary>
-        private static Point2D OntoBoundary(Surface surface, Surface planarSurface, Plane plane, Func<Point2D, Point2D> onPlane, Point2D uv, double tolerance)
+        private static Point2D OntoBoundary(Surface surface, Surface planarSurface, Plane plane, Func<Point2D, Point2D> onPlane, Point2D uv, Point2D outside, double tolerance)
         {
+            bool surfaceCrossed = !InsideTrimming(surface, outside) && !OnTrimming(surface, outside, tolerance);
+            bool planeCrossed = !InsideTrimming(planarSurface, onPlane(outside)) && !OnTrimming(planarSurface, onPlane(outside), tolerance);
             for (int k = 0; k < 50; k++)
             {
                 Point3D p = surface.PointAt(uv);
-                Point3D q = NearestOnTrimming(surface, uv), r = NearestOnTrimming(planarSurface, onPlane(uv));
+                Point3D q = surfaceCrossed || !planeCrossed ? NearestOnTrimming(surface, uv) : null, r = planeCrossed || !surfaceCrossed ? NearestOnTrimming(planarSurface, onPlane(uv)) : null;
                 Point3D target = q == null || r != null && r.DistanceTo(p) < q.DistanceTo(p) ? r : q;
-                if (target == null || target.DistanceTo(p) <= tolerance)
+                if (target == null || target.DistanceTo(p) <= tolerance * 1e-3)
                     break;
                 surface.PointInversion(target, double.MaxValue, out Point2D back);
                 uv = OntoPlane(surface, plane, back.X, back.Y, tolerance);

@@ -67,12 +67,20 @@ namespace devDept.Eyeshot.Entities
             opposite = false;
             bool same = curve.StartPoint.DistanceTo(target.StartPoint) <= tolerance && curve.EndPoint.DistanceTo(target.EndPoint) <= tolerance;
             if (!same)
-            {
                 opposite = curve.StartPoint.DistanceTo(target.EndPoint) <= tolerance && curve.EndPoint.DistanceTo(target.StartPoint) <= tolerance;
-                if (!opposite)
-                    return false;
-            }
             Interval domain = curve.Domain;
+            if (!same && !opposite)
+            {
+                // A piece of the trim: its ends lie on the trim, and it runs along or against it.
+                target.ClosestPointTo(curve.PointAt(domain.Mid), out double mid);
+                opposite = Vector3D.Dot(curve.TangentAt(domain.Mid), target.TangentAt(mid)) < 0;
+                foreach (Point3D end in new[] { curve.StartPoint, curve.EndPoint })
+                {
+                    target.ClosestPointTo(end, out double t);
+                    if (target.PointAt(t).DistanceTo(end) > tolerance)
+                        return false;
+                }
+            }
             for (int i = 1; i <= 3; i++)
             {
                 Point3D p = curve.PointAt(domain.Low + domain.Length * i / 4);
