@@ -356,7 +356,6 @@ namespace devDept.Eyeshot.Entities
                                                             {
                                                                 Array.Reverse(_trimCurve0.xog);
                                                                 Array.Reverse(_trimCurve1.xog);
-                                                                _trimCurve0.Relation = _trimCurve0.xof == Face.FaceRelation.CoincidentOpposite ? Face.FaceRelation.IntersectOpOverlapFlipped : Face.FaceRelation.IntersectOp;
                                                             }
 
                                                             ((Entity)_wireEdgesCurve).EntityData = new ValueTuple<int, int>(j, n);

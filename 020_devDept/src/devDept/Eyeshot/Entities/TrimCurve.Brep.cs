@@ -29,13 +29,18 @@ namespace devDept.Eyeshot.Entities
             set => Address = value;
         }
 
-        /// <summary>How the faces on the two sides of an intersection trim meet.</summary>
-        internal Brep.Face.FaceRelation Relation;
+        /// <summary>How the faces on the two sides of an intersection trim meet (the boolean writes it as <see cref="Curve.xof"/>).</summary>
+        internal Brep.Face.FaceRelation Relation
+        {
+            get => xof;
+            set => xof = value;
+        }
 
         partial void CopyBrepData(TrimCurve another)
         {
             Address = another.Address;
-            Relation = another.Relation;
+            xof = another.xof;
+            xog = another.xog == null ? null : (int[])another.xog.Clone();
         }
     }
 }

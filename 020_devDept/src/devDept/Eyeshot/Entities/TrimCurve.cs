@@ -26,7 +26,6 @@ namespace devDept.Eyeshot.Entities
             BoundaryEdge = another.BoundaryEdge;
             EnlargedBoundaryEdge = another.EnlargedBoundaryEdge;
             CopyBrepData(another);
-            FaceIndices = another.FaceIndices == null ? null : (int[])another.FaceIndices.Clone();
             Index = another.Index;
             IsMatched = another.IsMatched;
             IsSingular = another.IsSingular;
@@ -66,8 +65,12 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Copies the trim's place in a solid (its face address and face relation).</summary>
         partial void CopyBrepData(TrimCurve another);
 
-        /// <summary>The indices of the faces on the two sides of an intersection trim.</summary>
-        internal int[] FaceIndices;
+        /// <summary>The indices of the faces on the two sides of an intersection trim (the boolean writes them as <see cref="Curve.xog"/>).</summary>
+        internal int[] FaceIndices
+        {
+            get => xog;
+            set => xog = value;
+        }
 
         /// <summary>The position of the curve in the loops of its surface, -1 when unknown.</summary>
         public int Index = -1;
