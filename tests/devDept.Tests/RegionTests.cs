@@ -152,5 +152,24 @@ namespace devDept.Tests
             var crossing = new Circle(Point3D.Origin, 2).IntersectWith(new Arc(new Point3D(0, -2), 2, 0, 2 * Math.PI));
             Assert.True(Point3D.AreEqual(new Point3D(Math.Sqrt(3), -1), crossing[0], 1e-9));
         }
+
+        [Fact]
+        public void TheFirstTangentLineOfTwoArcsLeavesTheFirstAgainstItsRunAndMeetsTheSecondAlongIt()
+        {
+            // 008 GetWebModel's drawing: [0] of its fillet and the lug's arc, both counter-clockwise,
+            // is the inner tangent, and both arcs are trimmed at its ends (the outline closes).
+            var fillet = new Arc(Plane.XY, new Point3D(30, 28, 0), 19, Math.PI, 1.5 * Math.PI);
+            var lug = new Arc(new Point3D(0, 14, 0), 7.5, Math.PI);
+            var line = Utility.GetLinesTangentToTwoCircles(fillet, lug)[0];
+            Assert.True(fillet.TrimBy(line.StartPoint, true) && lug.TrimBy(line.EndPoint, true));
+            Assert.True(Point3D.AreEqual(fillet.StartPoint, line.StartPoint, 1e-9) && Point3D.AreEqual(lug.StartPoint, line.EndPoint, 1e-9));
+
+            // Its hole's round end runs clockwise, from its top down its right side: the outer one.
+            var end = new Arc(new Plane(new Point3D(12.52, 9, 0), Vector3D.AxisY, Vector3D.AxisX), new Point3D(12.52, 9, 0), 1, 0, Math.PI);
+            var hole = new Arc(new Point3D(0, 14, 0), 2.5, Math.PI);
+            line = Utility.GetLinesTangentToTwoCircles(end, hole)[0];
+            Assert.True(end.TrimBy(line.StartPoint, true) && hole.TrimBy(line.EndPoint, true));
+            Assert.True(Point3D.AreEqual(new Point3D(12.52, 8, 0), end.EndPoint, 1e-9));
+        }
     }
 }

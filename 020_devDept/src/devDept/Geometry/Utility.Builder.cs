@@ -42,10 +42,11 @@ namespace devDept.Geometry
 
         /// <summary>
         /// The lines touching two circles of one plane, each from its point on the first circle to
-        /// its point on the second: the two outer tangents first (not crossing the line of the
-        /// centers), then the two inner ones (crossing it) when the circles lie apart; on each pair
-        /// the first turns counter-clockwise from the line of the centers, about the first circle's
-        /// normal.
+        /// its point on the second. First comes the pair whose first line leaves the first circle
+        /// against its run and meets the second along its run: the inner tangents (crossing the line
+        /// of the centers, when the circles lie apart) if both circles run the same way about their
+        /// normals, else the outer ones; then the other pair. On each pair the first turns
+        /// counter-clockwise from the line of the centers, about the first circle's normal.
         /// </summary>
         public static Line[] GetLinesTangentToTwoCircles(Circle first, Circle second)
         {
@@ -58,7 +59,8 @@ namespace devDept.Geometry
                 return lines.ToArray();
             double theta = Math.Atan2(dy, dx);
             // outer (the second point on the same side) and inner (on the opposite side) tangents
-            foreach (double sign in new[] { 1.0, -1.0 })
+            bool sameRun = Vector3D.Dot(plane.AxisZ, second.Plane.AxisZ) > 0;
+            foreach (double sign in sameRun ? new[] { -1.0, 1.0 } : new[] { 1.0, -1.0 })
             {
                 double cos = (r1 - sign * r2) / d;
                 if (Math.Abs(cos) > 1)
