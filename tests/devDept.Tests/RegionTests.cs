@@ -171,5 +171,17 @@ namespace devDept.Tests
             Assert.True(end.TrimBy(line.StartPoint, true) && hole.TrimBy(line.EndPoint, true));
             Assert.True(Point3D.AreEqual(new Point3D(12.52, 8, 0), end.EndPoint, 1e-9));
         }
+
+        [Fact]
+        public void ALineOffsetGoesTowardsItsDirectionCrossedWithTheReference()
+        {
+            // The IFC reader's fillet moves both lines of a corner by the radius about -(t1 x t2):
+            // they meet at the center, inside the corner.
+            var first = new Line(-10, 0, 0, 0);
+            var second = new Line(0, 0, 0, 10);
+            var axis = -1 * Vector3D.Cross(first.StartTangent, second.StartTangent);
+            var center = Utility.Intersection(first.Offset(2, axis)[0], second.Offset(2, axis)[0], 0, true).Single();
+            Assert.True(Point3D.AreEqual(new Point3D(-2, 2, 0), center, 1e-9));
+        }
     }
 }

@@ -7,8 +7,8 @@ namespace devDept.Eyeshot.Entities
     public static class CurveOffset
     {
         /// <summary>
-        /// The curve moved by the offset across itself, towards the reference direction crossed with
-        /// the curve's direction: a line, an arc or a circle through their own offsets (a circle as
+        /// The curve moved by the offset across itself, towards the curve's direction crossed with
+        /// the reference direction: a line, an arc or a circle through their own offsets (a circle as
         /// its arc), other curves as a cubic spline through their points so moved. None when the
         /// curve cannot be moved so.
         /// </summary>
@@ -22,7 +22,7 @@ namespace devDept.Eyeshot.Entities
                     return arc.Offset(offsetVal, refDirectionNotParallelToCurvePlaneNormal);
                 case Circle circle:
                     double towardsNormal = Vector3D.Dot(refDirectionNotParallelToCurvePlaneNormal, circle.Plane.AxisZ);
-                    double radius = towardsNormal > 0 ? circle.Radius - offsetVal : circle.Radius + offsetVal;
+                    double radius = towardsNormal > 0 ? circle.Radius + offsetVal : circle.Radius - offsetVal;
                     if (Math.Abs(towardsNormal) < 1e-12 || radius <= 0)
                         return new ICurve[0];
                     return new ICurve[] { new Circle(circle.Plane, circle.Center, radius) };
@@ -33,7 +33,7 @@ namespace devDept.Eyeshot.Entities
             for (int i = 0; i <= count; i++)
             {
                 double t = domain.Low + (domain.High - domain.Low) * i / count;
-                Vector3D side = Vector3D.Cross(refDirectionNotParallelToCurvePlaneNormal, curve.TangentAt(t));
+                Vector3D side = Vector3D.Cross(curve.TangentAt(t), refDirectionNotParallelToCurvePlaneNormal);
                 if (!side.Normalize())
                     return new ICurve[0];
                 points[i] = curve.PointAt(t) + side * offsetVal;

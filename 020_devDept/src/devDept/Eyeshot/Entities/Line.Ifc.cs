@@ -19,7 +19,7 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// The line moved by the offset across itself, in the plane normal to the reference
-        /// direction (towards the reference direction crossed with the line's direction); with
+        /// direction (towards the line's direction crossed with the reference direction); with
         /// bothSides the line moved the other way as well. None for a line of no length or a
         /// reference direction along it.
         /// </summary>
@@ -27,7 +27,7 @@ namespace devDept.Eyeshot.Entities
         {
             if (IsPoint)
                 return new ICurve[0];
-            Vector3D side = Vector3D.Cross(refDirectionNotParallelToCurvePlaneNormal, Direction);
+            Vector3D side = Vector3D.Cross(Direction, refDirectionNotParallelToCurvePlaneNormal);
             if (!side.Normalize())
                 return new ICurve[0];
             Vector3D shift = side * offsetVal;
