@@ -7,6 +7,10 @@ using devDept.CustomControls.Controls.Sketch;
 using devDept.Geometry;
 using Xunit;
 
+// One test at a time: under Mono, classes loading the library's assemblies side by side now and then fail to load
+// types that are there (MissingMethodException, invalid generic instantiation).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 // The WinForms dialogs as their callers use them: shown modal, answered as the user answers them (values
 // typed, boxes ticked, the confirming button clicked), then the values the caller reads.
 public class DialogTests
