@@ -25,13 +25,9 @@ namespace devDept.Eyeshot.Translators
         public ReadFile(string filePath, FileSerializer fileSerializer, bool headerOnly = false)
             : base(filePath)
         {
-            FilePath = filePath;
             FileSerializer = fileSerializer;
             HeaderOnly = headerOnly;
         }
-
-        /// <summary>The path of the file read.</summary>
-        public string FilePath { get; }
 
         /// <summary>Whether only the file's header is read.</summary>
         public bool HeaderOnly { get; }
