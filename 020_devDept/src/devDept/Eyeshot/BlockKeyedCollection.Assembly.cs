@@ -8,14 +8,5 @@ namespace devDept.Eyeshot
             foreach (Block block in blocks)
                 Add(block);
         }
-
-        /// <summary>Adds the block unless one of its name is there already; true when added.</summary>
-        public bool TryAdd(Block block)
-        {
-            if (Contains(block.Name))
-                return false;
-            Add(block);
-            return true;
-        }
     }
 }
