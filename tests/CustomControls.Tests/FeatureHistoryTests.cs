@@ -4,15 +4,10 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 public class FeatureHistoryTests
 {
-  private static double VolumeOf(Brep solid)
-  {
-    solid.Regen(0.001);
-    return solid.ConvertToMesh().GetVolume(out _);
-  }
-
   // A history of features builds the solid: a body (imported), then mirrored across the YZ plane; the mirror's
   // solid lies on the other side, and the body before it stays where it was.
   [Fact]

@@ -3,6 +3,7 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
@@ -96,12 +97,6 @@ namespace devDept.Tests
             Assert.True(shape.IsClosed);
             double expected = Math.PI * ((20.5 * 20.5 - 15 * 15) * 3 + (17.5 * 17.5 - 15 * 15) * 20 + (17.5 * 17.5 - 8.5 * 8.5) * 18);
             Assert.InRange(VolumeOf(shape), expected - 20, expected);
-        }
-
-        private static double VolumeOf(Brep solid)
-        {
-            solid.Regen(0.001);
-            return solid.ConvertToMesh().GetVolume(out _);
         }
 
         [Fact]

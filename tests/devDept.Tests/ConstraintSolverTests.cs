@@ -5,16 +5,12 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
     public class ConstraintSolverTests
     {
-        private static void AssertAt(Point3D expected, Point3D actual)
-        {
-            Assert.True(expected.DistanceTo(actual) < 1e-6, $"expected {expected}, got {actual}");
-        }
-
         [Fact]
         public void JoinedLinesWithParallelAndDistanceConstraintsSolveToTheRectangle()
         {

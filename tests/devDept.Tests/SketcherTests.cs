@@ -4,17 +4,13 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
     /// <summary>The sketcher's editing of a sketch entity: its tools add, join, constrain, drag and delete.</summary>
     public class SketcherTests
     {
-        private static void AssertAt(Point3D expected, Point3D actual)
-        {
-            Assert.True(expected.DistanceTo(actual) < 1e-6, $"expected {expected}, got {actual}");
-        }
-
         [Fact]
         public void JoinedConstrainedCurvesSolveAndDeletingAConstraintFreesThem()
         {
