@@ -45,16 +45,16 @@ namespace devDept.Tests
 
             Assert.Equal(2, face.Count);
             Assert.Contains(0, face);
-            foreach (int other in face)
+            Vector3D Normal(int index)
             {
-                IndexTriangle t = box.Triangles[other];
-                Vector3D normal = Vector3D.Cross(new Vector3D(box.Vertices[t.V1], box.Vertices[t.V2]), new Vector3D(box.Vertices[t.V1], box.Vertices[t.V3]));
-                IndexTriangle s = box.Triangles[0];
-                Vector3D seed = Vector3D.Cross(new Vector3D(box.Vertices[s.V1], box.Vertices[s.V2]), new Vector3D(box.Vertices[s.V1], box.Vertices[s.V3]));
+                IndexTriangle t = box.Triangles[index];
+                Vector3D normal = devDept.Geometry.Utility.TriangleNormal(box.Vertices[t.V1], box.Vertices[t.V2], box.Vertices[t.V3]);
                 normal.Normalize();
-                seed.Normalize();
-                Assert.True(Vector3D.Dot(normal, seed) > 1 - 1e-9);
+                return normal;
             }
+            Vector3D seed = Normal(0);
+            foreach (int other in face)
+                Assert.True(Vector3D.Dot(Normal(other), seed) > 1 - 1e-9);
             Assert.Empty(box.GetFaceTriangles(box.Triangles.Length, 0));
         }
     }
