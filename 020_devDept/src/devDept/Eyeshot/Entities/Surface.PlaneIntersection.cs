@@ -37,7 +37,7 @@ namespace devDept.Eyeshot.Entities
             {
                 Point2D puv = onPlane(uv);
                 return puv != null && puv.X >= domainU.Min - tol && puv.X <= domainU.Max + tol && puv.Y >= domainV.Min - tol && puv.Y <= domainV.Max + tol &&
-                    (InsideTrimming(planarSurface, puv) || OnTrimming(planarSurface, puv, tol)) && (InsideTrimming(surface, uv) || OnTrimming(surface, uv, tol));
+                    WithinTrimming(planarSurface, puv, tol) && WithinTrimming(surface, uv, tol);
             };
 
             foreach (List<Point2D> chain in PlaneContours(surface, plane, tol))
@@ -83,6 +83,9 @@ namespace devDept.Eyeshot.Entities
             return InsideLoops(loops, new Point3D(uv.X, uv.Y, 0));
         }
 
+        /// <summary>True when the parameter point lies within the surface's trimming or on it (within the tolerance).</summary>
+        private static bool WithinTrimming(Surface surface, Point2D uv, double tolerance) => InsideTrimming(surface, uv) || OnTrimming(surface, uv, tolerance);
+
         private static bool OnTrimming(Surface surface, Point2D uv, double tolerance)
         {
             Point3D nearest = NearestOnTrimming(surface, uv);
@@ -110,8 +113,8 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         private static Point2D OntoBoundary(Surface surface, Surface planarSurface, Plane plane, Func<Point2D, Point2D> onPlane, Point2D uv, Point2D outside, double tolerance)
         {
-            bool surfaceCrossed = !InsideTrimming(surface, outside) && !OnTrimming(surface, outside, tolerance);
-            bool planeCrossed = !InsideTrimming(planarSurface, onPlane(outside)) && !OnTrimming(planarSurface, onPlane(outside), tolerance);
+            bool surfaceCrossed = !WithinTrimming(surface, outside, tolerance);
+            bool planeCrossed = !WithinTrimming(planarSurface, onPlane(outside), tolerance);
             for (int k = 0; k < 50; k++)
             {
                 Point3D p = surface.PointAt(uv);
