@@ -69,23 +69,22 @@ namespace devDept.Eyeshot.Entities
             if (!same)
                 opposite = curve.StartPoint.DistanceTo(target.EndPoint) <= tolerance && curve.EndPoint.DistanceTo(target.StartPoint) <= tolerance;
             Interval domain = curve.Domain;
+            bool OnTarget(Point3D p)
+            {
+                target.ClosestPointTo(p, out double t);
+                return target.PointAt(t).DistanceTo(p) <= tolerance;
+            }
             if (!same && !opposite)
             {
                 // A piece of the trim: its ends lie on the trim, and it runs along or against it.
                 target.ClosestPointTo(curve.PointAt(domain.Mid), out double mid);
                 opposite = Vector3D.Dot(curve.TangentAt(domain.Mid), target.TangentAt(mid)) < 0;
-                foreach (Point3D end in new[] { curve.StartPoint, curve.EndPoint })
-                {
-                    target.ClosestPointTo(end, out double t);
-                    if (target.PointAt(t).DistanceTo(end) > tolerance)
-                        return false;
-                }
+                if (!OnTarget(curve.StartPoint) || !OnTarget(curve.EndPoint))
+                    return false;
             }
             for (int i = 1; i <= 3; i++)
             {
-                Point3D p = curve.PointAt(domain.Low + domain.Length * i / 4);
-                target.ClosestPointTo(p, out double t);
-                if (target.PointAt(t).DistanceTo(p) > tolerance)
+                if (!OnTarget(curve.PointAt(domain.Low + domain.Length * i / 4)))
                     return false;
             }
             return true;
