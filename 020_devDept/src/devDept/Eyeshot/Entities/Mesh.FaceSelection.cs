@@ -62,7 +62,7 @@ namespace devDept.Eyeshot.Entities
 
         private static Vector3D Normal(Point3D[] vertices, IndexTriangle t)
         {
-            Vector3D normal = Vector3D.Cross(new Vector3D(vertices[t.V1], vertices[t.V2]), new Vector3D(vertices[t.V1], vertices[t.V3]));
+            Vector3D normal = Utility.TriangleNormal(vertices[t.V1], vertices[t.V2], vertices[t.V3]);
             normal.Normalize();
             return normal;
         }
