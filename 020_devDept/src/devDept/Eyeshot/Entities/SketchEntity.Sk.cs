@@ -138,16 +138,17 @@ namespace devDept.Eyeshot.Entities
             var (line, before, after) = cut.Value;
             var sketchLine = (SketchLine)Find(line);
             Point2D start = sketchLine.Start.Position, end = sketchLine.End.Position;
+            var segment = new Segment2D(start, end);
             if (after != null)
             {
-                var afterLine = AddLine(Along(start, end, after.Value.t), end);
+                var afterLine = AddLine(segment.PointAt(after.Value.t), end);
                 RejoinPoint(sketchLine.End, EndPoint(afterLine));
                 AddConstraintJoin(StartPoint(afterLine), after.Value.crossing);
             }
             if (before != null)
             {
                 DropJoins(sketchLine.End);
-                Move(EndPoint(line), DrawingPlane.PointAt(Along(start, end, before.Value.t)));
+                Move(EndPoint(line), DrawingPlane.PointAt(segment.PointAt(before.Value.t)));
                 AddConstraintJoin(EndPoint(line), before.Value.crossing);
             }
             else
@@ -191,8 +192,8 @@ namespace devDept.Eyeshot.Entities
             if (target.Key == null)
                 return null;
             var line = (SketchLine)target.Value;
-            double tp = ParameterOn(p, line.Start.Position, line.End.Position);
             Point2D a = line.Start.Position, b = line.End.Position;
+            double tp = new Segment2D(a, b).Project(p);
             (double t, Entity crossing)? before = null, after = null;
             foreach (var other in curveOf)
             {
@@ -215,21 +216,8 @@ namespace devDept.Eyeshot.Entities
 
         private static double DistanceToSegment(Point2D p, SketchLine line)
         {
-            Point2D a = line.Start.Position, b = line.End.Position;
-            return p.DistanceTo(Along(a, b, Math.Max(0, Math.Min(1, ParameterOn(p, a, b)))));
-        }
-
-        /// <summary>The point at the parameter t along a-b (0 at a, 1 at b).</summary>
-        private static Point2D Along(Point2D a, Point2D b, double t)
-        {
-            return new Point2D(a.X + (b.X - a.X) * t, a.Y + (b.Y - a.Y) * t);
-        }
-
-        /// <summary>The parameter along a-b of the point's projection on the line (0 for a zero-length segment).</summary>
-        private static double ParameterOn(Point2D p, Point2D a, Point2D b)
-        {
-            double dx = b.X - a.X, dy = b.Y - a.Y, length2 = dx * dx + dy * dy;
-            return length2 > 0 ? ((p.X - a.X) * dx + (p.Y - a.Y) * dy) / length2 : 0;
+            var segment = new Segment2D(line.Start.Position, line.End.Position);
+            return p.DistanceTo(segment.PointAt(segment.ClosestPointTo(p)));
         }
 
         /// <summary>The parameters along the segment a-b where the curve (a line, circle or arc) crosses it.</summary>
@@ -261,7 +249,7 @@ namespace devDept.Eyeshot.Entities
                 double root = Math.Sqrt(discriminant);
                 foreach (double t in new[] { (-qb - root) / (2 * qa), (-qb + root) / (2 * qa) })
                 {
-                    Point2D point = Along(a, b, t);
+                    Point2D point = new Segment2D(a, b).PointAt(t);
                     if (curve is SketchArc arc && !OnArc(arc, Math.Atan2(point.Y - center.Y, point.X - center.X)))
                         continue;
                     yield return t;
