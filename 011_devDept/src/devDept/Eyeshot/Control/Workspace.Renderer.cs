@@ -44,7 +44,7 @@ namespace devDept.Eyeshot.Control
         private ShaderParameters CreateTransparentShader(DrawSceneParams drawSceneParams)
         {
             Viewport viewport = (Viewport)drawSceneParams.Viewport;
-            return new ShaderParameters(jnb, drawSceneParams.ViewFrame, viewport.Camera, lho.ShadowMode, lho.RealisticShadowQuality, viewport.Background,
+            return new ShaderParameters(jnb, drawSceneParams.ViewFrame, viewport.Camera, lho.ShadowMode, lho.RealisticShadowQuality, viewport.hjp,
                 lhk, lho.EnvironmentMapping, drawSceneParams.DrawScale / drawSceneParams.ViewportScaleRatio, drawSceneParams.ZoomRect,
                 CurrentTransformation ?? new Identity());
         }
