@@ -113,7 +113,7 @@ internal sealed partial class HostController
             foreach (Point3D point in points)
             {
                 Point3D onScreen = viewport.WorldToScreen(point);
-                if (Inside(polygon, onScreen.X, viewport.Size.Height - onScreen.Y))
+                if (Utility.PointInPolygon(new Point2D(onScreen.X, viewport.Size.Height - onScreen.Y), polygon))
                     inside++;
             }
             if (points.Count > 0 && (enclosed ? inside == points.Count : inside > 0))
@@ -136,14 +136,4 @@ internal sealed partial class HostController
     internal void ctq(RenderContextBase renderContext, Size size, bool renderClippedEntities) { }
 
     internal void ctr(RenderContextBase renderContext) { }
-
-    /// <summary>Whether a point lies inside a polygon (crossings of a ray to the right).</summary>
-    private static bool Inside(IList<Point2D> polygon, double x, double y)
-    {
-        bool inside = false;
-        for (int i = 0, j = polygon.Count - 1; i < polygon.Count; j = i++)
-            if ((polygon[i].Y > y) != (polygon[j].Y > y) && x < (polygon[j].X - polygon[i].X) * (y - polygon[i].Y) / (polygon[j].Y - polygon[i].Y) + polygon[i].X)
-                inside = !inside;
-        return inside;
-    }
 }
