@@ -86,6 +86,21 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void UnionWithABoxFlushWithABoxsTopAndBottomAddsThePartOutside()
+        {
+            // A box 4x4x10 standing out 2 past the side of a 10x10x10 box, flush with its top and bottom:
+            // 1000 + 2 x 4 x 10 = 1080, exact (planar faces). The faces kept whole walk their
+            // neighbours through the edge map (it threw 'same key' when handed the vertex map).
+            Brep solid = Brep.CreateBox(10, 10, 10);
+            Brep other = Brep.CreateBox(4, 4, 10);
+            other.Translate(8, 2, 0);
+            Brep[] result = Brep.Union(solid, other);
+            Assert.Single(result);
+            Assert.True(result[0].IsClosed);
+            Assert.Equal(1080, VolumeOf(result[0]), 6);
+        }
+
+        [Fact]
         public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
         {
             // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise
