@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Entities
     {
         private double _start, _end;
 
-        /// <summary>An arc on the XY plane about <paramref name="center"/>, from <paramref name="startAngle"/> to <paramref name="endAngle"/> (radians; taken in increasing order).</summary>
+        /// <summary>An arc on the XY plane about <paramref name="center"/>, from <paramref name="startAngle"/> to <paramref name="endAngle"/> (radians; clockwise when the end is the smaller).</summary>
         public Arc(Point3D center, double radius, double startAngle, double endAngle) : this(Plane.XY, center, radius, startAngle, endAngle) { }
 
         /// <summary>An arc on the XY plane about (x, y, z), from <paramref name="startAngle"/> to <paramref name="endAngle"/>.</summary>
@@ -22,7 +22,7 @@ namespace devDept.Eyeshot.Entities
         public Arc(Point3D center, double radius, double angle) : this(Plane.XY, center, radius, angle) { }
 
         /// <summary>An arc on a plane through <paramref name="center"/>, from the plane's X axis through <paramref name="angle"/> (a negative angle runs clockwise).</summary>
-        public Arc(Plane plane, Point3D center, double radius, double angle) : this(angle < 0 ? Flipped(plane) : plane, center, radius, 0, Math.Abs(angle)) { }
+        public Arc(Plane plane, Point3D center, double radius, double angle) : this(plane, center, radius, 0, angle) { }
 
         private static Plane Flipped(Plane plane)
         {
@@ -59,10 +59,14 @@ namespace devDept.Eyeshot.Entities
             Radius = radius;
         }
 
-        /// <summary>An arc on a plane through <paramref name="center"/> parallel to <paramref name="plane"/>, angles in increasing order.</summary>
-        public Arc(Plane plane, Point3D center, double radius, double startAngle, double endAngle) : base(plane, center, 0)
+        /// <summary>
+        /// An arc on a plane through <paramref name="center"/> parallel to <paramref name="plane"/>, from
+        /// <paramref name="startAngle"/> to <paramref name="endAngle"/>: clockwise when the end is the
+        /// smaller (counter-clockwise on the flipped plane, which sees the angles mirrored).
+        /// </summary>
+        public Arc(Plane plane, Point3D center, double radius, double startAngle, double endAngle) : base(endAngle < startAngle ? Flipped(plane) : plane, center, 0)
         {
-            if (endAngle < startAngle) { double t = startAngle; startAngle = endAngle; endAngle = t; }
+            if (endAngle < startAngle) { startAngle = -startAngle; endAngle = -endAngle; }
             _start = startAngle; _end = endAngle;
             Radius = radius;
         }

@@ -22,6 +22,9 @@ namespace devDept.Eyeshot.Entities
         public CompositeCurve(IEnumerable<ICurve> curves) : base(entityNatureType.Wire)
         {
             CurveList = curves.ToList();
+            // Curves given out of order or against the run (008's sample outlines pass them so) are
+            // put end to end and turned to run one way; curves that meet none stay after, as given.
+            if (CurveList.Where((c, i) => i > 0 && c.StartPoint.DistanceTo(CurveList[i - 1].EndPoint) > 1e-6).Any()) Utility.SortAndOrient(CurveList, 1e-6);
             Regen(0);
         }
 

@@ -36,16 +36,6 @@ namespace devDept.Eyeshot.Entities
         {
             entityNature = entityNatureType.Polygon;
             ContourList = contours.ToList();
-            // A contour's curves given out of order or against its run (008's sample profiles pass
-            // them so) are put end to end and turned to run one way.
-            foreach (ICurve contour in contours)
-            {
-                if (contour is CompositeCurve composite && composite.CurveList.Where((c, i) => i > 0 && c.StartPoint.DistanceTo(composite.CurveList[i - 1].EndPoint) > 1e-6).Any())
-                {
-                    Utility.SortAndOrient(composite.CurveList);
-                    composite.Regen(0);
-                }
-            }
             Tessellate();
         }
 
