@@ -46,10 +46,14 @@ internal enum EdgeKind
     Seam,
     /// <summary>Seen in the drawing of the solid.</summary>
     Visible,
-    /// <summary>On the solid's free boundary.</summary>
-    Boundary,
     /// <summary>Reduced to a point.</summary>
     Degenerate,
     /// <summary>Aligned with its face's trimming curve.</summary>
-    Aligned
+    Aligned,
+    /// <summary>
+    /// Lies on the face's trimming where the other solid's curve runs along it: <see cref="Mapped"/> under the
+    /// name the face split (Brep.PrepareSurfaceTrims) sets it by, with the edge it maps to, which the trimmed
+    /// edges and the face walk (Brep.AddTrimmedEdge, Brep.CollectFaceBranch) read.
+    /// </summary>
+    Boundary = Mapped
 }

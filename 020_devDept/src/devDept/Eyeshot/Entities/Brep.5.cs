@@ -659,6 +659,10 @@ namespace devDept.Eyeshot.Entities
 
 					if (aKeep)
 					{
+						// The overlap of two coplanar faces facing the same way stays on A's face in a union only (Surface.Separate
+						// keeps it for a curve so marked); a difference or an intersection cuts it off as any other curve.
+						if (booleanAction != BooleanMode.Union && tr.Relation == Face.FaceRelation.CoincidentSame)
+							tr.Relation = Face.FaceRelation.None;
 						int arcidx = tr.Address.FaceIndex;
 						if (!f0list.ContainsKey(arcidx))
 							f0list.Add(arcidx, new List<ICurve>());

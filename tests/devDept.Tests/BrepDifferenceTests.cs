@@ -1,0 +1,23 @@
+using System;
+using devDept.Eyeshot.Entities;
+using Xunit;
+using static devDept.Tests.TestGeometry;
+
+namespace devDept.Tests
+{
+    public class BrepDifferenceTests
+    {
+        [Fact]
+        public void ABlindHoleFlushWithAFaceIsCutOutOfIt()
+        {
+            // A box 10x20x30 less a cylinder of radius 3, 5 long, standing on the box's bottom face: the two
+            // bottom faces lie on one plane, facing the same way; the box's keeps all but the disc.
+            Brep cylinder = Brep.CreateCylinder(3, 5);
+            cylinder.Translate(5, 10, 0);
+            Brep difference = Assert.Single(Brep.Difference(Brep.CreateBox(10, 20, 30), cylinder));
+            Assert.True(difference.IsClosed);
+            Assert.Equal(8, difference.Faces.Length);
+            Assert.Equal(6000 - Math.PI * 9 * 5, VolumeOf(difference), 1.0);
+        }
+    }
+}
