@@ -1,7 +1,7 @@
 using devDept.Eyeshot;
+using devDept.Eyeshot.Control;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
-using devDept.Serialization;
 using Microsoft.Win32;
 using System.IO;
 
@@ -44,13 +44,7 @@ namespace devDept.CustomControls
         public static WriteFile ShowSaveDialog(IWorkspace workspace, string fileName)
         {
             var dialog = new SaveFileDialog { Filter = AnyFile, FileName = fileName ?? string.Empty };
-            return dialog.ShowDialog() == true ? ModelWriter(workspace.Document, dialog.FileName) : null;
-        }
-
-        private static WriteFile ModelWriter(Document document, string filePath)
-        {
-            return new WriteFile(new WriteFileParams(document.Entities, document.Layers, document.Blocks, document.Materials, document.TextStyles,
-                document.LineTypes, contentType.GeometryAndTessellation, serializationType.Compressed, document.Units, false, document.HatchPatterns, null), filePath);
+            return dialog.ShowDialog() == true ? Workspace.ModelWriter(workspace.Document, dialog.FileName) : null;
         }
 
         /// <summary>Asks where to export to, among the extensions of <paramref name="formats"/>; the path is null when cancelled.</summary>
@@ -70,7 +64,7 @@ namespace devDept.CustomControls
             ShowExportDialog(workspace, formats, out string filePath);
             return filePath == null ? null : Path.GetExtension(filePath).ToLowerInvariant() switch
             {
-                ".eye" => ModelWriter(workspace.Document, filePath),
+                ".eye" => Workspace.ModelWriter(workspace.Document, filePath),
                 ".dxf" or ".dwg" => new WriteAutodesk(workspace.Document, filePath, false),
                 ".stl" => new WriteSTL(workspace, filePath),
                 ".stp" or ".step" => new WriteSTEP(workspace, filePath),

@@ -27,11 +27,17 @@ namespace devDept.Eyeshot.Control
             Focus();
         }
 
-        /// <summary>Writes the workspace's entities and tables to the model file at the path (geometry and tessellation, compressed), and waits for it.</summary>
+        /// <summary>Writes the workspace's entities and tables to the model file at the path, and waits for it.</summary>
         public void SaveFile(string fileName)
         {
-            DoWork(new WriteFile(new WriteFileParams(Entities, Layers, Blocks, Materials, TextStyles, LineTypes, contentType.GeometryAndTessellation,
-                serializationType.Compressed, Document.Units, false, HatchPatterns, null), fileName));
+            DoWork(ModelWriter(Document, fileName));
+        }
+
+        /// <summary>The writer of the document's entities and tables to the model file at the path (geometry and tessellation, compressed).</summary>
+        public static WriteFile ModelWriter(Document document, string fileName)
+        {
+            return new WriteFile(new WriteFileParams(document.Entities, document.Layers, document.Blocks, document.Materials, document.TextStyles,
+                document.LineTypes, contentType.GeometryAndTessellation, serializationType.Compressed, document.Units, false, document.HatchPatterns, null), fileName);
         }
     }
 }
