@@ -28,24 +28,5 @@ namespace devDept.Eyeshot.Entities
                 _end = angle;
             return true;
         }
-
-        /// <summary>
-        /// The arc moved by the offset across itself in its plane, towards the arc's direction
-        /// crossed with the reference direction (as <see cref="Line.Offset"/>): a concentric arc of
-        /// the same angles, its radius greater when the reference direction points the way of the
-        /// plane's normal. None when the radius would vanish or the reference direction lies in the
-        /// arc's plane.
-        /// </summary>
-        public ICurve[] Offset(double offsetVal, Vector3D refDirectionNotParallelToCurvePlaneNormal)
-        {
-            double towardsNormal = Vector3D.Dot(refDirectionNotParallelToCurvePlaneNormal, Plane.AxisZ);
-            if (Math.Abs(towardsNormal) < 1e-12)
-                return new ICurve[0];
-            // the arc runs counter-clockwise about its plane's normal: tangent x normal points away from the center
-            double radius = towardsNormal > 0 ? Radius + offsetVal : Radius - offsetVal;
-            if (radius <= 0)
-                return new ICurve[0];
-            return new ICurve[] { new Arc(Plane, Center, radius, _start, _end) };
-        }
     }
 }

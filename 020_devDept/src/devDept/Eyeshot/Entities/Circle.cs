@@ -117,6 +117,25 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        /// <summary>
+        /// The circle (or arc) moved by the offset across itself in its plane, towards its direction
+        /// crossed with the reference direction (as <see cref="Line.Offset"/>): a concentric circle
+        /// (or arc of the same angles), its radius greater when the reference direction points the
+        /// way of the plane's normal. None when the radius would vanish or the reference direction
+        /// lies in the plane.
+        /// </summary>
+        public ICurve[] Offset(double offsetVal, Vector3D refDirectionNotParallelToCurvePlaneNormal)
+        {
+            double towardsNormal = Vector3D.Dot(refDirectionNotParallelToCurvePlaneNormal, Plane.AxisZ);
+            if (Math.Abs(towardsNormal) < 1e-12)
+                return new ICurve[0];
+            // the curve runs counter-clockwise about its plane's normal: tangent x normal points away from the center
+            double radius = towardsNormal > 0 ? Radius + offsetVal : Radius - offsetVal;
+            if (radius <= 0)
+                return new ICurve[0];
+            return new ICurve[] { this is Arc ? new Arc(Plane, Center, radius, Domain.Low, Domain.High) : new Circle(Plane, Center, radius) };
+        }
+
         public bool SubCurve(Point3D startPoint, Point3D endPoint, out ICurve subCurve) => CurveGeometry.SubCurve(this, startPoint, endPoint, out subCurve);
         public bool SplitAt(double t, out ICurve first, out ICurve second) => CurveGeometry.SplitAt(this, t, out first, out second);
 

@@ -1,4 +1,3 @@
-using System;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
@@ -8,9 +7,9 @@ namespace devDept.Eyeshot.Entities
     {
         /// <summary>
         /// The curve moved by the offset across itself, towards the curve's direction crossed with
-        /// the reference direction: a line, an arc or a circle through their own offsets (a circle as
-        /// its arc), other curves as a cubic spline through their points so moved. None when the
-        /// curve cannot be moved so.
+        /// the reference direction: a line, an arc or a circle through their own offsets, other
+        /// curves as a cubic spline through their points so moved. None when the curve cannot be
+        /// moved so.
         /// </summary>
         public static ICurve[] Offset(this ICurve curve, double offsetVal, Vector3D refDirectionNotParallelToCurvePlaneNormal)
         {
@@ -18,14 +17,8 @@ namespace devDept.Eyeshot.Entities
             {
                 case Line line:
                     return line.Offset(offsetVal, refDirectionNotParallelToCurvePlaneNormal);
-                case Arc arc:
-                    return arc.Offset(offsetVal, refDirectionNotParallelToCurvePlaneNormal);
                 case Circle circle:
-                    double towardsNormal = Vector3D.Dot(refDirectionNotParallelToCurvePlaneNormal, circle.Plane.AxisZ);
-                    double radius = towardsNormal > 0 ? circle.Radius + offsetVal : circle.Radius - offsetVal;
-                    if (Math.Abs(towardsNormal) < 1e-12 || radius <= 0)
-                        return new ICurve[0];
-                    return new ICurve[] { new Circle(circle.Plane, circle.Center, radius) };
+                    return circle.Offset(offsetVal, refDirectionNotParallelToCurvePlaneNormal);
             }
             const int count = 64;
             var points = new Point3D[count + 1];
