@@ -54,7 +54,7 @@ namespace devDept.Geometry
 
         protected override Surface Build(IList<Point3D> points, bool sense, bool shifted)
         {
-            Plane plane = sense ? Plane : new Plane(Plane.Origin, Plane.AxisX, -Plane.AxisY);
+            Plane plane = sense ? Plane : Plane.Flipped();
             List<Point2D> local = points.Select(p => plane.Project(p)).ToList();
             double size = local.Count == 0 ? 1 : System.Math.Max(1e-9, System.Math.Max(local.Max(p => p.X) - local.Min(p => p.X), local.Max(p => p.Y) - local.Min(p => p.Y)));
             return new PlanarSurface(plane, Range(local.Select(p => p.X), size * 1e-3), Range(local.Select(p => p.Y), size * 1e-3));

@@ -101,7 +101,6 @@ namespace devDept.Geometry
         /// <summary>The signed distance of the point from the plane (positive on the AxisZ side).</summary>
         public double DistanceTo(Point3D p) => Vector3D.Dot(new Vector3D(_origin, p), _axisZ);
 
-        /// <summary>Reverses the normal (AxisY is reversed too, AxisX kept).</summary>
         /// <summary>Makes this the plane through three points (false, the plane unchanged, when they are aligned).</summary>
         public bool CreateFromPoints(Point3D p1, Point3D p2, Point3D p3)
         {
@@ -117,10 +116,19 @@ namespace devDept.Geometry
         public void Translate(double dx, double dy, double dz) => TransformBy(new Translation(dx, dy, dz));
         public void Translate(Vector3D amount) => TransformBy(new Translation(amount));
 
+        /// <summary>Reverses the normal (AxisY is reversed too, AxisX kept).</summary>
         public void Flip()
         {
             _axisY = -_axisY;
             _axisZ = -_axisZ;
+        }
+
+        /// <summary>A copy of the plane, its normal reversed (see <see cref="Flip"/>).</summary>
+        internal Plane Flipped()
+        {
+            var flipped = (Plane)Clone();
+            flipped.Flip();
+            return flipped;
         }
 
         public void TransformBy(Transformation t)

@@ -67,11 +67,7 @@ namespace devDept.Geometry
             firstArc = new Arc(arc.Plane, arc.Center, arc.Radius, arc.Domain.Low, arc.Domain.High + (endPlane != null ? extra : 0));
             secondArc = null;
             if (startPlane != null)
-            {
-                var flipped = (Plane)arc.Plane.Clone();
-                flipped.Flip();
-                secondArc = new Arc(flipped, arc.Center, arc.Radius, 0, extra);
-            }
+                secondArc = new Arc(arc.Plane.Flipped(), arc.Center, arc.Radius, 0, extra);
 
             profile = (ICurve)((Entity)section).Clone();
             if (reverseSections)

@@ -152,9 +152,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Reverses the direction by flipping the plane; the curve keeps its points.</summary>
         public virtual void Reverse()
         {
-            var p = (Plane)Plane.Clone();
-            p.Flip();
-            Plane = p;
+            Plane = Plane.Flipped();
             Tessellate(_chordalErr);
         }
 

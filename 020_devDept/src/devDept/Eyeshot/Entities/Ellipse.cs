@@ -144,8 +144,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Reverses the direction by flipping the plane; the curve keeps its points.</summary>
         public virtual void Reverse()
         {
-            var p = (Plane)Plane.Clone();
-            p.Flip();
+            var p = Plane.Flipped();
             // In the flipped frame the point at t stands at -t (the Y axis turns over).
             (_start, _end) = (-_end, -_start);
             Plane = p;

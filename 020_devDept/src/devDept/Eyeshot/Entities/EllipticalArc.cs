@@ -36,13 +36,7 @@ namespace devDept.Eyeshot.Entities
         {
         }
 
-        private static Plane Flipped(Plane plane, bool flip)
-        {
-            var p = (Plane)plane.Clone();
-            if (flip)
-                p.Flip();
-            return p;
-        }
+        private static Plane Flipped(Plane plane, bool flip) => flip ? plane.Flipped() : (Plane)plane.Clone();
 
         /// <summary>The eccentric angle of a point of the ellipse.</summary>
         private double ParameterOf(Point3D point)

@@ -24,9 +24,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Turns the region over: its plane's normal is reversed and so are its contours.</summary>
         public void FlipNormal()
         {
-            var plane = (Plane)Plane.Clone();
-            plane.Flip();
-            Plane = plane;
+            Plane = Plane.Flipped();
             foreach (ICurve contour in ContourList)
                 contour.Reverse();
         }
@@ -74,8 +72,7 @@ namespace devDept.Eyeshot.Entities
             // over), else the caps or the sides come out inside out.
             if (draftAngleInRadians == 0)
             {
-                var plane = (Plane)Plane.Clone();
-                if (GetArea() < 0) plane.Flip();
+                var plane = GetArea() < 0 ? Plane.Flipped() : (Plane)Plane.Clone();
                 GetContourAndHoles(out ICurve contour, out IList<ICurve> holes);
                 return Brep.Extrude(contour, holes, amount, Vector3D.Dot(amount, plane.AxisZ) < 0, true, plane, tolerance);
             }
