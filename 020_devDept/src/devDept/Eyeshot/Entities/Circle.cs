@@ -197,15 +197,13 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Tessellates the curve within the chordal error into <see cref="Entity.Vertices"/>.</summary>
         public override void Regen(RegenParams data)
         {
-            Tessellate(data.ChordalErr);
             // The points carry the tangent, as a solid's edges do for the trimmer that fits a face's
-            // trims to them (SurfaceTrimmer.InvertPoints).
-            _vertices = _vertices.Select(p =>
-            {
-                Vector3D tangent = Vector3D.Cross(Plane.AxisZ, new Vector3D(Center, p));
-                tangent.Normalize();
-                return (Point3D)new PointTangent(p.X, p.Y, p.Z, tangent.X, tangent.Y, tangent.Z);
-            }).ToArray();
+            // trims to them (SurfaceTrimmer.InvertPoints): the even angles of GetPointsByChordalError,
+            // made as a solid's edge makes them (xme); a closed curve does not repeat its first point.
+            _chordalErr = data.ChordalErr;
+            xme(data, SegmentCount(Domain.Length, _chordalErr));
+            if (IsClosed)
+                _vertices = _vertices.Take(_vertices.Length - 1).ToArray();
             base.Regen(data);
         }
 
