@@ -7,9 +7,10 @@ namespace devDept.Eyeshot
     {
         /// <summary>
         /// Adds the items of <paramref name="source"/> to <paramref name="destination"/>: an item
-        /// whose name the destination already holds is settled by <paramref name="policy"/> (the
-        /// destination's stays). <paramref name="added"/> gets the items added; a
-        /// <paramref name="filter"/> (null takes all) chooses the items considered.
+        /// whose name the destination already holds is settled by <paramref name="policy"/> (its one
+        /// value: the destination's stays, as <see cref="NamedKeyedCollection{T}.TryAdd"/> keeps it).
+        /// <paramref name="added"/> gets the items added; a <paramref name="filter"/> (null takes
+        /// all) chooses the items considered.
         /// </summary>
         internal static void mergeCollections<T>(NamedKeyedCollection<T> source, NamedKeyedCollection<T> destination, conflictPolicy policy, out List<T> added, Predicate<T> filter)
         {
@@ -17,14 +18,8 @@ namespace devDept.Eyeshot
             if (source == null || destination == null)
                 return;
             foreach (T item in source)
-            {
-                if (filter != null && !filter(item))
-                    continue;
-                if (destination.Contains(source.NameOf(item)) && policy == conflictPolicy.KeepExisting)
-                    continue;
-                destination.Add(item);
-                added.Add(item);
-            }
+                if ((filter == null || filter(item)) && destination.TryAdd(item))
+                    added.Add(item);
         }
     }
 }

@@ -21,16 +21,10 @@ namespace devDept.Eyeshot
         }
 
         /// <summary>Adds a layer of that name unless there is one.</summary>
-        public void Add(string name)
-        {
-            if (!Contains(name)) Add(new Layer(name));
-        }
+        public void Add(string name) => TryAdd(new Layer(name));
 
         /// <summary>Adds a layer of that name and color unless there is one.</summary>
-        public void Add(string name, System.Drawing.Color color)
-        {
-            if (!Contains(name)) Add(new Layer(name, color));
-        }
+        public void Add(string name, System.Drawing.Color color) => TryAdd(new Layer(name, color));
 
         /// <summary>Makes a layer visible; false when there is no layer of that name.</summary>
         public bool TurnOn(string name) => SetVisible(name, true);

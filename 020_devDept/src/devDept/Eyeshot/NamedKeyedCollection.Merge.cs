@@ -2,9 +2,6 @@ namespace devDept.Eyeshot
 {
     public abstract partial class NamedKeyedCollection<T>
     {
-        /// <summary>The name an item is kept under.</summary>
-        internal string NameOf(T item) => GetKeyForItem(item);
-
         /// <summary>Adds the item unless one of its name is there already; true when added (an item already there stays as it is).</summary>
         public bool TryAdd(T item)
         {
