@@ -117,6 +117,25 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
+        /// <summary>
+        /// The circle (or arc) moved by the offset across itself in its plane, towards its direction
+        /// crossed with the reference direction (as <see cref="Line.Offset"/>): a concentric circle
+        /// (or arc of the same angles), its radius greater when the reference direction points the
+        /// way of the plane's normal. None when the radius would vanish or the reference direction
+        /// lies in the plane.
+        /// </summary>
+        public ICurve[] Offset(double offsetVal, Vector3D refDirectionNotParallelToCurvePlaneNormal)
+        {
+            double towardsNormal = Vector3D.Dot(refDirectionNotParallelToCurvePlaneNormal, Plane.AxisZ);
+            if (Math.Abs(towardsNormal) < 1e-12)
+                return new ICurve[0];
+            // the curve runs counter-clockwise about its plane's normal: tangent x normal points away from the center
+            double radius = towardsNormal > 0 ? Radius + offsetVal : Radius - offsetVal;
+            if (radius <= 0)
+                return new ICurve[0];
+            return new ICurve[] { this is Arc ? new Arc(Plane, Center, radius, Domain.Low, Domain.High) : new Circle(Plane, Center, radius) };
+        }
+
         public bool SubCurve(Point3D startPoint, Point3D endPoint, out ICurve subCurve) => CurveGeometry.SubCurve(this, startPoint, endPoint, out subCurve);
         public bool SplitAt(double t, out ICurve first, out ICurve second) => CurveGeometry.SplitAt(this, t, out first, out second);
 
@@ -133,9 +152,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Reverses the direction by flipping the plane; the curve keeps its points.</summary>
         public virtual void Reverse()
         {
-            var p = (Plane)Plane.Clone();
-            p.Flip();
-            Plane = p;
+            Plane = Plane.Flipped();
             Tessellate(_chordalErr);
         }
 
@@ -180,15 +197,13 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Tessellates the curve within the chordal error into <see cref="Entity.Vertices"/>.</summary>
         public override void Regen(RegenParams data)
         {
-            Tessellate(data.ChordalErr);
             // The points carry the tangent, as a solid's edges do for the trimmer that fits a face's
-            // trims to them (SurfaceTrimmer.InvertPoints).
-            _vertices = _vertices.Select(p =>
-            {
-                Vector3D tangent = Vector3D.Cross(Plane.AxisZ, new Vector3D(Center, p));
-                tangent.Normalize();
-                return (Point3D)new PointTangent(p.X, p.Y, p.Z, tangent.X, tangent.Y, tangent.Z);
-            }).ToArray();
+            // trims to them (SurfaceTrimmer.InvertPoints): the even angles of GetPointsByChordalError,
+            // made as a solid's edge makes them (xme); a closed curve does not repeat its first point.
+            _chordalErr = data.ChordalErr;
+            xme(data, SegmentCount(Domain.Length, _chordalErr));
+            if (IsClosed)
+                _vertices = _vertices.Take(_vertices.Length - 1).ToArray();
             base.Regen(data);
         }
 
