@@ -101,6 +101,20 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void UnionWithABoxTouchingABoxsSideJoinsThemWhereTheirFacesMeet()
+        {
+            // A 5x5x5 box against the x = 10 side of a 10x10x10 box, the two faces on one plane facing
+            // each other: 1000 + 125, exact; the side keeps its face round the square where they meet.
+            Brep solid = Brep.CreateBox(10, 10, 10);
+            Brep other = Brep.CreateBox(5, 5, 5);
+            other.Translate(10, 2, 2);
+            Brep[] result = Brep.Union(solid, other);
+            Assert.Single(result);
+            Assert.True(result[0].IsClosed);
+            Assert.Equal(1125, VolumeOf(result[0]), 6);
+        }
+
+        [Fact]
         public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
         {
             // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise

@@ -36,14 +36,17 @@ namespace devDept.Eyeshot.Entities
                 InSplit,
                 /// <summary>They cross each other.</summary>
                 IntersectOp,
-                /// <summary>They cross each other and overlap with flipped normals.</summary>
-                IntersectOpOverlapFlipped,
                 /// <summary>They are joined along a common edge.</summary>
                 Joined,
                 /// <summary>Part of the face lost its trimming.</summary>
                 PartiallyUntrimmed,
                 /// <summary>The face was trimmed by the other.</summary>
-                Trimmed
+                Trimmed,
+                /// <summary>
+                /// Overlapping with flipped normals: <see cref="coincideOpposite"/>, which the face pairing writes
+                /// (Face.TryGetCoincidence), under the name the boolean's curve and face keeping reads it by.
+                /// </summary>
+                IntersectOpOverlapFlipped = coincideOpposite
             }
         }
     }
