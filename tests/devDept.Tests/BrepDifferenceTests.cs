@@ -19,5 +19,21 @@ namespace devDept.Tests
             Assert.Equal(8, difference.Faces.Length);
             Assert.Equal(6000 - Math.PI * 9 * 5, VolumeOf(difference), 1.0);
         }
+        [Fact]
+        public void ACounterboreFlushWithAFaceRoundAHoleTakesOnlyTheRing()
+        {
+            // As 008's GetDrawing153 cuts its counterbore: the box 10x20x30 with a hole of radius 2 through it,
+            // less a cylinder of radius 3, 5 long, on the bottom face round the hole. The bottom faces overlap in a
+            // ring; the hole's wall is chorded short by under 2 at that tessellation.
+            Brep hole = Brep.CreateCylinder(2, 50);
+            hole.Translate(5, 10, -10);
+            Brep holed = Assert.Single(Brep.Difference(Brep.CreateBox(10, 20, 30), hole));
+            Brep counterbore = Brep.CreateCylinder(3, 5);
+            counterbore.Translate(5, 10, 0);
+            Brep difference = Assert.Single(Brep.Difference(holed, counterbore));
+            Assert.True(difference.IsClosed);
+            Assert.Equal(9, difference.Faces.Length);
+            Assert.Equal(6000 - Math.PI * (4 * 30 + 5 * 5), VolumeOf(difference), 3.0);
+        }
     }
 }

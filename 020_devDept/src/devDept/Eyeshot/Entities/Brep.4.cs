@@ -245,7 +245,7 @@ namespace devDept.Eyeshot.Entities
 
         #region Boolean functions
 
-        private static bool AddSectionFaces(Brep brep, int faceIndex, List<Edge> edges, Dictionary<int, List<int>> edgeToSplittedEdgesIndices, Dictionary<int, int> verticesToVertices, Dictionary<int, int> edgesToEdges, Dictionary<int, List<ICurve>> ICurveByEdge, List<Edge> curves, List<Point3D> vertices, List<Face> faces, Color? faceColor, string materialName, object faceData, bool createNewFaceWithOppositeNormals)
+        private static bool AddSectionFaces(Brep brep, int faceIndex, List<Edge> edges, Dictionary<int, List<int>> edgeToSplittedEdgesIndices, Dictionary<int, int> edgesToEdges, Dictionary<int, int> verticesToVertices, Dictionary<int, List<ICurve>> ICurveByEdge, List<Edge> curves, List<Point3D> vertices, List<Face> faces, Color? faceColor, string materialName, object faceData, bool createNewFaceWithOppositeNormals)
         {
             var goodFaces = brep.BuildTrimLoops(faceIndex, 0, edges, curves, edgeToSplittedEdgesIndices, edgesToEdges, verticesToVertices, vertices, faces, ICurveByEdge, out Surface[] newSurfaces, createNewFaceWithOppositeNormals);
             if (goodFaces == null)

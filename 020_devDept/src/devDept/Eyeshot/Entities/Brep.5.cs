@@ -669,7 +669,9 @@ namespace devDept.Eyeshot.Entities
 						f0list[arcidx].Add((ICurve)tr);
 					}
 
-					if (bKeep)
+					// Of a B face lying on an A face and facing the same way (its trim marked InSplit where the intersection
+					// pairs them), a union keeps the part outside A; a difference or an intersection keeps none of it.
+					if (bKeep && (booleanAction == BooleanMode.Union || trOther.Relation != Face.FaceRelation.InSplit))
 					{
 						int crvidx = trOther.Address.FaceIndex;
 						if (f1list.ContainsKey(crvidx) == false)
