@@ -1,5 +1,6 @@
 using System;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 using Xunit;
 using static devDept.Tests.TestGeometry;
 
@@ -34,6 +35,17 @@ namespace devDept.Tests
             Assert.True(difference.IsClosed);
             Assert.Equal(9, difference.Faces.Length);
             Assert.Equal(6000 - Math.PI * (4 * 30 + 5 * 5), VolumeOf(difference), 3.0);
+        }
+        [Fact]
+        public void AnExtrudedCircleFlushWithAFaceIsCutOutOfIt()
+        {
+            // As 008's feature cuts are made (a region extruded): the cylinder's side is a tabulated surface whose
+            // end lies on the box's bottom plane, and the plane section finds that whole circle.
+            Brep cylinder = Region.CreateCircle(Plane.XY, new Point2D(5, 10), 3).ExtrudeAsBrep(5, 0, 0);
+            Brep[] difference = Brep.Difference(Brep.CreateBox(10, 20, 30), cylinder);
+            Assert.NotNull(difference);
+            Assert.True(Assert.Single(difference).IsClosed);
+            Assert.Equal(6000 - Math.PI * 9 * 5, VolumeOf(difference[0]), 1.0);
         }
     }
 }

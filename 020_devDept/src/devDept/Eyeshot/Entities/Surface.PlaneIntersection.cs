@@ -199,7 +199,10 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         private static List<List<Point2D>> PlaneContours(Surface surface, Plane plane, double tolerance)
         {
-            return Contours(surface, plane.DistanceTo, uv => OntoPlane(surface, plane, uv.X, uv.Y, tolerance));
+            // A point as near as OntoPlane brings one counts as on the plane (on one side, as Contours puts zero), so
+            // an edge of the surface lying on the plane (a tabulated side's end) is found whole, not cut by rounding.
+            return Contours(surface, p => { double distance = plane.DistanceTo(p); return Math.Abs(distance) <= tolerance * 1e-3 ? 0 : distance; },
+                uv => OntoPlane(surface, plane, uv.X, uv.Y, tolerance));
         }
 
         /// <summary>
