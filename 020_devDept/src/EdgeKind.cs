@@ -38,8 +38,6 @@ internal enum EdgeKind
     SplitEnd = EndMoved,
     /// <summary>Lies on an overlap of one solid's face.</summary>
     Overlap1Edge,
-    /// <summary>Lies on an overlap of both solids' faces.</summary>
-    Overlap2Edge,
     /// <summary>Bounds a fillet face.</summary>
     Fillet1Edge,
     /// <summary>Joins a face to itself across a periodic surface's seam.</summary>
@@ -55,5 +53,11 @@ internal enum EdgeKind
     /// name the face split (Brep.PrepareSurfaceTrims) sets it by, with the edge it maps to, which the trimmed
     /// edges and the face walk (Brep.AddTrimmedEdge, Brep.CollectFaceBranch) read.
     /// </summary>
-    Boundary = Mapped
+    Boundary = Mapped,
+    /// <summary>
+    /// Lies where faces of both solids meet along it (ComputeBooleanOperation tags an edge so when a curve runs
+    /// along an edge of each): <see cref="NonManifold"/>, which the trimmed edges and the face walk (Brep.AddTrimmedEdge,
+    /// Brep.CollectFaceBranch) read: registered once, the walk does not cross it.
+    /// </summary>
+    Overlap2Edge = NonManifold
 }

@@ -115,6 +115,20 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void UnionWithABoxAlongABoxsCornerEdgeAddsWhatStandsOut()
+        {
+            // A 5x5x20 box along the corner edge of a 10x10x10 box (its two sides on the corner's two faces), standing
+            // out 5 below and above: 1000 + 2 x 125 = 1250, exact. The corner edge lies on both solids' faces.
+            Brep solid = Brep.CreateBox(10, 10, 10);
+            Brep other = Brep.CreateBox(5, 5, 20);
+            other.Translate(0, 0, -5);
+            Brep[] result = Brep.Union(solid, other);
+            Assert.Single(result);
+            Assert.True(result[0].IsClosed);
+            Assert.Equal(1250, VolumeOf(result[0]), 6);
+        }
+
+        [Fact]
         public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
         {
             // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise
