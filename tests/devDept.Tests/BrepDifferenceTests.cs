@@ -47,5 +47,17 @@ namespace devDept.Tests
             Assert.True(Assert.Single(difference).IsClosed);
             Assert.Equal(6000 - Math.PI * 9 * 5, VolumeOf(difference[0]), 1.0);
         }
+        [Fact]
+        public void ACutFlushWithAFaceAndOutThroughAnotherIsClosed()
+        {
+            // A cylinder of radius 3, 5 long, standing on the box's bottom face with its axis on the side face x = 0:
+            // half of it is cut out. The box's face takes the cylinder's own edge pieces (not the plane section's
+            // chords), so the faces on both sides of the circle share them.
+            Brep cylinder = Brep.CreateCylinder(3, 5);
+            cylinder.Translate(0, 10, 0);
+            Brep difference = Assert.Single(Brep.Difference(Brep.CreateBox(10, 20, 30), cylinder));
+            Assert.True(difference.IsClosed);
+            Assert.Equal(6000 - Math.PI * 9 / 2 * 5, VolumeOf(difference), 0.5);
+        }
     }
 }

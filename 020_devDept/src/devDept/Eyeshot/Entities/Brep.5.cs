@@ -582,9 +582,10 @@ namespace devDept.Eyeshot.Entities
 					if (aKeep && bKeep)
 					{
 						ICurve crv = tr.Edge;
-						// A curve along an edge of A (where a coplanar face's outline meets it) takes that edge's own
+						// A curve along an edge of A or of B (where a coplanar face's outline meets it) takes that edge's own
 						// piece, so the faces on both sides of the edge share one edge.
-						if (aEval && aEdgeIndex != -1 && SubCurveAlong(a.Edges[aEdgeIndex].Curve, crv, out ICurve piece))
+						if (aEval && aEdgeIndex != -1 && SubCurveAlong(a.Edges[aEdgeIndex].Curve, crv, out ICurve piece) ||
+							bEval && bEdgeIndex != -1 && SubCurveAlong(b.Edges[bEdgeIndex].Curve, crv, out piece))
 							crv = piece;
 
 						int aVert = -1;
