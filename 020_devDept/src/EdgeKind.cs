@@ -38,8 +38,6 @@ internal enum EdgeKind
     SplitEnd = EndMoved,
     /// <summary>Lies on an overlap of one solid's face.</summary>
     Overlap1Edge,
-    /// <summary>Bounds a fillet face.</summary>
-    Fillet1Edge,
     /// <summary>Joins a face to itself across a periodic surface's seam.</summary>
     Seam,
     /// <summary>Seen in the drawing of the solid.</summary>
@@ -59,5 +57,10 @@ internal enum EdgeKind
     /// along an edge of each): <see cref="NonManifold"/>, which the trimmed edges and the face walk (Brep.AddTrimmedEdge,
     /// Brep.CollectFaceBranch) read: registered once, the walk does not cross it.
     /// </summary>
-    Overlap2Edge = NonManifold
+    Overlap2Edge = NonManifold,
+    /// <summary>
+    /// Already crossed by an intersection curve, a tag that a curve running along the edge does not overwrite:
+    /// <see cref="Intersected"/> under the name ComputeBooleanOperation reads it by (its pieces stay the faces' edges).
+    /// </summary>
+    Fillet1Edge = Intersected
 }

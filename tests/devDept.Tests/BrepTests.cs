@@ -129,6 +129,20 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void DifferenceOfABoxFlushWithTopFrontAndBothSidesCutsAStep()
+        {
+            // A 10x10x10 box less the quarter x 0..10, y 0..5, z 5..10, the cutter flush with the top, the front and
+            // both sides: 1000 - 250 = 750, exact. The top's edges along the sides are cut where the step meets them.
+            Brep solid = Brep.CreateBox(10, 10, 10);
+            Brep cutter = Brep.CreateBox(10, 5, 5);
+            cutter.Translate(0, 0, 5);
+            Brep[] result = Brep.Difference(solid, cutter);
+            Assert.Single(result);
+            Assert.True(result[0].IsClosed);
+            Assert.Equal(750, VolumeOf(result[0]), 6);
+        }
+
+        [Fact]
         public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
         {
             // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise
