@@ -143,6 +143,26 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void UnionWithABoxThroughTheSideOfTheSampleBodyAddsThePartOutside()
+        {
+            // The sample's body after its first ExtrudeAdd (the test above) and a box x -21..-15, y 10..19, z 0..68
+            // through the cylinder's side, away from the first box: outside the cylinder the new box leaves
+            // 408 - (F(21) - F(15)) = 264.591 of its section over 9, F(x) = x sqrt(900 - x^2) / 2 + 450 asin(x / 30).
+            // The first box's front face, whose edge on the cylinder is an intersection polyline, is copied whole.
+            Brep solid = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
+            Region section = Region.CreateRectangle(Plane.XZ, -10, 0, 10, 68, 0, false);
+            section.Translate(0, 5, 0);
+            Assert.True(solid.ExtrudeAdd(section, -33));
+            Brep other = Brep.CreateBox(6, 9, 68);
+            other.Translate(-21, 10, 0);
+            Brep[] result = Brep.Union(solid, other);
+            Assert.Single(result);
+            Assert.True(result[0].IsClosed);
+            double expected = Math.PI * 900 * 38 + 385.652 * 33 + 264.591 * 9;
+            Assert.InRange(VolumeOf(result[0]), expected - 50, expected);
+        }
+
+        [Fact]
         public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
         {
             // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise

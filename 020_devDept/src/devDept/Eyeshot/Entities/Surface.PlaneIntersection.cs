@@ -149,13 +149,29 @@ namespace devDept.Eyeshot.Entities
         /// <summary>Makes the two trims of one chain of intersection points, oriented by the surfaces' normals.</summary>
         private static void AddPlaneTrims(Surface surface, Surface planarSurface, Plane plane, bool swapped, List<Point2D> uv, List<Point2D> planeUv, List<ICurve> first, List<ICurve> second)
         {
-            var points = new Point3D[uv.Count];
+            var onPlane = new List<Point3D>(uv.Count);
             for (int i = 0; i < uv.Count; i++)
             {
                 // The edge lies on the plane.
                 Point3D p = surface.PointAt(uv[i]);
-                points[i] = p - plane.AxisZ * plane.DistanceTo(p);
+                p -= plane.AxisZ * plane.DistanceTo(p);
+                // A point repeated (an end brought onto the trimming where the chain already was) would leave a span
+                // of no length, where the polyline has no direction: the end takes the place of the point it repeats.
+                if (onPlane.Count > 0 && p.DistanceTo(onPlane[onPlane.Count - 1]) < 1e-9)
+                {
+                    if (i < uv.Count - 1)
+                    {
+                        uv.RemoveAt(i);
+                        planeUv.RemoveAt(i--);
+                        continue;
+                    }
+                    onPlane.RemoveAt(onPlane.Count - 1);
+                    uv.RemoveAt(i - 1);
+                    planeUv.RemoveAt(i - 1);
+                }
+                onPlane.Add(p);
             }
+            Point3D[] points = onPlane.ToArray();
 
             int mid = uv.Count / 2 - (uv.Count % 2 == 0 ? 1 : 0);
             Vector3D along = new Vector3D(points[mid], points[mid + 1]);
