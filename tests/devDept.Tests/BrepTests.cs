@@ -163,6 +163,23 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void UnionWithABoxNickingACylindersSideAddsThePartOutside()
+        {
+            // As the sample's p2trimmed meets its body: a box x 21..55, y 5..19, z 20..30 whose corner cuts into the side
+            // of the cylinder of radius 30 along Y (0..38); its front and back cross the side in arcs about 2 long, shorter
+            // than the contour grid's cells. Inside the cylinder the box keeps the integral of sqrt(900 - z^2) - 21 over
+            // z 20..sqrt(459), 0.99, of its section: 34 x 10 - 0.99 over 14.
+            Brep solid = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
+            Brep other = Brep.CreateBox(34, 14, 10);
+            other.Translate(21, 5, 20);
+            Brep[] result = Brep.Union(solid, other);
+            Assert.Single(result);
+            Assert.True(result[0].IsClosed);
+            double expected = Math.PI * 900 * 38 + (340 - 0.99) * 14;
+            Assert.InRange(VolumeOf(result[0]), expected - 50, expected);
+        }
+
+        [Fact]
         public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
         {
             // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise

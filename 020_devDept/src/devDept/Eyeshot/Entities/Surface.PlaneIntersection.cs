@@ -40,8 +40,21 @@ namespace devDept.Eyeshot.Entities
                     WithinTrimming(planarSurface, puv, tol) && WithinTrimming(surface, uv, tol);
             };
 
-            foreach (List<Point2D> chain in PlaneContours(surface, plane, tol))
+            // The contour's points lie a grid cell apart; a piece inside both faces shorter than that (where a small face
+            // crosses a large one) falls between two of them, so the chains are walked in steps of a 64th of the smaller face.
+            surface.ControlBoundingBox(out Point3D min, out Point3D max);
+            planarSurface.ControlBoundingBox(out Point3D planarMin, out Point3D planarMax);
+            double step = Math.Min(min.DistanceTo(max), planarMin.DistanceTo(planarMax)) / 64;
+            foreach (List<Point2D> contour in PlaneContours(surface, plane, tol))
             {
+                var chain = new List<Point2D> { contour[0] };
+                for (int i = 1; i < contour.Count; i++)
+                {
+                    int steps = (int)Math.Min(1000, Math.Ceiling(surface.PointAt(contour[i - 1]).DistanceTo(surface.PointAt(contour[i])) / step));
+                    for (int k = 1; k < steps; k++)
+                        chain.Add(OntoPlane(surface, plane, contour[i - 1].X + (contour[i].X - contour[i - 1].X) * k / steps, contour[i - 1].Y + (contour[i].Y - contour[i - 1].Y) * k / steps, tol));
+                    chain.Add(contour[i]);
+                }
                 // The points outside the surfaces split the chain; a piece ends where the chain crosses their boundary.
                 var piece = new List<Point2D>();
                 var planeUv = new List<Point2D>();
