@@ -573,7 +573,7 @@ namespace devDept.CustomControls.Geometry
             // This is the height of a 20 degree slope over the 50 width, with 1 unit of overshoot:
             // 25 + 1 + 50 sin 20°, about 43.1.
             double hh = 25 + 1 + 50 * Math.Sin(Utility.DegToRad(20));
-            Region r2 = new Region(new CompositeCurve(new Line(Plane.YZ, 50 + 1, 25, -1, hh + 1), new Line(Plane.YZ, -1, hh + 1, -1, 100), new Line(Plane.YZ, -1, 100, 50 + 1, 100), new Line(Plane.YZ, 50 + 1, 100, 50 + 1, 25)));
+            Region r2 = new Region(new CompositeCurve(new Line(Plane.YZ, 50 + 1, 25, -1, hh + 1), new Line(Plane.YZ, -1, hh + 1, -1, 100), new Line(Plane.YZ, -1, 100, 50 + 1, 100), new Line(Plane.YZ, 50 + 1, 100, 50 + 1, 25)), Plane.YZ);
             r2.Translate(-2, 0, 0);
             solid.ExtrudeRemove(r2, 4 + 2);
             // Moving 54 takes the cutter from x = -2 to 52, and the negative depth cuts back into

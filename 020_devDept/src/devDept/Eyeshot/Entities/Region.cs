@@ -63,11 +63,7 @@ namespace devDept.Eyeshot.Entities
             _vertices = another._vertices.Select(p => (Point3D)p.Clone()).ToArray();
         }
 
-        /// <summary>
-        /// The plane of a set of contours: XY (at their height) when they lie flat, else the plane that fits the first one,
-        /// facing the way it runs round; one of straight pieces alone on a YZ or XZ plane faces the axis's positive side, as
-        /// on XY (008's GetDrawing153 extrudes its chamfer profile drawn on YZ, clockwise, toward +X into the body).
-        /// </summary>
+        /// <summary>The plane of a set of contours: XY (at their height) when they lie flat, else the plane that fits the first one, facing the way it runs round.</summary>
         private static Plane ContourPlane(ICurve[] contours)
         {
             if (contours == null || contours.Length == 0) return Plane.XY;
@@ -75,9 +71,6 @@ namespace devDept.Eyeshot.Entities
             var plane = Mesh.PlaneOf(pts);
             if (plane == null || Math.Abs(Math.Abs(plane.AxisZ.Z) - 1) < 1e-9)
                 return new Plane(new Point3D(0, 0, pts.Length > 0 ? pts[0].Z : 0), Vector3D.AxisZ);
-            if ((Math.Abs(plane.AxisZ.X + 1) < 1e-9 || Math.Abs(plane.AxisZ.Y + 1) < 1e-9) &&
-                contours[0].GetIndividualCurves().All(c => c is Line || c is LinearPath))
-                plane.Flip();
             return plane;
         }
 
