@@ -180,6 +180,22 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void UnionWithABoxNickingACylindersSideAndCapAddsThePartOutside()
+        {
+            // The box of the test above run out through the cylinder's end cap at y = 0 (y -16..19): the cap loses a
+            // corner of its circle between two points, the circle's ends lying at neither. Inside the cylinder the
+            // box keeps 0.99 of its section over 19.
+            Brep solid = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
+            Brep other = Brep.CreateBox(34, 35, 10);
+            other.Translate(21, -16, 20);
+            Brep[] result = Brep.Union(solid, other);
+            Assert.Single(result);
+            Assert.True(result[0].IsClosed);
+            double expected = Math.PI * 900 * 38 + 340 * 35 - 0.99 * 19;
+            Assert.InRange(VolumeOf(result[0]), expected - 50, expected);
+        }
+
+        [Fact]
         public void TheSampleSectionRevolvesIntoAClosedSolidOfItsVolume()
         {
             // The simulation sample's third solid (008 GetDrawing129): half a section, counterclockwise
