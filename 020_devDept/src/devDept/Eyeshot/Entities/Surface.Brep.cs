@@ -191,10 +191,21 @@ namespace devDept.Eyeshot.Entities
 
         #region Moves and extensions
 
-        /// <summary>Moves the surface by the vector (its trimming, in parameter space, stays).</summary>
+        /// <summary>
+        /// Moves the surface by the vector (its trimming, in parameter space, stays), its trims' 3D edges with it:
+        /// the edge walk intersects them with the other solid's moved surfaces. A clone's trims share their edges
+        /// with the original's, so each is moved as a copy.
+        /// </summary>
         internal static void TranslateSurface(Surface surface, Vector3D offset)
         {
             surface.TransformBy(new Translation(offset));
+            foreach (ICurve contour in surface.Trimming?.ContourList ?? new List<ICurve>())
+                foreach (ICurve curve in contour.GetIndividualCurves())
+                    if (curve is TrimCurve trim && trim.Edge != null)
+                    {
+                        trim.Edge = (ICurve)((Entity)trim.Edge).Clone();
+                        ((Entity)trim.Edge).TransformBy(new Translation(offset));
+                    }
         }
 
         /// <summary>Moves the surface by the vector (the name the plane intersection uses).</summary>

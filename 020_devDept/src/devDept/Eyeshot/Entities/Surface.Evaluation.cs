@@ -331,14 +331,9 @@ namespace devDept.Eyeshot.Entities
         {
             if (closed && domain.Length > 0)
             {
-                while (value < domain.Low)
-                {
-                    value += domain.Length;
-                }
-                while (value > domain.High)
-                {
-                    value -= domain.Length;
-                }
+                // Wrapped in one step: a Newton step from a point on a closed surface's axis can be huge.
+                if (value < domain.Low || value > domain.High)
+                    value = domain.Low + ((value - domain.Low) % domain.Length + domain.Length) % domain.Length;
                 return value;
             }
             return Math.Max(domain.Low, Math.Min(domain.High, value));
