@@ -59,5 +59,16 @@ namespace devDept.Tests
             Assert.True(difference.IsClosed);
             Assert.Equal(6000 - Math.PI * 9 / 2 * 5, VolumeOf(difference), 0.5);
         }
+
+        // 008 GetDrawing129's cuts flush with the body built before (issue 23, c129b).
+        [Fact]
+        public void ACoaxialHoleFlushWithBothCapsLeavesARing()
+        {
+            // As the sample's c4 (the body's cylinder less the hole along its axis): r 30 less r 17.5, both 38 long. The
+            // caps' inner circles are the hole's own edges; a cap whose inner loop ran as its outer one meshed as both discs.
+            Brep difference = Assert.Single(Brep.Difference(Brep.CreateCylinder(30, 38), Brep.CreateCylinder(17.5, 38)));
+            Assert.True(difference.IsClosed);
+            Assert.Equal(Math.PI * (900 - 17.5 * 17.5) * 38, VolumeOf(difference), 5.0);
+        }
     }
 }

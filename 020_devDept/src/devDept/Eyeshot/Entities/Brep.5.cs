@@ -586,7 +586,18 @@ namespace devDept.Eyeshot.Entities
 						// piece, so the faces on both sides of the edge share one edge.
 						if (aEval && aEdgeIndex != -1 && SubCurveAlong(a.Edges[aEdgeIndex].Curve, crv, out ICurve piece) ||
 							bEval && bEdgeIndex != -1 && SubCurveAlong(b.Edges[bEdgeIndex].Curve, crv, out piece))
-							crv = piece;
+						{
+							// The trims take that piece as their 3D edge too (B's turned to its own run): a face's loop reads its
+							// sense off the trim's edge and the new edge's tangents at one point (BuildTrimLoops), which the
+							// section's fitted curve and the edge's own arc do not pass.
+							crv = tr.Edge = piece;
+							double middle = trOther.Edge.Domain.Mid;
+							piece.ClosestPointTo(trOther.Edge.PointAt(middle), out double closest);
+							bool against = Vector3D.Dot(piece.TangentAt(closest), trOther.Edge.TangentAt(middle)) < 0;
+							trOther.Edge = (ICurve)piece.Clone();
+							if (against)
+								trOther.Edge.Reverse();
+						}
 
 						int aVert = -1;
 						int bVert = -1;
