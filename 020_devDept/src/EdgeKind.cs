@@ -36,8 +36,6 @@ internal enum EdgeKind
     SplitBetween = Copy,
     /// <summary>Split: the last piece, whose start is the split point: its end moves, as <see cref="EndMoved"/>.</summary>
     SplitEnd = EndMoved,
-    /// <summary>Lies on an overlap of one solid's face.</summary>
-    Overlap1Edge,
     /// <summary>Joins a face to itself across a periodic surface's seam.</summary>
     Seam,
     /// <summary>Seen in the drawing of the solid.</summary>
@@ -62,5 +60,11 @@ internal enum EdgeKind
     /// Already crossed by an intersection curve, a tag that a curve running along the edge does not overwrite:
     /// <see cref="Intersected"/> under the name ComputeBooleanOperation reads it by (its pieces stay the faces' edges).
     /// </summary>
-    Fillet1Edge = Intersected
+    Fillet1Edge = Intersected,
+    /// <summary>
+    /// In a difference, an edge of A along which a curve runs on B's edge where A's face across it lies on a B face
+    /// facing the other way (ComputeBooleanOperation tags it so): <see cref="Intersected"/>, as <see cref="Fillet1Edge"/>,
+    /// which the trimmed edges (Brep.AddTrimmedEdge) read: where the curve's ends have split the edge, its pieces are kept.
+    /// </summary>
+    Overlap1Edge = Intersected
 }

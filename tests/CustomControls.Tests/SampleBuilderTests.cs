@@ -1,6 +1,7 @@
 using System;
 using devDept.CustomControls.Geometry;
 using devDept.Eyeshot.Entities;
+using devDept.Geometry;
 using Xunit;
 using static devDept.Tests.TestGeometry;
 
@@ -18,5 +19,23 @@ public class SampleBuilderTests
     Assert.True(part.IsClosed);
     Assert.Equal(23, part.Faces.Length);
     Assert.InRange(VolumeOf(part), 77020.03, 77020.03 + 80);
+  }
+
+  // GetDrawing129's c3 meets the arm's face (x = 0) above p4 flush: the edge where they meet is split where the cut ends
+  // and the cut runs along it (issue 23, c129b). Here (under Mono: in the Debug build of devDept.Tests the first commit's
+  // Debug.Assert(Parents.Length == 1) in Brep.SplitCurveAtPoints stops every trim split at an edge's pieces) an L section
+  // (x -10..21 up to z 40, x -10..0 up to 68) along y 5..19 less a box x 0..5, y 8..14, z 38..40 in its inner corner edge.
+  [Fact]
+  public void A_pocket_along_a_concave_edge_keeps_the_edges_pieces()
+  {
+    Region section = new Region(new LinearPath(Plane.XZ, new Point2D(-10, 0), new Point2D(21, 0), new Point2D(21, 40),
+      new Point2D(0, 40), new Point2D(0, 68), new Point2D(-10, 68), new Point2D(-10, 0)));
+    Brep body = section.ExtrudeAsBrep(-14, 0, 0);
+    body.Translate(0, 5, 0);
+    Brep pocket = Brep.CreateBox(5, 6, 2);
+    pocket.Translate(0, 8, 38);
+    Brep difference = Assert.Single(Brep.Difference(body, pocket));
+    Assert.True(difference.IsClosed);
+    Assert.Equal((31 * 40 + 10 * 28) * 14 - 5 * 6 * 2, VolumeOf(difference), 6);
   }
 }
