@@ -70,5 +70,20 @@ namespace devDept.Tests
             Assert.True(difference.IsClosed);
             Assert.Equal(Math.PI * (900 - 17.5 * 17.5) * 38, VolumeOf(difference), 5.0);
         }
-    }
+            [Fact]
+        public void AHoleAlongAFaceTrimmedByAnEarlierUnionCutsOnlyWhatIsLeft()
+        {
+            // As the sample's c4 after p1: the cylinder r 30 (y 0..38) joined with the box x -10..0, y 5..38, z 0..68, less
+            // the coaxial hole r 17.5. The box's faces x = 0 and x = -10 keep only their part outside the cylinder, which the
+            // hole does not reach: their planar copies took no trimming, so the section's curves crossed the part cut away.
+            Brep solid = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
+            Region box = Region.CreateRectangle(Plane.XZ, -10, 0, 10, 68, 0, false);
+            box.Translate(0, 5, 0);
+            Assert.True(solid.ExtrudeAdd(box, -33));
+            Assert.True(solid.ExtrudeRemove(Region.CreateCircle(Plane.XZ, new Point2D(0, 0), 17.5), -38));
+            Assert.True(solid.IsClosed);
+            double boxInCylinder = 33 * (5 * Math.Sqrt(800) + 450 * Math.Asin(1.0 / 3));
+            Assert.Equal(Math.PI * (900 - 17.5 * 17.5) * 38 + 10 * 33 * 68 - boxInCylinder, VolumeOf(solid), 30.0);
+        }
+}
 }

@@ -460,6 +460,12 @@ namespace devDept.Eyeshot.Entities
             double[] xs = { 0, a * du.Length, b * dv.Length, a * du.Length + b * dv.Length };
             double[] ys = { 0, c * du.Length, d * dv.Length, c * du.Length + d * dv.Length };
             planar = new PlanarSurface(plane, new Interval(Min(xs), Max(xs)), new Interval(Min(ys), Max(ys)));
+            // The copy is bounded as the surface is: its trimming, mapped onto the copy's parameters.
+            if (Trimming != null)
+            {
+                planar.Trimming = (Region)Trimming.Clone();
+                planar.Trimming.TransformBy(parameterMap);
+            }
             return true;
         }
 
