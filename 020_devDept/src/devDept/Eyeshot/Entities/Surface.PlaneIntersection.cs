@@ -41,20 +41,10 @@ namespace devDept.Eyeshot.Entities
             };
 
             // The contour's points lie a grid cell apart; a piece inside both faces shorter than that (where a small face
-            // crosses a large one) falls between two of them, so the chains are walked in steps of a 64th of the smaller face.
-            surface.ControlBoundingBox(out Point3D min, out Point3D max);
-            planarSurface.ControlBoundingBox(out Point3D planarMin, out Point3D planarMax);
-            double step = Math.Min(min.DistanceTo(max), planarMin.DistanceTo(planarMax)) / 64;
+            // crosses a large one) falls between two of them, so the chains are walked in finer steps.
             foreach (List<Point2D> contour in PlaneContours(surface, plane, tol))
             {
-                var chain = new List<Point2D> { contour[0] };
-                for (int i = 1; i < contour.Count; i++)
-                {
-                    int steps = (int)Math.Min(1000, Math.Ceiling(surface.PointAt(contour[i - 1]).DistanceTo(surface.PointAt(contour[i])) / step));
-                    for (int k = 1; k < steps; k++)
-                        chain.Add(OntoPlane(surface, plane, contour[i - 1].X + (contour[i].X - contour[i - 1].X) * k / steps, contour[i - 1].Y + (contour[i].Y - contour[i - 1].Y) * k / steps, tol));
-                    chain.Add(contour[i]);
-                }
+                List<Point2D> chain = Walked(surface, planarSurface, contour, uv => OntoPlane(surface, plane, uv.X, uv.Y, tol));
                 // The points outside the surfaces split the chain; a piece ends where the chain crosses their boundary.
                 var piece = new List<Point2D>();
                 var planeUv = new List<Point2D>();
@@ -103,6 +93,26 @@ namespace devDept.Eyeshot.Entities
         {
             Point3D nearest = NearestOnTrimming(surface, uv);
             return nearest != null && nearest.DistanceTo(surface.PointAt(uv.X, uv.Y)) <= tolerance;
+        }
+
+        /// <summary>
+        /// The chain of the surface's parameter points walked in steps of a 64th of the smaller of the two surfaces,
+        /// each point added between two brought on by <paramref name="onto"/>.
+        /// </summary>
+        private static List<Point2D> Walked(Surface surface, Surface other, List<Point2D> chain, Func<Point2D, Point2D> onto)
+        {
+            surface.ControlBoundingBox(out Point3D min, out Point3D max);
+            other.ControlBoundingBox(out Point3D otherMin, out Point3D otherMax);
+            double step = Math.Min(min.DistanceTo(max), otherMin.DistanceTo(otherMax)) / 64;
+            var walked = new List<Point2D> { chain[0] };
+            for (int i = 1; i < chain.Count; i++)
+            {
+                int steps = (int)Math.Min(1000, Math.Ceiling(surface.PointAt(chain[i - 1]).DistanceTo(surface.PointAt(chain[i])) / step));
+                for (int k = 1; k < steps; k++)
+                    walked.Add(onto(new Point2D(chain[i - 1].X + (chain[i].X - chain[i - 1].X) * k / steps, chain[i - 1].Y + (chain[i].Y - chain[i - 1].Y) * k / steps)));
+                walked.Add(chain[i]);
+            }
+            return walked;
         }
 
         /// <summary>The point between an inside and an outside parameter point where the boundary lies, by bisection.</summary>

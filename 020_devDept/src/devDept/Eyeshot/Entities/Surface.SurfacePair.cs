@@ -33,27 +33,22 @@ namespace devDept.Eyeshot.Entities
             };
             // Beyond the second surface's border the distance from its nearest (border) point changes sign too, where the
             // surfaces do not meet: a crossing farther from the second than a grid cell (a 16th of the first) is none, and
-            // cuts its chain. The pieces are walked in steps of a 64th of the smaller surface, each point brought onto both.
+            // cuts its chain. The pieces are walked in finer steps, each point brought onto both.
             first.ControlBoundingBox(out Point3D min, out Point3D max);
-            second.ControlBoundingBox(out Point3D secondMin, out Point3D secondMax);
-            double reach = min.DistanceTo(max) / 16, step = Math.Min(min.DistanceTo(max), secondMin.DistanceTo(secondMax)) / 64;
+            double reach = min.DistanceTo(max) / 16;
             var pieces = new List<List<Point2D>>();
             foreach (List<Point2D> contour in Contours(first, distance, uv => second.ClosestPointTo(first.PointAt(uv), out _, out _).DistanceTo(first.PointAt(uv)) > reach ? null : OntoSurface(first, second, uv, tolerance)))
             {
                 pieces.Add(new List<Point2D>());
-                for (int i = 0; i < contour.Count; i++)
+                foreach (Point2D uv in contour)
                 {
-                    if (contour[i] == null || i > 0 && contour[i - 1] == null)
+                    if (uv == null)
                         pieces.Add(new List<Point2D>());
-                    if (contour[i] == null)
-                        continue;
-                    int steps = i == 0 || contour[i - 1] == null ? 0 : (int)Math.Min(1000, Math.Ceiling(first.PointAt(contour[i - 1]).DistanceTo(first.PointAt(contour[i])) / step));
-                    for (int k = 1; k < steps; k++)
-                        pieces[pieces.Count - 1].Add(OntoSurface(first, second, new Point2D(contour[i - 1].X + (contour[i].X - contour[i - 1].X) * k / steps, contour[i - 1].Y + (contour[i].Y - contour[i - 1].Y) * k / steps), tolerance));
-                    pieces[pieces.Count - 1].Add(contour[i]);
+                    else
+                        pieces[pieces.Count - 1].Add(uv);
                 }
             }
-            foreach (List<Point2D> chain in pieces.FindAll(piece => piece.Count > 1))
+            foreach (List<Point2D> chain in pieces.FindAll(piece => piece.Count > 1).ConvertAll(piece => Walked(first, second, piece, uv => OntoSurface(first, second, uv, tolerance))))
             {
                 var uvB = new List<Point2D>(chain.Count);
                 var points = new Point3D[chain.Count];
