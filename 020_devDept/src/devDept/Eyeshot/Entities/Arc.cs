@@ -24,13 +24,6 @@ namespace devDept.Eyeshot.Entities
         /// <summary>An arc on a plane through <paramref name="center"/>, from the plane's X axis through <paramref name="angle"/> (a negative angle runs clockwise).</summary>
         public Arc(Plane plane, Point3D center, double radius, double angle) : this(plane, center, radius, 0, angle) { }
 
-        private static Plane Flipped(Plane plane)
-        {
-            var flipped = (Plane)plane.Clone();
-            flipped.Flip();
-            return flipped;
-        }
-
         /// <summary>As <see cref="Arc(Plane, Point3D, double, double, double)"/> with the center in the plane's coordinates.</summary>
         public Arc(Plane plane, Point2D center, double radius, double startAngle, double endAngle) : this(plane, plane.PointAt(center), radius, startAngle, endAngle) { }
 
@@ -51,7 +44,7 @@ namespace devDept.Eyeshot.Entities
             {
                 // The other arc between the same two directions, run from start to end clockwise.
                 double sweep = 2 * Math.PI - (_end - _start);
-                var p = (Plane)Plane.Clone(); p.Flip(); Plane = p;
+                Plane = Plane.Flipped();
                 var s = Plane.Project(start);
                 _start = Math.Atan2(s.Y, s.X);
                 _end = _start + sweep;
@@ -64,7 +57,7 @@ namespace devDept.Eyeshot.Entities
         /// <paramref name="startAngle"/> to <paramref name="endAngle"/>: clockwise when the end is the
         /// smaller (counter-clockwise on the flipped plane, which sees the angles mirrored).
         /// </summary>
-        public Arc(Plane plane, Point3D center, double radius, double startAngle, double endAngle) : base(endAngle < startAngle ? Flipped(plane) : plane, center, 0)
+        public Arc(Plane plane, Point3D center, double radius, double startAngle, double endAngle) : base(endAngle < startAngle ? plane.Flipped() : plane, center, 0)
         {
             if (endAngle < startAngle) { startAngle = -startAngle; endAngle = -endAngle; }
             _start = startAngle; _end = endAngle;
@@ -104,7 +97,7 @@ namespace devDept.Eyeshot.Entities
             else
             {
                 // Clockwise from first to last: the arc is the counter-clockwise one from last to first.
-                var p = (Plane)Plane.Clone(); p.Flip(); Plane = p;
+                Plane = Plane.Flipped();
                 var a2 = Plane.Project(first); var b2 = Plane.Project(last);
                 _start = Math.Atan2(a2.Y, a2.X);
                 _end = Math.Atan2(b2.Y, b2.X);
