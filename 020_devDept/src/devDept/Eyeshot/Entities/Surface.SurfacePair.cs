@@ -11,9 +11,10 @@ namespace devDept.Eyeshot.Entities
         /// <summary>
         /// Intersects two surfaces: the signed distance from the second one (along its normal) is contoured
         /// over the first one's parameters and each point is brought onto both by alternate projections. A
-        /// planar second surface is cut exactly (<see cref="aafa"/>). The curves come as pairs of trims sharing
-        /// one 3D edge, on the first surface and on the second, running along the cross product of their
-        /// normals. False when they do not meet.
+        /// planar second surface is cut exactly (<see cref="aafa"/>). The curves come as pairs of trims along
+        /// one 3D edge (each trim its own copy, which the callers move back from their local frame one by one),
+        /// on the first surface and on the second, running along the cross product of their normals. False
+        /// when they do not meet.
         /// </summary>
         internal static bool IntersectSurfaces(Surface first, Surface second, double tolerance, out ICurve[] firstTrims, out ICurve[] secondTrims)
         {
@@ -48,22 +49,71 @@ namespace devDept.Eyeshot.Entities
                         pieces[pieces.Count - 1].Add(uv);
                 }
             }
-            foreach (List<Point2D> chain in pieces.FindAll(piece => piece.Count > 1).ConvertAll(piece => Walked(first, second, piece, uv => OntoSurface(first, second, uv, tolerance))))
+            foreach (List<Point2D> walked in pieces.FindAll(piece => piece.Count > 1).ConvertAll(piece => Walked(first, second, piece, uv => OntoSurface(first, second, uv, tolerance))))
             {
-                var uvB = new List<Point2D>(chain.Count);
-                var points = new Point3D[chain.Count];
-                for (int i = 0; i < chain.Count; i++)
+                foreach ((List<Point2D> chain, List<Point2D> uvB) in SeamRuns(first, second, walked, tolerance))
                 {
-                    Point3D p = first.PointAt(chain[i]);
-                    Point3D q = second.ClosestPointTo(p, out double u, out double v);
-                    uvB.Add(new Point2D(u, v));
-                    points[i] = new Point3D((p.X + q.X) / 2, (p.Y + q.Y) / 2, (p.Z + q.Z) / 2);
+                    var points = new Point3D[chain.Count];
+                    for (int i = 0; i < chain.Count; i++)
+                    {
+                        Point3D p = first.PointAt(chain[i]), q = second.PointAt(uvB[i]);
+                        points[i] = new Point3D((p.X + q.X) / 2, (p.Y + q.Y) / 2, (p.Z + q.Z) / 2);
+                    }
+                    AddTrimPair(first, second, uvB, chain, points, false, trimsA, trimsB);
                 }
-                AddTrimPair(first, second, uvB, chain, points, false, trimsA, trimsB);
             }
             firstTrims = trimsA.ToArray();
             secondTrims = trimsB.ToArray();
             return firstTrims.Length > 0;
+        }
+
+        /// <summary>
+        /// A chain of the first surface's parameter points cut where it crosses a seam of the (closed) second surface,
+        /// each run with the second surface's parameters of its points: there the nearest point's parameter jumps from
+        /// one end of the domain to the other. The run before and the run after a crossing end at one point of the
+        /// seam (found by bisection), each with the seam's parameter on its own side. A closed chain's last and first
+        /// runs join, so a chain round the second surface once runs from the seam to the seam.
+        /// </summary>
+        private static List<(List<Point2D>, List<Point2D>)> SeamRuns(Surface first, Surface second, List<Point2D> chain, double tolerance)
+        {
+            Interval du = second.DomainU, dv = second.DomainV;
+            Func<Point2D, Point2D> onSecond = uv => { second.ClosestPointTo(first.PointAt(uv), out double u, out double v); return new Point2D(u, v); };
+            Func<Point2D, Point2D, bool> acrossU = (a, b) => second.IsClosedU && Math.Abs(a.X - b.X) > du.Length / 2;
+            Func<Point2D, Point2D, bool> acrossV = (a, b) => second.IsClosedV && Math.Abs(a.Y - b.Y) > dv.Length / 2;
+            // The seam's point with the seam's parameter on the side of the second surface's point near.
+            Func<Point2D, Point2D, bool, bool, Point2D> onSeam = (seam, near, u, v) => new Point2D(u ? near.X < du.Mid ? du.Min : du.Max : seam.X, v ? near.Y < dv.Mid ? dv.Min : dv.Max : seam.Y);
+            List<Point2D> uvB = chain.ConvertAll(uv => onSecond(uv));
+            var runs = new List<(List<Point2D>, List<Point2D>)> { (new List<Point2D> { chain[0] }, new List<Point2D> { uvB[0] }) };
+            for (int i = 1; i < chain.Count; i++)
+            {
+                bool u = acrossU(uvB[i - 1], uvB[i]), v = acrossV(uvB[i - 1], uvB[i]);
+                if (u || v)
+                {
+                    Point2D before = chain[i - 1], after = chain[i];
+                    for (int k = 0; k < 50; k++)
+                    {
+                        Point2D mid = OntoSurface(first, second, new Point2D((before.X + after.X) / 2, (before.Y + after.Y) / 2), tolerance);
+                        Point2D midB = onSecond(mid);
+                        if (acrossU(midB, uvB[i - 1]) || acrossV(midB, uvB[i - 1]))
+                            after = mid;
+                        else
+                            before = mid;
+                    }
+                    Point2D seamB = onSecond(before);
+                    runs[runs.Count - 1].Item1.Add(before);
+                    runs[runs.Count - 1].Item2.Add(onSeam(seamB, uvB[i - 1], u, v));
+                    runs.Add((new List<Point2D> { before }, new List<Point2D> { onSeam(seamB, uvB[i], u, v) }));
+                }
+                runs[runs.Count - 1].Item1.Add(chain[i]);
+                runs[runs.Count - 1].Item2.Add(uvB[i]);
+            }
+            if (runs.Count > 1 && chain[0].DistanceTo(chain[chain.Count - 1]) <= 1e-12)
+            {
+                runs[runs.Count - 1].Item1.AddRange(runs[0].Item1.GetRange(1, runs[0].Item1.Count - 1));
+                runs[runs.Count - 1].Item2.AddRange(runs[0].Item2.GetRange(1, runs[0].Item2.Count - 1));
+                runs.RemoveAt(0);
+            }
+            return runs;
         }
 
         /// <summary>
@@ -86,7 +136,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>
-        /// Makes the two trims of one chain of intersection points, sharing their edge, the edge running along
+        /// Makes the two trims of one chain of intersection points along one edge (each its own copy), running along
         /// the cross product of the normals (the second surface's first when swapped).
         /// </summary>
         private static void AddTrimPair(Surface first, Surface second, List<Point2D> uvSecond, List<Point2D> uvFirst, Point3D[] points, bool swapped, List<ICurve> firstTrims, List<ICurve> secondTrims)
@@ -106,7 +156,7 @@ namespace devDept.Eyeshot.Entities
             double[] knots = PolylineKnots(points);
             var edge = new Curve(1, knots, points, false);
             firstTrims.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(uvFirst), false), edge) { BoundaryEdge = first });
-            secondTrims.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(uvSecond), false), edge) { BoundaryEdge = second });
+            secondTrims.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(uvSecond), false), (Curve)edge.Clone()) { BoundaryEdge = second });
         }
 
         /// <summary>The 3D curves where two surfaces meet (empty when they do not).</summary>

@@ -1,0 +1,38 @@
+using System;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Xunit;
+using static devDept.Tests.TestGeometry;
+
+namespace devDept.Tests
+{
+    // 008 GetDrawing129's arm on its body (issue 23, p2a): the body's cylinder of radius 30 along Y (y 0..38, 34200π = 107442.5)
+    // and a pin of radius 6 along Z crossing its side, joined and cut. The body's side keeps the pin's hole, meshed from its
+    // trims' points alone (the first commit's SurfaceTessellator on a tabulated surface): chords up to 0.1 inside the
+    // surface across the hole take up to 20 off the volume.
+    public class CrossingCylinderTests
+    {
+        private static Brep Body() => new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
+
+        private static Brep Pin(double x, double y, double bottom, double top)
+        {
+            Region section = Region.CreateCircle(Plane.XY, new Point2D(x, y), 6);
+            section.Translate(0, 0, top);
+            return section.ExtrudeAsBrep(bottom - top, 0, 0);
+        }
+
+        [Fact]
+        public void APinThroughTheTopOfACylinderIsJoinedAndCutOfItsVolume()
+        {
+            // The pin at (10, 19), z 20..40, goes in through the top (z = √(900 - x²), 25.4..29.7 over it), its bottom inside.
+            // Outside the body: ∫ from x = 4 to 16 of 2√(36 - (x - 10)²)·(40 - √(900 - x²)) dx = 1345.5 (midpoint rule);
+            // inside, the rest of its 720π = 2261.9: 916.5. The pin's side is cut where it crosses its seam (x = 16).
+            Brep[] union = Brep.Union(Body(), Pin(10, 19, 20, 40));
+            Assert.True(Assert.Single(union).IsClosed);
+            Assert.Equal(107442.5 + 1345.5, VolumeOf(union[0]), 25.0);
+            Brep[] difference = Brep.Difference(Body(), Pin(10, 19, 20, 40));
+            Assert.True(Assert.Single(difference).IsClosed);
+            Assert.Equal(107442.5 - 916.5, VolumeOf(difference[0]), 25.0);
+        }
+    }
+}
