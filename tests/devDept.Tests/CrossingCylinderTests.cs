@@ -34,5 +34,20 @@ namespace devDept.Tests
             Assert.True(Assert.Single(difference).IsClosed);
             Assert.Equal(107442.5 - 916.5, VolumeOf(difference[0]), 25.0);
         }
+
+        [Fact]
+        public void APinOverTheCapOfACylinderIsJoinedAndCutOfItsVolume()
+        {
+            // As the arm's quarter round: the pin at (21, -1), z 20..30 (360π = 1131.0), its axis 1 before the body's cap y = 0.
+            // Its side's curve on the body's side ends on the cap and on the pin's bottom. They share where y > 0 (to
+            // x = 21 - √35 = 15.08) and z < √(900 - x²) (to x = √500 = 22.36): ∫ from 15.08 to 22.36 of
+            // (√(36 - (x - 21)²) - 1)·(√(900 - x²) - 20) dx = 82.6 (midpoint rule).
+            Brep[] union = Brep.Union(Body(), Pin(21, -1, 20, 30));
+            Assert.True(Assert.Single(union).IsClosed);
+            Assert.Equal(107442.5 + 1131.0 - 82.6, VolumeOf(union[0]), 10.0);
+            Brep[] difference = Brep.Difference(Body(), Pin(21, -1, 20, 30));
+            Assert.True(Assert.Single(difference).IsClosed);
+            Assert.Equal(107442.5 - 82.6, VolumeOf(difference[0]), 10.0);
+        }
     }
 }

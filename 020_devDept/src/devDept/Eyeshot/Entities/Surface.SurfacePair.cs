@@ -51,6 +51,7 @@ namespace devDept.Eyeshot.Entities
             }
             foreach (List<Point2D> walked in pieces.FindAll(piece => piece.Count > 1).ConvertAll(piece => Walked(first, second, piece, uv => OntoSurface(first, second, uv, tolerance))))
             {
+                OntoBorders(first, second, walked, tolerance);
                 foreach ((List<Point2D> chain, List<Point2D> uvB) in SeamRuns(first, second, walked, tolerance))
                 {
                     var points = new Point3D[chain.Count];
@@ -65,6 +66,72 @@ namespace devDept.Eyeshot.Entities
             firstTrims = trimsA.ToArray();
             secondTrims = trimsB.ToArray();
             return firstTrims.Length > 0;
+        }
+
+        /// <summary>
+        /// Brings each end of an open chain onto the side of a domain it ran out at: the first surface's (where the grid
+        /// ends) or the second's (past which the chain was cut, its last points brought near the corner). The end moves
+        /// along that side (an iso-line within a grid cell of it) to where it meets the other surface, by secant steps on
+        /// the distance; of two such sides, to the nearer point. The points next to it on that side (clamped there) go.
+        /// </summary>
+        private static void OntoBorders(Surface first, Surface second, List<Point2D> chain, double tolerance)
+        {
+            if (chain[0].DistanceTo(chain[chain.Count - 1]) <= 1e-12)
+                return;
+            for (int end = 0; end < 2; end++)
+            {
+                int at = end == 0 ? 0 : chain.Count - 1;
+                Point3D p = first.PointAt(chain[at]);
+                Point2D best = null;
+                Func<Point2D, bool> onBest = null;
+                double nearest = double.MaxValue;
+                foreach ((Surface surface, Surface other) in new[] { (first, second), (second, first) })
+                {
+                    // The parameter across the side and the one along it, of a chain's point on the surface.
+                    Func<Point2D, Point2D> on = uv =>
+                    {
+                        if (surface == first)
+                            return uv;
+                        surface.ClosestPointTo(first.PointAt(uv), out double u, out double v);
+                        return new Point2D(u, v);
+                    };
+                    foreach (bool sideU in new[] { true, false })
+                    {
+                        Interval domain = sideU ? surface.DomainU : surface.DomainV, along = sideU ? surface.DomainV : surface.DomainU;
+                        Func<Point2D, double> across = uv => sideU ? on(uv).X : on(uv).Y;
+                        double border = across(chain[at]) < domain.Mid ? domain.Min : domain.Max;
+                        if (surface == second && (sideU ? surface.IsClosedU : surface.IsClosedV) || Math.Abs(across(chain[at]) - border) > domain.Length / Math.Max(16, 4 * (sideU ? surface.CountU() : surface.CountV())))
+                            continue;
+                        Func<double, Point2D> onSide = t => sideU ? new Point2D(border, t) : new Point2D(t, border);
+                        Func<double, double> distance = t =>
+                        {
+                            Point3D a = surface.PointAt(onSide(t)), q = other.ClosestPointTo(a, out double u, out double v);
+                            return Vector3D.Dot(new Vector3D(q, a), other.NormalAt(u, v));
+                        };
+                        double t0 = sideU ? on(chain[at]).Y : on(chain[at]).X, t1 = t0 + along.Length * 1e-6, d0 = distance(t0), d1 = distance(t1);
+                        for (int k = 0; k < 50 && d1 != d0 && Math.Abs(d1) > tolerance * 1e-3; k++)
+                        {
+                            double t2 = Math.Min(along.Max, Math.Max(along.Min, t1 - d1 * (t1 - t0) / (d1 - d0)));
+                            t0 = t1;
+                            d0 = d1;
+                            t1 = t2;
+                            d1 = distance(t1);
+                        }
+                        Point3D c = surface.PointAt(onSide(t1));
+                        if (Math.Abs(d1) > tolerance || c.DistanceTo(p) >= nearest)
+                            continue;
+                        nearest = c.DistanceTo(p);
+                        first.ClosestPointTo(c, out double cu, out double cv);
+                        best = surface == first ? onSide(t1) : new Point2D(cu, cv);
+                        onBest = uv => Math.Abs(across(uv) - border) <= domain.Length * 1e-12;
+                    }
+                }
+                if (best == null)
+                    continue;
+                chain[at] = best;
+                for (int next = end == 0 ? 1 : chain.Count - 2; chain.Count > 2 && onBest(chain[next]); next = end == 0 ? 1 : chain.Count - 2)
+                    chain.RemoveAt(next);
+            }
         }
 
         /// <summary>
