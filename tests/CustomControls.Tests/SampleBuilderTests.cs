@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using devDept.CustomControls.Geometry;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -19,6 +20,29 @@ public class SampleBuilderTests
     Assert.True(part.IsClosed);
     Assert.Equal(23, part.Faces.Length);
     Assert.InRange(VolumeOf(part), 77020.03, 77020.03 + 80);
+  }
+
+  // 008's simulation sample (Builder.GetDrawing129, issue 23). The pin `box`: c2 (r 5 at (-36, 58) on XZ) extruded 38
+  // along y, 950 pi = 2984.51. SubdivideBy(Plane) imprints the plane's section on the faces it crosses and keeps one
+  // solid: the arm's front plane y = 5 and that plane moved 14 along its normal (-y), y = 19, cut the side in three
+  // (5 faces with the caps). `shape`: the section (x 15..20.5 over y -3..0, 15..17.5 over 0..20, 8.5..17.5 over 20..38)
+  // revolved about y, pi (585.75 + 1625 + 4212) = 20177.61 (Pappus), a face for each of its 8 segments. Its face on XZ
+  // (r 17.5..20.5) starts its outer loop with the r 20.5 circle, which splits the body's cap on XZ (r 17.5..30, after
+  // the hole c4) in two. The body lacks the arm p2trimmed (its union still fails, issue 23), so its volume and face
+  // count are not asserted. Chorded walls: the pin's mesh comes out a little under, the shape's (outer and inner) either way.
+  [Fact]
+  public void The_simulation_samples_pin_and_section_have_their_volumes_and_the_body_cap_is_split()
+  {
+    Brep[] solids = Builder.GetDrawing129();
+    Brep body = solids[0], box = solids[1], shape = solids[2];
+    Assert.True(box.IsClosed);
+    Assert.Equal(5, box.Faces.Length);
+    Assert.InRange(VolumeOf(box), 2984.51 - 5, 2984.51);
+    Assert.True(shape.IsClosed);
+    Assert.Equal(8, shape.Faces.Length);
+    Assert.InRange(VolumeOf(shape), 20177.61 - 10, 20177.61 + 10);
+    Assert.True(body.IsClosed);
+    Assert.Equal(2, body.Faces.Count(f => f.IsPlanar() is Plane p && Math.Abs(p.AxisZ.Y) > 1 - 1e-9 && Math.Abs(p.Origin.Y) < 1e-9));
   }
 
   // GetDrawing129's c3 meets the arm's face (x = 0) above p4 flush: the edge where they meet is split where the cut ends
