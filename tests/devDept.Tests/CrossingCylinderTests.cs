@@ -49,5 +49,18 @@ namespace devDept.Tests
             Assert.True(Assert.Single(difference).IsClosed);
             Assert.Equal(107442.5 - 82.6, VolumeOf(difference[0]), 10.0);
         }
+
+        [Fact]
+        public void APinTakenFirstIsJoinedToACylinderAndCutByIt()
+        {
+            // The first case with the pin first: the curve is walked on the pin's grid, round it across its seam (x = 16).
+            // The union as there; the pin less the body is its part outside, 1345.5.
+            Brep[] union = Brep.Union(Pin(10, 19, 20, 40), Body());
+            Assert.True(Assert.Single(union).IsClosed);
+            Assert.Equal(107442.5 + 1345.5, VolumeOf(union[0]), 25.0);
+            Brep[] difference = Brep.Difference(Pin(10, 19, 20, 40), Body());
+            Assert.True(Assert.Single(difference).IsClosed);
+            Assert.Equal(1345.5, VolumeOf(difference[0]), 2.0);
+        }
     }
 }

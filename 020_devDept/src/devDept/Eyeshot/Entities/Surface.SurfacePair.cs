@@ -199,6 +199,12 @@ namespace devDept.Eyeshot.Entities
                 var middle = new Point3D((p.X + q.X) / 2, (p.Y + q.Y) / 2, (p.Z + q.Z) / 2);
                 first.ClosestPointTo(middle, out u, out v);
             }
+            // The nearest point on a closed first surface may wrap past its seam: it stays on the side the point came from.
+            Interval du = first.DomainU, dv = first.DomainV;
+            if (first.IsClosedU && Math.Abs(u - uv.X) > du.Length / 2)
+                u = uv.X < du.Mid ? du.Min : du.Max;
+            if (first.IsClosedV && Math.Abs(v - uv.Y) > dv.Length / 2)
+                v = uv.Y < dv.Mid ? dv.Min : dv.Max;
             return new Point2D(u, v);
         }
 
