@@ -62,5 +62,19 @@ namespace devDept.Tests
             Assert.True(Assert.Single(difference).IsClosed);
             Assert.Equal(1345.5, VolumeOf(difference[0]), 2.0);
         }
+
+        [Fact]
+        public void APinOverTheCapTakenFirstIsJoinedToACylinderAndCutByIt()
+        {
+            // The second case with the pin first. The pin's side keeps all but the part under the curve; its loop's last
+            // piece (the bottom's, to the curve's start 2e-8 off its end) runs on into its first past the seams, a gap the
+            // trimming must join (the face meshed empty). The union as there; the pin less the body: 1131.0 - 82.6.
+            Brep[] union = Brep.Union(Pin(21, -1, 20, 30), Body());
+            Assert.True(Assert.Single(union).IsClosed);
+            Assert.Equal(107442.5 + 1131.0 - 82.6, VolumeOf(union[0]), 10.0);
+            Brep[] difference = Brep.Difference(Pin(21, -1, 20, 30), Body());
+            Assert.True(Assert.Single(difference).IsClosed);
+            Assert.Equal(1131.0 - 82.6, VolumeOf(difference[0]), 2.0);
+        }
     }
 }

@@ -123,7 +123,9 @@ namespace devDept.Eyeshot.Entities
                 if (seams.Count > 0)
                 {
                     var run = new List<ICurve>();
-                    foreach (ICurve curve in curves.Append(null))
+                    // The loop runs round: the run before its first seam carries on after its last one.
+                    Func<ICurve, bool> notSeam = c => !seams.Contains(((TrimCurve)c).Edge);
+                    foreach (ICurve curve in curves.SkipWhile(notSeam).Concat(curves.TakeWhile(notSeam)).Append(null))
                     {
                         if (curve != null && !seams.Contains(((TrimCurve)curve).Edge))
                         {
