@@ -38,4 +38,24 @@ public class SampleBuilderTests
     Assert.True(difference.IsClosed);
     Assert.Equal((31 * 40 + 10 * 28) * 14 - 5 * 6 * 2, VolumeOf(difference), 6);
   }
+
+  // GetDrawing129's p2trimmed meets p4 face to face at x = 21 where both cut into the body's cylinder (issue 23, p2b): on the
+  // cylinder (r 30 along Y, y 0..38) joined with a box x 0..21, y 5..38, z 0..40 (840 - F(21) = 266.116 of its section
+  // outside over 33, F(x) = x sqrt(900 - x^2) / 2 + 450 asin(x / 30)), a box x 21..55, y 5..19, z 20..30 keeps all but
+  // 0.99 of its section (the integral of sqrt(900 - z^2) - 21 over z 20..sqrt(459)) over 14. Its front y = 5 carries on
+  // the first box's, so its section of the side runs on along the first box's arc, on the side's trimming, to x = 21.
+  [Fact]
+  public void A_box_flush_with_a_box_on_the_cylinder_adds_the_part_outside()
+  {
+    Brep solid = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
+    Region section = Region.CreateRectangle(Plane.XZ, 0, 0, 21, 40, 0, false);
+    section.Translate(0, 5, 0);
+    Assert.True(solid.ExtrudeAdd(section, -33));
+    Region arm = Region.CreateRectangle(Plane.XY, 21, 5, 34, 14, 0, false);
+    arm.Translate(0, 0, 30);
+    Assert.True(solid.ExtrudeAdd(arm, -10));
+    Assert.True(solid.IsClosed);
+    double expected = Math.PI * 900 * 38 + 266.116 * 33 + (340 - 0.99) * 14;
+    Assert.InRange(VolumeOf(solid), expected - 50, expected);
+  }
 }

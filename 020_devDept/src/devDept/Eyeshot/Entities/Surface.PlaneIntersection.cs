@@ -92,7 +92,8 @@ namespace devDept.Eyeshot.Entities
         private static bool OnTrimming(Surface surface, Point2D uv, double tolerance)
         {
             Point3D nearest = NearestOnTrimming(surface, uv);
-            return nearest != null && nearest.DistanceTo(surface.PointAt(uv.X, uv.Y)) <= tolerance;
+            // A plane's point off its domain is the plane's own: the surface clamps (u, v) to the domain, onto its edge.
+            return nearest != null && nearest.DistanceTo(surface is PlanarSurface planar ? planar.Plane.PointAt(uv.X, uv.Y) : surface.PointAt(uv.X, uv.Y)) <= tolerance;
         }
 
         /// <summary>
