@@ -28,8 +28,8 @@ public class SampleBuilderTests
   // (5 faces with the caps). `shape`: the section (x 15..20.5 over y -3..0, 15..17.5 over 0..20, 8.5..17.5 over 20..38)
   // revolved about y, pi (585.75 + 1625 + 4212) = 20177.61 (Pappus), a face for each of its 8 segments. Its face on XZ
   // (r 17.5..20.5) starts its outer loop with the r 20.5 circle, which splits the body's cap on XZ (r 17.5..30, after
-  // the hole c4) in two. The body lacks the arm p2trimmed (its union still fails, issue 23), so its volume and face
-  // count are not asserted. Chorded walls: the pin's mesh comes out a little under, the shape's (outer and inner) either way.
+  // the hole c4) in two. The body takes the arm p2trimmed ((40, 10, 25) lies in it) and c3's pocket after it runs through
+  // (p2b). Chorded walls: the pin's mesh comes out a little under, the shape's (outer and inner) either way.
   [Fact]
   public void The_simulation_samples_pin_and_section_have_their_volumes_and_the_body_cap_is_split()
   {
@@ -42,6 +42,7 @@ public class SampleBuilderTests
     Assert.Equal(8, shape.Faces.Length);
     Assert.InRange(VolumeOf(shape), 20177.61 - 10, 20177.61 + 10);
     Assert.True(body.IsClosed);
+    Assert.Equal(pointStatusType.Inside, body.IsPointInside(new Point3D(40, 10, 25)));
     Assert.Equal(2, body.Faces.Count(f => f.IsPlanar() is Plane p && Math.Abs(p.AxisZ.Y) > 1 - 1e-9 && Math.Abs(p.Origin.Y) < 1e-9));
   }
 
@@ -81,5 +82,24 @@ public class SampleBuilderTests
     Assert.True(solid.IsClosed);
     double expected = Math.PI * 900 * 38 + 266.116 * 33 + (340 - 0.99) * 14;
     Assert.InRange(VolumeOf(solid), expected - 50, expected);
+  }
+
+  // GetDrawing129's p2trimmed: its quarter round (r 6 about (21, -1), z 20..30) ends on its flank x = 21 at y = 5, where it
+  // touches the plane y = 5 of p4's front along that edge, which runs on past the front's own edge x = 21 (issue 23, p2b).
+  // Here a prism of the XZ section (0, 0), (15, 0), (15, 25), (21, 25), (21, 40), (0, 40) along y 5..19 (690 x 14 = 9660)
+  // and an arm x 21..35, y -1..19 less that quarter round (280 - 9 pi over z 20..30) meet face to face at x = 21, z 25..30.
+  [Fact]
+  public void An_arm_touching_a_face_along_its_rounds_edge_is_joined()
+  {
+    Region section = new Region(new LinearPath(Plane.XZ, new Point2D(0, 0), new Point2D(15, 0), new Point2D(15, 25), new Point2D(21, 25),
+      new Point2D(21, 40), new Point2D(0, 40), new Point2D(0, 0)));
+    Brep solid = section.ExtrudeAsBrep(-14, 0, 0);
+    solid.Translate(0, 5, 0);
+    Region arm = new Region(new CompositeCurve(new Line(Plane.XY, 21, 5, 21, 19), new Line(Plane.XY, 21, 19, 35, 19), new Line(Plane.XY, 35, 19, 35, -1),
+      new Line(Plane.XY, 35, -1, 27, -1), new Arc(Plane.XY, new Point3D(21, -1, 0), 6, Utility.HalfPI)));
+    arm.Translate(0, 0, 30);
+    Assert.True(solid.ExtrudeAdd(arm, -10));
+    Assert.True(solid.IsClosed);
+    Assert.Equal(9660 + (280 - 9 * Math.PI) * 10, VolumeOf(solid), 0);
   }
 }

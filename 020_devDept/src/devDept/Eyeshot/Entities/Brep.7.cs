@@ -286,6 +286,10 @@ namespace devDept.Eyeshot.Entities
             {
                 case EdgeKind.Intersected:
                     {
+                        // An edge so tagged that no curve's end split (a difference's Overlap1Edge, this kind, along the whole edge) has no
+                        // pieces: it is kept whole, as an edge on both solids' faces is.
+                        if (candidates == null)
+                            goto case EdgeKind.NonManifold;
                         newIndex = FindMatchingEdge(trimCopy, candidates, edgeMap, sourceEdges, newEdges, vertices, vertexMap, tolerance, ref edgeIndex, ref edge);
                         if (newIndex == -1)
                         {

@@ -28,6 +28,11 @@ namespace devDept.Eyeshot.Entities
             {
                 var trimA = (TrimCurve)curvesA[i];
                 var trimB = (TrimCurve)curvesB[i];
+                // Where the surfaces only touch (a plane on a round's edge, as the arm's quarter round on the face its flank
+                // meets flush) the curve cuts neither face: the faces across that edge meet there too. Met whole, the
+                // surfaces run it on past a face's trimming, where it would split nothing.
+                if (Touching(first, second, trimA, trimB))
+                    continue;
                 ICurve edge = trimA.Edge;
                 bool throughSeed = false;
                 foreach (Point3D seed in seeds)
@@ -51,6 +56,18 @@ namespace devDept.Eyeshot.Entities
                 count++;
             }
             return count > 0;
+        }
+
+        /// <summary>True when the surfaces' normals are parallel at the curve's inner points (at a quarter, half and three quarters).</summary>
+        private static bool Touching(Surface first, Surface second, TrimCurve trimA, TrimCurve trimB)
+        {
+            for (int i = 1; i <= 3; i++)
+            {
+                Point3D uvA = trimA.PointAt(trimA.Domain.ParameterAt(i / 4.0)), uvB = trimB.PointAt(trimB.Domain.ParameterAt(i / 4.0));
+                if (!Vector3D.AreParallel(first.NormalAt(new Point2D(uvA.X, uvA.Y)), second.NormalAt(new Point2D(uvB.X, uvB.Y)), 1e-6))
+                    return false;
+            }
+            return true;
         }
 
         /// <summary>The seed point at a curve's end, or a new intersection point there with its parameters on both surfaces.</summary>
