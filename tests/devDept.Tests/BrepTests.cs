@@ -238,6 +238,43 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void BoxCutByAPlaneFlushWithItsTopIsNotCut()
+        {
+            // The plane z = 30 holds the box's top face and nothing of the box lies beyond it, whichever way
+            // the plane faces: no cut, and the box keeps its 6 faces and 10 x 20 x 30 = 6000.
+            foreach (Vector3D normal in new[] { Vector3D.AxisZ, -1 * Vector3D.AxisZ })
+            {
+                Brep box = Brep.CreateBox(10, 20, 30);
+                Assert.Equal(booleanFailureType.NotIntersecting, box.CutBy(new Plane(new Point3D(0, 0, 30), normal)));
+                Assert.Equal(6, box.Faces.Length);
+                Assert.Equal(6000, VolumeOf(box), 6);
+            }
+        }
+
+        [Fact]
+        public void SectionAfterOneFlushWithATopIsWhole()
+        {
+            // The first section marks the top face as lying in its plane; the second, x = 5, must not see
+            // that mark: one closed rectangle 20 x 30, 100 long.
+            Brep box = Brep.CreateBox(10, 20, 30);
+            box.Section(new Plane(new Point3D(0, 0, 30), Vector3D.AxisZ), 1e-6);
+            ICurve[] section = box.Section(new Plane(new Point3D(5, 0, 0), Vector3D.AxisX), 1e-6);
+            Assert.Single(section);
+            Assert.True(section[0].IsClosed);
+            Assert.Equal(100, section[0].Length(), 6);
+        }
+
+        [Fact]
+        public void BoxCutByAPlanarSurfaceKeepsTheSideAgainstItsNormal()
+        {
+            // A planar surface z = 12 facing +Z, larger than the box: the part below stays, 10 x 20 x 12 = 2400.
+            Brep box = Brep.CreateBox(10, 20, 30);
+            var surface = new PlanarSurface(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ), new Interval(-100, 100), new Interval(-100, 100));
+            Assert.Equal(booleanFailureType.Success, box.CutBy(surface));
+            Assert.Equal(2400, VolumeOf(box), 6);
+        }
+
+        [Fact]
         public void FilletOfAnEdgeTakesItsCornerOff()
         {
             Brep filleted = Brep.CreateBox(10, 10, 10);

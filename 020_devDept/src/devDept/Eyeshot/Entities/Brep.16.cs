@@ -525,6 +525,7 @@ namespace devDept.Eyeshot.Entities
 			// The surface argument is null here and the plane is given; IntersectWith(Surface)
 			// passes the surface with a null plane instead.
 			List<ICurve> section = SplitWithSurface(null, pln2, false, out ICurve[] movingCrvs, out ICurve[] enlargedCrvs).ToList();
+			ResetTopologyFlags(Vertices, Edges, Faces, Inners, false);
 
 			List<ICurve> movingCrvsList = movingCrvs.ToList();
 			List<ICurve> enlargedCrvsList = enlargedCrvs.ToList();
@@ -542,6 +543,7 @@ namespace devDept.Eyeshot.Entities
 		{
 			Brep brep = this;
 			List<ICurve> section = brep.SplitWithSurface(surface, null, false, out ICurve[] movingCrvs, out ICurve[] enlargedCrvs).ToList();
+			ResetTopologyFlags(Vertices, Edges, Faces, Inners, false);
 
 			List<ICurve> movingCrvsList = movingCrvs.ToList();
 			List<ICurve> enlargedCrvsList = enlargedCrvs.ToList();

@@ -55,8 +55,8 @@ namespace devDept.Eyeshot.Entities
 
             // planeB is passed by ref and may be replaced here. The clone made further down takes
             // whatever value this leaves.
-            wus(capture.Surface2, ref planeB);
-            wut(capture.Surface2, planeB);
+            AssignPlanarFaceFlags(capture.Surface2, ref planeB);
+            AssignPlaneIntersections(capture.Surface2, planeB);
             #endregion
 
             Surface surfaceB_Copy = (Surface)capture.Surface2.Clone();

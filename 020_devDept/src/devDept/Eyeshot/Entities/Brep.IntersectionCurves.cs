@@ -5,17 +5,6 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Brep
     {
-        /// <summary>The plane of the cutting surface when none is given and the surface is planar (within a millionth of its size).</summary>
-        private static void wus(Surface surface, ref Plane plane)
-        {
-            if (plane != null || surface == null)
-                return;
-            if (surface is PlanarSurface planar)
-                plane = (Plane)planar.Plane.Clone();
-            else if (surface.IsPlanar(surface.ControlTolerance() * 1e3, out Plane found))
-                plane = found;
-        }
-
         /// <summary>
         /// Drops from the common curves those that run along one kept before them (the same curve found from
         /// both faces), with their trims at the same places, so that the three lists keep matching.

@@ -193,7 +193,7 @@ namespace devDept.Eyeshot.Entities
             Swung
         }
 
-        /// <summary>True, with the plane (at the first control point), when every control point lies within tolerance of one plane.</summary>
+        /// <summary>True, with the plane (at the first control point, facing as the surface's normal), when every control point lies within tolerance of one plane.</summary>
         public bool IsPlanar(double tolerance, out Plane plane)
         {
             plane = null;
@@ -223,6 +223,8 @@ namespace devDept.Eyeshot.Entities
                 return false;
             }
             normal.Normalize();
+            if (Vector3D.Dot(normal, NormalAt(DomainU.Mid, DomainV.Mid)) < 0)
+                normal.Negate();
             foreach (Point3D point in points)
             {
                 if (Math.Abs(Vector3D.Dot(new Vector3D(origin, point), normal)) > tolerance)
