@@ -274,6 +274,34 @@ namespace devDept.Tests
             Assert.Equal(2400, VolumeOf(box), 6);
         }
 
+        [Theory]
+        // An L, 20 x 20 less the 10 x 10 notch at x, y 10..20, 5 high (1500), cut by the planes of its steps (the faces y = 10,
+        // x 10..20 and x = 10, y 10..20): the side against the normal stays. At +Y (+X) the part y < 10 (x < 10), 20 x 10 x 5 =
+        // 1000, its side there the new cap and the step; at -Y (-X) the part beyond, 10 x 10 x 5 = 500, a box.
+        [InlineData(0, 1, 1000, 7)]
+        [InlineData(0, -1, 500, 6)]
+        [InlineData(1, 0, 1000, 7)]
+        [InlineData(-1, 0, 500, 6)]
+        public void LSolidCutAtThePlaneOfAStepKeepsItsSide(double x, double y, double volume, int faces)
+        {
+            Brep l = new Region(new LinearPath(new Point3D(0, 0), new Point3D(20, 0), new Point3D(20, 10), new Point3D(10, 10),
+                new Point3D(10, 20), new Point3D(0, 20), new Point3D(0, 0))).ExtrudeAsBrep(5);
+            Assert.Equal(booleanFailureType.Success, l.CutBy(new Plane(new Point3D(10, 10, 0), new Vector3D(x, y, 0))));
+            Assert.Equal(faces, l.Faces.Length);
+            Assert.Equal(volume, VolumeOf(l), 6);
+        }
+
+        [Fact]
+        public void CutAcrossTheCapOfACutCutsIt()
+        {
+            // The cap z = 12 left by the first cut is trimmed where its edges are, so the cut x = 3 crosses it: 3 x 20 x 12 = 720.
+            Brep box = Brep.CreateBox(10, 20, 30);
+            Assert.Equal(booleanFailureType.Success, box.CutBy(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ)));
+            Assert.Equal(booleanFailureType.Success, box.CutBy(new Plane(new Point3D(3, 0, 0), Vector3D.AxisX)));
+            Assert.Equal(6, box.Faces.Length);
+            Assert.Equal(720, VolumeOf(box), 6);
+        }
+
         [Fact]
         public void FilletOfAnEdgeTakesItsCornerOff()
         {

@@ -87,6 +87,10 @@ namespace devDept.Eyeshot.Entities
             Surface.aaft(surfaceB_Copy, -1 * capture.Normal2);
 
             capture.Surface2 = surfaceB_Copy;
+            // The cutters made for each face below give their trims in their plane's parameters, which the trims keep on
+            // capture.Surface2: the plane starts them where the reparametrized cutter's do.
+            if (surfaceB == null && plane_Transformed != null)
+                plane_Transformed.Origin = ((PlanarSurface)capture.Surface2).Plane.Origin;
             capture.SurfacePatchGrid = BuildParametricSurfaces(capture.Normal2, true, true);
 
             this.ComputeConvexHull();

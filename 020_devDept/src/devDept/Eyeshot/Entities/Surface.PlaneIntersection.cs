@@ -47,7 +47,6 @@ namespace devDept.Eyeshot.Entities
                 List<Point2D> chain = Walked(surface, planarSurface, contour, uv => OntoPlane(surface, plane, uv.X, uv.Y, tol));
                 // The points outside the surfaces split the chain; a piece ends where the chain crosses their boundary.
                 var piece = new List<Point2D>();
-                var planeUv = new List<Point2D>();
                 for (int i = 0; i <= chain.Count; i++)
                 {
                     Point2D uv = i < chain.Count ? chain[i] : null;
@@ -60,13 +59,47 @@ namespace devDept.Eyeshot.Entities
                     }
                     if (piece.Count > 0 && uv != null)
                         piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, chain[i - 1], uv), uv, tol));
-                    foreach (Point2D point in piece)
-                        planeUv.Add(onPlane(point));
                     // A piece that only touches the faces at a point (boundary points count as inside) is no curve.
                     if (piece.Count > 1 && surface.PointAt(piece[0]).DistanceTo(surface.PointAt(piece[piece.Count / 2])) + surface.PointAt(piece[piece.Count / 2]).DistanceTo(surface.PointAt(piece[piece.Count - 1])) > tol * 10)
-                        AddPlaneTrims(surface, planarSurface, plane, swapped, piece, planeUv, first, second);
+                    {
+                        // Each trim runs either along the surface's trimming (where a face meets the plane at its edge) or off it,
+                        // as the trims' faces' neighbours are read along it (Brep.PropagateTrimAcrossEdge): a piece is cut where
+                        // it comes onto the trimming or leaves it, at the trimming's point there.
+                        List<bool> on = piece.ConvertAll(uv2 => OnTrimming(surface, uv2, tol)), along = new List<bool>();
+                        for (int k = 0; k + 1 < piece.Count; k++)
+                            along.Add(on[k] && on[k + 1] && OnTrimming(surface, new Point2D((piece[k].X + piece[k + 1].X) / 2, (piece[k].Y + piece[k + 1].Y) / 2), tol));
+                        // A run as short as a piece that only touches is none (where the cut meets the trimming at a corner).
+                        Action<List<Point2D>> add = r =>
+                        {
+                            double length = 0;
+                            for (int m = 1; m < r.Count; m++)
+                                length += surface.PointAt(r[m - 1]).DistanceTo(surface.PointAt(r[m]));
+                            if (length > tol * 10)
+                                AddPlaneTrims(surface, planarSurface, plane, swapped, r, r.ConvertAll(uv2 => onPlane(uv2)), first, second);
+                        };
+                        var run = new List<Point2D> { piece[0] };
+                        for (int k = 1; k < piece.Count; k++)
+                        {
+                            if (k > 1 && along[k - 2] != along[k - 1])
+                            {
+                                bool onto = along[k - 1];
+                                Point2D end = BoundaryPoint(uv2 => !OnTrimming(surface, uv2, tol), onto ? piece[k - 2] : piece[k], piece[k - 1]);
+                                surface.PointInversion(NearestOnTrimming(surface, end), double.MaxValue, out end);
+                                end = OntoPlane(surface, plane, end.X, end.Y, tol);
+                                if (onto)
+                                    run[run.Count - 1] = end;
+                                else
+                                    run.Add(end);
+                                add(run);
+                                run = new List<Point2D> { end };
+                                if (onto)
+                                    run.Add(piece[k - 1]);
+                            }
+                            run.Add(piece[k]);
+                        }
+                        add(run);
+                    }
                     piece = new List<Point2D>();
-                    planeUv = new List<Point2D>();
                 }
             }
 
