@@ -303,6 +303,17 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void BoxSubdividedByAPlaneKeepsItsVolume()
+        {
+            // The plane z = 12 splits the four sides, each in two (10 faces); each keeps its own half of the corner
+            // edges, and the box its 10 x 20 x 30 = 6000.
+            Brep box = Brep.CreateBox(10, 20, 30);
+            Assert.Equal(booleanFailureType.Success, box.SubdivideBy(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ)));
+            Assert.Equal(10, box.Faces.Length);
+            Assert.Equal(6000, VolumeOf(box), 6);
+        }
+
+        [Fact]
         public void FilletOfAnEdgeTakesItsCornerOff()
         {
             Brep filleted = Brep.CreateBox(10, 10, 10);

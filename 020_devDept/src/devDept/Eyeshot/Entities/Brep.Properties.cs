@@ -34,9 +34,13 @@ namespace devDept.Eyeshot.Entities
             tessellation.Dispose();
         }
 
-        /// <summary>Gives a face copy the colour, material, data and texture placement of the face it copies.</summary>
+        /// <summary>
+        /// Gives a face copy the colour, material, data and texture placement of the face it copies, and its mark of a
+        /// face already split (the copy's constructor clears it; the face split reads it on the copies of its neighbours).
+        /// </summary>
         internal static void CopyFaceAttributes(Face from, Face to)
         {
+            to.IsMeshDirty = from.IsMeshDirty;
             to.Color = from.Color;
             to.MaterialName = from.MaterialName;
             to.FaceData = from.FaceData;
