@@ -302,6 +302,26 @@ namespace devDept.Tests
             Assert.Equal(720, VolumeOf(box), 6);
         }
 
+        [Theory]
+        // The planar surface z = 12 of BoxCutByAPlanarSurfaceKeepsTheSideAgainstItsNormal turned over by reversing u or v,
+        // or by swapping them: it faces -Z, and the part above stays, 10 x 20 x 18 = 3600.
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void BoxCutByATurnedPlanarSurfaceKeepsTheSideAgainstItsNormal(int turn)
+        {
+            Brep box = Brep.CreateBox(10, 20, 30);
+            var surface = new PlanarSurface(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ), new Interval(-100, 100), new Interval(-50, 100));
+            if (turn == 0)
+                surface.ReverseU();
+            else if (turn == 1)
+                surface.ReverseV();
+            else
+                surface.SwapUV();
+            Assert.Equal(booleanFailureType.Success, box.CutBy(surface));
+            Assert.Equal(3600, VolumeOf(box), 6);
+        }
+
         [Fact]
         public void BoxSubdividedByAPlaneKeepsItsVolume()
         {

@@ -437,6 +437,9 @@ namespace devDept.Eyeshot.Entities
             controlPoints = reversed;
             KnotVectorExtender.Reverse(yyn);
             Interval domain = DomainU;
+            // A plane's parameters stay its coordinates: its X axis turns round, its origin to where u was 0.
+            if (this is PlanarSurface planar)
+                planar.Plane = new Plane(planar.Plane.PointAt(domain.Low + domain.High, 0), -1 * planar.Plane.AxisX, planar.Plane.AxisY);
             (leftEdge, rightEdge) = (rightEdge, leftEdge);
             MapTrimming((x, y) => new Point2D(domain.Low + domain.High - x, y), true);
             InvalidateTessellation();
@@ -458,6 +461,8 @@ namespace devDept.Eyeshot.Entities
             controlPoints = reversed;
             KnotVectorExtender.Reverse(knotsV);
             Interval domain = DomainV;
+            if (this is PlanarSurface planar)
+                planar.Plane = new Plane(planar.Plane.PointAt(0, domain.Low + domain.High), planar.Plane.AxisX, -1 * planar.Plane.AxisY);
             (bottomEdge, topEdge) = (topEdge, bottomEdge);
             MapTrimming((x, y) => new Point2D(x, domain.Low + domain.High - y), true);
             InvalidateTessellation();
@@ -483,6 +488,8 @@ namespace devDept.Eyeshot.Entities
             (bottomEdge, leftEdge) = (leftEdge, bottomEdge);
             (topEdge, rightEdge) = (rightEdge, topEdge);
             MapTrimming((x, y) => new Point2D(y, x), true);
+            if (this is PlanarSurface planar)
+                planar.Plane = new Plane(planar.Plane.Origin, planar.Plane.AxisY, planar.Plane.AxisX);
             InvalidateTessellation();
         }
 
