@@ -238,6 +238,102 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void BoxCutByAPlaneFlushWithItsTopIsNotCut()
+        {
+            // The plane z = 30 holds the box's top face and nothing of the box lies beyond it, whichever way
+            // the plane faces: no cut, and the box keeps its 6 faces and 10 x 20 x 30 = 6000.
+            foreach (Vector3D normal in new[] { Vector3D.AxisZ, -1 * Vector3D.AxisZ })
+            {
+                Brep box = Brep.CreateBox(10, 20, 30);
+                Assert.Equal(booleanFailureType.NotIntersecting, box.CutBy(new Plane(new Point3D(0, 0, 30), normal)));
+                Assert.Equal(6, box.Faces.Length);
+                Assert.Equal(6000, VolumeOf(box), 6);
+            }
+        }
+
+        [Fact]
+        public void SectionAfterOneFlushWithATopIsWhole()
+        {
+            // The first section marks the top face as lying in its plane; the second, x = 5, must not see
+            // that mark: one closed rectangle 20 x 30, 100 long.
+            Brep box = Brep.CreateBox(10, 20, 30);
+            box.Section(new Plane(new Point3D(0, 0, 30), Vector3D.AxisZ), 1e-6);
+            ICurve[] section = box.Section(new Plane(new Point3D(5, 0, 0), Vector3D.AxisX), 1e-6);
+            Assert.Single(section);
+            Assert.True(section[0].IsClosed);
+            Assert.Equal(100, section[0].Length(), 6);
+        }
+
+        [Fact]
+        public void BoxCutByAPlanarSurfaceKeepsTheSideAgainstItsNormal()
+        {
+            // A planar surface z = 12 facing +Z, larger than the box: the part below stays, 10 x 20 x 12 = 2400.
+            Brep box = Brep.CreateBox(10, 20, 30);
+            var surface = new PlanarSurface(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ), new Interval(-100, 100), new Interval(-100, 100));
+            Assert.Equal(booleanFailureType.Success, box.CutBy(surface));
+            Assert.Equal(2400, VolumeOf(box), 6);
+        }
+
+        [Theory]
+        // An L, 20 x 20 less the 10 x 10 notch at x, y 10..20, 5 high (1500), cut by the planes of its steps (the faces y = 10,
+        // x 10..20 and x = 10, y 10..20): the side against the normal stays. At +Y (+X) the part y < 10 (x < 10), 20 x 10 x 5 =
+        // 1000, its side there the new cap and the step; at -Y (-X) the part beyond, 10 x 10 x 5 = 500, a box.
+        [InlineData(0, 1, 1000, 7)]
+        [InlineData(0, -1, 500, 6)]
+        [InlineData(1, 0, 1000, 7)]
+        [InlineData(-1, 0, 500, 6)]
+        public void LSolidCutAtThePlaneOfAStepKeepsItsSide(double x, double y, double volume, int faces)
+        {
+            Brep l = new Region(new LinearPath(new Point3D(0, 0), new Point3D(20, 0), new Point3D(20, 10), new Point3D(10, 10),
+                new Point3D(10, 20), new Point3D(0, 20), new Point3D(0, 0))).ExtrudeAsBrep(5);
+            Assert.Equal(booleanFailureType.Success, l.CutBy(new Plane(new Point3D(10, 10, 0), new Vector3D(x, y, 0))));
+            Assert.Equal(faces, l.Faces.Length);
+            Assert.Equal(volume, VolumeOf(l), 6);
+        }
+
+        [Fact]
+        public void CutAcrossTheCapOfACutCutsIt()
+        {
+            // The cap z = 12 left by the first cut is trimmed where its edges are, so the cut x = 3 crosses it: 3 x 20 x 12 = 720.
+            Brep box = Brep.CreateBox(10, 20, 30);
+            Assert.Equal(booleanFailureType.Success, box.CutBy(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ)));
+            Assert.Equal(booleanFailureType.Success, box.CutBy(new Plane(new Point3D(3, 0, 0), Vector3D.AxisX)));
+            Assert.Equal(6, box.Faces.Length);
+            Assert.Equal(720, VolumeOf(box), 6);
+        }
+
+        [Theory]
+        // The planar surface z = 12 of BoxCutByAPlanarSurfaceKeepsTheSideAgainstItsNormal turned over by reversing u or v,
+        // or by swapping them: it faces -Z, and the part above stays, 10 x 20 x 18 = 3600.
+        [InlineData(0)]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void BoxCutByATurnedPlanarSurfaceKeepsTheSideAgainstItsNormal(int turn)
+        {
+            Brep box = Brep.CreateBox(10, 20, 30);
+            var surface = new PlanarSurface(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ), new Interval(-100, 100), new Interval(-50, 100));
+            if (turn == 0)
+                surface.ReverseU();
+            else if (turn == 1)
+                surface.ReverseV();
+            else
+                surface.SwapUV();
+            Assert.Equal(booleanFailureType.Success, box.CutBy(surface));
+            Assert.Equal(3600, VolumeOf(box), 6);
+        }
+
+        [Fact]
+        public void BoxSubdividedByAPlaneKeepsItsVolume()
+        {
+            // The plane z = 12 splits the four sides, each in two (10 faces); each keeps its own half of the corner
+            // edges, and the box its 10 x 20 x 30 = 6000.
+            Brep box = Brep.CreateBox(10, 20, 30);
+            Assert.Equal(booleanFailureType.Success, box.SubdivideBy(new Plane(new Point3D(0, 0, 12), Vector3D.AxisZ)));
+            Assert.Equal(10, box.Faces.Length);
+            Assert.Equal(6000, VolumeOf(box), 6);
+        }
+
+        [Fact]
         public void FilletOfAnEdgeTakesItsCornerOff()
         {
             Brep filleted = Brep.CreateBox(10, 10, 10);
