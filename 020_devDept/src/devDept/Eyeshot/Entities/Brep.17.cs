@@ -55,8 +55,8 @@ namespace devDept.Eyeshot.Entities
 
             // planeB is passed by ref and may be replaced here. The clone made further down takes
             // whatever value this leaves.
-            wus(capture.Surface2, ref planeB);
-            wut(capture.Surface2, planeB);
+            AssignPlanarFaceFlags(capture.Surface2, ref planeB);
+            AssignPlaneIntersections(capture.Surface2, planeB);
             #endregion
 
             Surface surfaceB_Copy = (Surface)capture.Surface2.Clone();
@@ -87,6 +87,10 @@ namespace devDept.Eyeshot.Entities
             Surface.aaft(surfaceB_Copy, -1 * capture.Normal2);
 
             capture.Surface2 = surfaceB_Copy;
+            // The cutters made for each face below give their trims in their plane's parameters, which the trims keep on
+            // capture.Surface2: the plane starts them where the reparametrized cutter's do.
+            if (surfaceB == null && plane_Transformed != null)
+                plane_Transformed.Origin = ((PlanarSurface)capture.Surface2).Plane.Origin;
             capture.SurfacePatchGrid = BuildParametricSurfaces(capture.Normal2, true, true);
 
             this.ComputeConvexHull();
