@@ -29,9 +29,13 @@ public class SampleBuilderTests
   // revolved about y, pi (585.75 + 1625 + 4212) = 20177.61 (Pappus), a face for each of its 8 segments. Its face on XZ
   // (r 17.5..20.5) starts its outer loop with the r 20.5 circle, which splits the body's cap on XZ (r 17.5..30, after
   // the hole c4) in two. The body takes the arm p2trimmed ((40, 10, 25) lies in it) and c3's pocket after it runs through
-  // (p2b). Chorded walls: the pin's mesh comes out a little under, the shape's (outer and inner) either way.
+  // (p2b). The body: 138085.45 before the arm (the steps before it, each tested through 020), the arm's profile 903.416
+  // over 10 less the 13.9 it shares with the cylinder (0.99 of its section by the integral of sqrt(900 - z^2) - 21 over
+  // z 20..sqrt(459), over its 14 between the quarter round and y 19), c3's pocket 5 x 2 x 14 (its part at y 0..5 is
+  // empty) and c4's hole 17.5^2 pi 38 = 36560.94: 110404.8. Chorded walls: the pin's mesh comes out a little under,
+  // the shape's and the body's (outer and inner walls) either way.
   [Fact]
-  public void The_simulation_samples_pin_and_section_have_their_volumes_and_the_body_cap_is_split()
+  public void The_simulation_samples_body_pin_and_section_have_their_volumes_and_the_body_cap_is_split()
   {
     Brep[] solids = Builder.GetDrawing129();
     Brep body = solids[0], box = solids[1], shape = solids[2];
@@ -42,6 +46,7 @@ public class SampleBuilderTests
     Assert.Equal(8, shape.Faces.Length);
     Assert.InRange(VolumeOf(shape), 20177.61 - 10, 20177.61 + 10);
     Assert.True(body.IsClosed);
+    Assert.InRange(VolumeOf(body), 110404.8 - 20, 110404.8 + 20);
     Assert.Equal(pointStatusType.Inside, body.IsPointInside(new Point3D(40, 10, 25)));
     Assert.Equal(2, body.Faces.Count(f => f.IsPlanar() is Plane p && Math.Abs(p.AxisZ.Y) > 1 - 1e-9 && Math.Abs(p.Origin.Y) < 1e-9));
   }
