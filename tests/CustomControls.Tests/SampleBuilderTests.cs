@@ -28,7 +28,7 @@ public class SampleBuilderTests
   // (5 faces with the caps). `shape`: the section (x 15..20.5 over y -3..0, 15..17.5 over 0..20, 8.5..17.5 over 20..38)
   // revolved about y, pi (585.75 + 1625 + 4212) = 20177.61 (Pappus), a face for each of its 8 segments. Its face on XZ
   // (r 17.5..20.5) starts its outer loop with the r 20.5 circle, which splits the body's cap on XZ (r 17.5..30, after
-  // the hole c4) in two. The body takes the arm p2trimmed ((40, 10, 25) lies in it) and c3's pocket after it runs through
+  // the hole c4) in two. The body takes the arm p2trimmed ((40, 10, 25) lies in it) and c3's pocket ((2.5, 12, 39) lies in it: outside) after it runs through
   // (p2b). The body: 138085.45 before the arm (the steps before it, each tested through 020), the arm's profile 903.416
   // over 10 less the 13.9 it shares with the cylinder (0.99 of its section by the integral of sqrt(900 - z^2) - 21 over
   // z 20..sqrt(459), over its 14 between the quarter round and y 19), c3's pocket 5 x 2 x 14 (its part at y 0..5 is
@@ -48,6 +48,7 @@ public class SampleBuilderTests
     Assert.True(body.IsClosed);
     Assert.InRange(VolumeOf(body), 110404.8 - 20, 110404.8 + 20);
     Assert.Equal(pointStatusType.Inside, body.IsPointInside(new Point3D(40, 10, 25)));
+    Assert.Equal(pointStatusType.Outside, body.IsPointInside(new Point3D(2.5, 12, 39)));
     Assert.Equal(2, body.Faces.Count(f => f.IsPlanar() is Plane p && Math.Abs(p.AxisZ.Y) > 1 - 1e-9 && Math.Abs(p.Origin.Y) < 1e-9));
   }
 

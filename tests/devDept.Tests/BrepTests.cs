@@ -366,5 +366,21 @@ namespace devDept.Tests
                 Assert.Same(overlapping, hit.CollidedEntities.second.Entity);
             }
         }
+
+        [Fact]
+        public void PointsInAPocketAndInAPrismAreClassifiedByTheirRays()
+        {
+            // A box 10x20x40 less a pocket x 0..5, y 5..19, z 38..40 cut from its top edge: the ray along x from a
+            // point in the pocket crosses its wall x = 5 and the box's end x = 10 (two crossings: outside).
+            Brep box = Brep.CreateBox(10, 20, 40), pocket = Brep.CreateBox(5, 14, 2);
+            pocket.Translate(0, 5, 38);
+            Brep body = Assert.Single(Brep.Difference(box, pocket));
+            Assert.Equal(pointStatusType.Outside, body.IsPointInside(new Point3D(2.5, 12, 39)));
+            Assert.Equal(pointStatusType.Inside, body.IsPointInside(new Point3D(7.5, 12, 39)));
+            Assert.Equal(pointStatusType.Inside, body.IsPointInside(new Point3D(2.5, 12, 30)));
+            // A prism of the triangle (0, 0), (10, 0), (5, 5) on XZ: a point in it, its hits read on the faces' own parameters.
+            Brep prism = new Region(new LinearPath(Plane.XZ, new Point2D(0, 0), new Point2D(10, 0), new Point2D(5, 5), new Point2D(0, 0))).ExtrudeAsBrep(-14, 0, 0);
+            Assert.Equal(pointStatusType.Inside, prism.IsPointInside(new Point3D(5, 7, 2)));
+        }
     }
 }

@@ -138,13 +138,13 @@ namespace devDept.Geometry
         }
 
         /// <summary>
-        /// Adds the point to the list unless one there lies within maxDistance; true when added.
+        /// Adds the point to the list unless one there lies within aicj of maxDistance (a size); true when added.
         /// </summary>
         internal static bool aief(Point3D point, List<Point3D> points, double maxDistance)
         {
             foreach (Point3D p in points)
             {
-                if (p.DistanceTo(point) <= maxDistance)
+                if (p.DistanceTo(point) <= maxDistance * aicj)
                     return false;
             }
             points.Add(point);

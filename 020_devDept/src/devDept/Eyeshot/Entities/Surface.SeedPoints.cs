@@ -59,8 +59,16 @@ namespace devDept.Eyeshot.Entities
         internal static bool aahs(int edgeIndex, Surface surface, int side, out TrimCurve trimCurve)
             => FindTrimCurve(edgeIndex, surface, side, out trimCurve);
 
-        /// <summary>The points where the curve (a ray) crosses the surface within its trimming, as initial points.</summary>
+        /// <summary>The points where the curve (a ray) crosses the surface within its trimming, as initial points with their parameters on the surface as (s, t).</summary>
         internal Point3D[] IntersectWith(ICurve curve)
-            => CurveSurfaceIntersector.IntersectSurfaceWithCurve(this, curve, null, true, null, null, null, 0, true);
+        {
+            Point3D[] points = CurveSurfaceIntersector.IntersectSurfaceWithCurve(this, curve, null, true, null, null, null, 0, true);
+            foreach (InitialPoint point in points)
+            {
+                point.s = point.u;
+                point.t = point.v;
+            }
+            return points;
+        }
     }
 }
