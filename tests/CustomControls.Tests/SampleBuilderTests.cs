@@ -108,4 +108,18 @@ public class SampleBuilderTests
     Assert.True(solid.IsClosed);
     Assert.Equal(9660 + (280 - 9 * Math.PI) * 10, VolumeOf(solid), 0);
   }
+
+  // 008's Gordon sample (Builder.GetGordonSurface, issue 23): sections c1, c2, c3 at x = 0, 40, 80 and guides l1, l2
+  // at y = 0 and about 60. The surface passes within its 0.01 of points of every curve: c1's (0, 20, 15), the middle
+  // section c2's (40, 30, 15), c3's (80, 30, 20), l2's (60, 40, 0), and l1 (through (0, 0, 0), (40, 0, 10), (80, 0, 0)
+  // at 0, 1/2, 1: x = 80 t, z = 40 t (1 - t)) at t = 1/4, (20, 0, 7.5).
+  [Fact]
+  public void The_Gordon_sample_passes_through_all_its_curves()
+  {
+    Surface surface = Builder.GetGordonSurface();
+    foreach (var point in new[] { new Point3D(0, 20, 15), new Point3D(40, 30, 15), new Point3D(80, 30, 20), new Point3D(60, 40, 0), new Point3D(20, 0, 7.5) })
+    {
+      Assert.InRange(surface.ClosestPointTo(point, out double _, out double _).DistanceTo(point), 0, 0.01);
+    }
+  }
 }

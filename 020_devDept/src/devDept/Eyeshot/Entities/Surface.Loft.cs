@@ -123,25 +123,65 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>
-        /// The surface that the first and last sections (along U, at v = 0 and 1) and the first
-        /// and last guides (along V, at u = 0 and 1) bound, each run over [0, 1]: the Coons patch
-        /// of the four curves (their two ruled surfaces less the bilinear one of the corners),
-        /// interpolated by a bicubic surface on a grid made finer until its cell middles lie
-        /// within tolerance of the patch.
+        /// The Gordon surface of the curve network, the sections along U and the guides along V,
+        /// each run over [0, 1], the first section at v = 0 and the last at 1, the first guide at
+        /// u = 0 and the last at 1: the spline through the sections across V plus the spline
+        /// through the guides across U less the tensor-product spline of the points where they
+        /// meet (with two of each, the Coons patch of the four curves), each curve placed at the
+        /// averaged parameter where it meets the others and run from one meeting to the next
+        /// linearly; interpolated by a bicubic surface on a grid made finer until its cell middles
+        /// lie within tolerance of the patch.
         /// </summary>
         public static Surface Gordon(IList<ICurve> sections, IList<ICurve> guides, double tolerance)
         {
-            ICurve c0 = sections[0], c1 = sections[sections.Count - 1];
-            ICurve d0 = guides[0], d1 = guides[guides.Count - 1];
+            int n = sections.Count, m = guides.Count;
             Point3D PointOn(ICurve curve, double t) => curve.PointAt(curve.Domain.ParameterAt(t));
-            Point3D p00 = PointOn(c0, 0), p10 = PointOn(c0, 1), p01 = PointOn(c1, 0), p11 = PointOn(c1, 1);
-            Point3D Coons(double u, double v)
+            double Fraction(ICurve curve, Point3D point)
             {
-                Point3D a = PointOn(c0, u), b = PointOn(c1, u), c = PointOn(d0, v), d = PointOn(d1, v);
-                double x = (1 - v) * a.X + v * b.X + (1 - u) * c.X + u * d.X - ((1 - u) * (1 - v) * p00.X + u * (1 - v) * p10.X + (1 - u) * v * p01.X + u * v * p11.X);
-                double y = (1 - v) * a.Y + v * b.Y + (1 - u) * c.Y + u * d.Y - ((1 - u) * (1 - v) * p00.Y + u * (1 - v) * p10.Y + (1 - u) * v * p01.Y + u * v * p11.Y);
-                double z = (1 - v) * a.Z + v * b.Z + (1 - u) * c.Z + u * d.Z - ((1 - u) * (1 - v) * p00.Z + u * (1 - v) * p10.Z + (1 - u) * v * p01.Z + u * v * p11.Z);
-                return new Point3D(x, y, z);
+                curve.ClosestPointTo(point, out double t);
+                return (t - curve.Domain.Low) / (curve.Domain.High - curve.Domain.Low);
+            }
+            // Where section k meets guide l: s along the section, t along the guide, p on the section
+            // (from the section's sample nearest the guide, projected to and fro).
+            var s = new double[n, m];
+            var t = new double[n, m];
+            var p = new Point3D[n, m];
+            for (int k = 0; k < n; k++)
+            {
+                for (int l = 0; l < m; l++)
+                {
+                    ICurve section = sections[k], guide = guides[l];
+                    double a = Enumerable.Range(0, 33).Select(i => i / 32.0).OrderBy(x => PointOn(guide, Fraction(guide, PointOn(section, x))).DistanceTo(PointOn(section, x))).First();
+                    for (int i = 0; i < 20; i++)
+                    {
+                        t[k, l] = Fraction(guide, PointOn(section, a));
+                        a = Fraction(section, PointOn(guide, t[k, l]));
+                    }
+                    s[k, l] = a;
+                    p[k, l] = PointOn(section, a);
+                }
+            }
+            double[] us = Enumerable.Range(0, m).Select(l => l == 0 ? 0 : l == m - 1 ? 1 : Enumerable.Range(0, n).Average(k => s[k, l])).ToArray();
+            double[] vs = Enumerable.Range(0, n).Select(k => k == 0 ? 0 : k == n - 1 ? 1 : Enumerable.Range(0, m).Average(l => t[k, l])).ToArray();
+            // A curve's own parameter at x: the places mapped linearly onto its meeting parameters.
+            double Map(double[] places, Func<int, double> meeting, double x)
+            {
+                int i = Math.Max(0, Math.Min(places.Length - 2, Array.FindLastIndex(places, place => place <= x)));
+                return meeting(i) + (x - places[i]) / (places[i + 1] - places[i]) * (meeting(i + 1) - meeting(i));
+            }
+            // The spline (cubic at most) through the points at the places, at x.
+            Point3D Blend(IEnumerable<Point3D> points, double[] places, double x)
+            {
+                int degree = Math.Min(3, places.Length - 1);
+                double[] knots = BSplineTools.AveragedKnots(places, degree);
+                return BSplineTools.PointAt(degree, knots, BSplineTools.Interpolate(points.Select(q => new Point4D(q.X, q.Y, q.Z, 1)).ToList(), places, degree, knots), x);
+            }
+            Point3D Patch(double u, double v)
+            {
+                Point3D a = Blend(Enumerable.Range(0, n).Select(k => PointOn(sections[k], Map(us, l => s[k, l], u))), vs, v);
+                Point3D b = Blend(Enumerable.Range(0, m).Select(l => PointOn(guides[l], Map(vs, k => t[k, l], v))), us, u);
+                Point3D c = Blend(Enumerable.Range(0, n).Select(k => Blend(Enumerable.Range(0, m).Select(l => p[k, l]), us, u)), vs, v);
+                return new Point3D(a.X + b.X - c.X, a.Y + b.Y - c.Y, a.Z + b.Z - c.Z);
             }
             Surface surface = null;
             for (int count = 8; count <= 128; count *= 2)
@@ -153,7 +193,7 @@ namespace devDept.Eyeshot.Entities
                 for (int j = 0; j <= count; j++)
                 {
                     double v = parameters[j];
-                    across[j] = BSplineTools.Interpolate(parameters.Select(u => { Point3D p = Coons(u, v); return new Point4D(p.X, p.Y, p.Z, 1); }).ToList(), parameters, 3, knots);
+                    across[j] = BSplineTools.Interpolate(parameters.Select(u => { Point3D p = Patch(u, v); return new Point4D(p.X, p.Y, p.Z, 1); }).ToList(), parameters, 3, knots);
                 }
                 var net = new Point4D[count + 1, count + 1];
                 for (int i = 0; i <= count; i++)
@@ -171,7 +211,7 @@ namespace devDept.Eyeshot.Entities
                     for (int j = 0; j < count && within; j++)
                     {
                         double u = (i + 0.5) / count, v = (j + 0.5) / count;
-                        within = surface.PointAt(u, v).DistanceTo(Coons(u, v)) <= tolerance;
+                        within = surface.PointAt(u, v).DistanceTo(Patch(u, v)) <= tolerance;
                     }
                 }
                 if (within)
