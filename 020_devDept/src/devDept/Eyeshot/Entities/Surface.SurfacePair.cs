@@ -27,11 +27,7 @@ namespace devDept.Eyeshot.Entities
 
             var trimsA = new List<ICurve>();
             var trimsB = new List<ICurve>();
-            Func<Point3D, double> distance = p =>
-            {
-                Point3D q = second.ClosestPointTo(p, out double u, out double v);
-                return Vector3D.Dot(new Vector3D(q, p), second.NormalAt(u, v));
-            };
+            Func<Point3D, double> distance = p => second.ClosestPointTo(p, out Point3D _);
             // Beyond the second surface's border the distance from its nearest (border) point changes sign too, where the
             // surfaces do not meet: a crossing farther from the second than a grid cell (a 16th of the first) is none, and
             // cuts its chain. The pieces are walked in finer steps, each point brought onto both.
@@ -103,11 +99,7 @@ namespace devDept.Eyeshot.Entities
                         if (surface == second && (sideU ? surface.IsClosedU : surface.IsClosedV) || Math.Abs(across(chain[at]) - border) > domain.Length / Math.Max(16, 4 * (sideU ? surface.CountU() : surface.CountV())))
                             continue;
                         Func<double, Point2D> onSide = t => sideU ? new Point2D(border, t) : new Point2D(t, border);
-                        Func<double, double> distance = t =>
-                        {
-                            Point3D a = surface.PointAt(onSide(t)), q = other.ClosestPointTo(a, out double u, out double v);
-                            return Vector3D.Dot(new Vector3D(q, a), other.NormalAt(u, v));
-                        };
+                        Func<double, double> distance = t => other.ClosestPointTo(surface.PointAt(onSide(t)), out Point3D _);
                         double t0 = sideU ? on(chain[at]).Y : on(chain[at]).X, t1 = t0 + along.Length * 1e-6, d0 = distance(t0), d1 = distance(t1);
                         for (int k = 0; k < 50 && d1 != d0 && Math.Abs(d1) > tolerance * 1e-3; k++)
                         {
