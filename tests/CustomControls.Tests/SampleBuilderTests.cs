@@ -22,14 +22,14 @@ public class SampleBuilderTests
     Assert.InRange(VolumeOf(part), 77020.03, 77020.03 + 80);
   }
 
-  // 008's simulation sample (Builder.GetDrawing129, issue 23). The pin `box`: c2 (r 5 at (-36, 58) on XZ) extruded 38
+  // 008's simulation sample (Builder.GetDrawing129). The pin `box`: c2 (r 5 at (-36, 58) on XZ) extruded 38
   // along y, 950 pi = 2984.51. SubdivideBy(Plane) imprints the plane's section on the faces it crosses and keeps one
   // solid: the arm's front plane y = 5 and that plane moved 14 along its normal (-y), y = 19, cut the side in three
   // (5 faces with the caps). `shape`: the section (x 15..20.5 over y -3..0, 15..17.5 over 0..20, 8.5..17.5 over 20..38)
   // revolved about y, pi (585.75 + 1625 + 4212) = 20177.61 (Pappus), a face for each of its 8 segments. Its face on XZ
   // (r 17.5..20.5) starts its outer loop with the r 20.5 circle, which splits the body's cap on XZ (r 17.5..30, after
-  // the hole c4) in two. The body takes the arm p2trimmed ((40, 10, 25) lies in it) and c3's pocket ((2.5, 12, 39) lies in it: outside) after it runs through
-  // (p2b). The body: 138085.45 before the arm (the steps before it, each tested through 020), the arm's profile 903.416
+  // the hole c4) in two. The body takes the arm p2trimmed ((40, 10, 25) lies in it) and c3's pocket ((2.5, 12, 39) lies in it: outside) after it.
+  // The body: 138085.45 before the arm (the steps before it, each tested through 020), the arm's profile 903.416
   // over 10 less the 13.9 it shares with the cylinder (0.99 of its section by the integral of sqrt(900 - z^2) - 21 over
   // z 20..sqrt(459), over its 14 between the quarter round and y 19), c3's pocket 5 x 2 x 14 (its part at y 0..5 is
   // empty) and c4's hole 17.5^2 pi 38 = 36560.94: 110404.8. Chorded walls: the pin's mesh comes out a little under,
@@ -53,7 +53,7 @@ public class SampleBuilderTests
   }
 
   // GetDrawing129's c3 meets the arm's face (x = 0) above p4 flush: the edge where they meet is split where the cut ends
-  // and the cut runs along it (issue 23, c129b). Here (under Mono: in the Debug build of devDept.Tests the first commit's
+  // and the cut runs along it. Here (under Mono: in the Debug build of devDept.Tests the first commit's
   // Debug.Assert(Parents.Length == 1) in Brep.SplitCurveAtPoints stops every trim split at an edge's pieces) an L section
   // (x -10..21 up to z 40, x -10..0 up to 68) along y 5..19 less a box x 0..5, y 8..14, z 38..40 in its inner corner edge.
   [Fact]
@@ -70,7 +70,7 @@ public class SampleBuilderTests
     Assert.Equal((31 * 40 + 10 * 28) * 14 - 5 * 6 * 2, VolumeOf(difference), 6);
   }
 
-  // GetDrawing129's p2trimmed meets p4 face to face at x = 21 where both cut into the body's cylinder (issue 23, p2b): on the
+  // GetDrawing129's p2trimmed meets p4 face to face at x = 21 where both cut into the body's cylinder: on the
   // cylinder (r 30 along Y, y 0..38) joined with a box x 0..21, y 5..38, z 0..40 (840 - F(21) = 266.116 of its section
   // outside over 33, F(x) = x sqrt(900 - x^2) / 2 + 450 asin(x / 30)), a box x 21..55, y 5..19, z 20..30 keeps all but
   // 0.99 of its section (the integral of sqrt(900 - z^2) - 21 over z 20..sqrt(459)) over 14. Its front y = 5 carries on
@@ -91,7 +91,7 @@ public class SampleBuilderTests
   }
 
   // GetDrawing129's p2trimmed: its quarter round (r 6 about (21, -1), z 20..30) ends on its flank x = 21 at y = 5, where it
-  // touches the plane y = 5 of p4's front along that edge, which runs on past the front's own edge x = 21 (issue 23, p2b).
+  // touches the plane y = 5 of p4's front along that edge, which runs on past the front's own edge x = 21.
   // Here a prism of the XZ section (0, 0), (15, 0), (15, 25), (21, 25), (21, 40), (0, 40) along y 5..19 (690 x 14 = 9660)
   // and an arm x 21..35, y -1..19 less that quarter round (280 - 9 pi over z 20..30) meet face to face at x = 21, z 25..30.
   [Fact]
@@ -109,7 +109,7 @@ public class SampleBuilderTests
     Assert.Equal(9660 + (280 - 9 * Math.PI) * 10, VolumeOf(solid), 0);
   }
 
-  // 008's Gordon sample (Builder.GetGordonSurface, issue 23): sections c1, c2, c3 at x = 0, 40, 80 and guides l1, l2
+  // 008's Gordon sample (Builder.GetGordonSurface): sections c1, c2, c3 at x = 0, 40, 80 and guides l1, l2
   // at y = 0 and about 60. The surface passes within its 0.01 of points of every curve: c1's (0, 20, 15), the middle
   // section c2's (40, 30, 15), c3's (80, 30, 20), l2's (60, 40, 0), and l1 (through (0, 0, 0), (40, 0, 10), (80, 0, 0)
   // at 0, 1/2, 1: x = 80 t, z = 40 t (1 - t)) at t = 1/4, (20, 0, 7.5).

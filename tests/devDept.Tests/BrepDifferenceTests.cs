@@ -60,7 +60,7 @@ namespace devDept.Tests
             Assert.Equal(6000 - Math.PI * 9 / 2 * 5, VolumeOf(difference), 0.5);
         }
 
-        // 008 GetDrawing129's cuts flush with the body built before (issue 23, c129b).
+        // 008 GetDrawing129's cuts flush with the body built before.
         [Fact]
         public void ACoaxialHoleFlushWithBothCapsLeavesARing()
         {

@@ -6,7 +6,7 @@ using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
-    // 008 GetDrawing129's arm on its body (issue 23, p2a): the body's cylinder of radius 30 along Y (y 0..38, 34200π = 107442.5)
+    // 008 GetDrawing129's arm on its body: the body's cylinder of radius 30 along Y (y 0..38, 34200π = 107442.5)
     // and a pin of radius 6 along Z crossing its side, joined and cut. The body's side keeps the pin's hole, meshed from its
     // trims' points alone (the first commit's SurfaceTessellator on a tabulated surface): chords up to 0.1 inside the
     // surface across the hole take up to 20 off the volume.

@@ -8,8 +8,8 @@ using devDept.Graphics;
 namespace devDept.Eyeshot.Control
 {
     /// <summary>
-    /// What the workspace's pieces ask of the view types, the entities and the render context under their own names
-    /// (W8, w8a). The viewport's outline, background color and the pieces' other names for its camera, owner and
+    /// What the workspace's pieces ask of the view types, the entities and the render context under their own names.
+    /// The viewport's outline, background color and the pieces' other names for its camera, owner and
     /// projection steps are real; the drawing calls (coordinate axes, rounded borders, the bounding box and its label,
     /// the manipulator's pick geometry, a layout's pick background, a sketch's overlay, the temporary entities'
     /// tessellation and the depth read) are the renderer's: plain stand-ins that draw nothing.
