@@ -276,12 +276,12 @@ namespace devDept.Eyeshot
 
         private void AddAngularDim(AngularDim dim, Transformation transform, Style style)
         {
-            Point3D center = dim.Plane.Origin;
+            Point3D center = dim.Center;
             double radius = new Vector3D(center, dim.TextPoint).Length;
-            double a0 = Math.Atan2(dim.StartPoint.Y - center.Y, dim.StartPoint.X - center.X);
-            double a1 = Math.Atan2(dim.EndPoint.Y - center.Y, dim.EndPoint.X - center.X);
+            double a0 = dim.AngleOf(dim.StartPoint);
+            double a1 = dim.AngleOf(dim.EndPoint);
             if (a1 < a0) a1 += 2 * Math.PI;
-            AddArc(center, radius, a0, a1, Plane.XY, transform, style);
+            AddArc(center, radius, a0, a1, dim.Plane, transform, style);
             AddText(dim.TextPoint, dim.TextString, dim.Height, Plane.XY, Text.alignmentType.BottomCenter, (dim.TextString?.Length ?? 0) * dim.Height * Text.CharacterWidthRatio, transform, style);
         }
 

@@ -13,6 +13,7 @@ namespace devDept.Eyeshot.Entities
         public AngularDim(Plane plane, Point3D startPoint, Point3D endPoint, Point3D textPoint, double textHeight)
             : base(plane, textPoint, textHeight)
         {
+            Center = (Point3D)plane.Origin.Clone();
             StartPoint = startPoint;
             EndPoint = endPoint;
             TextPoint = textPoint;
@@ -21,10 +22,12 @@ namespace devDept.Eyeshot.Entities
 
         protected AngularDim(AngularDim another) : base(another)
         {
-            StartPoint = (Point3D)another.StartPoint.Clone(); EndPoint = (Point3D)another.EndPoint.Clone(); TextPoint = (Point3D)another.TextPoint.Clone();
+            Center = (Point3D)another.Center.Clone(); StartPoint = (Point3D)another.StartPoint.Clone(); EndPoint = (Point3D)another.EndPoint.Clone(); TextPoint = (Point3D)another.TextPoint.Clone();
             TextGap = another.TextGap; ExtLineExt = another.ExtLineExt; ExtLineOffset = another.ExtLineOffset;
         }
 
+        /// <summary>The vertex of the angle: the origin of the plane given (the text's plane is moved to the text point).</summary>
+        public Point3D Center { get; set; }
         public Point3D StartPoint { get; set; }
         public Point3D EndPoint { get; set; }
         public Point3D TextPoint { get; set; }
@@ -36,18 +39,23 @@ namespace devDept.Eyeshot.Entities
         {
             get
             {
-                Point3D o = Plane.Origin;
-                double a0 = Math.Atan2(StartPoint.Y - o.Y, StartPoint.X - o.X);
-                double a1 = Math.Atan2(EndPoint.Y - o.Y, EndPoint.X - o.X);
+                double a0 = AngleOf(StartPoint), a1 = AngleOf(EndPoint);
                 double sweep = a1 - a0;
                 while (sweep < 0) sweep += 2 * Math.PI;
                 return sweep * 180 / Math.PI;
             }
         }
 
+        /// <summary>The angle of a point about <see cref="Center"/>, from the plane's X axis towards its Y axis.</summary>
+        internal double AngleOf(Point3D point)
+        {
+            var v = new Vector3D(Center, point);
+            return Math.Atan2(Vector3D.Dot(v, Plane.AxisY), Vector3D.Dot(v, Plane.AxisX));
+        }
+
         public override void TransformBy(Transformation transform)
         {
-            StartPoint.TransformBy(transform); EndPoint.TransformBy(transform); TextPoint.TransformBy(transform);
+            Center.TransformBy(transform); StartPoint.TransformBy(transform); EndPoint.TransformBy(transform); TextPoint.TransformBy(transform);
             base.TransformBy(transform);
         }
 
