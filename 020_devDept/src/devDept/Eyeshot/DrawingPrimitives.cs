@@ -10,7 +10,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>
     /// Breaks a document's drawing entities into plain primitives (polylines, arcs, filled
-    /// regions, texts, the triangles of meshes, the points of point clouds) in world coordinates, with the colour, line weight and line type that the
+    /// regions, texts, the triangles and edges of meshes, the edges of solids, the points of point clouds) in world coordinates, with the colour, line weight and line type that the
     /// entity or its layer gives. Block references are expanded; dimensions and leaders become their
     /// lines, arrowheads and text. The hidden-lines view and the DXF writer both draw from this; the
     /// entities of hidden layers are left out unless asked for (the DXF writer keeps them on their layer, written as off).
@@ -158,6 +158,12 @@ namespace devDept.Eyeshot
                 case Mesh mesh when mesh.Triangles != null:
                     foreach (IndexTriangle t in mesh.Triangles)
                         Items.Add(new Face { Style = style, Corners = new[] { t.V1, t.V2, t.V3 }.Select(v => transform * mesh.Vertices[v]).ToArray() });
+                    foreach (IndexLine edge in mesh.Edges ?? new IndexLine[0])
+                        AddPolyline(new[] { mesh.Vertices[edge.V1], mesh.Vertices[edge.V2] }, false, transform, style);
+                    break;
+                case Brep brep:
+                    foreach (Brep.Edge edge in brep.Edges)
+                        AddPolyline(Tessellate(edge.Curve), false, transform, style);
                     break;
                 case FastPointCloud cloud:
                     foreach (Point3D p in cloud.Vertices)

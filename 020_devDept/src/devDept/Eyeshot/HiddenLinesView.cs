@@ -42,8 +42,9 @@ namespace devDept.Eyeshot
     /// edges, wires), filled regions and texts. The drawings here are flat, drawn in planes parallel
     /// to the view, so the view projects them onto its plane (the XY plane for the front of the
     /// drawing) and nothing hides anything; the results keep the document's order, which is the
-    /// paint order. The extents are fitted into the viewport; <see
-    /// cref="HiddenLinesViewSettings.ViewToWorldConversion"/> gives the scale back to world units.
+    /// paint order. Solids and meshes give their edges seen along the view's direction. The extents
+    /// are fitted into the viewport; <see cref="HiddenLinesViewSettings.ViewToWorldConversion"/>
+    /// gives the scale back to world units.
     /// </summary>
     public partial class HiddenLinesView : WorkUnit
     {
@@ -125,6 +126,12 @@ namespace devDept.Eyeshot
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
         {
             var primitives = new DrawingPrimitives(_settings.Document).Items;
+            // Solids and meshes are seen along the view's direction: their edges go onto the view's plane.
+            var viewport = new Control.Viewport();
+            viewport.SetView(_settings.View);
+            viewport.Camera.GetFrame(out _, out Vector3D right, out Vector3D up, out _);
+            foreach (var edge in primitives.OfType<DrawingPrimitives.Polyline>().Where(p => p.Style.Entity is Brep || p.Style.Entity is Mesh))
+                edge.Points = edge.Points.Select(p => new Point3D(Vector3D.Dot(new Vector3D(Point3D.Origin, p), right), Vector3D.Dot(new Vector3D(Point3D.Origin, p), up), 0)).ToArray();
             FitViewport(primitives);
 
             var edges = new List<HdlCurve>();
@@ -141,7 +148,7 @@ namespace devDept.Eyeshot
                     case DrawingPrimitives.Polyline polyline:
                         var points = polyline.Points.Select(Map).ToList();
                         if (polyline.Closed && points.Count > 2 && !Point3D.AreEqual(points[0], points[points.Count - 1], 1e-9)) points.Add((Point3D)points[0].Clone());
-                        (item.Style.Entity is Region ? edges : wires).Add(new HdlLinearPath { Vertices = points.ToArray(), Attributes = attributes, Entity = item.Style.Entity });
+                        (item.Style.Entity is Region || item.Style.Entity is Brep || item.Style.Entity is Mesh ? edges : wires).Add(new HdlLinearPath { Vertices = points.ToArray(), Attributes = attributes, Entity = item.Style.Entity });
                         break;
                     case DrawingPrimitives.ArcPrimitive arc:
                         wires.Add(new HdlArc { Center = Map(arc.Center), Radius = arc.Radius / _settings.Scale, Angle = (arc.StartAngle, arc.EndAngle), Attributes = attributes, Entity = item.Style.Entity });

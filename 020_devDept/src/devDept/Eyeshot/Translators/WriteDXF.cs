@@ -161,7 +161,8 @@ namespace devDept.Eyeshot.Translators
             {
                 switch (item)
                 {
-                    case DrawingPrimitives.Polyline polyline:
+                    case DrawingPrimitives.Polyline polyline when !(item.Style.Entity is Mesh):
+                        // A mesh's edges are its 3DFACEs' sides.
                         Common("POLYLINE", item.Style);
                         Pair(66, 1); Point(10, new Point3D(0, 0, 0)); Pair(70, polyline.Closed ? 1 : 0);
                         // The closed flag closes it: a last point repeating the first is left out.
