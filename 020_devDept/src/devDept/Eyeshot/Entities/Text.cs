@@ -47,7 +47,7 @@ namespace devDept.Eyeshot.Entities
 
         protected Text(Text another) : base(another)
         {
-            _text = another._text; _height = another._height; _alignment = another._alignment; WidthFactor = another.WidthFactor;
+            _text = another._text; _height = another._height; _alignment = another._alignment; WidthFactor = another.WidthFactor; StyleName = another.StyleName;
             UpdateBox();
         }
 
