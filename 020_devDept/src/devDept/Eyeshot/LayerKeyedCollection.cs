@@ -20,6 +20,13 @@ namespace devDept.Eyeshot
             Add(new Layer(DefaultLayerName));
         }
 
+        /// <summary>Removes a layer, but not the Default layer.</summary>
+        protected override void RemoveItem(int index)
+        {
+            if (!string.Equals(this[index].Name, DefaultLayerName, StringComparison.OrdinalIgnoreCase))
+                base.RemoveItem(index);
+        }
+
         /// <summary>Adds a layer of that name unless there is one.</summary>
         public void Add(string name) => TryAdd(new Layer(name));
 
