@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Geometry.ConstraintSolver;
@@ -96,6 +97,16 @@ internal sealed class ComponentTransform
     {
         solver.AddParameters(translation);
         solver.AddParameters(angles);
+    }
+
+    /// <summary>
+    /// Pulls the placement's unknowns toward their values now, where the component was dragged
+    /// to, by drag equations: the mates move it from there as far as they need.
+    /// </summary>
+    public void AddDragEquations(SketchSolver solver)
+    {
+        foreach (Param p in translation.Concat(angles))
+            solver.AddConstraint(Scalar.Drag((Scalar)p - p.ahlp()));
     }
 
     private ExpVector Rotate(Point3D p)

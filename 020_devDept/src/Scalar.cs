@@ -31,6 +31,7 @@ internal sealed class Scalar
     private Scalar b;
     private Param param;
     private double value;
+    private bool drag;
 
     private Scalar(Op op, Scalar a = null, Scalar b = null)
     {
@@ -187,11 +188,20 @@ internal sealed class Scalar
 
     /// <summary>
     /// Tells a drag equation, which pulls a parameter toward the mouse and yields to the other
-    /// equations after the first steps. The equations built here are never drag equations.
+    /// equations after the first steps (see <see cref="Drag"/>).
     /// </summary>
     public bool hnw()
     {
-        return false;
+        return drag;
+    }
+
+    /// <summary>
+    /// The equation marked as a drag equation.
+    /// </summary>
+    public static Scalar Drag(Scalar equation)
+    {
+        equation.drag = true;
+        return equation;
     }
 
     /// <summary>
@@ -259,6 +269,6 @@ internal sealed class Scalar
     /// </summary>
     public object Clone()
     {
-        return new Scalar(op, (Scalar)a?.Clone(), (Scalar)b?.Clone()) { param = param, value = value };
+        return new Scalar(op, (Scalar)a?.Clone(), (Scalar)b?.Clone()) { param = param, value = value, drag = drag };
     }
 }

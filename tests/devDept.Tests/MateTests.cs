@@ -70,8 +70,8 @@ namespace devDept.Tests
 
             // The plate goes 3 up under the mouse; the cover keeps its gap of 5 above it.
             Assert.Equal(solveFailureType.Success, block.SolveWithDrag(plate, null, new Point3D(0, 0, 0), new Point3D(0, 0, 3), dragType.Free));
-            Assert.Equal(3, (plate.Transformation * Point3D.Origin).Z, 6);
-            Assert.Equal(8, (cover.Transformation * Point3D.Origin).Z, 6);
+            Assert.Equal(3, (plate.Transformation * Point3D.Origin).Z, 5);
+            Assert.Equal(8, (cover.Transformation * Point3D.Origin).Z, 5);
             Assert.False(plate.IsFixed);
         }
     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -9,9 +10,9 @@ namespace devDept.Eyeshot
     {
         /// <summary>
         /// Drags a component: it moves by the mouse's move (from and to are in the scene, where
-        /// the block lies by currentTransformation) and the other free components follow as the
-        /// mates ask, the dragged one held where it was put. When the mates cannot hold, nothing
-        /// moves; a fixed component does not move either.
+        /// the block lies by currentTransformation) as far as its mates let it, and the other free
+        /// components follow as the mates ask. When the mates cannot hold, nothing moves; a fixed
+        /// component does not move either.
         /// </summary>
         public solveFailureType SolveWithDrag(BlockReference dragged, Transformation currentTransformation, Point3D moveFrom, Point3D moveTo, dragType mode)
         {
@@ -29,18 +30,14 @@ namespace devDept.Eyeshot
             var before = Entities.OfType<BlockReference>().Select(c => (c, (Transformation)c.Transformation.Clone())).ToList();
             dragged.Transformation = new Translation(moveTo - moveFrom) * dragged.Transformation;
 
-            dragged.IsFixed = true;
-            solveFailureType result;
-            try
-            {
-                result = Solve();
-            }
-            finally
-            {
-                dragged.IsFixed = false;
-            }
-
-            if (result != solveFailureType.Success)
+            var solver = BuildSolver(out List<BlockReference> free);
+            if (free.Contains(dragged))
+                dragged.GetTransform().AddDragEquations(solver);
+            solveFailureType result = solver.Solve();
+            if (result == solveFailureType.Success)
+                foreach (BlockReference component in free)
+                    component.GetTransform().Write();
+            else
                 Restore(before);
             return result;
         }
