@@ -1,12 +1,13 @@
 using System;
 using System.Windows;
+using System.Windows.Interop;
 
 namespace CalvaVex.MVVM.Controls
 {
     /// <summary>
-    /// Keeps a maximized window inside the work area of the screen (taskbar excluded): while the
-    /// window is maximized its maximum size is the work area, and the limit is lifted again when it
-    /// is restored.
+    /// Keeps a maximized window inside the work area of the screen it is on (taskbar excluded): while
+    /// the window is maximized its maximum size is that work area, in the window's device-independent
+    /// units, and the limit is lifted again when it is restored.
     /// </summary>
     public static class WindowChromeMaximizeFix
     {
@@ -22,9 +23,10 @@ namespace CalvaVex.MVVM.Controls
             Window window = (Window)sender;
             if (window.WindowState == WindowState.Maximized)
             {
-                Rect workArea = SystemParameters.WorkArea;
-                window.MaxWidth = workArea.Width;
-                window.MaxHeight = workArea.Height;
+                var workArea = System.Windows.Forms.Screen.FromHandle(new WindowInteropHelper(window).Handle).WorkingArea;
+                var fromDevice = PresentationSource.FromVisual(window).CompositionTarget.TransformFromDevice;
+                window.MaxWidth = workArea.Width * fromDevice.M11;
+                window.MaxHeight = workArea.Height * fromDevice.M22;
             }
             else
             {
