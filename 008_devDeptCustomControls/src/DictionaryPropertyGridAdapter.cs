@@ -20,8 +20,8 @@ namespace devDept.CustomControls
 
         public PropertyDescriptorCollection GetProperties(Attribute[] attributes)
         {
-            var properties = _dictionary.Cast<DictionaryEntry>()
-                .Select(entry => (PropertyDescriptor)new EntryPropertyDescriptor(_dictionary, entry.Key))
+            var properties = _dictionary.Keys.Cast<object>()
+                .Select(key => (PropertyDescriptor)new EntryPropertyDescriptor(_dictionary, key))
                 .ToArray();
             return new PropertyDescriptorCollection(properties);
         }
