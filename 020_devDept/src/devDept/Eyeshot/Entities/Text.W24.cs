@@ -35,15 +35,16 @@ namespace devDept.Eyeshot.Entities
             using (var path = new GraphicsPath())
             {
                 var gdiStyle = (FontStyle)(int)(style?.Style ?? Eyeshot.fontStyle.Regular);
-                // The em size that makes the capitals' height (the ascent) the text's height.
-                double emSize = _height * family.GetEmHeight(gdiStyle) / family.GetCellAscent(gdiStyle);
+                // The em size that makes the capitals' height (a capital H's) the text's height.
+                double emSize = _height * 1000 / CapitalBounds(family, gdiStyle, 1000).Height;
                 path.AddString(_text, family, (int)gdiStyle, (float)emSize, new PointF(0, 0), StringFormat.GenericTypographic);
                 path.Flatten(new System.Drawing.Drawing2D.Matrix(), (float)tolerance);
                 PointF[] points = path.PathPoints;
                 byte[] types = path.PathTypes;
                 if (points.Length == 0)
                     return result.ToArray();
-                double ascent = emSize * family.GetCellAscent(gdiStyle) / family.GetEmHeight(gdiStyle);
+                // The baseline: the foot of a capital H at that size.
+                double ascent = CapitalBounds(family, gdiStyle, emSize).Bottom;
                 double widthFactor = WidthFactor * (style?.WidthFactor ?? 1);
                 RectangleF bounds = path.GetBounds();
                 double w = bounds.Right * widthFactor, h = _height;
@@ -71,6 +72,16 @@ namespace devDept.Eyeshot.Entities
                 lp.ColorMethod = ColorMethod;
             }
             return result.ToArray();
+        }
+
+        /// <summary>The box of the font's capital H at an em size, in the glyphs' coordinates (Y down from the top of the cell).</summary>
+        private static RectangleF CapitalBounds(FontFamily family, FontStyle style, double emSize)
+        {
+            using (var path = new GraphicsPath())
+            {
+                path.AddString("H", family, (int)style, (float)emSize, new PointF(0, 0), StringFormat.GenericTypographic);
+                return path.GetBounds();
+            }
         }
 
         private static LinearPath Close(List<Point3D> contour)
