@@ -34,10 +34,20 @@ namespace devDept.Eyeshot
         /// <summary>The thickness of the shell and plane elements made of this material.</summary>
         public double ElementThickness { get; set; } = 1;
 
-        /// <summary>Structural steel, in SI units (Pa, kg/m³, 1/K).</summary>
-        public static Material StructuralSteel => new Material(nameof(StructuralSteel), Color.SlateGray, 2.0e11, 0.3, 2.5e8, 7850, 1.2e-5);
+        // The materials below are in the units of the simulations on millimetre models: Young's
+        // modulus and yield strength in MPa (N/mm²), density in kg/m³ (as the simulation sample's wood;
+        // Brep.GetMass converts it), thermal expansion in 1/K.
 
-        /// <summary>Aluminium, in SI units (Pa, kg/m³, 1/K).</summary>
-        public static Material Aluminium => new Material(nameof(Aluminium), Color.Silver, 6.9e10, 0.33, 2.76e8, 2700, 2.3e-5);
+        /// <summary>Structural steel.</summary>
+        public static Material StructuralSteel => new Material(nameof(StructuralSteel), Color.SlateGray, 200000, 0.3, 250, 7850, 1.2e-5);
+
+        /// <summary>Aluminium.</summary>
+        public static Material Aluminium => new Material(nameof(Aluminium), Color.Silver, 69000, 0.33, 276, 2700, 2.3e-5);
+
+        /// <summary>Copper (annealed).</summary>
+        public static Material Copper => new Material(nameof(Copper), Color.FromArgb(184, 115, 51), 110000, 0.34, 33, 8960, 1.7e-5);
+
+        /// <summary>Bronze, polished.</summary>
+        public static Material PolishedBronze => new Material(nameof(PolishedBronze), Color.FromArgb(205, 127, 50), 110000, 0.34, 130, 8800, 1.8e-5);
     }
 }
