@@ -20,6 +20,17 @@ namespace devDept.Eyeshot.Entities
             return mesh.GetVolume(out centroid);
         }
 
+        /// <summary>
+        /// The box of the faces' surfaces (their control points enclose them) once every face has
+        /// its surface, else of the vertices: curved faces reach beyond the vertices.
+        /// </summary>
+        protected internal override void GetBoundingBox(out Point3D min, out Point3D max)
+        {
+            GetBoundingBox(out min, out max, true);
+            if (min == null || baseFaces.Length == 0)
+                base.GetBoundingBox(out min, out max);
+        }
+
         /// <summary>The mass of the solid of the given material.</summary>
         /// <param name="convertedDensity">The material's density in the given units.</param>
         public double GetMass(Material material, linearUnitsType linearUnits, massUnitsType massUnits, out double convertedDensity)

@@ -54,11 +54,19 @@ namespace devDept.Eyeshot.Entities
             return surface;
         }
 
-        /// <summary>The outer contour and the holes, or null when there are none.</summary>
+        /// <summary>The outer contour and the holes (or null when there are none), each hole running against the outer contour as the solids take them: one that runs with it comes reversed, as a copy.</summary>
         internal void GetContourAndHoles(out ICurve contour, out IList<ICurve> holes)
         {
             contour = ContourList[0];
-            holes = ContourList.Count > 1 ? ContourList.Skip(1).ToList() : null;
+            double sense = CurveGeometry.SignedArea(ContourPoints(contour, Plane));
+            ICurve Against(ICurve hole)
+            {
+                if (CurveGeometry.SignedArea(ContourPoints(hole, Plane)) * sense < 0) return hole;
+                var reversed = (ICurve)hole.Clone();
+                reversed.Reverse();
+                return reversed;
+            }
+            holes = ContourList.Count > 1 ? ContourList.Skip(1).Select(Against).ToList() : null;
         }
 
         /// <summary>Extrudes the region along the given vector; a draft angle tapers the side faces.</summary>
