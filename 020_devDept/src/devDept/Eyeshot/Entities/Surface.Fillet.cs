@@ -224,7 +224,8 @@ namespace devDept.Eyeshot.Entities
             }
             NearestOnPatches(patchesA, guessA, out first, out _);
             NearestOnPatches(patchesB, guessB, out second, out _);
-            return first != null && second != null;
+            // A ball too large for the faces touches their surfaces beyond where they end: no section.
+            return first != null && second != null && first.DistanceTo(guessA) <= tolerance && second.DistanceTo(guessB) <= tolerance;
         }
 
         #endregion
