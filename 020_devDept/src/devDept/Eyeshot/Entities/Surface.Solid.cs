@@ -46,7 +46,9 @@ namespace devDept.Eyeshot.Entities
                 }
             }
             var face = new Brep.Face(ToAnalyticSurf(), loops.ToArray(), true);
-            return new Brep(vertices.ToArray(), edges.ToArray(), new[] { face }, null, tolerance);
+            var brep = new Brep(vertices.ToArray(), edges.ToArray(), new[] { face }, null, tolerance);
+            brep.Rebuild();
+            return brep;
         }
 
         /// <summary>The index of the vertex at the point, added when none lies within tolerance (or welding is off).</summary>
@@ -60,7 +62,7 @@ namespace devDept.Eyeshot.Entities
                     return found;
                 }
             }
-            vertices.Add((Point3D)point.Clone());
+            vertices.Add(new Brep.Vertex(point.X, point.Y, point.Z));
             return vertices.Count - 1;
         }
 

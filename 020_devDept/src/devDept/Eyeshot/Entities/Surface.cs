@@ -290,6 +290,13 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
+        /// <summary>The corners of the control points' box, which holds the surface whether it is tessellated or not.</summary>
+        public override Point3D[] EstimateBoundingBox(BlockKeyedCollection blocks = null, LayerKeyedCollection layers = null)
+        {
+            ControlBoundingBox(out Point3D min, out Point3D max);
+            return min == null ? base.EstimateBoundingBox(blocks, layers) : Utility.GetBoundingBoxCorners(min, max);
+        }
+
         /// <summary>The light copy of the NURBS data the tessellator splits.</summary>
         internal virtual ItemRef ToNurbsPatch()
         {
