@@ -47,6 +47,14 @@ namespace devDept.Eyeshot.Fem
             Element[] elements = femMesh.Elements;
             int dofPerNode = femMesh.NumberOfDegreesOfFreedom;
             int size = nodes.Length * dofPerNode;
+            // the previous answer goes, so a solve that stops short leaves none
+            foreach (Point3D point in nodes)
+                if (point is Node node)
+                {
+                    node.Unknowns = null;
+                    node.Stresses = null;
+                }
+            femMesh.NaturalFrequencies = null;
 
             var stiffness = new Dictionary<int, double>[size];
             var mass = modal ? new Dictionary<int, double>[size] : null;
