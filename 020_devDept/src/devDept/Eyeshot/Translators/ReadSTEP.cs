@@ -5,9 +5,9 @@ using System.Threading;
 namespace devDept.Eyeshot.Translators
 {
     /// <summary>
-    /// Plain stand-in for the STEP reader: STEP (B-rep solids and assemblies, which need the geometry kernel that is not in this build) is read by no package served
-    /// here, and a reader of its own would outgrow its callers. Reading logs that the file is not
-    /// readable and gives no entities.
+    /// Reads a STEP file through the library's STEP reader (<c>StepPmiReader</c>, which loads the
+    /// records of the file's data section with <c>ItemLoader</c>). <see cref="ReadFileAsync.Result"/>
+    /// tells whether it read any record; its messages go to the log. No entities are made of the records.
     /// </summary>
     public partial class ReadSTEP : ReadFileAsync
     {
@@ -15,8 +15,24 @@ namespace devDept.Eyeshot.Translators
 
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
         {
-            log.AppendLine("STEP files are not readable in this build.");
-            CloseStream();
+            var reader = new StepPmiReader();
+            reader.ProgressChanged += (sender, e) =>
+            {
+                progress?.Report(e);
+                reader.Cancel = cancellationToken.IsCancellationRequested;
+            };
+            try
+            {
+                Result = reader.ReadFile(Stream);
+            }
+            finally
+            {
+                CloseStream();
+            }
+
+            log.Append(reader.log);
+            if (!Result)
+                log.AppendLine("The STEP reader found no records in the file's data section.");
         }
     }
 }
