@@ -33,7 +33,7 @@ namespace devDept.Eyeshot
 
         internal void ClearCharDefs() => fontDefs.Clear();
 
-        /// <summary>Empties the document: entities, blocks, materials and the layers but the default one.</summary>
+        /// <summary>Empties the document: entities, blocks, materials and the layers but the default one; its workspace opens the new root block.</summary>
         public void Clear()
         {
             Entities.Clear();
@@ -43,6 +43,7 @@ namespace devDept.Eyeshot
             Layers.Clear();
             TextStyles.Clear();
             ClearCharDefs();
+            (workspace as IWorkspaceInternal)?.InitializeRootBlock();
         }
 
         /// <summary>Removes the blocks no entity references (directly or through other blocks).</summary>

@@ -8,9 +8,11 @@ namespace devDept.Eyeshot
         /// <summary>The workspace showing the document (null when none).</summary>
         internal IWorkspace workspace;
 
+        /// <summary>Shows the document in the workspace, which opens the document's root block.</summary>
         internal void SetWorkspace(IWorkspace value)
         {
             workspace = value;
+            (value as IWorkspaceInternal)?.InitializeRootBlock();
         }
 
         /// <summary>The layer of the workspace's own elements (clipping planes' meshes, icons, manipulator).</summary>
