@@ -7,5 +7,12 @@ namespace devDept.Eyeshot
 
         /// <summary>The block of the name: the root block by its name, else the collection's.</summary>
         public new Block this[string name] => name == RootBlockName && rootBlock != null && !Contains(name) ? rootBlock : base[name];
+
+        /// <summary>Finds the block of the name: the root block by its name too.</summary>
+        public new bool TryGetValue(string name, out Block item)
+        {
+            item = name == RootBlockName && rootBlock != null && !Contains(name) ? rootBlock : null;
+            return item != null || base.TryGetValue(name, out item);
+        }
     }
 }

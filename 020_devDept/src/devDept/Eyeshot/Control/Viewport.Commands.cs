@@ -55,8 +55,13 @@ namespace devDept.Eyeshot.Control
         {
             var items = new List<SelectedItem>();
             foreach (Entity entity in entities)
+            {
+                // a block reference made for the fit (the scene's, over the open block) has its box worked out first
+                if (entity is BlockReference reference && reference.BoxMin == null && parentWorkspace?.Document != null)
+                    reference.UpdateBoundingBox(parentWorkspace.Document.Blocks);
                 if (!selectedOnly || entity.Selected)
                     items.Add(new SelectedItem(entity));
+            }
             if (selectedOnly && items.Count == 0)
                 foreach (Entity entity in entities)
                     items.Add(new SelectedItem(entity));
