@@ -43,6 +43,9 @@ namespace devDept
         /// <summary>How long the last run took, in milliseconds.</summary>
         public long ExecutionTime { get; internal set; }
 
+        /// <summary>Where the unit stands in the document's work: waiting, running, or how its last run ended.</summary>
+        public workUnitStatus Status { get; internal set; }
+
         /// <summary>Runs the work.</summary>
         public abstract void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken cancellationToken);
 

@@ -8,7 +8,8 @@ namespace devDept.Eyeshot
     /// <summary>
     /// The document's background work: work units run one after the other, off the calling
     /// thread, with the caller's progress and a cancellation that <see cref="CancelWork"/> or the
-    /// caller's token requests. A cancelled batch stops before its next unit.
+    /// caller's token requests. A cancelled batch stops before its next unit. Each unit run gets
+    /// its <see cref="WorkUnit.Status"/>: completed, cancelled, or failed (its exception goes on).
     /// </summary>
     public partial class Document
     {
@@ -63,8 +64,18 @@ namespace devDept.Eyeshot
                     if (source.IsCancellationRequested)
                         break;
                     var watch = System.Diagnostics.Stopwatch.StartNew();
-                    await Task.Run(() => workUnit.DoWork(progress, source.Token)).ConfigureAwait(false);
+                    workUnit.Status = workUnitStatus.InProgress;
+                    try
+                    {
+                        await Task.Run(() => workUnit.DoWork(progress, source.Token)).ConfigureAwait(false);
+                    }
+                    catch (Exception e)
+                    {
+                        workUnit.Status = e is OperationCanceledException && source.IsCancellationRequested ? workUnitStatus.Cancelled : workUnitStatus.Failed;
+                        throw;
+                    }
                     workUnit.ExecutionTime = watch.ElapsedMilliseconds;
+                    workUnit.Status = source.IsCancellationRequested ? workUnitStatus.Cancelled : workUnitStatus.Completed;
                 }
             }
             finally
