@@ -344,11 +344,13 @@ namespace devDept.Eyeshot.Control
     internal static class SketchEditingExtensions
     {
         /// <summary>
-        /// Leaves the sketch's editing: the design it was edited in edits no sketch any more. Its curves stay as they are
-        /// (<paramref name="keepChanges"/> is the sketcher's: keeping or undoing the edits is its own).
+        /// Leaves the sketch's editing: the design it was edited in edits no sketch any more, and its curves leave the
+        /// design's entities. Its curves stay as they are (<paramref name="keepChanges"/> is the sketcher's: keeping or
+        /// undoing the edits is its own).
         /// </summary>
         internal static void Exit(this SketchEntity sketch, bool keepChanges)
         {
+            sketch.EndEdit(true);
             if (sketch.parent is Design design && design.CurrentSketch == sketch)
                 design.CurrentSketch = null;
             sketch.parent = null;

@@ -40,10 +40,15 @@ namespace devDept.Eyeshot.Entities
 
         private HistoryState editStart;
 
-        /// <summary>Keeps the sketch as it is when its editing starts, for an exit that drops the changes.</summary>
+        /// <summary>
+        /// Keeps the sketch as it is when its editing starts, for an exit that drops the changes; while it is edited
+        /// its curves and its dimensions stand among the design's entities.
+        /// </summary>
         internal void BeginEdit()
         {
             editStart = Snapshot();
+            if (IsEdited)
+                parent.Entities.AddRange(EditedEntities());
         }
 
         /// <summary>Ends the editing: the changes stay, or the sketch goes back to where it was when its editing started.</summary>
@@ -52,6 +57,19 @@ namespace devDept.Eyeshot.Entities
             if (!keepChanges && editStart != null)
                 Restore(editStart);
             editStart = null;
+            if (IsEdited)
+                parent.Entities.RemoveAll(EditedEntities().Contains);
+        }
+
+        /// <summary>True while the sketch is edited in the design it has.</summary>
+        private bool IsEdited => parent != null && parent.CurrentSketch == this;
+
+        /// <summary>The entities that draw the sketch while it is edited: its curves and points, and its constraints' dimensions.</summary>
+        private HashSet<Entity> EditedEntities()
+        {
+            var entities = new HashSet<Entity>(curveOf.Keys);
+            entities.UnionWith(constraints.Select(c => c.ConstraintDimension).Where(d => d != null));
+            return entities;
         }
 
         /// <summary>The sketch as it is now: a copy of its curves, the points drawn, and its constraints as shown.</summary>

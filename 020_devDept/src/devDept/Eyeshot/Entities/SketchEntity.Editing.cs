@@ -241,6 +241,8 @@ namespace devDept.Eyeshot.Entities
         {
             if (constraint == null || !constraints.Remove(constraint))
                 return;
+            if (IsEdited)
+                parent.Entities.Remove(constraint.ConstraintDimension);
             constraint.Constraint.Destroy();
             constraint.sketch = null;
         }
@@ -271,6 +273,8 @@ namespace devDept.Eyeshot.Entities
             Sketch.RemoveCurve(curve);
             curveOf.Remove(entity);
             entity.sketchOwner = null;
+            if (IsEdited)
+                parent.Entities.Remove(entity);
             OnSketchCurveDeleted(entity);
         }
 
@@ -387,6 +391,8 @@ namespace devDept.Eyeshot.Entities
             curve.SetEntity(entity);
             curveOf[entity] = curve;
             entity.sketchOwner = this;
+            if (IsEdited && !parent.Entities.Contains(entity))
+                parent.Entities.Add(entity);
             OnSketchCurveLinked(entity);
             return entity;
         }
@@ -395,6 +401,8 @@ namespace devDept.Eyeshot.Entities
         {
             constraint.sketch = this;
             constraints.Add(constraint);
+            if (IsEdited && constraint.ConstraintDimension != null)
+                parent.Entities.Add(constraint.ConstraintDimension);
             return constraint;
         }
     }

@@ -64,6 +64,8 @@ namespace devDept.Eyeshot.Entities
 
         private void Restore(HistoryState state)
         {
+            if (IsEdited)
+                parent.Entities.RemoveAll(EditedEntities().Contains);
             foreach (Entity entity in curveOf.Keys)
                 entity.sketchOwner = null;
             curveOf.Clear();
