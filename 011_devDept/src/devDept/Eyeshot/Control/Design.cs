@@ -14,8 +14,11 @@ namespace devDept.Eyeshot.Control
         /// <summary>The sketch being edited (null when none).</summary>
         public SketchEntity CurrentSketch { get; internal set; }
 
-        /// <summary>The modelling workspace needs no native setup beyond the workspace's own.</summary>
-        private protected override void OnNativeInitialize() { }
+        /// <summary>The modelling workspace starts with a design document of its own.</summary>
+        private protected override void OnNativeInitialize()
+        {
+            SetDocument2(new DesignDocument());
+        }
 
         /// <summary>Lays the viewports out again over the control's size.</summary>
         internal void UpdateViewportsSizeAndLocation()

@@ -10,8 +10,11 @@ namespace devDept.Eyeshot.Control
         /// <summary>The sheet shown (null when none).</summary>
         public Sheet ActiveSheet { get; set; }
 
-        /// <summary>The drawing workspace needs no native setup beyond the workspace's own.</summary>
-        private protected override void OnNativeInitialize() { }
+        /// <summary>The drawing workspace starts with a document of its own.</summary>
+        private protected override void OnNativeInitialize()
+        {
+            SetDocument2(new Document());
+        }
 
         /// <summary>
         /// Adds to a pick the hits the drawing's own z-buffer holds for the hidden-line parts of its vector

@@ -93,7 +93,7 @@ namespace devDept.Eyeshot.Control
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal IList<Workspace> ChildWorkspaces;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        internal devDept.Graphics.ControlData ControlData;
+        internal devDept.Graphics.ControlData ControlData = new devDept.Graphics.ControlData();
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private TempEntityList TemporaryEntities;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
