@@ -17,10 +17,14 @@ namespace devDept.Eyeshot.Control
             StartWork(new VolumeMesher(new[] { brep }, sizes.Max(), Materials) { Quadratic = quadratic });
         }
 
-        /// <summary>Meshes the block's solids with tetrahedra (quadratic when asked) of the size given, each of the material it names.</summary>
+        /// <summary>
+        /// Meshes the block's solids, those of its block references too (placed as the references place them), with
+        /// tetrahedra (quadratic when asked) of the size given, each of the material it names.
+        /// </summary>
         public void Mesh(Block block, BlockKeyedCollection blocks, MaterialKeyedCollection materials, double maxSize, bool quadratic)
         {
-            StartWork(new VolumeMesher(block.Entities.OfType<Brep>(), maxSize, materials) { Quadratic = quadratic });
+            var entities = block.Entities.SelectMany(e => e is BlockReference reference ? reference.Explode(blocks) : new[] { e });
+            StartWork(new VolumeMesher(entities.OfType<Brep>(), maxSize, materials) { Quadratic = quadratic });
         }
     }
 }

@@ -989,6 +989,7 @@ namespace devDept.Eyeshot.Control
 
         internal virtual void OnViewportsChanged()
         {
+            LayoutViewports();
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -104,9 +104,24 @@ namespace devDept.Eyeshot.Control
         /// <summary>The background work, as the obsolete StartWork and the list overloads ask for it.</summary>
         internal Task DoWorkAsyncInternal(Progress<WorkUnit.ProgressChangedEventArgs> progress, IReadOnlyList<WorkUnit> workUnits) => DoWorkAsync(workUnits, progress);
 
-        internal void StartWorkTask(WorkUnit workUnit)
+        /// <summary>Runs the unit in the background; as it ends, WorkCompleted, WorkCancelled or WorkFailed is raised on the calling thread.</summary>
+        internal async void StartWorkTask(WorkUnit workUnit)
         {
-            _ = DoWorkAsync(workUnit);
+            try
+            {
+                await DoWorkAsync(workUnit);
+            }
+            catch (Exception)
+            {
+                // the unit's status says it failed, and WorkFailed tells it
+            }
+
+            if (workUnit.Status == workUnitStatus.Completed)
+                FireWorkCompleted(new WorkCompletedEventArgs(workUnit));
+            else if (workUnit.Status == workUnitStatus.Cancelled)
+                FireWorkCancelled(new WorkUnitEventArgs(workUnit));
+            else
+                FireWorkFailed(new WorkFailedEventArgs(workUnit));
         }
 
         /// <summary>The workspace takes input again after its background work and shows its result.</summary>
@@ -282,7 +297,6 @@ namespace devDept.Eyeshot.Control
             BlockCollection = new BlockKeyedCollection();
             PendingBlocks = new BlockKeyedCollection();
             WorkState = new object();
-            ControlData = new ControlData();
             WireAttributes = new GfxAttributesWire(null);
             SelectionBoxColors = new SelectionBoxColorsSettings();
             MagnifierOptions = new MagnifyingGlassSettings();
@@ -336,7 +350,10 @@ namespace devDept.Eyeshot.Control
 
         #region Mouse
 
-        /// <summary>A mouse button is pressed: it is recorded as held down, with where it went down.</summary>
+        /// <summary>
+        /// A mouse button is pressed: it is recorded as held down, with where it went down; a button bound to the zoom,
+        /// pan or rotation (with its modifier keys) starts that navigation, which the button's release ends.
+        /// </summary>
         internal void HandleMouseDown(MouseEventArgs e)
         {
             MouseDowns.Add(e.Button);
@@ -347,15 +364,132 @@ namespace devDept.Eyeshot.Control
                 LastMousePosition = e.Location;
             }
             if (Viewports.Count > 0)
+            {
+                actionType navigation = GetMouseNavigation(GetActiveViewport(), e);
+                if (navigation != actionType.None && !NavigationActive)
+                {
+                    PreviousAction = ActionMode;
+                    NavigationActive = true;
+                    ActionMode = navigation;
+                }
                 UpdateMovingState(GetActiveViewport(), e);
+            }
         }
 
-        /// <summary>The mouse moves: whether it moves the view is updated, and its position kept.</summary>
+        /// <summary>The navigation whose binding the pressed button and the modifier keys held match (none when no enabled one does).</summary>
+        private actionType GetMouseNavigation(Viewport viewport, MouseEventArgs e)
+        {
+            bool Matches(MouseButton binding) => ((int)e.Button & (int)binding.Button) != 0 && (int)System.Windows.Forms.Control.ModifierKeys == (int)binding.ModifierKey;
+            if (viewport.Zoom.Enabled && Matches(viewport.Zoom.MouseButton))
+                return actionType.Zoom;
+            if (viewport.Pan.Enabled && Matches(viewport.Pan.MouseButton))
+                return actionType.Pan;
+            if (viewport.Rotate.Enabled && Matches(viewport.Rotate.MouseButton))
+                return actionType.Rotate;
+            return actionType.None;
+        }
+
+        /// <summary>
+        /// The mouse moves: whether it moves the view is updated and, while it does, the camera zooms (a pixel up, a
+        /// percent in), pans or turns by the move; its position is kept.
+        /// </summary>
         internal void HandleMouseMove(MouseEventArgs e)
         {
             if (Viewports.Count > 0 && MouseDowns.Count > 0)
+            {
                 UpdateMovingState(GetActiveViewport(), e);
+                if (Moving && LastMousePosition.X >= 0 && LastMousePosition != e.Location)
+                {
+                    Viewport viewport = GetActiveViewport();
+                    System.Drawing.Point from = viewport.ScreenToViewport(LastMousePosition), to = viewport.ScreenToViewport(e.Location);
+                    if (CurrentAction == actionType.Zoom)
+                        ZoomCamera(from.Y - to.Y);
+                    else if (CurrentAction == actionType.Pan)
+                        PanCamera(from, to);
+                    else if (CurrentAction == actionType.Rotate)
+                        RotateCamera8(from, to);
+                    Invalidate();
+                }
+            }
             LastMousePosition = e.Location;
+        }
+
+        /// <summary>The WPF input reaches the workspace's handlers: the mouse in the control's pixels, the keys as the control's keys.</summary>
+        protected override void OnMouseDown(System.Windows.Input.MouseButtonEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Focus();
+            CaptureMouse();
+            HandleMouseDown(GetMouseEventArgs(this, e));
+        }
+
+        protected override void OnMouseUp(System.Windows.Input.MouseButtonEventArgs e)
+        {
+            base.OnMouseUp(e);
+            HandleMouseUp(e);
+            if (MouseDowns.Count == 0)
+                ReleaseMouseCapture();
+        }
+
+        protected override void OnMouseMove(System.Windows.Input.MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            HandleMouseMove(GetMouseEventArgs(this, e));
+        }
+
+        protected override void OnMouseWheel(System.Windows.Input.MouseWheelEventArgs e)
+        {
+            base.OnMouseWheel(e);
+            // the wheel's steps end on the refresh timer, which the first update of the scene's box makes otherwise
+            EnsureRefreshTimer();
+            HandleMouseWheel(e);
+        }
+
+        protected override void OnKeyDown(System.Windows.Input.KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            System.Windows.Forms.KeyEventArgs args = ToKeyEventArgs(e);
+            ProcessKeyDown(args);
+            e.Handled |= args.Handled;
+        }
+
+        protected override void OnKeyUp(System.Windows.Input.KeyEventArgs e)
+        {
+            base.OnKeyUp(e);
+            ProcessKeyUp(ToKeyEventArgs(e));
+        }
+
+        /// <summary>The viewports placed over the control's size (above 2 pixels) as the layout divides it.</summary>
+        private void LayoutViewports()
+        {
+            System.Drawing.Size size = Size;
+            if (size.Width <= 2 || size.Height <= 2)
+                return;
+            for (int i = 0; i < Viewports.Count; i++)
+            {
+                System.Drawing.RectangleF cell = GetViewportCell(ViewportLayout, i, Viewports.Count);
+                var location = new System.Drawing.Point((int)(cell.Left * size.Width), (int)(cell.Top * size.Height));
+                Viewports[i].Location = location;
+                Viewports[i].Size = new System.Drawing.Size((int)(cell.Right * size.Width) - location.X, (int)(cell.Bottom * size.Height) - location.Y);
+            }
+        }
+
+        /// <summary>The part of the control (fractions of its size) that a layout gives the viewport of the index.</summary>
+        private static System.Drawing.RectangleF GetViewportCell(viewportLayoutType layout, int index, int count)
+        {
+            const float h = 0.5f;
+            switch (layout)
+            {
+                case viewportLayoutType.TwoViewportsVertical: return new System.Drawing.RectangleF(index * h, 0, h, 1);
+                case viewportLayoutType.TwoViewportsHorizontal: return new System.Drawing.RectangleF(0, index * h, 1, h);
+                case viewportLayoutType.ThreeViewportsWithOneOnTop: return index == 0 ? new System.Drawing.RectangleF(0, 0, 1, h) : new System.Drawing.RectangleF((index - 1) * h, h, h, h);
+                case viewportLayoutType.ThreeViewportsWithOneOnBottom: return index == 2 ? new System.Drawing.RectangleF(0, h, 1, h) : new System.Drawing.RectangleF(index * h, 0, h, h);
+                case viewportLayoutType.ThreeViewportsWithOneOnLeft: return index == 0 ? new System.Drawing.RectangleF(0, 0, h, 1) : new System.Drawing.RectangleF(h, (index - 1) * h, h, h);
+                case viewportLayoutType.ThreeViewportsWithOneOnRight: return index == 2 ? new System.Drawing.RectangleF(h, 0, h, 1) : new System.Drawing.RectangleF(0, index * h, h, h);
+                case viewportLayoutType.FourViewports: return new System.Drawing.RectangleF(index % 2 * h, index / 2 * h, h, h);
+                case viewportLayoutType.Stacked: return new System.Drawing.RectangleF(0, index / (float)count, 1, 1f / count);
+                default: return new System.Drawing.RectangleF(0, 0, 1, 1);
+            }
         }
 
         /// <summary>A mouse event at the control's pixels made relative to the viewport's corner; false when the point lies outside the viewport.</summary>

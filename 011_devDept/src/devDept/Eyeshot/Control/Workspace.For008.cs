@@ -33,10 +33,11 @@ namespace devDept.Eyeshot.Control
         /// <summary>The triad that moves the selected entities.</summary>
         public ObjectManipulator ObjectManipulator => Manipulator;
 
-        /// <summary>The position of the mouse event, in the control's coordinates.</summary>
+        /// <summary>The position of the mouse event, in the control's pixels.</summary>
         public System.Windows.Point GetMousePosition(System.Windows.Input.MouseEventArgs e)
         {
-            return e.GetPosition(this);
+            System.Drawing.Point location = ToPixels(this, e.GetPosition(this));
+            return new System.Windows.Point(location.X, location.Y);
         }
 
         /// <summary>

@@ -82,10 +82,32 @@ namespace devDept.Eyeshot.Control
         /// <summary>Parents the renderer's window to the host's: no window exists here.</summary>
         internal void AttachToHost(IntPtr handle) { }
 
-        /// <summary>The control is loaded: it gets its handle, and with it its render context.</summary>
+        /// <summary>WPF's Loaded, size change and painting reach the control's life cycle; it takes the keyboard focus.</summary>
+        protected WorkspaceBase()
+        {
+            Loaded += OnLoaded;
+            Focusable = true;
+        }
+
+        /// <summary>The control is loaded: its default viewports are made, then it gets its handle, and with it its render context.</summary>
         internal void OnLoaded(object sender, RoutedEventArgs e)
         {
+            if (!IsHandleCreated)
+                InitializeViewports();
             CreateControl();
+        }
+
+        protected override void OnRenderSizeChanged(SizeChangedInfo sizeInfo)
+        {
+            base.OnRenderSizeChanged(sizeInfo);
+            OnResize(EventArgs.Empty);
+        }
+
+        /// <summary>A transparent background, so that WPF's hit test finds the control and it gets the mouse.</summary>
+        protected override void OnRender(System.Windows.Media.DrawingContext drawingContext)
+        {
+            drawingContext.DrawRectangle(System.Windows.Media.Brushes.Transparent, null, new Rect(RenderSize));
+            base.OnRender(drawingContext);
         }
 
         /// <summary>The image the designer shows in place of the scene (none).</summary>
@@ -196,7 +218,26 @@ namespace devDept.Eyeshot.Control
             return new Forms.MouseEventArgs(Forms.MouseButtons.None, 0, location.X, location.Y, e.Delta);
         }
 
-        private static System.Drawing.Point ToPixels(WorkspaceBase workspace, Point point)
+        /// <summary>A WPF mouse move as the control's mouse event: the buttons held, at its position in pixels.</summary>
+        internal static Forms.MouseEventArgs GetMouseEventArgs(WorkspaceBase workspace, MouseEventArgs e)
+        {
+            Forms.MouseButtons buttons = (e.LeftButton == MouseButtonState.Pressed ? Forms.MouseButtons.Left : Forms.MouseButtons.None)
+                | (e.MiddleButton == MouseButtonState.Pressed ? Forms.MouseButtons.Middle : Forms.MouseButtons.None)
+                | (e.RightButton == MouseButtonState.Pressed ? Forms.MouseButtons.Right : Forms.MouseButtons.None);
+            System.Drawing.Point location = ToPixels(workspace, e.GetPosition(workspace));
+            return new Forms.MouseEventArgs(buttons, 0, location.X, location.Y, 0);
+        }
+
+        /// <summary>A WPF key event as the control's key event: the key with the modifier keys held.</summary>
+        internal static Forms.KeyEventArgs ToKeyEventArgs(KeyEventArgs e)
+        {
+            Forms.Keys modifiers = ((Keyboard.Modifiers & ModifierKeys.Shift) != 0 ? Forms.Keys.Shift : Forms.Keys.None)
+                | ((Keyboard.Modifiers & ModifierKeys.Control) != 0 ? Forms.Keys.Control : Forms.Keys.None)
+                | ((Keyboard.Modifiers & ModifierKeys.Alt) != 0 ? Forms.Keys.Alt : Forms.Keys.None);
+            return new Forms.KeyEventArgs((Forms.Keys)KeyInterop.VirtualKeyFromKey(e.Key == System.Windows.Input.Key.System ? e.SystemKey : e.Key) | modifiers);
+        }
+
+        internal static System.Drawing.Point ToPixels(WorkspaceBase workspace, Point point)
         {
             System.Drawing.SizeF scale = workspace.GetScalingLevel();
             return new System.Drawing.Point((int)(point.X * scale.Width), (int)(point.Y * scale.Height));
