@@ -419,7 +419,6 @@ namespace devDept.Eyeshot.Control
         {
             base.OnMouseDown(e);
             Focus();
-            CaptureMouse();
             HandleMouseDown(GetMouseEventArgs(this, e));
         }
 
@@ -427,8 +426,6 @@ namespace devDept.Eyeshot.Control
         {
             base.OnMouseUp(e);
             HandleMouseUp(e);
-            if (MouseDowns.Count == 0)
-                ReleaseMouseCapture();
         }
 
         protected override void OnMouseMove(System.Windows.Input.MouseEventArgs e)
