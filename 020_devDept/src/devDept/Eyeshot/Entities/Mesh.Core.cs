@@ -452,6 +452,9 @@ namespace devDept.Eyeshot.Entities
                 Utility.GetEdgesWithoutDuplicates(triangles, vertices.Count, octree.GetTrianglesNear(plane), out edgesPerVertex);
 
             var list = CollectCrossings(plane, triangles, vertices, edgesPerVertex);
+            // The cuts on vertices are flagged first: a walk starts only on a crossing or an edge in the
+            // plane and stops on a vertex, where the pieces that meet are joined.
+            FlagCrossings(list, vertices);
             var comparer = new IndexAndEdgeComparer();
             var radialComparer = new VertexIndexComparer();
             bool[] visited = new bool[triangles.Count];
