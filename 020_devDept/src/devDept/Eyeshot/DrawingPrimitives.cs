@@ -10,7 +10,7 @@ namespace devDept.Eyeshot
 {
     /// <summary>
     /// Breaks a document's drawing entities into plain primitives (polylines, arcs, filled
-    /// regions, texts, the triangles of meshes, the points of point clouds) in world coordinates, with the colour, line weight and line type that the
+    /// regions, texts, the triangles and edges of meshes, the edges of solids, the points of point clouds) in world coordinates, with the colour, line weight and line type that the
     /// entity or its layer gives. Block references are expanded; dimensions and leaders become their
     /// lines, arrowheads and text. The hidden-lines view and the DXF writer both draw from this; the
     /// entities of hidden layers are left out unless asked for (the DXF writer keeps them on their layer, written as off).
@@ -158,6 +158,12 @@ namespace devDept.Eyeshot
                 case Mesh mesh when mesh.Triangles != null:
                     foreach (IndexTriangle t in mesh.Triangles)
                         Items.Add(new Face { Style = style, Corners = new[] { t.V1, t.V2, t.V3 }.Select(v => transform * mesh.Vertices[v]).ToArray() });
+                    foreach (IndexLine edge in mesh.Edges ?? new IndexLine[0])
+                        AddPolyline(new[] { mesh.Vertices[edge.V1], mesh.Vertices[edge.V2] }, false, transform, style);
+                    break;
+                case Brep brep:
+                    foreach (Brep.Edge edge in brep.Edges)
+                        AddPolyline(Tessellate(edge.Curve), false, transform, style);
                     break;
                 case FastPointCloud cloud:
                     foreach (Point3D p in cloud.Vertices)
@@ -276,12 +282,12 @@ namespace devDept.Eyeshot
 
         private void AddAngularDim(AngularDim dim, Transformation transform, Style style)
         {
-            Point3D center = dim.Plane.Origin;
+            Point3D center = dim.Center;
             double radius = new Vector3D(center, dim.TextPoint).Length;
-            double a0 = Math.Atan2(dim.StartPoint.Y - center.Y, dim.StartPoint.X - center.X);
-            double a1 = Math.Atan2(dim.EndPoint.Y - center.Y, dim.EndPoint.X - center.X);
+            double a0 = dim.AngleOf(dim.StartPoint);
+            double a1 = dim.AngleOf(dim.EndPoint);
             if (a1 < a0) a1 += 2 * Math.PI;
-            AddArc(center, radius, a0, a1, Plane.XY, transform, style);
+            AddArc(center, radius, a0, a1, dim.Plane, transform, style);
             AddText(dim.TextPoint, dim.TextString, dim.Height, Plane.XY, Text.alignmentType.BottomCenter, (dim.TextString?.Length ?? 0) * dim.Height * Text.CharacterWidthRatio, transform, style);
         }
 
