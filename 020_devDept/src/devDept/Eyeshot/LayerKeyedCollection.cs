@@ -20,12 +20,8 @@ namespace devDept.Eyeshot
             Add(new Layer(DefaultLayerName));
         }
 
-        /// <summary>Removes a layer, but not the Default layer.</summary>
-        protected override void RemoveItem(int index)
-        {
-            if (!string.Equals(this[index].Name, DefaultLayerName, StringComparison.OrdinalIgnoreCase))
-                base.RemoveItem(index);
-        }
+        /// <summary>Removes the layer of that name, but not the Default layer; true when removed.</summary>
+        public new bool Remove(string name) => !string.Equals(name, DefaultLayerName, StringComparison.OrdinalIgnoreCase) && base.Remove(name);
 
         /// <summary>Adds a layer of that name unless there is one.</summary>
         public void Add(string name) => TryAdd(new Layer(name));

@@ -19,12 +19,12 @@ namespace devDept.Eyeshot
             return false;
         }
 
-        /// <summary>Replaces an item of the same name in its place, or adds it.</summary>
+        /// <summary>Replaces an item of the same name, or adds it.</summary>
         public void AddOrReplace(T item)
         {
             string key = GetKeyForItem(item);
-            if (Contains(key)) this[IndexOf(this[key])] = item;
-            else Add(item);
+            if (Contains(key)) Remove(key);
+            Add(item);
         }
     }
 }
