@@ -85,6 +85,7 @@ namespace devDept.Eyeshot
         private readonly Document _document;
         private readonly bool _expandBlocks;
         private readonly bool _hiddenLayers;
+        private readonly double _chordalError;
         public List<Primitive> Items { get; } = new List<Primitive>();
 
         /// <summary>The primitives of the document's entities, block references expanded.</summary>
@@ -92,11 +93,13 @@ namespace devDept.Eyeshot
         {
         }
 
-        public DrawingPrimitives(Document document, IEnumerable<Entity> entities, bool expandBlocks, bool hiddenLayers = false)
+        /// <param name="chordalError">How far the polylines a curve becomes may stray from it.</param>
+        public DrawingPrimitives(Document document, IEnumerable<Entity> entities, bool expandBlocks, bool hiddenLayers = false, double chordalError = 0.01)
         {
             _document = document;
             _expandBlocks = expandBlocks;
             _hiddenLayers = hiddenLayers;
+            _chordalError = chordalError;
             foreach (Entity entity in entities)
             {
                 Add(entity, Transformation.CreateIdentity(), null, 0);
@@ -188,7 +191,7 @@ namespace devDept.Eyeshot
             }
         }
 
-        private static Point3D[] Tessellate(ICurve curve)
+        private Point3D[] Tessellate(ICurve curve)
         {
             switch (curve)
             {
@@ -200,7 +203,7 @@ namespace devDept.Eyeshot
                         int n = Math.Max(8, (int)Math.Ceiling(Math.Abs(c.Domain.Length) / (Math.PI / 36)));
                         return Enumerable.Range(0, n + 1).Select(i => c.PointAt(c.Domain.Low + c.Domain.Length * i / n)).ToArray();
                     }
-                    return curve.GetPointsByChordalError(0.01);
+                    return curve.GetPointsByChordalError(_chordalError);
             }
         }
 

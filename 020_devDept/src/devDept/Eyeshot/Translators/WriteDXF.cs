@@ -39,10 +39,16 @@ namespace devDept.Eyeshot.Translators
             _filePath = filePath ?? throw new ArgumentNullException(nameof(filePath));
         }
 
-        public override void DoWork(IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
+        /// <summary>
+        /// What is written of the document: the primitives of its entities, the blocks they insert
+        /// and the layers and line types (with purge on, only those used), the curves to within
+        /// <paramref name="chordalError"/>. The DWG writer converts the same.
+        /// </summary>
+        internal static (List<DrawingPrimitives.Primitive> Entities, List<(Block Block, List<DrawingPrimitives.Primitive> Items)> Blocks, List<Layer> Layers, List<LineType> LineTypes)
+            Gather(WriteAutodeskNetParams writeParams, double chordalError = 0.01)
         {
-            Document document = _params.Document;
-            var entities = new DrawingPrimitives(document, document.Entities, false, true).Items;
+            Document document = writeParams.Document;
+            var entities = new DrawingPrimitives(document, document.Entities, false, true, chordalError).Items;
 
             // The blocks the entities insert, and the blocks those insert, in an order where a block
             // comes before any block that inserts it.
@@ -54,29 +60,35 @@ namespace devDept.Eyeshot.Translators
                 {
                     if (!document.Blocks.Contains(insert.BlockName) || !seen.Add(insert.BlockName)) continue;
                     Block block = document.Blocks[insert.BlockName];
-                    var blockItems = new DrawingPrimitives(document, block.Entities, false, true).Items;
+                    var blockItems = new DrawingPrimitives(document, block.Entities, false, true, chordalError).Items;
                     AddBlocks(blockItems);
                     blocks.Add((block, blockItems));
                 }
             }
             AddBlocks(entities);
-            if (!_params.Purge)
+            if (!writeParams.Purge)
             {
                 foreach (Block block in document.Blocks)
                 {
-                    if (seen.Add(block.Name)) blocks.Add((block, new DrawingPrimitives(document, block.Entities, false, true).Items));
+                    if (seen.Add(block.Name)) blocks.Add((block, new DrawingPrimitives(document, block.Entities, false, true, chordalError).Items));
                 }
             }
 
             var all = entities.Concat(blocks.SelectMany(b => b.Items)).ToList();
             var usedLayers = new HashSet<string>(all.Select(p => p.Style.LayerName ?? "0"), StringComparer.OrdinalIgnoreCase);
             var usedLineTypes = new HashSet<string>(all.Select(p => p.Style.LineTypeName).Where(n => !string.IsNullOrEmpty(n)), StringComparer.OrdinalIgnoreCase);
-            var layers = document.Layers.Where(l => !_params.Purge || usedLayers.Contains(l.Name)).ToList();
+            var layers = document.Layers.Where(l => !writeParams.Purge || usedLayers.Contains(l.Name)).ToList();
             foreach (string name in usedLayers)
                 if (!layers.Any(l => string.Equals(l.Name, name, StringComparison.OrdinalIgnoreCase))) layers.Add(new Layer(name));
-            var lineTypes = document.LineTypes.Where(t => !_params.Purge || usedLineTypes.Contains(t.Name)).ToList();
+            var lineTypes = document.LineTypes.Where(t => !writeParams.Purge || usedLineTypes.Contains(t.Name)).ToList();
+            return (entities, blocks, layers, lineTypes);
+        }
 
-            WriteHeader(document);
+        public override void DoWork(IProgress<ProgressChangedEventArgs> progress, System.Threading.CancellationToken cancellationToken)
+        {
+            var (entities, blocks, layers, lineTypes) = Gather(_params);
+
+            WriteHeader(_params.Document);
             WriteTables(layers, lineTypes);
 
             Pair(0, "SECTION"); Pair(2, "BLOCKS");
@@ -165,27 +177,21 @@ namespace devDept.Eyeshot.Translators
                         // A mesh's edges are its 3DFACEs' sides.
                         Common("POLYLINE", item.Style);
                         Pair(66, 1); Point(10, new Point3D(0, 0, 0)); Pair(70, polyline.Closed ? 1 : 0);
-                        // The closed flag closes it: a last point repeating the first is left out.
-                        int count = polyline.Points.Length - (polyline.Closed && polyline.Points.Length > 2 && Point3D.AreEqual(polyline.Points[0], polyline.Points[polyline.Points.Length - 1], 1e-9) ? 1 : 0);
-                        foreach (Point3D p in polyline.Points.Take(count))
+                        foreach (Point3D p in Vertices(polyline))
                         {
                             Pair(0, "VERTEX"); Pair(8, Name(item.Style.LayerName)); Point(10, p);
                         }
                         Pair(0, "SEQEND"); Pair(8, Name(item.Style.LayerName));
                         break;
                     case DrawingPrimitives.ArcPrimitive arc:
-                        bool full = Math.Abs(arc.EndAngle - arc.StartAngle) >= 2 * Math.PI - 1e-9;
+                        bool full = IsFull(arc);
                         Common(full ? "CIRCLE" : "ARC", item.Style);
                         Point(10, arc.Center); Pair(40, arc.Radius);
                         if (!full) { Pair(50, Degrees(arc.StartAngle)); Pair(51, Degrees(arc.EndAngle)); }
                         break;
-                    case DrawingPrimitives.Fill fill when fill.Loops.Count == 1 && fill.Loops[0].Length <= 5 && fill.Loops[0].Length >= 3:
-                        // Small filled shapes (arrowheads) are SOLIDs; larger fills are drawn by
-                        // their outlines, which come as polylines of their own.
-                        if (item.Style.Entity is Region) break;
-                        var corners = fill.Loops[0].ToList();
-                        if (corners.Count > 3 && Point3D.AreEqual(corners[0], corners[corners.Count - 1], 1e-9)) corners.RemoveAt(corners.Count - 1);
-                        if (corners.Count < 3) break;
+                    case DrawingPrimitives.Fill fill:
+                        var corners = SolidCorners(fill);
+                        if (corners == null) break;
                         Common("SOLID", item.Style);
                         // A SOLID's third and fourth corners are in zigzag order; a triangle repeats its last.
                         Point(10, corners[0]); Point(11, corners[1]);
@@ -212,20 +218,45 @@ namespace devDept.Eyeshot.Translators
                     case DrawingPrimitives.Insert insert:
                         Common("INSERT", item.Style);
                         Pair(2, Name(insert.BlockName));
-                        Transformation t = insert.Transformation;
-                        Point(10, new Point3D(t[0, 3], t[1, 3], t[2, 3]));
-                        double sx = Math.Sqrt(t[0, 0] * t[0, 0] + t[1, 0] * t[1, 0]);
-                        double sy = Math.Sqrt(t[0, 1] * t[0, 1] + t[1, 1] * t[1, 1]);
+                        var (at, sx, sy, rotation) = Placement(insert.Transformation);
+                        Point(10, at);
                         if (Math.Abs(sx - 1) > 1e-9) Pair(41, sx);
                         if (Math.Abs(sy - 1) > 1e-9) Pair(42, sy);
-                        double rotation = Math.Atan2(t[1, 0], t[0, 0]);
                         if (Math.Abs(rotation) > 1e-9) Pair(50, Degrees(rotation));
                         break;
                 }
             }
         }
 
-        private static (int H, int V) Justification(Text.alignmentType alignment)
+        /// <summary>A polyline's vertices: the closed flag closes it, so a last point repeating the first is left out.</summary>
+        internal static IEnumerable<Point3D> Vertices(DrawingPrimitives.Polyline polyline)
+        {
+            int count = polyline.Points.Length - (polyline.Closed && polyline.Points.Length > 2 && Point3D.AreEqual(polyline.Points[0], polyline.Points[polyline.Points.Length - 1], 1e-9) ? 1 : 0);
+            return polyline.Points.Take(count);
+        }
+
+        internal static bool IsFull(DrawingPrimitives.ArcPrimitive arc) => Math.Abs(arc.EndAngle - arc.StartAngle) >= 2 * Math.PI - 1e-9;
+
+        /// <summary>
+        /// The corners of a small filled shape (an arrowhead), written as a SOLID; null for a larger
+        /// fill or a region's, drawn by their outlines, which come as polylines of their own.
+        /// </summary>
+        internal static List<Point3D> SolidCorners(DrawingPrimitives.Fill fill)
+        {
+            if (fill.Loops.Count != 1 || fill.Loops[0].Length > 5 || fill.Loops[0].Length < 3 || fill.Style.Entity is Region) return null;
+            var corners = fill.Loops[0].ToList();
+            if (corners.Count > 3 && Point3D.AreEqual(corners[0], corners[corners.Count - 1], 1e-9)) corners.RemoveAt(corners.Count - 1);
+            return corners.Count < 3 ? null : corners;
+        }
+
+        /// <summary>A block reference's insertion point, X and Y scales and rotation (radians) in the XY plane.</summary>
+        internal static (Point3D At, double XScale, double YScale, double Rotation) Placement(Transformation t)
+        {
+            return (new Point3D(t[0, 3], t[1, 3], t[2, 3]), Math.Sqrt(t[0, 0] * t[0, 0] + t[1, 0] * t[1, 0]),
+                Math.Sqrt(t[0, 1] * t[0, 1] + t[1, 1] * t[1, 1]), Math.Atan2(t[1, 0], t[0, 0]));
+        }
+
+        internal static (int H, int V) Justification(Text.alignmentType alignment)
         {
             string name = alignment.ToString();
             int h = name.EndsWith("Center") ? 1 : name.EndsWith("Right") ? 2 : 0;
