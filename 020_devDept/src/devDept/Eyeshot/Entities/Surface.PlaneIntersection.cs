@@ -54,11 +54,19 @@ namespace devDept.Eyeshot.Entities
                     {
                         if (piece.Count == 0 && i > 0)
                             piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, uv, chain[i - 1]), chain[i - 1], tol));
-                        piece.Add(uv);
+                        // A chain point on the boundary (a grid line along the trimming) is where the piece starts or ends: the
+                        // end found beside it would leave a span of no length, both ends on the trimming, read as a run along it.
+                        if (piece.Count == 0 || surface.PointAt(piece[piece.Count - 1]).DistanceTo(surface.PointAt(uv)) > tol)
+                            piece.Add(uv);
                         continue;
                     }
                     if (piece.Count > 0 && uv != null)
-                        piece.Add(OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, chain[i - 1], uv), uv, tol));
+                    {
+                        Point2D end = OntoBoundary(surface, planarSurface, plane, onPlane, BoundaryPoint(isInside, chain[i - 1], uv), uv, tol);
+                        if (piece.Count > 1 && surface.PointAt(piece[piece.Count - 1]).DistanceTo(surface.PointAt(end)) <= tol)
+                            piece.RemoveAt(piece.Count - 1);
+                        piece.Add(end);
+                    }
                     // A piece that only touches the faces at a point (boundary points count as inside) is no curve.
                     if (piece.Count > 1 && surface.PointAt(piece[0]).DistanceTo(surface.PointAt(piece[piece.Count / 2])) + surface.PointAt(piece[piece.Count / 2]).DistanceTo(surface.PointAt(piece[piece.Count - 1])) > tol * 10)
                     {
@@ -172,15 +180,29 @@ namespace devDept.Eyeshot.Entities
         {
             bool surfaceCrossed = !WithinTrimming(surface, outside, tolerance);
             bool planeCrossed = !WithinTrimming(planarSurface, onPlane(outside), tolerance);
+            Point3D previous = null;
+            bool previousOnSurface = false;
             for (int k = 0; k < 50; k++)
             {
                 Point3D p = surface.PointAt(uv);
                 Point3D q = surfaceCrossed || !planeCrossed ? NearestOnTrimming(surface, uv) : null, r = planeCrossed || !surfaceCrossed ? NearestOnTrimming(planarSurface, onPlane(uv)) : null;
                 Point3D target = q == null || r != null && r.DistanceTo(p) < q.DistanceTo(p) ? r : q;
-                if (target == null || target.DistanceTo(p) <= tolerance * 1e-3)
+                if (target == null || target.DistanceTo(p) <= tolerance * 1e-6)
                     break;
-                surface.PointInversion(target, double.MaxValue, out Point2D back);
-                uv = OntoPlane(surface, plane, back.X, back.Y, tolerance);
+                // Where the trimming meets the plane at a shallow angle the projections close in slowly: the point where
+                // it crosses the plane lies on the secant of the last two points brought onto the same trimming.
+                Point3D next = target;
+                bool onSurface = ReferenceEquals(target, q);
+                if (previous != null && onSurface == previousOnSurface)
+                {
+                    double before = plane.DistanceTo(previous), now = plane.DistanceTo(target);
+                    if (Math.Abs(now) < Math.Abs(before))
+                        next = target + (target - previous) * (now / (before - now));
+                }
+                previous = target;
+                previousOnSurface = onSurface;
+                surface.PointInversion(next, double.MaxValue, out Point2D back);
+                uv = OntoPlane(surface, plane, back.X, back.Y, tolerance * 1e-3);
             }
             return uv;
         }
