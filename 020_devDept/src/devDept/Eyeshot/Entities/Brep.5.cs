@@ -162,7 +162,7 @@ namespace devDept.Eyeshot.Entities
 							{
 								int crvid = offsetList[0];
 								Edge otherCurve = b.Edges[c.CurveIndex];
-								if (!otherCurve.Curve.IsClosed)
+								if (!otherCurve.Curve.IsClosed && otherCurve.StartPointIndex != otherCurve.EndPointIndex)
 								{
 									// For an open edge, the shared A edge runs the same way when
 									// the start points match; the kept sense is XOR-free equality,
@@ -172,7 +172,8 @@ namespace devDept.Eyeshot.Entities
 								else
 								{
 									// A closed edge has no distinct start and end, so direction is
-									// taken from whether the start tangents coincide.
+									// taken from whether the start tangents coincide. An edge from a
+									// vertex back to it (a whole circle as an arc) is closed too.
 									senseValue = (c.Sense == Vector3D.AreCoincident(a.Edges[crvid].Curve.StartTangent, b.Edges[c.CurveIndex].Curve.StartTangent));
 								}
 							}

@@ -138,13 +138,14 @@ namespace devDept.Eyeshot.Entities
 
         public LinearPath ConvertToLinearPath(double chordalError, double maxAngleInDegree = 0) => CurveGeometry.ToLinearPath(this, chordalError, maxAngleInDegree);
 
+        /// <summary>The pieces' points within the chordal error; a piece starting within 1e-6 of the last point (the joint, as the constructor joins pieces) does not repeat it.</summary>
         public Point3D[] GetPointsByChordalError(double chordalError)
         {
             var pts = new List<Point3D>();
             foreach (var c in CurveList)
             {
                 var sub = c.GetPointsByChordalError(chordalError);
-                int skip = pts.Count > 0 && sub.Length > 0 && Point3D.AreEqual(pts[pts.Count - 1], sub[0], 1e-9) ? 1 : 0;
+                int skip = pts.Count > 0 && sub.Length > 0 && Point3D.AreEqual(pts[pts.Count - 1], sub[0], 1e-6) ? 1 : 0;
                 pts.AddRange(sub.Skip(skip));
             }
             return pts.ToArray();
