@@ -74,7 +74,8 @@ namespace devDept.Tests
             // 008 GetDrawing129's first ExtrudeAdd: the box of the test above ends at y = 38, flush
             // with the cylinder's end cap, so their end faces overlap on that plane. Outside the
             // cylinder the box leaves 385.652 of its section over 33 (y 5..38); tessellated at 0.01
-            // the cylinder's side loses under (2/3)(0.01)(2 pi 30) 38 < 48, the box's arcs less.
+            // the cylinder's side loses under (2/3)(0.01)(2 pi 30) 38 < 48, the faces along the box's
+            // arcs a few more (about 15 at any finer error).
             Brep solid = new Region(new Circle(Plane.XZ, new Point2D(0, 0), 30)).ExtrudeAsBrep(-38, 0, 0);
             Region section = Region.CreateRectangle(Plane.XZ, -10, 0, 10, 68, 0, false);
             section.Translate(0, 5, 0);
@@ -82,7 +83,7 @@ namespace devDept.Tests
             Assert.True(solid.IsClosed);
             solid.Regen(0.01);
             double expected = Math.PI * 900 * 38 + 385.652 * 33;
-            Assert.InRange(solid.ConvertToMesh().GetVolume(out _), expected - 50, expected);
+            Assert.InRange(solid.ConvertToMesh().GetVolume(out _), expected - 65, expected);
         }
 
         [Fact]

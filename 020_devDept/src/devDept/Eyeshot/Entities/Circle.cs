@@ -199,11 +199,10 @@ namespace devDept.Eyeshot.Entities
         {
             // The points carry the tangent, as a solid's edges do for the trimmer that fits a face's
             // trims to them (SurfaceTrimmer.InvertPoints): the even angles of GetPointsByChordalError,
-            // made as a solid's edge makes them (xme); a closed curve does not repeat its first point.
+            // made as a solid's edge makes them (xme), from the start round to it again: the faces that
+            // share the edge take these points between its two ends (SurfaceTessellator.AddTrimBoundaryPoints).
             _chordalErr = data.ChordalErr;
             xme(data, SegmentCount(Domain.Length, _chordalErr));
-            if (IsClosed)
-                _vertices = _vertices.Take(_vertices.Length - 1).ToArray();
             base.Regen(data);
         }
 
