@@ -16,15 +16,15 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// The curve revolved about the axis through center from startAngle by deltaAngle (radians):
-        /// one rational surface, U around the axis (quadratic arcs), V along the curve.
+        /// one <see cref="RevolvedSurface"/> (which a solid's revolved faces are made of), U around the
+        /// axis (quadratic arcs), V along the curve.
         /// </summary>
         private Surface[] SweepSurfaces(double startAngle, double deltaAngle, Vector3D axis, Point3D center)
         {
             var unitAxis = new Vector3D(axis);
             unitAxis.Normalize();
             double low = deltaAngle < 0 ? startAngle + deltaAngle : startAngle;
-            Point4D[,] net = Surface.RevolveNet(ControlPoints2, center, unitAxis, Surface.Perpendicular(unitAxis), low, low + System.Math.Abs(deltaAngle), out double[] knotsU);
-            var surface = new Surface(2, knotsU, yym, (double[])yyn.Clone(), net);
+            var surface = new RevolvedSurface((ICurve)Clone(), center, unitAxis, new Interval(low, low + System.Math.Abs(deltaAngle)));
             surface.CopyAttributes(this);
             return new[] { surface };
         }

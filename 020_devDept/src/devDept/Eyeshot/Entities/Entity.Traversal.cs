@@ -26,8 +26,15 @@ namespace devDept.Eyeshot.Entities
         {
         }
 
-        /// <summary>Updates the bounding box, the walk's blocks at hand (the entity's own points need none).</summary>
-        public virtual void UpdateBoundingBox(TraversalParams data) => UpdateBoundingBox();
+        /// <summary>Updates the bounding box to the one the walk sees (<see cref="ComputeBoundingBox"/>: a solid's faces' tessellation, other entities their points).</summary>
+        public virtual void UpdateBoundingBox(TraversalParams data)
+        {
+            if (ComputeBoundingBox(data, out Point3D min, out Point3D max))
+            {
+                localMin = min;
+                localMax = max;
+            }
+        }
 
         /// <summary>Updates the sphere around the bounding box that the renderer culls with; the stand-in culls nothing.</summary>
         internal virtual void UpdateBoundingBoxSphere()

@@ -50,7 +50,11 @@ namespace devDept.Eyeshot.Entities
             CurveCompletelyArcified,
         }
 
-        /// <summary>The weights and nodes of the nested quadrature of the arc length (filled once by <see cref="yyz"/>).</summary>
+        /// <summary>
+        /// The weights and nodes of the nested quadrature of the arc length (filled once by <see cref="yyz"/>), one per
+        /// thread: the quadrature writes its sums into the table's low entries, and a solid's faces are tessellated in parallel.
+        /// </summary>
+        [System.ThreadStatic]
         internal static double[] yyo;
 
         /// <summary>Normalized sample parameters, coarse to fine: the ends, the middle, then the quarters and eighths.</summary>

@@ -150,7 +150,8 @@ namespace devDept.Eyeshot.Entities
                     open.AddRange(curves);
                 }
             }
-            if (closed.Count == 0 && open.Count == 0)
+            // A face bounded by seams alone (a sphere's, a torus') is the whole domain, which the seams' sides close below.
+            if (closed.Count == 0 && open.Count == 0 && seams.Count == 0)
             {
                 return null;
             }
@@ -162,8 +163,8 @@ namespace devDept.Eyeshot.Entities
                 if (seams.Count == 0)
                     closeTolerance = SurfaceTrimmer.GetSafeGap(open, false);
                 List<List<ICurve>> groups = open.Count > 0 ? trimmer.SplitIntoLoops(open.ToArray(), true) : new List<List<ICurve>>();
-                var innerLoops = closed.Where(c => !IsCounterClockwise(c)).ToList();
-                ICurve[] trimmed = trimmer.GetTrimmedCurves(groups ?? new List<List<ICurve>>(), tolerance, angularTolerance, autoSizes, closeTolerance, innerLoops, edges ?? new List<ICurve>(), out _, ref index);
+                // The closed loops go in as they are: the trimmer adds the domain's sides only when the leftmost is a hole.
+                ICurve[] trimmed = trimmer.GetTrimmedCurves(groups ?? new List<List<ICurve>>(), tolerance, angularTolerance, autoSizes, closeTolerance, closed, edges ?? new List<ICurve>(), out _, ref index);
                 contours.AddRange(trimmed);
                 contours.AddRange(closed.Where(c => !contours.Contains(c)));
             }
