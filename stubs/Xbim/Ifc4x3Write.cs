@@ -21,23 +21,23 @@ using Xbim.Ifc4x3.UtilityResource;
 
 namespace Xbim.Ifc4x3.Kernel
 {
-    public abstract class IfcRoot : PersistEntity
+    public abstract partial class IfcRoot : PersistEntity
     {
         public IfcGloballyUniqueId GlobalId { get; set; }
         public IfcLabel? Name { get; set; }
         public IfcText? Description { get; set; }
     }
 
-    public abstract class IfcObjectDefinition : IfcRoot
+    public abstract partial class IfcObjectDefinition : IfcRoot
     {
     }
 
-    public abstract class IfcObject : IfcObjectDefinition
+    public abstract partial class IfcObject : IfcObjectDefinition
     {
         public IfcLabel? ObjectType { get; set; }
     }
 
-    public abstract class IfcProduct : IfcObject
+    public abstract partial class IfcProduct : IfcObject
     {
         public IfcObjectPlacement ObjectPlacement { get; set; }
         public IfcProductRepresentation Representation { get; set; }
@@ -49,7 +49,7 @@ namespace Xbim.Ifc4x3.Kernel
         public IfcUnitAssignment UnitsInContext { get; set; }
     }
 
-    public class IfcProject : IfcContext
+    public partial class IfcProject : IfcContext
     {
         /// <summary>Puts <paramref name="building"/> under the project: into the project's aggregation, made when it has none.</summary>
         public void AddBuilding(Xbim.Ifc4x3.ProductExtension.IfcBuilding building)
@@ -63,7 +63,7 @@ namespace Xbim.Ifc4x3.Kernel
     {
     }
 
-    public class IfcRelAggregates : IfcRelationship
+    public partial class IfcRelAggregates : IfcRelationship
     {
         public IfcObjectDefinition RelatingObject { get; set; }
         public IItemSet<IfcObjectDefinition> RelatedObjects { get; } = new ItemSet<IfcObjectDefinition>();
@@ -87,12 +87,12 @@ namespace Xbim.Ifc4x3.Kernel
 
 namespace Xbim.Ifc4x3.ProductExtension
 {
-    public abstract class IfcElement : IfcProduct
+    public abstract partial class IfcElement : IfcProduct
     {
         public IfcIdentifier? Tag { get; set; }
     }
 
-    public abstract class IfcSpatialElement : IfcProduct
+    public abstract partial class IfcSpatialElement : IfcProduct
     {
         /// <summary>The containment relations of the element (inverse).</summary>
         [Inverse] public IEnumerable<IfcRelContainedInSpatialStructure> ContainsElements => Inverse<IfcRelContainedInSpatialStructure>(r => r.RelatingStructure == this);
@@ -103,7 +103,7 @@ namespace Xbim.Ifc4x3.ProductExtension
         public IfcElementCompositionEnum? CompositionType { get; set; }
     }
 
-    public class IfcRelContainedInSpatialStructure : IfcRelationship
+    public partial class IfcRelContainedInSpatialStructure : IfcRelationship
     {
         public IItemSet<IfcProduct> RelatedElements { get; } = new ItemSet<IfcProduct>();
         public IfcSpatialElement RelatingStructure { get; set; }
@@ -312,14 +312,14 @@ namespace Xbim.Ifc4x3.GeometryResource
     {
     }
 
-    public class IfcCartesianPoint : IfcGeometricRepresentationItem, IfcTrimmingSelect
+    public partial class IfcCartesianPoint : IfcGeometricRepresentationItem, IfcTrimmingSelect
     {
         public IItemSet<IfcLengthMeasure> Coordinates { get; } = new ItemSet<IfcLengthMeasure>();
         public void SetXY(double x, double y) { Coordinates.Clear(); Coordinates.Add(x); Coordinates.Add(y); }
         public void SetXYZ(double x, double y, double z) { Coordinates.Clear(); Coordinates.Add(x); Coordinates.Add(y); Coordinates.Add(z); }
     }
 
-    public class IfcDirection : IfcGeometricRepresentationItem
+    public partial class IfcDirection : IfcGeometricRepresentationItem
     {
         public IItemSet<IfcReal> DirectionRatios { get; } = new ItemSet<IfcReal>();
         public void SetXY(double x, double y) { DirectionRatios.Clear(); DirectionRatios.Add(x); DirectionRatios.Add(y); }
@@ -395,7 +395,7 @@ namespace Xbim.Ifc4x3.GeometryResource
         public IItemSet<IfcReal> WeightsData { get; } = new ItemSet<IfcReal>();
     }
 
-    public abstract class IfcPlacement : IfcGeometricRepresentationItem
+    public abstract partial class IfcPlacement : IfcGeometricRepresentationItem
     {
         public IfcCartesianPoint Location { get; set; }
     }
@@ -414,7 +414,7 @@ namespace Xbim.Ifc4x3.GeometryResource
         public IfcDirection RefDirection { get; set; }
     }
 
-    public class IfcAxis2Placement3D : IfcPlacement, IfcAxis2Placement
+    public partial class IfcAxis2Placement3D : IfcPlacement, IfcAxis2Placement
     {
         public IfcDirection Axis { get; set; }
         public IfcDirection RefDirection { get; set; }
@@ -591,12 +591,12 @@ namespace Xbim.Ifc4x3.GeometricModelResource
 
 namespace Xbim.Ifc4x3.GeometricConstraintResource
 {
-    public abstract class IfcObjectPlacement : PersistEntity
+    public abstract partial class IfcObjectPlacement : PersistEntity
     {
         public IfcObjectPlacement PlacementRelTo { get; set; }
     }
 
-    public class IfcLocalPlacement : IfcObjectPlacement
+    public partial class IfcLocalPlacement : IfcObjectPlacement
     {
         public IfcAxis2Placement RelativePlacement { get; set; }
     }
@@ -724,7 +724,7 @@ namespace Xbim.Ifc4x3.RepresentationResource
         public IfcGeometricRepresentationContext ParentContext { get; set; }
     }
 
-    public abstract class IfcRepresentation : PersistEntity
+    public abstract partial class IfcRepresentation : PersistEntity
     {
         public IfcRepresentationContext ContextOfItems { get; set; }
         public IfcLabel? RepresentationIdentifier { get; set; }
@@ -736,7 +736,7 @@ namespace Xbim.Ifc4x3.RepresentationResource
     {
     }
 
-    public abstract class IfcProductRepresentation : PersistEntity
+    public abstract partial class IfcProductRepresentation : PersistEntity
     {
         public IItemSet<IfcRepresentation> Representations { get; } = new ItemSet<IfcRepresentation>();
     }

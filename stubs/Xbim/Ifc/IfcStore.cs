@@ -1,8 +1,9 @@
 // Stand-in for the Xbim IFC toolkit (not served by any registry): the model store the CAD library's
-// IFC writer builds a model in and saves. It holds the instances created in it and writes them in
-// the STEP physical file form (ISO 10303-21): a header with the file name's author, organization,
-// preprocessor and originating system, then one line per instance with the attributes its stand-in
-// class has, in declaration order (not a complete IFC schema).
+// IFC writer builds a model in and saves, and its IFC reader opens. It holds the instances created in
+// it and writes them in the STEP physical file form (ISO 10303-21): a header with the file name's
+// author, organization, preprocessor and originating system, then one line per instance with the
+// attributes its stand-in class has, in declaration order (not a complete IFC schema); it reads that
+// text back into the same classes.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,9 +12,11 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xbim.Common;
 using Xbim.Common.Step21;
 using Xbim.IO;
+using Xbim.IO.Step21;
 
 namespace Xbim.Ifc
 {
@@ -44,6 +47,42 @@ namespace Xbim.Ifc
         {
             var store = new IfcStore(schema);
             store.Header.FileName.AuthorName.Add(credentials?.EditorsFamilyName ?? string.Empty);
+            return store;
+        }
+
+        /// <summary>
+        /// Reads a model from the STEP text that <see cref="SaveAsIfc"/> writes: each instance into the
+        /// stand-in class of its schema name (instances of other classes are left out), its attributes
+        /// in the order they are written.
+        /// </summary>
+        public static IfcStore Open(Stream data, StorageType dataType)
+        {
+            string text = new StreamReader(data).ReadToEnd();
+            string schema = Regex.Match(text, @"FILE_SCHEMA\s*\(\s*\(\s*'([^']*)'").Groups[1].Value;
+            var store = new IfcStore(Enum.GetValues(typeof(XbimSchemaVersion)).Cast<XbimSchemaVersion>().LastOrDefault(v => SchemaName(v) == schema));
+            var parser = new StepParser(text, text.IndexOf("DATA;", StringComparison.Ordinal) + 5);
+            var read = new Dictionary<int, (PersistEntity Entity, List<object> Values)>();
+            while (parser.NextRecord(out int label, out string name, out List<object> values))
+            {
+                if (!EntityTypes.TryGetValue(name, out Type type))
+                    continue;
+                var entity = (PersistEntity)Activator.CreateInstance(type, true);
+                entity.EntityLabel = label;
+                entity.Model = store;
+                store.instances.All.Add(entity);
+                read[label] = (entity, values);
+            }
+            foreach (var (entity, values) in read.Values)
+            {
+                var properties = Attributes(entity.GetType()).ToList();
+                for (int i = 0; i < properties.Count && i < values.Count; i++)
+                {
+                    if (properties[i].CanWrite)
+                        properties[i].SetValue(entity, ToType(values[i], properties[i].PropertyType, read));
+                    else
+                        Fill((IList)properties[i].GetValue(entity), values[i], properties[i].PropertyType, read);
+                }
+            }
             return store;
         }
 
@@ -87,7 +126,7 @@ namespace Xbim.Ifc
             var all = instances.All;
             for (int i = 0; i < all.Count; i++)
             {
-                writer.WriteLine("#" + all[i].EntityLabel + "=" + all[i].ExpressType.ExpressName + "(" + string.Join(",", Attributes(all[i]).Select(Value)) + ");");
+                writer.WriteLine("#" + all[i].EntityLabel + "=" + all[i].ExpressType.ExpressName + "(" + string.Join(",", Attributes(all[i].GetType()).Select(p => Value(p.GetValue(all[i]), p.PropertyType))) + ");");
                 progress?.Invoke((i + 1) * 100 / all.Count, null);
             }
             writer.WriteLine("ENDSEC;");
@@ -104,19 +143,20 @@ namespace Xbim.Ifc
             }
         }
 
-        /// <summary>The attribute values of an instance: its public settable or list properties, base class first.</summary>
-        private static IEnumerable<object> Attributes(IPersistEntity entity)
+        /// <summary>The attributes of an instance of <paramref name="type"/>: its public settable or list properties, base class first.</summary>
+        private static IEnumerable<PropertyInfo> Attributes(Type type)
         {
             var types = new List<Type>();
-            for (var t = entity.GetType(); t != null && t != typeof(PersistEntity); t = t.BaseType)
+            for (var t = type; t != null && t != typeof(PersistEntity); t = t.BaseType)
                 types.Insert(0, t);
             foreach (var t in types)
                 foreach (var p in t.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
                     if (p.GetIndexParameters().Length == 0 && (p.CanWrite || (p.PropertyType != typeof(string) && typeof(IEnumerable).IsAssignableFrom(p.PropertyType))) && !p.IsDefined(typeof(InverseAttribute)))
-                        yield return p.GetValue(entity);
+                        yield return p;
         }
 
-        private static string Value(object value)
+        /// <summary>A value as written, <paramref name="declared"/> being the type of the attribute or list that holds it.</summary>
+        private static string Value(object value, Type declared)
         {
             switch (value)
             {
@@ -127,11 +167,68 @@ namespace Xbim.Ifc
                 case Enum e: return "." + e.ToString().ToUpperInvariant() + ".";
                 case double d: return Real(d);
                 case float f: return Real(f);
-                case IExpressValueType v: return Value(v.Value);
-                case IEnumerable list: return List(list.Cast<object>().Select(Value));
+                // A value held where a select is declared is written with its type's name, which tells the type.
+                case IExpressValueType v: return declared.IsInterface || declared == typeof(object) ? v.GetType().Name.ToUpperInvariant() + "(" + Value(v.Value, typeof(object)) + ")" : Value(v.Value, typeof(object));
+                case IEnumerable list: return List(list.Cast<object>().Select(item => Value(item, ElementType(declared))));
                 case IFormattable n: return n.ToString(null, CultureInfo.InvariantCulture);
                 default: return Text(value.ToString());
             }
+        }
+
+        private static Type ElementType(Type list) => list.IsGenericType ? list.GetGenericArguments()[0] : typeof(object);
+
+        /// <summary>The stand-in classes of instances, by schema name.</summary>
+        private static readonly Dictionary<string, Type> EntityTypes = typeof(IfcStore).Assembly.GetTypes()
+            .Where(t => typeof(PersistEntity).IsAssignableFrom(t) && !t.IsAbstract).ToDictionary(t => t.Name.ToUpperInvariant());
+
+        /// <summary>The defined types (measures, labels...), by schema name.</summary>
+        private static readonly ILookup<string, Type> ValueTypes = typeof(IfcStore).Assembly.GetTypes()
+            .Where(t => t.IsValueType && typeof(IExpressValueType).IsAssignableFrom(t)).ToLookup(t => t.Name.ToUpperInvariant());
+
+        /// <summary>Adds the items of a list read to the list attribute <paramref name="list"/> (a new list for each list of lists).</summary>
+        private static void Fill(IList list, object value, Type declared, Dictionary<int, (PersistEntity Entity, List<object> Values)> read)
+        {
+            Type element = ElementType(declared);
+            foreach (object item in value as List<object> ?? new List<object>())
+            {
+                if (element.IsGenericType && element.GetGenericTypeDefinition() == typeof(IItemSet<>))
+                {
+                    var inner = (IList)Activator.CreateInstance(typeof(ItemSet<>).MakeGenericType(element.GetGenericArguments()));
+                    Fill(inner, item, element, read);
+                    list.Add(inner);
+                }
+                else if (ToType(item, element, read) is object converted)
+                    list.Add(converted);
+            }
+        }
+
+        /// <summary>A value read as <paramref name="type"/>: an instance by its label, an enumeration, a defined type made of its plain value; null for $.</summary>
+        private static object ToType(object value, Type type, Dictionary<int, (PersistEntity Entity, List<object> Values)> read)
+        {
+            Type plain = Nullable.GetUnderlyingType(type) ?? type;
+            switch (value)
+            {
+                case null:
+                    return null;
+                case StepParser.Reference reference:
+                    return read.TryGetValue(reference.Label, out var entry) && plain.IsInstanceOfType(entry.Entity) ? entry.Entity : null;
+                case StepParser.Typed typed:
+                    Type valueType = ValueTypes[typed.Name].FirstOrDefault(plain.IsAssignableFrom);
+                    return valueType == null ? null : ToType(typed.Value, valueType, read);
+                case StepParser.Enumeration enumeration:
+                    return plain.IsEnum ? Enum.Parse(plain, enumeration.Name) : null;
+            }
+            if (plain.IsInstanceOfType(value))
+                return value;
+            if (plain.IsPrimitive && !(value is string) && !(value is bool) && !(value is List<object>))
+                return Convert.ChangeType(value, plain, CultureInfo.InvariantCulture);
+            foreach (var constructor in plain.GetConstructors())
+            {
+                var parameters = constructor.GetParameters();
+                if (parameters.Length == 1 && ToType(value, parameters[0].ParameterType, read) is object argument && (Nullable.GetUnderlyingType(parameters[0].ParameterType) ?? parameters[0].ParameterType).IsInstanceOfType(argument))
+                    return constructor.Invoke(new[] { argument });
+            }
+            return null;
         }
 
         private static string Real(double d)
@@ -158,6 +255,142 @@ namespace Xbim.Ifc
 
         public void Dispose()
         {
+        }
+
+        /// <summary>
+        /// Reads the records of a STEP file's data section (#label=NAME(values);). A value is null ($
+        /// or *), a string (unescaped), a bool (.T. or .F.), a number (long or double), an
+        /// <see cref="Enumeration"/>, a <see cref="Reference"/>, a <see cref="Typed"/> value or a list.
+        /// </summary>
+        private sealed class StepParser
+        {
+            private readonly string text;
+            private int at;
+
+            public StepParser(string text, int start)
+            {
+                this.text = text;
+                at = start;
+            }
+
+            public sealed class Reference
+            {
+                public int Label;
+            }
+
+            public sealed class Enumeration
+            {
+                public string Name;
+            }
+
+            public sealed class Typed
+            {
+                public string Name;
+                public object Value;
+            }
+
+            /// <summary>The next record; false at the section's end.</summary>
+            public bool NextRecord(out int label, out string name, out List<object> values)
+            {
+                label = 0;
+                name = null;
+                values = null;
+                Skip();
+                if (at >= text.Length || text[at] != '#')
+                    return false;
+                at++;
+                label = Convert.ToInt32(Number(), CultureInfo.InvariantCulture);
+                Expect('=');
+                name = Word();
+                values = Value() as List<object>;
+                Expect(';');
+                return true;
+            }
+
+            private object Value()
+            {
+                Skip();
+                char c = text[at];
+                switch (c)
+                {
+                    case '$':
+                    case '*':
+                        at++;
+                        return null;
+                    case '#':
+                        at++;
+                        return new Reference { Label = Convert.ToInt32(Number(), CultureInfo.InvariantCulture) };
+                    case '\'':
+                        // Up to the closing apostrophe; a doubled one is a character of the string.
+                        int start = ++at;
+                        while (text[at] != '\'' || (at + 1 < text.Length && text[at + 1] == '\''))
+                            at += text[at] == '\'' ? 2 : 1;
+                        return new XbimP21StringDecoder().Unescape(text.Substring(start, at++ - start), -1);
+                    case '.':
+                        string word = text.Substring(at + 1, text.IndexOf('.', at + 1) - at - 1);
+                        at += word.Length + 2;
+                        return word == "T" ? true : word == "F" ? false : word == "U" ? null : (object)new Enumeration { Name = word };
+                    case '(':
+                        at++;
+                        var list = new List<object>();
+                        Skip();
+                        if (text[at] == ')')
+                        {
+                            at++;
+                            return list;
+                        }
+                        do
+                            list.Add(Value());
+                        while (Next() == ',');
+                        return list;
+                }
+                if (char.IsLetter(c))
+                {
+                    var typed = new Typed { Name = Word() };
+                    Expect('(');
+                    typed.Value = Value();
+                    Expect(')');
+                    return typed;
+                }
+                return Number();
+            }
+
+            private object Number()
+            {
+                Skip();
+                int start = at;
+                while (at < text.Length && "+-.0123456789Ee".IndexOf(text[at]) >= 0)
+                    at++;
+                string number = text.Substring(start, at - start);
+                return number.IndexOfAny(new[] { '.', 'E', 'e' }) >= 0 ? double.Parse(number, CultureInfo.InvariantCulture) : (object)long.Parse(number, CultureInfo.InvariantCulture);
+            }
+
+            private string Word()
+            {
+                Skip();
+                int start = at;
+                while (at < text.Length && (char.IsLetterOrDigit(text[at]) || text[at] == '_'))
+                    at++;
+                return text.Substring(start, at - start);
+            }
+
+            private char Next()
+            {
+                Skip();
+                return text[at++];
+            }
+
+            private void Expect(char c)
+            {
+                if (Next() != c)
+                    throw new FormatException("'" + c + "' expected at " + (at - 1) + ".");
+            }
+
+            private void Skip()
+            {
+                while (at < text.Length && char.IsWhiteSpace(text[at]))
+                    at++;
+            }
         }
 
         private sealed class Transaction : ITransaction
