@@ -20,6 +20,9 @@ namespace devDept.Eyeshot
             Add(new Layer(DefaultLayerName));
         }
 
+        /// <summary>Removes the layer of that name, but not the Default layer; true when removed.</summary>
+        public new bool Remove(string name) => !string.Equals(name, DefaultLayerName, StringComparison.OrdinalIgnoreCase) && base.Remove(name);
+
         /// <summary>Adds a layer of that name unless there is one.</summary>
         public void Add(string name) => TryAdd(new Layer(name));
 
