@@ -10,8 +10,8 @@ using NetTopologySuite.Triangulate.Tri;
 /// The planar mesher behind Utility.TriangulatePlanar, on NetTopologySuite's conforming
 /// Delaunay triangulation: the builder's vertices as sites, its loops and segments as
 /// constraints; the triangles outside the region are then cleared by flooding from the hull and
-/// from each hole, never across a constraint. Loops alone go through the constrained
-/// triangulation of their polygon.
+/// from each hole, never across a constraint, and the points it added on the loops' sides are
+/// taken out again. Loops alone go through the constrained triangulation of their polygon.
 /// </summary>
 internal static class PlanarTriangulator
 {
@@ -71,6 +71,7 @@ internal static class PlanarTriangulator
             : triangulation.GetTriangles(factory);
 
         // The triangles, with the points added on split segments numbered after the vertices.
+        int given = vertices.Count;
         var triangles = new List<int[]>();
         for (int t = 0; t < result.NumGeometries; t++)
         {
@@ -98,22 +99,100 @@ internal static class PlanarTriangulator
         }
 
         bool[] removed = ClearOutside(builder, vertices, triangles, segments, size);
+        triangles = triangles.Where((t, i) => !removed[i]).ToList();
+        RemoveSidePoints(factory, builder, vertices, given, triangles, Math.Max(size * 1e-9, 1e-300));
         var cells = new List<MeshCell>();
-        for (int t = 0; t < triangles.Count; t++)
+        foreach (int[] triangle in triangles)
         {
-            if (removed[t])
-            {
-                continue;
-            }
             var cell = new MeshCell();
             cell.Id = cells.Count;
             for (int k = 0; k < 3; k++)
             {
-                cell.Vertices[k] = vertices[triangles[t][k]];
+                cell.Vertices[k] = vertices[triangle[k]];
             }
             cells.Add(cell);
         }
         return new PlanarMesh(vertices, cells);
+    }
+
+    /// <summary>
+    /// Takes the points the triangulation added on the loops' sides (where a vertex came near a side) out
+    /// again, the triangles round them made anew from their neighbours, so that the loops keep their own
+    /// points, the ones a neighbouring mesh shares; the points added after the vertices are numbered again.
+    /// </summary>
+    private static void RemoveSidePoints(GeometryFactory factory, PlanarMeshBuilder builder, List<BoundaryVertex> vertices, int given, List<int[]> triangles, double tolerance)
+    {
+        var sides = builder.Loops.SelectMany(l => l.Loop.Vertices.Select((v, k) => (v, l.Loop.Vertices[(k + 1) % l.Loop.Vertices.Count]))).ToList();
+        var gone = new HashSet<int>();
+        foreach (var side in Enumerable.Range(given, vertices.Count - given)
+            .GroupBy(p => sides.FindIndex(s => OnSegment(vertices[p].GetX(), vertices[p].GetY(), s.Item1, s.Item2, tolerance))).Where(g => g.Key >= 0))
+        {
+            // The triangles at the side's points, counter-clockwise, lead round the hole they leave along their
+            // sides away from the points: from the side's one end to its other.
+            var points = new HashSet<int>(side);
+            List<int[]> hole = triangles.Where(t => t.Any(points.Contains)).ToList();
+            var next = new Dictionary<int, int>();
+            foreach (int[] t in hole)
+            {
+                for (int k = 0; k < 3; k++)
+                {
+                    if (!points.Contains(t[k]) && !points.Contains(t[(k + 1) % 3]))
+                    {
+                        next[t[k]] = t[(k + 1) % 3];
+                    }
+                }
+            }
+            var ring = new List<int> { next.Keys.Where(v => !next.ContainsValue(v)).DefaultIfEmpty(-1).First() };
+            while (ring[0] >= 0 && ring.Count <= next.Count && next.TryGetValue(ring[ring.Count - 1], out int v))
+            {
+                ring.Add(v);
+            }
+            if (ring.Count < 3)
+            {
+                continue;
+            }
+            Polygon polygon = factory.CreatePolygon(ring.Append(ring[0]).Select(v => new Coordinate(vertices[v].GetX(), vertices[v].GetY())).ToArray());
+            if (!polygon.IsValid)
+            {
+                continue;
+            }
+            var corners = ring.ToDictionary(v => (vertices[v].GetX(), vertices[v].GetY()));
+            triangles.RemoveAll(hole.Contains);
+            foreach (Tri tri in new NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator(polygon).GetTriangles())
+            {
+                int[] corner = Enumerable.Range(0, 3).Select(k => corners[(tri.GetCoordinate(k).X, tri.GetCoordinate(k).Y)]).ToArray();
+                double cross = Cross(vertices, corner[0], corner[1], corner[2]);
+                if (cross != 0)
+                {
+                    triangles.Add(cross > 0 ? corner : new[] { corner[0], corner[2], corner[1] });
+                }
+            }
+            gone.UnionWith(points);
+        }
+        if (gone.Count == 0)
+        {
+            return;
+        }
+        var map = new int[vertices.Count];
+        var left = new List<BoundaryVertex>();
+        for (int v = 0; v < vertices.Count; v++)
+        {
+            if (!gone.Contains(v))
+            {
+                map[v] = left.Count;
+                vertices[v].SetIndex(left.Count);
+                left.Add(vertices[v]);
+            }
+        }
+        vertices.Clear();
+        vertices.AddRange(left);
+        foreach (int[] t in triangles)
+        {
+            for (int k = 0; k < 3; k++)
+            {
+                t[k] = map[t[k]];
+            }
+        }
     }
 
     /// <summary>

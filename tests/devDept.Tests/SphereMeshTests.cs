@@ -44,7 +44,9 @@ namespace devDept.Tests
                 Brep solid = Assert.Single(result);
                 Assert.True(solid.IsClosed);
                 solid.Regen(0.01);
-                Assert.InRange(solid.ConvertToMesh().GetVolume(out _), expected[operation] - 4 * Math.PI * 25 * 0.01, expected[operation] + 4 * Math.PI * 25 * 0.01);
+                Mesh mesh = solid.ConvertToMesh();
+                Assert.True(mesh.IsClosed);
+                Assert.InRange(mesh.GetVolume(out _), expected[operation] - 4 * Math.PI * 25 * 0.01, expected[operation] + 4 * Math.PI * 25 * 0.01);
             }
         }
 
