@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NetTopologySuite.Algorithm;
 using NetTopologySuite.Geometries;
+using NetTopologySuite.Index.Strtree;
 using NetTopologySuite.Triangulate;
 using NetTopologySuite.Triangulate.Tri;
 
@@ -22,6 +23,7 @@ internal static class PlanarTriangulator
         {
             vertices.AddRange(extra);
         }
+        SnapToSides(builder, vertices);
         var index = new Dictionary<(double, double), int>();
         for (int i = 0; i < vertices.Count; i++)
         {
@@ -113,6 +115,45 @@ internal static class PlanarTriangulator
             cells.Add(cell);
         }
         return new PlanarMesh(vertices, cells);
+    }
+
+    /// <summary>
+    /// Puts each vertex that lies within a rounding (1e-12 of the extent) of a loop's side on that side,
+    /// as the vertices exactly on it are (a grid line's end on a trim rounded off it): the triangulation
+    /// then splits the side there too, where it would keep a sliver between the side and the vertex.
+    /// </summary>
+    private static void SnapToSides(PlanarMeshBuilder builder, List<BoundaryVertex> vertices)
+    {
+        if (vertices.Count == 0)
+        {
+            return;
+        }
+        double tolerance = Math.Max(vertices.Max(v => v.GetX()) - vertices.Min(v => v.GetX()), vertices.Max(v => v.GetY()) - vertices.Min(v => v.GetY())) * 1e-12;
+        var sides = new STRtree<(BoundaryVertex, BoundaryVertex)>();
+        foreach ((ContourLoop loop, bool _) in builder.Loops)
+        {
+            for (int k = 0; k < loop.Vertices.Count; k++)
+            {
+                BoundaryVertex a = loop.Vertices[k], b = loop.Vertices[(k + 1) % loop.Vertices.Count];
+                var box = new Envelope(a.GetX(), b.GetX(), a.GetY(), b.GetY());
+                box.ExpandBy(tolerance);
+                sides.Insert(box, (a, b));
+            }
+        }
+        foreach (BoundaryVertex vertex in vertices)
+        {
+            foreach ((BoundaryVertex a, BoundaryVertex b) in sides.Query(new Envelope(vertex.GetX(), vertex.GetX(), vertex.GetY(), vertex.GetY())))
+            {
+                if (vertex != a && vertex != b && OnSegment(vertex.GetX(), vertex.GetY(), a, b, tolerance))
+                {
+                    double dx = b.GetX() - a.GetX(), dy = b.GetY() - a.GetY();
+                    double t = (dx * (vertex.GetX() - a.GetX()) + dy * (vertex.GetY() - a.GetY())) / (dx * dx + dy * dy);
+                    vertex.X = a.GetX() + t * dx;
+                    vertex.Y = a.GetY() + t * dy;
+                    break;
+                }
+            }
+        }
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ internal class SurfaceBoundsHelper
     /// <summary>
     /// The size of the box of the curves' ends projected onto the surface, in parameter space (the trimmer's
     /// <see cref="SurfaceTrimmer.ComputeUvBounds"/>: the curves are 3D edges); the surface's domain when there
-    /// are no curves.
+    /// are no curves, or when their ends all meet in one point (a torus' seams, which all start at its one vertex).
     /// </summary>
     public Size2D tyi(ICurve[] curves)
     {
@@ -25,6 +25,7 @@ internal class SurfaceBoundsHelper
         {
             return surface.DomainSize();
         }
-        return SurfaceTrimmer.ComputeUvBounds(surface, curves);
+        Size2D size = SurfaceTrimmer.ComputeUvBounds(surface, curves);
+        return size.Max > 0 ? size : surface.DomainSize();
     }
 }

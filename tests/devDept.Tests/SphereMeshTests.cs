@@ -30,6 +30,17 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void ATorusMeshesClosedThroughItsSeamsPoints()
+        {
+            Brep torus = Brep.CreateTorus(10, 3);
+            AssertMeshVolume(torus, 2 * Math.PI * Math.PI * 10 * 9, 4 * Math.PI * Math.PI * 10 * 3, 0.01);
+            Mesh mesh = torus.ConvertToMesh();
+            foreach (Brep.Edge edge in torus.Edges)
+                foreach (Point3D point in ((Entity)edge.Curve).Vertices)
+                    Assert.Contains(mesh.Vertices, v => v.DistanceTo(point) < 1e-5);
+        }
+
+        [Fact]
         public void BooleansOfABoxAndASphereAreClosedSolidsOfTheirVolumes()
         {
             // The sphere (r 5 at x 12) reaches 2 into the 10 x 10 x 10 box: a cap 3 high, pi 9 (15 - 3) / 3.

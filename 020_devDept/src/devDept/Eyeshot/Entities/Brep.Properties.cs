@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
@@ -22,11 +24,24 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// The box of the faces' surfaces (their control points enclose them) once every face has
-        /// its surface, else of the vertices: curved faces reach beyond the vertices.
+        /// its surface, else of their tessellation once regenerated, else of the vertices: curved
+        /// faces reach beyond the vertices.
         /// </summary>
         protected internal override void GetBoundingBox(out Point3D min, out Point3D max)
         {
             GetBoundingBox(out min, out max, true);
+            if (min == null && baseFaces.Length > 0 && baseFaces.All(f => f.Tessellation != null))
+            {
+                var corners = new List<Point3D>();
+                foreach (Face face in baseFaces)
+                {
+                    face.Tessellation.GetBoundingBox(out Point3D low, out Point3D high);
+                    if (low != null)
+                        corners.AddRange(new[] { low, high });
+                }
+                if (corners.Count > 0)
+                    Utility.ComputeBoundingBox(corners, out min, out max);
+            }
             if (min == null || baseFaces.Length == 0)
                 base.GetBoundingBox(out min, out max);
         }
