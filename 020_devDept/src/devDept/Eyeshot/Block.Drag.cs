@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -30,14 +29,8 @@ namespace devDept.Eyeshot
             var before = Entities.OfType<BlockReference>().Select(c => (c, (Transformation)c.Transformation.Clone())).ToList();
             dragged.Transformation = new Translation(moveTo - moveFrom) * dragged.Transformation;
 
-            var solver = BuildSolver(out List<BlockReference> free);
-            if (free.Contains(dragged))
-                dragged.GetTransform().AddDragEquations(solver);
-            solveFailureType result = solver.Solve();
-            if (result == solveFailureType.Success)
-                foreach (BlockReference component in free)
-                    component.GetTransform().Write();
-            else
+            solveFailureType result = Solve(dragged);
+            if (result != solveFailureType.Success)
                 Restore(before);
             return result;
         }

@@ -73,11 +73,16 @@ namespace devDept.Eyeshot
         /// Moves the free components (not <see cref="BlockReference.IsFixed"/>) until every mate holds;
         /// when the mates cannot all hold, no component moves.
         /// </summary>
-        public solveFailureType Solve()
+        public solveFailureType Solve() => Solve(null);
+
+        /// <summary>As <see cref="Solve()"/>, the dragged component pulled toward where it was put by the solver's drag equations.</summary>
+        private solveFailureType Solve(BlockReference dragged)
         {
             if (mates.Count == 0)
                 return solveFailureType.Success;
             var solver = BuildSolver(out List<BlockReference> free);
+            if (dragged != null && free.Contains(dragged))
+                dragged.GetTransform().AddDragEquations(solver);
             solveFailureType result = solver.Solve();
             if (result == solveFailureType.Success)
                 foreach (BlockReference component in free)
