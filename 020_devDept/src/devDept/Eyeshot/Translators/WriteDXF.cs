@@ -42,13 +42,16 @@ namespace devDept.Eyeshot.Translators
         /// <summary>
         /// What is written of the document: the primitives of its entities, the blocks they insert
         /// and the layers and line types (with purge on, only those used), the curves to within
-        /// <paramref name="chordalError"/>. The DWG writer converts the same.
+        /// <paramref name="chordalError"/>; a mesh's edges are left out, as they are its 3DFACEs' sides.
+        /// The DWG writer converts the same.
         /// </summary>
         internal static (List<DrawingPrimitives.Primitive> Entities, List<(Block Block, List<DrawingPrimitives.Primitive> Items)> Blocks, List<Layer> Layers, List<LineType> LineTypes)
             Gather(WriteAutodeskNetParams writeParams, double chordalError = 0.01)
         {
             Document document = writeParams.Document;
-            var entities = new DrawingPrimitives(document, document.Entities, false, true, chordalError).Items;
+            List<DrawingPrimitives.Primitive> Primitives(IEnumerable<Entity> items) => new DrawingPrimitives(document, items, false, true, chordalError).Items
+                .Where(p => !(p is DrawingPrimitives.Polyline && p.Style.Entity is Mesh)).ToList();
+            var entities = Primitives(document.Entities);
 
             // The blocks the entities insert, and the blocks those insert, in an order where a block
             // comes before any block that inserts it.
@@ -60,7 +63,7 @@ namespace devDept.Eyeshot.Translators
                 {
                     if (!document.Blocks.Contains(insert.BlockName) || !seen.Add(insert.BlockName)) continue;
                     Block block = document.Blocks[insert.BlockName];
-                    var blockItems = new DrawingPrimitives(document, block.Entities, false, true, chordalError).Items;
+                    var blockItems = Primitives(block.Entities);
                     AddBlocks(blockItems);
                     blocks.Add((block, blockItems));
                 }
@@ -70,7 +73,7 @@ namespace devDept.Eyeshot.Translators
             {
                 foreach (Block block in document.Blocks)
                 {
-                    if (seen.Add(block.Name)) blocks.Add((block, new DrawingPrimitives(document, block.Entities, false, true, chordalError).Items));
+                    if (seen.Add(block.Name)) blocks.Add((block, Primitives(block.Entities)));
                 }
             }
 
@@ -173,8 +176,7 @@ namespace devDept.Eyeshot.Translators
             {
                 switch (item)
                 {
-                    case DrawingPrimitives.Polyline polyline when !(item.Style.Entity is Mesh):
-                        // A mesh's edges are its 3DFACEs' sides.
+                    case DrawingPrimitives.Polyline polyline:
                         Common("POLYLINE", item.Style);
                         Pair(66, 1); Point(10, new Point3D(0, 0, 0)); Pair(70, polyline.Closed ? 1 : 0);
                         foreach (Point3D p in Vertices(polyline))
