@@ -5,7 +5,7 @@ using devDept.Eyeshot.Entities;
 namespace devDept.Geometry
 {
     /// <summary>A sphere centered at its plane's origin, poles on the plane's Z axis.</summary>
-    public class SphericalSurf : PlanarSurf
+    public class SphericalSurf : CylindricalSurf
     {
         public SphericalSurf(Plane plane, double radius)
             : this(plane, radius, 0)
@@ -13,9 +13,8 @@ namespace devDept.Geometry
         }
 
         public SphericalSurf(Plane plane, double radius, int sourceIndex)
-            : base(plane, sourceIndex)
+            : base(plane, radius, sourceIndex)
         {
-            Radius = radius;
         }
 
         public SphericalSurf(Point3D origin, Vector3D axis, Vector3D xAxis, double radius)
@@ -24,12 +23,9 @@ namespace devDept.Geometry
         }
 
         public SphericalSurf(Point3D origin, Vector3D axis, Vector3D xAxis, double radius, int sourceIndex)
-            : base(origin, axis, xAxis, sourceIndex)
+            : base(origin, axis, xAxis, radius, sourceIndex)
         {
-            Radius = radius;
         }
-
-        public double Radius { get; set; }
 
         public override Surface.surfaceType Type => Surface.surfaceType.Spun;
 
@@ -44,12 +40,6 @@ namespace devDept.Geometry
                 surface.ReverseU();
             }
             return surface;
-        }
-
-        protected override void DumpData(System.Text.StringBuilder sb, string units)
-        {
-            base.DumpData(sb, units);
-            sb.AppendLine("Radius:           " + Length(Radius, units));
         }
 
         internal override devDept.Geometry.ConstraintSolver.ConstraintData GetConstraintData(Stack<BlockReference> parents, bool sense)
