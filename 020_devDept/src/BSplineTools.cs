@@ -460,9 +460,12 @@ internal static class BSplineTools
         {
             total += points[i - 1].DistanceTo(points[i]);
         }
+        double run = 0;
         for (int i = 1; i < count; i++)
         {
-            result[i] = total > 0 ? result[i - 1] + points[i - 1].DistanceTo(points[i]) / total : (double)i / (count - 1);
+            // The run adds up as the total does, so no parameter passes 1 (a sum of the ratios can, by a rounding).
+            run += points[i - 1].DistanceTo(points[i]);
+            result[i] = total > 0 ? run / total : (double)i / (count - 1);
         }
         result[count - 1] = 1;
         return result;
