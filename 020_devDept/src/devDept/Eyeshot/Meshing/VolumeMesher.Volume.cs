@@ -20,7 +20,7 @@ namespace devDept.Eyeshot.Meshing
         private readonly double size;
         private readonly MaterialKeyedCollection materials;
 
-        /// <summary>Meshes the solids with elements of the given size, each of the material its solid names (the default material otherwise).</summary>
+        /// <summary>Meshes the solids with elements of the given size, each of the material its solid, or its body in a merged solid, names (the default material otherwise).</summary>
         public VolumeMesher(IEnumerable<Brep> breps, double size, MaterialKeyedCollection materials)
         {
             this.breps = breps.ToArray();
@@ -48,12 +48,9 @@ namespace devDept.Eyeshot.Meshing
             int[][] odd = { new[] { 0, 1, 2, 5 }, new[] { 0, 2, 3, 7 }, new[] { 0, 4, 5, 7 }, new[] { 2, 5, 6, 7 }, new[] { 0, 2, 5, 7 } };
             int[,] corners = { { 0, 0, 0 }, { 1, 0, 0 }, { 1, 1, 0 }, { 0, 1, 0 }, { 0, 0, 1 }, { 1, 0, 1 }, { 1, 1, 1 }, { 0, 1, 1 } };
 
-            for (int b = 0; b < breps.Length; b++)
+            foreach ((Point3D[][] triangles, Material material) in Bodies())
             {
-                Mesh surface = breps[b].ConvertToMesh(size / 10, 0, Mesh.natureType.Plain, true);
-                Material material = breps[b].MaterialName != null && materials != null && materials.TryGetValue(breps[b].MaterialName, out Material named) ? named : Material.StructuralSteel;
-                Point3D[] v = surface.Vertices;
-                IndexTriangle[] triangles = surface.Triangles;
+                Point3D[] v = triangles.SelectMany(t => t).ToArray();
                 long i0 = (long)Math.Floor(v.Min(p => p.X) / size), i1 = (long)Math.Ceiling(v.Max(p => p.X) / size);
                 long j0 = (long)Math.Floor(v.Min(p => p.Y) / size), j1 = (long)Math.Ceiling(v.Max(p => p.Y) / size);
                 long k0 = (long)Math.Floor(v.Min(p => p.Z) / size), k1 = (long)Math.Ceiling(v.Max(p => p.Z) / size);
@@ -66,8 +63,8 @@ namespace devDept.Eyeshot.Meshing
                         // that it does not run along the tessellation's edges)
                         double y = (j + 0.5 + 1.234e-7) * size, z = (k + 0.5 + 2.345e-7) * size;
                         var crossings = new List<double>();
-                        foreach (IndexTriangle t in triangles)
-                            if (CrossAlongX(v[t.V1], v[t.V2], v[t.V3], y, z, out double x))
+                        foreach (Point3D[] t in triangles)
+                            if (CrossAlongX(t[0], t[1], t[2], y, z, out double x))
                                 crossings.Add(x);
                         crossings.Sort();
                         for (long i = i0; i < i1; i++)
@@ -96,6 +93,30 @@ namespace devDept.Eyeshot.Meshing
                 }
             }
             Result = new FemMesh(nodes, Quadratic ? ToQuadratic(nodes, elements) : elements);
+        }
+
+        /// <summary>
+        /// The solids' bodies: the triangles of the faces that close each, and its material. A solid merged with its faces
+        /// kept (Brep.MergeAndKeepFaces) is one body per material its faces are tagged with (Face.Subdomain, the hash code of
+        /// the material's name), closed by those faces and by the shared faces inside (tagged 0) that meet them at an edge;
+        /// any other solid is one body, of the material it names (the default material otherwise).
+        /// </summary>
+        private IEnumerable<(Point3D[][], Material)> Bodies()
+        {
+            foreach (Brep brep in breps)
+            {
+                Brep clone = (Brep)brep.Clone();
+                clone.Regen(size / 10);
+                Brep.Face[] faces = clone.Faces.Concat(clone.Inners.SelectMany(shell => shell)).ToArray();
+                int[] Edges(Brep.Face f) => f.Loops.SelectMany(l => l.Segments).Select(s => s.CurveIndex).ToArray();
+                foreach (int tag in faces.Select(f => f.Subdomain).Where(t => t != 0).Distinct().DefaultIfEmpty(0))
+                {
+                    bool Closes(Brep.Face f) => f.Subdomain == tag || f.Subdomain == 0 && faces.Any(g => g.Subdomain == tag && Edges(g).Intersect(Edges(f)).Any());
+                    Point3D[][] triangles = faces.Where(Closes).Select(f => f.ConvertToMesh(Mesh.natureType.Plain)).SelectMany(m => m.Triangles.Select(t => new[] { m.Vertices[t.V1], m.Vertices[t.V2], m.Vertices[t.V3] })).ToArray();
+                    Material material = materials?.FirstOrDefault(m => tag != 0 && m.Name.GetHashCode() == tag) ?? (brep.MaterialName != null && materials != null && materials.TryGetValue(brep.MaterialName, out Material named) ? named : Material.StructuralSteel);
+                    yield return (triangles, material);
+                }
+            }
         }
 
         /// <summary>A tetrahedron whose first three nodes run counterclockwise seen from the fourth.</summary>
