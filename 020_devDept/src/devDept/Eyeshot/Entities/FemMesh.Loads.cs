@@ -100,7 +100,7 @@ namespace devDept.Eyeshot.Entities
             {
                 if (element.Faces == null || element.Faces.Length == 0 || element.Material == null)
                     continue;
-                double mass = element.Material.Density * Volume(element);
+                double mass = element.Material.SolverDensity * Volume(element);
                 if (element.distLoad == null)
                     element.distLoad = new double[element.TotalDof];
                 int count = element.Connection.Length;

@@ -135,7 +135,7 @@ namespace devDept.Eyeshot.Fem
             var dNdcart = new double[NumberOfNodes, 3];
             for (int g = 0; g < points.Length; g++)
             {
-                double factor = Material.Density * SolidJacobian(points[g], nodes, elemIndex, shapeFun, dNdcart) * weights[g];
+                double factor = Material.SolverDensity * SolidJacobian(points[g], nodes, elemIndex, shapeFun, dNdcart) * weights[g];
                 for (int i = 0; i < NumberOfNodes; i++)
                     for (int j = 0; j < NumberOfNodes; j++)
                         for (int c = 0; c < 3; c++)

@@ -158,7 +158,7 @@ namespace devDept.Eyeshot.Fem
         /// <summary>Adds a sampling point's share to the consistent mass.</summary>
         protected void AssembleMassMatrix(double[] shapeFun, double detJac)
         {
-            double factor = Material.Density * detJac * (Material.ElementType == elementType.PlaneStress ? Material.ElementThickness : 1);
+            double factor = Material.SolverDensity * detJac * (Material.ElementType == elementType.PlaneStress ? Material.ElementThickness : 1);
             for (int i = 0; i < NumberOfNodes; i++)
                 for (int j = 0; j < NumberOfNodes; j++)
                     for (int k = 0; k < NumberOfDofPerNode; k++)

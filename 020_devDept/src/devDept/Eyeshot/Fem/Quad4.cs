@@ -251,7 +251,7 @@ namespace devDept.Eyeshot.Fem
 						// Rotational inertia: a small isotropic term minus almost the same term
 						// along the normal, leaving about 1e-15*density about the normal. This
 						// keeps the drilling rotation from giving a singular mass matrix.
-						rosix[k, j] = mat.Density * ((k == j ? 1.0e-10 : 0) + -9.99999E-11 * normal[k] * normal[j]);
+						rosix[k, j] = mat.SolverDensity * ((k == j ? 1.0e-10 : 0) + -9.99999E-11 * normal[k] * normal[j]);
 					}
 				}
 
@@ -262,7 +262,7 @@ namespace devDept.Eyeshot.Fem
 					// the Gauss points, the four nodes share the element mass.
 					for (k = 0; k < NumberOfNodes; k++)
 					{
-						double lumped = factor * mat.Density * sfi[k];
+						double lumped = factor * mat.SolverDensity * sfi[k];
 						int pos = k * NumberOfDofPerNode;
 						M[pos, pos] += lumped;
 
@@ -279,7 +279,7 @@ namespace devDept.Eyeshot.Fem
 					{
 						for (int n2 = 0; n2 < NumberOfNodes; n2++)
 						{
-							double consistent = factor * mat.Density * sfi[n1] * sfi[n2];
+							double consistent = factor * mat.SolverDensity * sfi[n1] * sfi[n2];
 							int r = n1 * NumberOfDofPerNode;
 							int c = n2 * NumberOfDofPerNode;
 							M[r, c] += consistent;

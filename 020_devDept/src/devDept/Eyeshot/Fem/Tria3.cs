@@ -199,7 +199,7 @@ namespace devDept.Eyeshot.Fem
                         // rho is scaled by 1e-10 and almost cancels along v3n. This gives the
                         // rotations a tiny inertia that differs between rotation about the normal
                         // and rotation in the plane.
-                        rho[i, k] = Material.Density * ((i == k ? 1E-10 : 0) + -9.99999E-11 * v3n[i] * v3n[k]);
+                        rho[i, k] = Material.SolverDensity * ((i == k ? 1E-10 : 0) + -9.99999E-11 * v3n[i] * v3n[k]);
                     }
                 }
 
@@ -210,7 +210,7 @@ namespace devDept.Eyeshot.Fem
                         // Lumped mass is distributed by shape function value, so the three nodes
                         // share each point's mass. Only the three translational dofs of each node
                         // are touched here.
-                        double mi = detJ * Material.Density * l[i];
+                        double mi = detJ * Material.SolverDensity * l[i];
                         ik = i * NumberOfDofPerNode;
                         M[ik + 0, ik + 0] += mi;
                         M[ik + 1, ik + 1] += mi;
@@ -223,7 +223,7 @@ namespace devDept.Eyeshot.Fem
                     for (ii2 = 0; ii2 < NumberOfNodes; ii2++)
                         for (j = 0; j < NumberOfNodes; j++)
                         {
-                            double value = detJ * Material.Density * l[ii2] * l[j];
+                            double value = detJ * Material.SolverDensity * l[ii2] * l[j];
                             int indexi = ii2 * NumberOfDofPerNode;
                             int indexj = j * NumberOfDofPerNode;
 
