@@ -3,13 +3,13 @@ using devDept.Geometry;
 
 /// <summary>
 /// Orders points of parameter space along a side of the domain, highest first: by u, then by v
-/// (on a side of constant u the order is by v).
+/// (on a side of constant u, where the u of its points differ by a rounding, the order is by v).
 /// </summary>
 internal class DescendingPositionComparer : IComparer<Point3D>
 {
     public int Compare(Point3D a, Point3D b)
     {
-        int byX = b.X.CompareTo(a.X);
+        int byX = Utility.Compare(Utility.aick, b.X, a.X);
         return byX != 0 ? byX : b.Y.CompareTo(a.Y);
     }
 }
