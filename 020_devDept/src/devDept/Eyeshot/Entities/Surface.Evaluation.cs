@@ -425,6 +425,9 @@ namespace devDept.Eyeshot.Entities
             {
                 foreach (double sv in samplesV)
                 {
+                    // Not on a collapsed side (a pole): Newton does not leave it, and the samples beside it start as near.
+                    if (sv == DomainV.Low && bottomEdge != null || sv == DomainV.High && topEdge != null || su == DomainU.Low && leftEdge != null || su == DomainU.High && rightEdge != null)
+                        continue;
                     double distance = Point3D.DistanceSquared(PointAt(su, sv), point);
                     if (distance < best)
                     {
