@@ -333,7 +333,7 @@ namespace devDept.Eyeshot.Entities
                         con.Normalize();
                         if (cyli.Radius == cylj.Radius && Vector3D.AreParallel(cyli.Plane.AxisZ, cylj.Plane.AxisZ))
                         {
-                            if (Point3D.AreEqual(cyli.Plane.Origin, cylj.Plane.Origin, Curve.Length()) || Vector3D.AreParallel(cyli.Plane.AxisZ, con))
+                            if (Point3D.AreEqual(cyli.Plane.Origin, cylj.Plane.Origin, Curve.Length() * 1e-6) || !(cyli is SphericalSurf) && Vector3D.AreParallel(cyli.Plane.AxisZ, con))
                             {
                                 return true;
                             }
