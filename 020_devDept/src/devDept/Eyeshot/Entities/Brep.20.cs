@@ -473,14 +473,7 @@ namespace devDept.Eyeshot.Entities
 		/// </summary>
 		internal static Brep[]? SweepRegion(ICurve rail, Region region, double tolerance, bool merge, sweepMethodType sweepMethod)
 		{
-			var profile1 = (ICurve)region.ContourList[0].Clone();
-			IList<ICurve>? profile2 = null;
-			if (region.ContourList.Count > 1)
-			{
-				profile2 = [];
-				for (var i = 1; i < region.ContourList.Count; i++)
-					profile2.Add((ICurve)region.ContourList[i].Clone());
-			}
+			region.GetContourAndHoles(out var profile1, out var profile2);
 
 			if (Vector3D.Dot(region.Plane.AxisZ, rail.StartTangent) >= 1E-06)
 				return SweepProfile(rail, profile1, profile2, tolerance, true, merge, sweepMethod);

@@ -617,17 +617,7 @@ namespace devDept.Eyeshot.Entities
             if (towe == 0)
                 towe = 1e-3;
 
-            ICurve crvToRev = (ICurve)rg.ContourList[0].Clone();
-            IList<ICurve> holes = null;
-
-            // holes stays null when the region has only its outer contour.
-            if (rg.ContourList.Count > 1)
-            {
-                holes = new List<ICurve>();
-
-                for (int i = 1; i < rg.ContourList.Count; i++)
-                    holes.Add((ICurve)rg.ContourList[i].Clone());
-            }
+            rg.GetContourAndHoles(out ICurve crvToRev, out IList<ICurve> holes);
 
             Vector3D effectiveAxis = (Vector3D)axis.Clone();
 

@@ -54,17 +54,16 @@ namespace devDept.Eyeshot.Entities
             return surface;
         }
 
-        /// <summary>The outer contour and the holes (or null when there are none), each hole running against the outer contour as the solids take them: one that runs with it comes reversed, as a copy.</summary>
+        /// <summary>Copies of the outer contour and the holes (or null when there are none), each hole running against the outer contour as the solids take them: one that runs with it comes reversed.</summary>
         internal void GetContourAndHoles(out ICurve contour, out IList<ICurve> holes)
         {
-            contour = ContourList[0];
+            contour = (ICurve)ContourList[0].Clone();
             double sense = CurveGeometry.SignedArea(ContourPoints(contour, Plane));
             ICurve Against(ICurve hole)
             {
-                if (CurveGeometry.SignedArea(ContourPoints(hole, Plane)) * sense < 0) return hole;
-                var reversed = (ICurve)hole.Clone();
-                reversed.Reverse();
-                return reversed;
+                var copy = (ICurve)hole.Clone();
+                if (CurveGeometry.SignedArea(ContourPoints(hole, Plane)) * sense >= 0) copy.Reverse();
+                return copy;
             }
             holes = ContourList.Count > 1 ? ContourList.Skip(1).Select(Against).ToList() : null;
         }

@@ -112,11 +112,14 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Turns the trim around, its 3D edge with it (a reversed copy: edges are shared between trims), so
-        /// the edge keeps running the way the trim does.
+        /// the edge keeps running the way the trim does, and its points (the edge's, which the trimmer gave it
+        /// and the tessellation reads) with it.
         /// </summary>
         public override void Reverse()
         {
             base.Reverse();
+            if (Vertices != null)
+                Vertices = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Reverse(Vertices));
             if (Edge != null)
             {
                 ICurve reversed = (ICurve)((Entity)Edge).Clone();

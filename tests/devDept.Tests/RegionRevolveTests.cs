@@ -1,0 +1,31 @@
+using System;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class RegionRevolveTests
+    {
+        private static Region Rectangle(double x, double y, double width, double height)
+            => new Region(new LinearPath(new Point3D(x, y), new Point3D(x + width, y), new Point3D(x + width, y + height), new Point3D(x, y + height), new Point3D(x, y)));
+
+        // The solid is closed, its welded mesh too, of the volume.
+        private static void AssertClosedOfVolume(Brep solid, double volume)
+        {
+            Assert.True(solid.IsClosed);
+            Mesh mesh = solid.ConvertToMesh(0.01, 0, Mesh.natureType.Smooth, true);
+            Assert.True(mesh.IsClosed);
+            Assert.Equal(volume, mesh.GetVolume(out _), volume * 0.002);
+        }
+
+        [Fact]
+        public void ARegionWithAHoleRevolvesAndSweepsWithItsHoleOpen()
+        {
+            // The hole comes out of the difference running as the outer contour does: area 96, centroid x 16.
+            Region holed = Assert.Single(Region.Difference(Rectangle(10, 0, 12, 9), Rectangle(14, 3, 4, 3)));
+            AssertClosedOfVolume(holed.RevolveAsBrep(Math.PI / 2, Vector3D.AxisY, Point3D.Origin), 96 * Math.PI / 2 * 16);
+            AssertClosedOfVolume(holed.SweepAsBrep(new Line(new Point3D(16, 4.5, 0), new Point3D(16, 4.5, 5)), 0.001), 96 * 5);
+        }
+    }
+}
