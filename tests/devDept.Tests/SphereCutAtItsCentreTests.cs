@@ -37,6 +37,10 @@ namespace devDept.Tests
         [Fact]
         public void TheDifferenceOfABallOnASideTakesItsHalf() => AssertMeshVolume(Cut(0, 0, 5, 5), 1000 - 18 * Math.PI, 18 * Math.PI);
 
+        // Centred on the side y = 10, the plane of the ball's seam: half its face's circle is the seam.
+        [Fact]
+        public void TheUnionWithABallWhoseSeamLiesOnASideAddsItsHalf() => AssertMeshVolume(Cut(2, 5, 10, 5), 1000 + 18 * Math.PI, 18 * Math.PI);
+
         // Centred 1 inside the side x = 10: the cap of height 2 outside (pi 4 (9 - 2) / 3) is cut off along a circle
         // across the ball's seam; the sphere's area in the box is pi 36 less the cap's pi 12.
         [Fact]

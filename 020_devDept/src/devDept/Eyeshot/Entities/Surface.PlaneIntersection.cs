@@ -73,12 +73,25 @@ namespace devDept.Eyeshot.Entities
                         // Each trim runs either along the surface's trimming (where a face meets the plane at its edge) or off it,
                         // as the trims' faces' neighbours are read along it (Brep.PropagateTrimAcrossEdge): a piece is cut where
                         // it comes onto the trimming or leaves it, at the trimming's point there.
+                        // A point on a collapsed side (a pole) takes any u there (v on a side of constant u), so a step from it to a
+                        // point on the trimming runs along it whatever its middle, and a run's end there takes its neighbour's u.
+                        Func<Point3D, Point2D, bool> at = (pole, uv2) => pole != null && surface.PointAt(uv2).DistanceTo(pole) <= tol;
+                        Func<Point2D, bool> atPole = uv2 => at(surface.bottomEdge, uv2) || at(surface.topEdge, uv2) || at(surface.leftEdge, uv2) || at(surface.rightEdge, uv2);
+                        Action<List<Point2D>, int, int> ontoPole = (r, end, step) =>
+                        {
+                            int next = end + step;
+                            while (next + step >= 0 && next + step < r.Count && atPole(r[next]))
+                                next += step;
+                            r[end] = at(surface.bottomEdge, r[end]) || at(surface.topEdge, r[end]) ? new Point2D(r[next].X, r[end].Y) : atPole(r[end]) ? new Point2D(r[end].X, r[next].Y) : r[end];
+                        };
                         List<bool> on = piece.ConvertAll(uv2 => OnTrimming(surface, uv2, tol)), along = new List<bool>();
                         for (int k = 0; k + 1 < piece.Count; k++)
-                            along.Add(on[k] && on[k + 1] && OnTrimming(surface, new Point2D((piece[k].X + piece[k + 1].X) / 2, (piece[k].Y + piece[k + 1].Y) / 2), tol));
+                            along.Add(on[k] && on[k + 1] && (OnTrimming(surface, new Point2D((piece[k].X + piece[k + 1].X) / 2, (piece[k].Y + piece[k + 1].Y) / 2), tol) || atPole(piece[k]) || atPole(piece[k + 1])));
                         // A run as short as a piece that only touches is none (where the cut meets the trimming at a corner).
                         Action<List<Point2D>> add = r =>
                         {
+                            ontoPole(r, 0, 1);
+                            ontoPole(r, r.Count - 1, -1);
                             double length = 0;
                             for (int m = 1; m < r.Count; m++)
                                 length += surface.PointAt(r[m - 1]).DistanceTo(surface.PointAt(r[m]));
