@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Entities
     {
         /// <summary>
         /// The samples of a blended edge for <see cref="Surface.aada"/>: points along the edge with
-        /// their unit tangents (reversed when the edge runs against its first face, flipped), about
+        /// their tangents (reversed when the edge runs against its first face, flipped), about
         /// one every chainingTolerance and no fewer than 17 nor more than 257, between the faces of the
         /// two sides. The blend's sections then start on the first faces (its trimming side 0, the
         /// start curve) and end on the second (side 2, the end curve).
@@ -33,7 +33,9 @@ namespace devDept.Eyeshot.Entities
                 // going along the edge), so that the blend lofted in their order faces out of the solid.
                 double t = domain.High - domain.Length * i / segments;
                 Point3D p = curve.PointAt(t);
-                Vector3D tangent = curve.TangentAt(t);
+                // A closed edge's two ends are one point: both take one tangent, between the two end tangents (which
+                // differ on a polyline), so that the blend's first and last sections are one and it closes on itself.
+                Vector3D tangent = curve.IsClosed && (i == 0 || i == segments) ? curve.StartTangent + curve.EndTangent : curve.TangentAt(t);
                 if (flipped)
                 {
                     tangent = -tangent;
