@@ -342,6 +342,15 @@ internal static class PlanarTriangulator
         }
 
         var removed = new bool[triangles.Count];
+        // A sliver of three points on one side (its ends and the points the triangulation split it at, a rounding
+        // off it) lies along the side, outside it: its edges are all on the side, so no flood reaches it.
+        for (int t = 0; t < triangles.Count; t++)
+        {
+            int[] c = triangles[t];
+            double longest = Enumerable.Range(0, 3).Max(k => Math.Pow(vertices[c[k]].GetX() - vertices[c[(k + 1) % 3]].GetX(), 2) + Math.Pow(vertices[c[k]].GetY() - vertices[c[(k + 1) % 3]].GetY(), 2));
+            removed[t] = Math.Abs(Cross(vertices, c[0], c[1], c[2])) <= longest * 1e-12 &&
+                segments.Any(s => c.All(v => OnSegment(vertices[v].GetX(), vertices[v].GetY(), s.Item1, s.Item2, tolerance)));
+        }
         var queue = new Queue<int>();
         if (segments.Count > 0)
         {

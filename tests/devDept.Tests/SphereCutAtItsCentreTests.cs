@@ -46,6 +46,17 @@ namespace devDept.Tests
         [Fact]
         public void TheIntersectionOfABallJustInsideASideLosesItsCap() => AssertMeshVolume(Cut(1, 9, 5, 5), 36 * Math.PI - 28 * Math.PI / 3, 24 * Math.PI);
 
+        // The box 20 and ball r 6, 2 inside the side x = 20, by GetVolume (tessellated at the solid's tolerance, 0.001,
+        // where each half of the cap outside is a thin strip along the seam): 8000 and the cap of height 4, pi 16 (18 - 4) / 3.
+        [Fact]
+        public void TheUnionWithABallTwoInsideASideHasItsCapsVolume()
+        {
+            Brep box = Brep.CreateBox(20, 20, 20), ball = Brep.CreateSphere(6);
+            ball.Translate(18, 10, 10);
+            double volume = 8000 + 16 * Math.PI * 14 / 3;
+            Assert.InRange(Assert.Single(Brep.Union(box, ball)).GetVolume(out _), volume * 0.995, volume * 1.005);
+        }
+
         // Two balls r 3 five apart: each loses a cap of height 1/2 (pi 17 / 24) to the lens.
         [Fact]
         public void TheUnionOfTwoBallsIsOneSolid() => AssertMeshVolume(Cut(2, 5, 0, 0, true), 72 * Math.PI - 17 * Math.PI / 12, 66 * Math.PI);
