@@ -11,8 +11,8 @@ internal static class SegmentSolver
     /// <summary>
     /// The pieces of the segment inside the region, in order along it, each as its two ends: the
     /// index of a region point where the piece meets a contour (a contour point crossed, or one
-    /// inserted into the contour at the crossing), or startMarker / endMarker where the piece
-    /// begins at the segment's start or ends at its end.
+    /// inserted into the contour at the crossing, also at the segment's own end), or startMarker /
+    /// endMarker where the piece begins at the segment's start or ends at its end inside the region.
     /// </summary>
     public static List<(int, int)> Intersect(AxisSegment segment, PolyRegionBuilder region, double tolerance, int startMarker, int endMarker)
     {
@@ -33,10 +33,6 @@ internal static class SegmentSolver
                 if (hit.isEndpoint)
                 {
                     // The next edge reports its start vertex; a crossing at p is reported here.
-                    continue;
-                }
-                if (hit.parameter <= segment.minBound + tolerance || hit.parameter >= segment.maxBound - tolerance)
-                {
                     continue;
                 }
                 int point = hit.isVertex ? indices[k] : -1;

@@ -1357,6 +1357,14 @@ internal sealed partial class SurfaceTessellator : CurveValidator
         }
         var mesh = new EditableMesh(planarPoints, triangles);
         var redirects = new Dictionary<int, int>();
+        // A side of the domain is a seam of the face only where the face reaches across the domain to the other side.
+        bool acrossU = surface.IsClosedU && regionBuilder.points.Max(p => p.X) - regionBuilder.points.Min(p => p.X) >= surface.DomainU.Length - snapTolerance;
+        bool acrossV = surface.IsClosedV && regionBuilder.points.Max(p => p.Y) - regionBuilder.points.Min(p => p.Y) >= surface.DomainV.Length - snapTolerance;
+        bool OnSeamOrPole(Point3D uv) =>
+            Math.Abs(uv.X - surface.DomainU.Low) <= snapTolerance && (acrossU || surface.leftEdge != null) ||
+            Math.Abs(uv.X - surface.DomainU.High) <= snapTolerance && (acrossU || surface.rightEdge != null) ||
+            Math.Abs(uv.Y - surface.DomainV.Low) <= snapTolerance && (acrossV || surface.bottomEdge != null) ||
+            Math.Abs(uv.Y - surface.DomainV.High) <= snapTolerance && (acrossV || surface.topEdge != null);
         while (spans.Count > 0)
         {
             QueuedEdgeSpan span = spans.Dequeue();
@@ -1375,9 +1383,10 @@ internal sealed partial class SurfaceTessellator : CurveValidator
             }
             Point3D startPoint = mesh.Vertices[start];
             Point3D endPoint = mesh.Vertices[end];
-            // Spans with both ends on the parameter boundary keep their inserted points. Points
-            // that were added along seams and poles must survive, so that neighbouring faces meet.
-            if (!surface.IsOnBoundary(startPoint, snapTolerance) || !surface.IsOnBoundary(endPoint, snapTolerance))
+            // Spans with both ends on a seam or a pole keep their inserted points. Points that were
+            // added along seams and poles must survive, so that the face meets itself there; on any
+            // other side (a part turn's start, an open side) its neighbour has the edge's points alone.
+            if (!OnSeamOrPole(startPoint) || !OnSeamOrPole(endPoint))
             {
                 int collapsed = 0;
                 // Inserted points are collapsed into the start end, in order, for as long as this

@@ -1817,7 +1817,7 @@ internal sealed class SurfaceTrimmer
         if (trimmingCurves.Count == 0) {
 
             if (surface is RevolvedSurface && surface.rightEdge == null && surface.leftEdge == null && surface.bottomEdge != null && surface.topEdge != null && surface.IsClosedU
-                || (surface is ToroidalSurface && surface.IsClosedU && surface.IsClosedV)) {
+                || (surface is RevolvedSurface && surface.IsClosedU && surface.IsClosedV)) {
 
                 // Lemon tori get no trimming contours.
                 if (!(surface is ToroidalSurface torus) || torus.Type != torusType.Lemon) // for lemon torus we don't need trimming curves

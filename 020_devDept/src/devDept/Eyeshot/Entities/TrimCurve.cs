@@ -112,8 +112,9 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Turns the trim around, its 3D edge with it (a reversed copy: edges are shared between trims), so
-        /// the edge keeps running the way the trim does, and its points (the edge's, which the trimmer gave it
-        /// and the tessellation reads) with it.
+        /// the edge keeps running the way the trim does, and the points of both (the edge's, which the trimmer
+        /// gave the trim and the tessellation reads) with them: a curve's own reverse leaves its points as they
+        /// ran, a circle's makes others.
         /// </summary>
         public override void Reverse()
         {
@@ -124,6 +125,8 @@ namespace devDept.Eyeshot.Entities
             {
                 ICurve reversed = (ICurve)((Entity)Edge).Clone();
                 reversed.Reverse();
+                if (((Entity)Edge).Vertices != null)
+                    ((Entity)reversed).Vertices = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Reverse(((Entity)Edge).Vertices));
                 Edge = reversed;
             }
         }
