@@ -23,13 +23,13 @@ internal static class PlanarTriangulator
         {
             vertices.AddRange(extra);
         }
-        HashSet<BoundaryVertex> onSides = SnapToSides(builder, vertices);
+        SnapToSides(builder, vertices);
         var index = new Dictionary<(double, double), int>();
         for (int i = 0; i < vertices.Count; i++)
         {
             vertices[i].SetIndex(i);
             var key = (vertices[i].GetX(), vertices[i].GetY());
-            if (!index.ContainsKey(key) && !onSides.Contains(vertices[i]))
+            if (!index.ContainsKey(key))
             {
                 index.Add(key, i);
             }
@@ -44,7 +44,7 @@ internal static class PlanarTriangulator
                 segments.Add((loop.Vertices[k], loop.Vertices[(k + 1) % loop.Vertices.Count]));
             }
         }
-        foreach (IEntityGroup group in builder.GetGroups().Where(g => !onSides.Contains(g.GetEntity(0)) && !onSides.Contains(g.GetEntity(1))))
+        foreach (IEntityGroup group in builder.GetGroups())
         {
             segments.Add((group.GetEntity(0), group.GetEntity(1)));
         }
@@ -118,24 +118,17 @@ internal static class PlanarTriangulator
     }
 
     /// <summary>
-    /// Puts each loop's vertex that lies within a rounding (1e-12 of the extent) of another side on that
-    /// side, as the vertices exactly on it are, and gives back the other vertices (grid lines' ends) within
-    /// the grid cutting's tolerance (1e-6 of the extent) of a side: they are left out, with the grid sides
-    /// ending at them, so that the loops keep their own points, the ones the mesh beyond the edge shares (a
-    /// grid line's end split a blend's rim, which runs along its surface's side, where the next face has
-    /// no point), and no site lies a rounding off a loop's point or just across a side (the conforming
-    /// triangulation then splits without end).
+    /// Puts each vertex that lies within a rounding (1e-12 of the extent) of a loop's side on that side,
+    /// as the vertices exactly on it are (a grid line's end on a trim rounded off it): the triangulation
+    /// then splits the side there too, where it would keep a sliver between the side and the vertex.
     /// </summary>
-    private static HashSet<BoundaryVertex> SnapToSides(PlanarMeshBuilder builder, List<BoundaryVertex> vertices)
+    private static void SnapToSides(PlanarMeshBuilder builder, List<BoundaryVertex> vertices)
     {
-        var onSides = new HashSet<BoundaryVertex>();
         if (vertices.Count == 0)
         {
-            return onSides;
+            return;
         }
-        var own = new HashSet<BoundaryVertex>(builder.Loops.SelectMany(l => l.Loop.Vertices));
-        double extent = Math.Max(vertices.Max(v => v.GetX()) - vertices.Min(v => v.GetX()), vertices.Max(v => v.GetY()) - vertices.Min(v => v.GetY()));
-        double tolerance = extent * 1e-12;
+        double tolerance = Math.Max(vertices.Max(v => v.GetX()) - vertices.Min(v => v.GetX()), vertices.Max(v => v.GetY()) - vertices.Min(v => v.GetY())) * 1e-12;
         var sides = new STRtree<(BoundaryVertex, BoundaryVertex)>();
         foreach ((ContourLoop loop, bool _) in builder.Loops)
         {
@@ -143,7 +136,7 @@ internal static class PlanarTriangulator
             {
                 BoundaryVertex a = loop.Vertices[k], b = loop.Vertices[(k + 1) % loop.Vertices.Count];
                 var box = new Envelope(a.GetX(), b.GetX(), a.GetY(), b.GetY());
-                box.ExpandBy(extent * 1e-6);
+                box.ExpandBy(tolerance);
                 sides.Insert(box, (a, b));
             }
         }
@@ -151,11 +144,6 @@ internal static class PlanarTriangulator
         {
             foreach ((BoundaryVertex a, BoundaryVertex b) in sides.Query(new Envelope(vertex.GetX(), vertex.GetX(), vertex.GetY(), vertex.GetY())))
             {
-                if (!own.Contains(vertex) && OnSegment(vertex.GetX(), vertex.GetY(), a, b, extent * 1e-6))
-                {
-                    onSides.Add(vertex);
-                    break;
-                }
                 if (vertex != a && vertex != b && OnSegment(vertex.GetX(), vertex.GetY(), a, b, tolerance))
                 {
                     double dx = b.GetX() - a.GetX(), dy = b.GetY() - a.GetY();
@@ -166,7 +154,6 @@ internal static class PlanarTriangulator
                 }
             }
         }
-        return onSides;
     }
 
     /// <summary>
