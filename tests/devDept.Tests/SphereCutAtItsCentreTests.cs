@@ -37,6 +37,26 @@ namespace devDept.Tests
         [Fact]
         public void TheDifferenceOfABallOnASideTakesItsHalf() => AssertMeshVolume(Cut(0, 0, 5, 5), 1000 - 18 * Math.PI, 18 * Math.PI);
 
+        // Centred on the side x = 0, the union keeps the half off the seam, its face bounded by two meridians meeting at the poles.
+        [Fact]
+        public void TheUnionWithABallOnASideAddsItsHalf() => AssertMeshVolume(Cut(2, 0, 5, 5), 1000 + 18 * Math.PI, 18 * Math.PI);
+
+        // The box 20 less a torus 6 x 2 cut by the top face through its middle plane, meshed at 0.01: the outer equator
+        // lies on the torus' seam, the inner one is the plane's polyline; the box loses the half tube, pi^2 24 (its area as much).
+        [Fact]
+        public void TheDifferenceOfATorusCutAtItsMiddlePlaneTakesItsHalf()
+        {
+            Brep box = Brep.CreateBox(20, 20, 20), torus = Brep.CreateTorus(6, 2);
+            torus.Translate(10, 10, 20);
+            Brep solid = Assert.Single(Brep.Difference(box, torus));
+            Assert.True(solid.IsClosed);
+            solid.Regen(0.01);
+            Mesh mesh = solid.ConvertToMesh();
+            double volume = 8000 - 24 * Math.PI * Math.PI;
+            Assert.InRange(mesh.GetVolume(out _), volume - 0.24 * Math.PI * Math.PI, volume + 0.24 * Math.PI * Math.PI);
+            Assert.True(mesh.IsClosed);
+        }
+
         // Centred on the side y = 10, the plane of the ball's seam: half its face's circle is the seam.
         [Fact]
         public void TheUnionWithABallWhoseSeamLiesOnASideAddsItsHalf() => AssertMeshVolume(Cut(2, 5, 10, 5), 1000 + 18 * Math.PI, 18 * Math.PI);

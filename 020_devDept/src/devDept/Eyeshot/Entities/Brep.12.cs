@@ -712,7 +712,9 @@ namespace devDept.Eyeshot.Entities
                                                     ((Arc)edgeCurve).wll(data, divisionSegmentCount - 1);
                                                     distanceInvalidatedLoop.Add(orientedVertex.CurveIndex);
                                                 }
-                                                else if (edgeCurve is Curve curve3)
+                                                // A polyline (an intersection's) keeps its corners: points between them lie on its
+                                                // chords, off the face's surface, which its neighbour face then does not share.
+                                                else if (edgeCurve is Curve curve3 && curve3.Degree > 1)
                                                 {
                                                     curve3.RegenByParameterSteps(data, divisionSegmentCount - 1);
                                                     distanceInvalidatedLoop.Add(orientedVertex.CurveIndex);

@@ -104,13 +104,21 @@ namespace devDept.Eyeshot.Entities
             var trimmer = new SurfaceTrimmer(untrimmed);
             int index = 0;
             // On a closed surface the loops' curves along the seam are left out (their trims could lie on either
-            // side of it); the seam's sides close the contours again, on those edges.
+            // side of it); the seam's sides close the contours again, on those edges, each given both ways (the
+            // trimmer finds an edge running as its closing curve, which it may make either way and the contour turns).
             var seams = new List<ICurve>();
             if (untrimmed.IsClosedU || untrimmed.IsClosedV)
             {
                 SurfaceTrimmer.ExtractTrimmedCurves(untrimmed, loops, seams, out _);
                 if (seams.Count > 0)
-                    edges ??= seams;
+                    edges ??= seams.Concat(seams.Select(seam =>
+                    {
+                        ICurve reversed = (ICurve)((Entity)seam).Clone();
+                        reversed.Reverse();
+                        if (((Entity)seam).Vertices != null)
+                            ((Entity)reversed).Vertices = Enumerable.Reverse(((Entity)seam).Vertices).ToArray();
+                        return reversed;
+                    })).ToList();
             }
             var closed = new List<ICurve>();
             var open = new List<ICurve>();
@@ -160,8 +168,10 @@ namespace devDept.Eyeshot.Entities
             var contours = new List<ICurve>();
             if (open.Count > 0 || untrimmed.IsClosedU || untrimmed.IsClosedV || untrimmed.HasPoles())
             {
+                // Without seams, between those that follow each other, but for a gap on a pole (any u there is the
+                // pole: the trimmer closes it along the pole's side; taken as a rounding, it joined across the pole).
                 if (seams.Count == 0)
-                    closeTolerance = SurfaceTrimmer.GetSafeGap(open, false);
+                    closeTolerance = Math.Max(Utility.aick, open.Zip(open.Skip(1), (a, b) => untrimmed.aalh(untrimmed.PointAt(a.EndPoint.X, a.EndPoint.Y), tolerance, out _) ? 0 : a.EndPoint.DistanceTo(b.StartPoint)).DefaultIfEmpty(0).Max());
                 List<List<ICurve>> groups = open.Count > 0 ? trimmer.SplitIntoLoops(open.ToArray(), true) : new List<List<ICurve>>();
                 // The closed loops go in as they are: the trimmer adds the domain's sides only when the leftmost is a hole.
                 ICurve[] trimmed = trimmer.GetTrimmedCurves(groups ?? new List<List<ICurve>>(), tolerance, angularTolerance, autoSizes, closeTolerance, closed, edges ?? new List<ICurve>(), out _, ref index);
