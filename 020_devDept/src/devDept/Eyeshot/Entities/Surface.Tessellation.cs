@@ -111,14 +111,7 @@ namespace devDept.Eyeshot.Entities
             {
                 SurfaceTrimmer.ExtractTrimmedCurves(untrimmed, loops, seams, out _);
                 if (seams.Count > 0)
-                    edges ??= seams.Concat(seams.Select(seam =>
-                    {
-                        ICurve reversed = (ICurve)((Entity)seam).Clone();
-                        reversed.Reverse();
-                        if (((Entity)seam).Vertices != null)
-                            ((Entity)reversed).Vertices = Enumerable.Reverse(((Entity)seam).Vertices).ToArray();
-                        return reversed;
-                    })).ToList();
+                    edges ??= seams.Concat(seams.Select(TrimCurve.ReversedCopy)).ToList();
             }
             var closed = new List<ICurve>();
             var open = new List<ICurve>();

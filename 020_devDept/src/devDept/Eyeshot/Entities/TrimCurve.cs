@@ -122,13 +122,17 @@ namespace devDept.Eyeshot.Entities
             if (Vertices != null)
                 Vertices = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Reverse(Vertices));
             if (Edge != null)
-            {
-                ICurve reversed = (ICurve)((Entity)Edge).Clone();
-                reversed.Reverse();
-                if (((Entity)Edge).Vertices != null)
-                    ((Entity)reversed).Vertices = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Reverse(((Entity)Edge).Vertices));
-                Edge = reversed;
-            }
+                Edge = ReversedCopy(Edge);
+        }
+
+        /// <summary>A reversed copy of an edge, its points (which the trimmer gives the trims) running with it.</summary>
+        internal static ICurve ReversedCopy(ICurve edge)
+        {
+            ICurve reversed = (ICurve)((Entity)edge).Clone();
+            reversed.Reverse();
+            if (((Entity)edge).Vertices != null)
+                ((Entity)reversed).Vertices = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Reverse(((Entity)edge).Vertices));
+            return reversed;
         }
     }
 }
