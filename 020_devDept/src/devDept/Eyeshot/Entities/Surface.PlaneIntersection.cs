@@ -75,14 +75,16 @@ namespace devDept.Eyeshot.Entities
                         // it comes onto the trimming or leaves it, at the trimming's point there.
                         // A point on a collapsed side (a pole) takes any u there (v on a side of constant u), so a step from it to a
                         // point on the trimming runs along it whatever its middle, and a run's end there takes its neighbour's u.
-                        Func<Point3D, Point2D, bool> at = (pole, uv2) => pole != null && surface.PointAt(uv2).DistanceTo(pole) <= tol;
-                        Func<Point2D, bool> atPole = uv2 => at(surface.bottomEdge, uv2) || at(surface.topEdge, uv2) || at(surface.leftEdge, uv2) || at(surface.rightEdge, uv2);
+                        Func<Point2D, bool> atPole = uv2 => surface.aalh(surface.PointAt(uv2), tol, out _);
                         Action<List<Point2D>, int, int> ontoPole = (r, end, step) =>
                         {
+                            if (!surface.aalh(surface.PointAt(r[end]), tol, out Point2D pole))
+                                return;
                             int next = end + step;
                             while (next + step >= 0 && next + step < r.Count && atPole(r[next]))
                                 next += step;
-                            r[end] = at(surface.bottomEdge, r[end]) || at(surface.topEdge, r[end]) ? new Point2D(r[next].X, r[end].Y) : atPole(r[end]) ? new Point2D(r[end].X, r[next].Y) : r[end];
+                            // A pole on a side of constant v (bottom, top) takes the neighbour's u, one on a side of constant u its v.
+                            r[end] = pole.Y == surface.DomainV.Low || pole.Y == surface.DomainV.High ? new Point2D(r[next].X, r[end].Y) : new Point2D(r[end].X, r[next].Y);
                         };
                         List<bool> on = piece.ConvertAll(uv2 => OnTrimming(surface, uv2, tol)), along = new List<bool>();
                         for (int k = 0; k + 1 < piece.Count; k++)
