@@ -31,11 +31,11 @@ namespace devDept.Tests
             double first = 1.8751 * 1.8751 / (2 * Math.PI) * Math.Sqrt(69000 * 36 / 12.0 / (2.7e-9 * Math.Pow(30, 4)));
             Assert.InRange(mesh.NaturalFrequencies[0] / first, 0.97, 1.03);
 
-            // its weight under 9810 mm/s², 2700 x 1080e-9 x 9.81 = 0.02861 N (2.861e10 as it stood)
+            // its weight under the simulation panel's gravity, 9.80665 m/s², 2700 x 1080e-9 x 9.80665 = 0.02860 N (2.861e10 under 9810 as the density stood; 2.860e-5 with the acceleration taken in mm/s²)
             FemMesh weighed = Bar();
-            weighed.SetGravity(new Vector3D(0, 0, -9810));
+            weighed.SetGravity(new Vector3D(0, 0, -9.80665));
             double weight = weighed.Elements.Sum(e => Enumerable.Range(0, e.Connection.Length).Sum(n => e.distLoad[n * e.NumberOfDofPerNode + 2]));
-            Assert.Equal(-2700 * 1080e-9 * 9.81, weight, 9);
+            Assert.Equal(-2700 * 1080e-9 * 9.80665, weight, 9);
         }
     }
 }

@@ -92,7 +92,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// The weight of each element under the acceleration (its density times its volume, found
-        /// from its faces), shared equally by its nodes. Elements without faces take none.
+        /// from its faces), shared equally by its nodes. Elements without faces take none. The
+        /// acceleration is in m/s² (as the simulation panel gives it; as it stands when the material is unitless).
         /// </summary>
         public void SetGravity(Vector3D acceleration)
         {
@@ -100,7 +101,8 @@ namespace devDept.Eyeshot.Entities
             {
                 if (element.Faces == null || element.Faces.Length == 0 || element.Material == null)
                     continue;
-                double mass = element.Material.SolverDensity * Volume(element);
+                // the mass times the acceleration's metres in the material's units (1000 in millimetres)
+                double mass = element.Material.SolverDensity * Volume(element) * Geometry.Utility.GetLinearUnitsConversionFactor(Geometry.linearUnitsType.Meters, element.Material.LinearUnits);
                 if (element.distLoad == null)
                     element.distLoad = new double[element.TotalDof];
                 int count = element.Connection.Length;
