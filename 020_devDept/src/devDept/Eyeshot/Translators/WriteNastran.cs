@@ -101,7 +101,7 @@ namespace devDept.Eyeshot.Translators
 				{
 					Material mat = fullMaterials[j];
 
-					writer.WriteLine($"MAT1,{j},{EyeshotNumberToString(mat.Young)},{EyeshotNumberToString(mat.ShearModulus)},{EyeshotNumberToString(mat.Poisson)},{EyeshotNumberToString(mat.Density)},{EyeshotNumberToString(mat.CoeffOfThermalExp)}");
+					writer.WriteLine($"MAT1,{j},{EyeshotNumberToString(mat.Young)},{EyeshotNumberToString(mat.ShearModulus)},{EyeshotNumberToString(mat.Poisson)},{EyeshotNumberToString(mat.SolverDensity)},{EyeshotNumberToString(mat.CoeffOfThermalExp)}");
 				}
 
 				writer.WriteLine("$");
