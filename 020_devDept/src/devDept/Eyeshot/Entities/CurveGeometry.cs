@@ -405,7 +405,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// True when the curve lies within the tolerance on one plane (least-squares fit of its
-        /// tessellation); a straight curve lies on a plane through it.
+        /// tessellation), facing the way a closed curve runs round (as a circle's); a straight
+        /// curve lies on a plane through it.
         /// </summary>
         internal static bool IsPlanar(ICurve c, double tolerance, out Plane plane)
         {
@@ -426,7 +427,7 @@ namespace devDept.Eyeshot.Entities
             if (fit == null) return false;
             foreach (var p in pts)
                 if (Math.Abs(fit.DistanceTo(p)) > tolerance) return false;
-            plane = fit;
+            plane = c.IsClosed && Vector3D.Dot(Mesh.PlaneOf(pts)?.AxisZ ?? fit.AxisZ, fit.AxisZ) < 0 ? fit.Flipped() : fit;
             return true;
         }
 

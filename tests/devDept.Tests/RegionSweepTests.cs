@@ -1,0 +1,27 @@
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class RegionSweepTests
+    {
+        // One closed solid, its welded mesh closed too, of the volume within 0.5 %.
+        private static void AssertClosedOfVolume(Brep solid, double volume)
+        {
+            Assert.True(solid.IsClosed);
+            Assert.True(solid.ConvertToMesh(0.01, 0, Mesh.natureType.Plain, true).IsClosed);
+            Assert.Equal(volume, solid.GetVolume(out _), volume * 0.005);
+        }
+
+        [Fact]
+        public void ARegionSweptAgainstItsNormalOrRunningClockwiseKeepsItsCaps()
+        {
+            // A rectangle 4 x 3 swept 2 down; a square 6 with a hole 2 x 2, its outer contour clockwise, swept 2 up.
+            AssertClosedOfVolume(new Region(new LinearPath(0, 0, 4, 3)).SweepAsBrep(new Line(2, 1.5, 0, 2, 1.5, -2), 0.01), 24);
+            var clockwise = new LinearPath(new Point3D(0, 0), new Point3D(0, 6), new Point3D(6, 6), new Point3D(6, 0), new Point3D(0, 0));
+            var holed = new Region(new ICurve[] { clockwise, new LinearPath(2, 2, 2, 2) }, Plane.XY);
+            AssertClosedOfVolume(holed.SweepAsBrep(new Line(3, 3, 0, 3, 3, 2), 0.01), 64);
+        }
+    }
+}
