@@ -23,5 +23,15 @@ namespace devDept.Tests
             var holed = new Region(new ICurve[] { clockwise, new LinearPath(2, 2, 2, 2) }, Plane.XY);
             AssertClosedOfVolume(holed.SweepAsBrep(new Line(3, 3, 0, 3, 3, 2), 0.01), 64);
         }
+
+        [Fact]
+        public void ARegionSweptAlongARailWithACornerIsMitredThere()
+        {
+            // A rail 6 up and 6 along X: each piece is cut at the plane halving the corner, so the solid is the area times
+            // the rail's length, the square 2 x 2 48 and the disc r 1 12 pi (within the polygon of its chordal error).
+            var rail = new LinearPath(new Point3D(0, 0, 0), new Point3D(0, 0, 6), new Point3D(6, 0, 6));
+            AssertClosedOfVolume(new Region(new LinearPath(-1, -1, 2, 2)).SweepAsBrep(rail, 0.01), 48);
+            AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), 12 * System.Math.PI);
+        }
     }
 }

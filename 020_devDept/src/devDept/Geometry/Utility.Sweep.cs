@@ -17,9 +17,10 @@ namespace devDept.Geometry
         /// The corner cuts of the path piece at curveIndex. At a corner with the piece before
         /// (after), startLine (endLine) runs size along the piece's start (end) tangent before
         /// (after) it, and startPlane (endPlane) is the plane halving the corner, its normal
-        /// pointing into the piece; without a corner the line has no length and the plane is
-        /// null. profile and inners are copies of the section (at the piece's start) moved to the
-        /// start of startLine. A closed path's first and last pieces meet at a corner too.
+        /// pointing out of the piece (the cut keeps the side against it); without a corner the
+        /// line has no length and the plane is null. profile and inners are copies of the section
+        /// (at the piece's start) moved to the start of startLine. A closed path's first and last
+        /// pieces meet at a corner too.
         /// </summary>
         internal static void ComputeCornerCuts(ICurve[] pathCurves, int curveIndex, ICurve section, IList<ICurve> innerSections, double size,
             out Line startLine, out Line endLine, out Plane startPlane, out Plane endPlane, out ICurve profile, out IList<ICurve> inners, bool closedPath)
@@ -148,7 +149,8 @@ namespace devDept.Geometry
 
         /// <summary>
         /// The plane halving the corner where first ends and second starts, its normal pointing
-        /// into second (intoSecond) or back into first; null when there is no corner.
+        /// out of second (intoSecond) or out of first, the piece a cut by it keeps; null when
+        /// there is no corner.
         /// </summary>
         private static Plane CornerPlane(ICurve first, ICurve second, bool intoSecond)
         {
@@ -163,7 +165,7 @@ namespace devDept.Geometry
             if (normal.Length <= 1e-9)
                 normal = (Vector3D)outgoing.Clone();
             normal.Normalize();
-            return new Plane(intoSecond ? second.StartPoint : first.EndPoint, intoSecond ? normal : -normal);
+            return new Plane(intoSecond ? second.StartPoint : first.EndPoint, intoSecond ? -normal : normal);
         }
 
         /// <summary>The frame at the piece's start: Z along the path, X at right angle to it.</summary>
