@@ -22,6 +22,8 @@ namespace devDept.Tests
             var clockwise = new LinearPath(new Point3D(0, 0), new Point3D(0, 6), new Point3D(6, 6), new Point3D(6, 0), new Point3D(0, 0));
             var holed = new Region(new ICurve[] { clockwise, new LinearPath(2, 2, 2, 2) }, Plane.XY);
             AssertClosedOfVolume(holed.SweepAsBrep(new Line(3, 3, 0, 3, 3, 2), 0.01), 64);
+            // The rectangle as a NURBS curve swept 2 down.
+            AssertClosedOfVolume(new Region(new LinearPath(0, 0, 4, 3).GetNurbsForm()).SweepAsBrep(new Line(2, 1.5, 0, 2, 1.5, -2), 0.01), 24);
         }
 
         [Fact]

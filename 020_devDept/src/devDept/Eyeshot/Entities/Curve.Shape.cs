@@ -229,7 +229,7 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
-        /// <summary>True when the curve lies within the tolerance on one plane, which is given.</summary>
+        /// <summary>True when the curve lies within the tolerance on one plane, which is given (facing the way a closed curve runs round).</summary>
         public bool IsPlanar(double tolerance, out Plane plane)
         {
             var points = new List<Point3D>();
@@ -246,6 +246,7 @@ namespace devDept.Eyeshot.Entities
                     return false;
                 }
             }
+            plane = CurveGeometry.FacingRound(plane, points, IsClosed);
             return true;
         }
 

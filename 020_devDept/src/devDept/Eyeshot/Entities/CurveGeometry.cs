@@ -427,9 +427,13 @@ namespace devDept.Eyeshot.Entities
             if (fit == null) return false;
             foreach (var p in pts)
                 if (Math.Abs(fit.DistanceTo(p)) > tolerance) return false;
-            plane = c.IsClosed && Vector3D.Dot(Mesh.PlaneOf(pts)?.AxisZ ?? fit.AxisZ, fit.AxisZ) < 0 ? fit.Flipped() : fit;
+            plane = FacingRound(fit, pts, c.IsClosed);
             return true;
         }
+
+        /// <summary>The plane fitted to a curve's points, turned over when the curve is closed and runs clockwise in it (Newell's rule), as a circle's plane faces.</summary>
+        internal static Plane FacingRound(Plane fit, IList<Point3D> points, bool closed)
+            => closed && Vector3D.Dot(Mesh.PlaneOf(points)?.AxisZ ?? fit.AxisZ, fit.AxisZ) < 0 ? fit.Flipped() : fit;
 
         /// <summary>The box of the curve's tessellation, grown by the tessellation's chordal error.</summary>
         internal static void ApproximatedBoundingBox(ICurve c, out Point3D min, out Point3D max)
