@@ -405,7 +405,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// True when the curve lies within the tolerance on one plane (least-squares fit of its
-        /// tessellation); a straight curve lies on a plane through it.
+        /// tessellation), facing the way a closed curve runs round (as a circle's); a straight
+        /// curve lies on a plane through it.
         /// </summary>
         internal static bool IsPlanar(ICurve c, double tolerance, out Plane plane)
         {
@@ -426,9 +427,13 @@ namespace devDept.Eyeshot.Entities
             if (fit == null) return false;
             foreach (var p in pts)
                 if (Math.Abs(fit.DistanceTo(p)) > tolerance) return false;
-            plane = fit;
+            plane = FacingRound(fit, pts, c.IsClosed);
             return true;
         }
+
+        /// <summary>The plane fitted to a curve's points, turned over when the curve is closed and runs clockwise in it (Newell's rule), as a circle's plane faces.</summary>
+        internal static Plane FacingRound(Plane fit, IList<Point3D> points, bool closed)
+            => closed && Vector3D.Dot(Mesh.PlaneOf(points)?.AxisZ ?? fit.AxisZ, fit.AxisZ) < 0 ? fit.Flipped() : fit;
 
         /// <summary>The box of the curve's tessellation, grown by the tessellation's chordal error.</summary>
         internal static void ApproximatedBoundingBox(ICurve c, out Point3D min, out Point3D max)
