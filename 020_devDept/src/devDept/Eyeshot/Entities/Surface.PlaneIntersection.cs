@@ -324,12 +324,21 @@ namespace devDept.Eyeshot.Entities
             Interval du = surface.DomainU, dv = surface.DomainV;
             int nu = Math.Max(16, 4 * surface.CountU()), nv = Math.Max(16, 4 * surface.CountV());
             var d = new double[nu + 1, nv + 1];
+            bool anyNegative = false;
             for (int i = 0; i <= nu; i++)
                 for (int j = 0; j <= nv; j++)
                 {
                     double value = distance(surface.PointAt(du.Low + du.Length * i / nu, dv.Low + dv.Length * j / nv));
                     d[i, j] = value == 0 ? 1e-300 : value;
+                    anyNegative |= value < 0;
                 }
+            // A zero counts on the side the surface does not reach, so an edge lying on the plane (a tabulated side's end
+            // on a face) is found whichever side the surface stands on.
+            if (!anyNegative)
+                for (int i = 0; i <= nu; i++)
+                    for (int j = 0; j <= nv; j++)
+                        if (d[i, j] == 1e-300)
+                            d[i, j] = -1e-300;
 
             // A crossing is keyed by its grid edge: (i, j, 0) runs along u from (i, j), (i, j, 1) along v.
             var crossings = new Dictionary<(int, int, int), Point2D>();
