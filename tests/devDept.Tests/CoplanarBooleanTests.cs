@@ -26,5 +26,19 @@ namespace devDept.Tests
             Assert.True(box.ExtrudeAdd(disc, 2));
             AssertClosedOfVolume(box, 512 + Math.PI * 2.25 * 2);
         }
+
+        // The top face of a box 8 (found by its plane) extruded 3 out and 3 in: the extrusion's start cap is glued onto
+        // the face, its loop running against the face's.
+        [Fact]
+        public void ATopFaceExtrudedOutOrInGrowsOrShrinksTheBox()
+        {
+            foreach (double amount in new[] { 3.0, -3.0 })
+            {
+                Brep box = Brep.CreateBox(8, 8, 8);
+                int top = Array.FindIndex(box.Faces, f => f.IsPlanar() is Plane p && p.AxisZ.Z > 0.999 && Math.Abs(p.Origin.Z - 8) < 1e-9);
+                box.ExtrudeFace(top, amount);
+                AssertClosedOfVolume(box, 64 * (8 + amount));
+            }
+        }
     }
 }

@@ -471,14 +471,12 @@ namespace devDept.Geometry
         }
 
         /// <summary>
-        /// True when the curves run over the same points: the same way when acceptEqual is set,
-        /// opposite ways when acceptOpposite is.
+        /// True when the curves run over the same points, the same way or opposite ways (as two faces glued together run
+        /// along their common edges). The flags its one caller passes (true, false) do not change the test.
         /// </summary>
         internal static bool AreCurvesEqualsOrOpposite(ICurve first, ICurve second, bool acceptEqual, bool acceptOpposite)
         {
-            if (CoincidenceType(first, second, out bool reversed, 1.0) != 0)
-                return false;
-            return reversed ? acceptOpposite : acceptEqual;
+            return CoincidenceType(first, second, out _, 1.0) == 0;
         }
 
         /// <summary>

@@ -39,6 +39,7 @@ namespace devDept.Eyeshot.Entities
             _radius = another._radius;
             _chordalErr = another._chordalErr;
             _vertices = another._vertices.Select(p => (Point3D)p.Clone()).ToArray();
+            EdgeIndex = another.EdgeIndex;
         }
 
         public Point3D Center

@@ -48,6 +48,7 @@ namespace devDept.Eyeshot.Entities
             _end = another._end;
             _chordalErr = another._chordalErr;
             _vertices = another._vertices.Select(p => (Point3D)p.Clone()).ToArray();
+            EdgeIndex = another.EdgeIndex;
         }
 
         public Point3D Center

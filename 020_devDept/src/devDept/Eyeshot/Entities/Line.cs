@@ -24,6 +24,7 @@ namespace devDept.Eyeshot.Entities
         protected Line(Line another) : base(another)
         {
             _vertices = new[] { (Point3D)another.StartPoint.Clone(), (Point3D)another.EndPoint.Clone() };
+            EdgeIndex = another.EdgeIndex;
         }
 
         public Point3D StartPoint { get => _vertices[0]; set { _vertices[0] = value; RegenMode = regenType.RegenAndCompile; } }

@@ -35,6 +35,7 @@ namespace devDept.Eyeshot.Entities
         protected LinearPath(LinearPath another) : base(another)
         {
             _vertices = another._vertices.Select(p => (Point3D)p.Clone()).ToArray();
+            EdgeIndex = another.EdgeIndex;
         }
 
         public Point3D StartPoint => _vertices.Length > 0 ? _vertices[0] : null;
