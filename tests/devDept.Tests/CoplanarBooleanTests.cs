@@ -16,6 +16,20 @@ namespace devDept.Tests
             Assert.InRange(mesh.GetVolume(out _), volume * 0.995, volume * 1.005);
         }
 
+        // A box 4 on the top of a box 8, flush with its side x = 0 (and at its corner, flush with y = 0 too): the top's cut
+        // splits its edge along x = 0, which the side keeps whole (the first commit's Debug.Assert in
+        // Brep.SplitCurveAtPoints ended the process).
+        [Fact]
+        public void ABoxOnATopFlushWithASideIsJoined()
+        {
+            foreach (double y in new[] { 2.0, 0.0 })
+            {
+                Brep box = Brep.CreateBox(4, 4, 4);
+                box.Translate(0, y, 8);
+                AssertClosedOfVolume(Assert.Single(Brep.Union(Brep.CreateBox(8, 8, 8), box)), 512 + 64);
+            }
+        }
+
         // A disc r 1.5 on the top face of a box 8, extruded 2 up: its side (a tabulated surface) stands on the face and
         // touches the face's plane along its end circle only.
         [Fact]

@@ -734,6 +734,12 @@ namespace devDept.Eyeshot.Entities {
 
 				for(int a=0; a < newSurface.Count; a++)
 				{
+					// An edge between two faces that the curves of one alone split (where it runs along a face of the other
+					// solid) is split in the other's trimming at its pieces' ends here: SplitCurveAtPoints splits a seam's other use.
+					foreach(KeyValuePair<int, List<int>> split in edgeIndexByVertexIndex)
+						if(edges5[split.Key].Parents.Length>1)
+							newSurface[a].SplitTrimsAt(split.Key, split.Value.Select(piece => edges5[piece].Curve.EndPoint).ToList());
+
 					Region trim=newSurface[a].Trimming;
 
 					List<Loop> result2=new List<Loop>(trim.ContourList.Count);
