@@ -30,6 +30,15 @@ namespace devDept.Tests
             }
         }
 
+        // An L of a slab 8 x 8 x 2 and a wall 2 x 8 x 8 at the origin: the slab's side x = 0 lies wholly in the wall's, the
+        // wall's bottom wholly in the slab's; the union keeps each such overlap once, on the first solid's face.
+        [Fact]
+        public void AnLOfTwoBoxesIsOneClosedSolid()
+        {
+            Brep[] union = Brep.Union(Brep.CreateBox(8, 8, 2), Brep.CreateBox(2, 8, 8));
+            AssertClosedOfVolume(Assert.Single(union), 128 + 128 - 32);
+        }
+
         // A disc r 1.5 on the top face of a box 8, extruded 2 up: its side (a tabulated surface) stands on the face and
         // touches the face's plane along its end circle only.
         [Fact]

@@ -783,10 +783,11 @@ namespace devDept.Eyeshot.Entities
 			{
 				Face newEdge = a.Faces[aFaceIndex];
 				// A faces are rebuilt when they carry curves, are caps outside Intersection, or
-				// share a coincident edge or circular loop in a union.
+				// share a coincident edge or circular loop in a union, or lie on a B face facing the same way (a union keeps
+				// that overlap on A's face; one lying wholly in the B face has no curve and no edge the face walk crosses).
 				if (f0list.ContainsKey(aFaceIndex) ||
 					(newEdge.IsCapped && booleanAction != BooleanMode.Intersection) ||
-					((HasCoincidentEdge(a, b, newEdge) || HasCoincidentCircularLoop(a, b, newEdge)) && (!newEdge.IsMeshDirty && booleanAction == BooleanMode.Union)))
+					((HasCoincidentEdge(a, b, newEdge) || HasCoincidentCircularLoop(a, b, newEdge) || newEdge.CompareResults != null && newEdge.CompareResults.Contains(Face.FaceRelation.CoincidentSame)) && (!newEdge.IsMeshDirty && booleanAction == BooleanMode.Union)))
 				{
 					newEdge.IsMeshDirty = true;
 
@@ -875,7 +876,8 @@ namespace devDept.Eyeshot.Entities
 							}
 						}
 
-						if (allAreTouching && booleanAction != BooleanMode.Union)
+						// A B face lying on A's faces is dropped in a union too: the union keeps that overlap on A's face.
+						if (allAreTouching)
 						{
 							continue;
 						}
