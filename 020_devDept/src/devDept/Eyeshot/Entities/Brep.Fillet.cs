@@ -9,9 +9,10 @@ namespace devDept.Eyeshot.Entities
         /// <summary>
         /// The samples of a blended edge for <see cref="Surface.aada"/>: points along the edge with
         /// their tangents (reversed when the edge runs against its first face, flipped), about
-        /// one every chainingTolerance and no fewer than 17 nor more than 257, between the faces of the
-        /// two sides. The blend's sections then start on the first faces (its trimming side 0, the
-        /// start curve) and end on the second (side 2, the end curve).
+        /// one for each chainingTolerance (radians) the tangent turns through and no fewer than 17
+        /// nor more than 257, between the faces of the two sides. The blend's sections then start
+        /// on the first faces (its trimming side 0, the start curve) and end on the second (side 2,
+        /// the end curve).
         /// </summary>
         private List<SurfaceBlendData> wxk(Edge edge, List<Surface> startCuts, List<Surface> endCuts, double chainingTolerance, bool flipped, bool sameSense, double distance, bool chamfer, out int startCurveIndex, out int endCurveIndex, out Surface.SurfaceEndInfo endInfo)
         {
@@ -19,14 +20,20 @@ namespace devDept.Eyeshot.Entities
             endCurveIndex = 2;
             endInfo = default(Surface.SurfaceEndInfo);
             ICurve curve = edge.Curve;
-            double length = curve.Length();
-            int segments = 16;
-            if (chainingTolerance > 0 && length / chainingTolerance > segments)
+            Interval domain = curve.Domain;
+            // The angle the edge's tangent turns through, which the chaining tolerance measures (the chain's tangents
+            // are compared with it): nothing along a line, whose sections are all alike.
+            double turning = 0;
+            for (int i = 1; i <= 64; i++)
             {
-                segments = (int)Math.Min(256, Math.Ceiling(length / chainingTolerance));
+                turning += Vector3D.AngleBetween(curve.TangentAt(domain.Low + domain.Length * (i - 1) / 64), curve.TangentAt(domain.Low + domain.Length * i / 64));
+            }
+            int segments = 16;
+            if (chainingTolerance > 0 && turning / chainingTolerance > segments)
+            {
+                segments = (int)Math.Min(256, Math.Ceiling(turning / chainingTolerance));
             }
             var samples = new PointTangent[segments + 1];
-            Interval domain = curve.Domain;
             for (int i = 0; i <= segments; i++)
             {
                 // The sections run from the edge's end to its start, against the first face (the one

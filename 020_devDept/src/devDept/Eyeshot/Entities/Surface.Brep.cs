@@ -213,7 +213,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Extends the surface in U to the parameter (below or above its domain), continuing the
-        /// end spans; false when the parameter lies inside the domain.
+        /// end spans; false when the parameter lies inside the domain. A surface trimmed round its
+        /// whole domain is trimmed round the new one (new trim curves, in the same order).
         /// </summary>
         public bool ExtendAtU(double u)
         {
@@ -221,6 +222,7 @@ namespace devDept.Eyeshot.Entities
             {
                 return false;
             }
+            bool natural = IsTrimmedNaturally();
             int countV = CountV();
             double[] knots = null;
             Point4D[][] rows = new Point4D[countV][];
@@ -243,17 +245,20 @@ namespace devDept.Eyeshot.Entities
             controlPoints = net;
             yyn = knots;
             UpdateStructure();
+            if (natural)
+                Trimming = CreateTrimming(TrimmingMode.Natural);
             InvalidateTessellation();
             return true;
         }
 
-        /// <summary>Extends the surface in V to the parameter; false when it lies inside the domain.</summary>
+        /// <summary>Extends the surface in V to the parameter, as <see cref="ExtendAtU"/> in U.</summary>
         public bool ExtendAtV(double v)
         {
             if (DomainV.Includes(v) || closedV)
             {
                 return false;
             }
+            bool natural = IsTrimmedNaturally();
             int countU = CountU();
             double[] knots = null;
             Point4D[][] columns = new Point4D[countU][];
@@ -276,8 +281,22 @@ namespace devDept.Eyeshot.Entities
             controlPoints = net;
             knotsV = knots;
             UpdateStructure();
+            if (natural)
+                Trimming = CreateTrimming(TrimmingMode.Natural);
             InvalidateTessellation();
             return true;
+        }
+
+        /// <summary>True when the trimming is one loop round the whole domain (the natural trimming), its four sides in order.</summary>
+        private bool IsTrimmedNaturally()
+        {
+            if (Trimming == null || Trimming.ContourList.Count != 1)
+                return false;
+            ICurve[] sides = Trimming.ContourList[0].GetIndividualCurves();
+            Interval u = DomainU, v = DomainV;
+            double tolerance = 1e-9 * Math.Max(u.Length, v.Length);
+            Point2D[] corners = { new Point2D(u.Low, v.Low), new Point2D(u.High, v.Low), new Point2D(u.High, v.High), new Point2D(u.Low, v.High) };
+            return sides.Length == 4 && Enumerable.Range(0, 4).All(k => Point2D.Distance(new Point2D(sides[k].StartPoint.X, sides[k].StartPoint.Y), corners[k]) <= tolerance);
         }
 
         /// <summary>

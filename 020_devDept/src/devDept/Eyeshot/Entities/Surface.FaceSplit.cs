@@ -9,11 +9,13 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Intersects each surface of the first list with each of the second (<see cref="IntersectSurfaces"/>)
-        /// and splits its trimming by the trims found on it (<see cref="SplitTrimming"/>): every piece, a copy of
-        /// the surface trimmed to one region whose new curves carry no edge index, goes to altered, and the same
-        /// pieces once more to alteredNotRebuilt. The filter sees the trims of each pair from the index where
-        /// that pair's trims start (the same trims, cloned, as the curves not rebuilt) and removes the ones it
-        /// does not want. With sense false the new trims run against the cross product of the normals.
+        /// and splits its trimming by the trims found on it (<see cref="Separate"/>): only the pieces on the left
+        /// of the trims are kept, the surface itself trimmed to the first (its new curves carry no edge index) and
+        /// a copy trimmed to each other one going to altered, and once more to alteredNotRebuilt. The filter sees
+        /// the trims of each pair from the index where that pair's trims start (the same trims, cloned, as the
+        /// curves not rebuilt) and removes the ones it does not want. With sense false the new trims run along the
+        /// cross product of the normals, so the part kept lies under the second surface (against its normal), as
+        /// a blend is cut by the face its end runs through; with sense true, against it.
         /// Success when a surface was split; BoundaryProcessingFailed when curves were found but cut nothing;
         /// DontTouch when no pair meets. (Of the three flags, false, true and false at the only call, the code
         /// does not show what they change.)
@@ -33,7 +35,7 @@ namespace devDept.Eyeshot.Entities
                     int start = curves.Count;
                     foreach (ICurve trim in trims)
                     {
-                        if (!sense)
+                        if (sense)
                         {
                             trim.Reverse();
                             ICurve edge = (ICurve)((TrimCurve)trim).Edge.Clone();
@@ -49,22 +51,15 @@ namespace devDept.Eyeshot.Entities
                 if (curves.Count == 0)
                     continue;
 
-                List<Region> regions = surface.SplitTrimming(curves, surface.zxm);
-                if (regions.Count < 2)
+                int count = altered.Count;
+                if (!surface.Separate(curves, false, altered))
                 {
                     if (result == ssiFailureType.DontTouch)
                         result = ssiFailureType.BoundaryProcessingFailed;
                     continue;
                 }
-
-                foreach (Region region in regions)
-                {
-                    var piece = (Surface)surface.Clone();
-                    piece.Trimming = region;
-                    aani(piece, piece.zxm);
-                    altered.Add(piece);
-                    alteredNotRebuilt.Add((Surface)piece.Clone());
-                }
+                for (int i = count; i < altered.Count; i++)
+                    alteredNotRebuilt.Add((Surface)altered[i].Clone());
                 result = ssiFailureType.Success;
             }
             return result;

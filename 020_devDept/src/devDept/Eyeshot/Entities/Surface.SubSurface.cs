@@ -87,11 +87,18 @@ namespace devDept.Eyeshot.Entities
         /// <summary>
         /// The part of the surface inside the box (grown by the tolerance): the parameter box of the points of a
         /// grid over the domain that fall in it, one grid step wider on every side. The whole surface when no point
-        /// falls in it. The other surface, which the part is to be intersected with, does not change the cut.
+        /// falls in it. The box takes in the other surface, which the part is to be intersected with: that may run on
+        /// past the box (a blend extended past its end in the box to cross a face slanting away from it), and the
+        /// part is to reach as far as the two meet.
         /// </summary>
         internal Surface AdjustSurface(Point3D min, Point3D max, double tolerance, Surface other)
         {
             const int n = 32;
+            if (other != null)
+            {
+                other.ControlBoundingBox(out Point3D otherMin, out Point3D otherMax);
+                Utility.ComputeBoundingBox(new[] { min, max, otherMin, otherMax }, out min, out max);
+            }
             Interval du = DomainU, dv = DomainV;
             double minU = double.MaxValue, minV = double.MaxValue, maxU = double.MinValue, maxV = double.MinValue;
             for (int i = 0; i <= n; i++)

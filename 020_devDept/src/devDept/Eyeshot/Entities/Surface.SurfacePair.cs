@@ -176,8 +176,10 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>
-        /// Alternate projections from the first surface's point (u, v) onto the second surface and back, through
-        /// the midpoint, until the two points meet within the tolerance.
+        /// Alternate projections from the first surface's point (u, v) onto the second surface and back until the two
+        /// points meet within the tolerance: back from the point of the line where the two tangent planes meet that
+        /// is nearest their midpoint (a Newton step, also where the surfaces meet at a small angle and the midpoint
+        /// alone closes in slowly), or from the midpoint where the planes are (nearly) parallel.
         /// </summary>
         private static Point2D OntoSurface(Surface first, Surface second, Point2D uv, double tolerance)
         {
@@ -185,10 +187,23 @@ namespace devDept.Eyeshot.Entities
             for (int k = 0; k < 30; k++)
             {
                 Point3D p = first.PointAt(u, v);
-                Point3D q = second.ClosestPointTo(p, out _, out _);
-                if (p.DistanceTo(q) <= tolerance * 1e-2)
+                Point3D q = second.ClosestPointTo(p, out double su, out double sv);
+                double gap = p.DistanceTo(q);
+                if (gap <= tolerance * 1e-2)
                     break;
                 var middle = new Point3D((p.X + q.X) / 2, (p.Y + q.Y) / 2, (p.Z + q.Z) / 2);
+                Vector3D n1 = first.NormalAt(u, v), n2 = second.NormalAt(su, sv);
+                n1.Normalize();
+                n2.Normalize();
+                // middle + a n1 + b n2 on both planes: a + c b = n1·(p - middle), c a + b = n2·(q - middle).
+                double c = Vector3D.Dot(n1, n2), det = 1 - c * c;
+                double r1 = Vector3D.Dot(n1, new Vector3D(middle, p)), r2 = Vector3D.Dot(n2, new Vector3D(middle, q));
+                if (det > 1e-6)
+                {
+                    Vector3D step = n1 * ((r1 - c * r2) / det) + n2 * ((r2 - c * r1) / det);
+                    if (step.Length <= 100 * gap)
+                        middle = middle + step;
+                }
                 first.ClosestPointTo(middle, out u, out v);
             }
             // The nearest point on a closed first surface may wrap past its seam: it stays on the side the point came from.

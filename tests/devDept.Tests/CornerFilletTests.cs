@@ -1,0 +1,36 @@
+using System;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class CornerFilletTests
+    {
+        private static int EdgeThrough(Brep solid, Point3D point)
+            => Array.FindIndex(solid.Edges, e => e.Curve is Line line && line.StartPoint.DistanceTo(point) + point.DistanceTo(line.EndPoint) - line.Length() < 1e-6);
+
+        // One closed solid, its welded mesh too, of the volume within 0.5 %.
+        private static void AssertClosedOfVolume(Brep solid, double volume)
+        {
+            Assert.True(solid.IsClosed);
+            Mesh mesh = solid.ConvertToMesh(0.01, 0, Mesh.natureType.Plain, true);
+            Assert.True(mesh.IsClosed);
+            Assert.Equal(volume, mesh.GetVolume(out _), volume * 0.005);
+        }
+
+        [Fact]
+        public void ASecondChamferOrFilletAtACornerMeetsTheFirstInAMitre()
+        {
+            // Box 10, its top front edge and then its top right edge: each takes off its section along 10, less what
+            // the two take off twice at the corner (the chamfers' pyramid 1/3, the fillets' 5/3 - pi/2).
+            foreach ((bool chamfer, double volume) in new[] { (true, 1000 - 10 + 1.0 / 3), (false, 1000 - 20 * (1 - Math.PI / 4) + 5.0 / 3 - Math.PI / 2) })
+            {
+                Brep box = Brep.CreateBox(10, 10, 10);
+                foreach (Point3D point in new[] { new Point3D(5, 0, 10), new Point3D(10, 5, 10) })
+                    Assert.Equal(ssiFailureType.Success, chamfer ? box.Chamfer(EdgeThrough(box, point), 1) : box.Fillet(EdgeThrough(box, point), 1));
+                AssertClosedOfVolume(box, volume);
+            }
+        }
+    }
+}
