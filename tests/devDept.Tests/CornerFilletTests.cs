@@ -32,5 +32,14 @@ namespace devDept.Tests
                 AssertClosedOfVolume(box, volume);
             }
         }
+
+        [Fact]
+        public void AVariableFilletGrowsFromTheFirstRadiusToTheSecond()
+        {
+            // The section 1 - pi/4 of r squared, r from 1 to 4 along 10: 10 (1 - pi/4) 7 taken off (a radius of 1 takes 1/7 of it).
+            Brep box = Brep.CreateBox(10, 10, 10);
+            Assert.Equal(ssiFailureType.Success, box.Fillet(EdgeThrough(box, new Point3D(5, 0, 10)), radius1: 1, radius2: 4));
+            AssertClosedOfVolume(box, 1000 - 70 * (1 - Math.PI / 4));
+        }
     }
 }

@@ -31,8 +31,9 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// The blend surfaces along the sampled edges of <paramref name="blendData"/>: at each sample a
-        /// cross-section in the plane normal to the edge, an arc of the given radius tangent to both
-        /// faces (a fillet), or the segment between the points at distance1 and distance2 from the
+        /// cross-section in the plane normal to the edge, an arc tangent to both faces (a fillet), its radius
+        /// the given one at the edge's start and growing evenly by distance2 - distance1 to its end (a
+        /// variable fillet), or the segment between the points at distance1 and distance2 from the
         /// edge on the two faces (a chamfer); the sections are lofted into one surface, naturally
         /// trimmed, whose side startCurveIndex runs on the first faces and endCurveIndex on the
         /// second, both tagged as intersection curves. Each rail comes out in first/secondRails.
@@ -51,9 +52,12 @@ namespace devDept.Eyeshot.Entities
                 var sections = new List<ICurve>();
                 var contactsA = new List<Point3D>();
                 var contactsB = new List<Point3D>();
-                foreach (PointTangent sample in data.Samples)
+                for (int i = 0; i < data.Samples.Length; i++)
                 {
-                    if (!BlendSection(patchesA, patchesB, sample, chamfer ? distance1 : radius, chamfer ? distance2 : radius, chamfer, tolerance, out Point3D center, out Point3D first, out Point3D second))
+                    // The samples run from the edge's end back to its start, where a fillet's radius is the given one.
+                    PointTangent sample = data.Samples[i];
+                    double r = radius + (distance2 - distance1) * (data.Samples.Length - 1 - i) / Math.Max(1, data.Samples.Length - 1);
+                    if (!BlendSection(patchesA, patchesB, sample, chamfer ? distance1 : r, chamfer ? distance2 : r, chamfer, tolerance, out Point3D center, out Point3D first, out Point3D second))
                     {
                         result = ssiFailureType.BoundaryProcessingFailed;
                         continue;
