@@ -61,14 +61,20 @@ namespace devDept.Eyeshot.Entities
         internal bool aagh(ICurve curve, bool flag, out bool reversed, out int edgeIndex, bool extend, Surface other, bool hasInners, bool option)
             => IsOnTrimBoundary(curve, out reversed, out edgeIndex, extend, other, hasInners, option);
 
-        /// <summary>True when two curves run along each other within the tolerance: their ends meet (opposite tells in which order) and three inner points of the first lie on the second.</summary>
+        /// <summary>True when two curves run along each other within the tolerance: their ends meet (opposite tells in which order, or a closed curve's tangent) and three inner points of the first lie on the second.</summary>
         private static bool Coincide(ICurve curve, ICurve target, double tolerance, out bool opposite)
         {
             opposite = false;
+            Interval domain = curve.Domain;
             bool same = curve.StartPoint.DistanceTo(target.StartPoint) <= tolerance && curve.EndPoint.DistanceTo(target.EndPoint) <= tolerance;
             if (!same)
                 opposite = curve.StartPoint.DistanceTo(target.EndPoint) <= tolerance && curve.EndPoint.DistanceTo(target.StartPoint) <= tolerance;
-            Interval domain = curve.Domain;
+            else if (curve.StartPoint.DistanceTo(curve.EndPoint) <= tolerance)
+            {
+                // A closed curve's ends are one point, whichever way it runs: its tangent tells.
+                target.ClosestPointTo(curve.PointAt(domain.Mid), out double t);
+                opposite = Vector3D.Dot(curve.TangentAt(domain.Mid), target.TangentAt(t)) < 0;
+            }
             bool OnTarget(Point3D p)
             {
                 target.ClosestPointTo(p, out double t);
