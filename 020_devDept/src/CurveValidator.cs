@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using devDept.Geometry;
 
 /// <summary>
@@ -24,6 +25,13 @@ internal class CurveValidator
         Point3D last = (alongU ? controlPoints[count - 1, index] : controlPoints[index, count - 1]).Euclid;
         var chord = new Vector3D(first, last);
         double chordLength = chord.Length;
+        // A row drawn together into one point (a pole's, where the profile meets a revolution
+        // axis) is flat; a closed row is not.
+        Point3D RowPoint(int k) => (alongU ? controlPoints[k, index] : controlPoints[index, k]).Euclid;
+        if (Enumerable.Range(1, count - 1).All(k => RowPoint(k).DistanceTo(first) <= tolerance))
+        {
+            return true;
+        }
         if (chordLength == 0)
         {
             return false;

@@ -51,11 +51,33 @@ internal sealed class EditableMesh : MeshEditor
         }
         int mum = current.Mum;
         int dad = current.Dad;
-        DeleteTriangle(mum, true);
-        DeleteTriangle(dad, true);
-        ReplaceTriangle(mum, new IndexTriangle(quad[1], quad[2], quad[3]));
-        ReplaceTriangle(dad, new IndexTriangle(quad[3], quad[0], quad[1]));
+        // The edge table is changed in place, not made again (ImproveByFlipping walks it as it
+        // flips): the diagonal q0-q2 gives way to q1-q3, q0-q1 passes from mum to dad and q2-q3
+        // from dad to mum.
+        SharedEdges[System.Math.Min(quad[0], quad[2])].Remove(current);
+        SharedEdges[System.Math.Min(quad[1], quad[3])].AddLast(new SharedEdge(System.Math.Max(quad[1], quad[3]), mum) { Dad = dad });
+        Pass(GetEdge(quad[0], quad[1]), mum, dad);
+        Pass(GetEdge(quad[2], quad[3]), dad, mum);
+        Adjacency[quad[0]].Remove(mum);
+        Adjacency[quad[2]].Remove(dad);
+        Adjacency[quad[1]].Add(dad);
+        Adjacency[quad[3]].Add(mum);
+        Triangles[mum] = new IndexTriangle(quad[1], quad[2], quad[3]);
+        Triangles[dad] = new IndexTriangle(quad[3], quad[0], quad[1]);
         return true;
+    }
+
+    /// <summary>Gives the edge's triangle from to the triangle to.</summary>
+    private static void Pass(SharedEdge edge, int from, int to)
+    {
+        if (edge.Mum == from)
+        {
+            edge.Mum = to;
+        }
+        else
+        {
+            edge.Dad = to;
+        }
     }
 
     /// <summary>True for an inner vertex with exactly three triangles around it.</summary>

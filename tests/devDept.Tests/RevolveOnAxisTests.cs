@@ -1,0 +1,30 @@
+using System;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Xunit;
+
+namespace devDept.Tests
+{
+    public class RevolveOnAxisTests
+    {
+        // One closed solid, its welded mesh closed too, of the volume within 0.5 %.
+        private static void AssertClosedOfVolume(Brep solid, double volume)
+        {
+            Assert.True(solid.IsClosed);
+            Assert.True(solid.ConvertToMesh(0.01, 0, Mesh.natureType.Plain, true).IsClosed);
+            Assert.Equal(volume, solid.GetVolume(out _), volume * 0.005);
+        }
+
+        [Fact]
+        public void AProfileWithASideOrAnEndOnTheAxisRevolvesIntoItsSolid()
+        {
+            // A rectangle 2 x 4 with its left side on Y: a cylinder r 2 h 4, a half of it; a half disc on Y: a ball, a half of it.
+            var rectangle = new LinearPath(0, 0, 2, 4);
+            AssertClosedOfVolume(new Region(rectangle).RevolveAsBrep(2 * Math.PI, Vector3D.AxisY, Point3D.Origin), Math.PI * 16);
+            AssertClosedOfVolume(rectangle.RevolveAsBrep(0, Math.PI, Vector3D.AxisY, Point3D.Origin, 0.001), Math.PI * 8);
+            static Region HalfDisc(double r) => new Region(new CompositeCurve(new Arc(Point3D.Origin, r, -Math.PI / 2, Math.PI / 2), new Line(0, r, 0, 0, -r, 0)));
+            AssertClosedOfVolume(HalfDisc(1).RevolveAsBrep(2 * Math.PI, Vector3D.AxisY, Point3D.Origin), 4 * Math.PI / 3);
+            AssertClosedOfVolume(HalfDisc(3).RevolveAsBrep(Math.PI, Vector3D.AxisY, Point3D.Origin), 18 * Math.PI);
+        }
+    }
+}
