@@ -26,5 +26,13 @@ namespace devDept.Tests
             AssertClosedOfVolume(HalfDisc(1).RevolveAsBrep(2 * Math.PI, Vector3D.AxisY, Point3D.Origin), 4 * Math.PI / 3);
             AssertClosedOfVolume(HalfDisc(3).RevolveAsBrep(Math.PI, Vector3D.AxisY, Point3D.Origin), 18 * Math.PI);
         }
+
+        [Fact]
+        public void AClockwiseRegionRevolvesWithItsCapsOnItsContour()
+        {
+            // A rectangle 12 x 9 at x 10 drawn clockwise seen from +Z, a quarter turn about Y: 108 pi/2 16.
+            var clockwise = new Region(new LinearPath(new Point3D(10, 0), new Point3D(10, 9), new Point3D(22, 9), new Point3D(22, 0), new Point3D(10, 0)));
+            AssertClosedOfVolume(clockwise.RevolveAsBrep(Math.PI / 2, Vector3D.AxisY, Point3D.Origin), 108 * Math.PI / 2 * 16);
+        }
     }
 }

@@ -629,7 +629,9 @@ namespace devDept.Eyeshot.Entities
             //ProfileNeedsReversal has to be called before modifying sense of rg's contour
             bool invert = Utility.ProfileNeedsReversal(rg.ContourList[0], rg.Plane.AxisZ, effectiveAxis, centre);
 
-            Plane pl = (Plane)rg.Plane.Clone();
+            // The plane the outer contour runs counterclockwise about (a clockwise one: the plane
+            // turned over), as the caps take it and ProfileNeedsReversal answers for.
+            Plane pl = rg.GetArea() < 0 ? rg.Plane.Flipped() : (Plane)rg.Plane.Clone();
 
             // The profile, the holes and the plane are flipped together so that the loops keep a
             // consistent sense relative to the plane normal.
