@@ -34,5 +34,16 @@ namespace devDept.Tests
             var clockwise = new Region(new LinearPath(new Point3D(10, 0), new Point3D(10, 9), new Point3D(22, 9), new Point3D(22, 0), new Point3D(10, 0)));
             AssertClosedOfVolume(clockwise.RevolveAsBrep(Math.PI / 2, Vector3D.AxisY, Point3D.Origin), 108 * Math.PI / 2 * 16);
         }
+
+        [Fact]
+        public void ARegionExtrudedWithADraftIsAClosedFrustum()
+        {
+            // A disc r 1 extruded 1.5 with a draft of 10 degrees widens to r 1 + 1.5 tan 10, either way; of -10 degrees it narrows.
+            static double Frustum(double top) => Math.PI * 1.5 / 3 * (1 + top + top * top);
+            var disc = new Region(new Circle(Plane.XY, Point3D.Origin, 1));
+            double offset = 1.5 * Math.Tan(10 * Math.PI / 180);
+            AssertClosedOfVolume(disc.ExtrudeAsBrep(1.5, 10 * Math.PI / 180), Frustum(1 + offset));
+            AssertClosedOfVolume(disc.ExtrudeAsBrep(-1.5, -10 * Math.PI / 180), Frustum(1 - offset));
+        }
     }
 }

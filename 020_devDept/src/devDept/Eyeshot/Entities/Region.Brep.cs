@@ -84,10 +84,23 @@ namespace devDept.Eyeshot.Entities
                 return Brep.Extrude(contour, holes, amount, Vector3D.Dot(amount, plane.AxisZ) < 0, true, plane, tolerance);
             }
 
-            // A tapered extrusion is the drafted extrusion of the single contour.
+            // A tapered extrusion is the drafted side face of the single contour (Curve.ExtrudeAsBrep, which
+            // offsets a contour running counterclockwise about the vector outward: a positive draft widens it,
+            // the face facing out), the contour turned that way, closed by two caps on its edges 0 and 1, the
+            // base and the top curves.
             if (ContourList.Count > 1)
                 throw new EyeshotException(StringTable.GetString(-1373344046));
-            return ((Curve)ContourList[0].GetNurbsForm()).ExtrudeAsBrep(amount, draftAngleInRadians, tolerance);
+            var profile = (Curve)((ICurve)ContourList[0].Clone()).GetNurbsForm();
+            if (Vector3D.Dot(amount, Plane.AxisZ) * GetArea() < 0)
+                profile.Reverse();
+            Brep side = profile.ExtrudeAsBrep(amount, draftAngleInRadians, tolerance);
+            Brep.ResetTopologyFlags(side.Vertices, side.Edges, side.Faces, new Brep.Face[0][], true);
+            var faces = new List<Brep.Face>(side.Faces)
+            {
+                new Brep.Face(new PlanarSurf(side.Vertices[0], -1 * amount, Plane.AxisX), new Brep.Loop(new[] { new Brep.OrientedEdge(0, false) })),
+                new Brep.Face(new PlanarSurf(side.Vertices[1], amount, Plane.AxisX), new Brep.Loop(new[] { new Brep.OrientedEdge(1, true) }))
+            };
+            return new Brep(side.Vertices, side.Edges, faces.ToArray(), null, side.RebuildTolerance);
         }
 
         /// <summary>Extrudes the region along its plane's normal by the given amount.</summary>
