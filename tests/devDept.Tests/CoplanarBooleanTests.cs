@@ -2,20 +2,12 @@ using System;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
     public class CoplanarBooleanTests
     {
-        // One closed solid whose welded mesh at 0.01 is closed and encloses the volume within 0.5 %.
-        private static void AssertClosedOfVolume(Brep solid, double volume)
-        {
-            Assert.True(solid.IsClosed);
-            Mesh mesh = solid.ConvertToMesh(0.01, 0, Mesh.natureType.Plain, true);
-            Assert.True(mesh.IsClosed);
-            Assert.InRange(mesh.GetVolume(out _), volume * 0.995, volume * 1.005);
-        }
-
         // A box 4 on the top of a box 8, flush with its side x = 0 (and at its corner, flush with y = 0 too): the top's cut
         // splits its edge along x = 0, which the side keeps whole (the first commit's Debug.Assert in
         // Brep.SplitCurveAtPoints ended the process).

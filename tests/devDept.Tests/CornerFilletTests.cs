@@ -2,6 +2,7 @@ using System;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
@@ -9,15 +10,6 @@ namespace devDept.Tests
     {
         private static int EdgeThrough(Brep solid, Point3D point)
             => Array.FindIndex(solid.Edges, e => e.Curve is Line line && line.StartPoint.DistanceTo(point) + point.DistanceTo(line.EndPoint) - line.Length() < 1e-6);
-
-        // One closed solid, its welded mesh too, of the volume within 0.5 %.
-        private static void AssertClosedOfVolume(Brep solid, double volume)
-        {
-            Assert.True(solid.IsClosed);
-            Mesh mesh = solid.ConvertToMesh(0.01, 0, Mesh.natureType.Plain, true);
-            Assert.True(mesh.IsClosed);
-            Assert.Equal(volume, mesh.GetVolume(out _), volume * 0.005);
-        }
 
         [Fact]
         public void ASecondChamferOrFilletAtACornerMeetsTheFirstInAMitre()

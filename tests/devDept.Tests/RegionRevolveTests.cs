@@ -2,6 +2,7 @@ using System;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
@@ -9,15 +10,6 @@ namespace devDept.Tests
     {
         private static Region Rectangle(double x, double y, double width, double height)
             => new Region(new LinearPath(new Point3D(x, y), new Point3D(x + width, y), new Point3D(x + width, y + height), new Point3D(x, y + height), new Point3D(x, y)));
-
-        // The solid is closed, its welded mesh too, of the volume within 0.5 %.
-        private static void AssertClosedOfVolume(Brep solid, double volume)
-        {
-            Assert.True(solid.IsClosed);
-            Mesh mesh = solid.ConvertToMesh(0.01, 0, Mesh.natureType.Smooth, true);
-            Assert.True(mesh.IsClosed);
-            Assert.Equal(volume, mesh.GetVolume(out _), volume * 0.005);
-        }
 
         [Fact]
         public void ARegionWithAHoleRevolvesAndSweepsWithItsHoleOpen()
@@ -33,8 +25,8 @@ namespace devDept.Tests
         {
             // A torus 6 x 2 (2 pi^2 6 4) and its half, whose face meets the two discs at the circle's points.
             var circle = new Region(new Circle(Plane.XY, new Point3D(6, 0, 0), 2));
-            AssertClosedOfVolume(circle.RevolveAsBrep(2 * Math.PI, Vector3D.AxisY, Point3D.Origin), 2 * Math.PI * Math.PI * 24);
-            AssertClosedOfVolume(circle.RevolveAsBrep(Math.PI, Vector3D.AxisY, Point3D.Origin), Math.PI * Math.PI * 24);
+            AssertClosedOfVolume(circle.RevolveAsBrep(2 * Math.PI, Vector3D.AxisY, Point3D.Origin), 2 * Math.PI * Math.PI * 24, true);
+            AssertClosedOfVolume(circle.RevolveAsBrep(Math.PI, Vector3D.AxisY, Point3D.Origin), Math.PI * Math.PI * 24, true);
         }
     }
 }

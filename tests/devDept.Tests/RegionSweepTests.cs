@@ -1,19 +1,12 @@
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
     public class RegionSweepTests
     {
-        // One closed solid, its welded mesh closed too, of the volume within 0.5 %.
-        private static void AssertClosedOfVolume(Brep solid, double volume)
-        {
-            Assert.True(solid.IsClosed);
-            Assert.True(solid.ConvertToMesh(0.01, 0, Mesh.natureType.Plain, true).IsClosed);
-            Assert.Equal(volume, solid.GetVolume(out _), volume * 0.005);
-        }
-
         [Fact]
         public void ARegionSweptAgainstItsNormalOrRunningClockwiseKeepsItsCaps()
         {
