@@ -476,7 +476,7 @@ namespace devDept.Eyeshot.Entities
 			region.GetContourAndHoles(out var profile1, out var profile2);
 
 			// The normal is the one the outer contour runs counterclockwise about: the plane's, or its reverse for a clockwise contour.
-			if (Vector3D.Dot(region.GetArea() < 0 ? region.Plane.Flipped().AxisZ : region.Plane.AxisZ, rail.StartTangent) >= 1E-06)
+			if (Vector3D.Dot(region.CounterclockwisePlane().AxisZ, rail.StartTangent) >= 1E-06)
 				return SweepProfile(rail, profile1, profile2, tolerance, true, merge, sweepMethod);
 
 			profile1.Reverse();

@@ -631,7 +631,7 @@ namespace devDept.Eyeshot.Entities
 
             // The plane the outer contour runs counterclockwise about (a clockwise one: the plane
             // turned over), as the caps take it and ProfileNeedsReversal answers for.
-            Plane pl = rg.GetArea() < 0 ? rg.Plane.Flipped() : (Plane)rg.Plane.Clone();
+            Plane pl = rg.CounterclockwisePlane();
 
             // The profile, the holes and the plane are flipped together so that the loops keep a
             // consistent sense relative to the plane normal.

@@ -68,6 +68,9 @@ namespace devDept.Eyeshot.Entities
             holes = ContourList.Count > 1 ? ContourList.Skip(1).Select(Against).ToList() : null;
         }
 
+        /// <summary>The region's plane facing the way its outer contour runs counterclockwise (turned over for a clockwise one).</summary>
+        internal Plane CounterclockwisePlane() => GetArea() < 0 ? Plane.Flipped() : (Plane)Plane.Clone();
+
         /// <summary>Extrudes the region along the given vector; a draft angle tapers the side faces.</summary>
         /// <param name="amount">Extrusion vector</param>
         /// <param name="draftAngleInRadians">Draft angle of the side faces</param>
@@ -77,9 +80,9 @@ namespace devDept.Eyeshot.Entities
             // The extrusion's flag turns its faces over when the vector runs against the plane's normal,
             // about which the outer contour must run counterclockwise (a clockwise one: the plane turned
             // over), else the caps or the sides come out inside out.
+            var plane = CounterclockwisePlane();
             if (draftAngleInRadians == 0)
             {
-                var plane = GetArea() < 0 ? Plane.Flipped() : (Plane)Plane.Clone();
                 GetContourAndHoles(out ICurve contour, out IList<ICurve> holes);
                 return Brep.Extrude(contour, holes, amount, Vector3D.Dot(amount, plane.AxisZ) < 0, true, plane, tolerance);
             }
@@ -91,7 +94,7 @@ namespace devDept.Eyeshot.Entities
             if (ContourList.Count > 1)
                 throw new EyeshotException(StringTable.GetString(-1373344046));
             var profile = (Curve)((ICurve)ContourList[0].Clone()).GetNurbsForm();
-            if (Vector3D.Dot(amount, Plane.AxisZ) * GetArea() < 0)
+            if (Vector3D.Dot(amount, plane.AxisZ) < 0)
                 profile.Reverse();
             Brep side = profile.ExtrudeAsBrep(amount, draftAngleInRadians, tolerance);
             Brep.ResetTopologyFlags(side.Vertices, side.Edges, side.Faces, new Brep.Face[0][], true);
