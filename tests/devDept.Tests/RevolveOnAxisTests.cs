@@ -28,6 +28,14 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void AProfileWithAVertexOnTheAxisRevolvesIntoItsSolid()
+        {
+            // A triangle with its corner (0, 0) on Y, a full turn: a cylinder r 2 h 3 less a cone, 12 pi - 4 pi.
+            var triangle = new LinearPath(new Point3D(0, 0), new Point3D(2, 0), new Point3D(2, 3), new Point3D(0, 0));
+            AssertClosedOfVolume(new Region(triangle).RevolveAsBrep(2 * Math.PI, Vector3D.AxisY, Point3D.Origin), 8 * Math.PI);
+        }
+
+        [Fact]
         public void AClockwiseRegionRevolvesWithItsCapsOnItsContour()
         {
             // A rectangle 12 x 9 at x 10 drawn clockwise seen from +Z, a quarter turn about Y: 108 pi/2 16.
