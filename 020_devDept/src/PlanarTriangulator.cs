@@ -69,8 +69,8 @@ internal static class PlanarTriangulator
         // without end (a 50 x 2 parallelogram fails with "Locate failed to converge").
         var outers = builder.Loops.Where(l => !l.Hole).ToList();
         Geometry result = outers.Count == 1 && builder.GetGroups().Count == 0 && builder.GetPoints().Count == 0 && (extra == null || extra.Count == 0)
-            ? Delaunay(factory, factory.CreatePolygon(Ring(factory, outers[0].Loop), builder.Loops.Where(l => l.Hole).Select(l => Ring(factory, l.Loop)).ToArray()))
-            : triangulation.GetTriangles(factory);
+            ? Delaunay(factory, new NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator(factory.CreatePolygon(Ring(factory, outers[0].Loop), builder.Loops.Where(l => l.Hole).Select(l => Ring(factory, l.Loop)).ToArray())).GetTriangles())
+            : Delaunay(factory, Linked(triangulation.GetTriangles(factory)));
 
         // The triangles, with the points added on split segments numbered after the vertices.
         int given = vertices.Count;
@@ -237,14 +237,16 @@ internal static class PlanarTriangulator
     }
 
     /// <summary>
-    /// The constrained Delaunay triangulation of the polygon. NetTopologySuite's stops flipping its ear
-    /// clipping's edges after 200 scans, which leaves a long strip (a cylinder's side in parameter space,
-    /// some hundreds of points along each side) fans of triangles across it; the flips go on here until
-    /// every inner edge is Delaunay.
+    /// The triangles with their edges flipped until every inner edge is Delaunay. NetTopologySuite's
+    /// constrained triangulation of a polygon stops flipping its ear clipping's edges after 200 scans,
+    /// which leaves a long strip (a cylinder's side in parameter space, some hundreds of points along
+    /// each side) fans of triangles across it. Its conforming one inserts the points in a way that fails
+    /// where three lie on one line (a grid's, in parameter space): it leaves a triangle of no area and,
+    /// beside it, long slivers that are not Delaunay and cross the grid's sides, sides it had split until
+    /// they are Delaunay edges; the flips bring those sides back.
     /// </summary>
-    private static Geometry Delaunay(GeometryFactory factory, Polygon polygon)
+    private static Geometry Delaunay(GeometryFactory factory, IList<Tri> triangles)
     {
-        IList<Tri> triangles = new NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator(polygon).GetTriangles();
         for (bool flipped = true; flipped;)
         {
             flipped = false;
@@ -270,6 +272,14 @@ internal static class PlanarTriangulator
             }
         }
         return Tri.ToGeometry(triangles, factory);
+    }
+
+    /// <summary>The triangles as Tris, each linked to its neighbours.</summary>
+    private static IList<Tri> Linked(Geometry triangles)
+    {
+        var tris = Enumerable.Range(0, triangles.NumGeometries).Select(t => triangles.GetGeometryN(t).Coordinates).Select(c => Tri.Create(c[0], c[1], c[2])).ToList();
+        TriangulationBuilder.Build(tris);
+        return tris;
     }
 
     /// <summary>The angle at the vertex between the directions to a and b.</summary>

@@ -28,6 +28,14 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void AQuarterBallOfRadiusTwoHasItsVolume()
+        {
+            // At the solid's tolerance its face's grid, in parameter space, has three points on one line, where the planar triangulation left strips of the face out.
+            var halfDisc = new Region(new CompositeCurve(new Arc(Point3D.Origin, 2, -Math.PI / 2, Math.PI / 2), new Line(0, 2, 0, 0, -2, 0)));
+            AssertClosedOfVolume(halfDisc.RevolveAsBrep(Math.PI / 2, Vector3D.AxisY, Point3D.Origin), 8 * Math.PI / 3);
+        }
+
+        [Fact]
         public void AProfileWithAVertexOnTheAxisRevolvesIntoItsSolid()
         {
             // A triangle with its corner (0, 0) on Y, a full turn: a cylinder r 2 h 3 less a cone, 12 pi - 4 pi.
