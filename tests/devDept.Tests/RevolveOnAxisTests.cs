@@ -18,14 +18,9 @@ namespace devDept.Tests
             static Region HalfDisc(double r) => new Region(new CompositeCurve(new Arc(Point3D.Origin, r, -Math.PI / 2, Math.PI / 2), new Line(0, r, 0, 0, -r, 0)));
             AssertClosedOfVolume(HalfDisc(1).RevolveAsBrep(2 * Math.PI, Vector3D.AxisY, Point3D.Origin), 4 * Math.PI / 3);
             AssertClosedOfVolume(HalfDisc(3).RevolveAsBrep(Math.PI, Vector3D.AxisY, Point3D.Origin), 18 * Math.PI);
-        }
-
-        [Fact]
-        public void AQuarterBallOfRadiusTwoHasItsVolume()
-        {
-            // At the solid's tolerance its face's grid, in parameter space, has three points on one line, where the planar triangulation left strips of the face out.
-            var halfDisc = new Region(new CompositeCurve(new Arc(Point3D.Origin, 2, -Math.PI / 2, Math.PI / 2), new Line(0, 2, 0, 0, -2, 0)));
-            AssertClosedOfVolume(halfDisc.RevolveAsBrep(Math.PI / 2, Vector3D.AxisY, Point3D.Origin), 8 * Math.PI / 3);
+            // A quarter ball r 2: at the solid's tolerance its face's grid, in parameter space, has three points on one line, where
+            // the planar triangulation left strips of the face out.
+            AssertClosedOfVolume(HalfDisc(2).RevolveAsBrep(Math.PI / 2, Vector3D.AxisY, Point3D.Origin), 8 * Math.PI / 3);
         }
 
         [Fact]
