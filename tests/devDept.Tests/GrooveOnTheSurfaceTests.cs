@@ -2,6 +2,7 @@ using System;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
+using static devDept.Tests.TestGeometry;
 
 namespace devDept.Tests
 {
@@ -15,11 +16,7 @@ namespace devDept.Tests
             Brep cylinder = Brep.CreateCylinder(5, 10);
             var rectangle = new Region(new LinearPath(new Point3D(4, 0, 4), new Point3D(5, 0, 4), new Point3D(5, 0, 6), new Point3D(4, 0, 6), new Point3D(4, 0, 4)));
             Assert.True(cylinder.RevolveRemove(rectangle, 2 * Math.PI, Vector3D.AxisZ, Point3D.Origin));
-            Assert.True(cylinder.IsClosed);
-            Mesh mesh = cylinder.ConvertToMesh(0.01, 0, Mesh.natureType.Plain, true);
-            Assert.True(mesh.IsClosed);
-            double volume = Math.PI * (250 - 18);
-            Assert.Equal(volume, mesh.GetVolume(out _), volume * 0.005);
+            AssertClosedOfVolume(cylinder, Math.PI * (250 - 18));
         }
     }
 }
