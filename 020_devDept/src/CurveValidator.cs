@@ -21,13 +21,12 @@ internal class CurveValidator
         {
             return true;
         }
-        Point3D first = (alongU ? controlPoints[0, index] : controlPoints[index, 0]).Euclid;
-        Point3D last = (alongU ? controlPoints[count - 1, index] : controlPoints[index, count - 1]).Euclid;
-        var chord = new Vector3D(first, last);
+        Point3D RowPoint(int k) => (alongU ? controlPoints[k, index] : controlPoints[index, k]).Euclid;
+        Point3D first = RowPoint(0);
+        var chord = new Vector3D(first, RowPoint(count - 1));
         double chordLength = chord.Length;
         // A row drawn together into one point (a pole's, where the profile meets a revolution
         // axis) is flat; a closed row is not.
-        Point3D RowPoint(int k) => (alongU ? controlPoints[k, index] : controlPoints[index, k]).Euclid;
         if (Enumerable.Range(1, count - 1).All(k => RowPoint(k).DistanceTo(first) <= tolerance))
         {
             return true;
@@ -40,7 +39,7 @@ internal class CurveValidator
         Point3D previous = first;
         for (int k = 1; k < count; k++)
         {
-            Point3D point = (alongU ? controlPoints[k, index] : controlPoints[index, k]).Euclid;
+            Point3D point = RowPoint(k);
             if (tolerance > 0 && k < count - 1)
             {
                 double deviation = Vector3D.Cross(new Vector3D(first, point), chord).Length;
