@@ -28,5 +28,18 @@ namespace devDept.Tests
             AssertClosedOfVolume(new Region(new LinearPath(-1, -1, 2, 2)).SweepAsBrep(rail, 0.01), 48);
             AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), 12 * System.Math.PI);
         }
+
+        [Fact]
+        public void ARegionSweptAlongTwoArcsMeetingAtACornerIsMitredThere()
+        {
+            // Quarter arcs r 2 from (0, 0, 0) up to (2, 0, 2), then up again to (4, 0, 4), mirror images about the mitre: the
+            // disc r 1 along them is the area times the rail's length, 2 pi^2.
+            var first = new Arc(Plane.XZ, new Point3D(2, 0, 0), 2, System.Math.PI / 2, System.Math.PI);
+            first.Reverse();
+            var second = new Arc(Plane.XZ, new Point3D(4, 0, 2), 2, System.Math.PI / 2, System.Math.PI);
+            second.Reverse();
+            var rail = new CompositeCurve(first, second);
+            AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.01), 2 * System.Math.PI * System.Math.PI);
+        }
     }
 }

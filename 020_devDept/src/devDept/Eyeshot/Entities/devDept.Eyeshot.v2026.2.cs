@@ -102,7 +102,7 @@ namespace devDept.Eyeshot.Entities
             else
             {
                 secondPart = Revolve(profile, inners, 0, secondArc.AngleInRadians, secondArc.Plane.AxisZ, secondArc.Center, true, tolerance);
-                firstPart.FlipNormal();
+                secondPart.FlipNormal();
             }
 
             // Without an end trim and without end caps, the last face is dropped to leave that end
