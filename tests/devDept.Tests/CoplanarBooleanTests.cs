@@ -31,6 +31,13 @@ namespace devDept.Tests
             AssertClosedOfVolume(Assert.Single(union), 128 + 128 - 32);
         }
 
+        // The same L's intersection, the box 2 x 8 x 2 (32 by hand): its side x = 0 is the slab's, lying wholly in the wall's.
+        [Fact]
+        public void TheIntersectionOfAnLsTwoBoxesIsTheirCommonBox()
+        {
+            AssertClosedOfVolume(Assert.Single(Brep.Intersection(Brep.CreateBox(8, 8, 2), Brep.CreateBox(2, 8, 8))), 32);
+        }
+
         // A disc r 1.5 on the top face of a box 8, extruded 2 up: its side (a tabulated surface) stands on the face and
         // touches the face's plane along its end circle only.
         [Fact]

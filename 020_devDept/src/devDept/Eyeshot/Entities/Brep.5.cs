@@ -783,11 +783,13 @@ namespace devDept.Eyeshot.Entities
 			{
 				Face newEdge = a.Faces[aFaceIndex];
 				// A faces are rebuilt when they carry curves, are caps outside Intersection, or
-				// share a coincident edge or circular loop in a union, or lie on a B face facing the same way (a union keeps
-				// that overlap on A's face; one lying wholly in the B face has no curve and no edge the face walk crosses).
+				// share a coincident edge or circular loop in a union, or lie on a B face facing the same way outside a
+				// difference (a union or an intersection keeps that overlap on A's face; one lying wholly in the B face has no
+				// curve and no edge the face walk crosses).
 				if (f0list.ContainsKey(aFaceIndex) ||
 					(newEdge.IsCapped && booleanAction != BooleanMode.Intersection) ||
-					((HasCoincidentEdge(a, b, newEdge) || HasCoincidentCircularLoop(a, b, newEdge) || newEdge.CompareResults != null && newEdge.CompareResults.Contains(Face.FaceRelation.CoincidentSame)) && (!newEdge.IsMeshDirty && booleanAction == BooleanMode.Union)))
+					((HasCoincidentEdge(a, b, newEdge) || HasCoincidentCircularLoop(a, b, newEdge)) && (!newEdge.IsMeshDirty && booleanAction == BooleanMode.Union)) ||
+					(newEdge.CompareResults != null && newEdge.CompareResults.Contains(Face.FaceRelation.CoincidentSame) && !newEdge.IsMeshDirty && booleanAction != BooleanMode.Difference))
 				{
 					newEdge.IsMeshDirty = true;
 
