@@ -23,18 +23,13 @@ namespace devDept.Tests
         }
 
         // An L of a slab 8 x 8 x 2 and a wall 2 x 8 x 8 at the origin: the slab's side x = 0 lies wholly in the wall's, the
-        // wall's bottom wholly in the slab's; the union keeps each such overlap once, on the first solid's face.
+        // wall's bottom wholly in the slab's; the union and the intersection (the box 2 x 8 x 2) keep each such overlap
+        // once, on the first solid's face.
         [Fact]
         public void AnLOfTwoBoxesIsOneClosedSolid()
         {
             Brep[] union = Brep.Union(Brep.CreateBox(8, 8, 2), Brep.CreateBox(2, 8, 8));
             AssertClosedOfVolume(Assert.Single(union), 128 + 128 - 32);
-        }
-
-        // The same L's intersection, the box 2 x 8 x 2 (32 by hand): its side x = 0 is the slab's, lying wholly in the wall's.
-        [Fact]
-        public void TheIntersectionOfAnLsTwoBoxesIsTheirCommonBox()
-        {
             AssertClosedOfVolume(Assert.Single(Brep.Intersection(Brep.CreateBox(8, 8, 2), Brep.CreateBox(2, 8, 8))), 32);
         }
 
