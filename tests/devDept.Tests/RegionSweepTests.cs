@@ -28,5 +28,15 @@ namespace devDept.Tests
             AssertClosedOfVolume(new Region(new LinearPath(-1, -1, 2, 2)).SweepAsBrep(rail, 0.01), 48);
             AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), 12 * System.Math.PI);
         }
+
+        [Fact]
+        public void ADiscSweptAlongLegsOfTwoLengthsIsMitredAtTheCorner()
+        {
+            // Legs 4 and 3 turning 90 and 60 degrees: both legs' cuts are the one ellipse of the mitre; the disc r 1 7 pi.
+            var square = new LinearPath(new Point3D(0, 0, 0), new Point3D(0, 0, 4), new Point3D(3, 0, 4));
+            var slant = new LinearPath(new Point3D(0, 0, 0), new Point3D(0, 0, 4), new Point3D(1.5 * System.Math.Sqrt(3), 0, 5.5));
+            foreach (var rail in new[] { square, slant })
+                AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), 7 * System.Math.PI);
+        }
     }
 }

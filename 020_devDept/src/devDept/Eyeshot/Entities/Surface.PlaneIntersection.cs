@@ -281,8 +281,39 @@ namespace devDept.Eyeshot.Entities
 
             double[] knots = PolylineKnots(points);
             var edge = new Curve(1, knots, points, false);
+            // The polyline lies a grid step off a curved cut; a tabulated surface's is exact, so two faces' cuts of one curve
+            // (a swept rail's mitre, cut from each leg) are one curve.
+            if (surface is TabulatedSurface && TabulatedCut(surface, plane, uv[0].X, uv[uv.Count - 1].X) is Curve exact)
+                edge = exact;
             first.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(uv), false), edge) { BoundaryEdge = surface });
             second.Add(new TrimCurve(new Curve(1, (double[])knots.Clone(), ToPoints(planeUv), false), (Curve)edge.Clone()) { BoundaryEdge = planarSurface });
+        }
+
+        /// <summary>
+        /// The cut of a tabulated surface by a plane from u0 to u1: its directrix (the control points at v's start) slid along
+        /// the generatrix onto the plane, an affine map of it, so exact; null where the generatrix runs along the plane.
+        /// </summary>
+        private static Curve TabulatedCut(Surface surface, Plane plane, double u0, double u1)
+        {
+            int count = surface.controlPoints.GetLength(0);
+            var points = new Point4D[count];
+            for (int i = 0; i < count; i++)
+            {
+                Point3D p = surface.controlPoints[i, 0].Euclid;
+                Vector3D along = new Vector3D(p, surface.controlPoints[i, 1].Euclid);
+                double across = Vector3D.Dot(along, plane.AxisZ);
+                if (Math.Abs(across) <= 1e-9 * along.Length)
+                    return null;
+                Point3D q = p + along * (-plane.DistanceTo(p) / across);
+                double w = surface.controlPoints[i, 0].W;
+                points[i] = new Point4D(q.X * w, q.Y * w, q.Z * w, w);
+            }
+            var cut = new Curve(surface.yym, (double[])surface.yyn.Clone(), points, false);
+            if (!cut.SubCurve(Math.Min(u0, u1), Math.Max(u0, u1), out ICurve piece))
+                return null;
+            if (u0 > u1)
+                piece.Reverse();
+            return (Curve)piece;
         }
 
         private static Point3D[] ToPoints(List<Point2D> uv)
