@@ -169,7 +169,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>The frame at the piece's start: Z along the path, X at right angle to it.</summary>
-        private static Plane StartFrame(ICurve piece)
+        internal static Plane StartFrame(ICurve piece)
         {
             Vector3D z = Unit(piece.StartTangent);
             Vector3D x = Vector3D.Cross(Math.Abs(z.Z) < 0.9 ? Vector3D.AxisZ : Vector3D.AxisX, z);

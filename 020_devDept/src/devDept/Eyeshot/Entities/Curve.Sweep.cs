@@ -32,7 +32,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The profile swept along the rail, as surfaces.</summary>
         private Surface[] SweepToSurfaces(ICurve rail, double tolerance, sweepMethodType methodType)
         {
-            return Surface.CreateSweepSurfaces(this, new List<ICurve>(), new[] { rail }, rail.IsClosed, tolerance, false, methodType).ToArray();
+            return Surface.CreateSweepSurfaces((ICurve)Clone(), new List<ICurve>(), new[] { rail }, rail.IsClosed, tolerance, false, methodType).ToArray();
         }
 
         /// <summary>The profile extruded by amount (capped when it is closed), as a tessellated solid.</summary>

@@ -21,7 +21,8 @@ namespace devDept.Eyeshot.Entities
         /// are carried in frames moved as the sweep method says, in steps few enough for the
         /// tolerance, and lofted across (one straight span along a line), each then turned so that U
         /// runs along the piece and V along the rail; on a closed rail the last copy is the first.
-        /// With splitAtCorners the pieces are cut at their corners too.
+        /// With splitAtCorners the pieces are cut at their corners too. The section and the inner sections
+        /// are carried to the last rail's end, as its last copy stands (the brep's sweep caps them there).
         /// </summary>
         public static List<Surface> CreateSweepSurfaces(ICurve section, List<ICurve> innerSections, ICurve[] rails, bool closed, double tolerance, bool splitAtCorners, sweepMethodType sweepMethod)
         {
@@ -34,20 +35,24 @@ namespace devDept.Eyeshot.Entities
             var surfaces = new List<Surface>();
             foreach (ICurve rail in rails)
             {
+                Transformation move;
                 if (rail is Circle circle)
-                    pieces = RevolveAlongArc(pieces, circle, surfaces);
+                    pieces = RevolveAlongArc(pieces, circle, surfaces, out move);
                 else
-                    pieces = SweepAlongRail(pieces, rail, closed && rails.Length == 1, tolerance, splitAtCorners, sweepMethod, surfaces);
+                    pieces = SweepAlongRail(pieces, rail, closed && rails.Length == 1, tolerance, splitAtCorners, sweepMethod, surfaces, out move);
+                section.TransformBy(move);
+                innerSections?.ForEach(inner => inner.TransformBy(move));
             }
             return surfaces;
         }
 
-        /// <summary>The pieces revolved along the arc (or the whole circle) into surfaces; the pieces turned to the arc's end.</summary>
-        private static List<ICurve> RevolveAlongArc(List<ICurve> pieces, Circle circle, List<Surface> surfaces)
+        /// <summary>The pieces revolved along the arc (or the whole circle) into surfaces; the pieces turned to the arc's end, and that turn.</summary>
+        private static List<ICurve> RevolveAlongArc(List<ICurve> pieces, Circle circle, List<Surface> surfaces, out Transformation move)
         {
             double angle = circle is Arc arc ? arc.AngleInRadians : 2 * Math.PI;
             Vector3D axis = (Vector3D)circle.Plane.AxisZ.Clone();
             axis.Normalize();
+            move = new Rotation(angle, axis, circle.Center);
             var turned = new List<ICurve>(pieces.Count);
             foreach (ICurve piece in pieces)
             {
@@ -57,14 +62,14 @@ namespace devDept.Eyeshot.Entities
                 surface.ReverseU();
                 surfaces.Add(surface);
                 var copy = (ICurve)((Entity)piece).Clone();
-                copy.TransformBy(new Rotation(angle, axis, circle.Center));
+                copy.TransformBy(move);
                 turned.Add(copy);
             }
             return turned;
         }
 
-        /// <summary>The pieces carried along the rail and lofted into surfaces; the pieces as they stand at the rail's end.</summary>
-        private static List<ICurve> SweepAlongRail(List<ICurve> pieces, ICurve rail, bool closed, double tolerance, bool splitAtCorners, sweepMethodType sweepMethod, List<Surface> surfaces)
+        /// <summary>The pieces carried along the rail and lofted into surfaces; the pieces as they stand at the rail's end, and that move.</summary>
+        private static List<ICurve> SweepAlongRail(List<ICurve> pieces, ICurve rail, bool closed, double tolerance, bool splitAtCorners, sweepMethodType sweepMethod, List<Surface> surfaces, out Transformation move)
         {
             int steps = rail is Line ? 1 : SweepStepCount(pieces, rail, tolerance);
             var rows = new List<ICurve[]> { pieces.ToArray() };
@@ -94,6 +99,7 @@ namespace devDept.Eyeshot.Entities
                 frame = next;
                 rows.Add(row);
             }
+            move = closed ? new Identity() : Transformation.CreateAlignment(Utility.StartFrame(rail), frame);
 
             int degree = Math.Min(3, rows.Count - 1);
             for (int p = 0; p < pieces.Count; p++)
