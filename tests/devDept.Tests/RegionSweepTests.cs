@@ -28,5 +28,16 @@ namespace devDept.Tests
             AssertClosedOfVolume(new Region(new LinearPath(-1, -1, 2, 2)).SweepAsBrep(rail, 0.01), 48);
             AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), 12 * System.Math.PI);
         }
+
+        [Fact]
+        public void ARegionSweptAlongALineAndThenATangentArcIsATubeOfTheRailsLength()
+        {
+            // A rail 4 up and then a quarter arc r 3 on from it: the square 2 x 2 4 (4 + 1.5 pi), the disc r 1 pi (4 + 1.5 pi).
+            var arc = new Arc(Plane.XZ, new Point3D(3, 0, 4), 3, System.Math.PI / 2, System.Math.PI);
+            arc.Reverse();
+            var rail = new CompositeCurve(new Line(0, 0, 0, 0, 0, 4), arc);
+            AssertClosedOfVolume(new Region(new LinearPath(-1, -1, 2, 2)).SweepAsBrep(rail, 0.01), 4 * (4 + 1.5 * System.Math.PI));
+            AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), System.Math.PI * (4 + 1.5 * System.Math.PI));
+        }
     }
 }

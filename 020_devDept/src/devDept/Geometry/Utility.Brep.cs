@@ -365,33 +365,16 @@ namespace devDept.Geometry
         }
 
         /// <summary>
-        /// The curve's pieces (copies when clone is set); with mergeTangent, pieces that meet
-        /// without a kink (their tangents agree within tolerance) are joined into one composite.
+        /// The curve's pieces (copies when clone is set), each a segment of its own whatever splitOption:
+        /// the swept solid is built piece by piece (Brep.CreateSweptSolid), each piece from the section
+        /// where the one before it ended, a line's and an arc's exactly.
         /// </summary>
-        internal static void SplitCurveAtKinks(ICurve curve, double tolerance, bool clone, out ICurve[] segments, bool mergeTangent)
+        internal static void SplitCurveAtKinks(ICurve curve, double tolerance, bool clone, out ICurve[] segments, bool splitOption)
         {
             ICurve[] pieces = curve.GetIndividualCurves();
             if (clone)
                 pieces = pieces.Select(c => (ICurve)((Entity)c).Clone()).ToArray();
-            if (!mergeTangent || pieces.Length < 2)
-            {
-                segments = pieces;
-                return;
-            }
-            var result = new List<ICurve>();
-            var run = new List<ICurve> { pieces[0] };
-            for (int i = 1; i < pieces.Length; i++)
-            {
-                if (Vector3D.AreCoincident(run[run.Count - 1].EndTangent, pieces[i].StartTangent, Math.Max(tolerance, MinAngularTolerance)))
-                {
-                    run.Add(pieces[i]);
-                    continue;
-                }
-                result.Add(run.Count == 1 ? run[0] : new CompositeCurve(run.ToArray()));
-                run = new List<ICurve> { pieces[i] };
-            }
-            result.Add(run.Count == 1 ? run[0] : new CompositeCurve(run.ToArray()));
-            segments = result.ToArray();
+            segments = pieces;
         }
 
         /// <summary>The axis a ray is cast along.</summary>
