@@ -22,11 +22,26 @@ namespace devDept.Tests
         [Fact]
         public void ARegionSweptAlongARailWithACornerIsMitredThere()
         {
-            // A rail 6 up and 6 along X: each piece is cut at the plane halving the corner, so the solid is the area times
-            // the rail's length, the square 2 x 2 48 and the disc r 1 12 pi (within the polygon of its chordal error).
+            // Each piece is cut at the plane halving the corner, so the solid is the area times the rail's length: the square
+            // 2 x 2 along a rail 6 up and 6 along X 48; the disc r 1 along legs 4 and 3, turning 90 and 60 degrees, 7 pi
+            // (within the polygon of its chordal error), both legs' cuts the one ellipse of the mitre.
             var rail = new LinearPath(new Point3D(0, 0, 0), new Point3D(0, 0, 6), new Point3D(6, 0, 6));
             AssertClosedOfVolume(new Region(new LinearPath(-1, -1, 2, 2)).SweepAsBrep(rail, 0.01), 48);
-            AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), 12 * System.Math.PI);
+            var square = new LinearPath(new Point3D(0, 0, 0), new Point3D(0, 0, 4), new Point3D(3, 0, 4));
+            var slant = new LinearPath(new Point3D(0, 0, 0), new Point3D(0, 0, 4), new Point3D(1.5 * System.Math.Sqrt(3), 0, 5.5));
+            foreach (var legs in new[] { square, slant })
+                AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(legs, 0.002), 7 * System.Math.PI);
+        }
+
+        [Fact]
+        public void ARegionSweptAlongALineAndThenATangentArcIsATubeOfTheRailsLength()
+        {
+            // A rail 4 up and then a quarter arc r 3 on from it: the square 2 x 2 4 (4 + 1.5 pi), the disc r 1 pi (4 + 1.5 pi).
+            var arc = new Arc(Plane.XZ, new Point3D(3, 0, 4), 3, System.Math.PI / 2, System.Math.PI);
+            arc.Reverse();
+            var rail = new CompositeCurve(new Line(0, 0, 0, 0, 0, 4), arc);
+            AssertClosedOfVolume(new Region(new LinearPath(-1, -1, 2, 2)).SweepAsBrep(rail, 0.01), 4 * (4 + 1.5 * System.Math.PI));
+            AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), System.Math.PI * (4 + 1.5 * System.Math.PI));
         }
 
         [Fact]
