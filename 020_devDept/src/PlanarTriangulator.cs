@@ -11,8 +11,8 @@ using NetTopologySuite.Triangulate.Tri;
 /// The planar mesher behind Utility.TriangulatePlanar, on NetTopologySuite's conforming
 /// Delaunay triangulation: the builder's vertices as sites, its loops and segments as
 /// constraints; the triangles outside the region are then cleared by flooding from the hull and
-/// from each hole, never across a constraint, and the points it added on the loops' sides are
-/// taken out again. Loops alone go through the constrained triangulation of their polygon.
+/// from each hole, never across a constraint, and the points it added on the loops' sides and the
+/// segments are taken out again. Loops alone go through the constrained triangulation of their polygon.
 /// </summary>
 internal static class PlanarTriangulator
 {
@@ -63,7 +63,10 @@ internal static class PlanarTriangulator
         }
         Envelope envelope = sites.EnvelopeInternal;
         double size = Math.Max(envelope.Width, envelope.Height);
-        triangulation.Tolerance = size * 1e-12;
+        // Two constraints meeting at a narrow angle (a grid side ending on a loop's side) are split in turn toward
+        // their common end down to the tolerance, where sites are one: points nearer to that end than the steps below
+        // tell apart (a billionth of the extent) would lie on both, so the tolerance is ten times that.
+        triangulation.Tolerance = size * 1e-8;
         // Loops alone (one outer, its holes) go through the constrained triangulation of their
         // polygon, which adds no points: the conforming one splits the sides at a sharp corner
         // without end (a 50 x 2 parallelogram fails with "Locate failed to converge").
@@ -102,7 +105,7 @@ internal static class PlanarTriangulator
 
         bool[] removed = ClearOutside(builder, vertices, triangles, segments, size);
         triangles = triangles.Where((t, i) => !removed[i]).ToList();
-        RemoveSidePoints(factory, builder, vertices, given, triangles, Math.Max(size * 1e-9, 1e-300));
+        RemoveSidePoints(factory, segments, vertices, index, given, triangles, Math.Max(size * 1e-9, 1e-300));
         var cells = new List<MeshCell>();
         foreach (int[] triangle in triangles)
         {
@@ -157,19 +160,21 @@ internal static class PlanarTriangulator
     }
 
     /// <summary>
-    /// Takes the points the triangulation added on the loops' sides (where a vertex came near a side) out
-    /// again, the triangles round them made anew from their neighbours, so that the loops keep their own
-    /// points, the ones a neighbouring mesh shares; the points added after the vertices are numbered again.
+    /// Takes the points the triangulation added on the loops' sides and the segments (where a vertex came near
+    /// one, or two met at a narrow angle) out again, the triangles round them made anew from their neighbours, so
+    /// that the loops keep their own points, the ones a neighbouring mesh shares, and no fan of points split toward
+    /// a segment's end on a loop joins the loop's points either side of it; the points added after the vertices
+    /// are numbered again.
     /// </summary>
-    private static void RemoveSidePoints(GeometryFactory factory, PlanarMeshBuilder builder, List<BoundaryVertex> vertices, int given, List<int[]> triangles, double tolerance)
+    private static void RemoveSidePoints(GeometryFactory factory, List<(BoundaryVertex, BoundaryVertex)> sides, List<BoundaryVertex> vertices, Dictionary<(double, double), int> index, int given, List<int[]> triangles, double tolerance)
     {
-        var sides = builder.Loops.SelectMany(l => l.Loop.Vertices.Select((v, k) => (v, l.Loop.Vertices[(k + 1) % l.Loop.Vertices.Count]))).ToList();
         var gone = new HashSet<int>();
         foreach (var side in Enumerable.Range(given, vertices.Count - given)
             .GroupBy(p => sides.FindIndex(s => OnSegment(vertices[p].GetX(), vertices[p].GetY(), s.Item1, s.Item2, tolerance))).Where(g => g.Key >= 0))
         {
             // The triangles at the side's points, counter-clockwise, lead round the hole they leave along their
-            // sides away from the points: from the side's one end to its other.
+            // sides away from the points: from the side's one end to its other; round a segment inside the region
+            // (a grid side) all the way, and the hole is cut along the segment into one each side of it.
             var points = new HashSet<int>(side);
             List<int[]> hole = triangles.Where(t => t.Any(points.Contains)).ToList();
             var next = new Dictionary<int, int>();
@@ -183,29 +188,43 @@ internal static class PlanarTriangulator
                     }
                 }
             }
-            var ring = new List<int> { next.Keys.Where(v => !next.ContainsValue(v)).DefaultIfEmpty(-1).First() };
-            while (ring[0] >= 0 && ring.Count <= next.Count && next.TryGetValue(ring[ring.Count - 1], out int v))
+            int start = next.Keys.Where(v => !next.ContainsValue(v)).DefaultIfEmpty(-1).First();
+            int[] ends = start >= 0 ? new[] { start } : new[] { sides[side.Key].Item1, sides[side.Key].Item2 }.Select(e => index.TryGetValue((e.GetX(), e.GetY()), out int i) ? i : -1).ToArray();
+            var rings = new List<List<int>>();
+            foreach (int end in ends)
             {
-                ring.Add(v);
-            }
-            if (ring.Count < 3)
-            {
-                continue;
-            }
-            Polygon polygon = factory.CreatePolygon(ring.Append(ring[0]).Select(v => new Coordinate(vertices[v].GetX(), vertices[v].GetY())).ToArray());
-            if (!polygon.IsValid)
-            {
-                continue;
-            }
-            var corners = ring.ToDictionary(v => (vertices[v].GetX(), vertices[v].GetY()));
-            triangles.RemoveAll(hole.Contains);
-            foreach (Tri tri in new NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator(polygon).GetTriangles())
-            {
-                int[] corner = Enumerable.Range(0, 3).Select(k => corners[(tri.GetCoordinate(k).X, tri.GetCoordinate(k).Y)]).ToArray();
-                double cross = Cross(vertices, corner[0], corner[1], corner[2]);
-                if (cross != 0)
+                var ring = new List<int> { end };
+                while (ring[0] >= 0 && ring.Count <= next.Count && next.TryGetValue(ring[ring.Count - 1], out int v))
                 {
-                    triangles.Add(cross > 0 ? corner : new[] { corner[0], corner[2], corner[1] });
+                    ring.Add(v);
+                    if (start < 0 && ends.Contains(v))
+                    {
+                        break;
+                    }
+                }
+                rings.Add(ring);
+            }
+            if (rings.Any(r => r.Count < 3))
+            {
+                continue;
+            }
+            List<Polygon> polygons = rings.Select(r => factory.CreatePolygon(r.Append(r[0]).Select(v => new Coordinate(vertices[v].GetX(), vertices[v].GetY())).ToArray())).ToList();
+            if (!polygons.All(p => p.IsValid))
+            {
+                continue;
+            }
+            triangles.RemoveAll(hole.Contains);
+            for (int r = 0; r < rings.Count; r++)
+            {
+                var corners = rings[r].ToDictionary(v => (vertices[v].GetX(), vertices[v].GetY()));
+                foreach (Tri tri in new NetTopologySuite.Triangulate.Polygon.ConstrainedDelaunayTriangulator(polygons[r]).GetTriangles())
+                {
+                    int[] corner = Enumerable.Range(0, 3).Select(k => corners[(tri.GetCoordinate(k).X, tri.GetCoordinate(k).Y)]).ToArray();
+                    double cross = Cross(vertices, corner[0], corner[1], corner[2]);
+                    if (cross != 0)
+                    {
+                        triangles.Add(cross > 0 ? corner : new[] { corner[0], corner[2], corner[1] });
+                    }
                 }
             }
             gone.UnionWith(points);

@@ -56,5 +56,18 @@ namespace devDept.Tests
             var rail = new CompositeCurve(first, second);
             AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.01), 2 * System.Math.PI * System.Math.PI);
         }
+
+        [Fact]
+        public void ADiscSweptAlongTwoArcsMeetingAtACornerMeshesItsMitredSidesFinely()
+        {
+            // The same corner with arcs r 3.5, at 0.002: each side's grid in parameter space ends on the mitre's cut at narrow
+            // angles; the disc r 1 along them is 3.5 pi^2.
+            var first = new Arc(Plane.XZ, new Point3D(3.5, 0, 0), 3.5, System.Math.PI / 2, System.Math.PI);
+            first.Reverse();
+            var second = new Arc(Plane.XZ, new Point3D(7, 0, 3.5), 3.5, System.Math.PI / 2, System.Math.PI);
+            second.Reverse();
+            var rail = new CompositeCurve(first, second);
+            AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), 3.5 * System.Math.PI * System.Math.PI);
+        }
     }
 }
