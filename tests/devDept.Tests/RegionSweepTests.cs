@@ -47,27 +47,18 @@ namespace devDept.Tests
         [Fact]
         public void ARegionSweptAlongTwoArcsMeetingAtACornerIsMitredThere()
         {
-            // Quarter arcs r 2 from (0, 0, 0) up to (2, 0, 2), then up again to (4, 0, 4), mirror images about the mitre: the
-            // disc r 1 along them is the area times the rail's length, 2 pi^2.
-            var first = new Arc(Plane.XZ, new Point3D(2, 0, 0), 2, System.Math.PI / 2, System.Math.PI);
-            first.Reverse();
-            var second = new Arc(Plane.XZ, new Point3D(4, 0, 2), 2, System.Math.PI / 2, System.Math.PI);
-            second.Reverse();
-            var rail = new CompositeCurve(first, second);
-            AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.01), 2 * System.Math.PI * System.Math.PI);
-        }
-
-        [Fact]
-        public void ADiscSweptAlongTwoArcsMeetingAtACornerMeshesItsMitredSidesFinely()
-        {
-            // The same corner with arcs r 3.5, at 0.002: each side's grid in parameter space ends on the mitre's cut at narrow
-            // angles; the disc r 1 along them is 3.5 pi^2.
-            var first = new Arc(Plane.XZ, new Point3D(3.5, 0, 0), 3.5, System.Math.PI / 2, System.Math.PI);
-            first.Reverse();
-            var second = new Arc(Plane.XZ, new Point3D(7, 0, 3.5), 3.5, System.Math.PI / 2, System.Math.PI);
-            second.Reverse();
-            var rail = new CompositeCurve(first, second);
-            AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.002), 3.5 * System.Math.PI * System.Math.PI);
+            // Quarter arcs r from (0, 0, 0) up to (r, 0, r), then up again to (2r, 0, 2r), mirror images about the mitre: the
+            // disc r 1 along them is the area times the rail's length, r pi^2. At r 3.5 and 0.002 each side's grid in
+            // parameter space ends on the mitre's cut at narrow angles.
+            foreach (var (r, tolerance) in new[] { (2.0, 0.01), (3.5, 0.002) })
+            {
+                var first = new Arc(Plane.XZ, new Point3D(r, 0, 0), r, System.Math.PI / 2, System.Math.PI);
+                first.Reverse();
+                var second = new Arc(Plane.XZ, new Point3D(2 * r, 0, r), r, System.Math.PI / 2, System.Math.PI);
+                second.Reverse();
+                var rail = new CompositeCurve(first, second);
+                AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, tolerance), r * System.Math.PI * System.Math.PI);
+            }
         }
     }
 }
