@@ -288,7 +288,9 @@ namespace devDept.Eyeshot.Entities
 			{
 				foreach (OrientedEdge aCurve in loop.Segments)
 				{
-					int newIndex = m_PlanarEdgesToKeepB[aCurve.CurveIndex];
+					// An edge of a face that shares only a stretch of its rim may have no match.
+					if (!m_PlanarEdgesToKeepB.TryGetValue(aCurve.CurveIndex, out int newIndex))
+						continue;
 					c = bBrep.Edges[aCurve.CurveIndex];
 					curve = aBrep.Edges[newIndex];
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using devDept.Geometry;
 
@@ -22,6 +23,16 @@ namespace devDept.Eyeshot.Entities
                 foreach (Face face in shell == 0 ? baseFaces : innerFaces[shell - 1])
                     FindSeamCrossings(face, crossings);
             }
+            SplitEdgesAt(crossings, messages);
+        }
+
+        /// <summary>
+        /// Splits each edge of <paramref name="crossings"/> at its parameters: a new vertex at each, the pieces in the
+        /// edge's place (the first keeps its index, the others are added) and in every loop that uses the edge, in the
+        /// loop's sense. Each split edge is reported to <paramref name="messages"/>.
+        /// </summary>
+        internal void SplitEdgesAt(Dictionary<int, List<double>> crossings, StringBuilder messages)
+        {
             if (crossings.Count == 0)
                 return;
 
@@ -84,6 +95,9 @@ namespace devDept.Eyeshot.Entities
             {
                 foreach (Face face in shell == 0 ? baseFaces : innerFaces[shell - 1])
                 {
+                    // A face whose edges are split has its trims built anew.
+                    if (face.Parametric != null && face.Loops.Any(loop => loop.Segments.Any(segment => pieces.ContainsKey(segment.CurveIndex))))
+                        face.SetParametric(null);
                     foreach (Loop loop in face.Loops)
                         loop.Segments = ReplaceSplitSegments(loop.Segments, pieces);
                 }

@@ -179,15 +179,14 @@ namespace devDept.Eyeshot.Entities
             else
             {
                 // One end of each lies on the other: they share the stretch between these ends
-                // when its middle lies on both.
+                // when its middle (halfway in parameter along the first) lies on both.
                 Point3D a = fs ? first.StartPoint : fe ? first.EndPoint : null;
                 Point3D b = ss ? second.StartPoint : se ? second.EndPoint : null;
                 if (a != null && b != null && a.DistanceTo(b) > d)
                 {
-                    var mid = new Point3D((a.X + b.X) / 2, (a.Y + b.Y) / 2, (a.Z + b.Z) / 2);
-                    first.ClosestPointTo(mid, out double tm);
+                    first.ClosestPointTo(Mid(a, b, first), out double tm);
                     Point3D onFirst = first.PointAt(tm);
-                    if (onFirst.DistanceTo(mid) <= Math.Max(d, a.DistanceTo(b) * 0.5) && OnCurve(onFirst, second, d))
+                    if (OnCurve(onFirst, second, d))
                     {
                         firstPoint = a; secondPoint = b;
                         reversed = Vector3D.Dot(first.TangentAt(tm), TangentNear(second, onFirst)) < 0;

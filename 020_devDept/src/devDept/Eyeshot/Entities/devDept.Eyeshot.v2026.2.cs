@@ -67,11 +67,11 @@ namespace devDept.Eyeshot.Entities
                 }
 
                 // More than one curve means the start line was added, so the path is no longer a
-                // pure arc and is swept instead of revolved.
+                // pure arc and is swept instead of revolved. The arc and the line are swept as faces
+                // of their own, so the cut's rim has vertices where they meet (where the cap of the
+                // piece before may part from it).
                 if ((((CompositeCurve)firstPath).CurveList.Count > 1))
                 {
-                    firstPath = Entities.Surface.JoinCurves(new System.Collections.Generic.List<ICurve>() {
-                                firstPath})[0];
                     firstPart = CreateSweptSolid(firstPath, profile, inners, tolerance, true, sweepMethodType.RotationMinimizingFrames, true);
                     firstPart.FlipNormal();
                 }
@@ -94,9 +94,8 @@ namespace devDept.Eyeshot.Entities
             secondPath = new CompositeCurve(secondArc);
             if (trimPlanes[1] != null)
             {
+                // As in the first part, the arc and the end line are swept as faces of their own.
                 ((CompositeCurve)secondPath).CurveList.Add(endLine);
-                secondPath = Entities.Surface.JoinCurves(new System.Collections.Generic.List<ICurve>() {
-                            secondPath})[0];
                 secondPart = CreateSweptSolid(secondPath, profile, inners, tolerance, true, sweepMethodType.RotationMinimizingFrames, true);
             }
             else
@@ -892,8 +891,9 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Joins two pieces that touch at coincident faces. ClassifyFacePairs fills CompareResults
-        /// on the faces of second. Each non-disjoint pair whose trim curves match is recorded as a
-        /// second face index mapped to a first face index. Returns null when no pair matches.
+        /// on the faces of second. Each non-disjoint pair whose trim curves match, all or some, is
+        /// recorded as a second face index mapped to a first face index; where only some match, the
+        /// rest of the larger face is kept as a face of its own. Returns null when no pair matches.
         /// </summary>
         private static Brep MergeBreps(Brep first, Brep second)
         {
@@ -906,6 +906,10 @@ namespace devDept.Eyeshot.Entities
             System.Collections.Generic.Dictionary<int, int> edgeMap = new System.Collections.Generic.Dictionary<int, int>(first.Edges.Length);
             System.Collections.Generic.Dictionary<int, int> vertexMap = new System.Collections.Generic.Dictionary<int, int>(first.Vertices.Length);
             int firstCount, secondCount, sharedCount;
+            // Each piece's edges are split at the other's vertices on them, so a stretch of rim that the caps share is
+            // an edge of each.
+            first.SplitEdgesAt(EdgeParametersAt(first, second.Vertices), null);
+            second.SplitEdgesAt(EdgeParametersAt(second, first.Vertices), null);
             ClassifyFacePairs(first, second, out firstCount, out secondCount, out sharedCount, true, true);
             for (faceIndex = 0; faceIndex < second.Faces.Length; faceIndex++)
             {
@@ -937,7 +941,61 @@ namespace devDept.Eyeshot.Entities
             // be classified again.
             ResetTopologyFlags(first.Vertices, first.Edges, first.Faces, first.Inners, true);
             ResetTopologyFlags(second.Vertices, second.Edges, second.Faces, second.Inners, true);
+            // Caps that share a stretch of rim only leave the rest of both rims to one face each.
+            int partIndex = facePairs.Keys.FirstOrDefault(i => second.Faces[i].Loops.Any(l => l.Segments.Any(e => edgeMap.ContainsKey(e.CurveIndex) == false)), -1);
+            if (result != null && partIndex != -1)
+                result = AddCapRest(result, second.Faces[partIndex], first.Faces[facePairs[partIndex]]);
             return result;
+        }
+
+        /// <summary>
+        /// The brep with the part of the larger cap that the smaller leaves: a face of its surface bounded by the edges
+        /// that one face alone uses (the rest of both rims), chained end to start; null when they do not close one loop.
+        /// </summary>
+        private static Brep AddCapRest(Brep brep, Face cap, Face otherCap)
+        {
+            System.Collections.Generic.List<OrientedEdge> segments = brep.Faces.SelectMany(f => f.Loops).SelectMany(l => l.Segments).GroupBy(e => e.CurveIndex).Where(g => g.Count() == 1).Select(g => new OrientedEdge(g.Key, !g.First().Sense)).ToList();
+            System.Func<OrientedEdge, bool, int> end = (e, atStart) => (e.Sense == atStart) ? brep.Edges[e.CurveIndex].StartPointIndex : brep.Edges[e.CurveIndex].EndPointIndex;
+            System.Collections.Generic.List<OrientedEdge> loop = new System.Collections.Generic.List<OrientedEdge>() { segments[0] };
+            segments.RemoveAt(0);
+            while (segments.Count > 0)
+            {
+                int next = segments.FindIndex(e => end(e, true) == end(loop[loop.Count - 1], false));
+                if (next < 0)
+                    return null;
+                loop.Add(segments[next]);
+                segments.RemoveAt(next);
+            }
+
+            if (end(loop[0], true) != end(loop[loop.Count - 1], false))
+                return null;
+            Face face = (Face)(cap.Parametric[0].Trimming.GetArea() > otherCap.Parametric[0].Trimming.GetArea() ? cap : otherCap).Clone();
+            face.Loops = new Loop[] { new Loop(loop.ToArray()) };
+            face.SetParametric(null);
+            // The edges' parents are found anew, the new face's among them.
+            foreach (Edge edge in brep.Edges)
+                edge.Parents = null;
+            return new Brep(brep.Vertices, brep.Edges, brep.Faces.Append(face).ToArray(), null, brep.RebuildTolerance);
+        }
+
+        /// <summary>
+        /// The parameters, by edge index, where the points lie on the brep's edges away from their ends.
+        /// </summary>
+        private static System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<double>> EdgeParametersAt(Brep brep, devDept.Geometry.Point3D[] points)
+        {
+            System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<double>> parameters = new System.Collections.Generic.Dictionary<int, System.Collections.Generic.List<double>>();
+            for (int i = 0; i < brep.Edges.Length; i++)
+            {
+                ICurve curve = brep.Edges[i].Curve;
+                foreach (devDept.Geometry.Point3D point in points)
+                {
+                    curve.ClosestPointTo(point, out double t);
+                    if (curve.PointAt(t).DistanceTo(point) < brep.tolerance && point.DistanceTo(curve.StartPoint) > brep.tolerance && point.DistanceTo(curve.EndPoint) > brep.tolerance)
+                        (parameters.TryGetValue(i, out var list) ? list : parameters[i] = new System.Collections.Generic.List<double>()).Add(t);
+                }
+            }
+
+            return parameters;
         }
 
         private static bool TryTrimFace(Brep first, Brep second, Face firstFace, Face secondFace, double tolerance, ref System.Collections.Generic.Dictionary<int, int> edgeMap, ref System.Collections.Generic.Dictionary<int, int> vertexMap, bool reversed)
@@ -1011,10 +1069,10 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>
-        /// Every curve in curves must find a candidate that overlaps or coincides with it. The
+        /// Each curve in curves is matched with a candidate that overlaps or coincides with it. The
         /// candidate must run in the same direction when reversed is false and the opposite
-        /// direction when it is true. A single unmatched curve fails the whole call, and an empty
-        /// curves list succeeds.
+        /// direction when it is true. The call fails when no curve is matched, and an empty curves
+        /// list succeeds.
         /// </summary>
         private static bool MatchTrimCurves(double tolerance, System.Collections.Generic.Dictionary<int, int> edgeMap, bool reversed, System.Collections.Generic.List<ICurve> candidates, System.Collections.Generic.List<ICurve> curves)
         {
@@ -1022,6 +1080,7 @@ namespace devDept.Eyeshot.Entities
             Entities.Curve.CurveIntersectionResult result;
             bool j, found, m;
             Curve candidateNurbs;
+            int unmatched = 0;
             foreach (TrimCurve curve in curves)
             {
                 found = false;
@@ -1030,7 +1089,9 @@ namespace devDept.Eyeshot.Entities
                     Curve curveNurbs = curve.Edge.GetNurbsForm();
                     candidateNurbs = candidate.Edge.GetNurbsForm();
                     devDept.Geometry.Point3D firstPoint, secondPoint;
-                    result = Entities.Curve.CompareCurves(curveNurbs, candidateNurbs, out firstPoint, out secondPoint, out j, 1d);
+                    // Within the tolerance for each unit of length: a plane's cut of a swept face lies that close to
+                    // the exact one.
+                    result = Entities.Curve.CompareCurves(curveNurbs, candidateNurbs, out firstPoint, out secondPoint, out j, tolerance * 1e6);
                     j = (reversed == false);
                     if (j)
                     {
@@ -1087,11 +1148,12 @@ namespace devDept.Eyeshot.Entities
 
                 if ((found == false))
                 {
-                    return false;
+                    unmatched++;
                 }
             }
 
-            return true;
+            // Curves of a face that shares only a stretch of its rim with the other stay unmatched.
+            return unmatched == 0 || unmatched < curves.Count;
         }
         #endregion
     }
