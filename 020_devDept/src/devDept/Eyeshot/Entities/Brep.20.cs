@@ -600,6 +600,10 @@ namespace devDept.Eyeshot.Entities
 				if (pieces is null || pieces.Length == 0)
 					continue;
 
+				// A merged piece is null when a trim or join inside it failed; the sweep then fails as a failed join does.
+				if (merge && pieces[0] is null)
+					return null;
+
 				if (list.Count == 0)
 				{
 					list.AddRange(pieces);
