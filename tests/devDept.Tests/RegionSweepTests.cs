@@ -45,6 +45,22 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void ARegionSweptAlongALineAndThenAnArcTurningAtACornerKeepsTheLensBetweenTheCaps()
+        {
+            // A rail 10 up and then a quarter arc r 5 turning at a right angle toward +X or -X. The plane halving the corner
+            // cuts the arc's bend, so the arc's cap is the line's ellipse on the outer half and wider on the inner half: the
+            // two are joined where they meet and the lens between them stays a face. The disc r 1: about pi (10 + 2.5 pi).
+            foreach (var (start, reverse) in new[] { (0.0, true), (System.Math.PI / 2, false) })
+            {
+                var arc = new Arc(Plane.XZ, new Point3D(0, 0, 5), 5, start, start + System.Math.PI / 2);
+                if (reverse)
+                    arc.Reverse();
+                var rail = new CompositeCurve(new Line(0, 0, 0, 0, 0, 10), arc);
+                AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.001), System.Math.PI * (10 + 2.5 * System.Math.PI));
+            }
+        }
+
+        [Fact]
         public void ARegionSweptAlongTwoArcsMeetingAtACornerIsMitredThere()
         {
             // Quarter arcs r from (0, 0, 0) up to (r, 0, r), then up again to (2r, 0, 2r), mirror images about the mitre: the
