@@ -942,7 +942,7 @@ namespace devDept.Eyeshot.Entities
             ResetTopologyFlags(first.Vertices, first.Edges, first.Faces, first.Inners, true);
             ResetTopologyFlags(second.Vertices, second.Edges, second.Faces, second.Inners, true);
             // Caps that share a stretch of rim only leave the rest of both rims to one face each.
-            int partIndex = facePairs.Keys.FirstOrDefault(i => second.Faces[i].Loops.Any(l => l.Segments.Any(e => edgeMap.ContainsKey(e.CurveIndex) == false)), -1);
+            int partIndex = facePairs.Keys.Where(i => second.Faces[i].Loops.Any(l => l.Segments.Any(e => edgeMap.ContainsKey(e.CurveIndex) == false))).DefaultIfEmpty(-1).First();
             if (result != null && partIndex != -1)
                 result = AddCapRest(result, second.Faces[partIndex], first.Faces[facePairs[partIndex]]);
             return result;
