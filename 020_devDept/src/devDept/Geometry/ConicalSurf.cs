@@ -36,7 +36,12 @@ namespace devDept.Geometry
 
         protected override Surface Build(IList<Point3D> points, bool sense, bool shifted)
         {
-            Surface surface = new ConicalSurface(Plane, Radius, HalfAngle, Turn(shifted), Heights(points));
+            // The heights stop at the tip, where the surface collapses to a point (past it lies the other nappe).
+            Interval heights = Heights(points);
+            double tip = -Radius / Math.Tan(HalfAngle);
+            if (heights.Includes(tip))
+                heights = tip > heights.Mid ? new Interval(heights.Low, tip) : new Interval(tip, heights.High);
+            Surface surface = new ConicalSurface(Plane, Radius, HalfAngle, Turn(shifted), heights);
             if (!sense)
             {
                 surface.ReverseU();
