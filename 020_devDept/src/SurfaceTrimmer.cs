@@ -2518,7 +2518,7 @@ internal sealed class SurfaceTrimmer
 
             // The original line is kept alongside the pieces unless it runs along the split
             // direction.
-            if (curve1.ControlPoints2[0].Y == curve1.ControlPoints2[1].Y) {
+            if (Utility.Compare(surface.DomainV.Length * Utility.aici, curve1.ControlPoints2[0].Y, curve1.ControlPoints2[1].Y) == 0) {
                 closingCurves.Clear();
             }
 
@@ -2537,7 +2537,7 @@ internal sealed class SurfaceTrimmer
                 closedVList.Reverse();
             }
 
-            if (curve1.ControlPoints2[0].X == curve1.ControlPoints2[1].X) {
+            if (Utility.Compare(surface.DomainU.Length * Utility.aici, curve1.ControlPoints2[0].X, curve1.ControlPoints2[1].X) == 0) {
                 closingCurves.Clear();
             }
 
