@@ -217,6 +217,9 @@ namespace devDept.Eyeshot.Entities
                 previous = target;
                 previousOnSurface = onSurface;
                 surface.PointInversion(next, double.MaxValue, out Point2D back);
+                // On a closed surface's seam the inversion gives either side: the point stays on the side it came from.
+                if (surface.IsClosedU && Math.Abs(back.X - uv.X) > surface.DomainU.Length / 2)
+                    back = new Point2D(back.X - Math.Sign(back.X - uv.X) * surface.DomainU.Length, back.Y);
                 uv = OntoPlane(surface, plane, back.X, back.Y, tolerance * 1e-3);
             }
             return uv;
