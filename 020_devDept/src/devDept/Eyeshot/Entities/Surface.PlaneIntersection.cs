@@ -100,6 +100,10 @@ namespace devDept.Eyeshot.Entities
                             if (length > tol * 10)
                                 AddPlaneTrims(surface, planarSurface, plane, swapped, r, r.ConvertAll(uv2 => onPlane(uv2)), first, second);
                         };
+                        // A closed piece (a whole circle within both faces) starts anywhere, also within a run: that run goes on
+                        // from the piece's end (a sphere's seam in the plane was split where the chain began, 0.44 off a pole).
+                        bool closed = along[0] == along[along.Count - 1] && surface.PointAt(piece[0]).DistanceTo(surface.PointAt(piece[piece.Count - 1])) <= tol;
+                        List<Point2D> firstRun = null;
                         var run = new List<Point2D> { piece[0] };
                         for (int k = 1; k < piece.Count; k++)
                         {
@@ -113,13 +117,18 @@ namespace devDept.Eyeshot.Entities
                                     run[run.Count - 1] = end;
                                 else
                                     run.Add(end);
-                                add(run);
+                                if (closed && firstRun == null)
+                                    firstRun = run;
+                                else
+                                    add(run);
                                 run = new List<Point2D> { end };
                                 if (onto)
                                     run.Add(piece[k - 1]);
                             }
                             run.Add(piece[k]);
                         }
+                        if (firstRun != null)
+                            run.AddRange(firstRun.GetRange(1, firstRun.Count - 1));
                         add(run);
                     }
                     piece = new List<Point2D>();
