@@ -1605,7 +1605,8 @@ internal sealed class SurfaceTrimmer
 
     /// <summary>
     /// An end lying on a degenerate edge copies the neighbour's free coordinate and tangent,
-    /// because inversion at a pole gives an arbitrary one. Each edge fixes at most one end.
+    /// because inversion at a pole gives an arbitrary one, and takes the pole's own coordinate (the
+    /// inversion stops a rounding short of it). Each edge fixes at most one end.
     /// </summary>
     void CorrectEdgeTangents(Point3D[] vertices, PointTangent[] points, int count, double tolerance)
     {
@@ -1613,11 +1614,13 @@ internal sealed class SurfaceTrimmer
         if (surface.bottomEdge != null) {
             if (vertices[count - 1].DistanceTo(surface.bottomEdge) < tolerance) {
                 points[count - 1].X = points[count - 2].X;
+                points[count - 1].Y = surface.DomainV.Low;
                 points[count - 1].Tx = points[count - 2].Tx;
                 points[count - 1].Ty = points[count - 2].Ty;
             }
             else if (vertices[0].DistanceTo(surface.bottomEdge) < tolerance) {
                 points[0].X = points[1].X;
+                points[0].Y = surface.DomainV.Low;
                 points[0].Tx = points[1].Tx;
                 points[0].Ty = points[1].Ty;
             }
@@ -1626,11 +1629,13 @@ internal sealed class SurfaceTrimmer
         if (surface.topEdge != null) {
             if (vertices[0].DistanceTo(surface.topEdge) < tolerance) {
                 points[0].X = points[1].X;
+                points[0].Y = surface.DomainV.High;
                 points[0].Tx = points[1].Tx;
                 points[0].Ty = points[1].Ty;
             }
             else if (vertices[count - 1].DistanceTo(surface.topEdge) < tolerance) {
                 points[count - 1].X = points[count - 2].X;
+                points[count - 1].Y = surface.DomainV.High;
                 points[count - 1].Tx = points[count - 2].Tx;
                 points[count - 1].Ty = points[count - 2].Ty;
             }
