@@ -116,8 +116,11 @@ namespace devDept.Eyeshot.Entities
             var closed = new List<ICurve>();
             var open = new List<ICurve>();
             // The open curves are joined within the largest gap between them; with the seams left out, between
-            // those that follow each other in a loop.
+            // those that follow each other in a loop. A gap on a pole does not count (any u there is the pole: the
+            // trimmer closes it along the pole's side; taken as a rounding, it joined across the pole).
             double closeTolerance = 0;
+            double tolerance = chordalError > 0 ? chordalError : untrimmed.EstimateTolerance();
+            Func<List<ICurve>, double> gapOffPoles = curves => Math.Max(Utility.aick, curves.Zip(curves.Skip(1), (a, b) => untrimmed.aalh(untrimmed.PointAt(a.EndPoint.X, a.EndPoint.Y), tolerance, out _) ? 0 : a.EndPoint.DistanceTo(b.StartPoint)).DefaultIfEmpty(0).Max());
             foreach (ICurve loop in loops)
             {
                 ICurve[] curves = trimmer.TrimCurves(loop, ref index);
@@ -133,7 +136,7 @@ namespace devDept.Eyeshot.Entities
                             run.Add(curve);
                             continue;
                         }
-                        closeTolerance = Math.Max(closeTolerance, SurfaceTrimmer.GetSafeGap(run, false));
+                        closeTolerance = Math.Max(closeTolerance, gapOffPoles(run));
                         run.Clear();
                     }
                     curves = curves.Where(c => !seams.Contains(((TrimCurve)c).Edge)).ToArray();
@@ -157,14 +160,12 @@ namespace devDept.Eyeshot.Entities
                 return null;
             }
 
-            double tolerance = chordalError > 0 ? chordalError : untrimmed.EstimateTolerance();
             var contours = new List<ICurve>();
             if (open.Count > 0 || untrimmed.IsClosedU || untrimmed.IsClosedV || untrimmed.HasPoles())
             {
-                // Without seams, between those that follow each other, but for a gap on a pole (any u there is the
-                // pole: the trimmer closes it along the pole's side; taken as a rounding, it joined across the pole).
+                // Without seams, between those that follow each other.
                 if (seams.Count == 0)
-                    closeTolerance = Math.Max(Utility.aick, open.Zip(open.Skip(1), (a, b) => untrimmed.aalh(untrimmed.PointAt(a.EndPoint.X, a.EndPoint.Y), tolerance, out _) ? 0 : a.EndPoint.DistanceTo(b.StartPoint)).DefaultIfEmpty(0).Max());
+                    closeTolerance = gapOffPoles(open);
                 List<List<ICurve>> groups = open.Count > 0 ? trimmer.SplitIntoLoops(open.ToArray(), true) : new List<List<ICurve>>();
                 // The closed loops go in as they are: the trimmer adds the domain's sides only when the leftmost is a hole.
                 ICurve[] trimmed = trimmer.GetTrimmedCurves(groups ?? new List<List<ICurve>>(), tolerance, angularTolerance, autoSizes, closeTolerance, closed, edges ?? new List<ICurve>(), out _, ref index);
