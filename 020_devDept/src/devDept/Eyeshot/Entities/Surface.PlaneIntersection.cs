@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
@@ -45,6 +46,11 @@ namespace devDept.Eyeshot.Entities
             foreach (List<Point2D> contour in PlaneContours(surface, plane, tol))
             {
                 List<Point2D> chain = Walked(surface, planarSurface, contour, uv => OntoPlane(surface, plane, uv.X, uv.Y, tol));
+                // A closed chain starts anywhere: one starting within the faces starts at its first point outside them
+                // instead, so that the piece through its start is not cut in two there.
+                int outside = chain[chain.Count - 1] == chain[0] ? chain.FindIndex(uv => !isInside(uv)) : -1;
+                if (outside > 0)
+                    chain = chain.GetRange(outside, chain.Count - outside).Concat(chain.GetRange(1, outside)).ToList();
                 // The points outside the surfaces split the chain; a piece ends where the chain crosses their boundary.
                 var piece = new List<Point2D>();
                 for (int i = 0; i <= chain.Count; i++)
