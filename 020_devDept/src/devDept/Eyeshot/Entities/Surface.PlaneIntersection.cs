@@ -131,6 +131,16 @@ namespace devDept.Eyeshot.Entities
                                 if (onto)
                                     run.Add(piece[k - 1]);
                             }
+                            else if (k > 1 && !along[k - 1] && atPole(piece[k - 1]))
+                            {
+                                // A run through a pole (a plane through the poles' axis) ends there too: any u is the pole, so
+                                // its parameters jump across the domain there; each end takes its neighbour's u.
+                                if (closed && firstRun == null)
+                                    firstRun = run;
+                                else
+                                    add(run);
+                                run = new List<Point2D> { piece[k - 1] };
+                            }
                             run.Add(piece[k]);
                         }
                         if (firstRun != null)
