@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using devDept.Geometry;
 
 namespace devDept.Eyeshot.Entities
@@ -45,6 +46,11 @@ namespace devDept.Eyeshot.Entities
             foreach (List<Point2D> contour in PlaneContours(surface, plane, tol))
             {
                 List<Point2D> chain = Walked(surface, planarSurface, contour, uv => OntoPlane(surface, plane, uv.X, uv.Y, tol));
+                // A closed chain starts anywhere: one starting within the faces starts at its first point outside them
+                // instead, so that the piece through its start is not cut in two there.
+                int outside = chain[chain.Count - 1] == chain[0] ? chain.FindIndex(uv => !isInside(uv)) : -1;
+                if (outside > 0)
+                    chain = chain.GetRange(outside, chain.Count - outside).Concat(chain.GetRange(1, outside)).ToList();
                 // The points outside the surfaces split the chain; a piece ends where the chain crosses their boundary.
                 var piece = new List<Point2D>();
                 for (int i = 0; i <= chain.Count; i++)
@@ -100,6 +106,10 @@ namespace devDept.Eyeshot.Entities
                             if (length > tol * 10)
                                 AddPlaneTrims(surface, planarSurface, plane, swapped, r, r.ConvertAll(uv2 => onPlane(uv2)), first, second);
                         };
+                        // A closed piece (a whole circle within both faces) starts anywhere, also within a run: that run goes on
+                        // from the piece's end (a sphere's seam in the plane was split where the chain began, 0.44 off a pole).
+                        bool closed = along[0] == along[along.Count - 1] && surface.PointAt(piece[0]).DistanceTo(surface.PointAt(piece[piece.Count - 1])) <= tol;
+                        List<Point2D> firstRun = null;
                         var run = new List<Point2D> { piece[0] };
                         for (int k = 1; k < piece.Count; k++)
                         {
@@ -113,13 +123,28 @@ namespace devDept.Eyeshot.Entities
                                     run[run.Count - 1] = end;
                                 else
                                     run.Add(end);
-                                add(run);
+                                if (closed && firstRun == null)
+                                    firstRun = run;
+                                else
+                                    add(run);
                                 run = new List<Point2D> { end };
                                 if (onto)
                                     run.Add(piece[k - 1]);
                             }
+                            else if (k > 1 && !along[k - 1] && atPole(piece[k - 1]))
+                            {
+                                // A run through a pole (a plane through the poles' axis) ends there too: any u is the pole, so
+                                // its parameters jump across the domain there; each end takes its neighbour's u.
+                                if (closed && firstRun == null)
+                                    firstRun = run;
+                                else
+                                    add(run);
+                                run = new List<Point2D> { piece[k - 1] };
+                            }
                             run.Add(piece[k]);
                         }
+                        if (firstRun != null)
+                            run.AddRange(firstRun.GetRange(1, firstRun.Count - 1));
                         add(run);
                     }
                     piece = new List<Point2D>();
