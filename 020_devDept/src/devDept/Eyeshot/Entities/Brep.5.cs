@@ -947,6 +947,17 @@ namespace devDept.Eyeshot.Entities
 		/// <summary>The piece of the edge's curve between the curve's ends, running as the curve does.</summary>
 		private static bool SubCurveAlong(ICurve edgeCurve, ICurve curve, out ICurve piece)
 		{
+			// A closed curve along a closed edge (its two ends one point, between which SubCurve finds nothing) takes the
+			// whole edge from that point, running its way.
+			if (curve.IsClosed && edgeCurve.IsClosed)
+			{
+				edgeCurve.ClosestPointTo(curve.StartPoint, out double t);
+				if (!edgeCurve.SubCurve(t, t + edgeCurve.Domain.Length, out piece))
+					return false;
+				if (Vector3D.Dot(piece.StartTangent, curve.StartTangent) < 0)
+					piece.Reverse();
+				return true;
+			}
 			Point3D middle = curve.PointAt(curve.Domain.Mid);
 			bool along = edgeCurve.SubCurve(curve.StartPoint, curve.EndPoint, out piece);
 			if (edgeCurve.SubCurve(curve.EndPoint, curve.StartPoint, out ICurve against) &&

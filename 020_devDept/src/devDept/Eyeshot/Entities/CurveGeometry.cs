@@ -336,7 +336,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Brings the range [start, end] into the curve's domain. An open curve needs start before
-        /// end; a closed one wraps through its seam (end moved past the domain's end).
+        /// end; a closed one wraps through its seam (end moved past the domain's end, up to a whole
+        /// turn after start).
         /// </summary>
         internal static bool NormalizeRange(ICurve c, ref double start, ref double end)
         {
@@ -347,9 +348,8 @@ namespace devDept.Eyeshot.Entities
                 double len = d.Length;
                 while (start < d.Low - tol) start += len;
                 while (start > d.High + tol) start -= len;
-                while (end < d.Low - tol) end += len;
-                while (end > d.High + tol) end -= len;
-                if (end < start - tol) end += len;
+                while (end < start - tol) end += len;
+                while (end > start + len + tol) end -= len;
             }
             else
             {
