@@ -49,11 +49,20 @@ internal static class PlanarTriangulator
             segments.Add((group.GetEntity(0), group.GetEntity(1)));
         }
 
+        // The conforming triangulation splits a constraint where a site lies within the circle on it as a diameter, at
+        // the site's foot. On a grid of cells twice as high as wide (a torus' with R = 3r, in parameter space) a side's
+        // split lies on the next side's circle, and the splits ran across the grid a cell a pass until it gave up (99
+        // passes). It runs with y scaled by the power of two nearest the grid sides' mean width over their mean height:
+        // the cells are then under 1.5 times as high as wide or as wide as high, and the points scale back exactly.
+        var grid = builder.GetGroups().Select(g => (g.GetEntity(0), g.GetEntity(1))).ToList();
+        double width = grid.Where(g => g.Item1.GetY() == g.Item2.GetY()).Select(g => Math.Abs(g.Item2.GetX() - g.Item1.GetX())).DefaultIfEmpty(0).Average();
+        double height = grid.Where(g => g.Item1.GetX() == g.Item2.GetX()).Select(g => Math.Abs(g.Item2.GetY() - g.Item1.GetY())).DefaultIfEmpty(0).Average();
+        double scale = width > 0 && height > 0 ? Math.Pow(2, Math.Round(Math.Log(width / height, 2))) : 1;
         GeometryFactory factory = GeometryFactory.Default;
-        var sites = factory.CreateMultiPointFromCoords(index.Keys.Select(k => new Coordinate(k.Item1, k.Item2)).ToArray());
+        var sites = factory.CreateMultiPointFromCoords(index.Keys.Select(k => new Coordinate(k.Item1, k.Item2 * scale)).ToArray());
         var lines = segments
             .Where(s => s.Item1.GetX() != s.Item2.GetX() || s.Item1.GetY() != s.Item2.GetY())
-            .Select(s => (Geometry)factory.CreateLineString(new[] { new Coordinate(s.Item1.GetX(), s.Item1.GetY()), new Coordinate(s.Item2.GetX(), s.Item2.GetY()) }))
+            .Select(s => (Geometry)factory.CreateLineString(new[] { new Coordinate(s.Item1.GetX(), s.Item1.GetY() * scale), new Coordinate(s.Item2.GetX(), s.Item2.GetY() * scale) }))
             .ToArray();
         var triangulation = new ConformingDelaunayTriangulationBuilder();
         triangulation.SetSites(sites);
@@ -84,11 +93,11 @@ internal static class PlanarTriangulator
             var corner = new int[3];
             for (int k = 0; k < 3; k++)
             {
-                var key = (c[k].X, c[k].Y);
+                var key = (c[k].X, c[k].Y / scale);
                 if (!index.TryGetValue(key, out int v))
                 {
                     v = vertices.Count;
-                    var added = new BoundaryVertex(c[k].X, c[k].Y);
+                    var added = new BoundaryVertex(c[k].X, c[k].Y / scale);
                     added.SetIndex(v);
                     vertices.Add(added);
                     index.Add(key, v);
