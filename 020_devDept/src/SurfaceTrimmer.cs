@@ -2325,9 +2325,9 @@ internal sealed class SurfaceTrimmer
 
         int count = curves.Count;
         if (alongV) {
-            // The descending sort is reversed, so high points along V end up ascending. Low points
-            // stay descending. Consecutive pairs are then joined, and a failed pair is retried in
-            // reverse before giving up.
+            // The sort is reversed, so high points along V end up highest u first. Low points stay
+            // lowest u first (DescendingPositionComparer). Consecutive pairs are then joined, and a
+            // failed pair is retried in reverse before giving up.
             highPoints.Sort(new DescendingPositionComparer());
             highPoints.Reverse();
         }
