@@ -1899,11 +1899,11 @@ internal sealed class SurfaceTrimmer
         var _addedClone = new List<ICurve>(list);
 
         // Snapshots the singular end points, because TryCloseOrRegroup clears and refills these
-        // lists when it fails.
+        // lists when it fails. The V pass takes the ends on the bottom and top as refilled: put
+        // back as they were, they left out an end that a closing curve of the U pass brought to a
+        // corner of the domain, which the last round (pairing an even count only) left open.
         List<TrimPoint> t1 = _closedUCurveList1.Select(cx => (TrimPoint)cx.Clone()).ToList();
         List<TrimPoint> t2 = _closedUCurveList2.Select(cx => (TrimPoint)cx.Clone()).ToList();
-        List<TrimPoint> t3 = _closedVCurveList1.Select(cx => (TrimPoint)cx.Clone()).ToList();
-        List<TrimPoint> t4 = _closedVCurveList2.Select(cx => (TrimPoint)cx.Clone()).ToList();
 
         if (TryCloseOrRegroup(trimmingCurves, closeTolerance, list, _addedClone, _closedVCurveList1, _closedUCurveList2, _closedVCurveList2, _closedUCurveList1, autoSizes, out _curveArray, out outCurveArray)) {
             return _curveArray;
@@ -1911,8 +1911,6 @@ internal sealed class SurfaceTrimmer
 
         _closedUCurveList1 = t1;
         _closedUCurveList2 = t2;
-        _closedVCurveList2 = t4;
-        _closedVCurveList1 = t3;
 
         AddClosingCurves(trimmingCurves, chordalError, angularTolerance, _closedVCurveList1, _closedVCurveList2, true, edges, list, maxGap, ref index, out _failedV, isLoop);
         // Failure of the U closing pass is ignored on tabulated and cylindrical surfaces.
