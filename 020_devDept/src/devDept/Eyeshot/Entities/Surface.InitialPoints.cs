@@ -23,7 +23,7 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Takes a seed point among the processed ones: a crossing point, or a touching one on a seam, that is
-        /// not already there (within the tolerance). It gets the direction of the intersection curve through it,
+        /// not already there (within a millionth of the tolerance, the size of the surfaces). It gets the direction of the intersection curve through it,
         /// the cross product of the normals, turned over for the walk against them.
         /// </summary>
         internal static void aahi(InitialPoint point, Surface first, Surface second, List<Point3D> processed, double tolerance, bool normalDirection, bool transversal, bool seam)
@@ -32,7 +32,7 @@ namespace devDept.Eyeshot.Entities
                 return;
             foreach (Point3D other in processed)
             {
-                if (other.DistanceTo(point) <= tolerance)
+                if (other.DistanceTo(point) <= tolerance * Utility.aicj)
                     return;
             }
             Vector3D direction = Vector3D.Cross(first.NormalAt(point.s, point.t), second.NormalAt(point.u, point.v));
@@ -61,7 +61,8 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>
         /// Resolves the processed points against both surfaces: each is moved onto the intersection (alternate
-        /// projections) with its parameters on both, and the points that then fall together are kept once.
+        /// projections) with its parameters on both, and the points that then fall together (within a millionth of the
+        /// tolerance, the size of the surfaces) are kept once.
         /// </summary>
         internal static void aahh(Surface first, Surface second, double tolerance, List<Point3D> processed, Vector3D translation, bool keepDirections, ref List<Point3D> result)
         {
@@ -83,7 +84,7 @@ namespace devDept.Eyeshot.Entities
                     point.Tangent = null;
                 bool duplicate = false;
                 foreach (Point3D other in result)
-                    duplicate |= other.DistanceTo(point) <= tolerance;
+                    duplicate |= other.DistanceTo(point) <= tolerance * Utility.aicj;
                 if (!duplicate)
                     result.Add(point);
             }

@@ -1,0 +1,32 @@
+using System;
+using System.Linq;
+using devDept.Eyeshot.Entities;
+using devDept.Geometry;
+using Xunit;
+using static devDept.Tests.TestGeometry;
+
+namespace devDept.Tests
+{
+    public class BallDrilledOrJoinedTests
+    {
+        // A cylinder of the radius and length, centred on the origin along Z, or along X turned from Z a quarter turn
+        // about Y either way (its seam line, on +X, to -Z or to +Z: in the ball's seam plane y = 0).
+        private static Brep Cylinder(double radius, double length, double turn = 0)
+        {
+            Brep cylinder = Brep.CreateCylinder(radius, length);
+            cylinder.Translate(0, 0, -length / 2);
+            if (turn != 0)
+                cylinder.Rotate(turn, Vector3D.AxisY);
+            return cylinder;
+        }
+
+        // A ball r 1 less a cylinder r 1/3 through its poles: the bore's two circles each cross both seams; the ball keeps
+        // 4 pi/3 (1 - 1/9)^1.5 = 3.51 (a ball r 3 drilled so kept 85.07 for 94.78: one circle, its seeds 5.66 apart).
+        [Fact]
+        public void ABallDrilledThroughItsPolesLosesTheBoreAndItsCaps()
+        {
+            Brep solid = Assert.Single(Brep.Difference(Brep.CreateSphere(1), Cylinder(1.0 / 3, 4)));
+            AssertClosedOfVolume(solid, 4 * Math.PI / 3 * Math.Pow(8.0 / 9, 1.5));
+        }
+    }
+}
