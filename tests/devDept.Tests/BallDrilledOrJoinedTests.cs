@@ -28,5 +28,14 @@ namespace devDept.Tests
             Brep solid = Assert.Single(Brep.Difference(Brep.CreateSphere(1), Cylinder(1.0 / 3, 4)));
             AssertClosedOfVolume(solid, 4 * Math.PI / 3 * Math.Pow(8.0 / 9, 1.5));
         }
+
+        // A ball r 1.5 less a cylinder r 0.5 along X, its seam up: the far circle's chain has a point on the cylinder's
+        // seam itself; the ball keeps 4 pi/3 (2.25 - 0.25)^1.5 = 11.85 (13.32 before, mesh open).
+        [Fact]
+        public void ABallDrilledAlongItsSeamPlaneLosesTheBoreAndItsCaps()
+        {
+            Brep solid = Assert.Single(Brep.Difference(Brep.CreateSphere(1.5), Cylinder(0.5, 6, -Math.PI / 2)));
+            AssertClosedOfVolume(solid, 4 * Math.PI / 3 * Math.Pow(2, 1.5));
+        }
     }
 }

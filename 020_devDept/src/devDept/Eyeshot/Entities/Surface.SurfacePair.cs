@@ -143,6 +143,16 @@ namespace devDept.Eyeshot.Entities
             Func<Point2D, Point2D, bool, bool, Point2D> onSeam = (seam, near, u, v) => new Point2D(u ? near.X < du.Mid ? du.Min : du.Max : seam.X, v ? near.Y < dv.Mid ? dv.Min : dv.Max : seam.Y);
             List<Point2D> uvB = chain.ConvertAll(uv => onSecond(uv));
             var runs = new List<(List<Point2D>, List<Point2D>)> { (new List<Point2D> { chain[0] }, new List<Point2D> { uvB[0] }) };
+            // A point of the chain on the seam itself is the crossing's point (the bisection ends at it): a run takes it once.
+            Action<Point2D, Point2D> add = (uv, uvOnSecond) =>
+            {
+                (List<Point2D> run, List<Point2D> runB) = runs[runs.Count - 1];
+                if (run[run.Count - 1].DistanceTo(uv) > 1e-12)
+                {
+                    run.Add(uv);
+                    runB.Add(uvOnSecond);
+                }
+            };
             for (int i = 1; i < chain.Count; i++)
             {
                 bool u = acrossU(uvB[i - 1], uvB[i]), v = acrossV(uvB[i - 1], uvB[i]);
@@ -159,12 +169,10 @@ namespace devDept.Eyeshot.Entities
                             before = mid;
                     }
                     Point2D seamB = onSecond(before);
-                    runs[runs.Count - 1].Item1.Add(before);
-                    runs[runs.Count - 1].Item2.Add(onSeam(seamB, uvB[i - 1], u, v));
+                    add(before, onSeam(seamB, uvB[i - 1], u, v));
                     runs.Add((new List<Point2D> { before }, new List<Point2D> { onSeam(seamB, uvB[i], u, v) }));
                 }
-                runs[runs.Count - 1].Item1.Add(chain[i]);
-                runs[runs.Count - 1].Item2.Add(uvB[i]);
+                add(chain[i], uvB[i]);
             }
             if (runs.Count > 1 && chain[0].DistanceTo(chain[chain.Count - 1]) <= 1e-12)
             {
@@ -172,6 +180,7 @@ namespace devDept.Eyeshot.Entities
                 runs[runs.Count - 1].Item2.AddRange(runs[0].Item2.GetRange(1, runs[0].Item2.Count - 1));
                 runs.RemoveAt(0);
             }
+            runs.RemoveAll(run => run.Item1.Count < 2);
             return runs;
         }
 
