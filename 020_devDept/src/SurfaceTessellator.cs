@@ -2314,9 +2314,12 @@ internal sealed partial class SurfaceTessellator : CurveValidator
                     }
                     else
                     {
-                        // A segment that is neither constant in U nor in V skips the indices
-                        // covered by the edge's own vertices.
-                        k += ((Entity)edge).Vertices.Length - 2;
+                        // A segment that is neither constant in U nor in V skips the rest of the edge's own
+                        // vertices (the points of its trim curve: it may follow some of them at constant U or V).
+                        while (k + 1 < contour.vertexIndices.Count - 1 && ((Surface.PolygonPoint)regionBuilder.points[contour.vertexIndices[k + 1]]).TrimCurveIndex == start.TrimCurveIndex)
+                        {
+                            k++;
+                        }
                     }
                 }
             }

@@ -37,5 +37,15 @@ namespace devDept.Tests
             Brep solid = Assert.Single(Brep.Difference(Brep.CreateSphere(1.5), Cylinder(0.5, 6, -Math.PI / 2)));
             AssertClosedOfVolume(solid, 4 * Math.PI / 3 * Math.Pow(2, 1.5));
         }
+
+        // A ball r 1 joined to a cylinder r 1/3, 4 long, along X through its centre (h = 1 - sqrt(8/9) the caps' height):
+        // 4 pi/3 + pi/9 (4 - 2 sqrt(8/9)) - 2 pi h^2 (3 - h)/3 = 4.91, each end of the cylinder meshed up to its rim.
+        [Fact]
+        public void ABallJoinedToACylinderAcrossItMeshesClosed()
+        {
+            double h = 1 - Math.Sqrt(8.0 / 9);
+            Brep solid = Assert.Single(Brep.Union(Brep.CreateSphere(1), Cylinder(1.0 / 3, 4, Math.PI / 2)));
+            AssertClosedOfVolume(solid, 4 * Math.PI / 3 + Math.PI / 9 * (4 - 2 * Math.Sqrt(8.0 / 9)) - 2 * Math.PI * h * h * (3 - h) / 3);
+        }
     }
 }
