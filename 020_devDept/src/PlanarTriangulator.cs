@@ -56,13 +56,18 @@ internal static class PlanarTriangulator
             .Select(s => (Geometry)factory.CreateLineString(new[] { new Coordinate(s.Item1.GetX(), s.Item1.GetY()), new Coordinate(s.Item2.GetX(), s.Item2.GetY()) }))
             .ToArray();
         var triangulation = new ConformingDelaunayTriangulationBuilder();
-        triangulation.SetSites(sites);
         if (lines.Length > 0)
         {
             triangulation.Constraints = factory.CreateGeometryCollection(lines);
         }
         Envelope envelope = sites.EnvelopeInternal;
         double size = Math.Max(envelope.Width, envelope.Height);
+        // The triangulation keeps its hull convex: a loop's side on the hull (a convex face's, as a ball's cap in parameter
+        // space), split at a point a rounding outside it, left a sliver of the side's ends and the point, round which the
+        // point location then walked without end ("Locate failed to converge"). Four sites a size beyond the corners of
+        // the extent make the hull, and their triangles, all outside the loops, are left out.
+        Coordinate[] frame = { new Coordinate(envelope.MinX - size, envelope.MinY - size), new Coordinate(envelope.MaxX + size, envelope.MinY - size), new Coordinate(envelope.MaxX + size, envelope.MaxY + size), new Coordinate(envelope.MinX - size, envelope.MaxY + size) };
+        triangulation.SetSites(factory.CreateMultiPointFromCoords(sites.Coordinates.Concat(frame).ToArray()));
         // Two constraints meeting at a narrow angle (a grid side ending on a loop's side) are split in turn toward
         // their common end down to the tolerance, where sites are one: points nearer to that end than the steps below
         // tell apart (a billionth of the extent) would lie on both, so the tolerance is ten times that.
@@ -81,6 +86,10 @@ internal static class PlanarTriangulator
         for (int t = 0; t < result.NumGeometries; t++)
         {
             Coordinate[] c = result.GetGeometryN(t).Coordinates;
+            if (c.Take(3).Any(p => frame.Any(p.Equals2D)))
+            {
+                continue;
+            }
             var corner = new int[3];
             for (int k = 0; k < 3; k++)
             {
