@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
@@ -48,33 +47,15 @@ namespace devDept.Tests
             AssertClosedOfVolume(solid, 4 * Math.PI / 3 + Math.PI / 9 * (4 - 2 * Math.Sqrt(8.0 / 9)) - 2 * Math.PI * h * h * (3 - h) / 3);
         }
 
-        // The planar mesher on a convex loop whose right sides (two sides of a ball r 10's cap less a ball r 10 12 along X, in
-        // its parameter space at 0.001) lie on the hull, with three grid sides inside: it splits the upper side at the foot
-        // of the last grid side's end and meshes the loop whole (its point location ran round a sliver there before).
+        // A ball r 10 less a ball r 10 centred 12 along X loses the lens of two caps of height 4, 2 pi 16 (30 - 4)/3: 3317.52. Its
+        // volume is meshed at the solid's tolerance, 0.001, where the cap's loop in parameter space, convex, has a side on the
+        // hull of the planar mesher's points that the mesher splits (the cap meshed nothing: 3350.70).
         [Fact]
-        public void ThePlanarMesherMeshesAConvexLoopWhoseSideOnTheHullItSplits()
+        public void ABallLessAnEqualBallBesideItLosesTheLens()
         {
-            var builder = new PlanarMeshBuilder();
-            var loop = new[] { (4.028349652403711, -0.31410475949532024), (4.039206216224169, -0.2621868473763123), (4.047742863766437, -0.20971547553733078), (3.9, -0.2), (3.9, -0.4) }
-                .Select(p => new BoundaryVertex(p.Item1, p.Item2)).ToList();
-            loop.ForEach(builder.AddVertex);
-            builder.Loops.Add((new ContourLoop(loop), false));
-            foreach ((double x0, double x1, double y) in new[] { (4.002379272777663, 4.022167470919913, -0.30004929929675406), (4.002379272777663, 4.022167470919913, -0.2400394394374037), (4.022167470919913, 4.041955669062164, -0.22003615281762012) })
-            {
-                BoundaryVertex start = new BoundaryVertex(x0, y), end = new BoundaryVertex(x1, y);
-                builder.AddVertex(start);
-                builder.AddVertex(end);
-                builder.AddBoundary(new EndpointPair(start, end), false);
-            }
-            double area = 0, meshed = 0;
-            for (int i = 0; i < loop.Count; i++)
-                area += (loop[i].GetX() * loop[(i + 1) % loop.Count].GetY() - loop[(i + 1) % loop.Count].GetX() * loop[i].GetY()) / 2;
-            foreach (MeshCell cell in Utility.TriangulatePlanar(builder, null, null).GetLabels())
-            {
-                BoundaryVertex[] v = cell.Vertices;
-                meshed += ((v[1].GetX() - v[0].GetX()) * (v[2].GetY() - v[0].GetY()) - (v[1].GetY() - v[0].GetY()) * (v[2].GetX() - v[0].GetX())) / 2;
-            }
-            Assert.Equal(area, meshed, area * 1e-9);
+            Brep other = Brep.CreateSphere(10);
+            other.Translate(12, 0, 0);
+            AssertClosedOfVolume(Assert.Single(Brep.Difference(Brep.CreateSphere(10), other)), 4000 * Math.PI / 3 - 2 * Math.PI * 16 * 26 / 3);
         }
     }
 }
