@@ -110,6 +110,13 @@ namespace devDept.Eyeshot.Entities
                         // from the piece's end (a sphere's seam in the plane was split where the chain began, 0.44 off a pole).
                         bool closed = along[0] == along[along.Count - 1] && surface.PointAt(piece[0]).DistanceTo(surface.PointAt(piece[piece.Count - 1])) <= tol;
                         List<Point2D> firstRun = null;
+                        Action<List<Point2D>> endRun = r =>
+                        {
+                            if (closed && firstRun == null)
+                                firstRun = r;
+                            else
+                                add(r);
+                        };
                         var run = new List<Point2D> { piece[0] };
                         for (int k = 1; k < piece.Count; k++)
                         {
@@ -123,10 +130,7 @@ namespace devDept.Eyeshot.Entities
                                     run[run.Count - 1] = end;
                                 else
                                     run.Add(end);
-                                if (closed && firstRun == null)
-                                    firstRun = run;
-                                else
-                                    add(run);
+                                endRun(run);
                                 run = new List<Point2D> { end };
                                 if (onto)
                                     run.Add(piece[k - 1]);
@@ -135,10 +139,7 @@ namespace devDept.Eyeshot.Entities
                             {
                                 // A run through a pole (a plane through the poles' axis) ends there too: any u is the pole, so
                                 // its parameters jump across the domain there; each end takes its neighbour's u.
-                                if (closed && firstRun == null)
-                                    firstRun = run;
-                                else
-                                    add(run);
+                                endRun(run);
                                 run = new List<Point2D> { piece[k - 1] };
                             }
                             run.Add(piece[k]);
