@@ -131,6 +131,7 @@ public class OdDbAbstractViewTableRecord : OdDbSymbolTableRecord {
   public void setTarget(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d target) {
     // Unlike the other setters, this one passes the raw handle taken from the HandleRef.
     TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbAbstractViewTableRecord_setTarget(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(target).Handle);
+    GC.KeepAlive(target);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
   }
 
