@@ -333,6 +333,7 @@ public class OdDbDataLink : OdDbObject {
       if (pErrMessage_inout_ptr != pErrMessage_ptr_before_call) {
         pErrMessage = Marshal.PtrToStringUni(pErrMessage_inout_ptr);
       }
+      Marshal.FreeCoTaskMem(pErrMessage_ptr_before_call);
     }
   }
 
@@ -391,6 +392,7 @@ public class OdDbDataLink : OdDbObject {
       if (sBasePath_inout_ptr != sBasePath_ptr_before_call) {
         sBasePath = Marshal.PtrToStringUni(sBasePath_inout_ptr);
       }
+      Marshal.FreeCoTaskMem(sBasePath_ptr_before_call);
     }
   }
 
