@@ -155,6 +155,7 @@ public class OdDbDictionaryVar : OdDbObject {
       // finally, it also runs when the pending-exception check throws, so val can change even
       // though the call fails.
       if (tmpval != tmpvalIN) val = Marshal.PtrToStringUni(tmpval);
+      Marshal.FreeCoTaskMem(tmpvalIN);
     }
   }
 
