@@ -301,6 +301,10 @@ public class OdDbField : OdDbObject {
             if(!psDisplayStringRef.Equals(psDisplayStringInitial)) {
               psDisplayString = Marshal.PtrToStringUni(psDisplayStringRef);
             }
+            Marshal.FreeCoTaskMem(psNameInitial);
+            Marshal.FreeCoTaskMem(psDescriptionInitial);
+            Marshal.FreeCoTaskMem(psSubLocationInitial);
+            Marshal.FreeCoTaskMem(psDisplayStringInitial);
     }
   }
 
