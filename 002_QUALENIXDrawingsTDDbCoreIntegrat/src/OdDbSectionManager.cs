@@ -346,6 +346,7 @@ public class OdDbSectionManager : OdDbObject {
       // native code wrote into the same buffer. This also runs when the pending-error check
       // throws.
       pszUniqueName = refValue_pszUniqueName != originalCoTaskMemStringPointer_pszUniqueName ? Marshal.PtrToStringUni(refValue_pszUniqueName) : pszUniqueName;
+      Marshal.FreeCoTaskMem(originalCoTaskMemStringPointer_pszUniqueName);
     }
   }
 
