@@ -390,6 +390,7 @@ public class OdDbSectionSettings : OdDbObject {
       // copied back when a pending native error is thrown.
       if (rcpszPatternName != scpszPatternName)
         pszPatternName = Marshal.PtrToStringUni(rcpszPatternName);
+      Marshal.FreeCoTaskMem(scpszPatternName);
     }
   }
 
