@@ -308,6 +308,7 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
           if(typefacePtr != typefacePtrOriginalValue) {
               typeface = Marshal.PtrToStringUni(typefacePtr);
           }
+          Marshal.FreeCoTaskMem(typefacePtrOriginalValue);
       }
     }
 
