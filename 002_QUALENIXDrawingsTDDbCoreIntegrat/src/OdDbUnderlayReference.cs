@@ -118,6 +118,7 @@ public class OdDbUnderlayReference : OdDbEntity {
 
   public void setPosition(QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d position) {
     TD_DbCoreIntegrated_GlobalsPINVOKE.OdDbUnderlayReference_setPosition(swigCPtr, QUALENIX.Kernel.TD_RootIntegrated.OdGePoint3d.getCPtr(position).Handle); if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
+    GC.KeepAlive(position);
   }
 
   public QUALENIX.Kernel.TD_RootIntegrated.OdGeScale3d scaleFactors() {
