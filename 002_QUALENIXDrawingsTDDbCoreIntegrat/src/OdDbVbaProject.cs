@@ -1273,12 +1273,12 @@ namespace QUALENIX.Drawings.TD_DbCoreIntegrated {
 
     /// <summary>
     /// Native code supplies the buffer it wants filled. The override receives it as a new
-    /// OdBinaryData wrapper built with true as the second constructor argument, and exceptions go
+    /// OdBinaryData wrapper built with false as the second constructor argument, and exceptions go
     /// through the shared catch chain.
     /// </summary>
     private void SwigDirectorMethodgetVbaProject(global::System.IntPtr vbaProject) {
       try {
-        getVbaProject(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(vbaProject, true));
+        getVbaProject(new QUALENIX.Kernel.TD_RootIntegrated.OdBinaryData(vbaProject, false));
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
         TD_DbCoreIntegrated_Globals.throw_native_OdError(e);
       } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
