@@ -67,6 +67,7 @@ public class OdPwdIterator : QUALENIX.Kernel.TD_RootIntegrated.OdRxObject {
       if (pPassword != pPassword_original) {
         password = Marshal.PtrToStringUni(pPassword);
       }
+      Marshal.FreeCoTaskMem(pPassword_original);
     }
   }
 
