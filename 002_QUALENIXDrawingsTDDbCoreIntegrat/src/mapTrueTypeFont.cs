@@ -383,11 +383,11 @@ public class mapTrueTypeFont : IDisposable, IEnumerable, IList<QUALENIX.Kernel.T
   }
 
   /// <summary>
-  /// The returned list wrapper is created with ownership false, so its Dispose does not free the
+  /// The returned list wrapper is created with ownership true, so its Dispose frees the
   /// native list; Repeat does the same.
   /// </summary>
   public mapTrueTypeFont GetRange(int index, int count) {
-    mapTrueTypeFont ret = new mapTrueTypeFont(TD_DbCoreIntegrated_GlobalsPINVOKE.mapTrueTypeFont_GetRange(swigCPtr, index, count), false);
+    mapTrueTypeFont ret = new mapTrueTypeFont(TD_DbCoreIntegrated_GlobalsPINVOKE.mapTrueTypeFont_GetRange(swigCPtr, index, count), true);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -413,7 +413,7 @@ public class mapTrueTypeFont : IDisposable, IEnumerable, IList<QUALENIX.Kernel.T
   }
 
   public static mapTrueTypeFont Repeat(QUALENIX.Kernel.TD_RootIntegrated.OdTtfDescriptor value, int count) {
-    mapTrueTypeFont ret = new mapTrueTypeFont(TD_DbCoreIntegrated_GlobalsPINVOKE.mapTrueTypeFont_Repeat(QUALENIX.Kernel.TD_RootIntegrated.OdTtfDescriptor.getCPtr(value), count), false);
+    mapTrueTypeFont ret = new mapTrueTypeFont(TD_DbCoreIntegrated_GlobalsPINVOKE.mapTrueTypeFont_Repeat(QUALENIX.Kernel.TD_RootIntegrated.OdTtfDescriptor.getCPtr(value), count), true);
     if (TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_DbCoreIntegrated_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
