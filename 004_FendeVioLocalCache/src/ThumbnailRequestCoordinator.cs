@@ -13,12 +13,13 @@ namespace FendeVio.LocalCache
         private sealed class PendingRequest
         {
             /// <summary>
-            /// Guards Waiters and Cancelled; the dictionaries are concurrent but their values are
-            /// not.
+            /// Guards Waiters, Cancelled and Completed; the dictionaries are concurrent but their
+            /// values are not.
             /// </summary>
             public object Sync { get; } = new();
             public List<TaskCompletionSource<byte[]?>> Waiters { get; } = new();
             public bool Cancelled { get; set; }
+            public bool Completed { get; set; }
         }
 
         /// <summary>
@@ -66,15 +67,23 @@ namespace FendeVio.LocalCache
 
             // Concurrent requests for the same key get the same PendingRequest and are resolved
             // together.
-            var pending = _pendingByKey.GetOrAdd(key, _ => new PendingRequest());
-            lock (pending.Sync)
+            while (true)
             {
-                pending.Waiters.Add(tcs);
-                if (requesterToken != null)
+                var pending = _pendingByKey.GetOrAdd(key, _ => new PendingRequest());
+                lock (pending.Sync)
                 {
-                    var set = _keysByRequester.GetOrAdd(requesterToken, _ => new HashSet<string>(StringComparer.OrdinalIgnoreCase));
-                    lock (set) { set.Add(key); }
+                    // An entry already taken by CompleteWaiters is skipped; GetOrAdd then yields a
+                    // fresh one.
+                    if (pending.Completed)
+                        continue;
+                    pending.Waiters.Add(tcs);
+                    if (requesterToken != null)
+                    {
+                        var set = _keysByRequester.GetOrAdd(requesterToken, _ => new HashSet<string>(StringComparer.OrdinalIgnoreCase));
+                        lock (set) { set.Add(key); }
+                    }
                 }
+                break;
             }
 
             EnqueueKey(key);
@@ -220,6 +229,7 @@ namespace FendeVio.LocalCache
             List<TaskCompletionSource<byte[]?>> waiters;
             lock (pending.Sync)
             {
+                pending.Completed = true;
                 waiters = pending.Waiters.ToList();
             }
 
