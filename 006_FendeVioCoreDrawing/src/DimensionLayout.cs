@@ -170,7 +170,7 @@ namespace FendeVio.Core.Drawing
 
             // On export the architectural text is not overridden. The dimension then shows
             // Eyeshot's own Architectural units, set in ApplyTextFormat, at the given Precision.
-            if (!_forExport && _settings.DimensionFormat == DimensionFormat.ArchitecturalPostInches)
+            if (!_forExport && !_isMetric && _settings.DimensionFormat == DimensionFormat.ArchitecturalPostInches)
             {
                 int architecturalDenominator = DimensionDisplayRounding.GetArchitecturalDenominator(
                     _settings.DimensionRounding,

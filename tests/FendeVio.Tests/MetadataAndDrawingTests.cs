@@ -70,6 +70,18 @@ public class MetadataAndDrawingTests
     }
 
     [Fact]
+    public void A_metric_drawing_shows_millimetres_whatever_inch_format_is_chosen()
+    {
+        var job = SampleJob.Load();
+        job.Vendor.IsMetric = true;
+        var settings = new RoamingDrawingSettings { DimensionFormat = DimensionFormat.ArchitecturalPostInches };
+        var entities = new DrawingService().GenerateDrawing(Generate(job), job.Vendor.IsMetric, job, settings);
+
+        Assert.Contains(entities.OfType<LinearDim>(), d => d.GetDimensionText() == "96.0");
+        Assert.DoesNotContain(entities.OfType<LinearDim>(), d => d.GetDimensionText().Contains('\''));
+    }
+
+    [Fact]
     public void Svg_export_draws_the_elevation_with_its_fills_and_texts()
     {
         var result = new ElevationCadExporter().Export(SampleJob.Load(), "e1", ElevationCadFormat.Svg);
