@@ -35,7 +35,7 @@ namespace FendeVio.Core.Drawing
 			// Rounding to 6 places first clears floating noise such as 35.99999999 before the
 			// display rounding, so values near a step boundary do not round the wrong way.
 			double preciseWidth = MathEx.RoundToPrecision(MathEx.RoundToPrecision(width, 6), isMetric ? 1 : glassLabelPrecision);
-			double preciseHeight = MathEx.RoundToPrecision(MathEx.RoundToPrecision(height, 6), isMetric ? 4 : glassLabelPrecision);
+			double preciseHeight = MathEx.RoundToPrecision(MathEx.RoundToPrecision(height, 6), isMetric ? 1 : glassLabelPrecision);
 
 			string sWidth = FormatLengthForLabel(preciseWidth);
 			string sHeight = FormatLengthForLabel(preciseHeight);
@@ -78,7 +78,7 @@ namespace FendeVio.Core.Drawing
 			// the label keeps its default colour.
 			if (isOverriden | rounded)
 			{
-				dimxy.ColorMethod = colorMethodType.byLayer;
+				dimxy.ColorMethod = colorMethodType.byEntity;
 				dimxy.Color = RoundedOrOverriddenSizeColor;
 			}
 
@@ -128,9 +128,9 @@ namespace FendeVio.Core.Drawing
 							continue;
 						}
 
-						// When the vertical has a region, the fragment outline is drawn, but the
-						// region is read from the fragment with a null-forgiving operator.
-						LinearPath vertical = mv.Region == null ? fragment.Path : new LinearPath(fragment.Region!.GetOutline());
+						// When the fragment has a region, its outline is drawn; otherwise the
+						// fragment path is used.
+						LinearPath vertical = fragment.Region == null ? fragment.Path : new LinearPath(fragment.Region!.GetOutline());
 						vertical.EntityData = mv;
 
 						var assembly = mv.Assembly as VerticalAssembly;
@@ -336,10 +336,9 @@ namespace FendeVio.Core.Drawing
 			{
 				if (fragment.LeftPoints.Count == 0 || fragment.RightPoints.Count == 0)
 				{
-					// An empty left or right point list ends the whole receptor, so fragments
-					// after it in any run are not drawn, unlike the null Region/Path case below,
-					// which only skips one fragment.
-					return;
+					// An empty left or right point list skips only this fragment, like the null
+					// Region/Path case below.
+					continue;
 				}
 
 				LinearPath horReceptor = new LinearPath(Array.Empty<Point3D>());
@@ -528,21 +527,18 @@ namespace FendeVio.Core.Drawing
 						leftStop = stop.LeftFragment.Path;
 					}
 
-					if (leftStop == null)
+					if (leftStop != null)
 					{
-						// Missing geometry here moves on to the next lite, so that lite's right
-						// stop is skipped too.
-						continue;
-					}
+						// Missing geometry here skips only the left stop; the right stop is still drawn.
+						leftStop.LayerName = lite.LeftVerticalIsSSG ? "WBP_Stop_Hidden" : "WBP_Stop";
+						if (stop.IsExcluded)
+						{
+							ApplyExcludeStyle(leftStop);
+						}
 
-					leftStop.LayerName = lite.LeftVerticalIsSSG ? "WBP_Stop_Hidden" : "WBP_Stop";
-					if (stop.IsExcluded)
-					{
-						ApplyExcludeStyle(leftStop);
+						leftStop.EntityData = stop;
+						entities.Add(leftStop);
 					}
-
-					leftStop.EntityData = stop;
-					entities.Add(leftStop);
 				}
 
 				if (stop.HasRight && stop.RightFragment != null)
