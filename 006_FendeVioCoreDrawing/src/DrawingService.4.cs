@@ -74,7 +74,7 @@ public partial class DrawingService
             lineSpacing = 127;
             // Text below the opening sits at least this far down and also clears the lowest
             // door-plan geometry; the metric values are the imperial ones times 25.4.
-            minTextY = Math.Min(-580, _doorPlanLowestY - 380);
+            minTextY = Math.Min(-508, _doorPlanLowestY - 380);
         }
         else
         {
