@@ -454,7 +454,7 @@ namespace FendeVio.Core.Drawing
             // rightmost framing.
             Point3D start = GetFirstIntersectingPointHorizontallyLeft(new Point3D(metadata.ActualRoughOpeningWidth, sillReceptorMaxY), metadata);
             Point3D end = GetFirstIntersectingPointHorizontallyLeft(new Point3D(metadata.ActualRoughOpeningWidth, minY), metadata);
-            var linearDim = new LinearDim(RightDimensionPlane, start, end, new Point3D(rightDimensionX, RightDimensionTextY(sillReceptorMaxY / 2, sillReceptorMaxY)), dimensionTextHeight);
+            var linearDim = new LinearDim(RightDimensionPlane, start, end, new Point3D(rightDimensionX, RightDimensionTextY((minY + sillReceptorMaxY) / 2, sillReceptorMaxY)), dimensionTextHeight);
             ApplyDimensionStyling(linearDim);
             entities.Add(linearDim);
             IncrementRightDimensionStep();

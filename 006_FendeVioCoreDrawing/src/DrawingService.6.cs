@@ -85,7 +85,7 @@ public partial class DrawingService
             if (AnyMatchingDims(h.Height, h.StartY, dimensionEntities, true, false)) continue;
             Point3D start = GetFirstIntersectingPointHorizontallyLeft(new(metadata.ActualRoughOpeningWidth, h.Height), metadata);
             Point3D end = GetFirstIntersectingPointHorizontallyLeft(new(metadata.ActualRoughOpeningWidth, h.StartY), metadata);
-            LinearDim hDim = new LinearDim(RightDimensionPlane, start, end, new Point3D(rightDimensionX, RightDimensionTextY(h.Height / 2, h.Height)), dimensionTextHeight);
+            LinearDim hDim = new LinearDim(RightDimensionPlane, start, end, new Point3D(rightDimensionX, RightDimensionTextY((h.StartY + h.Height) / 2, h.Height)), dimensionTextHeight);
             ApplyDimensionStyling(hDim);
             hDim.TextLocation = elementPositionType.Right;
             entities.Add(hDim);
