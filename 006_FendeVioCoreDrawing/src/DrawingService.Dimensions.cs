@@ -43,6 +43,10 @@ public partial class DrawingService
             var y2 = 0d;
             foreach (var memberRun in leftDim.BackMemberRuns)
             {
+                if (memberRun.Region == null)
+                {
+                    continue;
+                }
                 var yMin = memberRun.Region.GetMinY();
                 var yMax = memberRun.Region.GetMaxY();
                 
