@@ -46,7 +46,7 @@ public static class EntranceDescriptionTokenResolver
             ["Swing"] = c => Frame(c) is { } f ? GetDescription(f.Swing) : null,
             ["Hinge"] = c => Frame(c) is { } f ? GetDescription(f.Pivot) : null,
             // A DBL door has no single active leaf — naming one would be wrong.
-            ["ActiveLeaf"] = c => Frame(c) is { Hand: Hand.DoubleDoor } f ? GetDescription(f.ActiveLeaf) : null,
+            ["ActiveLeaf"] = c => Frame(c) is { Hand: not Hand.DoubleDoor } f ? GetDescription(f.ActiveLeaf) : null,
             ["LeafDescription"] = c => c.Entrance.DoorLeaf1?.Description,
             ["FrameDescription"] = c => Frame(c)?.Description,
             ["Width"] = c => Frame(c) is { } f ? c.FormatLength(f.Width) : null,
