@@ -23,12 +23,9 @@ namespace FendeVio.Models.Comparers
         {
             if (Object.ReferenceEquals(point, null)) return 0;
 
-            // Coordinates are rounded to 5 decimals, the same scale as EPSILON, before hashing.
-            int hashX = Math.Round(point.X, ROUND_PRECISION).GetHashCode();
-            int hashY = Math.Round(point.Y, ROUND_PRECISION).GetHashCode();
-            int hashZ = Math.Round(point.Z, ROUND_PRECISION).GetHashCode();
-
-            return hashX ^ hashY ^ hashZ;
+            // Equality within EPSILON is not transitive, so no coordinate-based hash can agree with
+            // Equals; a single shared hash code keeps hash-based collections consistent with Equals.
+            return 0;
         }
     }
 }
