@@ -158,7 +158,8 @@ public class DebugTracerConfig
         }
         catch (System.Exception)
         {
-            // Ignore config load issues
+            // Ignore config load issues, but keep the existing file untouched
+            return new DebugTracerConfig();
         }
 
         // Fall back to defaults and write them to disk.
