@@ -105,7 +105,7 @@ public class AdjustmentNortetro
 
         // A zero-profile fragment is never stretched, and neither are the jambs next to it
         // shortened.
-        if (fragment.IsZeroProfile)
+        if (fragment is null || fragment.IsZeroProfile)
         {
             return;
         }
@@ -161,7 +161,7 @@ public class AdjustmentNortetro
 
         double profile = verticals.Sum(v => v.Profile);
 
-        if (fragment.IsZeroProfile)
+        if (fragment is null || fragment.IsZeroProfile)
         {
             return;
         }
