@@ -71,10 +71,11 @@ public class ArchNortetro
 
                 // Don't draw the arch if a panel under it has a panel height command
                 IEnumerable<int> panelsInArchCommand = _metadata.Panels.Where(p => (p.X >= startPoint.X && (p.X + p.Width) <= endPoint.X) ||
-                                        ((p.X + p.Width) <= endPoint.X && (p.X + p.Width) >= startPoint.X)).Select(p => p.Number);
-                // Any panel height command that names panel -1 blocks the arch, since -1 is tested
-                // in the overlap list before the listed panels are matched.
-                if (panelHeightCmds.Any(p => panelsInArchCommand.Contains(-1)) ||
+                                        ((p.X + p.Width) <= endPoint.X && (p.X + p.Width) >= startPoint.X) ||
+                                        (p.X >= startPoint.X && p.X <= endPoint.X)).Select(p => p.Number);
+                // Any panel height command that names panel -1 applies to all panels, so it blocks
+                // the arch.
+                if (panelHeightCmds.Any(p => p.Panels.Contains(-1)) ||
                     panelHeightCmds.SelectMany(c => c.Panels).Any(item => panelsInArchCommand.Contains(item)))
                 {
                     continue;
