@@ -55,7 +55,9 @@ namespace FendeVio.Core.Metadata.Generators
                     // another member already has an id.
                     if (groupOfHorizontals.Any(h => h.IsDoorHeader))
                     {
-                        horizontalGroupId = groupOfHorizontals.First(h => h.IsDoorHeader).HorizontalGroupId;
+                        var doorHeaderGroupId = groupOfHorizontals.First(h => h.IsDoorHeader).HorizontalGroupId;
+                        if (!string.IsNullOrWhiteSpace(doorHeaderGroupId))
+                            horizontalGroupId = doorHeaderGroupId;
                     }
 
 
@@ -187,7 +189,8 @@ namespace FendeVio.Core.Metadata.Generators
 
                     var min = group.Min(h => h.StartPanel?.Number ?? 0);
                     var max = group.Max(h => h.EntranceNumber);
-                    _metadata.AddElevationError(_elevation.Id, "MERGE-CMD-06", ErrorSeverity.Warning, min, max);
+                    if (ReferenceEquals(horizontal, group[0]))
+                        _metadata.AddElevationError(_elevation.Id, "MERGE-CMD-06", ErrorSeverity.Warning, min, max);
                 }
             }
             else if (firstIntermediate.Assembly.Type == AssemblyType.SillWithOpening)
@@ -196,7 +199,8 @@ namespace FendeVio.Core.Metadata.Generators
                 // warning is raised.
                 var min = group.Min(h => h.StartPanel?.Number ?? 0);
                 var max = group.Max(h => h.EntranceNumber);
-                _metadata.AddElevationError(_elevation.Id, "MERGE-CMD-07", ErrorSeverity.Warning, min, max);
+                if (ReferenceEquals(horizontal, group[0]))
+                    _metadata.AddElevationError(_elevation.Id, "MERGE-CMD-07", ErrorSeverity.Warning, min, max);
             }
         }
 
@@ -206,9 +210,10 @@ namespace FendeVio.Core.Metadata.Generators
             // to the transom header's assembly, entrance and command.
             if (headHorizontalsInCommand.Any(h => h.Assembly.Type == AssemblyType.TransomWithOpening)) //make sure user did not want mullion head.
             {
-                // This can be null when no head is flagged as transom header, and the loop below
-                // then dereferences it.
+                // When no head is flagged as transom header, the heads are left as they are.
                 var firstTransomHeader = headHorizontalsInCommand.FirstOrDefault(h => h.IsTransomHeader);
+                if (firstTransomHeader == null)
+                    return;
 
                 foreach (var head in headHorizontalsInCommand.Where(head => head.Assembly.Type != AssemblyType.TransomWithOpening))
                 {
