@@ -175,7 +175,7 @@ namespace FendeVio.Core.Metadata.Generators
                         // If we hit an SSG, finish the run and reset grouping for the next run
                         if (fragmentsInRun.Count > 0)
                         {
-                            var fragment = CreateFromRun(fragmentsInRun);
+                            var fragment = CreateFromRun(fragmentsInRun, isFaceCoverFragment: true);
                             if (fragment != null)
                             {
                                 currentRun.Fragments.Add(fragment);
