@@ -376,7 +376,7 @@ namespace FendeVio.Core.Metadata.Generators
 
                                             if(MetaReceptorNortetro.TryGetSplicePoint(location, gapBm, out sillBackMemberSplicePoint, _metadata))
                                             {
-                                                SpliceRun(sillBackMemberSplicePoint, gapBm, 0, panelHorizontal.Assembly, panelHorizontal.BackMemberFragments, splicesCommandMarkers);
+                                                SpliceRun(sillBackMemberSplicePoint, gapBm, 0, panelHorizontal.Assembly, panelHorizontal.BackMemberFragments, splicesCommandMarkers, panelHorizontal);
 
                                                 break;
                                             }
