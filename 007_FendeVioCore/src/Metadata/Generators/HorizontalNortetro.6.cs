@@ -81,10 +81,9 @@ namespace FendeVio.Core.Metadata.Generators
                         if (matchingStartY != null && matchingStartY == matchingEndY && matchingStartY.Assembly.Type == AssemblyType.HollowMetalHorizontal && MathEx.AreApproximatelySame(commandYRounded, matchingStartY.Y) && MathEx.AreApproximatelySame((commandYRounded + horizontalProfile), (matchingStartY.Y + matchingStartY.Profile)) ||
                              (matchingMaxY != null && matchingY != null && matchingY == matchingMaxY && matchingMaxY.Assembly.Type == AssemblyType.HollowMetalHorizontal)) // in case of fake horizontal overwriting the top of the panel, where the top Y would usually be the profile of the fr/lf 
                         {
-                            // This always removes matchingStartY, even when the match came from
-                            // the matchingY/matchingMaxY branch. When matchingStartY is null
-                            // there, nothing is removed, yet the panel stays in the run.
-                            panel.Horizontals.Remove(matchingStartY);
+                            // This removes the member that matched: matchingY when the match came
+                            // from the matchingY/matchingMaxY branch, otherwise matchingStartY.
+                            panel.Horizontals.Remove(matchingY != null && matchingY == matchingMaxY && matchingMaxY.Assembly.Type == AssemblyType.HollowMetalHorizontal ? matchingY : matchingStartY);
                         }
                         else
                         {
@@ -254,8 +253,8 @@ namespace FendeVio.Core.Metadata.Generators
             foreach (var command in _elevation.Commands.OfType<SpacedHorizontalCommand>().ToList())
             {
                 FramingSystemAssembly assembly;
-                // With no panel list, the spacing is measured on panel 1. The loop below, however,
-                // then touches no panels, because Contains on a null list is never true.
+                // With no panel list, the spacing is measured on panel 1, and the loop below
+                // then touches all panels.
                 int startPanelIndex = command.Panels?.FirstOrDefault() ?? 1;
                 if (_framingSystem == null)
                 {
@@ -285,7 +284,7 @@ namespace FendeVio.Core.Metadata.Generators
                 var unRoundedDistanceBetweenHorizontals = MathEx.RoundDownToPrecision(maximumY / (command.Count + 1), -4);
 
                 // Identify which panels will receive the intermediate spacers
-                foreach (var metaPanel in _metadata.Panels.Where(p => command.Panels?.Contains(p.Number) == true))
+                foreach (var metaPanel in _metadata.Panels.Where(p => command.Panels == null || command.Panels.Contains(p.Number)))
                 {
                     if (metaPanel.Width == 0)
                         continue;

@@ -1,0 +1,34 @@
+using FendeVio.Core.Metadata;
+using FendeVio.Core.Metadata.Generators;
+using FendeVio.Models;
+using FendeVio.Models.Commands;
+using FendeVioExample;
+using Microsoft.Extensions.Logging.Abstractions;
+using Xunit;
+
+namespace FendeVio.Tests;
+
+/// <summary>Horizontals and lites of the sample elevation (three panels) under commands and settings the sample lacks.</summary>
+public class HorizontalAndLiteGeneratorTests
+{
+    private static ElevationMetadata Generate(Job job)
+    {
+        var elevation = job.Elevations[0];
+        var framingSystem = job.FramingSystems.First(f => f.Id == elevation.FrameId);
+        return new ElevationMetadataGenerator(new ErrorLogger(NullLogger.Instance)).GenerateMetadata(elevation.Id, framingSystem, job, CancellationToken.None);
+    }
+
+    [Fact]
+    public void Spaced_horizontals_without_a_panel_list_go_into_every_panel()
+    {
+        var job = SampleJob.Load();
+        job.Elevations[0].Commands.Clear();
+        job.Elevations[0].Commands.Add(new SpacedHorizontalCommand { Id = "spaced", Count = 2 });
+
+        var metadata = Generate(job);
+
+        // Sill and head plus the two spaced horizontals, and three lites a panel between them.
+        Assert.All(metadata.Panels, p => Assert.Equal(4, p.Horizontals.Count));
+        Assert.Equal(9, metadata.Lites.Count);
+    }
+}
