@@ -113,6 +113,7 @@ public partial class HorizontalNortetro {
 				Point3D? next = i + 1 < points.Count ? points[i + 1] : null;
 				if(next != null && current.X.AreApproximatelySame(next.X) && current.Y.AreApproximatelySame(next.Y)) {
 					points.RemoveAt(i + 1);
+					i--;
 				}
 			}
 
@@ -249,7 +250,7 @@ public partial class HorizontalNortetro {
 							backMemberInfluence = difference[0];
 						}
 					}
-					if(!RegionsIntersect(panel.Region, backMemberInfluence)) {
+					if(!RegionsIntersect(panel.Region, backMemberInfluence) && !horizontal.BackMemberFragments.Any(f => RegionsIntersect(panel.Region, f.Region))) {
 						floatHorizontals.Add(horizontal);
 					}
 				}
