@@ -31,4 +31,16 @@ public class HorizontalAndLiteGeneratorTests
         Assert.All(metadata.Panels, p => Assert.Equal(4, p.Horizontals.Count));
         Assert.Equal(9, metadata.Lites.Count);
     }
+
+    [Fact]
+    public void A_merge_command_past_the_last_panel_is_reported_and_every_panel_keeps_its_sill()
+    {
+        var job = SampleJob.Load();
+        job.Elevations[0].Commands.Add(new MergeCommand { Id = "merge", FromPanel = 2, ToPanel = 4, FromHorizontal = 0, ToHorizontal = 1 });
+
+        var metadata = Generate(job);
+
+        Assert.Contains(metadata.Errors, e => e.Code == "MERGE-CMD-02");
+        Assert.All(metadata.Panels, p => Assert.Contains(p.Horizontals, h => h.ParentCommandId == "SillHorizontal"));
+    }
 }

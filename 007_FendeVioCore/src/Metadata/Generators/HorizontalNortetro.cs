@@ -204,7 +204,9 @@ public partial class HorizontalNortetro
 
             // List of merge commands that were used to modify the head of the elevation.  In these cases, we don't
             //    ever want to the span to get the mobile horizontals.
-            List<MergeCommand> configuredMergeCommandsInSpan = [.. _elevation.Commands.OfType<MergeCommand>().Where(c => c.FromHorizontal == 0 && c.ToHorizontal == 1 && !(_metadata.Panels.FirstOrDefault(p => p.Number == c.FromPanel)?.IsPartOfEntrance ?? false))];
+            // Commands naming panels outside the elevation are skipped here; the merge validation
+            // that runs later marks them invalid.
+            List<MergeCommand> configuredMergeCommandsInSpan = [.. _elevation.Commands.OfType<MergeCommand>().Where(c => c.FromHorizontal == 0 && c.ToHorizontal == 1 && c.FromPanel >= 1 && c.ToPanel <= _elevation.NumberOfPanels && !(_metadata.Panels.FirstOrDefault(p => p.Number == c.FromPanel)?.IsPartOfEntrance ?? false))];
 
             /* See if there's a configured merge command that spans potentially interruptive horizontals at the sill!!  For example:
                58, 1, 9, H1
@@ -472,9 +474,10 @@ public partial class HorizontalNortetro
         }
         catch (Exception ex)
         {
-            // Any failure is only traced and the method returns. Sill horizontals already added to
-            // panels stay in place.
+            // Any failure is traced and then rethrown, so the pipeline does not continue with
+            // incomplete sill horizontals.
             DebugTracer.Write(DebugCategory.Nortetro, () => ex.ToString());
+            throw;
         }
     }
 
