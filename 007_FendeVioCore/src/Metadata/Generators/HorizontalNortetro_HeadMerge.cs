@@ -148,7 +148,7 @@ public partial class HorizontalNortetro
                             }
                         }
 
-                        topPoints.OrderBy(p => p.X);
+                        topPoints = topPoints.OrderBy(p => p.X).ToList();
                         // Collinear intermediate points are dropped so each straight run yields a
                         // single fragment.
                         NortetroHelpers.RemoveIntermediatePointsWithSameVector(topPoints);
