@@ -73,7 +73,7 @@ public partial class HorizontalNortetro
                         combinedLine.AddRange(topRegionZeroZ.Item1);
                     }
 
-                    combinedLine.OrderBy(p => p.X);
+                    combinedLine = combinedLine.OrderBy(p => p.X).ToList();
                     NortetroHelpers.RemoveIntermediatePointsWithSameVector(combinedLine);
 
                     // All heads get the same group id and the full panel span, and their old
