@@ -43,4 +43,16 @@ public class HorizontalAndLiteGeneratorTests
         Assert.Contains(metadata.Errors, e => e.Code == "MERGE-CMD-02");
         Assert.All(metadata.Panels, p => Assert.Contains(p.Horizontals, h => h.ParentCommandId == "SillHorizontal"));
     }
+
+    [Fact]
+    public void Lites_whose_edges_are_off_the_sixty_fourth_grid_still_get_their_columns()
+    {
+        var job = SampleJob.Load();
+        // A left caulk joint of 0.3 puts every lite edge off the 1/64 grid (2.3, 41.425, 80.55).
+        job.FramingSystems[0].LeftCaulkJoint = 0.3;
+
+        var metadata = Generate(job);
+
+        Assert.Equal(new[] { 1, 1, 2, 2, 3, 3 }, metadata.Lites.OrderBy(l => l.X).Select(l => l.ColumnIndex));
+    }
 }

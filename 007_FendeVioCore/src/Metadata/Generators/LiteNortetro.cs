@@ -539,15 +539,15 @@ public class LiteNortetro
                     if (!(topGlassBiteUsed == leftGlassBiteUsed && topGlassBiteUsed == rightGlassBiteUsed))
                     {
                         double minBite = Math.Min(topGlassBiteUsed, Math.Min(leftGlassBiteUsed, rightGlassBiteUsed));
-                        double maxBite = Math.Max(topGlassBiteUsed, Math.Max(leftGlassBiteUsed, rightGlassBiteUsed));
 
-                        // A zero bite is ignored in favour of the largest. For example, bites
+                        // A zero bite is ignored in favour of the smallest non-zero bite. For example, bites
                         // 0.5/0/0.5 become 0.5, while 0.5/0.25/0.75 become 0.25.
                         if (minBite == 0)
                         {
-                            topGlassBiteUsed = maxBite;
-                            leftGlassBiteUsed = maxBite;
-                            rightGlassBiteUsed = maxBite;
+                            double minNonZeroBite = new[] { topGlassBiteUsed, leftGlassBiteUsed, rightGlassBiteUsed }.Where(b => b != 0).Min();
+                            topGlassBiteUsed = minNonZeroBite;
+                            leftGlassBiteUsed = minNonZeroBite;
+                            rightGlassBiteUsed = minNonZeroBite;
                         }
                         else
                         {
@@ -1237,7 +1237,7 @@ public class LiteNortetro
         foreach (MetaLite metaLite in _metadata.Lites)
         {
             metaLite.RowIndex = orderedYLocationForRows.FirstOrDefault(x => MathEx.AreApproximatelySame(x.Value, metaLite.Y)).Key;
-            metaLite.ColumnIndex = orderedXLocationForColumns.FirstOrDefault(x => Math.Abs(x.Value.LeftX - metaLite.X) < 0.00001 && Math.Abs(x.Value.RightX - (metaLite.X + metaLite.Width)) < 0.00001).Key;
+            metaLite.ColumnIndex = orderedXLocationForColumns.FirstOrDefault(x => Math.Abs(x.Value.LeftX - MathEx.RoundTo64th(metaLite.X, isMetric)) < 0.00001 && Math.Abs(x.Value.RightX - MathEx.RoundTo64th(metaLite.X + metaLite.Width, isMetric)) < 0.00001).Key;
         }
     }
 
@@ -2262,7 +2262,7 @@ public class LiteNortetro
                             lite.IrregularGlassDimensions.Add(new GlassSideDimension(Side.Top, vectorPointToNext, point, nextPoint, previousPoint));
                             topEdges++;
                         }
-                        else if ((angleDegrees < 90 && angleDegrees >= 0) || (angleDegrees > -90 && angleDegrees <= -180) || MathEx.AreApproximatelySame(vectorPointToNext.Angle, 0))
+                        else if ((angleDegrees < 90 && angleDegrees >= 0) || (angleDegrees > -90 && angleDegrees < 0) || MathEx.AreApproximatelySame(vectorPointToNext.Angle, 0))
                         {
                             lite.IrregularGlassDimensions.Add(new GlassSideDimension(Side.Bottom, vectorPointToNext, point, nextPoint, previousPoint));
                             bottomEdges++;
