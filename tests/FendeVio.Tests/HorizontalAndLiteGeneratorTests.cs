@@ -1,6 +1,7 @@
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Models;
+using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
 using FendeVioExample;
 using Microsoft.Extensions.Logging.Abstractions;
@@ -54,5 +55,24 @@ public class HorizontalAndLiteGeneratorTests
         var metadata = Generate(job);
 
         Assert.Equal(new[] { 1, 1, 2, 2, 3, 3 }, metadata.Lites.OrderBy(l => l.X).Select(l => l.ColumnIndex));
+    }
+
+    [Fact]
+    public void A_continuous_head_receptor_that_the_wall_jambs_interrupt_stops_at_both_jambs()
+    {
+        var job = SampleJob.Load();
+        var framingSystem = job.FramingSystems[0];
+        framingSystem.HasContinuousHead = true;
+        framingSystem.WallJambsInterruptContinuousHead = true;
+        framingSystem.Assemblies.Add(new ReceptorAssembly { Id = "HeadReceptor", Name = "HeadReceptor", Type = AssemblyType.HeadReceptor, Profile = 1, AddLengthForEndDams = 0.5 });
+
+        var metadata = Generate(job);
+
+        // The inner faces of the end jambs (2 wide at 0.25 and at 117.625); no end dam length past
+        // either.
+        var run = Assert.Single(metadata.HeadReceptor.ReceptorRuns);
+        var fragment = Assert.Single(run.ReceptorFragments);
+        Assert.Equal(2.25, fragment.Region.GetMinX(), 6);
+        Assert.Equal(117.625, fragment.Region.GetMaxX(), 6);
     }
 }

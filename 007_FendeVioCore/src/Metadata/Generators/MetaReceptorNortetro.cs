@@ -166,10 +166,12 @@ public class MetaReceptorNortetro {
                     }
                 }
             } else {
-                // The last point closes the final run, which always gets a right end dam, even
-                // when wall jambs interrupt the head.
+                // The last point closes the final run, which gets a right end dam unless wall
+                // jambs interrupt the head.
                 runs.Add(currentRun);
-                currentRun.NeedsEndDamRight = true;
+                if (!_framingSystem.WallJambsInterruptContinuousHead) {
+                    currentRun.NeedsEndDamRight = true;
+                }
             }
         }
         foreach(ReceptorRun run in runs){
@@ -388,9 +390,8 @@ public class MetaReceptorNortetro {
             Vector3D? vectorA = pointPreA == null ? null : new Vector3D(pointPreA, pointA);
             Point3D? pointPostB = i + 2 < bottomPoints.Count() ? bottomPoints[i + 2] : null;
             Vector3D? vectorPostB = pointPostB == null ? null : new Vector3D(pointB, pointPostB);
-            // With a zero profile the sill is a single line fragment, and this return ends the
-            // method after the first edge, so later edges of the run get no fragment. The head
-            // version adds one line per edge instead.
+            // With a zero profile each edge of the sill gets a line fragment, as in the head
+            // version.
             if (profile == 0.0) {
                 receptorFragments.Add(new MetaHorizontalFragment(
                     receptorAssembly,
@@ -399,7 +400,7 @@ public class MetaReceptorNortetro {
                     null,
                     _metadata, receptorAssembly.Type.ToString()
                 ));
-                return;
+                continue;
             }
             Point3D shiftedAPoint = (Point3D)pointA.Clone();
             Point3D shiftedBPoint = (Point3D)pointB.Clone();
