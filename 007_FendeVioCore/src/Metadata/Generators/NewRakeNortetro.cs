@@ -94,9 +94,9 @@ namespace FendeVio.Core.Metadata.Generators
                     if (!points.Any(p => MathEx.AreApproximatelySame(p.X, topLeftPoint.X) && MathEx.AreApproximatelySame(p.Y, topLeftPoint.Y)))
                         finalPoints.Add(topLeftPoint);
                     finalPoints.AddRange(reversedRakePts);
-                    // Repeating the top-right corner closes the loop. This holds even when the
-                    // skip above left it out of the start.
-                    finalPoints.Add(topRightPoint);
+                    // Repeating the first point of the path closes the loop. This holds even when
+                    // the skip above left the top-right corner out of the start.
+                    finalPoints.Add(finalPoints[0]);
 
                     var linearPath = new devDept.Eyeshot.Entities.LinearPath(finalPoints);
 
@@ -165,9 +165,9 @@ namespace FendeVio.Core.Metadata.Generators
                     allPoints.Add(bottomRightPoint);
                 
                 allPoints.AddRange(reversedRakePts);
-                // The path ends on bottom-left even when that corner was skipped at the start
-                // because it matched a cut point.
-                allPoints.Add(bottomLeftPoint);
+                // The path ends on its first point, even when the bottom-left corner was skipped
+                // at the start because it matched a cut point.
+                allPoints.Add(allPoints[0]);
                 
                 var linearPath = new devDept.Eyeshot.Entities.LinearPath(allPoints);
                 
