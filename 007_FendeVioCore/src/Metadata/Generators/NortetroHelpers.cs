@@ -238,13 +238,13 @@ namespace FendeVio.Core.Metadata.Generators {
                 var transf = new Transformation();
                 transf.Translation(expandVector.X, expandVector.Y, 0);
                 p.TransformBy(transf);
-                // Unlike ExpandPoints, this has no guard on y, so a near-180° turn between edges
-                // divides by almost zero.
+                // As in ExpandPoints, when y is at or below 1/64 the corner correction is skipped,
+                // so a near-180° turn between edges does not divide by almost zero.
                 if (!MathEx.AreApproximatelySame(nextLine.Direction.Angle, currentLine.Direction.Angle)) {
                     double angel4 = nextLine.Direction.Angle - (currentLine.Direction.Angle - (Math.PI / 2));
                     double y = Math.Sin((Math.PI / 2) - angel4);
                     double x = Math.Tan(angel4) * (length);
-                    double x2 = length2 / y - x;
+                    double x2 = Math.Abs(y) > 0.015625 ? length2 / y - x : 0;
                           
                     var t = new Transformation();
 
