@@ -367,6 +367,7 @@ namespace FendeVio.Core.Metadata.Generators
                     throw new InvalidOperationException($"No flexible panels between verticals {sectionEnd} and {sectionStart} to fill remaining width, try freeing up a panel, adjusting a centerline, or change the elevation width");
                 }
 
+                precisionSetting = _elevation.Settings.Precision;
                 if (numberOfFlexiblePanels == 1)
                 {
                     // With a single flexible panel, rounding to -5 leaves the whole daylight width
