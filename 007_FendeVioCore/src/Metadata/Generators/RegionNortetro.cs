@@ -1107,8 +1107,8 @@ namespace FendeVio.Core.Metadata.Generators
                     // Process vertical with no profile (no region)
                     LinearPath tempPath = vertical.Path;
                     vertical.Path = ShrinkPathByRegion(_metadata.ElevationMinusCaulkRegion, vertical.X, tempPath);
-                    vertical.TopY = tempPath.GetMaxY();
-                    vertical.Y = tempPath.GetMinY();
+                    vertical.TopY = vertical.Path.GetMaxY();
+                    vertical.Y = vertical.Path.GetMinY();
                 }
                 else
                 {
