@@ -805,10 +805,10 @@ namespace FendeVio.Core.Metadata.Generators
             {
                 if (rake.RakeType == RakeType.Top)
                 {
-                    // The flag is overwritten, not OR-ed. Only the last overlapping rake decides
-                    // the return value. The bottom handler receives the current flag and keeps it
-                    // when it does not act.
-                    affectedByRake = ProcessTopRakeCommand(bottomPoints, topPoints, x1, y1, x2, y2, rake, isVertical);
+                    // The flag is OR-ed, so any overlapping rake that acts sets the return value.
+                    // The bottom handler receives the current flag and keeps it when it does not
+                    // act.
+                    affectedByRake = ProcessTopRakeCommand(bottomPoints, topPoints, x1, y1, x2, y2, rake, isVertical) || affectedByRake;
                 }
                 else
                 {
@@ -941,10 +941,8 @@ namespace FendeVio.Core.Metadata.Generators
                 {
                     bottomPoints.Remove(bottomPoints.FirstOrDefault(t => t.X == x1 && t.Y == y1));
 
-                    // The guard checks topPoints, but the lookup and the assignment work on
-                    // bottomPoints. When bottomPoints has no point at or right of endX, Max over
-                    // an empty set throws.
-                    if (topPoints.Any(tp1 => tp1.X >= endX))
+                    // The guard, the lookup and the assignment all work on bottomPoints.
+                    if (bottomPoints.Any(tp1 => tp1.X >= endX))
                         bottomPoints.FirstOrDefault(tp => tp.X == bottomPoints.Where(tp1 => tp1.X >= endX).Min(tp2 => tp2.X)).Y = endYValue;
 
                     bottomPoints.Add(new Point3D() { X = endX, Y = endYValue });
@@ -1143,10 +1141,9 @@ namespace FendeVio.Core.Metadata.Generators
                     topPoints.Remove(topPoints.FirstOrDefault(t => t.X == x1 && t.Y == y2));
                     bottomPoints.Remove(bottomPoints.FirstOrDefault(t => t.X == x1 && t.Y == y1));
 
-                    // Uses Max where the matching branches use Min. The top point furthest right,
-                    // at or past endX, takes the end height.
+                    // The top point nearest at or right of endX takes the end height.
                     if (topPoints.Any(tp1 => tp1.X >= endX))
-                        topPoints.FirstOrDefault(tp => tp.X == topPoints.Where(tp1 => tp1.X >= endX).Max(tp2 => tp2.X)).Y = endYValue;
+                        topPoints.FirstOrDefault(tp => tp.X == topPoints.Where(tp1 => tp1.X >= endX).Min(tp2 => tp2.X)).Y = endYValue;
 
                     topPoints.Add(new Point3D() { X = endX, Y = endYValue });
                     bottomPoints.Add(new Point3D() { X = tempPoint.X, Y = tempPoint.Y });
