@@ -576,7 +576,7 @@ public class VerticalNortetro
                                 {
                                     // head of arch issue
                                     // choose one at the top
-                                    var regionGreatestY = subtracted.OrderBy(r => r?.GetMinY()).First();
+                                    var regionGreatestY = subtracted.OrderByDescending(r => r?.GetMinY()).First();
                                     var archRun = TryCreateMullionRun(regionGreatestY);
                                     if (archRun != null)
                                     {
@@ -736,6 +736,7 @@ public class VerticalNortetro
                 if (mullionRun.Region?.Intersects(trim) == true)
                 {
                     var remaining = Region.Difference(mullionRun.Region, trim);
+                    var insertedAtIndex = false;
                     vertical.BackMemberRuns.RemoveAt(i);
                     if (remaining.Any())
                     {
@@ -749,13 +750,19 @@ public class VerticalNortetro
                                 if (!MathEx.AreApproximatelySame(remaining[k].GetArea(out _), 0))
                                 {
                                     if (k == 0)
+                                    {
                                         vertical.BackMemberRuns.Insert(i, run);
+                                        insertedAtIndex = true;
+                                    }
                                     else
                                         vertical.BackMemberRuns.Add(run);
                                 }
                             }
                         }
                     }
+
+                    if (!insertedAtIndex)
+                        i--;
                 }
             }
         }
