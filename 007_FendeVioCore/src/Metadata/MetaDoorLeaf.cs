@@ -93,6 +93,11 @@ namespace FendeVio.Core.Metadata
                     if (Region.Intersection(region, cut.Region).Any())
                     {
                         Region[] diffs = Region.Difference(region, cut.Region);
+                        if (diffs.Length == 0)
+                        {
+                            regions.RemoveAt(regionIndex--);
+                            break;
+                        }
                         for (int i = 0; i < diffs.Length; i++)
                         {
                             Region r = diffs[i];
@@ -128,9 +133,9 @@ namespace FendeVio.Core.Metadata
             // strips do not overlap; with no stiles the rails span the full opening width.
             double stileRailGlassStopWidth = usesStiles ? glassStopAssembly.Profile : 0;
 
-            // Openings sharing the same lower-left corner form one group and share a counter
+            // Openings sharing the same left edge form one group and share a counter
             // value, which is stored as the leaf index of their strips.
-            var openingGroups = dLOpenings.GroupBy(r => new { MinX = r.GetMinX(), MinY = r.GetMinY() });
+            var openingGroups = dLOpenings.GroupBy(r => new { MinX = r.GetMinX() });
             int counter = 0;
             foreach (var openingGroup in openingGroups)
             {
@@ -421,11 +426,11 @@ namespace FendeVio.Core.Metadata
             {
                 var lp = new LinearPath(panel.Outline.Select(p => new Point3D(p.X, p.Y)).ToArray());
                 lp.LayerName = "WBP_PlanView";
-                // Dashed panels take their line type through the layer method.
+                // Dashed panels take their line type through the entity method.
                 if (panel.IsDashed)
                 {
                     lp.LineTypeName = "LongDash";
-                    lp.LineTypeMethod = colorMethodType.byLayer;
+                    lp.LineTypeMethod = colorMethodType.byEntity;
                 }
 
                 Leaves.Add(lp);
