@@ -81,8 +81,8 @@ namespace FendeVio.Core.Metadata
         public Line GetSpliceCenterLine(double spliceX, ElevationMetadata elevationMetadata)
         {
             var frameHeight = elevationMetadata.FrameHeight;
-            // This throws when there are no unspliced fragments, because Min and Max are taken
-            // over empty sequences.
+            // When there are no unspliced fragments the position check returns false, so null
+            // is returned.
             if (PositionIsInHorizontal(spliceX))
             {
                 var arch = elevationMetadata.Arch;
@@ -134,6 +134,7 @@ namespace FendeVio.Core.Metadata
         /// </summary>
         public bool PositionIsInHorizontal(double spliceXPosition)
         {
+            if (!BackMemberFragmentsUnspliced.Any()) return false;
             var minX = BackMemberFragmentsUnspliced.SelectMany(f=>f.LeftPoints).Min(p=>p.X);
             var maxX = BackMemberFragmentsUnspliced.SelectMany(f => f.RightPoints).Max(p => p.X);
             return spliceXPosition >= minX && spliceXPosition <= maxX;
