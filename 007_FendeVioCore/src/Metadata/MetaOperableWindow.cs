@@ -227,15 +227,14 @@ namespace FendeVio.Core.Metadata
                         }
                 }
 
-                // The dimension switch also tests the location flag; when it is set, sizes show
-                // only if ShowDimensionsForAssignedLitesOnly is also set and a product is
-                // assigned.
-                switch (settings.ShowLocationForAssignedLitesOnly)
+                // With ShowDimensionsForAssignedLitesOnly set, sizes show only when a glass
+                // product is assigned.
+                switch (settings.ShowDimensionsForAssignedLitesOnly)
                 {
                     case false:
                         AddDimensionLabel(lite, pt.X, labelY, 2, entities, lite.Width, lite.Height, glassListModification != null, settings, isFraction);
                         break;
-                    case true when settings.ShowDimensionsForAssignedLitesOnly && GlassProduct != null:
+                    case true when GlassProduct != null:
                         {
                             AddDimensionLabel(lite, pt.X, labelY, 2, entities, lite.Width, lite.Height, glassListModification != null, settings, isFraction);
                             break;
