@@ -109,7 +109,7 @@ namespace FendeVio.Core.Metadata
 			var runs = AdaptorRuns.Where(a => 
 				(p1.Y >= a.Item1 && p1.Y <= a.Item2) ||
 				 (p2.Y >= a.Item1 && p2.Y <= a.Item2) ||
-				  (p1.Y >= a.Item2 && p2.Y <= a.Item1)).ToList();
+				  (p1.Y <= a.Item1 && p2.Y >= a.Item2)).ToList();
 
             // Nothing overlaps, so the new span is stored as its own run.
             if (runs.Count == 0)
@@ -218,10 +218,11 @@ namespace FendeVio.Core.Metadata
 		/// </summary>
 		public override bool IsFirstInEntrance
 		{
-			// Matches when the entrance's start panel is the panel just left of this vertical.
+			// Matches when the entrance's start panel is the panel just right of this vertical,
+			// which makes this vertical the entrance's left jamb.
 			get
 			{
-				return Entrance?.Command.StartPanel == VerticalNumber - 1;
+				return Entrance?.Command.StartPanel == VerticalNumber + 1;
 			}
 		}
 
