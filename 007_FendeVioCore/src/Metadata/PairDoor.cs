@@ -501,7 +501,7 @@ public class PairDoor : MetaDoorLeaf
         switch (type)
         {
             case AccessoryType.DoorHandle:
-                return 1;
+                return 2;
             case AccessoryType.MidRail:
                 if (!DoorLeaf.UsesGlass)
                 {
