@@ -224,8 +224,8 @@ public class StandardDoor : MetaDoorLeaf
                 LeafOutlines.Add(new LinearPath(
                     [
                         p_bottomInboardCorner,
-                        p_bottomInboardStileCorner,
-                        p_topInboardStileCorner,
+                        p_bottomOutbardCorner,
+                        p_topOutbardCorner,
                         p_topInboardCorner,
                         p_bottomInboardCorner.Clone() as Point3D]));
             }
