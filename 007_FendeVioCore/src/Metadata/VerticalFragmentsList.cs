@@ -69,7 +69,7 @@ namespace FendeVio.Core.Metadata
         {
             // Both checks are strict, so a position lying exactly on a fragment's top or bottom
             // edge does not count as inside it.
-            return f.TopPoints.All(p => p.Y > spliceYPosition) &&
+            return f.TopPoints.Any(p => p.Y > spliceYPosition) &&
                    f.BottomPoints.Any(p => p.Y < spliceYPosition);
         }
     }
