@@ -108,6 +108,7 @@ namespace FendeVio.Core.Processing
 
         #endregion
         [JsonIgnore]
+        [System.Text.Json.Serialization.JsonIgnore]
         public Elevation Elevation { get; set; }
 
         /// <summary>
