@@ -109,6 +109,7 @@ namespace FendeVio.Core.Processing
         private void ClearLabor()
         {
             LaborSummary = new ElevationLaborSummary();
+            LaborListItems.Clear();
         }
     }
 }
