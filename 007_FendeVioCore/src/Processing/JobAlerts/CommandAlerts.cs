@@ -37,9 +37,9 @@ public class CommandAlerts
         { MergeTargetsInvalidPanelNumbers, "The merge from panel {0} to panel {1} could not be applied because at least one of the panels does not exist any more." },
         { MergeTargetsInvalidHorizontals, "The merge starting in panel {0} could not be applied because the panel does not have horizontals that match the command any more." },
         { AssemblyNotFoundForCommand, "A command of type '{0}' references a framing system assembly that no longer exists." },
-        { FixedWidthPanelsDoNotMatchElevationWidth, "The \"Original Width\" ({0}\" was changed to ({1})) because " +
+        { FixedWidthPanelsDoNotMatchElevationWidth, "The \"Original Width\" ({0}) was changed to ({1}\") because " +
         "all the panels have a fixed width or Force Equal Width Panels is checked in the elevation tooltab."},
-        { FixedHeightPanelsDoNotMatchElevationHeight, "The \"Original Height\" ({1}) was changed to ({0}\") because " +
+        { FixedHeightPanelsDoNotMatchElevationHeight, "The \"Original Height\" ({0}) was changed to ({1}\") because " +
         "all the panels have a fixed height which is less than the \"Original Height\""},
         { RakeCommandInvalid, "Rake could not be added. {0}" },
         { RakeRegionInvalid, "Rake region could not be created, likely due to changes in elevation dimensions." },
@@ -64,8 +64,8 @@ public class CommandAlerts
         { MergeOverlappingEntrance, "Relocate either the merge or entrance so they aren't occupying the same panels/horizontal index." },
         { AssemblyNotFoundForCommand, "Replace the assembly for this command with another or remove the command using the editor tool tabs." },
         { InvalidDoorJambAlternate, "You can put the parts on the door frame components or you can make the entrance a subframe type with 0 profile so that the alternate command will take effect." },
-        { FixedWidthPanelsDoNotMatchElevationWidth, "Allow one panel to not have a fixed width or change the \"Original Width\" ({1}) to match the Actual Width ({0}). Or if Force Equal Width Panels is checked in the elevation tool tab, you can uncheck it." },
-        { FixedHeightPanelsDoNotMatchElevationHeight, "Allow one panel to not have a fixed height or change the \"Original Height\" ({1}) to match the Actual Height ({0})." },
+        { FixedWidthPanelsDoNotMatchElevationWidth, "Allow one panel to not have a fixed width or change the \"Original Width\" ({0}) to match the Actual Width ({1}). Or if Force Equal Width Panels is checked in the elevation tool tab, you can uncheck it." },
+        { FixedHeightPanelsDoNotMatchElevationHeight, "Allow one panel to not have a fixed height or change the \"Original Height\" ({0}) to match the Actual Height ({1})." },
         { RakeCommandInvalid, "Try undoing the last change made the the elevation or readding the rake command." },
         { RakeRegionInvalid, "Try deleting and re-adding the rake command." },
         { ArchCommandIsInvalid, "Try undoing the last change made the the elevation or readding the arch command." },
