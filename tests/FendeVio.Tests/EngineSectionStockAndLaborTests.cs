@@ -34,4 +34,21 @@ public class EngineSectionStockAndLaborTests
         Assert.Equal(37.1875, metadata.Panels[1].Width, 6);
         Assert.Equal(37.1875, metadata.Panels[2].Width, 6);
     }
+
+    [Fact]
+    public void Labor_is_summed_when_glass_names_a_product_missing_from_the_job()
+    {
+        var job = SampleJob.Load();
+        job.LaborConfiguration.WeightLimitPerLaborer = 100;
+        job.LaborConfiguration.MachineryRequiredAtWeight = 1000;
+        job.Elevations[0].Labor = new ElevationLaborRules();
+        job.Elevations[0].Commands.Add(new GlassCommand { GlassId = "no-such-glass", IsAddToElevation = true });
+
+        var (pipeline, errors) = SampleJob.CreatePipeline();
+        var cache = SampleJob.Process(job, pipeline);
+
+        Assert.Equal(6, cache.Elevations["e1"].GlassCuts.Count);
+        Assert.Contains(errors.JobErrors, e => e.Code == "GLASS-04");
+        Assert.NotNull(cache.Elevations["e1"].LaborSummary);
+    }
 }

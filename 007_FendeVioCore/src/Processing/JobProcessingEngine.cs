@@ -500,10 +500,20 @@ namespace FendeVio.Core.Processing
       // window keeps running in the background, and its result is discarded.
       var completedTask = await Task.WhenAny(processingTask, giveUp);
 
-      // WhenAny returns the task that completed, so this tests whether that task was cancelled. A
-      // cancelled task's entry is left in place, since a newer call may already own that key.
-      if (!completedTask.IsCanceled)
+      // Only the call that still owns the registration removes it. A newer call may already own
+      // that key, and then both the registration and the metadata are left to that newer call.
+      bool isCurrentRequest = CurrentTasks.TryGetValue(elevationId, out var registeredCts) && registeredCts == cts;
+      if (isCurrentRequest)
         CurrentTasks.Remove(elevationId);
+
+      // The source is released once the worker is done with it, which may be after this call returns.
+      _ = processingTask.ContinueWith(_ => cts.Dispose(), TaskScheduler.Default);
+
+      if (!isCurrentRequest)
+      {
+        _logger?.LogWarning("Metadata generation for elevation {ElevationId} was superseded by a newer request.", elevationId);
+        return;
+      }
 
       // Clear any previously generated metadata.
       elevationDataCache.Metadata = null;
@@ -808,7 +818,7 @@ namespace FendeVio.Core.Processing
                   break;
                 case LaborApplication.EachHead:
                   int headsCount = metadata.Panels.SelectMany(p => p.Horizontals)
-                    .Where(h => h.Assembly.Type == AssemblyType.GlazingBead)
+                    .Where(h => h.Assembly is not null && h.Assembly.Type == AssemblyType.GlazingBead)
                     .Distinct(new MetaHorizontalEqualityComparer())
                     .Sum(h => h.BackMemberFragments.Count);
                   minutesResult = item.Minutes * headsCount;
@@ -816,7 +826,7 @@ namespace FendeVio.Core.Processing
                   break;
                 case LaborApplication.EachSill:
                   int sillCount = metadata.Panels.SelectMany(p => p.Horizontals)
-                    .Where(h => h.Assembly.Type == AssemblyType.SillMullion)
+                    .Where(h => h.Assembly is not null && h.Assembly.Type == AssemblyType.SillMullion)
                     .Distinct(new MetaHorizontalEqualityComparer())
                     .Sum(h => Math.Max(h.BackMemberFragments.Count, h.BackMemberRevealedFragments.Count));
                   minutesResult = item.Minutes * sillCount;
@@ -824,7 +834,7 @@ namespace FendeVio.Core.Processing
                   break;
                 case LaborApplication.EachHead2:
                   int head2sCount = metadata.Panels.SelectMany(p => p.Horizontals)
-                    .Where(h => h.Assembly.Type == AssemblyType.HeadMullion)
+                    .Where(h => h.Assembly is not null && h.Assembly.Type == AssemblyType.HeadMullion)
                     .Distinct(new MetaHorizontalEqualityComparer())
                     .Sum(h => Math.Max(h.BackMemberFragments.Count, h.BackMemberRevealedFragments.Count));
                   minutesResult = item.Minutes * head2sCount;
@@ -980,7 +990,7 @@ namespace FendeVio.Core.Processing
                     // This Distinct has no comparer and compares references, unlike the group-id
                     // comparer above.
                     int headsSplices = metadata.Panels.SelectMany(p => p.Horizontals)
-                      .Where(h => h.Assembly.Type == AssemblyType.HeadMullion)
+                      .Where(h => h.Assembly is not null && h.Assembly.Type == AssemblyType.HeadMullion)
                       .Distinct()
                       .Sum(h => h.BackMemberFragments.Count - 1);
                     minutesResult = item.Minutes * headsSplices;
@@ -997,7 +1007,7 @@ namespace FendeVio.Core.Processing
                   else
                   {
                     int sillsSplices = metadata.Panels.SelectMany(p => p.Horizontals)
-                      .Where(h => h.Assembly.Type == AssemblyType.SillMullion)
+                      .Where(h => h.Assembly is not null && h.Assembly.Type == AssemblyType.SillMullion)
                       .Distinct()
                       .Sum(h => h.BackMemberFragments.Count - 1);
                     minutesResult = item.Minutes * sillsSplices;
@@ -1068,8 +1078,10 @@ namespace FendeVio.Core.Processing
               .Where(li => li.Application == LaborApplication.EachJointLinealMeasure && li.Minutes > 0);
             foreach (var lite in elevationCache.GlassCuts)
             {
-              // A cut whose Product is null would throw here. Products are assigned by
+              // A cut whose Product is null is skipped here. Products are assigned by
               // ApplyGlassProductsToAssignedGlass.
+              if(lite.Product is null)
+                continue;
               if(lite.Product.TotalMaterialThickness == 0)
               {
                 // Check if this error already exists to avoid duplicates
