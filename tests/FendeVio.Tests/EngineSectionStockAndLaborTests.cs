@@ -51,4 +51,23 @@ public class EngineSectionStockAndLaborTests
         Assert.Contains(errors.JobErrors, e => e.Code == "GLASS-04");
         Assert.NotNull(cache.Elevations["e1"].LaborSummary);
     }
+
+    [Fact]
+    public void Glass_cuts_run_after_the_cut_list_stage_ask_for_a_redraw()
+    {
+        var job = SampleJob.Load();
+        var (pipeline, _) = SampleJob.CreatePipeline();
+        var cache = SampleJob.Process(job, pipeline);
+
+        var redraws = new List<(string ElevationId, bool Redraw)>();
+        var result = pipeline.ProcessAsync(new JobProcessingRequest(job, cache, cache.Elevations.Values.ToList())
+        {
+            StartAtStage = JobProcessingPipeline.PIPELINE_STAGE_CUTLIST_GENERATION,
+            BeginAfterStage = true,
+            OnElevationGlassUpdated = (id, redraw) => redraws.Add((id, redraw)),
+        }).GetAwaiter().GetResult();
+
+        Assert.Null(result.Exception);
+        Assert.Equal(new[] { ("e1", true) }, redraws);
+    }
 }

@@ -135,7 +135,7 @@ namespace FendeVio.Core.Processing
                             // Asks for a redraw only when glass cuts were the first stage run;
                             // after a full run, earlier stages have already redrawn the
                             // elevations.
-                            var redraw = startAtStage == PIPELINE_STAGE_GLASSLIST_GENERATION;
+                            var redraw = startAtStage > PIPELINE_STAGE_CUTLIST_GENERATION;
                             request.OnElevationGlassUpdated?.Invoke(cache.ElevationId, redraw);
                         }
                     });
