@@ -70,4 +70,29 @@ public class EngineSectionStockAndLaborTests
         Assert.Null(result.Exception);
         Assert.Equal(new[] { ("e1", true) }, redraws);
     }
+
+    [Fact]
+    public void An_inventory_bar_is_used_once_when_a_part_is_cut_in_two_finishes()
+    {
+        var job = SampleJob.Load();
+        job.Finishes.Add(new Finish { Id = "bronze", Name = "Bronze" });
+        var second = SampleJob.Load().Elevations[0];
+        second.Id = "e2";
+        second.Code = "B";
+        second.FinishId = "bronze";
+        job.Elevations.Add(second);
+        job.Inventory.Add(new InventoryItem { Id = "i1", PartNumber = "S100", Length = 288, Units = 1 });
+        var sill = job.Parts.First(p => p.PartNumber == "S100");
+        sill.Prices.Add(new PartFinish("clear") { Price = 10 });
+        sill.Prices.Add(new PartFinish("bronze") { Price = 12 });
+
+        var (pipeline, _) = SampleJob.CreatePipeline();
+        var cache = SampleJob.Process(job, pipeline);
+
+        // Three sills in each finish; every one of them is on exactly one bar.
+        var sillBars = cache.StockList.Where(s => s.PartNumber == "S100").ToList();
+        Assert.Equal(sillBars.Count, sillBars.Distinct().Count());
+        Assert.Equal(6, sillBars.Sum(s => s.Pieces.Count));
+        Assert.All(sillBars.Where(s => s.FinishName != null), s => Assert.All(s.Pieces, p => Assert.Equal(s.FinishName, p.Finish.Name)));
+    }
 }

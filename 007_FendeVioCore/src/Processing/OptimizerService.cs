@@ -59,7 +59,7 @@ public class OptimizerService : IOptimizerService
                 continue;
             }
 
-            var stocksInInventoryOfPartNumber = allStocksInInventory.Where(s => s.PartNumber == part.PartNumber);
+            var stocksInInventoryOfPartNumber = allStocksInInventory.Where(s => s.PartNumber == part.PartNumber && !stocksToCut.Contains(s));
             // Each part group is packed on its own, so bars are never shared across a part or a
             // finish.
             var optimimizedStock = OptimizeForLabor(cutListForPartGroup, part, stocksInInventoryOfPartNumber, cutLengthErrors, jobDataCache, group.First().Finish);
