@@ -214,9 +214,11 @@ namespace FendeVio.Core.Processing
 
         public StockListItem DeepCopy()
         {
-            // A shallow copy: the copy shares the same pieces list, so a cut added to one shows up
-            // in the other, while Drop and Waste are copied apart.
-            return (StockListItem)this.MemberwiseClone();
+            // The copy gets its own pieces list, so a cut added to one does not show up in the
+            // other; the piece objects themselves are shared.
+            var copy = (StockListItem)this.MemberwiseClone();
+            copy._pieces = new List<CutListItem>(_pieces);
+            return copy;
         }
 
         public void AddCut(CutListItem cut, double sawBladeThickness)
