@@ -95,4 +95,17 @@ public class EngineSectionStockAndLaborTests
         Assert.Equal(6, sillBars.Sum(s => s.Pieces.Count));
         Assert.All(sillBars.Where(s => s.FinishName != null), s => Assert.All(s.Pieces, p => Assert.Equal(s.FinishName, p.Finish.Name)));
     }
+
+    [Fact]
+    public void Thirty_second_rounding_shows_panel_widths_in_thirty_seconds()
+    {
+        var job = SampleJob.Load();
+        // 111.5 of daylight over three panels is 37.1667, rounded down to 37 5/32 at -5.
+        job.Elevations[0].Settings.Precision = -5;
+        var settings = new RoamingDrawingSettings { DimensionFormat = DimensionFormat.Decimal, DimensionRounding = DimensionRounding.Inch_3_32th };
+
+        var entities = new DrawingService().GenerateDrawing(Generate(job), false, job, settings);
+
+        Assert.Contains(entities.OfType<LinearDim>(), d => Math.Abs(d.Distance - 37.15625) < 1e-6 && d.TextOverride == 37.15625.ToString());
+    }
 }

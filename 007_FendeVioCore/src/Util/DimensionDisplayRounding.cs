@@ -34,7 +34,7 @@ namespace FendeVio.Core.Util
                 return false;
 
             // Precision is a power of two exponent used by GetArchitecturalDenominator. 4 gives 16
-            // and 3 gives 8. Any new enum member must be added here, or this throws.
+            // and 5 gives 32. Any new enum member must be added here, or this throws.
             switch (rounding)
             {
                 case DimensionRounding.None:
@@ -43,7 +43,7 @@ namespace FendeVio.Core.Util
                     precision = 4;
                     return true;
                 case DimensionRounding.Inch_3_32th:
-                    precision = 3;
+                    precision = 5;
                     return true;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(rounding), rounding, null);
