@@ -806,7 +806,7 @@ namespace devDept.CustomControls
 
             // A child node whose entity is not a BlockReference has nothing to lazy-load. The root
             // node has no parent and always proceeds with its own text as the block name.
-            if (node.Parent != null && !(((EntityTag)node.Tag).Entity is BlockReference))
+            if (node.Parent != null && !((node.Tag as EntityTag)?.Entity is BlockReference))
                 return;
 
             _lazyLoadingReader.SetBlockName(blockName);
@@ -1174,9 +1174,9 @@ namespace devDept.CustomControls
             // highlighted here instead of relying on the native single selection.
             if (((MultiSelectTreeView)e.Node.TreeView).SelectedNodes.Contains(e.Node))
             {
-                e.Graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.SystemColors.Highlight), bounds.Left, e.Bounds.Y, bounds.Width, e.Bounds.Height);
+                e.Graphics.FillRectangle(System.Drawing.SystemBrushes.Highlight, bounds.Left, e.Bounds.Y, bounds.Width, e.Bounds.Height);
 
-                e.Graphics.DrawString(e.Node.Text, Font, new System.Drawing.SolidBrush(System.Drawing.SystemColors.HighlightText), bounds.Left, e.Bounds.Top);
+                e.Graphics.DrawString(e.Node.Text, Font, System.Drawing.SystemBrushes.HighlightText, bounds.Left, e.Bounds.Top);
             }
             else
             {
@@ -1188,7 +1188,7 @@ namespace devDept.CustomControls
                 // The native icon is painted over with the node's current ImageKey, 18 px to the
                 // left of the text, so frozen or unfrozen image changes show without rebinding the
                 // ImageList.
-                e.Graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.SystemColors.Window), bounds.Left - 18, e.Bounds.Y, 16, e.Bounds.Height);
+                e.Graphics.FillRectangle(System.Drawing.SystemBrushes.Window, bounds.Left - 18, e.Bounds.Y, 16, e.Bounds.Height);
                 string key = e.Node.ImageKey;
                 System.Drawing.Image img = ImageList.Images[key];
                 e.Graphics.DrawImage(img, bounds.Left - 18, e.Bounds.Top);
@@ -1201,7 +1201,7 @@ namespace devDept.CustomControls
                     // back.
                     bounds.Offset((int)size.Width, 0);
 
-                    e.Graphics.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.SystemColors.Window), bounds.Left, e.Bounds.Y, 32, e.Bounds.Height);
+                    e.Graphics.FillRectangle(System.Drawing.SystemBrushes.Window, bounds.Left, e.Bounds.Y, 32, e.Bounds.Height);
 
                     var tag = e.Node.Tag as EntityTag;
 
@@ -2296,6 +2296,7 @@ namespace devDept.CustomControls
             if (string.IsNullOrEmpty(label))
             {
                 e.CancelEdit = true;
+                LabelEdit = false;
                 return;
             }
 
@@ -2721,7 +2722,7 @@ namespace devDept.CustomControls
 
                     if (_workspace.CurrentBlockReference != null)
                     {
-                        System.Windows.Forms.TreeNode parentNode = FindNodeParent(SelectedNodes[0]);
+                        System.Windows.Forms.TreeNode parentNode = FindNodeParent(parent);
                         PopulateTree(_workspace.Entities, parentNode);
                     }
                     else
