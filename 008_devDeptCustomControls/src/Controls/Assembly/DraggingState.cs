@@ -28,8 +28,8 @@ public class DraggingState : State
     {
         Init();
 
-        // The timer runs on the UI thread every 25 ms and clears AlreadySolved, so at most one
-        // solve happens per tick however fast mouse moves arrive.
+        // The timer runs on the UI thread every 25 ms while a component is grabbed and clears
+        // AlreadySolved, so at most one solve happens per tick however fast mouse moves arrive.
         _timer = new System.Windows.Forms.Timer
         {
             Interval = 25,
@@ -54,6 +54,7 @@ public class DraggingState : State
     private void _timer_Tick(object sender, EventArgs e)
     {
         Workspace.AlreadySolved = false;
+        if (_dragged == null) _timer.Stop();
     }
 
     /// <summary>
@@ -103,6 +104,7 @@ public class DraggingState : State
             }
 
             _dragged = br;
+            _timer.Start();
         }
     }
 
