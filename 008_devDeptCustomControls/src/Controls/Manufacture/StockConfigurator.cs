@@ -131,6 +131,7 @@ namespace devDept.CustomControls.Controls.Manufacture
 			{
 				_design.Entities.Clear();
 				_design.Entities.Add(CreateStock(), Color.DimGray);
+				configErrorLabel.Visible = false;
 			}
 			catch (Exception ex)
 			{
