@@ -101,7 +101,7 @@ namespace devDept.CustomControls.Controls.Manufacture
             shaftLengthNumericUpDown.Minimum = fluteLengthNumericUpDown.Value;
             // The shaft can extend at most 20 units beyond the flute.
             shaftLengthNumericUpDown.Maximum = shaftLengthNumericUpDown.Minimum + 20;
-            shaftLengthNumericUpDown.Value = shaftLengthNumericUpDown.Minimum + len;
+            shaftLengthNumericUpDown.Value = Math.Min(shaftLengthNumericUpDown.Minimum + len, shaftLengthNumericUpDown.Maximum);
         }
 
         /// <summary>
@@ -122,6 +122,7 @@ namespace devDept.CustomControls.Controls.Manufacture
             }
             catch (Exception ex)
             {
+                Cutter = null;
                 configErrorLabel.Visible = true;
                 configErrorLabel.Text = ex.Message;
             }
