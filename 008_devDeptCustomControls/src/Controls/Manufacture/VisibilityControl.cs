@@ -262,6 +262,7 @@ namespace devDept.CustomControls.Controls.Manufacture
                         entity.Visible = false;
                 }
 
+            manufacture.Entities.Regen();
             manufacture.Invalidate();
         }
 
