@@ -167,6 +167,9 @@ namespace devDept.CustomControls.Controls.Simulation
 			}
 
 
+			if (_entity is not Brep)
+				return;
+
 			var meshingItem = new ToolStripMenuItem("Meshing");
 			var toolStripItems = new ToolStripItem[] {
 				new ToolStripMenuItem("Linear", null, (s, e) => ExecuteMeshing(senderNode, false)),

@@ -283,7 +283,7 @@ namespace devDept.CustomControls.Controls.Simulation {
         private void MeshAction(SimulationNode sender, TreeNodeMouseClickEventArgs tea) {
             ToolStripMenuItem tsmi = new ToolStripMenuItem("Meshing current selection");
             ConstraintSimulationInfo.GetCurrentSelection(out Entity selectedEntity);
-            if (selectedEntity == null) {
+            if (selectedEntity is not Brep) {
                 MessageBox.Show("Select an entity to perform meshing.");
                 return;
             }
