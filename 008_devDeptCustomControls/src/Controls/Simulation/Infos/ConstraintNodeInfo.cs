@@ -13,10 +13,10 @@ namespace devDept.CustomControls.Controls.Simulation.Infos
         {
             set
             {
-                // The node is stored before the controls are filled, so the CheckedChanged and
-                // TextChanged handlers that fire during filling write the shown values back into
-                // this same node rather than the previous one.
-                _constraintNode = value;
+                // The node is stored only after the controls are filled, so the CheckedChanged and
+                // TextChanged handlers that fire during filling write into neither this node nor
+                // the previous one.
+                _constraintNode = null;
 
                 chkFixX.Checked = value.X;
                 chkFixY.Checked = value.Y;
@@ -27,6 +27,8 @@ namespace devDept.CustomControls.Controls.Simulation.Infos
                 txtAmountX.Text = GetAmountString(value.AmountX, "-");
                 txtAmountY.Text = GetAmountString(value.AmountY, "-");
                 txtAmountZ.Text = GetAmountString(value.AmountZ, "-");
+
+                _constraintNode = value;
             }
         }
 

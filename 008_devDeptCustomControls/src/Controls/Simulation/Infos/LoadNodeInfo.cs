@@ -17,8 +17,9 @@ namespace devDept.CustomControls.Controls.Simulation.Infos
         {
             set
             {
-                // the node is stored first, so the handlers fired while filling write to it
-                _loadNode = value;
+                // the node is stored only after filling, so the handlers fired while filling
+                // write the shown (rounded) amounts to no node
+                _loadNode = null;
                 if (value == null)
                     return;
 
@@ -26,6 +27,8 @@ namespace devDept.CustomControls.Controls.Simulation.Infos
                 _txtAmountX.Text = GetAmountString(value.AmountX, "-");
                 _txtAmountY.Text = GetAmountString(value.AmountY, "-");
                 _txtAmountZ.Text = GetAmountString(value.AmountZ, "-");
+
+                _loadNode = value;
             }
         }
 
