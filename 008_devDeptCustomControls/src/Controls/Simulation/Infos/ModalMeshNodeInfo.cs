@@ -93,7 +93,7 @@ namespace devDept.CustomControls.Controls.Simulation.Infos
 
             chkContourPlot.CheckedChanged += (s,e) =>
             {
-                FemMesh? mesh = _modalMeshNode.FemMesh;
+                FemMesh? mesh = _modalMeshNode?.FemMesh;
                 if (mesh != null)
                 {
                     mesh.ContourPlot = chkContourPlot.Checked;
