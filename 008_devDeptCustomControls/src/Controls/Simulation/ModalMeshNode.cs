@@ -107,9 +107,11 @@ namespace devDept.CustomControls.Controls.Simulation
             };
 
             //paint the background
-            drawing.FillPolygon(new SolidBrush(backColor), pts);
+            using (Brush backBrush = new SolidBrush(backColor))
+                drawing.FillPolygon(backBrush, pts);
 
-            drawing.DrawPolygon(new Pen(Color.Black, 2f), pts);
+            using (Pen outlinePen = new Pen(Color.Black, 2f))
+                drawing.DrawPolygon(outlinePen, pts);
 
             Brush textBrush = new SolidBrush(textColor);
 
@@ -132,7 +134,8 @@ namespace devDept.CustomControls.Controls.Simulation
                 // Created once on first use, so later changes to the simulation font do not affect
                 // an existing bitmap.
                 if (_minBitmap == null)
-                    _minBitmap = (Bitmap)TextBitmap("Min", new Font(SimulationUtils.Simulation.FontFamily.Source, (float)SimulationUtils.Simulation.FontSize * scaleFactor), Color.White, Color.Blue);
+                    using (Font font = new Font(SimulationUtils.Simulation.FontFamily.Source, (float)SimulationUtils.Simulation.FontSize * scaleFactor))
+                        _minBitmap = (Bitmap)TextBitmap("Min", font, Color.White, Color.Blue);
                 return _minBitmap;
             }
         }
@@ -143,7 +146,8 @@ namespace devDept.CustomControls.Controls.Simulation
             get
             {
                 if (_maxBitmap == null)
-                    _maxBitmap = (Bitmap)TextBitmap("Max", new Font(SimulationUtils.Simulation.FontFamily.Source, (float)SimulationUtils.Simulation.FontSize * scaleFactor), Color.White, Color.Red);
+                    using (Font font = new Font(SimulationUtils.Simulation.FontFamily.Source, (float)SimulationUtils.Simulation.FontSize * scaleFactor))
+                        _maxBitmap = (Bitmap)TextBitmap("Max", font, Color.White, Color.Red);
                 return _maxBitmap;
             }
         }
