@@ -190,6 +190,7 @@ namespace devDept.CustomControls.Controls.Simulation {
         }
 
         private void EntityAction(SimulationNode sender, TreeNodeMouseClickEventArgs tea) {
+            sender.ContextMenuStrip?.Dispose();
             sender.ContextMenuStrip = new ContextMenuStrip();
             sender.ContextMenuStrip.Items.Add("Register selected entity", null, (s, e) => {
                 if (ConstraintSimulationInfo.GetCurrentSelection(out Entity ent) && ent is Brep brep)
@@ -223,6 +224,7 @@ namespace devDept.CustomControls.Controls.Simulation {
         }
 
         private void ConstraintAction(SimulationNode sender, TreeNodeMouseClickEventArgs tea) {
+            sender.ContextMenuStrip?.Dispose();
             sender.ContextMenuStrip = new ContextMenuStrip();
             sender.ContextMenuStrip.Items.Add("Add Constraint...", null, (s, e) => {
                 bool staticAnalysis = sender.GetType() == typeof(StaticCategoryNode);
@@ -257,6 +259,7 @@ namespace devDept.CustomControls.Controls.Simulation {
 
             tsmi.DropDownItems.AddRange(loadItems);
 
+            sender.ContextMenuStrip?.Dispose();
             sender.ContextMenuStrip = new ContextMenuStrip();
             sender.ContextMenuStrip.Items.Add(tsmi);
             sender.ContextMenuStrip.Show(simulationTree, tea.Location);
@@ -300,6 +303,7 @@ namespace devDept.CustomControls.Controls.Simulation {
 
             tsmi.DropDownItems.AddRange(linear_quadratic);
 
+            sender.ContextMenuStrip?.Dispose();
             sender.ContextMenuStrip = new ContextMenuStrip();
             sender.ContextMenuStrip.Items.Add(tsmi);
         }
@@ -390,7 +394,7 @@ namespace devDept.CustomControls.Controls.Simulation {
                 StaticMeshNodes.ExpandAll();
             }
             else {
-                result = new ModalMeshNode(femMesh, keyGeometry, femBlockName, SimulationUtils.GetNodeId(StaticMeshNodes), simulation,
+                result = new ModalMeshNode(femMesh, keyGeometry, femBlockName, SimulationUtils.GetNodeId(ModalMeshNodes), simulation,
                     _entityNodesByOriginalEntity[keyGeometry].Item2, _constraintSubcategoryByOriginalEntity[keyGeometry].Item2) {
                     SelectedImageIndex = 2,
                     ImageIndex = 2,
