@@ -278,7 +278,10 @@ namespace devDept.CustomControls.Controls.Simulation
             {
                 var baseDir = AppDomain.CurrentDomain.BaseDirectory;
 
-                var tempMat = new Material("Wood", UtilityEx.ConvertImageToBytes(new Bitmap(Path.GetFullPath(baseDir + Textures) + @"Maple.jpg")))
+                byte[] maple;
+                using (var bmp = new Bitmap(Path.GetFullPath(baseDir + Textures) + @"Maple.jpg"))
+                    maple = UtilityEx.ConvertImageToBytes(bmp);
+                var tempMat = new Material("Wood", maple)
                 {
                     Poisson = 0.3,
                     Young = 10000,
