@@ -140,6 +140,7 @@ namespace devDept.CustomControls.Controls.Simulation
 
         private void Behavior(SimulationNode senderNode, TreeNodeMouseClickEventArgs tea)
         {
+			ContextMenuStrip?.Dispose();
 			ContextMenuStrip = new ContextMenuStrip();     //right click context menu
 
 			string visibilityItemText = "Show";

@@ -173,6 +173,7 @@ namespace devDept.CustomControls.Controls.Simulation
         private void Behavior(SimulationNode sender, System.Windows.Forms.TreeNodeMouseClickEventArgs tea)
         {
             // A new menu is built on every click, so menu items never pile up across clicks.
+            sender.ContextMenuStrip?.Dispose();
             sender.ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
             sender.ContextMenuStrip.Items.Add("Remove", null,
                 delegate(object? s, EventArgs e)

@@ -199,6 +199,7 @@ namespace devDept.CustomControls.Controls.Simulation
 
             // A new menu is built on every click, so "Solve" and "Remove" are not added twice.
             // "Remove" is added through sender, which is assumed to be this node.
+            ContextMenuStrip?.Dispose();
             ContextMenuStrip = new ContextMenuStrip();
             ContextMenuStrip.Items.Add("Solve", null, Solve);
 

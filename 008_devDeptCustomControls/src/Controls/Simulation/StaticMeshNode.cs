@@ -142,8 +142,8 @@ namespace devDept.CustomControls.Controls.Simulation
                 new Point(2, img.Height - 2)
             };
 
-            drawing.FillPolygon(new SolidBrush(backColor), pts);
-            drawing.DrawPolygon(new System.Drawing.Pen(System.Drawing.Color.Black, 2), pts);
+            using (var backBrush = new SolidBrush(backColor)) drawing.FillPolygon(backBrush, pts);
+            using (var outlinePen = new System.Drawing.Pen(System.Drawing.Color.Black, 2)) drawing.DrawPolygon(outlinePen, pts);
 
             var textBrush = new SolidBrush(textColor);
             drawing.DrawString(text, font, textBrush, (int)(textSize.Width * 0.1), (int)(textSize.Height * 0.125));
@@ -168,10 +168,11 @@ namespace devDept.CustomControls.Controls.Simulation
                 // Built once per node on first use, so later font size changes do not affect it.
                 if (_minBitmap == null)
                 {
-                    _minBitmap = (Bitmap)TextBitmap("Min",
-                        new Font(
+                    using var font = new Font(
                             SimulationUtils.Simulation.FontFamily.Source,
-                            (float)SimulationUtils.Simulation.FontSize * scaleFactor),
+                            (float)SimulationUtils.Simulation.FontSize * scaleFactor);
+                    _minBitmap = (Bitmap)TextBitmap("Min",
+                        font,
                         System.Drawing.Color.White, System.Drawing.Color.Blue);
                 }
 
@@ -190,9 +191,10 @@ namespace devDept.CustomControls.Controls.Simulation
             {
                 if (_maxBitmap == null)
                 {
+                    using var font = new Font(SimulationUtils.Simulation.FontFamily.Source,
+                            (float)SimulationUtils.Simulation.FontSize * scaleFactor);
                     _maxBitmap = (Bitmap)TextBitmap("Max",
-                        new Font(SimulationUtils.Simulation.FontFamily.Source,
-                            (float)SimulationUtils.Simulation.FontSize * scaleFactor),
+                        font,
                         System.Drawing.Color.White, System.Drawing.Color.Red);
                 }
 
@@ -263,6 +265,7 @@ namespace devDept.CustomControls.Controls.Simulation
 
         private void Behavior(SimulationNode sender, System.Windows.Forms.TreeNodeMouseClickEventArgs tea)
         {
+            this.ContextMenuStrip?.Dispose();
             this.ContextMenuStrip = new System.Windows.Forms.ContextMenuStrip();
             this.ContextMenuStrip.Items.Add("Solve", null, this.Solve);
             // Solve is added through this and Remove through sender; both refer to the same menu
