@@ -29,6 +29,7 @@ namespace devDept.CustomControls.Controls.Simulation
 
         private void Behavior(SimulationNode sender, TreeNodeMouseClickEventArgs tea)
         {
+			sender.ContextMenuStrip?.Dispose();
 			sender.ContextMenuStrip = new ContextMenuStrip();
 			sender.ContextMenuStrip.Items.Add("Remove", null, Remove);
 		}
