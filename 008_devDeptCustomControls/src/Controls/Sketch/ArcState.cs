@@ -14,7 +14,7 @@ namespace devDept.CustomControls.Controls.Sketch
 
         /// <summary>
         /// Returns false when the mouse/third point coincides with the middle point or the two
-        /// directions from p2 are exactly opposite (collinear through p2); flip is set from the
+        /// directions from p2 are exactly opposite or identical (collinear); flip is set from the
         /// turn direction before either check.
         /// </summary>
         static bool EvaluateArc(Point2D p1, Point2D p2, Point2D p3, out bool flip)
@@ -26,7 +26,7 @@ namespace devDept.CustomControls.Controls.Sketch
                 return false;
             ang1.Normalize();
             ang2.Normalize();
-            return !Vector2D.AreOpposite(ang1, ang2);
+            return !Vector2D.AreOpposite(ang1, ang2) && !Vector2D.AreOpposite(ang1, ang2 * -1);
         }
 
         public override void OnMouseDown(System.Windows.Input.MouseEventArgs mea)
@@ -47,8 +47,8 @@ namespace devDept.CustomControls.Controls.Sketch
 
             if (!EvaluateArc(p1.Position, p2.Position, p3.Position, out var flip))
             {
-                UIMessage = "Invalid arc provided!";
                 Init();
+                UIMessage = "Invalid arc provided!";
                 return;
             }
 
@@ -89,7 +89,8 @@ namespace devDept.CustomControls.Controls.Sketch
             }
             catch
             {
-                // ignored
+                Init();
+                UIMessage = "Invalid arc provided!";
             }
         }
 
