@@ -22,7 +22,7 @@ namespace devDept.CustomControls.Controls.Sketch
 		{
 			base.OnMouseDown(mea);
 
-			if (Clicks.Count <= 0)
+			if (Clicks.Count <= 1)
 			{
 				UIMessage = "Click to select the radius";
 				return;

@@ -26,8 +26,7 @@ namespace devDept.CustomControls.Controls.Sketch
 		{
 			base.OnMouseDown(mea);
 
-			// Base OnMouseDown has already added a click, so this branch is never taken.
-			if (Clicks.Count <= 0)
+			if (Clicks.Count <= 1)
 			{
 				UIMessage = "Click to select the radius";
 				return;
