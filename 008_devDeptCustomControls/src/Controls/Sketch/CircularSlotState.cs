@@ -100,14 +100,15 @@ namespace devDept.CustomControls.Controls.Sketch
             if (Clicks.Count != 3)
                 return;
 
-            if (!ArcDistance(_arc, mouseWorldLoc, out _slotRad))
+            if (!ArcDistance(_arc, mouseWorldLoc, out var slotRad))
                 return;
 
-            if (_slotRad < 1e-9) return;
+            if (slotRad < 1e-9) return;
             // Slot half-width is capped at 90% of the arc radius so the inner wall keeps a
             // positive radius, e.g. radius 10 caps it at 9.
-            if (_slotRad > _arc.Radius * 0.9)
-                _slotRad = _arc.Radius * 0.9;
+            if (slotRad > _arc.Radius * 0.9)
+                slotRad = _arc.Radius * 0.9;
+            _slotRad = slotRad;
 
             var rect = CompositeCurve.CreateCircularSlot(State.Design.CurrentSketch.DrawingPlane, cen.X, cen.Y,
                                 _arc.Domain.t0, _arc.Domain.Length,
