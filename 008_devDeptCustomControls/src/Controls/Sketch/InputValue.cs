@@ -67,7 +67,7 @@ namespace devDept.CustomControls.Controls.Sketch
         {
             Reference = referenceCheckBox.Checked;
             // A reference dimension is driven by the geometry, so its value is not editable.
-            inputNumeric.Enabled = !Reference;
+            inputNumeric.Enabled = !Reference && !verticesNumericUpDown.Enabled;
         }
 
         public double InputNumber { get; set; }
