@@ -28,12 +28,16 @@ namespace devDept.CustomControls.Controls.Sketch
 				return;
 			}
 
-			// A second click closer than 0.001 to the centre adds a click without creating a
+			// A second click closer than 0.001 to the centre is dropped without creating a
 			// circle.
 			if (Clicks.First().Position.DistanceTo(mousePlnLoc) > 0.001)
 			{
 				State.Design.AddCircle(Clicks[0], Clicks[1]);
 				Init();
+			}
+			else
+			{
+				Clicks.RemoveAt(Clicks.Count - 1);
 			}
 		}
 

@@ -41,6 +41,10 @@ namespace devDept.CustomControls.Controls.Sketch
 				State.Design.AddPolygon(Clicks[0], Clicks[1], _numOfVertices);
 				Init();
 			}
+			else if (Clicks.Count > 1)
+			{
+				Clicks.RemoveAt(Clicks.Count - 1);
+			}
 		}
 
 		public override void DrawOverlay()
