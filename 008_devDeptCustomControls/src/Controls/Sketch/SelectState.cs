@@ -69,6 +69,7 @@ namespace devDept.CustomControls.Controls.Sketch
 
 			// Solving is throttled: the timer raises a flag every 40 ms on a pool thread, and a
 			// mouse move performs at most one solve per flag.
+			_solveTimer?.Dispose();
 			_solveTimer = new Timer(OnTimerTick, this, 0, 40);
 
 			// An unselected target is dragged alone. Otherwise every selected entity is dragged
@@ -190,6 +191,8 @@ namespace devDept.CustomControls.Controls.Sketch
 
 		public override void Stop()
 		{
+			_solveTimer?.Dispose();
+			_solveTimer = null;
 			State.Design.ActionMode = actionType.None;
 			State.Design.Cursor = null;
 		}
