@@ -4,6 +4,7 @@ using System;
 using System.Windows.Media;
 using System.ComponentModel;
 using System.Drawing;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace devDept.CustomControls
@@ -110,8 +111,14 @@ namespace devDept.CustomControls
         System.Drawing.Icon LoadIcon()
         {
             string name = AssemblyTreeView.GetImageKey(AssemblyTreeView.GetNodeType(_mate), false);
-            return System.Drawing.Icon.FromHandle(((Bitmap)_treeView.ImageList.Images[name]).GetHicon());
+            IntPtr hIcon = ((Bitmap)_treeView.ImageList.Images[name]).GetHicon();
+            System.Drawing.Icon icon = (System.Drawing.Icon)System.Drawing.Icon.FromHandle(hIcon).Clone();
+            DestroyIcon(hIcon);
+            return icon;
         }
+
+        [DllImport("user32.dll")]
+        private static extern bool DestroyIcon(IntPtr hIcon);
 
         #endregion
 
@@ -167,6 +174,7 @@ namespace devDept.CustomControls
                         // Reset back
                         inputNumeric.TextChanged -= InputNumeric_TextChanged;
                         inputNumeric.Value = Convert.ToDecimal(dist);
+                        inputNumeric.Text = Convert.ToDecimal(dist).ToString("F" + inputNumeric.DecimalPlaces);
                         inputNumeric.TextChanged += InputNumeric_TextChanged;
                         a.ChangeDistance(dist);    //Restore previous configuration
                         if (!_treeView.UpdateMates())
@@ -186,6 +194,7 @@ namespace devDept.CustomControls
                         // Reset back
                         inputNumeric.TextChanged -= InputNumeric_TextChanged;
                         inputNumeric.Value = Convert.ToDecimal(angle);
+                        inputNumeric.Text = Convert.ToDecimal(angle).ToString("F" + inputNumeric.DecimalPlaces);
                         inputNumeric.TextChanged += InputNumeric_TextChanged;
                         b.ChangeAngle(angle);    //Restore previous configuration
                         if (!_treeView.UpdateMates())
