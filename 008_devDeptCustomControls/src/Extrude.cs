@@ -16,6 +16,7 @@ namespace devDept.CustomControls
     {
         private const string EXTRUDE_AMOUNT_ELEMENT = "Amount";
         private const string PREPROCESSED_ATTRIBUTE = "preprocessed";
+        private const string DRAFT_ANGLE_ATTRIBUTE = "draftAngle";
         private Vector3D _distance;
         private Interval _amount;
 
@@ -175,6 +176,13 @@ namespace devDept.CustomControls
             XmlAttribute preprocessAttribute = doc.CreateAttribute(PREPROCESSED_ATTRIBUTE);
             preprocessAttribute.Value = PreprocessAmount.ToString();
             extrude.Attributes.Append(preprocessAttribute);
+
+            if (DraftAngleInRad != 0)
+            {
+                XmlAttribute draftAngleAttribute = doc.CreateAttribute(DRAFT_ANGLE_ATTRIBUTE);
+                draftAngleAttribute.Value = XmlConvert.ToString(DraftAngleInRad);
+                extrude.Attributes.Append(draftAngleAttribute);
+            }
         }
 
         protected override void FromXmlElementInternal(XmlElement element, string inputFolder, Dictionary<string, SketchEntity> rootSketchEntityById, Dictionary<string, Feature<T>> featureById, Dictionary<Feature<T>, SketchEntity> sketchByFeature, List<SketchEntity> sketchEntities)
@@ -195,6 +203,9 @@ namespace devDept.CustomControls
 
             XmlAttribute preprocessAmount = element.Attributes[PREPROCESSED_ATTRIBUTE];
             PreprocessAmount = preprocessAmount == null ? false : bool.Parse(preprocessAmount.Value);
+
+            XmlAttribute draftAngle = element.Attributes[DRAFT_ANGLE_ATTRIBUTE];
+            DraftAngleInRad = draftAngle == null ? 0 : XmlConvert.ToDouble(draftAngle.Value);
         }
     }
 }
