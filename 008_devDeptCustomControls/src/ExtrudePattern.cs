@@ -3,6 +3,7 @@ using devDept.Geometry;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Xml;
 
 namespace devDept.CustomControls
@@ -314,9 +315,7 @@ namespace devDept.CustomControls
 			if (!double.IsNaN(AngleInRad))
 			{
 				XmlAttribute angle = doc.CreateAttribute(ANGLE_ATTRIBUTE);
-				// Numbers are written with the current culture and parsed the same way below.
-				// Loading a file under a different culture can misread decimals.
-				angle.Value = AngleInRad.ToString();
+				angle.Value = AngleInRad.ToString(CultureInfo.InvariantCulture);
 
 				extrude.Attributes.Append(angle);
 			}
@@ -325,10 +324,10 @@ namespace devDept.CustomControls
 			if (!double.IsNaN(SpacingX) && !double.IsNaN(SpacingY))
 			{
 				XmlAttribute spacingX = doc.CreateAttribute(SPACING_X_ATTRIBUTE);
-				spacingX.Value = SpacingX.ToString();
+				spacingX.Value = SpacingX.ToString(CultureInfo.InvariantCulture);
 
 				XmlAttribute spacingY = doc.CreateAttribute(SPACING_Y_ATTRIBUTE);
-				spacingY.Value = SpacingY.ToString();
+				spacingY.Value = SpacingY.ToString(CultureInfo.InvariantCulture);
 
 				extrude.Attributes.Append(spacingX);
 				extrude.Attributes.Append(spacingY);
@@ -350,7 +349,7 @@ namespace devDept.CustomControls
 			if (!double.IsNaN(DraftAngleInRad))
 			{
 				XmlAttribute angle = doc.CreateAttribute(DRAFT_ANGLE_ATTRIBUTE);
-				angle.Value = DraftAngleInRad.ToString();
+				angle.Value = DraftAngleInRad.ToString(CultureInfo.InvariantCulture);
 
 				extrude.Attributes.Append(angle);
 			}
@@ -393,7 +392,7 @@ namespace devDept.CustomControls
 
 			String angle = element.GetAttribute(ANGLE_ATTRIBUTE);
 			if (!string.IsNullOrEmpty(angle))
-				AngleInRad = double.Parse(angle);
+				AngleInRad = ParseStoredDouble(angle);
 
 			String spacingX = element.GetAttribute(SPACING_X_ATTRIBUTE);
 			String spacingY = element.GetAttribute(SPACING_Y_ATTRIBUTE);
@@ -403,8 +402,8 @@ namespace devDept.CustomControls
 
 			if (!string.IsNullOrEmpty(spacingX) && !string.IsNullOrEmpty(spacingY))
 			{
-				SpacingX = double.Parse(spacingX);
-				SpacingY = double.Parse(spacingY);
+				SpacingX = ParseStoredDouble(spacingX);
+				SpacingY = ParseStoredDouble(spacingY);
 			}
 
 			String numberX = element.GetAttribute(NUMBER_X_ATTRIBUTE);
@@ -419,7 +418,7 @@ namespace devDept.CustomControls
 
 			String draftAngle = element.GetAttribute(DRAFT_ANGLE_ATTRIBUTE);			
 			if (!string.IsNullOrEmpty(draftAngle))
-				DraftAngleInRad = double.Parse(draftAngle);
+				DraftAngleInRad = ParseStoredDouble(draftAngle);
 
 			XmlElement axisElement = (XmlElement)element.GetElementsByTagName(AXIS_ELEMENT)[0];
 			if (axisElement != null)

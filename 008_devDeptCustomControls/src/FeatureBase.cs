@@ -2,6 +2,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using devDept.Graphics;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.Xml;
 
@@ -194,12 +195,11 @@ public abstract class FeatureBase
         var _vectorXAttribute = doc.CreateAttribute(X_ATTRIBUTE);
         var _vectorYAttribute = doc.CreateAttribute(Y_ATTRIBUTE);
         var _vectorZAttribute = doc.CreateAttribute(Z_ATTRIBUTE);
-        // ToString with no format or culture writes the current culture's representation, for
-        // example "1,5" instead of "1.5" under a comma-decimal culture. FromXmlElementVector3D
-        // must parse under the same culture.
-        _vectorXAttribute.Value = vector.X.ToString();
-        _vectorYAttribute.Value = vector.Y.ToString();
-        _vectorZAttribute.Value = vector.Z.ToString();
+        // Values are written with the invariant culture, so the decimal separator is always ".".
+        // FromXmlElementVector3D parses them independently of the current culture.
+        _vectorXAttribute.Value = vector.X.ToString(CultureInfo.InvariantCulture);
+        _vectorYAttribute.Value = vector.Y.ToString(CultureInfo.InvariantCulture);
+        _vectorZAttribute.Value = vector.Z.ToString(CultureInfo.InvariantCulture);
         _vectorElement.Attributes.Append(_vectorXAttribute);
         _vectorElement.Attributes.Append(_vectorYAttribute);
         _vectorElement.Attributes.Append(_vectorZAttribute);
@@ -220,8 +220,8 @@ public abstract class FeatureBase
         var _highAttribute = doc.CreateAttribute(HIGH_VALUE_ATTRIBUTE);
         // Low and High are written exactly as stored, with no check that low <= high.
         // FromXmlElementInterval passes them back unchanged, so the order round-trips.
-        _lowAttribute.Value = interval.Low.ToString();
-        _highAttribute.Value = interval.High.ToString();
+        _lowAttribute.Value = interval.Low.ToString(CultureInfo.InvariantCulture);
+        _highAttribute.Value = interval.High.ToString(CultureInfo.InvariantCulture);
         _intervalElement.Attributes.Append(_lowAttribute);
         _intervalElement.Attributes.Append(_highAttribute);
         return _intervalElement;
@@ -240,9 +240,9 @@ public abstract class FeatureBase
         var _pointXAttribute = doc.CreateAttribute(X_ATTRIBUTE);
         var _pointYAttribute = doc.CreateAttribute(Y_ATTRIBUTE);
         var _pointZAttribute = doc.CreateAttribute(Z_ATTRIBUTE);
-        _pointXAttribute.Value = point.X.ToString();
-        _pointYAttribute.Value = point.Y.ToString();
-        _pointZAttribute.Value = point.Z.ToString();
+        _pointXAttribute.Value = point.X.ToString(CultureInfo.InvariantCulture);
+        _pointYAttribute.Value = point.Y.ToString(CultureInfo.InvariantCulture);
+        _pointZAttribute.Value = point.Z.ToString(CultureInfo.InvariantCulture);
         _pointElement.Attributes.Append(_pointXAttribute);
         _pointElement.Attributes.Append(_pointYAttribute);
         _pointElement.Attributes.Append(_pointZAttribute);
@@ -291,15 +291,17 @@ public abstract class FeatureBase
     /// <returns>The Vector3D object.</returns>
     protected Vector3D FromXmlElementVector3D(XmlElement vectorElement)
     {
-        // double.Parse uses the current culture, while the writer uses double.ToString, which is
-        // also culture dependent. A file is read back correctly only under a culture whose decimal
-        // separator matches the one used when it was saved. A missing attribute yields an empty
-        // string, which throws FormatException.
-        var x = double.Parse(vectorElement.GetAttribute(X_ATTRIBUTE));
-        var y = double.Parse(vectorElement.GetAttribute(Y_ATTRIBUTE));
-        var z = double.Parse(vectorElement.GetAttribute(Z_ATTRIBUTE));
+        // Values are parsed with the invariant culture first; a value that does not parse that way
+        // is parsed with the current culture, as older files may have been written with it.
+        // A missing attribute yields an empty string, which throws FormatException.
+        var x = ParseStoredDouble(vectorElement.GetAttribute(X_ATTRIBUTE));
+        var y = ParseStoredDouble(vectorElement.GetAttribute(Y_ATTRIBUTE));
+        var z = ParseStoredDouble(vectorElement.GetAttribute(Z_ATTRIBUTE));
         return new Vector3D(x, y, z);
     }
+
+    protected static double ParseStoredDouble(string value) =>
+        double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out var result) ? result : double.Parse(value);
 
     /// <summary>
     /// Converts an XML element to an Interval object.
@@ -308,8 +310,8 @@ public abstract class FeatureBase
     /// <returns>An Interval object.</returns>
     protected Interval FromXmlElementInterval(XmlElement intervalElement)
     {
-        var low = double.Parse(intervalElement.GetAttribute(LOW_VALUE_ATTRIBUTE));
-        var high = double.Parse(intervalElement.GetAttribute(HIGH_VALUE_ATTRIBUTE));
+        var low = ParseStoredDouble(intervalElement.GetAttribute(LOW_VALUE_ATTRIBUTE));
+        var high = ParseStoredDouble(intervalElement.GetAttribute(HIGH_VALUE_ATTRIBUTE));
         return new Interval(low, high);
     }
 
@@ -320,9 +322,9 @@ public abstract class FeatureBase
     /// <returns>A Point3D object.</returns>
     protected Point3D FromXmlElementPoint3D(XmlElement pointElement)
     {
-        var x = double.Parse(pointElement.GetAttribute(X_ATTRIBUTE));
-        var y = double.Parse(pointElement.GetAttribute(Y_ATTRIBUTE));
-        var z = double.Parse(pointElement.GetAttribute(Z_ATTRIBUTE));
+        var x = ParseStoredDouble(pointElement.GetAttribute(X_ATTRIBUTE));
+        var y = ParseStoredDouble(pointElement.GetAttribute(Y_ATTRIBUTE));
+        var z = ParseStoredDouble(pointElement.GetAttribute(Z_ATTRIBUTE));
         return new Point3D(x, y, z);
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using devDept.Eyeshot.Entities;
 
@@ -64,9 +65,7 @@ namespace devDept.CustomControls
             XmlAttribute edge = doc.CreateAttribute(EDGE_ATTRIBUTE);
             edge.Value = EdgeIndex.ToString();
             XmlAttribute radius = doc.CreateAttribute(RADIUS_ATTIRBUTE);
-            // Radius is written with the current culture, and Double.Parse reads it back the same
-            // way, so a file may not read correctly under a different decimal separator.
-            radius.Value = Radius.ToString();
+            radius.Value = Radius.ToString(CultureInfo.InvariantCulture);
 
             chamfer.Attributes.Append(edge);
             chamfer.Attributes.Append(radius);
@@ -75,7 +74,7 @@ namespace devDept.CustomControls
         protected override void FromXmlElementInternal(XmlElement element, string inputFolder, Dictionary<string, SketchEntity> rootSketchEntityById, Dictionary<string, Feature<T>> featureById, Dictionary<Feature<T>, SketchEntity> sketchByFeature, List<SketchEntity> sketchEntities)
         {
             this.EdgeIndex = Int32.Parse(element.GetAttribute(EDGE_ATTRIBUTE));
-            this.Radius = Double.Parse(element.GetAttribute(RADIUS_ATTIRBUTE));
+            this.Radius = ParseStoredDouble(element.GetAttribute(RADIUS_ATTIRBUTE));
         }
     }
 }
