@@ -50,7 +50,7 @@ namespace MySketcher
 			}
 			// Only arc mode limits the total sweep: 10 copies of 40 degrees gives 400 and is
 			// rejected. In full-circle mode the step is derived from the count.
-			if(!FullCircle && segsNumber * angle > 360) {
+			if(!FullCircle && Math.Abs(segsNumber * angle) > 360) {
 				MessageBox.Show("Total angle exceeds 360 degrees");
 				return;
 			}
