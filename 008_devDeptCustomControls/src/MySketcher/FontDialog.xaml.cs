@@ -171,7 +171,7 @@ namespace MySketcher
                 TextStyle = CreateTextStyle();
                 // The Eyeshot Text resolves its style by name from design1, so the style is
                 // registered before UpdateHeightWidthDisplay runs.
-                if (!design1.TextStyles.Contains(TextStyle)) {
+                if (!design1.TextStyles.Contains(TextStyle.Name)) {
                     design1.TextStyles.Add(TextStyle);
 				}
                 // Apply font family from the selected font in the ComboBox
@@ -246,7 +246,18 @@ namespace MySketcher
             // Height and width come from the measured box shown read-only, not from typed input.
             desiredHeighInUnits = this.txt_height.Text != null ? System.Convert.ToDouble(this.txt_height.Text) : 0;
             desiredWidthInUnits = txt_width.Text != null ? System.Convert.ToDouble(txt_width.Text) : 0;
-            angle = this.Angle.Text != null ? System.Convert.ToDouble(this.Angle.Text) : 0;
+            if (string.IsNullOrWhiteSpace(this.Angle.Text))
+            {
+                angle = 0;
+            }
+            else if (!double.TryParse(this.Angle.Text, out angle))
+            {
+                MessageBox.Show("Angle must be a number.",
+                "Invalid Input",
+                MessageBoxButton.OK,
+                MessageBoxImage.Warning);
+                return;
+            }
             // Both dimensions must lie within 0.1 to 10000 in the current units.
             if ((desiredHeighInUnits < .1 || desiredHeighInUnits > 10000) || 
                 (desiredWidthInUnits < .1 || desiredWidthInUnits > 10000))
@@ -282,9 +293,9 @@ namespace MySketcher
         {
             // Arial is used when nothing is selected.
             FontFamily selectedFont = cmbFonts.SelectedItem as FontFamily ?? new FontFamily("Arial");
-            // The name encodes the font and size, so each font and size pair gets its own style
-            // entry.
-            string textStyleName = $"{selectedFont.Source}_{FontSizeSlider.Value}";
+            // The name encodes the font, size, bold and italic, so each combination gets its own
+            // style entry.
+            string textStyleName = $"{selectedFont.Source}_{FontSizeSlider.Value}{(ViewModel.IsBold ? "_B" : "")}{(ViewModel.IsItalic ? "_I" : "")}";
             string font = selectedFont.Source;
             fontStyle style = fontStyle.Regular;
             if (ViewModel.IsBold)
