@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -63,7 +64,7 @@ namespace devDept.CustomControls
             // Rotation angle
             XmlAttribute angleInRad = doc.CreateAttribute(ANGLE_ATTRIBUTE);
             // Angle is stored in radians.
-            angleInRad.Value = this.Angle.ToString();
+            angleInRad.Value = this.Angle.ToString(CultureInfo.InvariantCulture);
             plane.Attributes.Append(angleInRad);
 
             // Rotation axis as element
@@ -77,7 +78,7 @@ namespace devDept.CustomControls
         protected override void FromXmlElementInternal(XmlElement element, string inputFolder, Dictionary<string, SketchEntity> rootSketchEntityById, Dictionary<string, Feature<T>> featureById, Dictionary<Feature<T>, SketchEntity> sketchByFeature, List<SketchEntity> sketchEntities)
         {
             base.FromXmlElementInternal(element, inputFolder, rootSketchEntityById, featureById, sketchByFeature, sketchEntities);
-            this.Angle = double.Parse(element.GetAttribute(ANGLE_ATTRIBUTE));
+            this.Angle = ParseStoredDouble(element.GetAttribute(ANGLE_ATTRIBUTE));
             // The axis element is required: if it is missing, the null item causes a failure when
             // it is read.
             this.Axis = FromXmlElementVector3D((XmlElement)element.GetElementsByTagName(AXIS_ELEMENT)[0]);
