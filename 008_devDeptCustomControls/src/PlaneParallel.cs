@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -73,7 +74,7 @@ namespace devDept.CustomControls
 
             // Offset Distance
             XmlAttribute amount = doc.CreateAttribute(AMOUNT_ATTRIBUTE);
-            amount.Value = Amount.ToString();
+            amount.Value = Amount.ToString(CultureInfo.InvariantCulture);
 
             // The face index is written only when it is used, so reading leaves the default -1.
             if (FaceIndex != -1)
@@ -93,7 +94,7 @@ namespace devDept.CustomControls
         {
             base.FromXmlElementInternal(element, inputFolder, rootSketchEntityById, featureById, sketchByFeature, sketchEntities);
             // Amount
-            this.Amount = Double.Parse(element.GetAttribute(AMOUNT_ATTRIBUTE));
+            this.Amount = ParseStoredDouble(element.GetAttribute(AMOUNT_ATTRIBUTE));
 
             string faceIndexAttribute = element.GetAttribute(FACE_ID_ATTRIBUTE);
             if (!String.IsNullOrEmpty(faceIndexAttribute))
