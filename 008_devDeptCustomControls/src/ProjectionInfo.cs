@@ -92,9 +92,9 @@ namespace devDept.CustomControls
 
 		public static void SetAttributesProjectedCurve(Entity entity, float thickness)
 		{
-			entity.ColorMethod = colorMethodType.byLayer;
+			entity.ColorMethod = colorMethodType.byEntity;
 			entity.Color = ProjectedCurvesColor;
-			entity.LineWeightMethod = colorMethodType.byLayer;
+			entity.LineWeightMethod = colorMethodType.byEntity;
 			entity.LineWeight = thickness;
 		}
 	}
