@@ -67,18 +67,24 @@ namespace devDept.CustomControls
                 pgIdentification.SelectedObject = ifcObject.Identification;
                 UpdateLabelWidth(pgIdentification);
             }
+            else
+                pgIdentification.SelectedObject = null;
 
             if(ifcObject?.Location != null)
             {
                 pgLocation.SelectedObject = ifcObject.Location;
                 UpdateLabelWidth(pgLocation);
             }
+            else
+                pgLocation.SelectedObject = null;
 
             if(ifcObject?.Transformations != null)
             {
                 pgTransformations.SelectedObject = ifcObject.Transformations;
                 UpdateLabelWidth(pgTransformations);
             }
+            else
+                pgTransformations.SelectedObject = null;
 
             if(ifcObject != null)
             { 
@@ -165,8 +171,8 @@ namespace devDept.CustomControls
 
         /// <summary>
         /// Removes dynamic tabs the current object no longer supports. A "tp_" tab stays while the
-        /// object's type has a property whose type name matches the text after the prefix. A
-        /// "tpPset_" tab stays while PropertySets holds that key. Tabs are only added elsewhere, so
+        /// object has a non-null property whose type name matches the text after the prefix. A
+        /// "tpPset_" tab stays while PropertySets holds that key with a non-empty set. Tabs are only added elsewhere, so
         /// this runs after every add to drop stale ones.
         /// </summary>
         private void RemoveTabProperties()
@@ -196,13 +202,14 @@ namespace devDept.CustomControls
 
                                 if(objectProperties.Length > 0)
                                 {
-                                    // Only the type name is compared, so any property of that type
-                                    // keeps the tab, whether or not its value is null.
-                                    var propertyInfo = objectProperties.Where(p => p.PropertyType.Name == tabName).FirstOrDefault();
+                                    // A property of that type keeps the tab only while its value
+                                    // is not null.
+                                    var propertyInfo = objectProperties.Where(p => p.PropertyType.Name == tabName && p.GetValue(ifcObject) != null).FirstOrDefault();
 
                                     if(propertyInfo == null)
                                     {
                                         tabControl.Controls.RemoveAt(i);
+                                        DisposeTab(control);
                                 }
                             }
                             }
@@ -212,15 +219,23 @@ namespace devDept.CustomControls
                                 string tabName = control.Name.Replace("tpPset_", "");
 
                                 // With no property sets at all, every "tpPset_" tab is removed.
-                                if((ifcObject.PropertySets?.Count ?? 0) == 0 || !ifcObject.PropertySets.ContainsKey(tabName))
+                                if((ifcObject.PropertySets?.Count ?? 0) == 0 || !ifcObject.PropertySets.ContainsKey(tabName) || !(ifcObject.PropertySets[tabName]?.Properties?.Count > 0))
                                 {
                                     tabControl.Controls.RemoveAt(i);
+                                    DisposeTab(control);
                                 }
                         }
                     }
                 }
             }
         }
+        }
+
+        private static void DisposeTab(Control tab)
+        {
+            var font = tab.Font;
+            tab.Dispose();
+            font.Dispose();
         }
 
         /// <summary>

@@ -21,4 +21,27 @@ public class PropertyGridTabsTests
       Assert.Equal("TRUE", row.Value);
     }
   }
+
+  // The next element shown lacks what the one before had (a box, a material, the rows of a property set): its grids
+  // and tabs show nothing of the element before.
+  [Fact]
+  public void The_next_element_shows_nothing_of_what_the_element_before_had()
+  {
+    var first = new IfcBeam();
+    var set = new IfcObjectPropertySet { Name = "Pset_BeamCommon" };
+    set.Properties["LoadBearing"] = "TRUE";
+    first.PropertySets[set.Name] = set;
+    var next = new IfcBeam { Location = null, Material = null };
+    next.PropertySets[set.Name] = new IfcObjectPropertySet { Name = set.Name };
+
+    using (var tabs = new PropertyGridTabs())
+    {
+      tabs.IfcObject = first;
+      Assert.NotEmpty(tabs.Controls.Find("tp_IfcPartMaterial", true));
+      tabs.IfcObject = next;
+      Assert.Null(((PropertyGrid)tabs.Controls.Find("pgLocation", true)[0]).SelectedObject);
+      Assert.Empty(tabs.Controls.Find("tp_IfcPartMaterial", true));
+      Assert.Empty(tabs.Controls.Find("tpPset_Pset_BeamCommon", true));
+    }
+  }
 }
