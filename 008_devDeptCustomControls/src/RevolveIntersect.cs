@@ -8,7 +8,7 @@ namespace devDept.CustomControls
     /// </summary>
     public class RevolveIntersect<T> : RevolveBoolean<T> where T : Entity
     {
-        protected override string ElementName => "RevolveRemove";
+        protected override string ElementName => "RevolveIntersect";
 
         public RevolveIntersect()
         {
