@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -145,10 +146,10 @@ namespace devDept.CustomControls
             base.AsXmlElementInternal(doc, sketches, ref revolve, outputFolder);
 
             XmlAttribute xStart = doc.CreateAttribute(START_ANGLE_ATTRIBUTE);
-            xStart.Value = StartAngle.ToString();
+            xStart.Value = StartAngle.ToString(CultureInfo.InvariantCulture);
 
             XmlAttribute xAngle = doc.CreateAttribute(ANGLE_ATTRIBUTE);
-            xAngle.Value = Angle.ToString();
+            xAngle.Value = Angle.ToString(CultureInfo.InvariantCulture);
 
             if (AxisSketchEntity != null)
             {
@@ -187,9 +188,8 @@ namespace devDept.CustomControls
             XmlElement profile = (XmlElement)element.GetElementsByTagName(SKETCH_ELEMENT)[0];
             base.FromXmlElementInternal(profile, inputFolder, rootSketchEntityById, featureById, sketchByFeature, sketchEntities);
 
-            // Parsed with the current culture, matching how ToString wrote the value on save.
-            StartAngle = double.Parse(element.GetAttribute(START_ANGLE_ATTRIBUTE));
-            Angle = double.Parse(element.GetAttribute(ANGLE_ATTRIBUTE));
+            StartAngle = ParseStoredDouble(element.GetAttribute(START_ANGLE_ATTRIBUTE));
+            Angle = ParseStoredDouble(element.GetAttribute(ANGLE_ATTRIBUTE));
 
             XmlElement axis = (XmlElement)element.GetElementsByTagName(AXIS_ELEMENT)[0];
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -36,7 +37,7 @@ namespace devDept.CustomControls
             base.AsXmlElementInternal(doc, sketches, ref revolve, outputFolder);
 
             XmlAttribute xOffset = doc.CreateAttribute(AMOUNT_ATTRIBUTE);
-            xOffset.Value = offsetAmount.ToString();
+            xOffset.Value = offsetAmount.ToString(CultureInfo.InvariantCulture);
 
             revolve.Attributes.Append(xOffset);
         }
@@ -47,7 +48,7 @@ namespace devDept.CustomControls
             // itself.
             base.FromXmlElementInternal(element, inputFolder, rootSketchEntityById, featureById, sketchByFeature, sketchEntities);
 
-            offsetAmount = double.Parse(element.GetAttribute(AMOUNT_ATTRIBUTE));
+            offsetAmount = ParseStoredDouble(element.GetAttribute(AMOUNT_ATTRIBUTE));
         }
     }
 }
