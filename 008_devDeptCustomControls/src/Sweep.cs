@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
@@ -121,10 +122,10 @@ namespace devDept.CustomControls
             xSketchId.Value = (DesignHistory.SketchesBySaveId[Rail]);
 
             XmlAttribute xTol = doc.CreateAttribute(TOL_ATTRIBUTE);
-            xTol.Value = Tolerance.ToString();
+            xTol.Value = Tolerance.ToString(CultureInfo.InvariantCulture);
 
             XmlAttribute xGap = doc.CreateAttribute(GAP_ATTRIBUTE);
-            xGap.Value = CurveGap.ToString();
+            xGap.Value = CurveGap.ToString(CultureInfo.InvariantCulture);
 
             rail.Attributes.Append(xSketchId);
             sweep.Attributes.Append(xTol);
@@ -150,8 +151,8 @@ namespace devDept.CustomControls
                 Rail = sketchByFeature[featureById[railId]];
             }
 
-            Tolerance = double.Parse(element.GetAttribute(TOL_ATTRIBUTE));
-            CurveGap = double.Parse(element.GetAttribute(GAP_ATTRIBUTE));
+            Tolerance = ParseStoredDouble(element.GetAttribute(TOL_ATTRIBUTE));
+            CurveGap = ParseStoredDouble(element.GetAttribute(GAP_ATTRIBUTE));
         }
     }
 }
