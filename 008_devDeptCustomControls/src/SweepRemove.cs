@@ -5,11 +5,11 @@ using devDept.Geometry;
 namespace devDept.CustomControls
 {
     /// <summary>
-    /// Shown in red; its saved element name is the same as SweepAdd's.
+    /// Shown in red; saved under its own element name.
     /// </summary>
     public class SweepRemove<T> : SweepBoolean<T> where T : Entity
     {
-        protected override string ElementName => "SweepAdd";
+        protected override string ElementName => "SweepRemove";
 
         protected override Color VisualRepresentationColor => Color.Red;
 
