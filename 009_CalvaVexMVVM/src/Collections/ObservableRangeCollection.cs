@@ -117,11 +117,16 @@ namespace CalvaVex.Mvvm.Collections
                 }
             }
 
+            if (items.Count == 0)
+                return;
+
             // Emptying the list is reported as a single Reset instead of a Remove.
             if (Count == 0)
                 OnCollectionReset();
             else
                 OnCollectionChanged(new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Remove, items));
+
+            NotifyProperties();
         }
 
         /// <summary>
@@ -173,7 +178,7 @@ namespace CalvaVex.Mvvm.Collections
                 Items.RemoveAt(index);
                 // E.g. removing B then C from [A,B,C,D] finds both at index 1 and sends one Remove
                 // event for [B,C] at 1.
-                if (!changes.TryGetValue(index - 1, out var item) && !changes.TryGetValue(index, out item))
+                if (!changes.TryGetValue(index, out var item))
                     changes[index] = new List<T> { i };
                 else
                     item.Add(i);
