@@ -100,7 +100,7 @@ namespace CalvaVex.MVVM.Dialogs
                 return Math.Round(width, 1).ToString("F1");
             // Inches are shown to at most four decimals with trailing zeros removed. Example:
             // 36.50004 becomes "36.5", and 36.0 becomes "36".
-            return Math.Round(width, 4).ToString("F4").TrimEnd('0').TrimEnd('.');
+            return Math.Round(width, 4).ToString("F4").TrimEnd('0').TrimEnd(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator.ToCharArray());
         }
 
         private void MatchDoorFrameButton_Click(object sender, RoutedEventArgs e)
