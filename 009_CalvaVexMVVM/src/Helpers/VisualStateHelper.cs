@@ -79,14 +79,14 @@ namespace CalvaVex.MVVM.Helpers
             }
         }
 
-        public static void SetState(UIElement element, double value)
+        public static void SetState(UIElement element, string value)
         {
             element.SetValue(StateProperty, value);
         }
 
-        public static double GetState(UIElement element)
+        public static string GetState(UIElement element)
         {
-            return (double)element.GetValue(StateProperty);
+            return (string)element.GetValue(StateProperty);
         }
     }
 
