@@ -170,7 +170,7 @@ namespace NestingPrototype
             get { return _sheetsNumber - 1; }
             set
             {
-                if (_sheetsNumberIndex != value)
+                if (_sheetsNumber - 1 != value)
                 {
                     _sheetsNumberIndex = value;
                     _sheetsNumber = _sheetsNumberIndex + 1;
@@ -216,6 +216,7 @@ namespace NestingPrototype
                 if (_selectedNestingVariant != value)
                 {
                     _selectedNestingVariant = value;
+                    OnPropertyChanged(nameof(SelectedNestingVariant));
                     // The variant count and selection are shown together, so changing the
                     // selection also refreshes the existence flag that enables the variant buttons
                     // and Apply.
@@ -353,15 +354,15 @@ namespace NestingPrototype
                 foreach (var part in xml_fenrotec.ReadParts())
                 {
                     // Colour and thumbnail are taken by the current item count, so each part gets
-                    // the next colour from the 200 pre-generated ones. A 201st part would index
-                    // past the array.
+                    // the next colour from the 200 pre-generated ones. From the 201st part on the
+                    // colours repeat from the start.
                     FileItems.Add(new FileItem
                     {
                         Name = part.Item4,
                         rawDetail = part.Item1,
                         InitialContours = part.Item2,
-                        color = associatedColors[FileItems.Count],
-                        Thumbnail = DrawLinesToBitmap(part.Item1, part.Item2, 50, 50, associatedColors[FileItems.Count]),
+                        color = associatedColors[FileItems.Count % associatedColors.Length],
+                        Thumbnail = DrawLinesToBitmap(part.Item1, part.Item2, 50, 50, associatedColors[FileItems.Count % associatedColors.Length]),
                         Count = part.Item3.Count()
                     });
                 }
@@ -545,6 +546,10 @@ namespace NestingPrototype
 
                     foreach (var path in skPathList)
                         canvas.DrawPath(path, paint);
+
+                    paint.Dispose();
+                    foreach (var path in skPathList)
+                        path.Dispose();
                 }
 
                 using (SKImage image = SKImage.FromBitmap(bitmap))
@@ -788,6 +793,8 @@ namespace NestingPrototype
             if ((sender as Button)?.Tag is NestingVariant itemToDelete)
             {
                 NestingVariants.Remove(itemToDelete);
+                if (SelectedNestingVariant >= NestingVariants.Count())
+                    SelectedNestingVariant = NestingVariants.Count() - 1;
             }
         }
         #endregion
