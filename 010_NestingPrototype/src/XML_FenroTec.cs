@@ -356,6 +356,10 @@ namespace NestingPrototype
                         {
                             holePolygon = new Polygon2D(holePath.Vertices);
                         }
+                        if (holePolygon == null)
+                        {
+                            continue;
+                        }
                         LocalContour holeContour = new LocalContour();
                         foreach (var point in holePolygon.Points)
                         {
@@ -439,9 +443,8 @@ namespace NestingPrototype
 
                             // Attempt to union the regions
                             var combinedRegion = Region.Union(regionA, regionB);
-                            // Only the first contour of the union is kept. Since the boxes
-                            // overlap, the two regions are expected to form a single contour.
-                            if (combinedRegion != null && combinedRegion.Length >= 1)
+                            // The union is used only when the two regions form a single contour.
+                            if (combinedRegion != null && combinedRegion.Length == 1)
                             {
                                 combinedRegion[0].Regen(0.01);
                                 tempUnion.Add(new LinearPath(combinedRegion[0].Vertices));

@@ -85,6 +85,34 @@ namespace NestingPrototype.Tests
         }
 
         [Fact]
+        public void AHoleWhollyTakenByALoopLeavesTheOutlineAlone()
+        {
+            // "Ring": a 100 x 100 square with a round hole r 5 (an octagon) about 50,50 and a loop at its centre, whose
+            // circle (radius 1.25 x 4.62) covers the whole hole.
+            File.WriteAllText(path, @"<Job Name=""Job1"">
+  <Settings Units=""mm"" PartSpacing=""2"" EdgeSpacing=""10"" />
+  <Sheets><Sheet Name=""S1"" Quantity=""1""><External>
+    <Point X=""0"" Y=""0"" /><Point X=""300"" Y=""0"" /><Point X=""300"" Y=""200"" /><Point X=""0"" Y=""200"" /><Point X=""0"" Y=""0"" />
+  </External></Sheet></Sheets>
+  <Parts>
+    <Part Name=""Ring""><Positions><Position X=""0"" Y=""0"" /></Positions>
+      <External><Point X=""0"" Y=""0"" /><Point X=""100"" Y=""0"" /><Point X=""100"" Y=""100"" /><Point X=""0"" Y=""100"" /><Point X=""0"" Y=""0"" /></External>
+      <Internal><Point X=""55"" Y=""50"" /><Point X=""53.5355"" Y=""53.5355"" /><Point X=""50"" Y=""55"" /><Point X=""46.4645"" Y=""53.5355"" /><Point X=""45"" Y=""50"" /><Point X=""46.4645"" Y=""46.4645"" /><Point X=""50"" Y=""45"" /><Point X=""53.5355"" Y=""46.4645"" /><Point X=""55"" Y=""50"" /></Internal>
+      <Loop><Point X=""49"" Y=""50"" /><Point X=""51"" Y=""50"" /></Loop>
+    </Part>
+  </Parts>
+</Job>");
+
+            var ring = Assert.Single(new XML_FenroTec(path).ReadParts());
+
+            // no hole is left to nest into: the nesting shape is the outline alone
+            var outline = Assert.Single(ring.Item1.Outers).Points;
+            Assert.InRange(outline.Max(p => p.X), 99.99f, 100.01f);
+            // the contours drawn for the part stay as read: the outline and the hole
+            Assert.Equal(2, ring.Item2.Count);
+        }
+
+        [Fact]
         public void NestingPlacesBothPartsInsideTheSheet()
         {
             var (nesting, variant) = Nest();
