@@ -116,26 +116,31 @@ internal sealed class BitmapTexture : D3DTexture
         var rect = new Rectangle(0, 0, loadedBitmap.Width, loadedBitmap.Height);
         var bitmapData = loadedBitmap.LockBits(rect, ImageLockMode.ReadOnly, PixelFormat.Format32bppArgb);
 
-        // The size check uses a height of 1 because a one-row Texture1D is created; bitmap rows
-        // past the first are not uploaded.
-        CheckTextureSize(d3dRenderContext, new Size(bitmapData.Width, 1));
+        try
+        {
+            // The size check uses a height of 1 because a one-row Texture1D is created; bitmap rows
+            // past the first are not uploaded.
+            CheckTextureSize(d3dRenderContext, new Size(bitmapData.Width, 1));
 
-        // The locked format is 32bpp ARGB, which in memory is B, G, R, A bytes, matching the
-        // B8G8R8A8 format.
-        texture = new Texture1D(device,
-            new Texture1DDescription
-            {
-                Width = bitmapData.Width,
-                ArraySize = 1,
-                BindFlags = BindFlags.ShaderResource,
-                Format = SharpDX.DXGI.Format.B8G8R8A8_UNorm,
-                MipLevels = 1,
-            },
-            new[] { new DataBox(bitmapData.Scan0, bitmapData.Stride, 0) });
-        shaderResourceView = new ShaderResourceView(device, texture);
-
-        // Releases the pixel bytes from memory
-        loadedBitmap.UnlockBits(bitmapData);
+            // The locked format is 32bpp ARGB, which in memory is B, G, R, A bytes, matching the
+            // B8G8R8A8 format.
+            texture = new Texture1D(device,
+                new Texture1DDescription
+                {
+                    Width = bitmapData.Width,
+                    ArraySize = 1,
+                    BindFlags = BindFlags.ShaderResource,
+                    Format = SharpDX.DXGI.Format.B8G8R8A8_UNorm,
+                    MipLevels = 1,
+                },
+                new[] { new DataBox(bitmapData.Scan0, bitmapData.Stride, 0) });
+            shaderResourceView = new ShaderResourceView(device, texture);
+        }
+        finally
+        {
+            // Releases the pixel bytes from memory
+            loadedBitmap.UnlockBits(bitmapData);
+        }
 
         var filter = MapFilter(magFilter, minFilter);
 
