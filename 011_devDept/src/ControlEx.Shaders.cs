@@ -481,7 +481,7 @@ internal sealed partial class ShaderFactory
 
         if (shadows)
         {
-            b.AddSymbol(ResourceDecoder.Lookup(665479551), false, true, false)
+            b.AddSymbol(ResourceDecoder.Lookup(665479551), true, true, false)
                 .AddSymbol(GetShadowTechnique(), true, true, false)
                 .SetShadowMode(shadowType.Realistic);
         }
