@@ -209,8 +209,15 @@ internal abstract class GeometryBuffer : IIndexedGeometry, System.IDisposable
     /// </summary>
     internal void EmitPrimitives(float[] vertices, int[] indices, primitiveType type, int count, int instanceCount, bool newBuffer, int chunk)
     {
-        int remaining = count - elementCount;
-        int elements = Math.Min(GetMaxChunkElements(), count);
+        int remaining = count;
+        int elements = Math.Min(GetMaxChunkElements() - elementCount, count);
+
+        // A chunk with no free space is skipped and filling starts in the next one.
+        if (elements <= 0)
+        {
+            chunk++;
+            elements = Math.Min(GetMaxChunkElements(), count);
+        }
         int startVertex = elementCount;
         int offset = 0;
 
@@ -241,6 +248,14 @@ internal abstract class GeometryBuffer : IIndexedGeometry, System.IDisposable
 
                 if (elements == 0)
                 {
+                    // A partly filled chunk without room for a whole primitive is skipped as well.
+                    if (offset == 0 && chunk < vertexLists.Count)
+                    {
+                        chunk++;
+                        elements = Math.Min(remaining, GetMaxChunkElements());
+                        continue;
+                    }
+
                     break;
                 }
             }
