@@ -134,6 +134,8 @@ internal sealed class RawInputMouse3D
                             uint infoSize = (uint)info.Size;
                             if (GetRawInputDeviceInfo(entry.Handle, 536870923u, infoPtr, ref infoSize) == uint.MaxValue)
                             {
+                                Marshal.FreeHGlobal(infoPtr);
+                                Marshal.FreeHGlobal(namePtr);
                                 continue;
                             }
                             info = (RawDeviceInfo)Marshal.PtrToStructure(infoPtr, typeof(RawDeviceInfo));
