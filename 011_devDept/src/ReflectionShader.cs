@@ -87,7 +87,7 @@ internal class ReflectionShader : LightingShader
 				// The sampler reads texture unit 2, the unit the background texture was bound to
 				// above.
 				OpenGL.gl.Uniform1i.Invoke(this.GetUniformLocation(ResourceDecoder.Lookup(665476056)), 2);
-				this.BoundTextureTarget = 3553;
+				this.BoundTextureTarget = 34067;
 				OpenGL.gl.Uniform1f.Invoke(this.GetUniformLocation(ResourceDecoder.Lookup(665475986)), (float)viewFrame[3] * reflectionParameters.DrawScale);
 				OpenGL.gl.Uniform1f.Invoke(this.GetUniformLocation(ResourceDecoder.Lookup(665476025)), (float)viewFrame[1]);
 				OpenGL.gl.Uniform1f.Invoke(this.GetUniformLocation(ResourceDecoder.Lookup(665476018)), reflectionParameters.ZoomRect.Y / (float)viewFrame[3]);
