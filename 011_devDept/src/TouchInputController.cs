@@ -425,7 +425,7 @@ internal sealed class TouchInputController
         Point result;
         // Converts WPF device-independent units to pixels before the window offset is removed.
         result = new Point((int)(touchPoint.Position.X * factor.Width), (int)(touchPoint.Position.Y * factor.Height));
-        return ConvertToClientPoint(result);
+        return result;
     }
     internal void HandleTouchUp(object source, TouchEventArgs args)
     {
@@ -487,15 +487,14 @@ internal sealed class TouchInputController
         // re-enables cursor capture and repainting when no finger is on the screen
         if (isProgramTouch)
         {
-            // lastViewportPixel is cleared only after this check, so the layout ends just while a
-            // touch is still recorded as active.
-            if (HasActiveTouch())
+            // The layout ends only once the last finger has lifted.
+            if (ActiveTouchCount <= 0)
             {
                 parent.Moving = false;
                 // Reset the Screen buffer to the default value
                 parent.EndViewportLayout(parent.ActiveViewport);
+                isProgramTouch = false;
             }
-            isProgramTouch = false;
         }
         lastViewportPixel = -1;
     }
