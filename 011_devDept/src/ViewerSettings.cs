@@ -218,9 +218,9 @@ internal sealed class ViewerSettings
 					viewportInfo.ViewCubeIcon = viewCubeIconInfo;
 				}
 				CameraInfo cameraInfo = new CameraInfo();
-				// This format call uses the current culture, unlike the Rotation and grid formats,
-				// so decimal separators in Target depend on the machine's locale.
-				string valueA = string.Format(ResourceDecoder.Lookup(665502292), ((devDept.Geometry.Point2D)viewportA.Camera.Target).X, ((devDept.Geometry.Point2D)viewportA.Camera.Target).Y, viewportA.Camera.Target.Z);
+				// This format call uses the invariant culture, like the Rotation and grid formats,
+				// so decimal separators in Target do not depend on the machine's locale.
+				string valueA = string.Format(System.Globalization.CultureInfo.InvariantCulture, ResourceDecoder.Lookup(665502292), ((devDept.Geometry.Point2D)viewportA.Camera.Target).X, ((devDept.Geometry.Point2D)viewportA.Camera.Target).Y, viewportA.Camera.Target.Z);
 				cameraInfo.Target = valueA;
 				// Invariant culture keeps the decimal point fixed, so saved numbers parse the same
 				// on any machine locale.
@@ -263,9 +263,9 @@ internal sealed class ViewerSettings
 							{
 								gridInfo.Plane = new AxisLabels
 								{
-									Origin = string.Format(ResourceDecoder.Lookup(665502292), ((devDept.Geometry.Point2D)gridA.Plane.Origin).X, ((devDept.Geometry.Point2D)gridA.Plane.Origin).Y, gridA.Plane.Origin.Z),
-									AxisX = string.Format(ResourceDecoder.Lookup(665502292), ((devDept.Geometry.Vector2D)gridA.Plane.AxisX).X, ((devDept.Geometry.Vector2D)gridA.Plane.AxisX).Y, gridA.Plane.AxisX.Z),
-									AxisY = string.Format(ResourceDecoder.Lookup(665502292), ((devDept.Geometry.Vector2D)gridA.Plane.AxisY).X, ((devDept.Geometry.Vector2D)gridA.Plane.AxisY).Y, gridA.Plane.AxisY.Z)
+									Origin = string.Format(System.Globalization.CultureInfo.InvariantCulture, ResourceDecoder.Lookup(665502292), ((devDept.Geometry.Point2D)gridA.Plane.Origin).X, ((devDept.Geometry.Point2D)gridA.Plane.Origin).Y, gridA.Plane.Origin.Z),
+									AxisX = string.Format(System.Globalization.CultureInfo.InvariantCulture, ResourceDecoder.Lookup(665502292), ((devDept.Geometry.Vector2D)gridA.Plane.AxisX).X, ((devDept.Geometry.Vector2D)gridA.Plane.AxisX).Y, gridA.Plane.AxisX.Z),
+									AxisY = string.Format(System.Globalization.CultureInfo.InvariantCulture, ResourceDecoder.Lookup(665502292), ((devDept.Geometry.Vector2D)gridA.Plane.AxisY).X, ((devDept.Geometry.Vector2D)gridA.Plane.AxisY).Y, gridA.Plane.AxisY.Z)
 								};
 							}
 						}
