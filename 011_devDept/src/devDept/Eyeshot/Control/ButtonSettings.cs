@@ -57,7 +57,7 @@ namespace devDept.Eyeshot.Control
 
         internal bool HasCustomSize()
         {
-            return Size != GetDefaultSize();
+            return _size != GetDefaultSize();
         }
 
         internal void ResetSize()
@@ -134,12 +134,12 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>
         /// The ARGB comparison treats Color.Crimson as equal to the same color built from its
-        /// components, which Color.Equals would not. Size here is the scaled value.
+        /// components, which Color.Equals would not. Size here is the stored, unscaled value.
         /// </summary>
         internal bool HasCustomValues()
         {
             return
-                Size != GetDefaultSize() ||
+                _size != GetDefaultSize() ||
                 CornerRadius != GetDefaultCornerRadius() ||
                 _buttonHighlightColor.ToArgb() != GetDefaultHighlightColor().ToArgb() ||
                 Gap != GetDefaultGap();
