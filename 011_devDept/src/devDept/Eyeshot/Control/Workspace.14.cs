@@ -650,7 +650,7 @@ namespace devDept.Eyeshot.Control
                 {
                     thumbnailDesign.Size = viewport.Size;
                     thumbnailDesign.Viewports.Add((Viewport)viewport);
-                    design.UpdateViewportsSizeAndLocation();
+                    thumbnailDesign.UpdateViewportsSizeAndLocation();
                 }
                 else
                 {
@@ -663,6 +663,8 @@ namespace devDept.Eyeshot.Control
             {
                 return;
             }
+            try
+            {
             for (int index = 0; index < fileNames.Count; index++)
             {
                 string fileName = fileNames[index];
@@ -694,6 +696,12 @@ namespace devDept.Eyeshot.Control
                     // top of it.
                     thumbnailDesign.Clear();
                 }
+            }
+            }
+            catch
+            {
+                thumbnailDesign.Dispose();
+                throw;
             }
             thumbnailDesign.Dispose();
         }
