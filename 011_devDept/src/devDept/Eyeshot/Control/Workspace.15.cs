@@ -477,8 +477,8 @@ using actionType=devDept.Eyeshot.actionType;
             }
             else
             {
-                NavigationTimer.Dispose();
-                NavigationTimer= null;
+                var timer = System.Threading.Interlocked.Exchange(ref NavigationTimer, null);
+                timer?.Dispose();
                 IsNavigationActive = false;
             }
         }
@@ -523,7 +523,8 @@ using actionType=devDept.Eyeshot.actionType;
                     // On a Windows Forms host, the previous host cursor is disposed before it is
                     // replaced with one built at the new size.
                     GetHostAdapter().Cursor?.Dispose();
-                    GetHostAdapter().Cursor = new System.Windows.Forms.Cursor(CreatePickCursorStream());
+                    using (Stream stream = CreatePickCursorStream())
+                        GetHostAdapter().Cursor = new System.Windows.Forms.Cursor(stream);
                     GetHostAdapter().SetCursorType(cursorType.Pick,GetHostAdapter().Cursor);
                 }
 
@@ -768,17 +769,23 @@ using actionType=devDept.Eyeshot.actionType;
 
             // PendingAction keeps the previous action for the refresh check at the end of this
             // method.
+            actionType previousPending = workspace.PendingAction;
             workspace.PendingAction = workspace.CurrentAction;
             workspace.CurrentAction = action;
 
             if (workspace.Viewports.Count == 0) return;
 
+            // Before this throws, CurrentAction and PendingAction are restored, and the cursor is
+            // not yet changed.
+            if (workspace.IsSelectionAction(action) && workspace.Manipulator2 != null && workspace.Manipulator2.IsActive())
+            {
+                workspace.CurrentAction = workspace.PendingAction;
+                workspace.PendingAction = previousPending;
+                throw new EyeshotException(ResourceDecoder.Lookup(665454471));
+            }
+
             workspace.GetActiveViewport().SetActionActive(workspace.CurrentAction != actionType.None);
             workspace.SetCursor(workspace.GetDefaultCursor());
-
-            // By the time this throws, CurrentAction and the cursor have already been changed.
-            if (workspace.IsSelectionAction(action) && workspace.Manipulator2 != null && workspace.Manipulator2.IsActive())
-                throw new EyeshotException(ResourceDecoder.Lookup(665454471));
 
             UpdateActionToolBarButtons(workspace);
             workspace.RefreshAfterActionChange();
@@ -836,7 +843,7 @@ using actionType=devDept.Eyeshot.actionType;
                     }
 
                     ToolBarButton match = null;
-                    if (buttonType != null)
+                    if (buttonType != null && buttons != null)
                     {
                         for (int i = 0; i < buttons.Count; i++)
                         {
