@@ -117,14 +117,15 @@ namespace devDept.Eyeshot.Control
         }
 
         /// <summary>
-        /// Off the dispatcher thread this tick only queues ReapplyState and returns. CameraChanged
-        /// is raised only when the tick arrives on the UI thread.
+        /// Off the dispatcher thread this tick queues ReapplyState and CameraChanged on the UI
+        /// thread and returns. CameraChanged is always raised on the UI thread.
         /// </summary>
         private void OnCameraTimerTick(object sender, EventArgs e)
         {
             if (!Dispatcher.CheckAccess())
             {
                 Dispatcher.BeginInvoke(new Action(ReapplyState));
+                Dispatcher.BeginInvoke(new Action(() => RaiseCameraChanged(GetActiveViewport())));
                 return;
             }
 
