@@ -153,12 +153,13 @@ namespace devDept.Eyeshot.Control
 
             if (setActionMode)
             {
-                // A button that is not pressed leaves ActionMode as it was and only refreshes the
+                // A button that is not pressed resets ActionMode to none and refreshes the
                 // container state.
                 if (tbi.GetCurrentState() == ToolBarButton.ButtonStateType.Pressed)//btn is pressed
                     ActionMode = action;
                 else
                 {
+                    ActionMode = action;
                     tbi.ParentContainer.SetState(this);
                 }
             }
@@ -486,7 +487,7 @@ namespace devDept.Eyeshot.Control
             for (int j = 0; j < currentContext.ActiveLights.Length; j++)
                 currentContext.SetLightStatus(j, currentContext.ActiveLights[j].Active);
 
-            currentContext.SetupPolygonOffset(true);
+            currentContext.SetupPolygonOffset(false);
             currentContext.CloseTexture(true);
         }
 
