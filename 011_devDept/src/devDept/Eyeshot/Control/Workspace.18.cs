@@ -397,14 +397,24 @@ namespace devDept.Eyeshot.Control
             if (DesignerHiddenCount == 0)
                 return;
 
-            SelectionChangeCount += DesignerHiddenCount;
-
-            // The stop check comes before any entity is animated, so entities never receive a
-            // value above the duration.
-            if (WorkCount > 0 && SelectionChangeCount > WorkCount)
+            lock (WorkState)
             {
-                StopAnimation(false);
-                return;
+                if (RedrawTimer == null)
+                    return;
+
+                SelectionChangeCount += DesignerHiddenCount;
+
+                // The stop check comes before any entity is animated, so entities never receive a
+                // value above the duration.
+                if (WorkCount > 0 && SelectionChangeCount > WorkCount)
+                {
+                    StopAnimation(true);
+                    if (!Dispatcher.CheckAccess())
+                        Dispatcher.BeginInvoke(new System.Action(Invalidate));
+                    else
+                        Invalidate();
+                    return;
+                }
             }
 
             // Holding WorkState serializes the tick with StopAnimation. The timer is checked again
@@ -485,8 +495,14 @@ namespace devDept.Eyeshot.Control
             // Clipboard requires an STA thread.
             var bitmap = (System.Drawing.Image) RenderToBitmap(bitmapSize, lineWeightFactor, drawBackground, hdwAcceleration);
 
-            Clipboard.SetImage(bitmap);
-            bitmap.Dispose();
+            try
+            {
+                Clipboard.SetImage(bitmap);
+            }
+            finally
+            {
+                bitmap.Dispose();
+            }
         }
 
 
