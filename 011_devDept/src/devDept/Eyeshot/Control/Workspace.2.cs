@@ -136,7 +136,10 @@ namespace devDept.Eyeshot.Control
 				ContextMenu.Items.Add(MenuSeparator);
 			}
 			ContextMenu.Items.Add(FrontViewMenuItem);
-			InitializeMouse3DMenuHandlers();
+			// The speed levels are filled in by InitializeMouse3DMenuHandlers, so an empty speed
+			// submenu means the handlers are not wired yet.
+			if (BackViewMenuItem.Items.Count == 0)
+				InitializeMouse3DMenuHandlers();
 		}
 		void InitializeMouse3DMenuHandlers()
 		{
