@@ -190,7 +190,7 @@ namespace devDept.Eyeshot.Control
 					}
 					else
 					{
-						if ((selectionType & SubItemKind.Vertices) != 0)
+						if (brep != null && (selectionType & SubItemKind.Vertices) != 0)
 						{
 							vSIRoot = SelectionInfoItemBase.FindInstanceOrCreate<SelectionInfoSubItems>(si.Parents, brep, null, brep.VerticesSelectionInfo, brep.Vertices.Length);
 							selectableSubItemsInfoContainers.AddRange(brep.VerticesSelectionInfo);
@@ -198,7 +198,7 @@ namespace devDept.Eyeshot.Control
 								vSIRoot.InitSubItems(brep.Vertices.Length);
 						}
 
-						if ((selectionType & SubItemKind.Edges) != 0)
+						if (brep != null && (selectionType & SubItemKind.Edges) != 0)
 						{
 							eSIRoot = SelectionInfoItemBase.FindInstanceOrCreate<SelectionInfoSubItems>(si.Parents, brep, null, brep.EdgesSelectionInfo, brep.Edges.Length);
 							selectableSubItemsInfoContainers.AddRange(brep.EdgesSelectionInfo);
@@ -206,7 +206,7 @@ namespace devDept.Eyeshot.Control
 								eSIRoot.InitSubItems(brep.Edges.Length);
 						}
 
-						if ((selectionType & SubItemKind.Faces) != 0)
+						if (brep != null && (selectionType & SubItemKind.Faces) != 0)
 						{
 							// The face count read through the cast equals brep.Faces.Length,
 							// because brep is si.Item.
@@ -222,9 +222,9 @@ namespace devDept.Eyeshot.Control
 								ifSIRoot.InitSubItemsArray(brep.Inners);
 						}
 
-						// Reads se.CurveList. This assumes the item is a SketchEntity whenever a
+						// Reads se.CurveList, so it runs only when the item is a SketchEntity and a
 						// sketch kind is requested.
-						if ((selectionType & SubItemKind.SketchEntities) != 0 || (selectionType & SubItemKind.SketchPlanes) != 0)
+						if (se != null && ((selectionType & SubItemKind.SketchEntities) != 0 || (selectionType & SubItemKind.SketchPlanes) != 0))
 						{
 							int subEntitiesCnt = se.CurveList.Count;
 							scSIRoot = SelectionInfoItemBase.FindInstanceOrCreate<SelectionInfoSubItems>(si.Parents, se, null, se.SketchCurvesSelectionInfo, subEntitiesCnt);
