@@ -377,7 +377,7 @@ namespace devDept.Eyeshot.Control
             // 25.
             double maxSquareDistance = maxDistance * maxDistance;
 
-            FindClosestVerticesParams findClosestVerticesParams = new FindClosestVerticesParams(null, this, entType, mousePos,
+            FindClosestVerticesParams findClosestVerticesParams = new FindClosestVerticesParams(CurrentTransformation, this, entType, mousePos,
                 maxSquareDistance, GetWidth(), GetHeight(), viewport.Camera, viewportSize);
 
             if (entity != null)
@@ -505,10 +505,10 @@ namespace devDept.Eyeshot.Control
                 if (foundIndex >= 0)
                 {
                     // A hit inside a block is resolved in the definition of the block named by the
-                    // last parent. ValidateSelectedItem treats that same parent as the root-level
+                    // innermost parent. ValidateSelectedItem treats the last parent as the root-level
                     // reference.
                     if (hitVertex.Parents != null && hitVertex.Parents.Count > 0)
-                        ent = Blocks[hitVertex.Parents.Last().BlockName].Entities[hitVertex.EntityIndex];
+                        ent = Blocks[hitVertex.Parents.First().BlockName].Entities[hitVertex.EntityIndex];
                     else
                         ent = Entities[foundIndex];
 
