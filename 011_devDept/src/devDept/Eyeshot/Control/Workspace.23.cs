@@ -232,7 +232,7 @@ namespace devDept.Eyeshot.Control
             SelectionStateHolder.offsetByMargins = !allowMargins;
 
             // Keeps the original margins so they can be restored if the dialog is cancelled.
-            System.Drawing.Printing.Margins aux = pageSetup.Document.DefaultPageSettings.Margins;
+            System.Drawing.Printing.Margins aux = (System.Drawing.Printing.Margins)pageSetup.Document.DefaultPageSettings.Margins.Clone();
 
             if (defaultMargins != null)
             {
@@ -527,10 +527,12 @@ namespace devDept.Eyeshot.Control
             public System.Drawing.Printing.PaperSize paperSize;
             public bool landscape;
             public System.Drawing.RectangleF printRect;
+            private System.Drawing.Printing.PrinterSettings sourcePrinterSettings;
 
             public PrintPageState(HiddenLinesViewOnPaper hiddenLinesView, Workspace workspace)
             {
                 this.hiddenLinesView = hiddenLinesView;
+                sourcePrinterSettings = workspace.SelectionStateHolder.PrinterSettings;
 
                 Drawing drawing = workspace as Drawing;
                 // Per-sheet paper matching is used only when a Drawing is printing sheets. In
@@ -554,9 +556,8 @@ namespace devDept.Eyeshot.Control
             /// </summary>
             private void ApplyClosestPaper(Sheet sheet)
             {
-                // A new PrinterSettings refers to the default printer, not the one set on the
-                // print document, so the candidate sizes come from that printer.
-                System.Drawing.Printing.PrinterSettings printerSettings = new System.Drawing.Printing.PrinterSettings();
+                // The candidate sizes come from the printer set on the print document.
+                System.Drawing.Printing.PrinterSettings printerSettings = sourcePrinterSettings;
 
                 // Converts the sheet size to inches, so that both sides of the comparison use the
                 // same unit.
