@@ -343,13 +343,15 @@ namespace devDept.Eyeshot.Control
                 color = Color.FromArgb(200, 0, 0);
             }
 
-            graphics.FillRectangle(new SolidBrush(Color.LightGray), 0, 0, GetWidth(), GetHeight());
+            using (Brush backBrush = new SolidBrush(Color.LightGray))
+                graphics.FillRectangle(backBrush, 0, 0, GetWidth(), GetHeight());
 
             // Displaying the error message with a colored band on top
             using (Font font = new Font(global::ResourceDecoder.Lookup(665459293), 14, System.Drawing.FontStyle.Bold))
             {
                 // The 27 px band holds the title. The details start at y = 32, just below it.
-                graphics.FillRectangle(new SolidBrush(color), 0, 0, GetWidth(), 27);
+                using (Brush bandBrush = new SolidBrush(color))
+                    graphics.FillRectangle(bandBrush, 0, 0, GetWidth(), 27);
 
                 using (Brush brush = new SolidBrush(Color.White))
                     graphics.DrawString(msg, font, brush, new RectangleF(1, 1, GetWidth(), 27));
@@ -399,19 +401,22 @@ namespace devDept.Eyeshot.Control
         }
         static void DrawProgressBar(System.Windows.Forms.PaintEventArgs e, int y, int value, int total, int x, int width)
         {
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(140, Color.White)), x + 1, y + 2, width + 2, 11);
+            using (Brush backBrush = new SolidBrush(Color.FromArgb(140, Color.White)))
+                e.Graphics.FillRectangle(backBrush, x + 1, y + 2, width + 2, 11);
 
             // The integer division truncates. For example, width 100, value 1 and total 3 give a
             // 33 px fill. A total of zero throws DivideByZeroException.
-            e.Graphics.FillRectangle(new LinearGradientBrush(new System.Drawing.Point(x + 1, 0), new System.Drawing.Point(x + width * 2, 0), Color.FromArgb(220, Color.Green), Color.FromArgb(220, Color.LawnGreen)), x + 2, y + 3, width * value / total, 9);
+            using (Brush fillBrush = new LinearGradientBrush(new System.Drawing.Point(x + 1, 0), new System.Drawing.Point(x + width * 2, 0), Color.FromArgb(220, Color.Green), Color.FromArgb(220, Color.LawnGreen)))
+                e.Graphics.FillRectangle(fillBrush, x + 2, y + 3, width * value / total, 9);
 
             // The outline is one pixel narrower than the fill because DrawRectangle covers width +
             // 1 pixels.
-            e.Graphics.DrawRectangle(new Pen(Color.FromArgb(240, Color.Green)), x + 2, y + 3, width * value / total - 1, 8);
+            using (Pen outlinePen = new Pen(Color.FromArgb(240, Color.Green)))
+                e.Graphics.DrawRectangle(outlinePen, x + 2, y + 3, width * value / total - 1, 8);
         }
         static void DrawPointerArrow(System.Windows.Forms.PaintEventArgs e, int y, int x, string title, Font font)
         {
-            GraphicsPath path = new GraphicsPath();
+            using GraphicsPath path = new GraphicsPath();
 
             path.AddLine(0, 0, 5, 0);
             path.AddLine(5, 2, 2, 2.05F);
@@ -421,7 +426,7 @@ namespace devDept.Eyeshot.Control
             path.CloseFigure();
 
             SizeF titleSize = e.Graphics.MeasureString(title, font);
-            Matrix m = new Matrix();
+            using Matrix m = new Matrix();
             // GDI+ Matrix calls prepend by default, so points are scaled first, then rotated, then
             // translated. The 10-unit-tall shape becomes 15 px, is rotated 225 degrees about its
             // origin, and then placed at the end of the title.
@@ -430,8 +435,10 @@ namespace devDept.Eyeshot.Control
             m.Scale(1.5f, 1.5f);
             path.Transform(m);
 
-            e.Graphics.FillPath(new LinearGradientBrush(new System.Drawing.Point(0, y + (int)titleSize.Height - 2), new System.Drawing.Point(0, y - 6), Color.Green, Color.LawnGreen), path);
-            e.Graphics.DrawPath(new Pen(Color.DarkGreen), path);
+            using (Brush arrowBrush = new LinearGradientBrush(new System.Drawing.Point(0, y + (int)titleSize.Height - 2), new System.Drawing.Point(0, y - 6), Color.Green, Color.LawnGreen))
+                e.Graphics.FillPath(arrowBrush, path);
+            using (Pen arrowPen = new Pen(Color.DarkGreen))
+                e.Graphics.DrawPath(arrowPen, path);
         }
         internal void CheckGlError()
         {
