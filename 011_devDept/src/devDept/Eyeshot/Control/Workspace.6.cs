@@ -337,7 +337,7 @@ namespace devDept.Eyeshot.Control
 
             var pickFrustum = params_.ZoomRect;
             var viewport = new[] { 0, 0, Size.Width, Size.Height };
-            SetupViewportMatrices(pickFrustum, viewport, Size, currentViewport, !IsResizing);
+            SetupViewportMatrices(pickFrustum, viewport, Size, currentViewport, !pickFrustum.IsEmpty && !IsResizing);
             DrawSketchOverlay(params_);
             DrawOverlay(params_);
 
@@ -494,9 +494,9 @@ namespace devDept.Eyeshot.Control
                 return result;
 
             if (Orientation == orientationType.XZ)
-                result = new devDept.Geometry.Plane(new double[] { 0, 0, 1, -zPos });
-            else
                 result = new devDept.Geometry.Plane(new double[] { 0, 1, 0, -zPos });
+            else
+                result = new devDept.Geometry.Plane(new double[] { 0, 0, 1, -zPos });
 
             return result;
         }
@@ -533,7 +533,8 @@ namespace devDept.Eyeshot.Control
             // for this pass and restored afterwards.
             jnb.FrontFaceCW = true;
 
-            drawEntitiesParams.ShaderParams = null;
+            var originalShaderParams = drawEntitiesParams.ShaderParams;
+            drawEntitiesParams.ShaderParams = CreateReflectionShaderParams(drawEntitiesParams);
 
             if (viewport.hqa() == null)
                 viewport.hqb();
@@ -546,6 +547,7 @@ namespace devDept.Eyeshot.Control
             drawEntitiesParams.PlanarReflections = true;
             DrawEntities(drawEntitiesParams);
             drawEntitiesParams.PlanarReflections = false;
+            drawEntitiesParams.ShaderParams = originalShaderParams;
 
             jnb.SetShaders(StandardShaders, false, drawEntitiesParams.ShaderParams);
             jnb.PopShader();
