@@ -397,8 +397,7 @@ namespace devDept.Eyeshot.Control
 		{
 			return a.shouldUseSeparateBuffers &&
 				a.isLastBatch && // only draw this buffers when we are drawing the last batch -> the others were drawn progressively
-				!a.ObjectManipulatorDrawPreview && // sometimes we call drawpreview in the middle of progressive drawing -> we don't want to draw on composite buffers!!
-				IsGridVisible;
+				!a.ObjectManipulatorDrawPreview; // sometimes we call drawpreview in the middle of progressive drawing -> we don't want to draw on composite buffers!!
 		}
 
 		private void DrawEntitiesWithDisplayMode(DrawSceneParams a, DisplayModeSettings ds, bool useSilhouette, DrawPassOptions what, GfxAttributesWire attributesForEmptyEntityData)	// move attribute high
