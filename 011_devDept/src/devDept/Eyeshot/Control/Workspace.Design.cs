@@ -643,8 +643,11 @@ namespace devDept.Eyeshot.Control
 			{
 				// The cached compositing object is disposed and cleared before the new options are
 				// stored, so the next frame builds it again from the new settings.
-				_preparedWorkspace.aoCompositing?.Dispose();
-				_preparedWorkspace.aoCompositing = null;
+				if (!ReferenceEquals(_preparedWorkspace, null))
+				{
+					_preparedWorkspace.aoCompositing?.Dispose();
+					_preparedWorkspace.aoCompositing = null;
+				}
 
 				AmbientOcclusionOptions = value;
 
