@@ -343,9 +343,10 @@ namespace devDept.Eyeshot.Control
 					if (MouseButtonCount == 1)
 						this.Mouse3D.SaveCustomView(3);
 					break;
-				// These keys have no action, but they still fall through to Invalidate and the
-				// usage count below.
+				// Apart from Menu, these keys have no action, but they still fall through to
+				// Invalidate and the usage count below.
 				case Mouse3DInput.virtualKey.V3DkMenu:
+					ToggleMouse3DContextMenu();
 					break;
 				case Mouse3DInput.virtualKey.V3Dk1:
 					break;
