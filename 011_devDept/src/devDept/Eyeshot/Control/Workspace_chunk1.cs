@@ -62,7 +62,7 @@ namespace devDept.Eyeshot.Control
 				// CurrentTransformation is ignored.
 				foreach (BlockReference parentBlockRefence in BlockStack)
 				{					
-					parentTransformation *= parentBlockRefence.GetFullTransformation(Blocks);
+					parentTransformation = parentBlockRefence.GetFullTransformation(Blocks) * parentTransformation;
 				}
 			}
 			else
