@@ -303,7 +303,7 @@ namespace devDept.Eyeshot.Control
 					RenderContext.EnableLineStipple(false);
 
 					// Third render: The same scene is rendered without depth mask to display the visible portion of the wireframe.
-					RenderContext.SetState(depthStencilStateType.UseGreaterDepthTest, false);
+					RenderContext.SetState(depthStencilStateType.Default, false);
 
 					DrawEntitiesWithFacets(myParams, displayModeSettings, false);
 
