@@ -38,7 +38,7 @@ namespace devDept.Graphics
 
         internal override Texture2D GetBackBufferTexture()
         {
-            return activeSurface.ColorTexture;
+            return activeSurface?.ColorTexture;
         }
 
         public override bool InitProgDrawCompositing()
