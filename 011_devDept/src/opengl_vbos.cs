@@ -72,7 +72,7 @@ internal class OglVertexBuffer : ListedPrimitiveBase<int, BufferSource2>
                 // Indices are 32-bit unsigned, so an index position is multiplied by 4 to get a
                 // byte offset. When startIndex and endIndex are both given, endIndex is used as
                 // the element count, not as an end position.
-                OpenGL.gl.DrawElementsBaseVertex(PrimitiveMapper.dtv(vertexBufferData.key()), flag ? ((int)endIndex.Value) : vertexBufferData.nElementsPerChunk[0], 5125, (flag ? ((int)startIndex.Value) : vertexBufferData.startIndex) * 4, vertexBufferData.startVertex);
+                OpenGL.gl.DrawElementsBaseVertex(PrimitiveMapper.dtv(vertexBufferData.key()), flag ? ((int)endIndex.Value) : vertexBufferData.nElementsPerChunk[i], 5125, (flag ? ((int)startIndex.Value) : vertexBufferData.startIndex) * 4, vertexBufferData.startVertex);
             }
             else
             {
@@ -96,6 +96,10 @@ internal class OglVertexBuffer : ListedPrimitiveBase<int, BufferSource2>
         int bufferCount = vertexChunks.Count;
         if (recreate)
         {
+            if (primaryItems != null)
+            {
+                OpenGL.gl.DeleteBuffersARB([.. primaryItems]);
+            }
             primaryItems = new List<int>(vertexChunks.Count);
         }
         if (indexChunks != null && indexChunks.Count > 0)
@@ -103,6 +107,10 @@ internal class OglVertexBuffer : ListedPrimitiveBase<int, BufferSource2>
             bufferCount += indexChunks.Count;
             if (recreate)
             {
+                if (secondaryItems != null)
+                {
+                    OpenGL.gl.DeleteBuffersARB([.. secondaryItems]);
+                }
                 secondaryItems = new List<int>(indexChunks.Count);
             }
         }
