@@ -101,10 +101,9 @@ internal sealed class OglShaderSelector : ShaderFactoryBase
                 return shaderContext.cog<EnvironmentShader2>(false, true, false, false, false, false);
             case devDept.Graphics.shaderType.thickLineInternalClipping:
                 return shaderContext.cog<TexturedShader2>(false, true, false, true, false, false);
-            // This case passes the same flags as thickLineInternalClipping, so both kinds get the
-            // same program.
+            // This case differs from thickLineInternalClipping only in the stereo flag.
             case devDept.Graphics.shaderType.thickLineInternalClippingStereo:
-                return shaderContext.cog<TexturedShader2>(false, true, false, true, false, false);
+                return shaderContext.cog<TexturedShader2>(false, true, false, true, true, false);
             case devDept.Graphics.shaderType.realisticTriangleInternalClipping:
                 return shaderContext.cor<TexturedShader>(true, false, true, false, false, false, false);
             case devDept.Graphics.shaderType.realisticTriangleInternalClippingStereo:
