@@ -142,6 +142,7 @@ public class OdPdfPublish_OdView : OdPdfPublish_OdObject {
       // The string is replaced only when native code swapped the pointer; if the buffer was left
       // as passed, the caller's string stays unchanged.
       if (namePtr != prevPtr) name = Marshal.PtrToStringUni(namePtr);
+      Marshal.FreeCoTaskMem(prevPtr);
     }
   }
 
@@ -154,6 +155,7 @@ public class OdPdfPublish_OdView : OdPdfPublish_OdObject {
     }
     finally {
       if (namePtr != prevPtr) name = Marshal.PtrToStringUni(namePtr);
+      Marshal.FreeCoTaskMem(prevPtr);
     }
   }
 
