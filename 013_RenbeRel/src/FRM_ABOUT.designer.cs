@@ -726,6 +726,6 @@ internal partial class FRM_ABOUT : System.Windows.Forms.Form
 
 	private void OKButton_Click(object eventSender, EventArgs eventArgs)
 	{
-		Hide();
+		Close();
 	}
 }

@@ -800,13 +800,9 @@ namespace RenbeRel
         {
         }
 
-        /// <summary>
-        /// Hides instead of closing, so the form is not disposed and its controls and texts stay as
-        /// they were. A modal ShowDialog still returns once the window is hidden.
-        /// </summary>
         private void OKButton_Click(object eventSender, EventArgs eventArgs)
         {
-            Hide();
+            Close();
         }
     }
 }
