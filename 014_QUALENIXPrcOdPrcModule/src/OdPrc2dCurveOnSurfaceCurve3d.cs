@@ -175,8 +175,8 @@ namespace QUALENIX.Prc.OdPrcModule {
     public delegate void SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_3(global::System.IntPtr pStream);
     public delegate void SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_4(global::System.IntPtr pStream);
     public delegate bool SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_5();
-    public delegate int SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_6(global::System.IntPtr pGeCurve, global::System.IntPtr tol);
-    public delegate int SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_7(global::System.IntPtr pGeCurve);
+    public delegate int SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_6(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol);
+    public delegate int SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_7(ref global::System.IntPtr pGeCurve);
     public delegate int SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_8(global::System.IntPtr geCurve, global::System.IntPtr tol);
     public delegate int SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_9(global::System.IntPtr geCurve);
     public delegate uint SwigDelegateOdPrc2dCurveOnSurfaceCurve3d_10();
@@ -281,13 +281,13 @@ namespace QUALENIX.Prc.OdPrcModule {
       return is3d();
     }
     
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_0(ref global::System.IntPtr pGeCurve, global::System.IntPtr tol) {
       // Wraps the native out-slot with ownership before the override replaces it through the out
       // parameter.
       OdGeCurve3d tempC_pGeCurve = new OdGeCurve3d(pGeCurve, true);
       try {
         int ret = (int)(getOdGeCurve(out tempC_pGeCurve, new OdGeTol(tol, false)));
-        // Writes to the parameter copy only, so the native caller does not see this value. The
+        // Writes back to the native out-slot, so the native caller sees this value. The
         // finally block does the same on the exception path.
         pGeCurve = (tempC_pGeCurve == null) ? global::System.IntPtr.Zero : OdGeCurve3d.getCPtr(tempC_pGeCurve).Handle;
         return ret;
@@ -296,7 +296,7 @@ namespace QUALENIX.Prc.OdPrcModule {
       }
     }
     
-    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(global::System.IntPtr pGeCurve) {
+    private int SwigDirectorMethodgetOdGeCurve__SWIG_1(ref global::System.IntPtr pGeCurve) {
       OdGeCurve3d tempC_pGeCurve = new OdGeCurve3d(pGeCurve, true);
       try {
         int ret = (int)(getOdGeCurve(out tempC_pGeCurve));
