@@ -68,7 +68,11 @@ namespace QUALENIX.Prc.OdPrcModule
             // Also registers the director delegates with the holder, so they are kept alive beyond
             // this wrapper's fields.
             QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdPrc3dWireTess>(this);
-             QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+            var mTrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+            if (null != mTrans)
+            {
+                mTrans.AddObject(this);
+            }
         }
 
         public virtual uint prcType()
