@@ -424,7 +424,7 @@ namespace QUALENIX.Prc.OdPrcModule {
         }
 
         public virtual uint getSerialType() {
-            uint ret = OdPrcModule_GlobalsPINVOKE.OdPrcBody_getSerialType(swigCPtr);
+            uint ret = SwigDerivedClassHasMethod("getSerialType", swigMethodTypes15) ? OdPrcModule_GlobalsPINVOKE.OdPrcBody_getSerialTypeSwigExplicitOdPrcBody(swigCPtr) : OdPrcModule_GlobalsPINVOKE.OdPrcBody_getSerialType(swigCPtr);
             if (OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
