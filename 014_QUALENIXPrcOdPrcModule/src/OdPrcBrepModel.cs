@@ -98,7 +98,10 @@ public class OdPrcBrepModel : OdPrcRepresentationItem {
     // Native code keeps only function pointers, which do not keep the managed delegates alive by
     // themselves.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
-    QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    var mTrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+    if (null != mTrans) {
+      mTrans.AddObject(this);
+    }
   }
 
   public override uint prcType() {
