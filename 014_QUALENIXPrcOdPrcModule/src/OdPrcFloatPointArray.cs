@@ -284,9 +284,9 @@ public class OdPrcFloatPointArray : IDisposable, IEnumerable, IList<OdPrcFloatPo
   }
 
   public OdPrcFloatPointArray GetRange(int index, int count) {
-    // Wraps the returned pointer as non-owning and bypasses the transaction constructors, so this
-    // result never frees or registers its native array.
-    OdPrcFloatPointArray ret = new OdPrcFloatPointArray(OdPrcModule_GlobalsPINVOKE.OdPrcFloatPointArray_GetRange(swigCPtr, index, count), false);
+    // Wraps the returned pointer as owning and bypasses the transaction constructors, so this
+    // result frees its native array but never registers it.
+    OdPrcFloatPointArray ret = new OdPrcFloatPointArray(OdPrcModule_GlobalsPINVOKE.OdPrcFloatPointArray_GetRange(swigCPtr, index, count), true);
     if (OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -312,9 +312,9 @@ public class OdPrcFloatPointArray : IDisposable, IEnumerable, IList<OdPrcFloatPo
   }
 
   public static OdPrcFloatPointArray Repeat(OdPrcFloatPoint value, int count) {
-    // Like GetRange, the new array is wrapped as non-owning and is not registered with any
+    // Like GetRange, the new array is wrapped as owning and is not registered with any
     // transaction.
-    OdPrcFloatPointArray ret = new OdPrcFloatPointArray(OdPrcModule_GlobalsPINVOKE.OdPrcFloatPointArray_Repeat(OdPrcFloatPoint.getCPtr(value), count), false);
+    OdPrcFloatPointArray ret = new OdPrcFloatPointArray(OdPrcModule_GlobalsPINVOKE.OdPrcFloatPointArray_Repeat(OdPrcFloatPoint.getCPtr(value), count), true);
     if (OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
