@@ -331,9 +331,9 @@ public OdPrcGraphicsArray(System.Collections.ICollection c) : this(false) {
     }
 
     public OdPrcGraphicsArray GetRange(int index, int count) {
-      // Built through the raw-pointer constructor with own false and no transaction hand-off, so
-      // disposing the returned array never deletes its native memory.
-      OdPrcGraphicsArray ret = new OdPrcGraphicsArray(OdPrcModule_GlobalsPINVOKE.OdPrcGraphicsArray_GetRange(swigCPtr, index, count), false);
+      // Built through the raw-pointer constructor with own true, so disposing the returned array
+      // deletes its native memory.
+      OdPrcGraphicsArray ret = new OdPrcGraphicsArray(OdPrcModule_GlobalsPINVOKE.OdPrcGraphicsArray_GetRange(swigCPtr, index, count), true);
       if (OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -359,8 +359,8 @@ public OdPrcGraphicsArray(System.Collections.ICollection c) : this(false) {
     }
 
     public static OdPrcGraphicsArray Repeat(OdPrcGraphics value, int count) {
-      // Same as GetRange: the result is a non-owning wrapper.
-      OdPrcGraphicsArray ret = new OdPrcGraphicsArray(OdPrcModule_GlobalsPINVOKE.OdPrcGraphicsArray_Repeat(OdPrcGraphics.getCPtr(value), count), false);
+      // Same as GetRange: the result is an owning wrapper.
+      OdPrcGraphicsArray ret = new OdPrcGraphicsArray(OdPrcModule_GlobalsPINVOKE.OdPrcGraphicsArray_Repeat(OdPrcGraphics.getCPtr(value), count), true);
       if (OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Pending) throw OdPrcModule_GlobalsPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
