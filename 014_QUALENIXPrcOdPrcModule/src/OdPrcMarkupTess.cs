@@ -189,7 +189,7 @@ public class OdPrcMarkupTess : OdPrcBaseTessData {
       return ret;
     } finally {
       if (ptr0 == IntPtr.Zero) pFs = null;
-      if (ptr0 != cPtr0) pFs = Helpers.GetRXObject<OdPrcFileStructure>(ptr0);
+      else if (ptr0 != cPtr0) pFs = Helpers.GetRXObject<OdPrcFileStructure>(ptr0);
     }
   }
 
