@@ -245,18 +245,18 @@ public class OdPrcPointSet : OdPrcRepresentationItem {
       return QUALENIX.Kernel.TD_RootIntegrated.OdDbStub.getCPtr(id()).Handle;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdEmptyInput e) {
       OdPrcModule_Globals.throw_native_OdError(e);
-      // The rethrow means no path leaves this method without a value. Without it, the catch would
+      // Returning a zero handle means no path leaves this method without a value. Without it, the catch would
       // fall through in a method that must return a pointer.
-      throw;
+      return global::System.IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdEdOtherInput e) {
       OdPrcModule_Globals.throw_native_OdError(e);
-      throw;
+      return global::System.IntPtr.Zero;
     } catch (QUALENIX.Kernel.TD_RootIntegrated.OdError e) {
       OdPrcModule_Globals.throw_native_OdError(e);
-      throw;
+      return global::System.IntPtr.Zero;
     } catch (global::System.Exception e) {
       OdPrcModule_Globals.throw_native_exception_string(e.ToString());
-      throw;
+      return global::System.IntPtr.Zero;
     }
   }
 
