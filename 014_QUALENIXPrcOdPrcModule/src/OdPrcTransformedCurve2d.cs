@@ -68,7 +68,8 @@ public class OdPrcTransformedCurve2d : OdPrcCurve2d {
     // may use them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdPrcTransformedCurve2d>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager mgr = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    mgr.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mTrans = mgr.GetCurrentTransaction();
+    if (mTrans != null) mTrans.AddObject(this);
   }
 
   public virtual uint prcType() {
