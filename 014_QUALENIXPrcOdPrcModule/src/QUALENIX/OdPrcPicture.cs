@@ -307,8 +307,12 @@ public class OdPrcPicture : OdPrcBase {
     // fields while the native object can still call them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     {
-      // The returned transaction is not used; only the call itself takes effect.
-      QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      // When a transaction is active, the object is added to it so ending the transaction releases it.
+      var mTrans = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager().GetCurrentTransaction();
+      if (null != mTrans)
+      {
+        mTrans.AddObject(this);
+      }
     }
   }
 
