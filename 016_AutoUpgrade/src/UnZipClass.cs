@@ -21,7 +21,8 @@ namespace AutoUpgrade
             {
                 // args[0] - source zip archive path
                 // args[1] - dest_directory_path
-                ZipInputStream s = new ZipInputStream(File.OpenRead(args[0]));
+                using (ZipInputStream s = new ZipInputStream(File.OpenRead(args[0])))
+                {
                 string destination = Path.GetDirectoryName(args[1]);
 
                 ZipEntry theEntry;
@@ -35,11 +36,17 @@ namespace AutoUpgrade
                         break;
                     }
                     string fileName = Path.GetFileName(theEntry.Name);
+                    string entryPath = (args[1] + theEntry.Name).Replace("/", "\\");
+                    if (!IsUnder(destination2, destination2 + "\\" + Path.GetDirectoryName(theEntry.Name)) || !IsUnder(destination2, entryPath))
+                    {
+                        continue;
+                    }
                     Directory.CreateDirectory(destination2 + "\\" + Path.GetDirectoryName(theEntry.Name));
 
                     if (fileName != string.Empty)
                     {
-                        FileStream streamWriter = File.Create((args[1] + theEntry.Name).Replace("/", "\\"));
+                        using (FileStream streamWriter = File.Create((args[1] + theEntry.Name).Replace("/", "\\")))
+                        {
                         int size = 2048;
                         byte[] data = new byte[checked(size + 1)];
                         while (true)
@@ -52,9 +59,19 @@ namespace AutoUpgrade
                             streamWriter.Write(data, 0, size);
                         }
                         streamWriter.Close();
+                        }
                     }
                 }
                 s.Close();
+                }
+            }
+
+            private static bool IsUnder(string baseDir, string path)
+            {
+                // Backslashes are made the system's separator, as Path.GetFullPath reads no other under Mono.
+                string root = Path.GetFullPath(baseDir.Replace('\\', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                string full = Path.GetFullPath(path.Replace('\\', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                return full.StartsWith(root, StringComparison.OrdinalIgnoreCase);
             }
         }
     }
