@@ -48,7 +48,7 @@ public class TD_PDF_PDFUnicodeTextStream : TD_PDF_PDFStream {
     return ret;
   }
 
-  public virtual TD_PDF_PDFTypeId type() {
+  public override TD_PDF_PDFTypeId type() {
     TD_PDF_PDFTypeId ret = (TD_PDF_PDFTypeId)TD_PDFToolkit_GlobalsPINVOKE.TD_PDF_PDFUnicodeTextStream_type(swigCPtr);
     if (TD_PDFToolkit_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_PDFToolkit_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
