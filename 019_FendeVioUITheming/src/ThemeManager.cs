@@ -365,15 +365,15 @@ namespace FendeVio.UI.Theming
             {
                 if (!File.Exists(_themeSettingsFilePath))
                 {
-                    // With no saved file the mode starts as Light, while a file that cannot be
-                    // read or parsed falls back to System.
-                    return ThemeMode.Light;
+                    // With no saved file, as with a file that cannot be read or parsed, the mode
+                    // falls back to System.
+                    return ThemeMode.System;
                 }
                 string json = File.ReadAllText(_themeSettingsFilePath);
                 PersistedThemeSettings persisted = JsonConvert.DeserializeObject<PersistedThemeSettings>(json);
-                // A file containing only "null" deserialises to null and also gives Light. A file
-                // without a Mode property gives System through the class default.
-                return persisted?.Mode ?? ThemeMode.Light;
+                // A file containing only "null" deserialises to null and also gives System, as does
+                // a file without a Mode property through the class default.
+                return persisted?.Mode ?? ThemeMode.System;
             }
             catch
             {
