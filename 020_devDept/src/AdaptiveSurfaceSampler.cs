@@ -137,7 +137,7 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
             children[0].Render(start);
             children[0].Render(end);
 
-            // start is recorded first, then each flat leaf appends its end line. The lower half
+            // start is recorded first, then each leaf appends its end line. The lower half
             // always recurses first, so the list stays in parameter order.
             segmentsU.Add(start);
 
@@ -208,6 +208,8 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
 
                 return;
             }
+
+            segmentsU.Add(e);
         }
         else
         {
@@ -250,6 +252,8 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
 
                 return;
             }
+
+            segmentsV.Add(e);
         }
         else
         {
