@@ -40,7 +40,7 @@ internal sealed class BinaryRecordParser
             ReadHeader(result);
             ReadSections(result);
         }
-        catch (System.Exception ex) when (ex is System.IndexOutOfRangeException || ex is System.ArgumentOutOfRangeException)
+        catch (System.Exception ex) when (ex is System.IndexOutOfRangeException || ex is System.ArgumentException)
         {
             result.ErrorMessage = StringTable.GetString(-1373243420) + position;
         }
