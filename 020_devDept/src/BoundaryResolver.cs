@@ -304,9 +304,14 @@ internal sealed class BoundaryResolver : ProcessorBase
                     }
                     horizontalPath.Current.Crossings.Insert(slot, vertical);
 
-                    // Appended rather than inserted: on this vertical path the last matching
-                    // horizontal sweep is taken to lie beyond all earlier crossings.
-                    path.Current.Crossings.Add(lastPosition);
+                    // Inserted in Y order, so the list on this vertical path stays sorted.
+                    slot = 0;
+                    for (; slot < path.Current.Crossings.Count; slot++)
+                    {
+                        if (path.Current.Crossings[slot].Current.Origin.Y > last.Origin.Y)
+                            break;
+                    }
+                    path.Current.Crossings.Insert(slot, lastPosition);
                 }
             }
         }
