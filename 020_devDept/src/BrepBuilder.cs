@@ -202,14 +202,17 @@ internal static class BrepBuilder
         {
             curve = ConstraintParser.CreateConstraint(edgeData);
         }
-        catch (Exception)
+        catch (Exception ex)
         {
             curve = null;
+            string failKey = ex.GetType().Name;
+            unmappedCounts.TryGetValue(failKey, out int failCount);
+            unmappedCounts[failKey] = failCount + 1;
         }
         ICurve ic = curve != null ? CurveFactory.CreateCurve(curve, true) : null;
         if (ic == null)
         {
-            // Only curves of unknown kind are counted as unmapped. Parse exceptions and other null
+            // Curves of unknown kind and parse exceptions are counted as unmapped. Other null
             // results just drop the edge.
             if (curve != null && curve.Context == CurveKind.Unknown)
                 CurveFactory.CountEntityKind(unmappedCounts, curve);
