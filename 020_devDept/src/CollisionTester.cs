@@ -293,7 +293,7 @@ internal class CollisionTester : IDisposable
 		return result;
 	}
 	/// <summary>
-	/// Swept test for a sweep that is treated as axis-aligned. When sfj.X is about 1, the sweep
+	/// Swept test for a sweep that is treated as axis-aligned. When |sfj.X| is about 1, the sweep
 	/// runs along X and the triangle is filtered by its Y band widened by Clearance. Otherwise it
 	/// runs along Y and is filtered by its X band.
 	/// </summary>
@@ -310,7 +310,7 @@ internal class CollisionTester : IDisposable
 		// A triangle whose top lies below the sweep's base Z can't be touched.
 		if (max.Z >= sweep.sfh.Z)
 		{
-			if (MathUtil.IsNearZero(Math.Abs(sweep.sfj.X - 1.0)))
+			if (MathUtil.IsNearZero(Math.Abs(Math.Abs(sweep.sfj.X) - 1.0)))
 			{
 				double low = min.Y - Clearance;
 				double high = max.Y + Clearance;
