@@ -113,8 +113,8 @@ internal sealed class ConicSection : CurveEntity
         vml(coeffD, ',');
         vml(coeffE, ',');
         vml(coeffF, ',');
-        // Writes 0.0 in the z field whatever the value of zt is.
-        vml(0.0, ',');
+        // Writes zt in the z field.
+        vml(zt, ',');
         vml(startX, ',');
         vml(startY, ',');
         vml(endX, ',');
