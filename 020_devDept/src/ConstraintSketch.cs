@@ -49,7 +49,7 @@ internal sealed class ConstraintSketch : SketchBase {
   /// </summary>
   protected ConstraintSketch(ConstraintSketch source) : base(source) {
     Items = new List<Scalar>();
-    WorkPlane = Plane.XY;
+    WorkPlane = source.WorkPlane == null ? null : (Plane)source.WorkPlane.Clone();
 
     curveMap = new Dictionary<Id, SketchCurve>();
     constraintMap = new Dictionary<Id, Constraint>();
@@ -367,25 +367,6 @@ internal sealed class ConstraintSketch : SketchBase {
       foreach (var constraint in constraintMap.Values) {
         constraint.WriteXml(writer);
       }
-      writer.WriteEndElement();
-    }
-    if (WorkPlane != null) {
-      writer.WriteStartElement("SketchPlane");
-      writer.WriteStartElement("Origin");
-      writer.WriteAttributeString("X", WorkPlane.Origin.X.ToString());
-      writer.WriteAttributeString("Y", WorkPlane.Origin.Y.ToString());
-      writer.WriteAttributeString("Z", WorkPlane.Origin.Z.ToString());
-      writer.WriteEndElement();
-      writer.WriteStartElement("AxisX");
-      writer.WriteAttributeString("X", WorkPlane.AxisX.X.ToString());
-      writer.WriteAttributeString("Y", WorkPlane.AxisX.Y.ToString());
-      writer.WriteAttributeString("Z", WorkPlane.AxisX.Z.ToString());
-      writer.WriteEndElement();
-      writer.WriteStartElement("AxisY");
-      writer.WriteAttributeString("X", WorkPlane.AxisY.X.ToString());
-      writer.WriteAttributeString("Y", WorkPlane.AxisY.Y.ToString());
-      writer.WriteAttributeString("Z", WorkPlane.AxisY.Z.ToString());
-      writer.WriteEndElement();
       writer.WriteEndElement();
     }
     if (WorkPlane != null) {
