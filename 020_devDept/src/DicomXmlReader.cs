@@ -135,9 +135,8 @@ internal sealed class DicomXmlReader
 		{
 			return false;
 		}
-		// This search looks only at the siblings after the first matching element, not the whole
-		// document as GetValue does, and First throws when none exists.
-		System.Collections.Generic.IEnumerable<XElement> enumerable = System.Linq.Enumerable.Where<XElement>(System.Linq.Enumerable.First<XElement>(document.Descendants(StringTable.GetString(-1373290760))).ElementsAfterSelf(), (XElement element) => element.Attribute((XName)StringTable.GetString(-1373300628)).Value.Equals(text));
+		// This search looks at every matching element in the whole document, as GetValue does.
+		System.Collections.Generic.IEnumerable<XElement> enumerable = System.Linq.Enumerable.Where<XElement>(document.Descendants(StringTable.GetString(-1373290760)), (XElement element) => element.Attribute((XName)StringTable.GetString(-1373300628)).Value.Equals(text));
 		if (System.Linq.Enumerable.Count<XElement>(enumerable) > 0)
 		{
 			string text2 = System.Linq.Enumerable.Last<XElement>(enumerable).Attribute((XName)StringTable.GetString(-1373143149)).Value.Trim();
