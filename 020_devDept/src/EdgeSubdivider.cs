@@ -55,11 +55,11 @@ internal sealed class EdgeSubdivider : agk
 		leftover.Link.pev = secondNode;
 		base.ggf.Add(firstNode);
 		base.ggf.Add(secondNode);
-		// Ranks follow list positions after both additions, so the pair gets the count and count +
-		// 1.
+		// Ranks follow list positions after both additions, so the pair gets the count - 1 and the
+		// count.
 		int num = base.ggf.Count;
-		firstNode.Rank = num;
-		secondNode.Rank = num + 1;
+		firstNode.Rank = num - 1;
+		secondNode.Rank = num;
 		vertex.hyx = nextIndex++;
 		base.gge.Add(vertex);
 	}
