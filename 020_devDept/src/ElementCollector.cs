@@ -102,7 +102,7 @@ internal class ElementCollector
 	{
 		for (uint i = 0; i < Length(); i++)
 		{
-			list.Put(i, fillValue);
+			list.Put(offset + i, fillValue);
 		}
 		return fillValue;
 	}
