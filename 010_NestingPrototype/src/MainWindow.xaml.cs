@@ -545,11 +545,12 @@ namespace NestingPrototype
                     };
 
                     foreach (var path in skPathList)
+                    {
                         canvas.DrawPath(path, paint);
+                        path.Dispose();
+                    }
 
                     paint.Dispose();
-                    foreach (var path in skPathList)
-                        path.Dispose();
                 }
 
                 using (SKImage image = SKImage.FromBitmap(bitmap))

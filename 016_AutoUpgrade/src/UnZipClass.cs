@@ -36,16 +36,17 @@ namespace AutoUpgrade
                         break;
                     }
                     string fileName = Path.GetFileName(theEntry.Name);
+                    string entryDirectory = destination2 + "\\" + Path.GetDirectoryName(theEntry.Name);
                     string entryPath = (args[1] + theEntry.Name).Replace("/", "\\");
-                    if (!IsUnder(destination2, destination2 + "\\" + Path.GetDirectoryName(theEntry.Name)) || !IsUnder(destination2, entryPath))
+                    if (!IsUnder(destination2, entryDirectory) || !IsUnder(destination2, entryPath))
                     {
                         continue;
                     }
-                    Directory.CreateDirectory(destination2 + "\\" + Path.GetDirectoryName(theEntry.Name));
+                    Directory.CreateDirectory(entryDirectory);
 
                     if (fileName != string.Empty)
                     {
-                        using (FileStream streamWriter = File.Create((args[1] + theEntry.Name).Replace("/", "\\")))
+                        using (FileStream streamWriter = File.Create(entryPath))
                         {
                         int size = 2048;
                         byte[] data = new byte[checked(size + 1)];
@@ -69,9 +70,8 @@ namespace AutoUpgrade
             private static bool IsUnder(string baseDir, string path)
             {
                 // Backslashes are made the system's separator, as Path.GetFullPath reads no other under Mono.
-                string root = Path.GetFullPath(baseDir.Replace('\\', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-                string full = Path.GetFullPath(path.Replace('\\', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-                return full.StartsWith(root, StringComparison.OrdinalIgnoreCase);
+                string FullDirectory(string p) => Path.GetFullPath(p.Replace('\\', Path.DirectorySeparatorChar)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+                return FullDirectory(path).StartsWith(FullDirectory(baseDir), StringComparison.OrdinalIgnoreCase);
             }
         }
     }

@@ -78,12 +78,13 @@ namespace FendeVio.Core.Metadata.Generators
                     // replaces.
                     if (contained != null || matchingStartY != null || matchingEndY != null || (matchingMaxY != null && matchingY != null && matchingMaxY == matchingY))
                     {
+                        bool matchesTopMember = matchingMaxY != null && matchingY != null && matchingY == matchingMaxY && matchingMaxY.Assembly.Type == AssemblyType.HollowMetalHorizontal;
                         if (matchingStartY != null && matchingStartY == matchingEndY && matchingStartY.Assembly.Type == AssemblyType.HollowMetalHorizontal && MathEx.AreApproximatelySame(commandYRounded, matchingStartY.Y) && MathEx.AreApproximatelySame((commandYRounded + horizontalProfile), (matchingStartY.Y + matchingStartY.Profile)) ||
-                             (matchingMaxY != null && matchingY != null && matchingY == matchingMaxY && matchingMaxY.Assembly.Type == AssemblyType.HollowMetalHorizontal)) // in case of fake horizontal overwriting the top of the panel, where the top Y would usually be the profile of the fr/lf 
+                             matchesTopMember) // in case of fake horizontal overwriting the top of the panel, where the top Y would usually be the profile of the fr/lf 
                         {
                             // This removes the member that matched: matchingY when the match came
                             // from the matchingY/matchingMaxY branch, otherwise matchingStartY.
-                            panel.Horizontals.Remove(matchingY != null && matchingY == matchingMaxY && matchingMaxY.Assembly.Type == AssemblyType.HollowMetalHorizontal ? matchingY : matchingStartY);
+                            panel.Horizontals.Remove(matchesTopMember ? matchingY : matchingStartY);
                         }
                         else
                         {

@@ -227,8 +227,6 @@ namespace FendeVio.Core.Metadata.Generators
         /// </summary>
         internal void SetUndefinedPanelWidths()
         {
-            int precisionSetting = _elevation.Settings.Precision;
-
             //default right most vertical to the width of the neighboring vertical.
             var lastVertical = _metadata.Verticals[_elevation.NumberOfPanels];
             // Verticals are positioned by their left edge, so the last one is set back by its own
@@ -367,7 +365,7 @@ namespace FendeVio.Core.Metadata.Generators
                     throw new InvalidOperationException($"No flexible panels between verticals {sectionEnd} and {sectionStart} to fill remaining width, try freeing up a panel, adjusting a centerline, or change the elevation width");
                 }
 
-                precisionSetting = _elevation.Settings.Precision;
+                int precisionSetting = _elevation.Settings.Precision;
                 if (numberOfFlexiblePanels == 1)
                 {
                     // With a single flexible panel, rounding to -5 leaves the whole daylight width

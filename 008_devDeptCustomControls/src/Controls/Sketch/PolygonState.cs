@@ -41,7 +41,7 @@ namespace devDept.CustomControls.Controls.Sketch
 				State.Design.AddPolygon(Clicks[0], Clicks[1], _numOfVertices);
 				Init();
 			}
-			else if (Clicks.Count > 1)
+			else
 			{
 				Clicks.RemoveAt(Clicks.Count - 1);
 			}

@@ -21,8 +21,6 @@ namespace FendeVio.Models.Comparers
 
         public int GetHashCode(Point3D point)
         {
-            if (Object.ReferenceEquals(point, null)) return 0;
-
             // Equality within EPSILON is not transitive, so no coordinate-based hash can agree with
             // Equals; a single shared hash code keeps hash-based collections consistent with Equals.
             return 0;

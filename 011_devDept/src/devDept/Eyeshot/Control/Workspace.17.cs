@@ -153,15 +153,11 @@ namespace devDept.Eyeshot.Control
 
             if (setActionMode)
             {
-                // A button that is not pressed resets ActionMode to none and refreshes the
-                // container state.
-                if (tbi.GetCurrentState() == ToolBarButton.ButtonStateType.Pressed)//btn is pressed
-                    ActionMode = action;
-                else
-                {
-                    ActionMode = action;
+                // A button that is not pressed resets ActionMode to none (its action) and
+                // refreshes the container state.
+                ActionMode = action;
+                if (tbi.GetCurrentState() != ToolBarButton.ButtonStateType.Pressed)
                     tbi.ParentContainer.SetState(this);
-                }
             }
 
             IsHiddenLineMode = false;

@@ -665,10 +665,10 @@ namespace devDept.Eyeshot.Control
 					if (!PrepareEntityForDraw(myParams, prevAttributes, ref ent, ref thisSelected, DrawTransparentWireframe))
 						continue;
 
-					Color color = myParams.DrawParams.Attributes.GetColor(myParams.DrawParams.ForceGray, this, ent, false, myParams.shouldUseSeparateBuffers);
 					if (ShouldDrawFrozen(ent, myParams) || IsSketchEntityMismatch(ent, myParams))
 						continue;
 
+					Color color = myParams.DrawParams.Attributes.GetColor(myParams.DrawParams.ForceGray, this, ent, false, myParams.shouldUseSeparateBuffers);
 					// This pass draws only the wireframe entities left out of the opaque wireframe
 					// pass because their alpha is below 255.
 					if (color.A != 255 && !AccurateTransparency && (!myParams.shouldUseSeparateBuffers || !NestedEntity.IsGrayMinFr(ent)))
