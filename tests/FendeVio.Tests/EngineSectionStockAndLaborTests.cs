@@ -1,12 +1,9 @@
 using devDept.Eyeshot.Entities;
 using FendeVio.Core.Drawing;
-using FendeVio.Core.Metadata;
-using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Processing;
 using FendeVio.Models;
 using FendeVio.Models.Commands;
 using FendeVioExample;
-using Microsoft.Extensions.Logging.Abstractions;
 using Xunit;
 
 namespace FendeVio.Tests;
@@ -14,13 +11,6 @@ namespace FendeVio.Tests;
 /// <summary>Panel widths of later sections, stock bars from inventory, labor with unknown glass, redraws after glass and 1/32 dimensions.</summary>
 public class EngineSectionStockAndLaborTests
 {
-    private static ElevationMetadata Generate(Job job, string elevationId = "e1")
-    {
-        var elevation = job.Elevations.First(e => e.Id == elevationId);
-        var framingSystem = job.FramingSystems.FirstOrDefault(f => f.Id == elevation.FrameId);
-        return new ElevationMetadataGenerator(new ErrorLogger(NullLogger.Instance)).GenerateMetadata(elevationId, framingSystem, job, CancellationToken.None);
-    }
-
     [Fact]
     public void A_section_after_one_with_a_single_flexible_panel_rounds_its_panels_to_the_elevation_precision()
     {
@@ -29,7 +19,7 @@ public class EngineSectionStockAndLaborTests
         // 118.75 - 40.3 - 4 = 74.45, which is 37.225 each, rounded down to sixteenths.
         job.Elevations[0].CenterLines.Add(new CenterLine { VerticalNumber = 1, Position = 40.3 });
 
-        var metadata = Generate(job);
+        var metadata = MetadataAndDrawingTests.Generate(job);
 
         Assert.Equal(37.1875, metadata.Panels[1].Width, 6);
         Assert.Equal(37.1875, metadata.Panels[2].Width, 6);
@@ -104,7 +94,7 @@ public class EngineSectionStockAndLaborTests
         job.Elevations[0].Settings.Precision = -5;
         var settings = new RoamingDrawingSettings { DimensionFormat = DimensionFormat.Decimal, DimensionRounding = DimensionRounding.Inch_3_32th };
 
-        var entities = new DrawingService().GenerateDrawing(Generate(job), false, job, settings);
+        var entities = new DrawingService().GenerateDrawing(MetadataAndDrawingTests.Generate(job), false, job, settings);
 
         Assert.Contains(entities.OfType<LinearDim>(), d => Math.Abs(d.Distance - 37.15625) < 1e-6 && d.TextOverride == 37.15625.ToString());
     }

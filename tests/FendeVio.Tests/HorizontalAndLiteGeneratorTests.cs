@@ -1,10 +1,8 @@
-using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
 using FendeVio.Models.Commands;
 using FendeVioExample;
-using Microsoft.Extensions.Logging.Abstractions;
 using Xunit;
 
 namespace FendeVio.Tests;
@@ -12,13 +10,6 @@ namespace FendeVio.Tests;
 /// <summary>Horizontals and lites of the sample elevation (three panels) under commands and settings the sample lacks.</summary>
 public class HorizontalAndLiteGeneratorTests
 {
-    private static ElevationMetadata Generate(Job job)
-    {
-        var elevation = job.Elevations[0];
-        var framingSystem = job.FramingSystems.First(f => f.Id == elevation.FrameId);
-        return new ElevationMetadataGenerator(new ErrorLogger(NullLogger.Instance)).GenerateMetadata(elevation.Id, framingSystem, job, CancellationToken.None);
-    }
-
     [Fact]
     public void Spaced_horizontals_without_a_panel_list_go_into_every_panel()
     {
@@ -26,7 +17,7 @@ public class HorizontalAndLiteGeneratorTests
         job.Elevations[0].Commands.Clear();
         job.Elevations[0].Commands.Add(new SpacedHorizontalCommand { Id = "spaced", Count = 2 });
 
-        var metadata = Generate(job);
+        var metadata = MetadataAndDrawingTests.Generate(job);
 
         // Sill and head plus the two spaced horizontals, and three lites a panel between them.
         Assert.All(metadata.Panels, p => Assert.Equal(4, p.Horizontals.Count));
@@ -39,7 +30,7 @@ public class HorizontalAndLiteGeneratorTests
         var job = SampleJob.Load();
         job.Elevations[0].Commands.Add(new MergeCommand { Id = "merge", FromPanel = 2, ToPanel = 4, FromHorizontal = 0, ToHorizontal = 1 });
 
-        var metadata = Generate(job);
+        var metadata = MetadataAndDrawingTests.Generate(job);
 
         Assert.Contains(metadata.Errors, e => e.Code == "MERGE-CMD-02");
         Assert.All(metadata.Panels, p => Assert.Contains(p.Horizontals, h => h.ParentCommandId == "SillHorizontal"));
@@ -52,7 +43,7 @@ public class HorizontalAndLiteGeneratorTests
         // A left caulk joint of 0.3 puts every lite edge off the 1/64 grid (2.3, 41.425, 80.55).
         job.FramingSystems[0].LeftCaulkJoint = 0.3;
 
-        var metadata = Generate(job);
+        var metadata = MetadataAndDrawingTests.Generate(job);
 
         Assert.Equal(new[] { 1, 1, 2, 2, 3, 3 }, metadata.Lites.OrderBy(l => l.X).Select(l => l.ColumnIndex));
     }
@@ -66,7 +57,7 @@ public class HorizontalAndLiteGeneratorTests
         framingSystem.WallJambsInterruptContinuousHead = true;
         framingSystem.Assemblies.Add(new ReceptorAssembly { Id = "HeadReceptor", Name = "HeadReceptor", Type = AssemblyType.HeadReceptor, Profile = 1, AddLengthForEndDams = 0.5 });
 
-        var metadata = Generate(job);
+        var metadata = MetadataAndDrawingTests.Generate(job);
 
         // The inner faces of the end jambs (2 wide at 0.25 and at 117.625); no end dam length past
         // either.

@@ -12,7 +12,7 @@ namespace FendeVio.Tests;
 
 public class MetadataAndDrawingTests
 {
-    private static ElevationMetadata Generate(Job job, string elevationId = "e1")
+    internal static ElevationMetadata Generate(Job job, string elevationId = "e1")
     {
         var elevation = job.Elevations.FirstOrDefault(e => e.Id == elevationId);
         var framingSystem = job.FramingSystems.FirstOrDefault(f => f.Id == elevation?.FrameId);
