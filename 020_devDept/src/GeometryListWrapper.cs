@@ -10,9 +10,9 @@ internal sealed class GeometryListWrapper
 
     internal static void WrapCurves(System.Collections.Generic.List<Contour3> contours, GeometryListWrapper.EntityListHolder holder)
     {
-        // Capacity is set on the destination, so holders passed in should be empty; existing items
+        // Capacity is set on the destination to fit existing and new items; existing items
         // remain and new ones are appended.
-        holder.Curves.Capacity = contours.Count;
+        holder.Curves.Capacity = holder.Curves.Count + contours.Count;
         for (uint i = 0; i < contours.Count; i++)
         {
             holder.Curves.Add(new GeometryListWrapper.EntityWrapper(contours[(int)(i)]));
