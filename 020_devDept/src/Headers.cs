@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 
+[StructLayout(LayoutKind.Sequential)]
 internal sealed class HeaderValidator
 {
     public byte Flags;
