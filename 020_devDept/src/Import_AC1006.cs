@@ -10,8 +10,8 @@ internal class UnitsScope : EntryBase {
    private System.Collections.Generic.List<UnitsScope> children;
    internal UnitsScope(ObjectData data, System.Collections.Generic.Dictionary<int, EntryBase> entries, ref int readerIndex, bool oldVersion) : 
            base(data.qmi, data.qmh, string.Empty, entries, ref readerIndex, oldVersion) {
-       // Children are created lazily by AddChild for entries built from file data.
-       this.children = null;
+       // Children start as an empty list for entries built from file data.
+       this.children = new System.Collections.Generic.List<UnitsScope>();
    }
 
    public UnitsScope() {
@@ -31,8 +31,6 @@ internal class UnitsScope : EntryBase {
        var found = false;
        var marker = default(MarkerRecord);
        var dimension = default(DimensionReference);
-       // Throws if children is still null, meaning no child was ever added through the data
-       // constructor.
        foreach (var child in this.children) {
            marker = (child as MarkerRecord);
            dimension = (child as DimensionReference);
@@ -323,6 +321,8 @@ internal sealed class BlockReference2 : EntryBase
                  {
                      Block = (EntryBase.tvr(UnnamedBlockHandle, Resolver) as BlockTableRecord);
                      Layer = null;
+                     tvf = ParseState.Resolved;
+                     tvk = true;
                      return;
                  }
                  if (restoredObj.GetType() == typeof(AxisEntity))
@@ -330,12 +330,16 @@ internal sealed class BlockReference2 : EntryBase
                      Style = (EntryBase.tvr(UnnamedBlockHandle, Resolver) as AxisEntity);
                      Block = null;
                      Layer = null;
+                     tvf = ParseState.Resolved;
+                     tvk = true;
                      return;
                  }
                  if (restoredObj.GetType() == typeof(BrushItem))
                  {
                      Layer = (EntryBase.tvr(UnnamedBlockHandle, Resolver) as BrushItem);
                      Block = null;
+                     tvf = ParseState.Resolved;
+                     tvk = true;
                      return;
                  }
                  // The state stays Parsed, so a later call tries to resolve again.
