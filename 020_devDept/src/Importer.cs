@@ -351,7 +351,9 @@ internal sealed class Importer : EntityReaderBase
         int[] reserved = model.FirstIndices();
         for (int i = 0; i < reserved.Length; i++)
         {
-            ModelComponent child = (ModelComponent)finalMap[reserved[i]];
+            ICounted reservedEntity;
+            finalMap.TryGetValue(reserved[i], out reservedEntity);
+            ModelComponent child = (ModelComponent)reservedEntity;
             if (child == null)
             {
                 AddProblem(StringTable.GetString(-1373310880), StringTable.GetString(-1373310894) + model.GetTotal().ToString() + StringTable.GetString(-1373310908)
@@ -363,7 +365,7 @@ internal sealed class Importer : EntityReaderBase
             {
                 ModelComponent copy = child.Clone(model);
                 model.AttachChild(copy);
-                return;
+                continue;
             }
             model.AttachChild(child);
             child.SetParent(model);
@@ -562,7 +564,7 @@ internal sealed class Importer : EntityReaderBase
                             {
                                 string oldFileName = m_name;
                                 Importer subBm = new Importer();
-                                subBm.OpenFile(linkedPath, true);
+                                subBm.OpenFile(linkedPath, false);
                                 foreach (var data in subBm.GetProblems())
                                 {
                                     AddProblem(data[0], data[1]);
@@ -840,6 +842,10 @@ internal sealed class Importer : EntityReaderBase
                         return;
                     }
                     Point3D[] vertices = Utility.DoublesToPointArray3D(positions.ToArray());
+                    foreach (Point3D vertex in vertices)
+                    {
+                        vertex.TransformBy(transform);
+                    }
                     IList<int> indices = strips[0];
                     IndexTriangle[] triangles = new IndexTriangle[indices.Count / 3];
                     for (int t = 0; t < triangles.Length; t++)
