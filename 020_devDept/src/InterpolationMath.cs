@@ -100,7 +100,7 @@ internal class InterpolationMath
     public static uint CeilToMultiple(double a, uint b)
     {
         uint num = b * (Convert.ToUInt32(a) / b);
-        if ((double)(num * (num + b)) < a * a)
+        if ((double)num * ((double)num + b) < a * a)
         {
             num += b;
         }
