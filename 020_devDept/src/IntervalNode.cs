@@ -145,15 +145,15 @@ internal sealed class IntervalNode
 		{
 			if (node.splitAxis == Axis.U)
 			{
-				GetSideCorners(node.low, segments);
+				GetCorners(node.low, segments);
 				segments.Add(node.low.corner1);
-				GetSideCorners(node.high, segments);
+				GetCorners(node.high, segments);
 			}
 			else
 			{
-				GetSideCorners(node.low, segments);
+				GetCorners(node.low, segments);
 				segments.Add(node.low.corner0);
-				GetSideCorners(node.high, segments);
+				GetCorners(node.high, segments);
 			}
 		}
 	}
@@ -248,7 +248,7 @@ internal sealed class IntervalNode
 			if (num < 0)
 			{
 				num = ~num;
-				if ((num <= 1 || !(Math.Abs(values[num - 1] - value) < tolerance)) && (num >= values.Count - 1 || !(Math.Abs(values[num + 1] - value) < tolerance)))
+				if ((num < 1 || !(Math.Abs(values[num - 1] - value) < tolerance)) && (num >= values.Count || !(Math.Abs(values[num] - value) < tolerance)))
 				{
 					values.Insert(num, value);
 				}
