@@ -52,10 +52,12 @@ internal static class MatrixFileIO
             }
         }
 
-        // Sizing is attempted before the count check; a short file throws on the list index
-        // instead of returning -1.
+        // Sizing is attempted before the count check; a short file returns -1 before the list
+        // is indexed.
         if (!b.oax(Convert.ToUInt32(m5), Convert.ToUInt32(n6)))
             return -199;
+        if (e2.Count < m5 * n6)
+            return -1;
 
         for (i9 = 0u; i9 < m5; i9++)
             for (j7 = 0u; j7 < n6; j7++)
@@ -118,6 +120,8 @@ internal static class MatrixFileIO
         // as the transpose in column order.
         if (!b.oax(Convert.ToUInt32(n6), Convert.ToUInt32(m5)))
             return -199;
+        if (e2.Count < m5 * n6)
+            return -1;
 
         for (j7 = 0u; j7 < m5; j7++)
         {
@@ -182,6 +186,8 @@ internal static class MatrixFileIO
         // As in the double reader, the uint grid is stored transposed from the row-major text.
         if (!b.uqy(Convert.ToUInt32(n6), Convert.ToUInt32(m5)))
             return -199;
+        if (e2.Count < m5 * n6)
+            return -1;
 
         for (j7 = 0u; j7 < m5; j7++)
         {
