@@ -61,6 +61,10 @@ internal static class MeshValidator
 			}
 			index++;
 		}
+		if (list[0] == null || list[1] == null)
+		{
+			return false;
+		}
 		// When the first two vertices share an id, ids are treated as indices and range-checked;
 		// otherwise they must be unique. Needs at least two vertices, which the count check
 		// guarantees.
