@@ -44,7 +44,10 @@ internal sealed class ModelBuilder
             this.result.Groups.Add(group);
           }
           foreach (Section p_Row in this.EnumerateChain(p_AssoAnn, StringTable.GetString(-1373243351)))
-            group.Segments[0].Items.Add(this.BuildLoop(p_Row));
+          {
+            if (!this.usedRows.Contains(p_Row.Index))
+              group.Segments[0].Items.Add(this.BuildLoop(p_Row));
+          }
         }
       }
     }
