@@ -400,6 +400,8 @@ internal sealed class PageReader {
         if (data.ContainsKey(StringTable.GetString(-1373632735))) {
             EntityRef variance = data.Get(StringTable.GetString(-1373632735));
             switch (variance.GetBounds()) {
+                case NodeKind.Number:
+                    break;
                 case NodeKind.Transform: {
                         TransformObject transform = new TransformObject(variance);
                         double scale = transform.GetScale();
