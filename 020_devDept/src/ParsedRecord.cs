@@ -168,6 +168,11 @@ internal sealed partial class ParsedRecord : EntryBase
                 {
                     marker = altHeaderMarker;
                     pos = text.IndexOf(marker);
+                    if (pos == -1)
+                    {
+                        break;
+                    }
+
                     // Here only the text before the alternate header is removed and the marker is
                     // kept, because the later altHeaderMarker branch tests for it with Contains.
                     text = text.Remove(0, pos);
@@ -292,7 +297,7 @@ internal sealed partial class ParsedRecord : EntryBase
                         text.Substring(0, pos);
                         text = text.Remove(0, pos + marker.Length);
                         pos = text.IndexOf(endMarker);
-                        string scalesPart = text.Substring(0, pos);
+                        string scalesPart = ((pos == -1) ? text : text.Substring(0, pos));
                         refsPart = StepTextUtil.ExtractParenthesizedContent(refsPart);
                         scalesPart = StepTextUtil.ExtractParenthesizedContent(scalesPart);
                         string field = string.Empty;
