@@ -272,6 +272,7 @@ internal static class PmiStepExport
         // The copy keeps the caller's array in its original order. List.Sort is unstable, so
         // references with equal precedence may come out in any order.
         var orderedDatumReferences = new List<PmiDatumReference>(datumReferences);
+        orderedDatumReferences.RemoveAll(r => r == null);
         orderedDatumReferences.Sort((a, b) => a.Precedence.CompareTo(b.Precedence));
 
         var datumReferenceIds = new List<int>();
