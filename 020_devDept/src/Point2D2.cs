@@ -51,8 +51,8 @@ internal sealed class Point2D2
 
     public override int GetHashCode()
     {
-        // Hashes the bit patterns, so 0.0 and -0.0 hash differently even though Equals treats them
-        // as equal.
-        return (527 + System.BitConverter.DoubleToInt64Bits(GetX()).GetHashCode()) * 31 + System.BitConverter.DoubleToInt64Bits(GetY()).GetHashCode();
+        // Hashes the bit patterns after adding 0.0, which turns -0.0 into 0.0, so values that
+        // Equals treats as equal hash alike.
+        return (527 + System.BitConverter.DoubleToInt64Bits(GetX() + 0.0).GetHashCode()) * 31 + System.BitConverter.DoubleToInt64Bits(GetY() + 0.0).GetHashCode();
     }
 }
