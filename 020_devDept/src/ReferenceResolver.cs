@@ -93,6 +93,13 @@ internal sealed class ReferenceResolver : EntryBase
                 item = null;
                 item3 = null;
                 item4 = null;
+                lines.Clear();
+                arcs.Clear();
+                points.Clear();
+                curves.Clear();
+                splines.Clear();
+                faces.Clear();
+                holes.Clear();
                 // Each index goes only into the first matching list in this order, so a type
                 // matching several lists lands in the earliest one.
                 for (num = 0; num < indices.Count; num++)
@@ -134,9 +141,8 @@ internal sealed class ReferenceResolver : EntryBase
                     }
                 }
 
-                // These checks use the values from the last index only, so the result depends on
-                // the type of the last reference.
-                if (item2 != null || item != null)
+                // Resolving succeeds when any reference is a line or an arc.
+                if (arcs.Count > 0 || lines.Count > 0)
                 {
                     IsResolved = true;
                     State = ParseState.Complete;
