@@ -70,13 +70,12 @@ internal sealed class SelectionReference : EntryBase
 				for (int i = 0; i < targetIds.Count; i++)
 				{
 					targets.Add(Lookup(targetIds[i], objects));
-					// The state only turns Resolved inside the loop, so an empty target list never
-					// resolves even when the target is found.
-					if (target != null && targets != null)
-					{
-						IsResolved = true;
-						State = ParseState.Resolved;
-					}
+				}
+				// The state turns Resolved only once the target and every listed target are found.
+				if (target != null && !targets.Contains(null))
+				{
+					IsResolved = true;
+					State = ParseState.Resolved;
 				}
 				return;
 
@@ -127,10 +126,10 @@ internal sealed class SelectionReference : EntryBase
 	{
 		List<int> ids = new List<int>();
 
-		for (int i = 0; i < targetIds.Count; i++)
+		for (int i = 0; i < targets.Count; i++)
 		{
-			// Looks up with a null dictionary, relying on the ids having been resolved before.
-			EntryBase entry = Lookup(targetIds[i], null);
+			// Uses the target list built at resolution or construction.
+			EntryBase entry = targets[i];
 
 			if (entry is RunLengthLabel label)
 				ids.Add(label.WriteTo(writer));
