@@ -116,7 +116,7 @@ internal sealed class SketchSolver {
         }
         for (int index = 0; index < activeConstraints.Count; index++) {
             if (skipFixed && activeConstraints[index].hnw()) {
-                residuals[index] = 0.0;
+                values[index] = 0.0;
                 continue;
             }
             values[index] = -activeConstraints[index].hnr();
