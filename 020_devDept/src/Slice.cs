@@ -102,13 +102,13 @@ internal sealed class Slice
     }
 
     /// <summary>
-    /// Writes at raw indices 0..count-1, without adding the offset.
+    /// Writes at indices 0..count-1 of this slice, adding the offset.
     /// </summary>
     public EdgeKey Fill(EdgeKey value)
     {
         for (uint index = 0u; index < GetCount(); index++)
         {
-            store.eyj(index, value);
+            store.eyj(index + offset, value);
         }
         return value;
     }
