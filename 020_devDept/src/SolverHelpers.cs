@@ -321,7 +321,7 @@ internal static class SolverHelpers {
       // point; the final point is appended once after the loop.
       mesh.Shrink();
       v1++;
-    } while (v1 < num_pts-1 && ret > 0);
+    } while (v1 < num_pts-1 && ret == 0);
     mesh.Append(pts.Last());
     if (ret != 0) {
       objs.SetSize(dim_obj, dim);
