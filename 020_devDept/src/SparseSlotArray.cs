@@ -271,6 +271,9 @@ internal sealed class SparseSlotArray : CoordinateFrame
             this.freeList.Shrink();
         }
 
+        if (index >= count)
+            index = count;
+
         if (index < this.freeFlags.Count)
             this.freeFlags[Convert.ToInt32(index)] = false;
 
