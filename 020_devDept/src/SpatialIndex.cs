@@ -206,6 +206,11 @@ internal sealed class SpatialIndex : SpatialItem
 
     protected void CollectNodes(LinkedList<SpatialItem> found, QueryBox box, SpatialNode<SpatialItem> node)
     {
+        if (node == null)
+        {
+            return;
+        }
+
         if (node.HasItems)
         {
             foreach (SpatialItem item in node.Items)
