@@ -117,6 +117,10 @@ internal sealed class StepGeometryWriter : EntityReaderBase
   {
     if (this.m_BRepEntSolI != null && this.m_BRepEntSolI.Count > 0)
       this.SoilExport(linearUnits, angularUnits, exportSoilsAsComponents);
+    this.WriteGeo(linearUnits, angularUnits);
+    this.ExportAdvancedFaces();
+    this.ExportLinearSolids();
+    this.ExportRegions(linearUnits, angularUnits);
     this.OtherModelExport(linearUnits, angularUnits, exportSoilsAsComponents);
   }
 
@@ -322,10 +326,10 @@ internal sealed class StepGeometryWriter : EntityReaderBase
             }
           }
           // A first colour component of -1 marks an absent colour throughout this writer.
-          if (assembly.Colour[0] != -1.0)
+          if (assembly.Colour[0] != -1.0 && commonId != -1)
           {
             int id = Emitter.WriteColour(assembly.Colour, this);
-            // If no container was written, commonId is still -1 and the style references it.
+            // The style is written only when a container supplied a body id.
             this.WriteStyledItem(id, commonId);
           }
           if (exportSoilsAsComponents)
