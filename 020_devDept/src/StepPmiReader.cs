@@ -253,8 +253,19 @@ internal sealed class StepPmiReader : EntityReaderBase
 		nameCounter = 0;
 		warningCount = 0;
 		lenient = false;
-		// Counters and lenient mode are reset on every read, so a reader can be used again for
-		// another file.
+		datums = null;
+		results = null;
+		notes = null;
+		pmiItems = null;
+		resolvers.Clear();
+		leaders.Clear();
+		associations.Clear();
+		nodesByName.Clear();
+		instancesByName.Clear();
+		nodeIds.Clear();
+		exportedInstances.Clear();
+		// Counters, lenient mode and the collected lists are reset on every read, so a reader can
+		// be used again for another file.
 		return Load(source);
 	}
 
@@ -1134,9 +1145,9 @@ internal sealed class StepPmiReader : EntityReaderBase
 				result = item.Resolver.Id;
 				break;
 			}
-			// This branch is reached only when Reference is null, and it reads Resolver without a
-			// null check.
-			if (item.Link != null && item.Link.Definition != null && item.Link.Definition.Reference != null && item.Link.Definition.Reference.Block != null && item.Link.Definition.Reference.Block.Id == blockId)
+			// This branch is reached only when Reference is null, and it needs a Resolver to give
+			// an id.
+			if (item.Link != null && item.Link.Definition != null && item.Link.Definition.Reference != null && item.Link.Definition.Reference.Block != null && item.Link.Definition.Reference.Block.Id == blockId && item.Resolver != null)
 			{
 				result = item.Resolver.Id;
 				break;
@@ -1504,6 +1515,7 @@ internal sealed class StepPmiReader : EntityReaderBase
 					// writes a log line; the rest go on.
 					try
 					{
+						AssemblyNode2 block = nodesByName[instance.BlockName];
 						instance.SetName(RegisterInstanceName(instance));
 						double[] positions = item3.GetMethod().SourceVertex.Positions.GetCoordinates();
 						double[] normals = item3.GetMethod().SourceVertex.Normals.Components;
@@ -1514,7 +1526,6 @@ internal sealed class StepPmiReader : EntityReaderBase
 						instance.SetTransform(positions, normals, tangents, positions2, normals2, tangents2);
 						item4.Instances.Add(instance);
 						instances.Add(instance);
-						AssemblyNode2 block = nodesByName[instance.BlockName];
 						instance.Appearance = block.Appearance;
 						instance.Style = block.Style;
 						if (!block.IsReferenced())
