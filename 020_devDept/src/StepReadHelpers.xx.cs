@@ -113,9 +113,10 @@ internal sealed class EntityFileReader : EntityReaderBase
                             Version = FieldFormat.ExtractAfterMarker(chunks[3]);
                             Author = FieldFormat.ExtractAfterMarker(chunks[4]);
                             Description = FieldFormat.ExtractAfterMarker(chunks[5]);
-                            // This indexes chunks[17], but the guard above only checks for more
-                            // than 12 chunks. A header with 13 to 17 chunks throws here.
-                            String time = FieldFormat.ExtractAfterMarker(chunks[17]);
+                            // The date is read only when chunks[17] exists. A shorter header
+                            // leaves ModifiedDate at its earlier value.
+                            String time = chunks.Count > 17 ? FieldFormat.ExtractAfterMarker(chunks[17]) : null;
+                            if (chunks.Count > 17)
                             try
                             {
                                 // First tries the four-digit-year layout: yyyyMMdd, one separator
@@ -155,7 +156,10 @@ internal sealed class EntityFileReader : EntityReaderBase
                             // as a double. Example: "1.0D2" becomes "1.0E2", which is 100.
                             ScaleFactor = Utility.DoubleParse(chunks[12].Replace('D', 'E'));
 
-                            Int32 index2 = FieldFormat.ParseIntField(chunks[13]);
+                            // The units flag is read only when chunks[13] exists. A shorter header
+                            // leaves Units at Unitless.
+                            Int32 index2 = chunks.Count > 13 ? FieldFormat.ParseIntField(chunks[13]) : 0;
+                            if (chunks.Count > 13)
                             switch (index2)
                             {
                                 case 1:
@@ -385,7 +389,10 @@ internal sealed class EntityFileReader : EntityReaderBase
                     Int32 index3 = FieldFormat.ParseIntField(text.Substring(64, 8));
                     StringBuilder sb = new StringBuilder(1000);
                     sb.Append(text.Substring(0, 64).Trim());
-                    Int32 endChar2 = text.IndexOf(';');
+                    string firstSub = text.Substring(0, 64).Trim();
+                    Int32 endChar2 = firstSub.LastIndexOf(';');
+                    if (endChar2 != -1 && endChar2 != firstSub.Length - 1)
+                        endChar2 = -1;
                     while (endChar2 < 0)
                     {
                         // ReadLine returns null at end of stream, and Substring would then throw.
