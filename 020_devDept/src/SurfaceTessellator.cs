@@ -1028,7 +1028,7 @@ internal sealed partial class SurfaceTessellator : CurveValidator
             var usedVertices = new HashSet<int>();
             // The loop runs backwards so removing degenerate triangles does not shift the ones
             // still to visit. On surfaces with poles, triangles with two equal 3D points are
-            // skipped.
+            // removed.
             for (int t = triangles.Count - 1; t > -1; t--)
             {
                 IndexTriangle triangle = triangles[t];
@@ -1043,6 +1043,7 @@ internal sealed partial class SurfaceTessellator : CurveValidator
                     Point3D p3 = points[triangle.V3];
                     if (p1 == p2 || p2 == p3 || p3 == p1)
                     {
+                        triangles.RemoveAt(t);
                         continue;
                     }
                 }
