@@ -1382,8 +1382,8 @@ internal sealed class SurfaceTrimmer
                 }
             }
             else if (points[0].Tx > 0 && points[1].Tx > 0 && points[0].X > points[1].X) {
-                if (surface.aakt(points[1].X, surface.DomainU.High)) {
-                    points[1].X = surface.DomainU.Low;
+                if (surface.aakt(points[1].X, surface.DomainU.Low)) {
+                    points[1].X = surface.DomainU.High;
                 }
             }
         }
