@@ -204,9 +204,9 @@ internal sealed class SymbolGeometryBuilder {
                     for (var index = (0); index <= (withParams.Params.Length - 1); index += 3) {
                         nextX = penX + (withParams.Params[index] * vectorLength * scale);
                         nextY = penY + (withParams.Params[(index + 1)] * vectorLength * scale);
-                        // In this multi-arc form the bulge is also multiplied by vectorLength,
-                        // unlike the single-arc command above.
-                        bulge = withParams.Params[(index + 2)] * vectorLength / 127d;
+                        // In this multi-arc form the bulge is a ratio of the chord length, as in
+                        // the single-arc command above.
+                        bulge = withParams.Params[(index + 2)] / 127d;
                         chord = new Vector3D(nextX - penX, nextY - penY);
                         normal = Vector3D.Cross(chord, Vector3D.AxisZ);
                         if (penDown) {
@@ -285,9 +285,9 @@ internal sealed class SymbolGeometryBuilder {
                     radius = (withParams.Params[(3)] + (256 * radiusHigh)) * vectorLength * scale;
                     int arcCode = withParams.Params[(4)];
                     var arcDirection = arcCode < 0 ? -1 : 1;
-                    // Unlike the octant arc, the direction sign is applied to the start octant
-                    // here as well.
-                    startAngle = arcDirection * 45 * ((arcCode & 0x70) >> 4);
+                    // As in the octant arc, the direction sign is not applied to the start octant
+                    // here.
+                    startAngle = 45 * ((arcCode & 0x70) >> 4);
                     var arcOctants = arcCode & 0xF;
                     // A nonzero end offset means the last octant is partial, so one whole octant
                     // is removed and then added back as a fraction.
@@ -315,10 +315,10 @@ internal sealed class SymbolGeometryBuilder {
             }
         }
         entities = result;
-        // endX/endY come from the last displacement target. Arc and pop commands set them only
-        // indirectly, through nextX/nextY.
-        endX = nextX;
-        endY = nextY;
+        // endX/endY come from the pen position after the last command, whichever command moved
+        // it.
+        endX = penX;
+        endY = penY;
         // Extents use only the start and end points of each curve. An arc bulging outward can
         // exceed this box.
         if (result.Count > 0) {
