@@ -165,6 +165,7 @@ internal sealed class TagItem : EntryBase
 					}
 
 					SetMethod(FindEntry(normalIndex, markers) as CurveItem);
+					creationState = ParseState.Created;
 
 					break;
 				}
