@@ -250,7 +250,7 @@ internal sealed class TopologyUpdater : ProcessorBase
 			// lower neighbour.
 			for (int index = ordered.Length - 1; index > 0; index--)
 			{
-				if (ordered[index].Item2 > probe.Item2)
+				if (ordered[index].Item2 > probe.Item2 && ordered[index - 1].Item2 < probe.Item2)
 				{
 					upper = ordered[index].Item1;
 					lower = ordered[index - 1].Item1;
