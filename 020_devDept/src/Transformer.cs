@@ -143,7 +143,7 @@ internal sealed class Transformer
 						ttype = ttype - 12;
 					}
 				} else {
-					if (!double.IsNaN(dmin))
+					if (!double.IsNaN(dmin) || tau == 0.0)
 						break;
 					tau = 0.0;
 				}
