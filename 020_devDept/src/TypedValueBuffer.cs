@@ -586,7 +586,16 @@ internal sealed class TypedValueBuffer
             throw new System.Exception();
         }
 
-        this.strings = new System.Collections.Generic.List<string>();
+        if (this.strings == null)
+        {
+            this.strings = new System.Collections.Generic.List<string>();
+        }
+
+        while (this.strings.Count <= this.writeIndex)
+        {
+            this.strings.Add(null);
+        }
+
         this.strings[this.writeIndex] = value;
         this.writeIndex++;
     }
