@@ -43,7 +43,7 @@ internal sealed class WeightRelaxer
             logRatio = Math.Abs(Math.Log(clampedTarget / weight)) * scale;
           // A larger log gap pulls the weight further from the target: factor near 1 keeps the
           // measured weight, near 0 takes the target.
-          double factor = logRatio / (logRatio + weight);
+          double factor = logRatio + weight == 0.0 ? 0.0 : logRatio / (logRatio + weight);
           weight = clampedTarget + factor * (weight - clampedTarget);
         }
         // Inactive elements keep a weight of 0, and RelaxWeights skips them.
