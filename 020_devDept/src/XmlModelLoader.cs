@@ -71,6 +71,7 @@ internal sealed class XmlModelLoader
 			if (Reader.NodeType == XmlNodeType.Element)
 			{
 				StartElement(Reader);
+				Reader.MoveToElement();
 				// A self-closing element produces no EndElement node, so it must be closed here or
 				// the frame stack would stay one level too deep.
 				if (Reader.IsEmptyElement)
@@ -451,11 +452,9 @@ internal sealed class XmlModelLoader
 			{
 				xmlElement.MinReal = double.Parse(currentXmlNode.GetAttribute(StringTable.GetString(-1373631543)), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
 			}
-
-			// A bound of exactly 0 is treated as unset and widened to the type's extreme, so an
-			// explicit 0 cannot be kept as a bound.
-			if (xmlElement.MinReal == 0)
+			else
 			{
+				// An absent bound is widened to the type's extreme.
 				if (xmlElement.BoundKind == BoundKind.Single)
 				{
 					xmlElement.MinReal = Single.MinValue;
@@ -470,8 +469,7 @@ internal sealed class XmlModelLoader
 			{
 				xmlElement.MaxReal = double.Parse(currentXmlNode.GetAttribute(StringTable.GetString(-1373631557)), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture);
 			}
-
-			if (xmlElement.MaxReal == 0)
+			else
 			{
 				if (xmlElement.BoundKind == BoundKind.Single)
 				{
