@@ -8,7 +8,7 @@ using System.Text;
 /// bytes included); the reader works with logical offsets (data bytes only). A share of the pages
 /// read, from 0 to 100 percent, has its checksum verified.
 /// </summary>
-internal sealed class FileReader
+internal sealed class FileReader : IDisposable
 {
     public enum AccessMode
     {
@@ -32,6 +32,7 @@ internal sealed class FileReader
 
     private readonly Stream stream;
     private readonly int checkedPercent;
+    private readonly bool ownsStream;
 
     /// <summary>The number of the open file; -1 when it could not be opened.</summary>
     public int Handle = -1;
@@ -42,6 +43,7 @@ internal sealed class FileReader
         try
         {
             stream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
+            ownsStream = true;
             Handle = System.Threading.Interlocked.Increment(ref lastHandle);
         }
         catch (IOException)
@@ -60,6 +62,13 @@ internal sealed class FileReader
             this.stream = stream;
             Handle = System.Threading.Interlocked.Increment(ref lastHandle);
         }
+    }
+
+    /// <summary>Closes the file this reader opened; a stream handed in stays open.</summary>
+    public void Dispose()
+    {
+        if (ownsStream)
+            stream.Dispose();
     }
 
     public ulong GetSize(SizeKind kind)

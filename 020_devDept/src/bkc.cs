@@ -108,6 +108,8 @@ internal sealed class NamespaceReader
         }
         catch (Exception ex)
         {
+            this.CurrentFile?.Dispose();
+            this.CurrentFile = null;
             throw ex;
         }
         // Loading runs only after the header has been validated and the offsets have been set.
@@ -119,6 +121,8 @@ internal sealed class NamespaceReader
         }
         catch (Exception ex2)
         {
+            this.CurrentFile?.Dispose();
+            this.CurrentFile = null;
             throw ex2;
         }
     }
