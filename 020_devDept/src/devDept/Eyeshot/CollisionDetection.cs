@@ -228,7 +228,7 @@ namespace devDept.Eyeshot
 					{
 						entity2.SpatialIndex = octree3;
 						entity2.OrientedBounding = new OrientedBoundingBox(min3, (max3 - min3).X, (max3 - min3).Y, max3.Z - min3.Z);
-						entity2.OrientedBounding.AccumulateTransformation(transformation);
+						entity2.OrientedBounding.AccumulateTransformation(octree3 == entity.SpatialIndex ? transformation : new Identity());
 					}
 					else
 					{
