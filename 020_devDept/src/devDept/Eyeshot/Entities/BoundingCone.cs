@@ -35,9 +35,9 @@ namespace devDept.Eyeshot.Entities
 			var tmp = (Vector3D)Axis.Clone();
 			tmp.Normalize();
 
-			// Only Axis is normalized; v must already be unit length, or Acos gets a wrong cosine
-			// or NaN.
-			var angleBetween = Math.Acos(Vector3D.Dot(v, tmp));
+			// Only Axis is normalized; v must already be unit length, or Acos gets a wrong cosine.
+			// The cosine is clamped to [-1, 1], so Acos never returns NaN.
+			var angleBetween = Math.Acos(Math.Max(-1.0, Math.Min(1.0, Vector3D.Dot(v, tmp))));
             
             // Directions up to tol radians outside the half angle still count as inside.
             return angleBetween <= HalfAngle || Math.Abs(angleBetween - HalfAngle) <= tol;
