@@ -144,11 +144,11 @@ namespace devDept.Eyeshot.Entities
 						edgeCounter++;
 					}
 					// endSideEdge is a predicted index, not a stored one. On the last segment it
-					// points back to the first side edge (2, or 1 when the top is a point).
+					// points back to the first side edge (firstSideEdge + 2, or + 1 when the top is a point).
 					// Otherwise it points to the start side edge of the next segment, assumed to
 					// follow two slots later. This prediction holds only when neighbouring
 					// segments add their edges in that fixed pattern.
-					endSideEdge = index + 1 == count ? (!topCurve.IsPoint ? 2 : 1) : edgeCounter + 2;
+					endSideEdge = index + 1 == count ? firstSideEdge + (!topCurve.IsPoint ? 2 : 1) : edgeCounter + 2;
 					if (!bottomCurve.IsPoint) {
 						edges.Add(new Edge(bottomCurve, startBottom, endBottom));
 						bottomEdge = edges.Count - 1;
@@ -439,6 +439,7 @@ namespace devDept.Eyeshot.Entities
 					//invertiamo la curva
 					sec = (ICurve)sections[i].Clone();
 					sec.Reverse();
+					scs = sec.GetIndividualCurves();
 				}
 				ncrSpl = null;
 				// The rail is split at the section. The part before it drives the current span and
