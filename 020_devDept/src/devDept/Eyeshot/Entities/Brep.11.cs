@@ -278,8 +278,8 @@ namespace devDept.Eyeshot.Entities
 				// dropped, along with its loop. Loops of two edges where one is curved are kept.
 				if ((newLoopList.Count >= 3) ||
 					(newLoopList.Count < 2) ||
-					!(newEdgeList[newLoopList[0].CurveIndex].Curve is Line) ||
-					!(newEdgeList[newLoopList[1].CurveIndex].Curve is Line))
+					!(newEdgeList[newLoopList[0].CurveIndex - eDestination].Curve is Line) ||
+					!(newEdgeList[newLoopList[1].CurveIndex - eDestination].Curve is Line))
 				{
 					newOrientedEdgeloops.Add(newLoopList.ToArray());
 					// The face is rebuilt with one remapped loop, keeping the sense of its former
