@@ -125,6 +125,7 @@ namespace devDept.Eyeshot.Entities
                 // A fresh visited array is used per shell, because face indices are local to each
                 // array.
                 facesToCheck = new bool[f.Length];
+                facesChecked = 0;
                 PropagateOrientation(0, false, facesToCheck, edgeStore, f, ref totalFaceFlips, ref facesChecked);
             }
 
@@ -819,7 +820,7 @@ namespace devDept.Eyeshot.Entities
                             additionalSrf = Surface.aake(otherSide, curvesOrientedTrim, stepSize);
                     }
 
-                    foreach (var addSrf in additionalSrf)
+                    foreach (var addSrf in additionalSrf ?? Array.Empty<Surface>())
                     {
                         addSrf.ControlBoundingBox(out lower, out upper);
                         if (lower.X < boxMin.X || upper.X > boxMax.X || lower.Y < boxMin.Y || upper.Y > boxMax.Y || lower.Z < boxMin.Z || upper.Z > boxMax.Z)
