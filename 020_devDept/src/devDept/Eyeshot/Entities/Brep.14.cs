@@ -263,7 +263,7 @@ namespace devDept.Eyeshot.Entities
 				{
 					Plane p = new Plane(rs.Plane.Origin, rs.Plane.AxisX, rs.Plane.AxisZ);
 					p.Project(c.Center, out double dx, out double dy);
-					if (dx < c.Radius && Vector3D.AreCoincident(c.Plane.AxisZ, rs.Plane.AxisY))
+					if (Math.Abs(dx) < c.Radius && Vector3D.AreCoincident(c.Plane.AxisZ, rs.Plane.AxisY))
 					{
 						return true;
 					}
@@ -313,16 +313,17 @@ namespace devDept.Eyeshot.Entities
 					{
 						if (!cs0.OnBoundary(c) && edge.Parents.Length > 1)
 						{
-							// The second parent is always taken from the outer faces here, even
-							// for edges of inner shells.
-							AnalyticSurf secSurface = baseFaces[edge.Parents[1]].Surface;
+							// The second parent is taken from the same shell as the first.
+							AnalyticSurf secSurface = edge.ShellIndex > 0 ?
+								innerFaces[edge.ShellIndex - 1][edge.Parents[1]].Surface : baseFaces[edge.Parents[1]].Surface;
 							edge.Curve = IntersectCylinderCurve(cs0, secSurface, c, ef0, sEnt0, sEnt1, tolerance, a);
 						}
 					}
 					else if (ownerSurface is TabulatedSurf ts0 && ts0.TryGetCylindrical(out cqr))
 						if (!cqr.OnBoundary(c) && edge.Parents.Length > 1)
 						{
-							AnalyticSurf secSurface = baseFaces[edge.Parents[1]].Surface;
+							AnalyticSurf secSurface = edge.ShellIndex > 0 ?
+								innerFaces[edge.ShellIndex - 1][edge.Parents[1]].Surface : baseFaces[edge.Parents[1]].Surface;
 							edge.Curve = IntersectCylinderCurve(cqr, secSurface, c, ef0, sEnt0, sEnt1, tolerance, a);
 						}
 
@@ -335,14 +336,14 @@ namespace devDept.Eyeshot.Entities
 						{
 							if (!cs2.OnBoundary(c))
 							{
-								AnalyticSurf parentsSurface = baseFaces[edge.Parents[0]].Surface;
+								AnalyticSurf parentsSurface = ownerSurface;
 								edge.Curve = IntersectCylinderCurve(cs2, parentsSurface, c, ef0, sEnt0, sEnt1, tolerance, a);
 							}
 						}
 						else if (secondSurface is TabulatedSurf ts2 && ts2.TryGetCylindrical(out cqr))
 							if (!cqr.OnBoundary(c))
 							{
-								AnalyticSurf parentsSurface = baseFaces[edge.Parents[0]].Surface;
+								AnalyticSurf parentsSurface = ownerSurface;
 								edge.Curve = IntersectCylinderCurve(cqr, parentsSurface, c, ef0, sEnt0, sEnt1, tolerance, a);
 							}
 					}
