@@ -259,8 +259,8 @@ namespace devDept.Eyeshot.Entities
                 int nPartitions = capture.EdgePointEntries.Length;
 
                 // An empty result is returned only when both passes found nothing. Surface-pass
-                // curves alone still go through to the end.
-                if (nPartitions == 0 && curveA.Count == 0)
+                // or edge-pass curves alone still go through to the end.
+                if (nPartitions == 0 && curveA.Count == 0 && curveISSP.Count == 0)
                     return new ICurve[0];
 
                 capture.ResultCurveLists = new List<ICurve>[nPartitions]; // curves
@@ -884,9 +884,9 @@ namespace devDept.Eyeshot.Entities
                                 startPointCurveISSP.TransformBy(new Translation(translation));
                                 Vertex voidStartPointVertexPrev = (Vertex)this.Vertices[altEdge.StartPointIndex];
                                 Vertex voidEndPointVertexPrev = (Vertex)this.Vertices[altEdge.EndPointIndex];
-                                // This tolerance is wide on purpose, a million times the distance
-                                // tolerance, so it catches seeds that sit at the edge's vertices.
-                                double equalityTolerance = distanceTolerance * 1e+06;
+                                // This tolerance is relative to the distance tolerance, so it
+                                // catches seeds that sit at the edge's vertices.
+                                double equalityTolerance = distanceTolerance * Utility.aicj;
 
                                 if (Point3D.AreEqual(startPointCurveISSP, voidStartPointVertexPrev, equalityTolerance))
                                 {
