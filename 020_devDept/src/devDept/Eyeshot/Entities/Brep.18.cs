@@ -220,10 +220,10 @@ namespace devDept.Eyeshot.Entities
                             , trim.StartPoint.Y, otherTrim.StartPoint.X, otherTrim.StartPoint.Y);
                         otherTrim.EndInitialPoint = new InitialPoint(otherTrim.Edge.EndPoint.X, otherTrim.Edge.EndPoint.Y, otherTrim.Edge.EndPoint.Z, trim.EndPoint.X
                             , trim.EndPoint.Y, otherTrim.EndPoint.X, otherTrim.EndPoint.Y);
-                        trim.StartInitialPoint = new InitialPoint(trim.Edge.StartPoint.X, trim.Edge.StartPoint.Y, trim.Edge.StartPoint.Z, otherTrim.StartPoint.X
-                            , otherTrim.StartPoint.Y, trim.StartPoint.X, trim.StartPoint.Y);
-                        trim.EndInitialPoint = new InitialPoint(trim.Edge.EndPoint.X, trim.Edge.EndPoint.Y, trim.Edge.EndPoint.Z, otherTrim.EndPoint.X
-                            , otherTrim.EndPoint.Y, trim.EndPoint.X, trim.EndPoint.Y);
+                        trim.StartInitialPoint = new InitialPoint(trim.Edge.StartPoint.X, trim.Edge.StartPoint.Y, trim.Edge.StartPoint.Z, trim.StartPoint.X
+                            , trim.StartPoint.Y, otherTrim.StartPoint.X, otherTrim.StartPoint.Y);
+                        trim.EndInitialPoint = new InitialPoint(trim.Edge.EndPoint.X, trim.Edge.EndPoint.Y, trim.Edge.EndPoint.Z, trim.EndPoint.X
+                            , trim.EndPoint.Y, otherTrim.EndPoint.X, otherTrim.EndPoint.Y);
                     }
                     else
                     {
@@ -489,7 +489,12 @@ namespace devDept.Eyeshot.Entities
                 if (intCurves.Length == 0) { intCurves = curves.ToArray(); }
                 // The invalid result is reported only after intCurves has been assigned, so
                 // callers still receive the curves.
-                if (!valid) { return ssiFailureType.InvalidIntersectionCurves; }
+                if (!valid)
+                {
+                    ResetTopologyFlags(new Point3D[0], new Edge[0], solidA.Faces, solidA.Inners, false);
+                    ResetTopologyFlags(new Point3D[0], new Edge[0], solidB.Faces, solidB.Inners, false);
+                    return ssiFailureType.InvalidIntersectionCurves;
+                }
             }
             // Topology flags are reset on both solids before any early return, so later operations
             // start from a clean state.
