@@ -671,6 +671,6 @@ namespace devDept.Eyeshot.Entities
             devDept.Geometry.Vector3D axis, 
             devDept.Geometry.Point3D center
         )
-            => RevolveRemove(reg, intervalAngle.Low, intervalAngle.High, axis, center);
+            => RevolveRemove(reg, intervalAngle.Low, intervalAngle.High - intervalAngle.Low, axis, center);
     }
 }
