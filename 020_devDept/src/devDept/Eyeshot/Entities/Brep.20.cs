@@ -203,6 +203,8 @@ namespace devDept.Eyeshot.Entities
 					var axis = (Vector3D)c2.Axis.Clone();
 					axis.Normalize();
 
+					if (center == c2.Center) return true;
+
 					var pointtoaxis = (center - c2.Center).AsVector;
 					pointtoaxis.Normalize();
 
@@ -230,6 +232,8 @@ namespace devDept.Eyeshot.Entities
 				{
 					var axis = (Vector3D)c1.Axis.Clone();
 					axis.Normalize();
+
+					if (center == c1.Center) return true;
 
 					var pointtoaxis = (center - c1.Center).AsVector;
 					pointtoaxis.Normalize();
@@ -425,9 +429,11 @@ namespace devDept.Eyeshot.Entities
 						var had = pointsByPair.ContainsKey(key);
 						var output = had ? pointsByPair[key] : new List<Point3D>();
 
-						brep.ResolveInitialPoints(editedPoints[address], other, current, Math.Max(other.GetBox().Diagonal, current.GetBox().Diagonal), direction, new bool?(false), output);
+						var resolved = new List<Point3D>();
 
-						var newoutput = new List<Point3D>();
+						brep.ResolveInitialPoints(editedPoints[address], other, current, Math.Max(other.GetBox().Diagonal, current.GetBox().Diagonal), direction, new bool?(false), resolved);
+
+						var newoutput = new List<Point3D>(output);
 
 						other.ControlBoundingBox(out var bMin1, out var bMax1);
 
@@ -435,7 +441,7 @@ namespace devDept.Eyeshot.Entities
 
 						var intbox = Utility.IntersectionBox(bMin1, bMax1, bMin2, bMax2, out _, out _);
 
-						foreach (var p in output)
+						foreach (var p in resolved)
 						{
 							if (((InitialPoint)p).TC is not (-1 or -2))
 								Surface.AddPoint3DData(p, newoutput, intbox.Diagonal, other, current, true);
@@ -444,7 +450,7 @@ namespace devDept.Eyeshot.Entities
 						}
 
 
-						if (output.Count <= 0) continue;
+						if (newoutput.Count <= 0) continue;
 
 						changed = true;
 						if (!had)
@@ -453,6 +459,8 @@ namespace devDept.Eyeshot.Entities
 
 							pendingPairs.Remove((key.First, key.Second));
 						}
+						else
+							pointsByPair[key] = newoutput;
 
 						if (stopAtFirst)
 							return true;
