@@ -89,18 +89,29 @@ namespace devDept.Eyeshot.Entities
 
         private ssiFailureType ApplyBlendAtEdge(int edgeIndex, double distance1, double distance2, bool chamfer, double chainingTolerance)
         {
+            // An edge index of -1 is not a real edge, so it is rejected before any indexing.
+            if (edgeIndex == -1)
+            {
+                return ssiFailureType.InvalidFillet;
+            }
             // The solid is moved so the start vertex of the edge sits at the origin while the
-            // blend is built, then moved back; every exit of BuildBlendChain except an exception
-            // passes through the restoring Translate below.
+            // blend is built, then moved back; every exit of BuildBlendChain, including an
+            // exception, passes through the restoring Translate below.
             var start = this._vertices[this.edgeStore[edgeIndex].StartPointIndex];
             var offset = new Vector3D(start.X, start.Y, start.Z);
             var back = -1.0 * offset;
             this.Translate(back);
-            var result = this.BuildBlendChain(edgeIndex, distance1, distance2, chamfer, chainingTolerance);
-            // This runs whether or not the blend succeeded, so on a failure result the solid is
-            // returned to its original position; if BuildBlendChain throws, the solid is left
-            // translated.
-            this.Translate(offset);
+            ssiFailureType result;
+            try
+            {
+                result = this.BuildBlendChain(edgeIndex, distance1, distance2, chamfer, chainingTolerance);
+            }
+            finally
+            {
+                // This runs whether or not the blend succeeded, so on a failure result the solid is
+                // returned to its original position, also when BuildBlendChain throws.
+                this.Translate(offset);
+            }
             if (result != ssiFailureType.Success)
             {
                 return result;
@@ -131,11 +142,6 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         private ssiFailureType BuildBlendChain(int edgeIndex, double distance1, double distance2, bool chamfer, double chainingTolerance)
         {
-            // An edge index of -1 is not a real edge, so it is rejected before any indexing.
-            if (edgeIndex == -1)
-            {
-                return ssiFailureType.InvalidFillet;
-            }
             var chain = new System.Collections.Generic.List<int> { edgeIndex };
             var reversed = new System.Collections.Generic.List<bool> { false };
             this.Rebuild(0.0, true);
@@ -158,7 +164,7 @@ namespace devDept.Eyeshot.Entities
             // The chain is closed when its free start vertex and free end vertex coincide, for
             // example a loop of edges around a cylinder cap.
             bool closed = firstVertex == lastVertex;
-            // In a closed chain the edges are rotated until the picked edge comes first, flipping
+            // In a closed chain the edges are rotated until the picked edge comes first, keeping
             // each moved edge's direction flag.
             if (closed)
             {
@@ -169,7 +175,7 @@ namespace devDept.Eyeshot.Entities
                     chain.RemoveAt(0);
                     reversed.RemoveAt(0);
                     chain.Add(first);
-                    reversed.Add(!firstReversed);
+                    reversed.Add(firstReversed);
                 }
             }
             else if (chain.Last() == edgeIndex)
@@ -527,7 +533,7 @@ namespace devDept.Eyeshot.Entities
             }
             if (extendAtEnd)
             {
-                surfaceExtended = ExtendBlendSurface(ref blendSurface, trimCurves, this.Vertices[edge.EndPointIndex], endFaces[0], trimTolerance);
+                surfaceExtended |= ExtendBlendSurface(ref blendSurface, trimCurves, this.Vertices[edge.EndPointIndex], endFaces[0], trimTolerance);
             }
             // The surface is reversed in U when the two faces disagree in sense. The trim curves
             // are reversed too only after an extension, because ExtendBlendSurface replaced them.
@@ -549,14 +555,14 @@ namespace devDept.Eyeshot.Entities
             {
                 result = ProcessFaceIntersections(startFaces, shellFaces, context.ExcludedParentB, context.ExcludedParentA, startFlags, ref blendSurface, trimTolerance, sameSense, curveToFace, this.Vertices[edge.StartPointIndex], touchedFaces, originalSurface);
             }
-            if (processEnd)
+            if (processEnd && (result == ssiFailureType.Success || result == ssiFailureType.BoundaryProcessingFailed))
             {
                 // The end vertex is processed with the opposite sense to the start vertex, because
                 // the blend leaves it in the opposite direction.
                 result = ProcessFaceIntersections(endFaces, shellFaces, context.ExcludedParentB, context.ExcludedParentA, endFlags, ref blendSurface, trimTolerance, !sameSense, curveToFace, this.Vertices[edge.EndPointIndex], touchedFaces, originalSurface);
             }
-            // Only the result of the last face processing call is checked, so a start failure is
-            // overwritten when the end is also processed.
+            // The end is processed only if the start did not fail, so the result checked here
+            // reflects a start failure.
             if (result != ssiFailureType.BoundaryProcessingFailed && result != ssiFailureType.Success)
             {
                 return result;
@@ -668,16 +674,17 @@ namespace devDept.Eyeshot.Entities
             Edge edge;
             bool found = false;
             var faceIndices = vertex.Parents.Where(context.ParentsExcludeBoth).Distinct().ToArray().SelectMany(context.GetEdgeParents).Distinct().ToArray();
+            var shellFaces = this.edgeStore[vertex.Parents[0]].ShellIndex == 0 ? this.baseFaces : this.innerFaces[this.edgeStore[vertex.Parents[0]].ShellIndex - 1];
             for (int p = 0; p < faceIndices.Length; p++)
             {
                 int firstFaceIndex = faceIndices[p];
-                // Faces are read from baseFaces, while a removed face is cleared in the array of
-                // the edge's shell.
-                var firstFace = this.baseFaces[firstFaceIndex];
+                // Faces are read from the array of the vertex's shell, where a removed face is
+                // also cleared.
+                var firstFace = shellFaces[firstFaceIndex];
                 for (int s = p + 1; s < faceIndices.Length; s++)
                 {
                     int secondFaceIndex = faceIndices[s];
-                    var secondFace = this.baseFaces[secondFaceIndex];
+                    var secondFace = shellFaces[secondFaceIndex];
                     if (firstFace != null && secondFace != null && firstFace.TryGetCoincidence(secondFace, out var relation, false))
                     {
                         sharedEdge = -1;
