@@ -361,6 +361,10 @@ namespace devDept.Eyeshot.Entities
                 double tmpParam = param0;
                 param0 = param1;
                 param1 = tmpParam;
+
+                bool tmpInside = insideview0;
+                insideview0 = insideview1;
+                insideview1 = tmpInside;
             }
 
             ICurve c;
@@ -601,8 +605,8 @@ namespace devDept.Eyeshot.Entities
                 throw new EyeshotException($"Something went wrong with face0 edge {edgeIndex} normal extraction");
             }
 
-            // The out arguments are in swapped order here. tg1 is compared with the second face's
-            // normal output, not its tangent.
+            // tg1 is compared with the second face's normal, not its tangent: it points against
+            // that normal where the edge is convex.
             if (!GetEdgeDirection(faceB, indexParam1, edgeIndex, out Vector3D normalSecond, out tg2))
             {
                 throw new EyeshotException($"Something went wrong with face1 edge {edgeIndex} normal extraction");
@@ -805,8 +809,8 @@ namespace devDept.Eyeshot.Entities
                 if (edge.Parents.Contains(@is2.Item1.Parents[0]))
                 {
                     ptr = Faces[@is2.Item1.Parents[1]];
-                    ptr.SetParametric(null);
                 }
+                ptr.SetParametric(null);
 
                 foreach (Brep.Loop loop in ptr.Loops)
                 {
