@@ -197,7 +197,7 @@ namespace devDept.Eyeshot.Entities
             {
                 string[] classParts = Curve.GetType().ToString().Split('.');
                 string curveType = classParts[classParts.Length - 1];
-                return string.Format(StringTable.GetString(-1373350913), curveType, StartPointIndex, EndPointIndex, ShellIndex, Parents.Length);
+                return string.Format(StringTable.GetString(-1373350913), curveType, StartPointIndex, EndPointIndex, ShellIndex, Parents?.Length ?? 0);
             }
 
             /// <summary>
@@ -354,6 +354,8 @@ namespace devDept.Eyeshot.Entities
                 int ii = Parents[0], jj = Parents[1];
                 Face fi = ShellIndex == 0 ? faces[ii] : surfaces[ShellIndex - 1][ii], fj = ShellIndex == 0 ? faces[jj] : surfaces[ShellIndex - 1][jj];
 
+                if (fi == null || fj == null) return true;
+
                 if (ii == jj)
                 {
                     if (typeof(PlanarSurf) == fi.Surface.GetType())
@@ -364,8 +366,6 @@ namespace devDept.Eyeshot.Entities
 
                     return false;
                 }
-
-                if (fi == null || fj == null) return true;
 
                 return fi.TryGetCoincidence(fj, out var relation, false) && relation == Face.FaceRelation.Parallel;
             }
