@@ -404,6 +404,8 @@ namespace devDept.Eyeshot.Entities
 
 				var nside = atEnd ? joinVertexIndex == edges[addedEdgeIndex].StartPointIndex : joinVertexIndex == edges[addedEdgeIndex].EndPointIndex;
 				segments.Insert(insertIndex, new OrientedEdge(addedEdgeIndex, nside));
+				if (insertIndex <= segmentIndex)
+					segmentIndex++;
 
 				// Every other face sharing the split edge receives the new edge next to it in its
 				// own loop. A face that uses the edge with opposite sense gets the flipped side
