@@ -539,7 +539,7 @@ namespace devDept.Eyeshot.Entities
 
 				// Existing inner shells are kept only for the first solid. For later solids, any
 				// inners they had are dropped.
-				if (brepIndex == 0 & followingAsInners)
+				if (brepIndex == 0 && singleBrep.Inners is not null)
 				{
 					foreach (Face[] faceArray in singleBrep.Inners)
 					{
