@@ -305,7 +305,7 @@ namespace devDept.Eyeshot.Entities
                 {
                     Edge edge = curves[orientedEdge.CurveIndex];
                     if (brep.SnapToEdgeVertex(edge, v, vertices, curvesSplitPoints, orientedEdge.CurveIndex, splitPointToVertex, out vertexIndex, getOnlyInTheLoop, tolerance) != -1)
-                        break;
+                        return vertexIndex;
                 }
             }
 
@@ -457,6 +457,8 @@ namespace devDept.Eyeshot.Entities
         public static Brep[] Intersection(Brep a, Brep b)
         {
             var intersection = BooleanOperation(a, b, Brep.BooleanMode.Intersection, out _);
+            if (intersection == null)
+                return null;
             foreach (var b1 in intersection)
                 b1.CopyAttributes(a);
 
@@ -509,7 +511,7 @@ namespace devDept.Eyeshot.Entities
                         if (!processed[j])
                         {
                             var joined = Union(current, breps[j]);
-                            if (joined.Length == 1)
+                            if (joined != null && joined.Length == 1)
                             {
                                 current = joined[0];
                                 processed[j] = true;
