@@ -130,7 +130,7 @@ namespace devDept.Eyeshot.Entities
                 if (((TrimCurve)curves[k]).Edge.Length() < tol)
                 {
                     if (edgesMappping.ContainsKey(curves[k].EdgeIndex))
-                        faces[edgesMappping[curves[k].EdgeIndex]].RemoveEdgeFromLoops(faceRemoved);
+                        faces[edgesMappping[curves[k].EdgeIndex]].RemoveEdgeFromLoops(curves[k].EdgeIndex);
                     
                     curves.RemoveAt(k);
                 }
@@ -338,6 +338,7 @@ namespace devDept.Eyeshot.Entities
         {
             bool multipleDifferentLinks = false;
             bool firstResult = false;
+            bool hasFirstResult = false;
 
             for (int faceIdx = 0; faceIdx < faceIndices.Length; faceIdx++)
             {
@@ -366,9 +367,10 @@ namespace devDept.Eyeshot.Entities
                                 senses[faceIdx] |= coincide;
                         }
 
-                        if (faceIdx == 0 && edgeIdx == 0)
+                        if (!hasFirstResult)
                         {
                             firstResult = coincide;
+                            hasFirstResult = true;
                         }
                         else
                         {
