@@ -74,7 +74,7 @@ namespace devDept.Eyeshot.Entities
                         if (reparametrized.AddTrimCurveOrFindMatchingEdgeInEdgesOfProximity(curves[j], out bool reversed, out int edgeIndex, false, null, false, false))
                         {
                             if (edgeIndex != -1)
-                                brep.Edges[edgeIndex].EdgeCache = EdgeKind.Aligned;
+                                edges[edgeIndex].EdgeCache = EdgeKind.Aligned;
                         }
                         else
                         {
@@ -480,10 +480,10 @@ namespace devDept.Eyeshot.Entities
                             else 
                             {
                                 // With reversed sense the fragments run backwards, so the check
-                                // looks splits.Count-1 positions behind. A negative t means the
-                                // fragments cannot already be present.
-                                int t = (l == 0) ? Loops[i].Segments.Length - (splits.Count - 1) : l - (splits.Count - 1);
-                                if (t < 0 || Loops[i].Segments[t].CurveIndex != splits[(splits.Count - 1)])
+                                // looks splits.Count-1 positions behind, with wrap-around. A loop
+                                // shorter than the fragment list cannot already hold them.
+                                int t = ((l - (splits.Count - 1)) % Loops[i].Segments.Length + Loops[i].Segments.Length) % Loops[i].Segments.Length;
+                                if (Loops[i].Segments.Length < splits.Count || Loops[i].Segments[t].CurveIndex != splits[(splits.Count - 1)])
                                 {
                                     someLoopIsChanged = true;
                                     for (int s = splits.Count - 1; s >= 0; --s)
