@@ -96,7 +96,7 @@ namespace devDept.Eyeshot.Entities
 			Brep.Face[] faces = new Brep.Face[1];
 			faces[0] = new Brep.Face(ns, new Brep.Loop(orientedEdges));
 
-			return new Brep(vertices, edges, faces, null, 0.001);
+			return new Brep(vertices, edges, faces, null, tolerance);
 		}
 
 
@@ -225,13 +225,13 @@ namespace devDept.Eyeshot.Entities
 			tw.WriteLine($"{StringTable.GetString(-1373344083)}{index}{StringTable.GetString(-1373344104)}{ControlPoints2.Length}{StringTable.GetString(-1373344126)}");
 
 			foreach (Point4D p in ControlPoints2)
-				tw.WriteLine($"{StringTable.GetString(-1373344133)}{p.X}{StringTable.GetString(-1373325966)}{p.Y}{StringTable.GetString(-1373325966)}{p.Z}{StringTable.GetString(-1373325966)}{p.W}{StringTable.GetString(-1373344154)}");
+				tw.WriteLine(FormattableString.Invariant($"{StringTable.GetString(-1373344133)}{p.X}{StringTable.GetString(-1373325966)}{p.Y}{StringTable.GetString(-1373325966)}{p.Z}{StringTable.GetString(-1373325966)}{p.W}{StringTable.GetString(-1373344154)}"));
 
 			tw.WriteLine(StringTable.GetString(-1373344161));
 			tw.WriteLine($"{StringTable.GetString(-1373344172)}{index}{StringTable.GetString(-1373344187)}{knotVector.Length}{StringTable.GetString(-1373344126)}");
 
 			foreach (double k in knotVector)
-				tw.WriteLine($"{k}{StringTable.GetString(-1373325966)}");
+				tw.WriteLine(FormattableString.Invariant($"{k}{StringTable.GetString(-1373325966)}"));
 
 			tw.WriteLine(StringTable.GetString(-1373344161));
 			tw.WriteLine($"{StringTable.GetString(-1373344210)}{degree}{StringTable.GetString(-1373344237)}{index}{StringTable.GetString(-1373344247)}{index}{StringTable.GetString(-1373317699)}");
