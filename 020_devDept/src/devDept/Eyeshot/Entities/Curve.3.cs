@@ -89,8 +89,10 @@ namespace devDept.Eyeshot.Entities
 						vettoreKnot[2 * i] = parU[i];
 						vettoreKnot[2 * i + 1] = (parU[i] + parU[i + 1]) / 2.0;
 					}
-					// Default case: the second-to-last entry is replaced by the average of the two
-					// entries next to it before the knot vector is built.
+					// Default case: the last entry is set to the last parameter, and the second-to-last
+					// is replaced by the average of the two entries next to it before the knot vector
+					// is built.
+					vettoreKnot[vettoreKnot.Length - 1] = parU[parU.Length - 1];
 					vettoreKnot[vettoreKnot.Length - 2] =
 						(vettoreKnot[vettoreKnot.Length - 1] + vettoreKnot[vettoreKnot.Length - 3]) / 2.0;
 
@@ -605,15 +607,14 @@ namespace devDept.Eyeshot.Entities
 			Q = Utility.RemoveDuplicates(Q);
 			int n = Q.Count;
 
-			// Fewer than four points fall back to local interpolation. The cast works only when
-			// the list is really a list of Point3D.
+			// Fewer than four points fall back to local interpolation.
 			if (n < 4)
 			{
 				if (n < 2)
 					throw new ArgumentException("There must be at least 2 points.", "a");
 				else
 				{
-					var res = LocalInterpolation((IList<Point3D>)Q, false);
+					var res = LocalInterpolation(Q.Cast<Point3D>().ToList(), false);
 					return res;
 				}
 			}
@@ -804,7 +805,16 @@ namespace devDept.Eyeshot.Entities
 				// The natural end condition comes from setting the second derivative at u = 0 to
 				// zero for the first three control points.
 				ma[0, 0] = -(vk[p + 1] + vk[p + 2]) / (vk[p + 1] * vk[p + 2]);
-				ma[0, 1] = 1 / vk[p + 2];
+				if (ma.GetLength(0) > 1)
+					ma[0, 1] = 1 / vk[p + 2];
+				else
+				{
+					// The third control point is fixed by the end tangent, so its term goes to the
+					// right-hand side.
+					QExt[0, 0] = -(Q[0].X / vk[1 + p]) - Qori[n].X / vk[p + 2];
+					QExt[0, 1] = -(Q[0].Y / vk[1 + p]) - Qori[n].Y / vk[p + 2];
+					QExt[0, 2] = -(Q[0].Z / vk[1 + p]) - Qori[n].Z / vk[p + 2];
+				}
 			}
 			lbM = ma.GetLength(0);
 			for (i = 1 - sum; i < lbM; ++i)
@@ -823,7 +833,16 @@ namespace devDept.Eyeshot.Entities
 
 			if (sum2 == 0)
 			{
-				ma[lbM - 1, lbM - 2] = 1 / (1 - vk[ubound - p - 3]);
+				if (lbM > 1)
+					ma[lbM - 1, lbM - 2] = 1 / (1 - vk[ubound - p - 3]);
+				else
+				{
+					// The previous control point is fixed by the start tangent, so its term goes to
+					// the right-hand side.
+					QExt[lrM, 0] -= Qori[n - 1].X / (1 - vk[ubound - p - 3]);
+					QExt[lrM, 1] -= Qori[n - 1].Y / (1 - vk[ubound - p - 3]);
+					QExt[lrM, 2] -= Qori[n - 1].Z / (1 - vk[ubound - p - 3]);
+				}
 				ma[lbM - 1, lbM - 1] = -(2 - vk[ubound - p - 2] - vk[ubound - p - 3]) /
 									   ((1 - vk[ubound - p - 2]) * (1 - vk[ubound - p - 3]));
 			}
