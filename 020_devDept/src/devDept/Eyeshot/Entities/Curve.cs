@@ -437,7 +437,7 @@ namespace devDept.Eyeshot.Entities
 				if (startParam > endParam)
 					normalizedParam = 1 - normalizedParam;
 
-				if (Math.Abs(normalizedParam - endParam) < Utility.aick || Math.Abs(normalizedParam - startParam) < Utility.aick)
+				if (Math.Abs(normalizedParam - 1) < Utility.aick || Math.Abs(normalizedParam) < Utility.aick)
 					continue;
 				else
 				{
