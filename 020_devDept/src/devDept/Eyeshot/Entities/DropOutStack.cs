@@ -25,7 +25,7 @@ namespace devDept.Eyeshot.Entities
         public virtual T Redo()
         {
             top = (Items.Length + top + 1) % Items.Length;
-            return Items[top];
+            return Items[CurrentIndex];
         }
         public void SetCurrent(T value) { Items[CurrentIndex] = value; }
         public virtual T Current { get { return Items[CurrentIndex]; } }
