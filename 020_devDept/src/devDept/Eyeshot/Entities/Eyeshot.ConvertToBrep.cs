@@ -515,9 +515,9 @@ namespace devDept.Eyeshot.Entities
 
                         // Tria6 takes nodes alternating corner and midside; the quadratic
                         // triangle's indices are passed in that order.
-                        ret.Elements[i] = new Tria6(tmpTriangle.V1, tmpTriangle.V6,
-                                                    tmpTriangle.V3, tmpTriangle.V5,
-                                                    tmpTriangle.V2, tmpTriangle.V4, mat);
+                        ret.Elements[i] = new Tria6(tmpTriangle.V1, tmpTriangle.V4,
+                                                    tmpTriangle.V2, tmpTriangle.V5,
+                                                    tmpTriangle.V3, tmpTriangle.V6, mat);
                     }
                 }
                 else
