@@ -890,9 +890,9 @@ namespace devDept.Eyeshot.Entities
 						}
 					}
 
-					// When the loop ran to the end without a break, j has reached -1, which never
-					// equals the count, so this branch does not run as written.
-					if (otherCurves.Count != 0 && j == otherCurvesCount)
+					// When the loop ran to the end without a break, j has reached -1, so no
+					// curve of the other face matched c1.
+					if (otherCurves.Count != 0 && j < 0)
 					{
 						otherFace.Parametric[0].Project(c1.StartPoint, out Point2D projPnt);
 						Region testPnt = otherFace.Parametric[0].Trimming;
