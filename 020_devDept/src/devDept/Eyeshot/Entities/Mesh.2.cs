@@ -287,7 +287,7 @@ namespace devDept.Eyeshot.Entities
 
 
 			int texCoordCount = 0;
-			if (ScreenPoints != null && ScreenPoints.Length > 0 && mesh.ScreenPoints != null && mesh.ScreenPoints.Length > 0)
+			if (mesh.ScreenPoints != null && mesh.ScreenPoints.Length > 0)
 			{
 				if (ScreenPoints == null)
 					ScreenPoints = new System.Drawing.PointF[mesh.ScreenPoints.Length];
