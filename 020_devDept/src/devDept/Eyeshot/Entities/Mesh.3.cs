@@ -1244,7 +1244,8 @@ namespace devDept.Eyeshot.Entities
             // cap rims.
             res.SetNature(meshNature, edgeStyleType.Sharp);
 			
-			res.BuildRingSurface(radius, wireRadius, sides, rings, pitch, turns, reverseTwist, closed);
+			if (!res.BuildRingSurface(radius, wireRadius, sides, rings, pitch, turns, reverseTwist, closed))
+				throw new Exception(StringLocal.UnexpectedValue);
 
             res.UpdateBoundingBox();
             res.RegenMode = regenType.CompileOnly;
