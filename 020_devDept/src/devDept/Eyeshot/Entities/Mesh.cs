@@ -52,11 +52,12 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>Initializes a new instance of the <see cref="Mesh"/> class specifying no nature. Other properties are defaulted to null.</summary>
         public Mesh()
-            : base(entityNatureType.Solid)
+            : base(entityNatureType.Other)
         {
-            // This constructor starts from the Solid entity nature, while the others start from
-            // Other.
+            // This constructor starts from the Other entity nature, like the others, and maps
+            // Plain to Polygon.
             Nature = natureType.Plain;
+            entityNature = entityNatureType.Polygon;
         }
 
         /// <summary>Initializes a new instance of the <see cref="Mesh"/> class.</summary>
