@@ -169,9 +169,9 @@ namespace devDept.Eyeshot.Milling
 						allPasses[i][j] = Machining.acvk(vertices) ? new ClosedPathPass(vertices) : new ClosedPolyline(vertices, true);
 					}
 
-					// The progress index counts polylines, but the total passed is the number of Z
-					// steps.
-					if (!UpdateProgressAndCheckCancelled(i, zSteps.Length, ComputingPassesText, progress, ct))
+					// The progress index counts polylines, and the total passed is the number of
+					// polylines.
+					if (!UpdateProgressAndCheckCancelled(i, nPolylines, ComputingPassesText, progress, ct))
 						return;
 				}
 			}
