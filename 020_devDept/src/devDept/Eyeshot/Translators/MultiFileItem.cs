@@ -56,6 +56,6 @@ namespace devDept.Eyeshot.Translators
 			return Path.Combine(directory, GetFileName());
 		}
 
-		public override string ToString() => $"{FileType}] {FullPath}";
+		public override string ToString() => $"[{FileType}] {FullPath}";
 	}
 }
