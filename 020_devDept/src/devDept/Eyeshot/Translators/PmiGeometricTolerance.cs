@@ -71,7 +71,7 @@ namespace devDept.Eyeshot.Translators
 				s += ";unit=" + Unit;
 			// The material condition is added only when it is not None.
 			if (MaterialCondition != pmiMaterialConditionType.None)
-				s += ";modifier=" + MaterialCondition.ToString() + "/Unit";
+				s += ";modifier=" + MaterialCondition.ToString();
 			// References are listed in array order, not sorted by Precedence, e.g. ";datums=A
 			// M,B". A null or empty array omits the part entirely.
 			if (DatumReferences != null && DatumReferences.Length > 0)
