@@ -31,20 +31,19 @@ namespace devDept.Eyeshot.Translators
 		}
 
 		/// <summary>
-		/// Caches by the label of the edge as passed in; an oriented edge is then unwrapped so the
-		/// Brep edge is built from its underlying EdgeElement and also stored under that element's
-		/// label.
+		/// An oriented edge is first unwrapped, so the Brep edge is built from its underlying
+		/// EdgeElement and cached under that element's label.
 		/// </summary>
 		private (int, Entities.Brep.Edge) GetOrAddEdge(IIfcEdge a, IDictionary<int, (int, Entities.Brep.Edge)> e, ref int f, IDictionary<int, (int, Geometry.Point3D)> g)
 		{
-			if (e.TryGetValue(a.EntityLabel, out var l0095))
-			{
-				return l0095;
-			}
 			var h = a as IIfcOrientedEdge;
 			if (h != null)
 			{
 				a = h.EdgeElement;
+			}
+			if (e.TryGetValue(a.EntityLabel, out var l0095))
+			{
+				return l0095;
 			}
 			// f is the running edge index; it only advances when a new edge is created.
 			l0095 = e[a.EntityLabel] = (f++, CreateBrepEdge(a, g));
@@ -375,7 +374,8 @@ namespace devDept.Eyeshot.Translators
 										l0584.SubCurve(l0588, l0587, out l0097);
 									}
 								}
-								l0097.Reverse();
+								if (l0097 != null)
+									l0097.Reverse();
 							}
 						}
 						else
@@ -469,6 +469,10 @@ namespace devDept.Eyeshot.Translators
 				else if (a is IIfcBSplineCurveWithKnots l0823)
 				{
 					double[] l0824 = DirectionConverter.ToDoubleArray(l0823.Knots);
+					// Each knot is repeated by its multiplicity; files written before the writer gave
+					// multiplicities hold the whole knot vector and none, and are read as they are.
+					if (l0823.KnotMultiplicities.Count == l0824.Length)
+						l0824 = l0824.SelectMany((k, i) => Enumerable.Repeat(k, (int)(long)l0823.KnotMultiplicities[i])).ToArray();
 					var l0825 = ((IIfcBSplineCurve)l0823).ControlPointsList;
 					int l0826 = (int)((IIfcBSplineCurve)l0823).Degree;
 					Geometry.Point4D[] l0827 = new Geometry.Point4D[l0825.Count];
