@@ -82,6 +82,8 @@ namespace devDept.Eyeshot.Translators
             if (edge is IIfcEdgeCurve edgeCurve)
             {
                 curve = ConvertCurve(edgeCurve.EdgeGeometry, false, null, null);
+                if (curve == null)
+                    return new Entities.Line((Point3D)s.Clone(), (Point3D)e.Clone());
                 // Both vertex parameters are read from the full curve before any rebuild. They are
                 // only used by the circle and default branches.
                 curve.ClosestPointTo(s, out double u1);
@@ -649,7 +651,7 @@ namespace devDept.Eyeshot.Translators
                         if (outOfBounds == false && lastOutOfBounds == false)
                             result.Add(lines[idIterator]);
                         result.Add(arc);
-                        lastOutOfBounds |= outOfBounds2;
+                        lastOutOfBounds = outOfBounds2;
                     }
                     else
                     {
