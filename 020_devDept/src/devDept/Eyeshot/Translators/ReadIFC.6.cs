@@ -227,8 +227,17 @@ namespace devDept.Eyeshot.Translators
 					}
 				case LinearPath asLinearPath:
 					{
-						// The whole vertex span is returned whatever length is passed. For
-						// example, 4 vertices give 3.
+						// The length is walked segment by segment, and the remainder becomes a
+						// fraction of the segment it falls in. A length at or past the end gives
+						// the whole vertex span, for example 3 for 4 vertices.
+						var remaining = length;
+						for (var i = 0; i < asLinearPath.Vertices.Length - 1; i++)
+						{
+							var segLength = Point3D.Distance(asLinearPath.Vertices[i], asLinearPath.Vertices[i + 1]);
+							if (remaining < segLength)
+								return i + remaining / segLength;
+							remaining -= segLength;
+						}
 						return asLinearPath.Vertices.Length - 1;
 					}
 				case CompositeCurve asComposite:
