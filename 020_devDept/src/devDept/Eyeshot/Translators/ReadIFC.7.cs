@@ -137,9 +137,8 @@ namespace devDept.Eyeshot.Translators
                                 double? transparency = ifcSurfaceStyleRendering.Transparency.HasValue ? (double)ifcSurfaceStyleRendering.Transparency.Value : default(double?);
                                 // IFC transparency 0 means fully opaque, so alpha = (1 -
                                 // transparency)·255, e.g. transparency 0.25 gives alpha 191; with
-                                // no transparency the nullable converts to 0, i.e. fully
-                                // transparent.
-                                double? opacity = transparency == null ? default : defaultTransparency - transparency;
+                                // no transparency the colour is fully opaque.
+                                double? opacity = transparency == null ? defaultTransparency : defaultTransparency - transparency;
                                 double? opacityChars = opacity == null ? default : opacity * ((double)byte.MaxValue);
                                 int opacityAsInt = Convert.ToInt32(opacityChars);
                                 layer.Color = System.Drawing.Color.FromArgb(opacityAsInt, Utility.DoubleArrayToColor(new double[] { (double)ifcSurfaceStyleRendering.SurfaceColour.Red, (double)ifcSurfaceStyleRendering.SurfaceColour.Green, (double)ifcSurfaceStyleRendering.SurfaceColour.Blue }));
