@@ -26,7 +26,7 @@ namespace devDept.Eyeshot.Translators
       // Is the opening void or a projection (see: https://standards.buildingsmart.org/IFC/RELEASE/IFC4_3/HTML/figures/ifcopeningelement-predefined.png)
       bool isVoid;
       if (aerm == XbimSchemaVersion.Ifc2X3)
-        isVoid = !(openingElement.ObjectType.HasValue && openingElement.ObjectType.Value.Equals("OPENING"));
+        isVoid = openingElement.ObjectType.HasValue && openingElement.ObjectType.Value.Equals("OPENING");
       else isVoid = openingElement.PredefinedType == IfcOpeningElementTypeEnum.OPENING;
 
       Transformation localPlacement = new Identity();
@@ -284,8 +284,12 @@ namespace devDept.Eyeshot.Translators
           else
             return localTransformation;
         }
-        catch (Exception)
+        catch (Exception ex)
         {
+          localTransformation    = new Identity();
+          invLocalTransformation = new Identity();
+          log.AppendLine($"Entity: {localPlacement.ExpressType.ExpressName}[#{localPlacement.EntityLabel}] : {ex.Message}");
+          log.AppendLine();
           return Transformation.CreateIdentity();
         }
       }
