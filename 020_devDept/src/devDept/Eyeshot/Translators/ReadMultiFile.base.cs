@@ -101,7 +101,7 @@ namespace devDept.Eyeshot.Translators
 						{
 							subItem = replaceSubItem;
 						}
-						else if (!string.IsNullOrEmpty(firstPath))
+						else if (!string.IsNullOrEmpty(firstPath) && !string.IsNullOrEmpty(System.IO.Path.GetDirectoryName(firstPath)))
 						{
 							replaceSubItem = new MultiFileItem(subItem.FullPath.Replace(System.IO.Path.GetDirectoryName(firstPath), GetFileDirectory()), subItem.FileType);
 							if (replaceSubItem.Exists)
@@ -128,7 +128,10 @@ namespace devDept.Eyeshot.Translators
 						if (SubItems.Length == 1)
 							StartContinuousAnimation(ReadingText, progress, Languages.Tx_ImportingFP + System.IO.Path.GetFileName(FilePath));
 						else if (!UpdateProgressAndCheckCancelled(i, SubItems.Length, ReadingText, progress, ct, Languages.Tx_ImportingFP + System.IO.Path.GetFileName(item.FullPath)))
+						{
+							FileSerializer.CloseStream();
 							return;
+						}
 					}
 
 					// References matched case-insensitively are dropped from the local list, while
