@@ -117,11 +117,11 @@ namespace devDept.Eyeshot.Translators
                 // removed so it is not read as part of the last field. The first line is handled
                 // here because the loop starts at index 1, and an empty file throws on lines[0]
                 // and ends up in the log.
-                if (Regex.IsMatch(lines[0], @"[^\s,][+]$")) { lines[0] = Regex.Replace(lines[0], @"[^\s,][+]$", string.Empty); } //eliminate '+' from the first word
+                if (Regex.IsMatch(lines[0], @"[^\s,][+]$")) { lines[0] = Regex.Replace(lines[0], @"(?<=[^\s,])[+]$", string.Empty); } //eliminate '+' from the first word
                 var nodeLine = new StringBuilder(lines[0]);
                 for (var i = 1; i < lines.Count; i++)
                 {
-                    if (Regex.IsMatch(lines[i], @"[^\s,][+]$")) { lines[i] = Regex.Replace(lines[i], @"[^\s,][+]$", string.Empty); }
+                    if (Regex.IsMatch(lines[i], @"[^\s,][+]$")) { lines[i] = Regex.Replace(lines[i], @"(?<=[^\s,])[+]$", string.Empty); }
                     // A line ending in ',' is a free-format line that continues. The next line is
                     // appended as it stands, whatever its first character.
                     if (nodeLine.Length > 0 && nodeLine[nodeLine.Length - 1] == ',')
@@ -296,7 +296,7 @@ namespace devDept.Eyeshot.Translators
                         }
                         momentCardsDictionary[loadID].Add(tmp);
                     }
-                    else if ((s.StartsWith("SPC") || s.StartsWith("SPC*") || s.StartsWith("SPC#")) && !s.Contains('='))
+                    else if ((s.StartsWith("SPC") || s.StartsWith("SPC*") || s.StartsWith("SPC#")) && !s.StartsWith("SPCADD") && !s.StartsWith("SPC1") && !s.Contains('='))
                     {
                         var tmp = ParseLine(s);
                         var spcIDSimple = int.Parse(tmp[1]);
@@ -306,7 +306,7 @@ namespace devDept.Eyeshot.Translators
                         }
                         spcCardsSimpleConstraintDictionary[spcIDSimple].Add(tmp);
                     }
-                    else if (s.StartsWith("SPCADD") || s.StartsWith("SPCADD*") || s.StartsWith("SPCADD#"))
+                    else if (s.StartsWith("SPC1"))
                     {
                         var tmp = ParseLine(s);
                         var spcIDUnion = int.Parse(tmp[1]);
@@ -316,7 +316,7 @@ namespace devDept.Eyeshot.Translators
                         }
                         spcCardsUnionConstraintDictionary[spcIDUnion].Add(tmp);
                     }
-                    else if (s.StartsWith("SUPORT1") || s.StartsWith("SUPORT1*") || s.StartsWith("SUPORT1#"))
+                    else if (s.StartsWith("SUPORT1") || s.StartsWith("SUPORT1*") || s.StartsWith("SUPORT1#") || s.StartsWith("SPCADD"))
                     {
                         var tmp = ParseLine(s);
                         spc1Cards[int.Parse(tmp[1])] = tmp;
@@ -361,7 +361,7 @@ namespace devDept.Eyeshot.Translators
                     // is read as a material ID as well.
                     var colorCode = int.Parse(pp[2]);
                     var id = int.Parse(pp[1]);
-                    if (colorCode > 0)
+                    if (colorCode > 0 && (!param.Item2 || _materials.ContainsKey(colorCode)))
                     {
                         if (param.Item2)
                         {
@@ -416,6 +416,13 @@ namespace devDept.Eyeshot.Translators
                     }
                 }
                 var groupedForces = new Dictionary<Element, double>();
+                if (paramLoadSetId > 0 && !loadsIdDictionary.ContainsKey(paramLoadSetId)
+                    && (forceCardsDictionary.ContainsKey(paramLoadSetId) || momentCardsDictionary.ContainsKey(paramLoadSetId)))
+                {
+                    // A set ID without a LOAD card selects its FORCE and MOMENT cards directly, with unit scale factors.
+                    var sid = paramLoadSetId.ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    loadsIdDictionary[paramLoadSetId] = new[] { "LOAD", sid, "1.0", "1.0", sid };
+                }
                 if (paramLoadSetId > 0 && loadsIdDictionary.TryGetValue(paramLoadSetId, out var load))
                 {
                     // LOAD card layout: SID, overall scale S, then pairs (Si, Li). The loop stops
@@ -425,8 +432,7 @@ namespace devDept.Eyeshot.Translators
                     {
                         var factor = ParseDouble(load[i]);
                         var lid = int.Parse(load[i + 1]);
-                        // A load ID that appears among the FORCE cards is never also looked up
-                        // among the MOMENT cards.
+                        // A load ID is looked up among both the FORCE and the MOMENT cards.
                         if (forceCardsDictionary.TryGetValue(lid, out var v1))
                         {
                             foreach (var forceCard in v1)
@@ -442,7 +448,7 @@ namespace devDept.Eyeshot.Translators
                                 vertsBeamList[nodeIndex].SetForce(xLoad, yLoad, zLoad);
                             }
                         }
-                        else if (momentCardsDictionary.TryGetValue(lid, out var v2))
+                        if (momentCardsDictionary.TryGetValue(lid, out var v2))
                         {
                             foreach (var momentCard in v2)
                             {
@@ -465,7 +471,7 @@ namespace devDept.Eyeshot.Translators
                     paramConstraintSetId = spcSets[0];
                 }
                 var spcSetIds = new List<int>();
-                // A SUPORT1 card with the selected ID expands into a list of set IDs taken from
+                // A SUPORT1 or SPCADD card with the selected ID expands into a list of set IDs taken from
                 // field 2 onward.
                 if (spc1Cards.ContainsKey(paramConstraintSetId))
                 {
@@ -642,13 +648,17 @@ namespace devDept.Eyeshot.Translators
                              || s.StartsWith("CONROD") || s.StartsWith("CONROD*") || s.StartsWith("CONROD#"))
                     {
                         var tmp = ParseLine(s);
-                        var spid = int.Parse(tmp[2]);
+                        // CONROD has no property: its fields are grids, material ID and area, and
+                        // its elements are grouped by material ID.
+                        var isConrod = s.StartsWith("CONROD");
+                        var spid = int.Parse(tmp[isConrod ? 4 : 2]);
                         if (!elements.ContainsKey(spid)) { elements[spid] = new List<Element>(); }
-                        var mat = GetMaterial(StructuralSteel, _materialColorMap, _materials, spid,
+                        var mat = isConrod ? (_materials.TryGetValue(spid, out var rodMat) ? rodMat : StructuralSteel)
+                            : GetMaterial(StructuralSteel, _materialColorMap, _materials, spid,
                             _materialPropertyMap, -1);
-                        // The truss area comes from the PROD/PSHELL thickness entry. A property ID
+                        // For CROD the truss area comes from the PROD/PSHELL thickness entry. A property ID
                         // that is not present throws and stops the import.
-                        var tr = new Truss(_nodes[int.Parse(tmp[3])], _nodes[int.Parse(tmp[4])], mat, thickness[int.Parse(tmp[2])]);
+                        var tr = new Truss(_nodes[int.Parse(tmp[isConrod ? 2 : 3])], _nodes[int.Parse(tmp[isConrod ? 3 : 4])], mat, isConrod ? ParseDouble(tmp[5]) : thickness[int.Parse(tmp[2])]);
                         elements[spid].Add(tr);
                         elementsDict[int.Parse(tmp[1])] = tr;
                     }
@@ -805,9 +815,9 @@ namespace devDept.Eyeshot.Translators
             }
             var parts = new List<string>();
             var restOfString = line.Substring((8));
-            // A '*' at the very start of the line selects 16-character fields. The 8-character
+            // A '*' in the card name field selects 16-character fields. The 8-character
             // name field is always split off first, so a line shorter than 8 characters throws.
-            var workWith16 = Regex.IsMatch(line, @"^[\*]+");
+            var workWith16 = Regex.IsMatch(line.Substring(0, 8), @"^\S*\*");
             parts.Add(line.Substring(0, 8));
             AddSubstringByNumberCharacters(restOfString, (workWith16 ? 16 : 8), parts);
             return parts.ToArray();
