@@ -118,7 +118,7 @@ namespace devDept.Eyeshot.Translators
         /// <param name="stream">The stream.</param>
         /// <param name="lightWeight">Set to <c>true</c> to read in lightweight format.</param>
         /// <param name="meshNature">The nature of the mesh.</param>
-        public ReadSTL(Stream stream, bool lightWeight, Mesh.natureType meshNature) : this(stream, lightWeight, true, meshNature)
+        public ReadSTL(Stream stream, bool lightWeight, Mesh.natureType meshNature) : this(stream, lightWeight, false, meshNature)
         {
         }
 
@@ -133,8 +133,7 @@ namespace devDept.Eyeshot.Translators
         public ReadSTL(Stream stream, bool lightWeight, bool splitDisjoint, Mesh.natureType meshNature) : base(stream)
         {
             // This overload receives splitDisjoint from its callers. The stream overload taking
-            // lightWeight and meshNature passes true, while the matching path overload passes
-            // false.
+            // lightWeight and meshNature passes false, as does the matching path overload.
             this.lightWeight = lightWeight;
             this.splitDisjoint = splitDisjoint;
             this.meshNature = meshNature;
@@ -281,14 +280,14 @@ namespace devDept.Eyeshot.Translators
                     // meshes.
                     this.FillMesh(points.ToArray(), nature, this.Compact, mesh);
 
-                    // Normals are gathered only when readNormals is set, and they are never
-                    // cleared between solids. A later mesh receives the normals of the earlier
-                    // ones as well.
+                    // Normals are gathered only when readNormals is set, and they are
+                    // cleared between solids. Each mesh receives only its own normals.
                     if (normals.Count > 0)
                         mesh.Normals = normals.ToArray();
 
                     meshes.Add(mesh);
                     points.Clear();
+                    normals.Clear();
 
                     mesh = new Mesh(nature);
                 }
