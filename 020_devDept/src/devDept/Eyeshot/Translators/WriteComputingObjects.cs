@@ -2,6 +2,7 @@ using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Fem;
 using devDept.Geometry;
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -133,14 +134,14 @@ namespace devDept.Eyeshot.Translators
                         for (int j = 0; j < mesh.Vertices.Length - 1; j++)
                         {
                             Point3D point = mesh.Vertices[j];
-                            // "n13" uses the current culture's group and decimal separators. With
-                            // 1234.5 on an en-US machine it prints "1,234.5000000000000", so the
-                            // output depends on the machine's locale.
-                            writer.WriteLine($"{point.X.ToString("n13")}" + " " + $"{point.Y.ToString("n13")}" + " " + $"{point.Z.ToString("n13")}");
+                            // "F13" with the invariant culture uses no group separator and a '.'
+                            // decimal point. 1234.5 prints "1234.5000000000000" on any machine,
+                            // so the output does not depend on the machine's locale.
+                            writer.WriteLine($"{point.X.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{point.Y.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{point.Z.ToString("F13", CultureInfo.InvariantCulture)}");
                         }
 
                         var vertice0 = mesh.Vertices.Last();
-                        writer.WriteLine($"{vertice0.X.ToString("n13")}" + " " + $"{vertice0.Y.ToString("n13")}" + " " + $"{vertice0.Z.ToString("n13")}" + " // XYZ Coordinaten [m]");
+                        writer.WriteLine($"{vertice0.X.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{vertice0.Y.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{vertice0.Z.ToString("F13", CultureInfo.InvariantCulture)}" + " // XYZ Coordinaten [m]");
                         writer.WriteLine(string.Empty);
 
                         writer.WriteLine($"links");
@@ -168,11 +169,11 @@ namespace devDept.Eyeshot.Translators
                         for (int j = 0; j < mesh.Vertices.Length - 1; j++)
                         {
                             Point3D point = mesh.Vertices[j];
-                            writer.WriteLine($"{point.X.ToString("n13")}" + " " + $"{point.Y.ToString("n13")}" + " " + $"{point.Z.ToString("n13")}");
+                            writer.WriteLine($"{point.X.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{point.Y.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{point.Z.ToString("F13", CultureInfo.InvariantCulture)}");
                         }
 
                         var vertice0 = mesh.Vertices.Last();
-                        writer.WriteLine($"{vertice0.X.ToString("n13")}" + " " + $"{vertice0.Y.ToString("n13")}" + " " + $"{vertice0.Z.ToString("n13")}" + " // XYZ Coordinaten [m]");
+                        writer.WriteLine($"{vertice0.X.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{vertice0.Y.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{vertice0.Z.ToString("F13", CultureInfo.InvariantCulture)}" + " // XYZ Coordinaten [m]");
                         writer.WriteLine(string.Empty);
 
                         writer.WriteLine($"links");
