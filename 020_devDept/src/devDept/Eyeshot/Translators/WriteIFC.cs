@@ -1180,7 +1180,8 @@ namespace devDept.Eyeshot.Translators
 				})
 				: Instances.New<IfcBSplineCurveWithKnots>();
 
-			bSplineCurve.Knots.AddRange(curve.KnotVector.Select(d => new IfcParameterValue(d)));
+			bSplineCurve.Knots.AddRange(curve.KnotVector.Distinct().Select(d => new IfcParameterValue(d)));
+			bSplineCurve.KnotMultiplicities.AddRange(curve.KnotVector.GroupBy(d => d).Select(g => new IfcInteger(g.Count())));
 			bSplineCurve.ControlPointsList.AddRange(curve.ControlPoints.Select(p => CreatePoint(p, dim)));
 			bSplineCurve.Degree = curve.Degree;
 			bSplineCurve.ClosedCurve = curve.IsClosed;
