@@ -234,6 +234,9 @@ namespace devDept.Eyeshot.Translators
             StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.ASCII);
             SetWriter(streamWriter);
 
+            try
+            {
+
             stepFileWriter = new StepGeometryWriter(FilePath, streamWriter);
             // The handler is subscribed before Export so that progress and cancellation work
             // during the whole write.
@@ -337,6 +340,13 @@ namespace devDept.Eyeshot.Translators
                 stepFileWriter.SetEntriesList(cadCurveLayerPairs);
             }
 
+            }
+            catch
+            {
+                CloseStream();
+                throw;
+            }
+
             // The version is "Major.Minor.Build" joined with dots. The revision number is not
             // included.
             string[] version = new string[] { LicenseManager.Version.Major.ToString(), ".", LicenseManager.Version.Minor.ToString(), ".", LicenseManager.Version.Build.ToString() };
@@ -393,7 +403,7 @@ namespace devDept.Eyeshot.Translators
                     if (!IsBlockReferenceSupported(blockReference, scale) && blockReference.Transformation.IsUniformGeneralMatrix(Utility.PrecisionForBlocks))
                     {
                         log.AppendLine($"Exploding block {blockReference.BlockName} because explosion dependent child entities might not be exported correctly");
-                        explodedBlocksForNonExportableLayers.Add(blockReference.BlockName);
+                        explodedBlocksForNonExportableLayers.Add(SanitizeBlockName(blockReference.BlockName));
 
                         var exploded = blockReference.Explode(blocks, true);
                         AddEntitiesToSTEP(cadMaterialTuple, exploded, units, blocks, log, wroteBlocksForExportableLayers, explodedBlocksForNonExportableLayers, layers);
@@ -415,7 +425,7 @@ namespace devDept.Eyeshot.Translators
                             // apart from the node's units.
                             cadModel.modelUnits = blocks[blockReference.BlockName].Units;
                             cadMaterialTuple.GetCads().Add(cadModel);
-                            wroteBlocksForExportableLayers.Add(blockReference.BlockName);
+                            wroteBlocksForExportableLayers.Add(SanitizeBlockName(blockReference.BlockName));
                         }
                     }
                 }
