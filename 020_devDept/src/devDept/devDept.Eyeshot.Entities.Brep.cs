@@ -319,13 +319,13 @@ namespace devDept
                     }
 
                     /// <summary>
-                    /// Two elements count as equal when the hashes of their concatenated inner face
-                    /// indices match. Concatenation without separators can make different lists
-                    /// look alike, for example [1, 23] and [12, 3] both give "123".
+                    /// Two elements count as equal when their inner face index lists match element
+                    /// by element. The hash concatenates the indices without separators, so different
+                    /// lists can share a hash, for example [1, 23] and [12, 3] both give "123".
                     /// </summary>
                     public override bool Equals(object obj)
                     {
-                        return obj is TopologyElement ? GetHashCode() == ((TopologyElement)obj).GetHashCode() : false;
+                        return obj is TopologyElement other ? InnerFaces.SequenceEqual(other.InnerFaces) : false;
                     }
 
                     public override int GetHashCode()
