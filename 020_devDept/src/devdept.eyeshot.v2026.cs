@@ -232,6 +232,10 @@ internal sealed class BulkRTree<T> : ICollectionEditor<T>, ISequenceProvider<T> 
 	{
 		BoundingBox box = item.GetStyle();
 		System.Collections.Generic.List<TreeNode> path = ChooseSubtreePath(box, depth);
+		for (int i = 0; i < path.Count - 1; i++)
+		{
+			path[i].GetStyle().ExpandToInclude(box);
+		}
 		System.Linq.Enumerable.Last(path).AddItem(item);
 		// Overflow climbs the chosen path from the deepest node upward. A split at depth 0 means
 		// the root overflowed, so the tree grows one level. Otherwise the new sibling joins the
@@ -314,9 +318,9 @@ internal sealed class BulkRTree<T> : ICollectionEditor<T>, ISequenceProvider<T> 
 
 	private int ChooseSplitIndex(System.Collections.Generic.List<IStyled> items)
 	{
-		// Split positions run from minEntries to the end. The position with the least overlap
-		// wins; ties go to the least total area, then to the lower index.
-		return System.Linq.Enumerable.First(System.Linq.Enumerable.Select(System.Linq.Enumerable.ThenBy(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(minEntries, items.Count - minEntries), (int index) => ScoreSplit(items, index)), (SplitScore<int, double, double> score) => score.kkr()), (SplitScore<int, double, double> score) => score.kks()), (SplitScore<int, double, double> score) => score.kkq()));
+		// Split positions run from minEntries to items.Count - minEntries. The position with the
+		// least overlap wins; ties go to the least total area, then to the lower index.
+		return System.Linq.Enumerable.First(System.Linq.Enumerable.Select(System.Linq.Enumerable.ThenBy(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(minEntries, items.Count - 2 * minEntries + 1), (int index) => ScoreSplit(items, index)), (SplitScore<int, double, double> score) => score.kkr()), (SplitScore<int, double, double> score) => score.kks()), (SplitScore<int, double, double> score) => score.kkq()));
 	}
 
 	private static SplitScore<int, double, double> ScoreSplit(System.Collections.Generic.List<IStyled> items, int index)
