@@ -97,7 +97,7 @@ internal sealed partial class OdClassHandlerMap {
         handlers.Add(classes.ajm.sz(), new gg(classes.ajm, new ff(bvu)));
         handlers.Add(classes.agw.sz(), new gg(classes.agw, new ff(bwj)));
         handlers.Add(classes.akp.sz(), new gg(classes.akp, new ff(bqu)));
-        handlers.Add(classes.ahl.sz(), new gg(classes.agu, new ff(caq)));
+        handlers.Add(classes.ahl.sz(), new gg(classes.ahl, new ff(caq)));
         handlers.Add(classes.agz.sz(), new gg(classes.agz, new ff(cbh)));
         handlers.Add(classes.adl.sz(), new gg(classes.adl, new ff(brh)));
         handlers.Add(classes.ahc.sz(), new gg(classes.ahc, new ff(cab)));
