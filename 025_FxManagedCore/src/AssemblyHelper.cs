@@ -321,10 +321,9 @@ namespace FxManagedCore
                 string? librariesDir = null;
                 if (!string.IsNullOrEmpty(hostDir))
                 {
-                    // For a host directory like ".../app/bin/", GetDirectoryName only strips the
-                    // trailing separator, which yields ".../app/bin/Libraries" instead of the
-                    // parent folder.
-                    var possibleLibrariesDir = Path.Combine(Path.GetDirectoryName(hostDir) ?? "", "Libraries");
+                    // For a host directory like ".../app/bin/", the trailing separator is trimmed
+                    // first so GetDirectoryName yields the parent folder ".../app".
+                    var possibleLibrariesDir = Path.Combine(Path.GetDirectoryName(Path.TrimEndingDirectorySeparator(hostDir)) ?? "", "Libraries");
                     if (Directory.Exists(possibleLibrariesDir))
                     {
                         librariesDir = possibleLibrariesDir;
