@@ -53,7 +53,7 @@ namespace FxManagedCore
                 {
                     // Prefer the known host deps file, otherwise take the first one found
                     var hostAssemblyPath = 
-                        (hostDeps.FirstOrDefault(f => f.Contains("FxManagedCore") || f.Contains("ArgonMGD")) ?? hostDeps[0])
+                        (hostDeps.FirstOrDefault(f => Path.GetFileName(f).Contains("FxManagedCore") || Path.GetFileName(f).Contains("ArgonMGD")) ?? hostDeps[0])
                         .Replace(".deps.json", ".dll");
                     
                     if (File.Exists(hostAssemblyPath))
@@ -257,7 +257,12 @@ namespace FxManagedCore
         {
             if (RuntimeInformation.IsOSPlatform(OSPlatform.Windows))
             {
-                return RuntimeInformation.OSArchitecture == Architecture.X64 ? "win-x64" : "win-x86";
+                return RuntimeInformation.ProcessArchitecture switch
+                {
+                    Architecture.X64 => "win-x64",
+                    Architecture.Arm64 => "win-arm64",
+                    _ => "win-x86"
+                };
             }
             else if (RuntimeInformation.IsOSPlatform(OSPlatform.Linux))
             {
