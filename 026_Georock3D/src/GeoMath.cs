@@ -139,21 +139,21 @@ internal sealed partial class GeoMath
         third.x = sorted[3, 1];
         third.y = sorted[3, 2];
 
-        // Each product is cast to short with checked arithmetic. A product outside the short range
-        // throws OverflowException instead of returning.
-        short side1 = checked((short)(d(ref first, ref second, ref third) * d(ref first, ref second, ref point)));
+        // Each product is kept as a double, so its sign is tested without truncation or range
+        // limits.
+        double side1 = d(ref first, ref second, ref third) * d(ref first, ref second, ref point);
         if (side1 < 0)
         {
             return false;
         }
 
-        short side2 = checked((short)(d(ref second, ref third, ref first) * d(ref second, ref third, ref point)));
+        double side2 = d(ref second, ref third, ref first) * d(ref second, ref third, ref point);
         if (side2 < 0)
         {
             return false;
         }
 
-        short side3 = checked((short)(d(ref third, ref first, ref second) * d(ref third, ref first, ref point)));
+        double side3 = d(ref third, ref first, ref second) * d(ref third, ref first, ref point);
         if (side3 < 0)
         {
             return false;
@@ -442,7 +442,7 @@ internal sealed partial class GeoMath
         tipoVettore2.Comp_Y = triangle.VertexC.y - triangle.VertexA.y;
         tipoVettore2.Comp_Z = triangle.VertexC.z - triangle.VertexA.z;
         result.Comp_X = tipoVettore.Comp_Y * tipoVettore2.Comp_Z - tipoVettore.Comp_Z * tipoVettore2.Comp_Y;
-        result.Comp_Y = tipoVettore.Comp_X * tipoVettore2.Comp_Z - tipoVettore.Comp_Z * tipoVettore2.Comp_X;
+        result.Comp_Y = tipoVettore.Comp_Z * tipoVettore2.Comp_X - tipoVettore.Comp_X * tipoVettore2.Comp_Z;
         result.Comp_Z = tipoVettore.Comp_X * tipoVettore2.Comp_Y - tipoVettore.Comp_Y * tipoVettore2.Comp_X;
         return result;
     }
