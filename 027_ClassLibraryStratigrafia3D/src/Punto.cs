@@ -13,9 +13,8 @@ namespace ClassLibrary_Stratigrafia3D
         public Point Punto_Superficie;    // Punto da disegnare 
         public void DisegnaPunto(Point3D p)
         {
-            // The drawn point is built from Posizione with size 7. Posizione must be set before
-            // this is called.
-            Punto_Superficie = new Point(Posizione.X, Posizione.Y, Posizione.Z, 7f);
+            // The drawn point is built from p with size 7.
+            Punto_Superficie = new Point(p.X, p.Y, p.Z, 7f);
         }
     }
 }
