@@ -488,6 +488,11 @@ namespace ClassLibrary_Stratigrafia3D
             nuovoSondaggioCopiaDalAltro.CodiceSondaggio = sondaggio1.CodiceSondaggio;
             nuovoSondaggioCopiaDalAltro.Altitudine = sondaggio1.Altitudine;
             nuovoSondaggioCopiaDalAltro.NumeroLetture = sondaggio1.NumeroLetture;
+            nuovoSondaggioCopiaDalAltro.RaggioCilindroSondaggio = sondaggio1.RaggioCilindroSondaggio;
+            nuovoSondaggioCopiaDalAltro.Raggio_TestaCilindroSondaggio = sondaggio1.Raggio_TestaCilindroSondaggio;
+            nuovoSondaggioCopiaDalAltro.LarghezzaRiquadroGrafico = sondaggio1.LarghezzaRiquadroGrafico;
+            nuovoSondaggioCopiaDalAltro.Visibile = sondaggio1.Visibile;
+            nuovoSondaggioCopiaDalAltro.ColorePiano = sondaggio1.ColorePiano;
 
             //grafico links
             for (int j = 0; j < sondaggio1.List_Grafico_CPT.Count; j++)
