@@ -180,6 +180,8 @@ public class Strato {
         Lista_LineeContornoFacceLaterali.Clear();
         Lista_LineeStrato_SupSup.Clear();
         Lista_LineeStrato_SupInf.Clear();
+        Lista_BordoInferiore_Manuale.Clear();
+        Lista_BordoSuperiore_Manuale.Clear();
         TextureStrato = null;
         NomeMaterialeStrato = "";
         NomeStrato = "";
