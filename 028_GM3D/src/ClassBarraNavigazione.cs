@@ -74,7 +74,7 @@ public static class ClassBarraNavigazione
 			{
 				System.Diagnostics.Process.Start(new ProcessStartInfo("\\" + Txt) { UseShellExecute=true });
 			}
-			else if (Txt.EndsWith("/"))
+			else if (((RibbonTextBox)sender).Text.Trim().EndsWith("/"))
 			{
 				try
 				{
@@ -118,7 +118,7 @@ public static class ClassBarraNavigazione
         {
             Eseguibile = "GMK";
         }
-        else if (Txt.Contains("MK"))
+        else if (Txt.Contains("MK") && Txt != "GMK")
         {
             Eseguibile = "MK1";
         }
@@ -303,7 +303,7 @@ public static class ClassBarraNavigazione
 
 			this.Programmi = new List<Prog>();
 
-			for (int i = 0; i <= 28 - 1; i++)
+			for (int i = 0; i <= KEY_REG.Length - 1; i++)
 			{
 
 				PathProgramma = KEY_REG[i];
@@ -375,16 +375,18 @@ public static class VbNetSettings
 			}
 		}
 
-		Microsoft.Win32.RegistryKey RK = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(sbl_KeyName.ToString());
-		if (RK == null)
+		using (Microsoft.Win32.RegistryKey RK = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(sbl_KeyName.ToString()))
 		{
-			return valeurParDéfaut;
-		}
-		else
-		{
-			// The cast throws if the stored value is not a string. A missing value returns the
-			// default, which is null in the three-argument overload.
-			return (string)RK.GetValue(key, valeurParDéfaut);
+			if (RK == null)
+			{
+				return valeurParDéfaut;
+			}
+			else
+			{
+				// The cast throws if the stored value is not a string. A missing value returns the
+				// default, which is null in the three-argument overload.
+				return (string)RK.GetValue(key, valeurParDéfaut);
+			}
 		}
 
 	}
@@ -405,19 +407,21 @@ public static class VbNetSettings
 			}
 		}
 
-		Microsoft.Win32.RegistryKey RK = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(sbl_KeyName.ToString());
-		if (RK == null)
+		using (Microsoft.Win32.RegistryKey RK = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(sbl_KeyName.ToString()))
 		{
-			return;
-		}
-		else
-		{
-			// A null value is stored as an empty string instead.
-			if (Value == null)
+			if (RK == null)
 			{
-				Value = "";
+				return;
 			}
-			RK.SetValue(key, Value);
+			else
+			{
+				// A null value is stored as an empty string instead.
+				if (Value == null)
+				{
+					Value = "";
+				}
+				RK.SetValue(key, Value);
+			}
 		}
 
 	}
