@@ -98,6 +98,7 @@ public class ClassCheckVersion
         else
         {
                this.checkv();
+               _isInizialized = true;
            // Complete fires even when checkv failed. In that case it carries the defaults or
            // earlier results, and the failure is only visible in Errore.
            Complete?.Invoke(this, new CheckVersionEventArgs(_aggiornabile, _versioneAggiornamento, _urlDownload, _AggiornamentoScadeIl));
