@@ -26,6 +26,8 @@ namespace GM3D.Archivio
 
 		private int IndexDestinazioneRiga;
 
+		private bool erroreSalvataggio;
+
 		private IContainer components;
 
 		private DataGridView dataGridView1;
@@ -265,7 +267,7 @@ namespace GM3D.Archivio
 					{
 						terreno.gammaterreno = 0.0;
 					}
-					if (CalcoliGM3D.Lista_Sondaggi[j].List_Vs.Count > k)
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_gammaterrenosaturo.Count > k)
 					{
 						terreno.gammaterrenosaturo = CalcoliGM3D.Lista_Sondaggi[j].List_gammaterrenosaturo[k];
 					}
@@ -273,7 +275,7 @@ namespace GM3D.Archivio
 					{
 						terreno.gammaterrenosaturo = 0.0;
 					}
-					if (CalcoliGM3D.Lista_Sondaggi[j].List_Vs.Count > k)
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_Phiprimo.Count > k)
 					{
 						terreno.Phiprimo = CalcoliGM3D.Lista_Sondaggi[j].List_Phiprimo[k];
 					}
@@ -281,7 +283,7 @@ namespace GM3D.Archivio
 					{
 						terreno.Phiprimo = 0.0;
 					}
-					if (CalcoliGM3D.Lista_Sondaggi[j].List_Vs.Count > k)
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_Cprimo.Count > k)
 					{
 						terreno.Cprimo = CalcoliGM3D.Lista_Sondaggi[j].List_Cprimo[k];
 					}
@@ -289,7 +291,7 @@ namespace GM3D.Archivio
 					{
 						terreno.Cprimo = 0.0;
 					}
-					if (CalcoliGM3D.Lista_Sondaggi[j].List_Vs.Count > k)
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_CoesioneNonDrenata.Count > k)
 					{
 						terreno.CoesioneNonDrenata = CalcoliGM3D.Lista_Sondaggi[j].List_CoesioneNonDrenata[k];
 					}
@@ -297,7 +299,7 @@ namespace GM3D.Archivio
 					{
 						terreno.CoesioneNonDrenata = 0.0;
 					}
-					if (CalcoliGM3D.Lista_Sondaggi[j].List_Vs.Count > k)
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_nu.Count > k)
 					{
 						terreno.nu = CalcoliGM3D.Lista_Sondaggi[j].List_nu[k];
 					}
@@ -305,7 +307,7 @@ namespace GM3D.Archivio
 					{
 						terreno.nu = 0.0;
 					}
-					if (CalcoliGM3D.Lista_Sondaggi[j].List_Vs.Count > k)
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_ModuloElastico.Count > k)
 					{
 						terreno.ModuloElastico = CalcoliGM3D.Lista_Sondaggi[j].List_ModuloElastico[k];
 					}
@@ -313,7 +315,7 @@ namespace GM3D.Archivio
 					{
 						terreno.ModuloElastico = 0.0;
 					}
-					if (CalcoliGM3D.Lista_Sondaggi[j].List_Vs.Count > k)
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_ModuloEdometrico.Count > k)
 					{
 						terreno.ModuloEdometrico = CalcoliGM3D.Lista_Sondaggi[j].List_ModuloEdometrico[k];
 					}
@@ -336,10 +338,9 @@ namespace GM3D.Archivio
 					{
 						list.Add(terreno.TipoStrato);
 						CalcoliGM3D.Lista_ArchivioTerreni.Add(terreno);
-						dataGridView1.Rows.Add(terreno.TipoStrato, terreno.gammaterreno, terreno.gammaterrenosaturo, terreno.Phiprimo, terreno.Cprimo, terreno.CoesioneNonDrenata, terreno.nu, terreno.ModuloElastico, terreno.ModuloEdometrico, terreno.Vs, "");
-						// Indexing by archive count picks the new row only while grid data rows
-						// and archive entries are in step.
-						dataGridView1.Rows[CalcoliGM3D.Lista_ArchivioTerreni.Count - 1].Cells[10].Style.BackColor = terreno.ColoreStrato;
+						int indiceNuovaRiga = dataGridView1.Rows.Add(terreno.TipoStrato, terreno.gammaterreno, terreno.gammaterrenosaturo, terreno.Phiprimo, terreno.Cprimo, terreno.CoesioneNonDrenata, terreno.nu, terreno.ModuloElastico, terreno.ModuloEdometrico, terreno.Vs, "");
+						// The colour goes on the row just added.
+						dataGridView1.Rows[indiceNuovaRiga].Cells[10].Style.BackColor = terreno.ColoreStrato;
 					}
 				}
 			}
@@ -361,6 +362,10 @@ namespace GM3D.Archivio
 			if (string.IsNullOrWhiteSpace(text))
 			{
 				Modifica_CSV();
+				if (erroreSalvataggio)
+				{
+					return;
+				}
 				// Must follow Modifica_CSV, which rebuilds the archive list this call reads.
 				CalcoliGM3D.CambioColoreTerreno_DaArchivio();
 				Close();
@@ -496,12 +501,14 @@ namespace GM3D.Archivio
 
 		/// <summary>
 		/// Writes a header plus one line per data row: ten value fields and the ARGB colour. It
-		/// then rebuilds the archive list from those same lines. Any exception is swallowed.
+		/// then rebuilds the archive list from those same lines. Any exception is shown to the
+		/// user and marks the save as failed.
 		/// </summary>
 		private void Modifica_CSV()
 		{
 			try
 			{
+				erroreSalvataggio = false;
 				System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
 				string value = string.Format(Code.G(60332), Code.G(60285), Code.G(60265), Code.G(60169), Code.G(60197), Code.G(60115), Code.G(60122), Code.G(60097), Code.G(60079), Code.G(60016), Code.G(59920), Code.G(59935));
 				stringBuilder.AppendLine(value);
@@ -547,8 +554,10 @@ namespace GM3D.Archivio
 				CalcoliGM3D.Lista_ArchivioTerreni.Clear();
 				CalcoliGM3D.Lista_ArchivioTerreni.AddRange(list);
 			}
-			catch
+			catch (Exception ex)
 			{
+				erroreSalvataggio = true;
+				MessageBox.Show(ex.Message, "GeoMaster 3D", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -590,7 +599,7 @@ namespace GM3D.Archivio
 					for (int j = 0; j < CalcoliGM3D.Lista_Sondaggi[i].List_TipoStrato.Count; j++)
 					{
 						// Exact, case-sensitive match against borehole soil names.
-						if (dataGridView1.Rows[indiceRigaDaEliminare].Cells[0].Value.ToString() == CalcoliGM3D.Lista_Sondaggi[i].List_TipoStrato[j])
+						if (dataGridView1.Rows[indiceRigaDaEliminare].Cells[0].Value != null && dataGridView1.Rows[indiceRigaDaEliminare].Cells[0].Value.ToString() == CalcoliGM3D.Lista_Sondaggi[i].List_TipoStrato[j])
 						{
 							MessageBox.Show(ClassTranslate.Translate().Lr(7501, "It is not possible to remove material - You must change directly on boreholes!"), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
 							return;
