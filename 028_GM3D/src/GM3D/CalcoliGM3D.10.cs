@@ -483,10 +483,14 @@ namespace GM3D
                         {
                             if (Lista_Sondaggi[i1].List_TipoStrato[i7] == S.List_TipoStrato[j1] && Lista_Sondaggi[i1].List_Nomi_MaterialeStrato[i7] != S.List_Nomi_MaterialeStrato[j1])
                             {
-                                U.Replace_List_Bitmap(Lista_Sondaggi[i1].List_MaterialeStrato_Bitmap, i7, S.List_MaterialeStrato_Bitmap[j1]);
+                                // S's values are read first, so a short list of S throws before any list changes.
+                                var bmp = S.List_MaterialeStrato_Bitmap[j1];
+                                var mat = S.List_MaterialeStrato[j1];
+                                var tex = S.List_TipoDiTexture[j1];
+                                U.Replace_List_Bitmap(Lista_Sondaggi[i1].List_MaterialeStrato_Bitmap, i7, bmp);
                                 U.Replace_ListString(Lista_Sondaggi[i1].List_Nomi_MaterialeStrato, i7, S.List_Nomi_MaterialeStrato[j1]);
-                                U.Replace_ListMaterial(Lista_Sondaggi[i1].List_MaterialeStrato, i7, S.List_MaterialeStrato[j1]);
-                                U.Replace_ListBool(Lista_Sondaggi[i1].List_TipoDiTexture, i7, S.List_TipoDiTexture[j1]);
+                                U.Replace_ListMaterial(Lista_Sondaggi[i1].List_MaterialeStrato, i7, mat);
+                                U.Replace_ListBool(Lista_Sondaggi[i1].List_TipoDiTexture, i7, tex);
                                 U.Replace_List_Color(Lista_Sondaggi[i1].List_ColoreStrato, i7, System.Drawing.Color.Empty);
 
 
