@@ -262,14 +262,14 @@ namespace GM3D
             if (sondaggio.List_NCOLPI.Count > 0)
             {
                 Form_GM3D.model.Entities.Remove(sondaggio.LineeContornoProva);
-                if (sondaggio.TipoDiProva == "Pocket")
+                if (sondaggio.TipoDiProva == "CPT")
                 {
                     for (int i = 0; i < sondaggio.List_Grafico_CPT.Count; i++)
                     {
                         Form_GM3D.model.Entities.Remove(sondaggio.List_Grafico_CPT[i]);
                     }
                 }
-                if (sondaggio.TipoDiProva == "Vane Test")
+                if (sondaggio.TipoDiProva == "SPT")
                 {
                     for (int i = 0; i < sondaggio.List_Grafico_SPT.Count; i++)
                     {
@@ -346,8 +346,8 @@ namespace GM3D
             sondaggio.List_Mesh_Sondaggio.Clear();
 
             Form_GM3D.model.Entities.Remove(sondaggio.TestaCilindro);
-            // CancelloGraficoProva only removes CPT or SPT graphs for the types "Pocket" and "Vane
-            // Test"; for any other type only the outline is removed here.
+            // CancelloGraficoProva only removes CPT or SPT graphs for the types "CPT" and "SPT";
+            // for any other type only the outline is removed here.
             CancelloGraficoProva(sondaggio);
             // The topographic surface mesh is removed whenever a borehole is removed, because one
             // of its points has just been taken out of the point list.
@@ -548,7 +548,7 @@ namespace GM3D
 
             DevDep_Entity.CompositeCurve PolilineaFinestra = new DevDep_Entity.CompositeCurve(l1, l2, l3,l4);
             DevDep_Entity.Mesh mesh_PianoSezione =new DevDep_Entity.Region(new DevDep_Entity.ICurve[] { PolilineaFinestra }, P).ConvertToMesh(0, 0, DevDep_Entity.Mesh.natureType.Smooth, true);
-            Form_GM3D.model.Entities.Add(mesh_PianoSezione, ColorePiano);
+            Form_GM3D.model.Entities.Add(mesh_PianoSezione, Layer_PianiSezioni, ColorePiano);
             Lista_PianoSezione.Add(mesh_PianoSezione, Layer_PianiSezioni);
             // The trace line lies on the XY plane, for use as a plan view of the section.
             DevDep_Entity.Line Linea_Sezione = new DevDep_Entity.Line(Plane.XY, p1, p2);
