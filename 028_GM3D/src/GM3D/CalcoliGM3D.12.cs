@@ -273,7 +273,7 @@ namespace GM3D
             Point3D pc = new Point3D (p1.X, p1.Y, p1.Z - 100);
             var     curva      = new devDept.Geometry.Plane (p1, p2, pc);
             var     curva_cur  = mesh_Falda.Section (curva, 0);
-            var     mesh_sezione = new Region (curva_cur);
+            var     mesh_sezione = curva_cur.Length == 0 ? null : new Region (curva_cur);
             var lista_L = new List<Line>();
             foreach (var tri2 in mesh_Falda.Triangles)
             {
