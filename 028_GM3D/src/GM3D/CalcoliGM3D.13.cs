@@ -51,7 +51,7 @@ namespace GM3D
                     SezioneDaPianoClip_Falda(mesh_Sup_Falda, PianoSezioneClip, Sezione_localStorage);
                 }
                 // A section is kept only if the plane crosses the layers or the groundwater;
-                // otherwise the plane pushed for it is dropped in the else branch.
+                // otherwise the else branch drops only a plate left without its section.
                 if (Sezione_localStorage.SezioneTagliaIlSolido || Sezione_localStorage.SezioneTagliaLaFalda)
                 {
                     // Sections are numbered from the current count plus one, so the first one is
@@ -122,12 +122,13 @@ namespace GM3D
                     // List_Sezioni. RimuoviSezione relies on this.
                     Lista_PianoSezione.Add(DimensioneSezione, Layer_PianiSezioni);
                 }
-                else { Form_GM3D.model.Entities.Remove(Lista_PianoSezione.Last()); Lista_PianoSezione.RemoveAt(Lista_PianoSezione.Count - 1); }
+                else if (Lista_PianoSezione.Count > List_Sezioni.Count) { Form_GM3D.model.Entities.Remove(Lista_PianoSezione.Last()); Lista_PianoSezione.RemoveAt(Lista_PianoSezione.Count - 1); }
                 Form_GM3D.model.Cursor = Cursors.Default;
             }
-            catch
+            catch (Exception ex)
             {
                 Form_GM3D.model.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
 
