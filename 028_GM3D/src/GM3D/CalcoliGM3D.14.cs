@@ -59,10 +59,10 @@ namespace GM3D
             }
 
             //  Nel caso ci sia un solo strato di falda solo uno strato di falda torna indice iniziale punto
-            if (vertici.Count - (idx_first_PtonFalda_of_inferior_Layer + 1) < 2)
+            if (vertici.Count - (idx_first_PtonFalda_of_inferior_Layer + 1) < 2 || idx_first_PtonFalda_of_inferior_Layer < 2)
             {
-                // Fewer than two points remain after the split index, so the split point is
-                // returned as found, without weighing the neighbours.
+                // Fewer than two points remain after the split index, or fewer than two precede
+                // it, so the split point is returned as found, without weighing the neighbours.
                 return idx_first_PtonFalda_of_inferior_Layer;
             }
 
@@ -527,6 +527,8 @@ namespace GM3D
                     string finetesto = "STRATI";
                     double a = 0;
                     double passo = 0;
+                    int fine = ListaTesto.IndexOf(finetesto);
+                    if (fine < 0) { fine = ListaTesto.Count; }
                     for (int i = 0; i < ListaTesto.Count; i++)
                     {
                         // Reading stops at a line that is exactly "STRATI", which marks the end of
@@ -560,14 +562,14 @@ namespace GM3D
                         }
 
                         // The step is the depth difference of the last two rows read. For example,
-                        // rows at 9.8 and 10.0 give a step of 0.2. This relies on the loop
-                        // reaching the end of the file without hitting "STRATI".
-                        if (i == ListaTesto.Count - 2)
+                        // rows at 9.8 and 10.0 give a step of 0.2. The last two rows are those
+                        // before "STRATI", or at the end of the file when it is absent.
+                        if (i == fine - 2)
                         {
                             a = Convert.ToDouble(tokens[0]);
                         }
 
-                        else if (i == ListaTesto.Count - 1)
+                        else if (i == fine - 1)
                         {
                             passo = Convert.ToDouble(tokens[0]) - a;
                             S.Passo = passo;
@@ -619,14 +621,19 @@ namespace GM3D
         public static void LeggiFileFalda(string filePaths)
         {
             List<string> ListaTesto = File.ReadAllLines(filePaths).ToList();
-            // Any parse or drawing error is swallowed, so a bad file leaves the points read up to
-            // that point and shows nothing.
+            int PuntiIniziali = Lista_Punti_SuperficieFalda.Count;
+            // Any parse or drawing error discards the points read from this file and is reported
+            // to the user.
             try
             {
                 DisegnaMeshFalda(ListaTesto, 0);
                 return;
             }
-            catch { }
+            catch
+            {
+                Lista_Punti_SuperficieFalda.RemoveRange(PuntiIniziali, Lista_Punti_SuperficieFalda.Count - PuntiIniziali);
+                MessageBox.Show(CalcoliGM3D.FileNonCorretto_Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         /// <summary>
@@ -704,11 +711,18 @@ namespace GM3D
             //Le proprietà di importazione topografia sono state scelte dall'utente
             if (ProprietacoordinateScelta == true)
             {
+                int PuntiIniziali = Lista_Punti_SupTopografica.Count;
+                int NoteIniziali = Lista_Note_Punti_SupTopografica.Count;
                 try
                 {
                     DisegnaMeshSuperficieTopografica(ListaTesto, 0);
                 }
-                catch { }
+                catch
+                {
+                    Lista_Punti_SupTopografica.RemoveRange(PuntiIniziali, Lista_Punti_SupTopografica.Count - PuntiIniziali);
+                    Lista_Note_Punti_SupTopografica.RemoveRange(NoteIniziali, Lista_Note_Punti_SupTopografica.Count - NoteIniziali);
+                    MessageBox.Show(CalcoliGM3D.FileNonCorretto_Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
                 ProprietacoordinateScelta = false;
             }
 
@@ -843,9 +857,9 @@ namespace GM3D
             // WGS84 semi-axes.
             double e = (semiasseMaggiore * semiasseMaggiore - semiasseMinore * semiasseMinore) / (semiasseMaggiore * semiasseMaggiore);
 
-            // N already includes cos(lat), and x and y multiply by cos(lat) again. Elevation is
+            // N is the prime vertical radius, and x and y multiply it by cos(lat). Elevation is
             // not added to the horizontal terms.
-            double N = semiasseMaggiore * Math.Cos(lat * Math.PI / 180) / Math.Sqrt(1 - e * Math.Pow(Math.Sin(lat * Math.PI / 180), 2));
+            double N = semiasseMaggiore / Math.Sqrt(1 - e * Math.Pow(Math.Sin(lat * Math.PI / 180), 2));
             double x = N * Math.Cos(lat * Math.PI / 180) * Math.Cos(lng * Math.PI / 180);
             double y = N * Math.Cos(lat * Math.PI / 180) * Math.Sin(lng * Math.PI / 180);
             // Z is passed through unchanged as the elevation.
