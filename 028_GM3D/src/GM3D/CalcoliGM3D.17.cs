@@ -497,9 +497,9 @@ namespace GM3D
                     Singolo_strato_x_Sezione.SezioneStrato = CreaMesh_DaPunti3D(Singolo_strato_x_Sezione.Lista_ContorniSezioniManuali);
                     // If there are more outlines than layers, the outlines beyond the count reuse
                     // the material of the last layer.
-                    if (Count_Strato_Sezione - 1 >= SM.ListaDiStratiNellaSezione.Count)
+                    if (Count_Strato_Sezione - 1 >= SM.ListaDiStratiNellaSezione.Count && SM.ListaDiStratiNellaSezione.Count > 0)
                         Singolo_strato_x_Sezione.NomeMaterialeSezioneStrato = SM.ListaDiStratiNellaSezione[SM.ListaDiStratiNellaSezione.Count - 1].NomeMaterialeStrato;
-                    else
+                    else if (Count_Strato_Sezione - 1 < SM.ListaDiStratiNellaSezione.Count)
                         Singolo_strato_x_Sezione.NomeMaterialeSezioneStrato = SM.ListaDiStratiNellaSezione[Count_Strato_Sezione - 1].NomeMaterialeStrato;
 
                     SM.List_obj_SezioneStrato.Add(Singolo_strato_x_Sezione);
