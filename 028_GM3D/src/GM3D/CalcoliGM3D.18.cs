@@ -173,12 +173,10 @@ namespace GM3D
                             MatCaricato.Name = Stringhe_GM3D.NameMatTransparent;
                             LStrato.NomeMaterialeStrato = MatCaricato.Name;
                             LStrato.MaterialeStrato = MatCaricato;
-                            // FindIndex looks for the first element equal to element Indice_j.
-                            // When equal values repeat, the first one is overwritten rather than
-                            // Indice_j.
-                            Lista_Sondaggi[Indice_i].List_MaterialeStrato[Lista_Sondaggi[Indice_i].List_MaterialeStrato.FindIndex(ind => ind.Equals(Lista_Sondaggi[Indice_i].List_MaterialeStrato[Indice_j]))] = MatCaricato;
-                            Lista_Sondaggi[Indice_i].List_Nomi_MaterialeStrato[Lista_Sondaggi[Indice_i].List_Nomi_MaterialeStrato.FindIndex(ind => ind.Equals(Lista_Sondaggi[Indice_i].List_Nomi_MaterialeStrato[Indice_j]))] = Stringhe_GM3D.NameMatTransparent;
-                            Lista_Sondaggi[Indice_i].List_TipoDiTexture[Lista_Sondaggi[Indice_i].List_TipoDiTexture.FindIndex(ind => ind.Equals(Lista_Sondaggi[Indice_i].List_TipoDiTexture[Indice_j]))] = true;
+                            // Element Indice_j, the matching layer, is overwritten directly.
+                            Lista_Sondaggi[Indice_i].List_MaterialeStrato[Indice_j] = MatCaricato;
+                            Lista_Sondaggi[Indice_i].List_Nomi_MaterialeStrato[Indice_j] = Stringhe_GM3D.NameMatTransparent;
+                            Lista_Sondaggi[Indice_i].List_TipoDiTexture[Indice_j] = true;
                         }
                     }
                 }
@@ -465,9 +463,9 @@ namespace GM3D
                             MatCaricato.Name = Stringhe_GM3D.NameMatTransparent;
                             LStrato.NomeMaterialeStrato = MatCaricato.Name;
                             LStrato.MaterialeStrato = MatCaricato;
-                            Lista_Sondaggi[Indice_i].List_MaterialeStrato[Lista_Sondaggi[Indice_i].List_MaterialeStrato.FindIndex(ind => ind.Equals(Lista_Sondaggi[Indice_i].List_MaterialeStrato[Indice_j]))] = MatCaricato;
-                            Lista_Sondaggi[Indice_i].List_Nomi_MaterialeStrato[Lista_Sondaggi[Indice_i].List_Nomi_MaterialeStrato.FindIndex(ind => ind.Equals(Lista_Sondaggi[Indice_i].List_Nomi_MaterialeStrato[Indice_j]))] = Stringhe_GM3D.NameMatTransparent;
-                            Lista_Sondaggi[Indice_i].List_TipoDiTexture[Lista_Sondaggi[Indice_i].List_TipoDiTexture.FindIndex(ind => ind.Equals(Lista_Sondaggi[Indice_i].List_TipoDiTexture[Indice_j]))] = true;
+                            Lista_Sondaggi[Indice_i].List_MaterialeStrato[Indice_j] = MatCaricato;
+                            Lista_Sondaggi[Indice_i].List_Nomi_MaterialeStrato[Indice_j] = Stringhe_GM3D.NameMatTransparent;
+                            Lista_Sondaggi[Indice_i].List_TipoDiTexture[Indice_j] = true;
                         }
 
                     }
@@ -600,7 +598,7 @@ namespace GM3D
 
         /// <summary>
         /// Rewrites the whole archive from Lista_ArchivioTerreni, using the same column order that
-        /// LeggiTerreniDaCSV reads. Errors are swallowed.
+        /// LeggiTerreniDaCSV reads. Errors are shown to the user.
         /// </summary>
         public static void Modifica_CSV()
         {
@@ -640,7 +638,7 @@ namespace GM3D
                 // Overwrites the file in full. If the list is empty, only the header is written.
                 System.IO.File.WriteAllText(Class_Utility.CercaArchivioTerreni(), SB.ToString());
             }
-            catch { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
 
         }
 
