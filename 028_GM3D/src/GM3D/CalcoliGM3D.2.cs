@@ -403,8 +403,8 @@ namespace GM3D
                 if (MessageBox.Show(ControlloSuperficie_Message, Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Information) == System.Windows.Forms.DialogResult.Yes)
                 {
                     // Each retriangulation can produce new distorted triangles, so checking
-                    // repeats until a pass finds none. Every pass that finds points also removes
-                    // them, so the point list keeps shrinking.
+                    // repeats until a pass finds none or fewer than three points are left. Every
+                    // pass that finds points also removes them, so the point list keeps shrinking.
                     do
                     {
                         LP = ControlloMeshTopografia();
@@ -420,7 +420,7 @@ namespace GM3D
                             }
                             DisegnaSuperficieTopografica();
                         }
-                    } while (LP.Count > 0);
+                    } while (LP.Count > 0 && Lista_Punti_SupTopografica.Count >= 3);
                     LP.Clear();
                     Form_GM3D.model.Entities.Regen();
                     Form_GM3D.model.Invalidate();
@@ -474,19 +474,14 @@ namespace GM3D
                     if (Math.Abs(incognitaX / denominatore) > 50 | Math.Abs(incognitaY / denominatore) > 50)
                     {
                         // elimino vertici, prendo il primo in ordine di Z
-                        // creo un doppio ciclo all'interno del quale mi salvo i punti con valori max e min. mi serve per eliminarli solo una volta
+                        // creo un doppio ciclo all'interno del quale mi salvo il punto con valore min. mi serve per eliminarli solo una volta
                         Geometry.Point3D SmallZ = new Geometry.Point3D();
-                        // These sentinels only need to lie beyond any real elevation. The first
-                        // point always sets both of them.
-                        double largeZ = -999999999999999, smallZ = 999999999999999;
+                        // This sentinel only needs to lie above any real elevation. The first
+                        // point always sets it.
+                        double smallZ = 999999999999999;
                         // salvo i punti
                         for (int j = 0; j < ListPunt.Count; j++)
                         {
-                            if (ListPunt[j].Z > largeZ)
-                            {
-                                SmallZ = ListPunt[j];
-                                largeZ = ListPunt[j].Z;
-                            }
                             if (ListPunt[j].Z < smallZ)
                             {
                                 SmallZ = ListPunt[j];
