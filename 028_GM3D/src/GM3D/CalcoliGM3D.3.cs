@@ -4,7 +4,6 @@ using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using System.Linq;
-using System.Drawing;
 
 namespace GM3D
 {
@@ -82,10 +81,9 @@ namespace GM3D
             if (indexTriangolisup.Count > 0)
             {
                 var triSup = mSup.Triangles.ToList();
-                // Descending order keeps the lower indices valid while removing. The range check
-                // turns a repeated index, once the list has shrunk, into a no-op. A repeated index
-                // still in range removes a neighbouring triangle instead.
-                foreach (int idx in indexTriangolisup.OrderByDescending(x => x))
+                // Descending order keeps the lower indices valid while removing. Repeated indices
+                // are taken only once, and the range check skips any index out of range.
+                foreach (int idx in indexTriangolisup.Distinct().OrderByDescending(x => x))
                 {
                     if (idx >= 0 && idx < triSup.Count) triSup.RemoveAt(idx);
                 }
@@ -94,7 +92,7 @@ namespace GM3D
             if (indexTriangoliinf.Count > 0)
             {
                 var triInf = mInf.Triangles.ToList();
-                foreach (int idx in indexTriangoliinf.OrderByDescending(x => x))
+                foreach (int idx in indexTriangoliinf.Distinct().OrderByDescending(x => x))
                 {
                     if (idx >= 0 && idx < triInf.Count) triInf.RemoveAt(idx);
                 }
@@ -347,28 +345,28 @@ namespace GM3D
             {
                 Lista2.Add(new Point3D(ListaAppoggio[i].X, ListaAppoggio[i].Y, ListaAppoggio[i].Z));
             }
-            // This assignment only rebinds the local parameter. The caller's list keeps any
-            // duplicates.
-            Lista2 = Lista2.Distinct().ToList();
+            // Duplicates are removed in place, so the caller's list is updated.
+            List<Point3D> ListaDistinta = Lista2.Distinct().ToList();
+            Lista2.Clear();
+            Lista2.AddRange(ListaDistinta);
         }
 
         public static void OrdinaPunti3D_SensoOrario_NelPianoXY(List<Point3D> Lista)
         {
             //Prima porto in 2d i punti presenti nella lista Lista
-            List<PointF> ListaP2d = new List<PointF>();
+            List<Point2D> ListaP2d = new List<Point2D>();
             for (int i = 0; i < Lista.Count; i++)
             {
-                // Z is dropped, and the cast to float loses precision on large coordinates such as
-                // map coordinates. Later matching therefore rounds to 2 decimals.
-                ListaP2d.Add(new PointF((float)Lista[i].X, (float)Lista[i].Y));
+                // Z is dropped. Later matching rounds to 2 decimals.
+                ListaP2d.Add(new Point2D(Lista[i].X, Lista[i].Y));
             }
             //Trovo il punto medio della lista chiusa 2d (poligono) Lista
-            PointF avgPoint = new PointF(ListaP2d.Average(t => t.X), ListaP2d.Average(t => t.Y));
+            Point2D avgPoint = new Point2D(ListaP2d.Average(t => t.X), ListaP2d.Average(t => t.Y));
             // Points are sorted by angle around the mean point. This works for outlines that are
             // star-shaped around that mean. Atan2 of (avg − p) measures the direction from the
             // point to the centre. Ascending angle gives counter-clockwise order in standard Y-up
             // axes.
-            PointF[] SortedArr2D = ListaP2d.OrderBy<PointF, double>(t => Math.Atan2(avgPoint.Y - t.Y, avgPoint.X - t.X)).ToArray();
+            Point2D[] SortedArr2D = ListaP2d.OrderBy<Point2D, double>(t => Math.Atan2(avgPoint.Y - t.Y, avgPoint.X - t.X)).ToArray();
 
             //per ogni punto della lista 2d ordinata verrà effettuata una ricerca all'interno della lista Lista di punti nello spazio
             //quando questi punti sono uguali verranno salvati nella lista Lista_Ordinata,
