@@ -93,7 +93,7 @@ namespace GM3D
                         // degenerate triangles.
                         strato.Lista_SuperficieInferiore = strato.Lista_SuperficieInferiore.Distinct(Program.point3Dcomparer).ToList();
                         strato.Lista_SuperficieSuperiore = Lista_PuntiSuperficie_Superiore.Distinct(Program.point3Dcomparer).ToList();
-                        strato.mesh_sup = devDept.Geometry.Utility.Triangulate(Lista_PuntiSuperficie_Superiore, devDept.Eyeshot.Entities.Mesh.natureType.RichSmooth);
+                        strato.mesh_sup = devDept.Geometry.Utility.Triangulate(strato.Lista_SuperficieSuperiore, devDept.Eyeshot.Entities.Mesh.natureType.RichSmooth);
                         strato.mesh_inf = devDept.Geometry.Utility.Triangulate(strato.Lista_SuperficieInferiore, devDept.Eyeshot.Entities.Mesh.natureType.RichSmooth);
                         // The solid of the layer starts as a second, separate triangulation of the
                         // bottom points rather than reusing mesh_inf. Merging the top surface and
