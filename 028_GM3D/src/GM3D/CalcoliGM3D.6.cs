@@ -424,7 +424,7 @@ namespace GM3D
 
             // Catches any remaining entity still tagged with the temporary layer name after that
             // layer was removed.
-            foreach (var entity in Form_GM3D.model.Entities)
+            foreach (var entity in Form_GM3D.model.Entities.ToList())
             {
                 if (entity.LayerName == Layer_temp_modellazione)
                 {
