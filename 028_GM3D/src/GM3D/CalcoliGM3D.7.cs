@@ -470,8 +470,23 @@ namespace GM3D
 
                 ST.ColoreStrato = Lista_Sondaggi[IndiceSondaggio].List_ColoreStrato[IndiceStrato];
                 ST.TipoStrato = Lista_Sondaggi[IndiceSondaggio].List_TipoStrato[IndiceStrato];
-                ST.NomeMaterialeStrato = Lista_Sondaggi[IndiceSondaggio].List_Nomi_MaterialeStrato[IndiceStrato];
-                ST.MaterialeStrato = Lista_Sondaggi[IndiceSondaggio].List_MaterialeStrato[IndiceStrato];
+                if (Lista_Sondaggi[IndiceSondaggio].List_Nomi_MaterialeStrato.Count > 0)
+                {
+                    ST.NomeMaterialeStrato = Lista_Sondaggi[IndiceSondaggio].List_Nomi_MaterialeStrato[IndiceStrato];
+                    ST.MaterialeStrato = Lista_Sondaggi[IndiceSondaggio].List_MaterialeStrato[IndiceStrato];
+                }
+                // The repeated layer's top is taken from its next occurrence in the borehole.
+                Sondaggio SQ = Lista_Sondaggi[IndiceSondaggio];
+                int IndiceQuota = IndiceStrato;
+                for (int k = IndiceStrato + 1; k < SQ.NumeroStrati; k++)
+                {
+                    if (SQ.List_TipoStrato[k] == ST.TipoStrato && SQ.List_ColoreStrato[k] == ST.ColoreStrato)
+                    {
+                        IndiceQuota = k;
+                        break;
+                    }
+                }
+                double QuotaStrato = IndiceQuota == 0 ? SQ.P.Z : SQ.P.Z + SQ.List_ProfonditaStrato[IndiceQuota - 1];
                 // The first repeated layer gets its own CAD layer and a name numbered after the
                 // current list length. For example, with 4 layers the name ends in _5.
                 if (i == 0)
@@ -480,14 +495,15 @@ namespace GM3D
                     Lista_Nomi_LayerStrati.Add(S);
                     Form_GM3D.model.Layers.Add(S);
                     ST.NomeStrato = StringStrato + "_" + (Lista_Strati_MM.Count + 1);
+                    ListaPosizioneSondaggio_Strato.Add(QuotaStrato);
                     Lista_Strati_MM.Add(ST);
                 }
                 else
                 {
                     bool x = true;
-                    // j also runs over i itself, which always matches, so x becomes false. Entries
-                    // after the first are therefore never added.
-                    for (int j = 0; j < Lista_StratiDoppi.Count; j++)
+                    // j runs over the entries before i only, so an entry is added unless an
+                    // earlier one matches it.
+                    for (int j = 0; j < i; j++)
                     {
                         if (Lista_StratiDoppi[i].indiceSondaggio == Lista_StratiDoppi[j].indiceSondaggio &&
                         Lista_StratiDoppi[i].NumeroStratiUguali == Lista_StratiDoppi[j].NumeroStratiUguali &&
@@ -503,6 +519,7 @@ namespace GM3D
                         Lista_Nomi_LayerStrati.Add(S);
                         Form_GM3D.model.Layers.Add(S);
                         ST.NomeStrato = StringStrato + "_" + (Lista_Strati_MM.Count + 1);
+                        ListaPosizioneSondaggio_Strato.Add(QuotaStrato);
                         Lista_Strati_MM.Add(ST);
                     }
                 }
@@ -588,7 +605,7 @@ namespace GM3D
             {
                 Strato[] ST = Lista_Strati_MM.ToArray();
                 // Array.Sort reorders ST in step with the keys, which are the starting elevations
-                // recorded per unique layer. A key array is built here, so
+                // recorded per layer. A key array is built here, so
                 // ListaPosizioneSondaggio_Strato itself keeps its order. The keys and ST must have
                 // the same length or Array.Sort throws.
                 Array.Sort(ListaPosizioneSondaggio_Strato.ToArray(), ST);
