@@ -542,7 +542,7 @@ namespace GM3D
                 CalcoliGM3D.DisegnoSupLateraleFalda(Punti_Bordo_Superiore, Punti_Bordo_Inferiore, mesh_Sup_Falda);
 
                 //Mi preparo la mesh inferiore
-                Mesh mesh_Sup_Falda_Inferiore = Utility.Triangulate(Punti_Bordo_Inferiore, Mesh.natureType.Plain);
+                Mesh mesh_Sup_Falda_Inferiore = Utility.Triangulate(PuntiSupTopoInferiore, Mesh.natureType.Plain);
 
                 // Side walls and bottom are merged into the top mesh, so the water table is one
                 // closed entity on Layer_SupFalda.
@@ -718,6 +718,18 @@ namespace GM3D
                 P.Posizione = Punti[k];
                 P.DisegnaPunto(Punti[k]);
                 Punti3DNuovi.Add(P);         //  li aggiunge al nuovo
+            }
+
+            // The old point objects leave the model with the list, and the new ones join it.
+            for (int k = 0; k < Punti3D.Count; k++)
+            {
+                Form_GM3D.model.Entities.Remove(Punti3D[k].Punto_Superficie);
+            }
+            Punti3D.Clear();
+            Punti3D.AddRange(Punti3DNuovi);
+            for (int k = 0; k < Punti3D.Count; k++)
+            {
+                Form_GM3D.model.Entities.Add(Punti3D[k].Punto_Superficie, Layer_Punti);
             }
 
 
