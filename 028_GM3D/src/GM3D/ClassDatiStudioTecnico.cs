@@ -32,7 +32,9 @@ namespace GM3D
                 return null;
             // The copy into a new Bitmap keeps the returned image independent of the stream, which
             // is never closed here.
-            Bitmap bmp = new Bitmap(Image.FromStream(new MemoryStream(bte)));
+            Bitmap bmp;
+            using (Image img = Image.FromStream(new MemoryStream(bte)))
+                bmp = new Bitmap(img);
             return bmp;
         }
         public static byte[] BitmapToByteArray(Bitmap bmp, System.Drawing.Imaging.ImageFormat iFormat)
@@ -54,35 +56,41 @@ namespace GM3D
         {
             // Overwrites the file in My Documents with one field per line, in a fixed order.
             StreamWriter sw = new StreamWriter(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\DatiStudioTecnicoDormeTo.txt", false);
-            // Hash signs are removed from the header name only; the other fields are written as
-            // they are.
-            sw.WriteLine(DatiIntestazione.Replace("#", ""));
-            sw.WriteLine(Via);
-            sw.WriteLine(Comune);
-            sw.WriteLine(Provincia);
-            sw.WriteLine(CAP);
-            sw.WriteLine(TelefonoFisso);
-            sw.WriteLine(TelefonoCellulatre);
-            sw.WriteLine(Fax);
-            sw.WriteLine(email);
-            sw.WriteLine(CodiceFiscale);
-            sw.WriteLine(PartitaIva);
+            try
+            {
+                // Hash signs are removed from the header name only; the other fields are written as
+                // they are.
+                sw.WriteLine(DatiIntestazione.Replace("#", ""));
+                sw.WriteLine(Via);
+                sw.WriteLine(Comune);
+                sw.WriteLine(Provincia);
+                sw.WriteLine(CAP);
+                sw.WriteLine(TelefonoFisso);
+                sw.WriteLine(TelefonoCellulatre);
+                sw.WriteLine(Fax);
+                sw.WriteLine(email);
+                sw.WriteLine(CodiceFiscale);
+                sw.WriteLine(PartitaIva);
 
-            // One line is always written for the logo, empty when there is none, so WEB stays on
-            // the thirteenth line for any reader that relies on line positions.
-            if (_Logo != null)
-            {
-                if (_Logo.Length > 0)
-                    sw.WriteLine(Convert.ToBase64String(_Logo));
+                // One line is always written for the logo, empty when there is none, so WEB stays on
+                // the thirteenth line for any reader that relies on line positions.
+                if (_Logo != null)
+                {
+                    if (_Logo.Length > 0)
+                        sw.WriteLine(Convert.ToBase64String(_Logo));
+                    else
+                        sw.WriteLine("");
+                }
                 else
+                {
                     sw.WriteLine("");
+                }
+                sw.WriteLine(WEB);
             }
-            else
+            finally
             {
-                sw.WriteLine("");
+                sw.Close();
             }
-            sw.WriteLine(WEB);
-            sw.Close();
         }
 
         public string GetStringFooter()
