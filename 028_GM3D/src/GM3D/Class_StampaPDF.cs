@@ -116,6 +116,10 @@ public static class Class_StampaPDF
         {
             MessageBox.Show(ex.Message);
         }
+        finally
+        {
+            ppDlg.Dispose();
+        }
     }
 
     public static void SalvaTavolaInPDF(object sender, EventArgs e)
@@ -163,6 +167,7 @@ public static class Class_StampaPDF
         graphics.InterpolationMode = InterpolationMode.HighQualityBilinear;
         graphics.CompositingQuality = CompositingQuality.HighQuality;
         graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
+        graphics.Dispose();
         return bitmap;
     }
 
@@ -205,7 +210,7 @@ public static class Class_StampaPDF
             // Frame height comes from the short edge, and margineX is subtracted here too; that
             // equals margineY because both are computed the same way.
             float altezzaCornice = paperSize.Width - 2f * margineX;
-            ((PrintPageEventArgs)e).Graphics.DrawRectangle(new Pen(Color.Black, 1f), margineX, margineY, larghezzaCornice, altezzaCornice);
+            ((PrintPageEventArgs)e).Graphics.DrawRectangle(Pens.Black, margineX, margineY, larghezzaCornice, altezzaCornice);
             pageBounds.X = 0f;
             pageBounds.Y = 0f;
             // The title block takes the bottom-right cell, one fifth of the frame width by one
@@ -221,15 +226,15 @@ public static class Class_StampaPDF
             float xLogo = xCartiglio + 0.5f * (larghezzaCartiglio - (float)logoScalato.Width);
             float yLogo = yCartiglio + 0.5f * (0.666f * altezzaCartiglio - (float)logoScalato.Height);
             ((PrintPageEventArgs)e).Graphics.DrawImage(logoScalato, xLogo - 4f, yLogo - 1f);
-            ((PrintPageEventArgs)e).Graphics.DrawRectangle(new Pen(Color.Black, 1f), xCartiglio, yCartiglio, larghezzaCartiglio, altezzaCartiglio);
-            ((PrintPageEventArgs)e).Graphics.DrawRectangle(new Pen(Color.Black, 1f), xCartiglio, yCartiglio + 2f * altezzaCartiglio / 3f, larghezzaCartiglio, altezzaCartiglio / 3f);
+            ((PrintPageEventArgs)e).Graphics.DrawRectangle(Pens.Black, xCartiglio, yCartiglio, larghezzaCartiglio, altezzaCartiglio);
+            ((PrintPageEventArgs)e).Graphics.DrawRectangle(Pens.Black, xCartiglio, yCartiglio + 2f * altezzaCartiglio / 3f, larghezzaCartiglio, altezzaCartiglio / 3f);
             string intestazione = GM3D.Properties.Settings.Default.DatiIntestazione;
             if (intestazione == "")
             {
                 intestazione = bc.hc(27127);
             }
-            ((PrintPageEventArgs)e).Graphics.DrawString(intestazione, new Font(bc.hc(25197), DimensioneFont), Brushes.Black, xCartiglio + DimensioneFont, yCartiglio + 2f * altezzaCartiglio / 3f + altezzaCartiglio / 3f / 3f);
-            Font font = new Font(bc.hc(25197), DimensioneFont);
+            using Font font = new Font(bc.hc(25197), DimensioneFont);
+            ((PrintPageEventArgs)e).Graphics.DrawString(intestazione, font, Brushes.Black, xCartiglio + DimensioneFont, yCartiglio + 2f * altezzaCartiglio / 3f + altezzaCartiglio / 3f / 3f);
             SizeF dimensioneTesto = ((PrintPageEventArgs)e).Graphics.MeasureString(Class_DatiGenerali.TestoStampaPDF_1, font);
             // Row height is one text line plus two margins; it spaces the legend rows and also
             // sets where the model frame starts.
@@ -240,19 +245,19 @@ public static class Class_StampaPDF
             float larghezzaRiquadroLegenda = larghezzaCornice / 5f;
             // The legend box runs from the top margin down to 11 units above the title block.
             float altezzaRiquadroLegenda = yCartiglio - 11f;
-            ((PrintPageEventArgs)e).Graphics.DrawRectangle(new Pen(Color.Black, 1f), xRiquadroLegenda, yRiquadroLegenda, larghezzaRiquadroLegenda, altezzaRiquadroLegenda);
+            ((PrintPageEventArgs)e).Graphics.DrawRectangle(Pens.Black, xRiquadroLegenda, yRiquadroLegenda, larghezzaRiquadroLegenda, altezzaRiquadroLegenda);
             float xTitoloLegenda = xRiquadroLegenda;
             float yTitoloLegenda = yRiquadroLegenda;
             float larghezzaTitoloLegenda = larghezzaCornice / 5f;
             float altezzaTitoloLegenda = altezzaRiga - margineY;
-            ((PrintPageEventArgs)e).Graphics.DrawRectangle(new Pen(Color.Black, 1f), xTitoloLegenda, yTitoloLegenda, larghezzaTitoloLegenda, altezzaTitoloLegenda);
+            ((PrintPageEventArgs)e).Graphics.DrawRectangle(Pens.Black, xTitoloLegenda, yTitoloLegenda, larghezzaTitoloLegenda, altezzaTitoloLegenda);
             ((PrintPageEventArgs)e).Graphics.DrawString(Dormeto.Translation.ClassTranslate.Translate().Lr(7100, Class_DatiGenerali.TitoloLegenda), font, Brushes.Black, xTitoloLegenda + margineX, 2f * yTitoloLegenda);
             float xQuadrato = xTitoloLegenda + margineX;
             // Layers start two title heights down, leaving a gap below the legend title.
             float yInizioStrati = yTitoloLegenda + 2f * altezzaTitoloLegenda;
             float latoQuadrato = altezzaTitoloLegenda;
             float offsetY = 0f;
-            Font textFont_LegendaStrati = new Font(bc.hc(25197), DimensioneFont_LegendaStrati);
+            using Font textFont_LegendaStrati = new Font(bc.hc(25197), DimensioneFont_LegendaStrati);
             float xColonnaDestra = xTitoloLegenda + larghezzaTitoloLegenda / 2f;
             // With the whole model, every layer in Lista_Strato is listed in order. With a
             // section, only layers whose colour appears in the selected section are listed.
@@ -260,9 +265,9 @@ public static class Class_StampaPDF
             {
                 for (int i = 0; i < CalcoliGM3D.Lista_Strato.Count; i++)
                 {
-                    SolidBrush brush = new SolidBrush(CalcoliGM3D.Lista_Strato[i].ColoreStrato);
+                    using SolidBrush brush = new SolidBrush(CalcoliGM3D.Lista_Strato[i].ColoreStrato);
                     ((PrintPageEventArgs)e).Graphics.FillRectangle(brush, xQuadrato, yInizioStrati + offsetY, latoQuadrato, latoQuadrato);
-                    ((PrintPageEventArgs)e).Graphics.DrawRectangle(new Pen(Color.Black, 1f), xQuadrato, yInizioStrati + offsetY, latoQuadrato, latoQuadrato);
+                    ((PrintPageEventArgs)e).Graphics.DrawRectangle(Pens.Black, xQuadrato, yInizioStrati + offsetY, latoQuadrato, latoQuadrato);
                     ((PrintPageEventArgs)e).Graphics.DrawString(CalcoliGM3D.Lista_Strato[i].TipoStrato, font, Brushes.Black, xQuadrato + 1.2f * latoQuadrato, yInizioStrati + latoQuadrato / 3f + offsetY);
                     float altezzaParametri = 0f;
                     if (Class_DatiGenerali.Stampa_LegendaStrati_PDF)
@@ -299,9 +304,9 @@ public static class Class_StampaPDF
                 }
                 for (int l = 0; l < nomiStrati.Count; l++)
                 {
-                    SolidBrush brushSezione = new SolidBrush(coloriSezione[l]);
+                    using SolidBrush brushSezione = new SolidBrush(coloriSezione[l]);
                     ((PrintPageEventArgs)e).Graphics.FillRectangle(brushSezione, xQuadrato, yInizioStrati + offsetY, latoQuadrato, latoQuadrato);
-                    ((PrintPageEventArgs)e).Graphics.DrawRectangle(new Pen(Color.Black, 1f), xQuadrato, yInizioStrati + offsetY, latoQuadrato, latoQuadrato);
+                    ((PrintPageEventArgs)e).Graphics.DrawRectangle(Pens.Black, xQuadrato, yInizioStrati + offsetY, latoQuadrato, latoQuadrato);
                     ((PrintPageEventArgs)e).Graphics.DrawString(nomiStrati[l], font, Brushes.Black, xQuadrato + 1.2f * latoQuadrato, yInizioStrati + latoQuadrato / 3f + offsetY);
                     float altezzaParametri = 0f;
                     if (Class_DatiGenerali.Stampa_LegendaStrati_PDF)
@@ -360,7 +365,7 @@ public static class Class_StampaPDF
                 CalcoliGM3D.MostraLabel();
             }
         }
-        catch
+        catch (Exception ex)
         {
             if (CalcoliGM3D.MostraLabelSulModel)
             {
@@ -370,6 +375,7 @@ public static class Class_StampaPDF
                 CalcoliGM3D.CreaLabelSondaggi();
                 CalcoliGM3D.MostraLabel();
             }
+            MessageBox.Show(ex.Message);
         }
     }
 
@@ -443,9 +449,9 @@ public static class Class_StampaPDF
             Size bitmapSizeToPrintInWorldUnits = ((Design)Form_GM3D.model).ActiveViewport.GetBitmapSizeToPrintInWorldUnits(((PrintPageEventArgs)e).Graphics.PageUnit, linearUnitsType.Meters, Class_DatiGenerali.ScalaPDF);
             // Rendering uses the current view, so the ZoomFit and parallel projection set just
             // above must come before this call.
-            Bitmap image = ((Workspace)Form_GM3D.model).RenderToBitmap(bitmapSizeToPrintInWorldUnits, transparentBackground: false, useCurrentView: true);
+            using Bitmap image = ((Workspace)Form_GM3D.model).RenderToBitmap(bitmapSizeToPrintInWorldUnits, transparentBackground: false, useCurrentView: true);
             ((Design)Form_GM3D.model).ActiveViewport.Camera.ProjectionMode = projectionType.Perspective;
-            TextureBrush textureBrush = new TextureBrush(image);
+            using TextureBrush textureBrush = new TextureBrush(image);
             // Centres the rendered image in the frame. The offset is half the size difference and
             // turns negative when the image is larger than the frame, which shifts the texture up
             // or left so its middle shows.
@@ -465,7 +471,7 @@ public static class Class_StampaPDF
             textureBrush.TranslateTransform(offsetX, offsetY);
             // Clamp stops the texture from tiling when the image is smaller than the filled area.
             textureBrush.WrapMode = WrapMode.Clamp;
-            ((PrintPageEventArgs)e).Graphics.DrawRectangle(new Pen(Color.Black, 1f), 2 * paperSize.Height / 100, (int)nextY, larghezzaDisegno, altezzaDisegno);
+            ((PrintPageEventArgs)e).Graphics.DrawRectangle(Pens.Black, 2 * paperSize.Height / 100, (int)nextY, larghezzaDisegno, altezzaDisegno);
             // The fill is inset by 2 units from the border rectangle so the frame line stays
             // visible over the texture.
             Rectangle areaDisegno = new Rectangle(2 * paperSize.Height / 100 + 2, (int)nextY + 2, larghezzaDisegno - 5, altezzaDisegno - 5);
@@ -495,7 +501,9 @@ public static class Class_StampaPDF
     {
         // The image is decoded from bytes, resized to the given size, and written to disk before
         // it is returned.
-        Bitmap bitmap = new Bitmap(Image.FromStream(new MemoryStream(byteArrayIn), useEmbeddedColorManagement: true, validateImageData: true), size.Width, size.Height);
+        using MemoryStream stream = new MemoryStream(byteArrayIn);
+        using Image decodificata = Image.FromStream(stream, useEmbeddedColorManagement: true, validateImageData: true);
+        Bitmap bitmap = new Bitmap(decodificata, size.Width, size.Height);
         bitmap.Save(percorso);
         return bitmap;
     }
