@@ -197,6 +197,8 @@ namespace GM3D
 							if (model.Layers[index2].Name == CalcoliGM3D.Lista_ModelliImportati[i].Lista_LayerModello[index].Name)
 							{
 								model.Layers.Remove(model.Layers[index2].Name);
+								index2--;
+								break;
 							}
 						}
 					}
@@ -370,7 +372,11 @@ namespace GM3D
                     CalcoliGM3D.CostruisciModello_3D();
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 		}
 
         private void ribbonButton_ModellazioneManuale_Click(object sender, EventArgs e)
