@@ -209,8 +209,9 @@ namespace GM3D
                         model.Entities.Regen();
                         model.Invalidate();
                         // One measurement per activation. After the second click the toggle is
-                        // released, but CalcoliGM3D.misura is not reset here.
+                        // released and CalcoliGM3D.misura is reset.
                         this.ribbonToggleButton_Misura.Pressed = false;
+                        CalcoliGM3D.misura = false;
 
                     }
 
