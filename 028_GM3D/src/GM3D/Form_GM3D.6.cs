@@ -566,10 +566,15 @@ namespace GM3D
                 CalcoliGM3D.IndexSposta_Grafico.Clear();
 
                 CalcoliGM3D.IndiceSondaggioLista = indiceSondaggioLista;
-                CalcoliGM3D.IndiceSondaggioTreeView = treeView1.SelectedNode.Index;
+                CalcoliGM3D.IndiceSondaggioTreeView = treeView1.SelectedNode.Parent.Index;
 
                 CalcoliGM3D.IndiceEntitaSondaggio = model.Entities.IndexOf(S.TestaCilindro);
                 SelezionaCilindro(S);
+
+                if (S.List_NCOLPI.Count > 0)
+                {
+                    IndiceSpostaGraficoProva(S);
+                }
 
 
 
