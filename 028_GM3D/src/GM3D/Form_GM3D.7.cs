@@ -336,6 +336,7 @@ namespace GM3D
             // The flag is set only while the pointer is over the label, so a status-bar click
             // elsewhere opens nothing.
             ClickLinkDormeto = true;
+            ribbonLabel3.StatusBar.Click -= ClickLabel_Link;
             ribbonLabel3.StatusBar.Click += ClickLabel_Link;
         }
         void ClickLabel_Link(object sender, EventArgs e)
@@ -360,6 +361,7 @@ namespace GM3D
         {
             // A click changes the language only while the pointer is over the language button.
             this.MouseSuLabel = true;
+            StatusButtonLanguage.StatusBar.Click -= ClickLabel_Language;
             StatusButtonLanguage.StatusBar.Click += ClickLabel_Language;
         }
         private void StatusButtonLanguage_MouseLeave(object sender, EventArgs e)
@@ -448,8 +450,10 @@ namespace GM3D
                 model.Entities.Regen();
                 model.Invalidate();
             }
-            catch
+            catch (Exception ex)
             {
+                panel_Legenda_ColorGradient.Visible = false;
+                MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
         }
