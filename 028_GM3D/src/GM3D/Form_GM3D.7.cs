@@ -91,7 +91,7 @@ namespace GM3D
 					CalcoliGM3D.MostraSezioni = false;
 					SpostaModelloImportato.ModelloSelezionato = true;
 					// During manual modelling the model's layers are left as they are. Otherwise
-					// every layer is switched on if its name contains the name of one of the
+					// every layer is switched on if its name equals the name of one of the
 					// model's layers.
 					if (!CalcoliGM3D.ModellazioneManuale_Attiva)
 					{
@@ -99,7 +99,7 @@ namespace GM3D
 						{
 							for (int k = 0; k < CalcoliGM3D.Lista_ModelliImportati[i].Lista_LayerModello.Count; k++)
 							{
-								if (model.Layers[j].Name.Contains(CalcoliGM3D.Lista_ModelliImportati[i].Lista_LayerModello[k].Name))
+								if (model.Layers[j].Name == CalcoliGM3D.Lista_ModelliImportati[i].Lista_LayerModello[k].Name)
 								{
 									model.Layers.TurnOn(model.Layers[j].Name);
 								}

@@ -51,12 +51,12 @@ namespace GM3D
                 if (!model.Entities.Contains(CalcoliGM3D.Lista_ModelliImportati[i].Modello))
                     model.Entities.Add(CalcoliGM3D.Lista_ModelliImportati[i].Modello, CalcoliGM3D.Lista_ModelliImportati[i].NomeLayerModello);
 
-            // Layers of every model are turned on by matching against the layer list of the first
-            // imported model only; this throws if the list is empty. Name matching is a substring
-            // test, so 3D_1 also matches 3D_10.
+            // Layers of every model are turned on by matching against the layer list of each
+            // imported model. Names must match exactly, so 3D_1 does not match 3D_10.
             for (int i = 0; i < model.Layers.Count; i++)
-                for (int j = 0; j < CalcoliGM3D.Lista_ModelliImportati[0].Lista_LayerModello.Count; j++)
-                    if (model.Layers[i].Name.Contains(CalcoliGM3D.Lista_ModelliImportati[0].Lista_LayerModello[j].Name))
+                for (int k = 0; k < CalcoliGM3D.Lista_ModelliImportati.Count; k++)
+                for (int j = 0; j < CalcoliGM3D.Lista_ModelliImportati[k].Lista_LayerModello.Count; j++)
+                    if (string.Equals(model.Layers[i].Name, CalcoliGM3D.Lista_ModelliImportati[k].Lista_LayerModello[j].Name, StringComparison.Ordinal))
                     {
                         model.Layers.TurnOn(model.Layers[i].Name);
 
@@ -246,9 +246,9 @@ namespace GM3D
             var recenti = Properties.Settings.Default.Recenti;
 
             // The list is capped at 10: when full, the oldest entry at index 0 is dropped before
-            // adding. The cap check runs before the duplicate removal, so re-adding a path already
-            // in a full list can drop the oldest entry too, leaving 9 after the append.
-            if (recenti.Count == 10)
+            // adding. A path already in the list does not trigger the cap, since it is removed
+            // and appended again below.
+            if (recenti.Count == 10 && !recenti.Contains(path))
                 recenti.RemoveAt(0);
 
             // A path already present is removed and appended again, so reopening a project moves
@@ -276,11 +276,12 @@ namespace GM3D
                     cts.CancelAfter(200);
                     try
                     {
-                        // The 200 ms token only stops the task if it has not started yet; once
-                        // File.Exists is running, Wait blocks until it returns. A cancelled task
-                        // makes Wait throw, and the catch then drops the path from the list.
+                        // Wait is bounded to 200 ms; a path whose check has not returned by then
+                        // is left out. A cancelled task makes Wait throw, and the catch then
+                        // drops the path from the list.
                         var arr = System.Threading.Tasks.Task.Run<bool>(() => File.Exists(cp), cts.Token);
-                        arr.Wait();
+                        if (!arr.Wait(200))
+                            continue;
                         if (arr.Result)
                         {
                             nuovaLista.Add(cp);
