@@ -77,7 +77,7 @@ namespace GM3D
                         this.treeView1.SelectedNode.ForeColor = Color.White;
                         break;
                     }
-                    else
+                    else if (this.treeView1.SelectedNode != null)
                     {
                         this.treeView1.SelectedNode.BackColor = Color.White;
                         this.treeView1.SelectedNode.ForeColor = Color.Black;
@@ -176,7 +176,7 @@ namespace GM3D
 
         private void coloreSuperficieTopograficaToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
-            System.Windows.Forms.ColorDialog dlg = new System.Windows.Forms.ColorDialog();
+            using System.Windows.Forms.ColorDialog dlg = new System.Windows.Forms.ColorDialog();
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 if (CalcoliGM3D.mesh_Sup_Topografica == null)
@@ -268,7 +268,6 @@ namespace GM3D
                     {
                         return;
                     }
-                    Class_Raster.PercorsoFileImmagineRaster = percorsofileimmagine;
                     devDept.Eyeshot.Material material_Raster = Class_EyeshotUtilities.CreaMateriale(percorsofileimmagine);
                     if (!this.model1.Materials.Contains(percorsofileimmagine))
                     {
@@ -291,6 +290,7 @@ namespace GM3D
                     CalcoliGM3D.mesh_Sup_Texture.ApplyMaterial(percorsofileimmagine, devDept.Geometry.textureMappingType.Box, 1d, 1d);
                     CalcoliGM3D.mesh_Sup_Texture.ApplyTextureMapping(devDept.Geometry.textureMappingType.Box, 1, 1, Class_Raster.CalcoloPuntoPiuBasso(listPoints), Class_Raster.CalcoloPuntoPiuAlto(listPoints));
                     this.model1.Entities.Add(CalcoliGM3D.mesh_Sup_Texture, CalcoliGM3D.Layer_TextureTopografia);
+                    Class_Raster.PercorsoFileImmagineRaster = percorsofileimmagine;
                     this.model1.Layers.TurnOff(CalcoliGM3D.Layer_GradienteTopografia);
                     this.model1.Layers.TurnOff(CalcoliGM3D.Layer_SupTopo);
                     this.model1.Layers.TurnOn(CalcoliGM3D.Layer_TextureTopografia);
@@ -298,8 +298,9 @@ namespace GM3D
                     this.model1.Invalidate();
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
