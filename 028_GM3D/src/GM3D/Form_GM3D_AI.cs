@@ -256,9 +256,10 @@ namespace GM3D
             // The insertion point is the bounding-box min corner at base height, which matches the
             // vertex coordinates written to the OBJ.
             var pInserimento = new Point3D(minx, miny, critQuota);
-            // The index comes from the current list count, so after removals a later name can
-            // repeat an earlier one.
+            // The index starts from the current list count and is raised past any block name
+            // already in use.
             int indice = CalcoliGM3D.Lista_ModelliImportati.Count + 1;
+            while (model.Blocks.Contains(CalcoliGM3D.StringModello + " AIMuro_" + indice)) indice++;
             string nomeBlocco = CalcoliGM3D.StringModello + " AIMuro_" + indice;
             string nomeInterno = "AIMuro_" + indice;
             var st = SpostaModelloImportato.ImportazioneModelloGenerico(tempObj, pInserimento, nomeBlocco, nomeInterno, true);
@@ -310,6 +311,7 @@ namespace GM3D
             File.WriteAllText(tempObj, obj);
             var pInserimento = new Point3D(bx0, by0, zBot);
             int indice = CalcoliGM3D.Lista_ModelliImportati.Count + 1;
+            while (model.Blocks.Contains(CalcoliGM3D.StringModello + " AIPasserella_" + indice)) indice++;
             string nomeBlocco = CalcoliGM3D.StringModello + " AIPasserella_" + indice;
             string nomeInterno = "AIPasserella_" + indice;
             var st = SpostaModelloImportato.ImportazioneModelloGenerico(tempObj, pInserimento, nomeBlocco, nomeInterno, true);
