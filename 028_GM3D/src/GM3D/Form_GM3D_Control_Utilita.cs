@@ -169,10 +169,10 @@ namespace GM3D
 				{
 					TranslateAndShowArrows();
 				}
-				// A left-button drag in move mode, with no Eyeshot action active and not over the
-				// viewport toolbar, is the same condition used in MouseDown to record moveFrom;
-				// both must match or the first delta is computed from an old point.
-				if (CalcoliGM3D.move && e.Button == MouseButtons.Left && ((Workspace)model).ActionMode == actionType.None && !((BarBase)((Design)model).ActiveViewport.ToolBar).Contains(e.Location))
+				// A left-button drag in move mode, with no wait cursor, no Eyeshot action active and
+				// not over the viewport toolbar, is the same condition used in MouseDown to record
+				// moveFrom; both must match or the first delta is computed from an old point.
+				if (!(Cursor == Cursors.WaitCursor) && CalcoliGM3D.move && e.Button == MouseButtons.Left && ((Workspace)model).ActionMode == actionType.None && !((BarBase)((Design)model).ActiveViewport.ToolBar).Contains(e.Location))
 				{
 					if (e.Button == MouseButtons.Left && CalcoliGM3D.move)
 					{
@@ -365,8 +365,9 @@ namespace GM3D
 					}
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 
@@ -474,6 +475,10 @@ namespace GM3D
 			if (e.Button == MouseButtons.Right | e.Button == MouseButtons.Left)
 			{
 				treeView1.SelectedNode = treeView1.GetNodeAt(e.Location);
+				if (treeView1.SelectedNode == null)
+				{
+					return;
+				}
 				AfterSelect();
 			}
             if (treeView1.SelectedNode == CalcoliGM3D.Nodo_Punti && !CalcoliGM3D.ModellazioneManuale_Attiva)
