@@ -83,6 +83,12 @@ namespace GM3D.Forms
 
         private void SalvaDati()
         {
+            // The scale must be a nonzero integer. Otherwise the click does nothing.
+            int scala;
+            if (!int.TryParse(this.txt_Scala.Text, out scala) || scala == 0)
+            {
+                return;
+            }
             // Every field must be filled in. Otherwise the click does nothing and the dialog stays
             // open.
             if (((this.comboBox_stampante.Text != "") && (this.comboBox_stampante.Text != null)) && (((this.comboBox_DimPagina.Text != "") && (this.comboBox_DimPagina.Text != null)) && (((this.comboBox_DimTxtSondaggi.Text != "") && (this.comboBox_DimTxtSondaggi.Text != null)) && (((this.comboBox_DimEtichette.Text != "") && (this.comboBox_DimEtichette.Text != null)) && ((this.txt_Scala.Text != "") && (this.txt_Scala.Text != null))))))
@@ -100,7 +106,7 @@ namespace GM3D.Forms
                     CalcoliGM3D.MostraLabel();
                 }
                 // Same reciprocal as on load, e.g. 1:250 gives 0.004.
-                Class_DatiGenerali.ScalaPDF = Math.Pow((double)Convert.ToInt32(this.txt_Scala.Text), (double)-1);
+                Class_DatiGenerali.ScalaPDF = Math.Pow((double)scala, (double)-1);
                 Class_DatiGenerali.Stampa_LegendaStrati_PDF = this.checkBox_StampaLegendaStrati.Checked;
                 Class_StampaPDF.Print();
                 // Closes only after Print returns.
