@@ -26,6 +26,7 @@ namespace GM3D
         Point3D p3 = Point3D.Origin;
 
         private System.Drawing.Point mouseLocation;
+        private readonly Font coordinateFont = new Font("Arial", 8.25f);
         #endregion
         /// <summary>
         /// Nasconde bordi E spigoli interni triangolato per rendering Shaded e Rendered (Regen 3D AI)
@@ -178,7 +179,7 @@ namespace GM3D
                     DrawText(mouseLocation.X, Size.Height - mouseLocation.Y + 10,
                           "X " + Punti().X.ToString("F3") + " Y " + Punti().Y.ToString("F3") +
                           " Z " + Punti().Z.ToString("F3"),
-                          new Font("Arial", 8.25f), System.Drawing.Color.Black, System.Drawing.ContentAlignment.BottomLeft);
+                          coordinateFont, System.Drawing.Color.Black, System.Drawing.ContentAlignment.BottomLeft);
                 }
                 catch
                 {
