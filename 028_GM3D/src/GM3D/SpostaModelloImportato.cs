@@ -136,8 +136,8 @@ namespace GM3D
                     if (estensione != null)
                         estensione = estensione.TrimStart('.').ToLower();
                     // Only these extensions are imported. Any other extension accepted by the
-                    // dialog filter, such as stl or step, returns here without importing anything
-                    // and without a message.
+                    // dialog filter returns here without importing anything and without a
+                    // message.
                     switch (estensione)
                     {
                         case "3ds":
@@ -151,6 +151,9 @@ namespace GM3D
                         case "obj":
                         case "ifc":
                         case "rvt":
+                        case "stl":
+                        case "stp":
+                        case "step":
                             {
                                 ImportazioneModelloGenerico(percorso, ZeroPoint, NomeBlocco, NomeLayerModello, true);
                             }
@@ -337,7 +340,8 @@ namespace GM3D
                 // Importa il blocco per la prima volta
                 Block importedBlock = raWB.Blocks[blockRef.BlockName];
                 importedBlocks[blockRef.BlockName] = importedBlock;  // Aggiungi il blocco al dizionario
-                model1.Blocks.Add(importedBlock);
+                if (!model1.Blocks.Contains(blockRef.BlockName))
+                    model1.Blocks.Add(importedBlock);
 
                 // Itera attraverso le entità del blocco importato per gestire blocchi annidati
                 foreach (Entity item in importedBlock.Entities)
@@ -345,7 +349,7 @@ namespace GM3D
                     item.LayerName = nomeLayerModello;
                     if (item is BlockReference childBlockRef)
                     {
-                        GestisciBlockRefRicorsivo(raWB, childBlockRef, importedBlocks, blockEntities, nomeLayerModello);
+                        GestisciBlockRefRicorsivo(raWB, childBlockRef, importedBlocks, new List<Entity>(), nomeLayerModello);
                     }
                 }
             }
