@@ -255,7 +255,10 @@ namespace GM3D.UserConrol_Input
             // ProfonditaStrato, matching the sign the borehole lists use.
             if (dataGridView_Sondaggi.Rows.Count > 0 && dataGridView_Sondaggi[0, dataGridView_Sondaggi.CurrentCell.RowIndex].Value != null && dataGridView_Sondaggi[0, dataGridView_Sondaggi.CurrentCell.RowIndex].Value != (object)"")
             {
-                ProfonditaStrato[dataGridView_Sondaggi.CurrentCell.RowIndex] = -Convert.ToDouble(dataGridView_Sondaggi[0, dataGridView_Sondaggi.CurrentCell.RowIndex].Value);
+                if (double.TryParse(dataGridView_Sondaggi[0, dataGridView_Sondaggi.CurrentCell.RowIndex].Value.ToString(), out double profondita))
+                {
+                    ProfonditaStrato[dataGridView_Sondaggi.CurrentCell.RowIndex] = -profondita;
+                }
             }
         }
 
@@ -301,12 +304,12 @@ namespace GM3D.UserConrol_Input
                 }
                 for (int i = 0; i < dataGridView_Sondaggi.RowCount; i++)
                 {
-                    if (dataGridView_Sondaggi[0, i].Value != null && dataGridView_Sondaggi[1, i].Value != null)
+                    if (dataGridView_Sondaggi[0, i].Value != null && double.TryParse(dataGridView_Sondaggi[0, i].Value.ToString(), out _) && dataGridView_Sondaggi[1, i].Value != null)
                     {
                         // A layer counts as complete when it has a depth, a soil type and either a
                         // chosen colour or a texture. The first incomplete row makes the whole
                         // table invalid.
-                        if (dataGridView_Sondaggi[2, i].Style.BackColor != new Color() | (object)MaterialeStrato[i] != null)
+                        if (dataGridView_Sondaggi[2, i].Style.BackColor != new Color() | NomeMateriale[i] != bc.hc(19861))
                         {
                             Okay = true;
                         }
@@ -385,16 +388,27 @@ namespace GM3D.UserConrol_Input
         {
             if (dataGridView_Sondaggi.Rows.Count > 0)
             {
-                dataGridView_Sondaggi.Rows.RemoveAt(dataGridView_Sondaggi.CurrentCell.RowIndex);
+                int riga = dataGridView_Sondaggi.CurrentCell.RowIndex;
+                dataGridView_Sondaggi.Rows.RemoveAt(riga);
+                RimuoviElemento(ProfonditaStrato, riga);
+                RimuoviElemento(TipoStrato, riga);
+                RimuoviElemento(ColoreStrato, riga);
+                RimuoviElemento(MaterialeStrato, riga);
+                RimuoviElemento(NomeMateriale, riga);
             }
-            // After a row is removed, the arrays are still indexed by the old row positions. The
-            // lists are rebuilt from the grid, which assumes the arrays have not shifted with the
-            // rows.
+            // After a row is removed, the arrays are shifted to follow the rows. The
+            // lists are then rebuilt from the grid.
             ControlloQuote();
             ProfonditaTerreno();
             TipoTerreno();
             ColoreTerreno();
             RiempiListeTabella();
+        }
+
+        private static void RimuoviElemento<T>(T[] elementi, int indice)
+        {
+            Array.Copy(elementi, indice + 1, elementi, indice, elementi.Length - indice - 1);
+            elementi[elementi.Length - 1] = default(T);
         }
 
         [System.ComponentModel.Category("Action")]
@@ -408,15 +422,15 @@ namespace GM3D.UserConrol_Input
             // The lists are rebuilt before validation, because ControlloTabella reads them.
             RiempiListeTabella();
 
-            if (txt_xs.Text != "" && txt_ys.Text != "" && txt_zs.Text != "" && ControlloTabella() == true && txt_CodiceSondaggio.Text != "" && dataGridView_Sondaggi.Rows.Count > 0)
+            if (txt_xs.Text != "" && txt_ys.Text != "" && txt_zs.Text != "" && double.TryParse(txt_xs.Text, out double xs) && double.TryParse(txt_ys.Text, out double ys) && double.TryParse(txt_zs.Text, out double zs) && double.TryParse(txt_Long.Text, out double lon) && double.TryParse(txt_Lat.Text, out double lat) && double.TryParse(txt_Alt.Text, out double alt) && ControlloTabella() == true && txt_CodiceSondaggio.Text != "" && dataGridView_Sondaggi.Rows.Count > 0)
             {
-                x_UserControl = Convert.ToDouble(txt_xs.Text);
-                y_UserControl = Convert.ToDouble(txt_ys.Text);
-                z_UserControl = Convert.ToDouble(txt_zs.Text);
+                x_UserControl = xs;
+                y_UserControl = ys;
+                z_UserControl = zs;
 
-                sondaggio_UserControl.Longitudine = Convert.ToDouble(txt_Long.Text);
-                sondaggio_UserControl.Latitudine = Convert.ToDouble(txt_Lat.Text);
-                sondaggio_UserControl.Altitudine = Convert.ToDouble(txt_Alt.Text);
+                sondaggio_UserControl.Longitudine = lon;
+                sondaggio_UserControl.Latitudine = lat;
+                sondaggio_UserControl.Altitudine = alt;
 
                 sondaggio_UserControl.Descrizione = txt_DescrizioneSondaggio.Text;
                 // CopiaValori replaces the depth list with every row's depth, negated. This
