@@ -629,7 +629,9 @@ namespace GM3D.UserConrol_Input
                     l_tipoTexture.Add(tipotext);
                 }
             }
+            List<ClassLibrary_Stratigrafia3D.Strato> ListaStrati_nonOrdinata = new List<ClassLibrary_Stratigrafia3D.Strato>(ListaStrati_locale);
             ListaStrati_locale = OrdinaGliStratiPerAltezza(ListaStrati_locale, ListaAltezze_locale);
+            l_tipoTexture = ListaStrati_locale.Select(s => l_tipoTexture[ListaStrati_nonOrdinata.FindIndex(x => ReferenceEquals(x, s))]).ToList();
 
             ListaNomiProgettazioneStratiTexture.Clear();
             Nome_TextureSezioneStrato.Clear();
@@ -644,8 +646,10 @@ namespace GM3D.UserConrol_Input
                 }
                 else
                 {
-                    Bitmap BitmapStratoPresenteNei2Sondaggi = (Bitmap)Image.FromFile(ListaStrati_locale[i].NomeMaterialeStrato);
-                    imageList1.Images.Add(CalcoliGM3D.CreaBitmapListView_Bitmap(BitmapStratoPresenteNei2Sondaggi));
+                    using (Bitmap BitmapStratoPresenteNei2Sondaggi = (Bitmap)Image.FromFile(ListaStrati_locale[i].NomeMaterialeStrato))
+                    {
+                        imageList1.Images.Add(CalcoliGM3D.CreaBitmapListView_Bitmap(BitmapStratoPresenteNei2Sondaggi));
+                    }
                     Nome_TextureSezioneStrato.Add(ListaStrati_locale[i].NomeMaterialeStrato);
                 }
                 //Attraverso il seguente metodo ottengo la posizione in cui ho messo l'immagine nel imagelist
@@ -997,6 +1001,10 @@ namespace GM3D.UserConrol_Input
                     && NomeStrato_Successivo_P1 != "@" && NomeStrato_Successivo_P2 != "@"
                     && NomeStrato_Successivo_P1 != NomeStrato_Successivo_P2)
                 {
+                    if (listView2.SmallImageList != null)
+                    {
+                        listView2.SmallImageList.Dispose();
+                    }
                     ImageList TextureStratoSuccessivo = new ImageList();
                     //Imposto la dimensione delle immagine da dessegnare nella listView
                     TextureStratoSuccessivo.ImageSize = new Size(16, 16);
@@ -1113,6 +1121,10 @@ namespace GM3D.UserConrol_Input
                     && NomeStrato_Precedente_P1 != "˜" && NomeStrato_Precedente_P2 != "˜"
                     && NomeStrato_Precedente_P1 != NomeStrato_Precedente_P2)
                 {
+                    if (listView2.SmallImageList != null)
+                    {
+                        listView2.SmallImageList.Dispose();
+                    }
                     ImageList TextureStratoPrecedente = new ImageList();
                     //Imposto la dimensione delle immagine da dessegnare nella listView
                     TextureStratoPrecedente.ImageSize = new Size(16, 16);
@@ -1177,6 +1189,10 @@ namespace GM3D.UserConrol_Input
             //Variabile per capire se sto con strati che si compenetrano
             bool PuoiAggiungereNuovoStrato = true;
             #endregion
+            if (listView2.SmallImageList != null)
+            {
+                listView2.SmallImageList.Dispose();
+            }
             ImageList TextureStratoSuccessivo = new ImageList();
             //Imposto la dimensione delle immagine da dessegnare nella listView
             TextureStratoSuccessivo.ImageSize = new Size(16, 16);
@@ -1973,13 +1989,14 @@ namespace GM3D.UserConrol_Input
         private void btn_AnnullaModificheStrato_Click(object sender, System.EventArgs e)
         {
             CalcoliGM3D.DisegnaLinea_CostruzioneStrati_MM = false;
-            for (int i = 0; i < Form_GM3D.model.Entities.Count; i++)
+            for (int i = Form_GM3D.model.Entities.Count - 1; i >= 0; i--)
             {
                 for (int j = 0; j < CalcoliGM3D.LineeSuperficie_Strato_MM.Count; j++)
                 {
                     if (Form_GM3D.model.Entities[i] == CalcoliGM3D.LineeSuperficie_Strato_MM[j])
                     {
                         Form_GM3D.model.Entities.Remove(Form_GM3D.model.Entities[i]);
+                        break;
                     }
                 }
             }
@@ -2132,10 +2149,11 @@ namespace GM3D.UserConrol_Input
                         {
                             for (int i = 0; i < CalcoliGM3D.Lista_SezioneManuale[Indice_Sondaggio_Modificato].List_obj_SezioneStrato.Count; i++)
                             {
-                                if (CalcoliGM3D.Lista_Punti_SupTopografica.Contains(PuntiFildaModificare) && CalcoliGM3D.Lista_SezioneManuale[Indice_Sondaggio_Modificato].List_obj_SezioneStrato[i].Lista_ContorniSezioniManuali.Contains(PuntiFildaModificare) == false)
+                                if (CalcoliGM3D.Lista_Punti_SupTopografica.Contains(PuntiFildaModificare) && CalcoliGM3D.Lista_SezioneManuale[Indice_Sondaggio_Modificato].List_obj_SezioneStrato.Any(s => s.Lista_ContorniSezioniManuali.Contains(PuntiFildaModificare)) == false)
                                 {
                                     int IndicePuntoRimuovere = CalcoliGM3D.Lista_Punti_SupTopografica.IndexOf(PuntiFildaModificare);
                                     IndiciPuntiDaCancellare.Add(IndicePuntoRimuovere);
+                                    break;
                                 }
                             }
                         }
@@ -2143,10 +2161,11 @@ namespace GM3D.UserConrol_Input
                         {
                             for (int i = 0; i < CalcoliGM3D.SezioneManualeInCostruzione.List_obj_SezioneStrato.Count; i++)
                             {
-                                if (CalcoliGM3D.Lista_Punti_SupTopografica.Contains(PuntiFildaModificare) && CalcoliGM3D.SezioneManualeInCostruzione.List_obj_SezioneStrato[i].Lista_ContorniSezioniManuali.Contains(PuntiFildaModificare) == false)
+                                if (CalcoliGM3D.Lista_Punti_SupTopografica.Contains(PuntiFildaModificare) && CalcoliGM3D.SezioneManualeInCostruzione.List_obj_SezioneStrato.Any(s => s.Lista_ContorniSezioniManuali.Contains(PuntiFildaModificare)) == false)
                                 {
                                     int IndicePuntoRimuovere = CalcoliGM3D.Lista_Punti_SupTopografica.IndexOf(PuntiFildaModificare);
                                     IndiciPuntiDaCancellare.Add(IndicePuntoRimuovere);
+                                    break;
                                 }
                             }
                         }
