@@ -59,7 +59,7 @@ namespace GM3D.UserConrol_Input
             if (AggiornaValori)
                 return;
 
-            // Every exception is swallowed, including one raised while the centre is still null.
+            // Every exception is swallowed.
             // Saving comes after the mapping, so a failure leaves the previous mapping and adds no
             // history entry.
             try
@@ -77,7 +77,7 @@ namespace GM3D.UserConrol_Input
                      // the image differently whenever the angle is not zero. Degrees become
                      // radians, e.g. 30 gives 30 × π / 180 ≈ 0.5236.
                      Transformation transformation = new Rotation((Double)numericUpDown_RuotaSX.Value * Math.PI / 180,
-                        Vector3D.AxisZ, CentroDiRotazioneRaster_3D) * trasla;
+                        Vector3D.AxisZ, CentroDiRotazioneRaster_3D ?? Point3D.Origin) * trasla;
 
                     List<Point3D> controlPoints = new List<Point3D>();
                     for (int i = 0; i < CalcoliGM3D.Lista_Punti_SupTopografica.Count; i++)
@@ -125,7 +125,7 @@ namespace GM3D.UserConrol_Input
                          0.0);
 
                     Transformation transformation = new Rotation((Double)numericUpDown_RuotaSX.Value * Math.PI / 180,
-                        Vector3D.AxisZ, CentroDiRotazioneRaster_3D) * trasla;
+                        Vector3D.AxisZ, CentroDiRotazioneRaster_3D ?? Point3D.Origin) * trasla;
 
                     List<Point3D> controlPoints = new List<Point3D>();
                     for (int i = 0; i < CalcoliGM3D.Lista_Punti_SupTopografica.Count; i++)
@@ -167,7 +167,7 @@ namespace GM3D.UserConrol_Input
                         0.0);
 
                     Transformation transformation = new Rotation((Double)numericUpDown_RuotaSX.Value * Math.PI / 180,
-                        Vector3D.AxisZ, CentroDiRotazioneRaster_3D) * trasla;
+                        Vector3D.AxisZ, CentroDiRotazioneRaster_3D ?? Point3D.Origin) * trasla;
 
                     List<Point3D> controlPoints = new List<Point3D>();
                     for (int i = 0; i < CalcoliGM3D.Lista_Punti_SupTopografica.Count; i++)
@@ -209,7 +209,7 @@ namespace GM3D.UserConrol_Input
                         0.0);
 
                     Transformation transformation = new Rotation((Double)numericUpDown_RuotaSX.Value * Math.PI / 180,
-                        Vector3D.AxisZ, CentroDiRotazioneRaster_3D) * trasla;
+                        Vector3D.AxisZ, CentroDiRotazioneRaster_3D ?? Point3D.Origin) * trasla;
 
                     List<Point3D> controlPoints = new List<Point3D>();
                     for (int i = 0; i < CalcoliGM3D.Lista_Punti_SupTopografica.Count; i++)
