@@ -199,14 +199,15 @@ namespace GM3D
                             note = value[3];
                         }
 
-                        // Fewer than three fields throws here. The empty catch then stops the
-                        // paste silently, keeping the rows already added.
+                        // Fewer than three fields throws here. The catch below then stops the
+                        // paste and shows the error, keeping the rows already added.
                         tb.Rows.Add(value[0].ToString(), value[1].ToString(), value[2].ToString(), note);
                     }
                     dataGridView1.DataSource = tb;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(ex.Message);
                 }
                 
             }
