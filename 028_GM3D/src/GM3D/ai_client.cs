@@ -119,7 +119,7 @@ namespace GM3D
             try { risposta = JsonConvert.DeserializeObject<AiRisposta>(raw); }
             catch { /* raw non parsabile: si degrada sotto */ }
 
-            if (risposta == null)
+            if (risposta == null || (!resp.IsSuccessStatusCode && risposta.Reply == null))
                 risposta = new AiRisposta { Reply = "Errore di comunicazione con l'assistente (HTTP " + (int)resp.StatusCode + ").", Actions = new List<AiAzione>() };
             // Callers can rely on Actions never being null, so they only need to check Count.
             if (risposta.Actions == null) risposta.Actions = new List<AiAzione>();
