@@ -602,6 +602,7 @@ internal partial class FRM_ABOUT : System.Windows.Forms.Form
 		if (Operators.ConditionalCompareObjectEqual(modal_Renamed, 1, TextCompare: false))
 		{
 			fRM_ABOUT.ShowDialog();
+			fRM_ABOUT.Dispose();
 		}
 		else
 		{

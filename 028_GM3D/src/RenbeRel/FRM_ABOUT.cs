@@ -702,6 +702,7 @@ namespace RenbeRel
             {
                 // ShowDialog blocks the caller until the window is hidden by OK, and then returns.
                 info.ShowDialog();
+                info.Dispose();
             }
             else
             {
