@@ -1,0 +1,27 @@
+using System.Collections.Generic;
+using System.Linq;
+using devDept.Geometry;
+using Xunit;
+
+namespace GM3D.Window.Tests
+{
+    // The topographic surface's points and the point objects the model shows for them.
+    public class SurfacePointsTests : WindowTest
+    {
+        [Fact]
+        public void RemovedSurfacePoint_LeavesTheModel_AndTheOthersStayShown()
+        {
+            OpenTwoBoreholesOnASurface();
+            var removed = new Point3D(50, 0, 101);
+            var shownBefore = CalcoliGM3D.Lista_Punti_Superficie3D.Select(p => p.Punto_Superficie).ToList();
+
+            CalcoliGM3D.RimuoviPuntiSuperficieENote(new List<Point3D> { removed }, CalcoliGM3D.Lista_Punti_SupTopografica, CalcoliGM3D.Lista_Note_Punti_SupTopografica, CalcoliGM3D.Lista_Punti_Superficie3D);
+
+            Assert.DoesNotContain(removed, CalcoliGM3D.Lista_Punti_SupTopografica);
+            Assert.Equal(CalcoliGM3D.Lista_Punti_SupTopografica, CalcoliGM3D.Lista_Punti_Superficie3D.Select(p => p.Posizione));
+            Assert.All(CalcoliGM3D.Lista_Punti_Superficie3D, p => Assert.Contains(p.Punto_Superficie, Form_GM3D.model.Entities));
+            Assert.All(shownBefore, old => Assert.DoesNotContain(old, Form_GM3D.model.Entities));
+            Assert.Empty(messages);
+        }
+    }
+}
