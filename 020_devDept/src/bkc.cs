@@ -105,25 +105,16 @@ internal sealed class NamespaceReader
             this.ValidateHeader(this.CurrentFile, ref report);
             this.HeaderOffset = this.CurrentFile.ResolveOffset(report.ReleasedBytes);
             this.DataOffset = report.PeakBytes;
+            // Loading runs only after the header has been validated and the offsets have been set.
+            XmlModelLoader loader = new XmlModelLoader(owner);
+            loader.Open();
+            loader.ReadAll();
         }
         catch (Exception ex)
         {
             this.CurrentFile?.Dispose();
             this.CurrentFile = null;
             throw ex;
-        }
-        // Loading runs only after the header has been validated and the offsets have been set.
-        try
-        {
-            XmlModelLoader loader = new XmlModelLoader(owner);
-            loader.Open();
-            loader.ReadAll();
-        }
-        catch (Exception ex2)
-        {
-            this.CurrentFile?.Dispose();
-            this.CurrentFile = null;
-            throw ex2;
         }
     }
 
