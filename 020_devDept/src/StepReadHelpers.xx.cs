@@ -388,25 +388,18 @@ internal sealed class EntityFileReader : EntityReaderBase
                 case 'P':
                     Int32 index3 = FieldFormat.ParseIntField(text.Substring(64, 8));
                     StringBuilder sb = new StringBuilder(1000);
-                    sb.Append(text.Substring(0, 64).Trim());
-                    string firstSub = text.Substring(0, 64).Trim();
-                    Int32 endChar2 = firstSub.LastIndexOf(';');
-                    if (endChar2 != -1 && endChar2 != firstSub.Length - 1)
-                        endChar2 = -1;
-                    while (endChar2 < 0)
+                    string textSub = text.Substring(0, 64).Trim();
+                    sb.Append(textSub);
+                    // A ';' counts as the end only when it is the last non-blank character in
+                    // the 64-column data field. A ';' earlier on the line keeps the loop
+                    // reading, so a ';' inside text does not cut the record short.
+                    while (!textSub.EndsWith(";", StringComparison.Ordinal))
                     {
                         // ReadLine returns null at end of stream, and Substring would then throw.
                         // A record with no ending ';' therefore ends in an exception rather than a
                         // partial result.
                         text = tr.ReadLine();
-                        string textSub = text.Substring(0, 64).Trim();
-                        endChar2 = textSub.LastIndexOf(';');
-                        // A ';' counts as the end only when it is the last non-blank character in
-                        // the 64-column data field. A ';' earlier on the line keeps the loop
-                        // reading, so a ';' inside text does not cut the record short.
-                        if (endChar2 != -1 && endChar2 != textSub.Length - 1)
-                            endChar2 = -1;
-
+                        textSub = text.Substring(0, 64).Trim();
                         sb.Append(textSub);
                     }
 
