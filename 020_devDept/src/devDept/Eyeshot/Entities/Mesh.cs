@@ -52,12 +52,10 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>Initializes a new instance of the <see cref="Mesh"/> class specifying no nature. Other properties are defaulted to null.</summary>
         public Mesh()
-            : base(entityNatureType.Other)
+            : this(natureType.Plain)
         {
-            // This constructor starts from the Other entity nature, like the others, and maps
-            // Plain to Polygon.
-            Nature = natureType.Plain;
-            entityNature = entityNatureType.Polygon;
+            // This constructor is the nature constructor with Plain, so it starts from the Other
+            // entity nature, like the others, and maps Plain to Polygon.
         }
 
         /// <summary>Initializes a new instance of the <see cref="Mesh"/> class.</summary>
