@@ -476,30 +476,26 @@ namespace devDept.Eyeshot.Entities
             List<Curve> chains;
             ClassifyFacePairs(solidA, solidB, out int countA, out int countB, out int countC, false, false);
             result = IntersectBreps(solidA, solidB, out Point3D[] points, out intCurves, out trimCurvesA, out trimCurvesB);
+            bool valid = true;
             if (intCurves.Length != 0)
             {
                 tol = Math.Min(solidA.tolerance, solidB.tolerance);
                 curves = intCurves.ToList();
                 trimListA = trimCurvesA.ToList();
                 trimListB = trimCurvesB.ToList();
-                bool valid = MergeIntersectionCurves(ref curves, ref trimListA, ref trimListB, tol);
+                valid = MergeIntersectionCurves(ref curves, ref trimListA, ref trimListB, tol);
                 // Curves are joined with tol/10. If joining yields nothing, the merged but
                 // unjoined curves are returned instead.
                 intCurves = Utility.GetConnectedCurves(curves, tol / 10.0);
                 if (intCurves.Length == 0) { intCurves = curves.ToArray(); }
-                // The invalid result is reported only after intCurves has been assigned, so
-                // callers still receive the curves.
-                if (!valid)
-                {
-                    ResetTopologyFlags(new Point3D[0], new Edge[0], solidA.Faces, solidA.Inners, false);
-                    ResetTopologyFlags(new Point3D[0], new Edge[0], solidB.Faces, solidB.Inners, false);
-                    return ssiFailureType.InvalidIntersectionCurves;
-                }
             }
             // Topology flags are reset on both solids before any early return, so later operations
             // start from a clean state.
             ResetTopologyFlags(new Point3D[0], new Edge[0], solidA.Faces, solidA.Inners, false);
             ResetTopologyFlags(new Point3D[0], new Edge[0], solidB.Faces, solidB.Inners, false);
+            // The invalid result is reported only after intCurves has been assigned, so
+            // callers still receive the curves.
+            if (!valid) { return ssiFailureType.InvalidIntersectionCurves; }
             // Any outcome other than DontTouch is returned directly. Only a no-touch result goes
             // on to the containment test below.
             if (result != ssiFailureType.DontTouch) { return result; }
