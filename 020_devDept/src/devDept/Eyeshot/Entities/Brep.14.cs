@@ -308,30 +308,25 @@ namespace devDept.Eyeshot.Entities
 					// face list, and shell n is innerFaces[n - 1].
 					AnalyticSurf ownerSurface = edge.ShellIndex > 0 ?
 						innerFaces[edge.ShellIndex - 1][edge.Parents[0]].Surface : baseFaces[edge.Parents[0]].Surface;
+					// The second parent is taken from the same shell as the first.
+					AnalyticSurf secondSurface = edge.Parents.Length < 2 ? null : edge.ShellIndex > 0 ?
+						innerFaces[edge.ShellIndex - 1][edge.Parents[1]].Surface : baseFaces[edge.Parents[1]].Surface;
 
 					if (ownerSurface is CylindricalSurf cs0)
 					{
 						if (!cs0.OnBoundary(c) && edge.Parents.Length > 1)
 						{
-							// The second parent is taken from the same shell as the first.
-							AnalyticSurf secSurface = edge.ShellIndex > 0 ?
-								innerFaces[edge.ShellIndex - 1][edge.Parents[1]].Surface : baseFaces[edge.Parents[1]].Surface;
-							edge.Curve = IntersectCylinderCurve(cs0, secSurface, c, ef0, sEnt0, sEnt1, tolerance, a);
+							edge.Curve = IntersectCylinderCurve(cs0, secondSurface, c, ef0, sEnt0, sEnt1, tolerance, a);
 						}
 					}
 					else if (ownerSurface is TabulatedSurf ts0 && ts0.TryGetCylindrical(out cqr))
 						if (!cqr.OnBoundary(c) && edge.Parents.Length > 1)
 						{
-							AnalyticSurf secSurface = edge.ShellIndex > 0 ?
-								innerFaces[edge.ShellIndex - 1][edge.Parents[1]].Surface : baseFaces[edge.Parents[1]].Surface;
-							edge.Curve = IntersectCylinderCurve(cqr, secSurface, c, ef0, sEnt0, sEnt1, tolerance, a);
+							edge.Curve = IntersectCylinderCurve(cqr, secondSurface, c, ef0, sEnt0, sEnt1, tolerance, a);
 						}
 
 					if (edge.Parents.Length > 1)
 					{
-						AnalyticSurf secondSurface = edge.ShellIndex > 0 ?
-							innerFaces[edge.ShellIndex - 1][edge.Parents[1]].Surface : baseFaces[edge.Parents[1]].Surface;
-
 						if (secondSurface is CylindricalSurf cs2)
 						{
 							if (!cs2.OnBoundary(c))
