@@ -234,6 +234,7 @@ namespace devDept.Eyeshot.Translators
             StreamWriter streamWriter = new StreamWriter(fileStream, Encoding.ASCII);
             SetWriter(streamWriter);
 
+            // The finally at the end closes the stream whether the write completes or throws.
             try
             {
 
@@ -340,13 +341,6 @@ namespace devDept.Eyeshot.Translators
                 stepFileWriter.SetEntriesList(cadCurveLayerPairs);
             }
 
-            }
-            catch
-            {
-                CloseStream();
-                throw;
-            }
-
             // The version is "Major.Minor.Build" joined with dots. The revision number is not
             // included.
             string[] version = new string[] { LicenseManager.Version.Major.ToString(), ".", LicenseManager.Version.Minor.ToString(), ".", LicenseManager.Version.Build.ToString() };
@@ -364,6 +358,8 @@ namespace devDept.Eyeshot.Translators
                 string err = ex.Message;
 
                 log.AppendLine(err);
+            }
+
             }
             finally
             {
