@@ -117,11 +117,11 @@ namespace devDept.Eyeshot.Translators
                 // removed so it is not read as part of the last field. The first line is handled
                 // here because the loop starts at index 1, and an empty file throws on lines[0]
                 // and ends up in the log.
-                if (Regex.IsMatch(lines[0], @"[^\s,][+]$")) { lines[0] = Regex.Replace(lines[0], @"(?<=[^\s,])[+]$", string.Empty); } //eliminate '+' from the first word
+                lines[0] = Regex.Replace(lines[0], @"(?<=[^\s,])[+]$", string.Empty); //eliminate '+' from the first word
                 var nodeLine = new StringBuilder(lines[0]);
                 for (var i = 1; i < lines.Count; i++)
                 {
-                    if (Regex.IsMatch(lines[i], @"[^\s,][+]$")) { lines[i] = Regex.Replace(lines[i], @"(?<=[^\s,])[+]$", string.Empty); }
+                    lines[i] = Regex.Replace(lines[i], @"(?<=[^\s,])[+]$", string.Empty);
                     // A line ending in ',' is a free-format line that continues. The next line is
                     // appended as it stands, whatever its first character.
                     if (nodeLine.Length > 0 && nodeLine[nodeLine.Length - 1] == ',')
