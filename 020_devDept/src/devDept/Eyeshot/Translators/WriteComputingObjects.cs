@@ -134,14 +134,11 @@ namespace devDept.Eyeshot.Translators
                         for (int j = 0; j < mesh.Vertices.Length - 1; j++)
                         {
                             Point3D point = mesh.Vertices[j];
-                            // "F13" with the invariant culture uses no group separator and a '.'
-                            // decimal point. 1234.5 prints "1234.5000000000000" on any machine,
-                            // so the output does not depend on the machine's locale.
-                            writer.WriteLine($"{point.X.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{point.Y.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{point.Z.ToString("F13", CultureInfo.InvariantCulture)}");
+                            writer.WriteLine(FormatNode(point));
                         }
 
                         var vertice0 = mesh.Vertices.Last();
-                        writer.WriteLine($"{vertice0.X.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{vertice0.Y.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{vertice0.Z.ToString("F13", CultureInfo.InvariantCulture)}" + " // XYZ Coordinaten [m]");
+                        writer.WriteLine(FormatNode(vertice0) + " // XYZ Coordinaten [m]");
                         writer.WriteLine(string.Empty);
 
                         writer.WriteLine($"links");
@@ -169,11 +166,11 @@ namespace devDept.Eyeshot.Translators
                         for (int j = 0; j < mesh.Vertices.Length - 1; j++)
                         {
                             Point3D point = mesh.Vertices[j];
-                            writer.WriteLine($"{point.X.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{point.Y.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{point.Z.ToString("F13", CultureInfo.InvariantCulture)}");
+                            writer.WriteLine(FormatNode(point));
                         }
 
                         var vertice0 = mesh.Vertices.Last();
-                        writer.WriteLine($"{vertice0.X.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{vertice0.Y.ToString("F13", CultureInfo.InvariantCulture)}" + " " + $"{vertice0.Z.ToString("F13", CultureInfo.InvariantCulture)}" + " // XYZ Coordinaten [m]");
+                        writer.WriteLine(FormatNode(vertice0) + " // XYZ Coordinaten [m]");
                         writer.WriteLine(string.Empty);
 
                         writer.WriteLine($"links");
@@ -263,6 +260,16 @@ namespace devDept.Eyeshot.Translators
             {
                 CloseStream();
             }
+        }
+
+        /// <summary>
+        /// The node's X, Y and Z separated by spaces. "F13" with the invariant culture uses no
+        /// group separator and a '.' decimal point. 1234.5 prints "1234.5000000000000" on any
+        /// machine, so the output does not depend on the machine's locale.
+        /// </summary>
+        private static string FormatNode(Point3D point)
+        {
+            return point.X.ToString("F13", CultureInfo.InvariantCulture) + " " + point.Y.ToString("F13", CultureInfo.InvariantCulture) + " " + point.Z.ToString("F13", CultureInfo.InvariantCulture);
         }
     }
 }
