@@ -1,31 +1,25 @@
 using System.IO;
-using System.Linq;
 using System.Text;
 using devDept.Eyeshot.Entities;
 using devDept.Eyeshot.Translators;
 using Xunit;
+using static devDept.Tests.TranslatorTests;
 
 namespace devDept.Tests
 {
     public class StlReadingTests
     {
-        // The numbers the string-table stand-in gives back for the keys that ReadSTL compares.
-        private const string Solid = "-1373297546", Facet = "-1373297558", Normal = "-1373297609", OuterLoop = "-1373297583",
-            Vertex = "-1373243010", EndFacet = "-1373297595", EndSolid = "-1373297570";
-
-        private static string AsciiTriangle(string normal, params string[] vertices) =>
-            $"{Facet} {Normal} {normal}\n{OuterLoop}\n" + string.Concat(vertices.Select(v => $"{Vertex} {v}\n")) + EndFacet + "\n";
-
+        // The string-table keys (K1373297546 solid, K1373297570 endsolid) and the ASCII facet are TranslatorTests'.
         [Fact]
         public void EachSolidOfAPlainAsciiStlGetsOnlyItsOwnNormals()
         {
-            string text = Solid + " a\n" +
+            string text = K1373297546 + " a\n" +
                           AsciiTriangle("0 0 1", "0 0 0", "1 0 0", "1 1 0") +
                           AsciiTriangle("0 0 1", "0 0 0", "1 1 0", "0 1 0") +
-                          EndSolid + "\n" +
-                          Solid + " b\n" +
+                          K1373297570 + "\n" +
+                          K1373297546 + " b\n" +
                           AsciiTriangle("1 0 0", "5 5 5", "5 6 5", "5 6 6") +
-                          EndSolid + "\n";
+                          K1373297570 + "\n";
 
             var reader = new ReadSTL(new MemoryStream(Encoding.ASCII.GetBytes(text)), Mesh.natureType.Plain);
             reader.DoWork();

@@ -15,10 +15,10 @@ namespace devDept.Tests
     public class TranslatorTests
     {
         // The numbers the string-table stand-in gives back for the keys that ReadSTL compares.
-        private const string K1373297546 = "-1373297546", K1373297558 = "-1373297558", K1373297609 = "-1373297609",
+        internal const string K1373297546 = "-1373297546", K1373297558 = "-1373297558", K1373297609 = "-1373297609",
             K1373297583 = "-1373297583", K1373243010 = "-1373243010", K1373297595 = "-1373297595", K1373297570 = "-1373297570";
 
-        private static string AsciiTriangle(string normal, params string[] vertices)
+        internal static string AsciiTriangle(string normal, params string[] vertices)
         {
             var sb = new StringBuilder();
             sb.AppendLine("  " + K1373297558 + " " + K1373297609 + " " + normal);
