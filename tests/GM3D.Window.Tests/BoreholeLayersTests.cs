@@ -2,7 +2,6 @@ using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ClassLibrary_Stratigrafia3D;
 using devDept.Geometry;
@@ -31,9 +30,7 @@ namespace GM3D.Window.Tests
                 for (int row = 0; row < layers.Length; row++)
                 {
                     Click(Field<Button>(panel, "btn_AggiungiStrato"));
-                    grid[0, row].Value = layers[row].depth;
-                    grid[1, row].Value = layers[row].soil;
-                    Raise(grid, "OnCellEndEdit", 0, row);
+                    TypeLayer(grid, row, layers[row].depth, layers[row].soil);
                     Raise(grid, "OnCellContentClick", 2, row);
                 }
             }, layers.Select(l => Colour(l.colour)).ToArray());
@@ -70,13 +67,6 @@ namespace GM3D.Window.Tests
 
             Assert.Equal(new[] { "Sabbia", "Argilla", "Sabbia", "Argilla" }, CalcoliGM3D.Lista_Strati_MM.Select(s => s.TipoStrato));
             Assert.Empty(messages);
-        }
-
-        private static void Raise(DataGridView grid, string handler, int column, int row)
-        {
-            grid.CurrentCell = grid[column, row];
-            typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(DataGridViewCellEventArgs) }, null)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
         }
     }
 }

@@ -63,23 +63,6 @@ namespace GM3D.Window.Tests
             Assert.Empty(messages);
         }
 
-        private static void Raise(DataGridView grid, string handler, int column, int row)
-        {
-            grid.CurrentCell = grid[column, row];
-            typeof(DataGridView).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(DataGridViewCellEventArgs) }, null)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
-        }
-
-        // A layer's depth typed and its soil chosen from the list, as the end of their edit reports it.
-        // (The row's first cell is made current: in the list cell, Mono's list editor starts on entering
-        // and writes its first item back into the cell when it is left.)
-        private static void TypeLayer(DataGridView grid, int row, string depth, object soil)
-        {
-            grid[0, row].Value = depth;
-            grid[1, row].Value = soil;
-            Raise(grid, "OnCellEndEdit", 0, row);
-        }
-
         [Fact]
         public void ImportSurfaceFromTxt_GivesItsMesh_WithTheAxesMoved()
         {

@@ -64,6 +64,24 @@ namespace GM3D.Window.Tests
         /// <summary>A click on a control as the user makes it (the window is not on screen).</summary>
         protected static void Click(Control control) => Call(control, typeof(Control), "OnClick", EventArgs.Empty);
 
+        /// <summary>One of a grid's cell events for the given cell, made current first.</summary>
+        protected static void Raise(DataGridView grid, string handler, int column, int row)
+        {
+            grid.CurrentCell = grid[column, row];
+            typeof(DataGridView).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(DataGridViewCellEventArgs) }, null)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
+        }
+
+        // A layer's depth typed and its soil chosen from the list, as the end of their edit reports it.
+        // (The row's first cell is made current: in the list cell, Mono's list editor starts on entering
+        // and writes its first item back into the cell when it is left.)
+        protected static void TypeLayer(DataGridView grid, int row, string depth, object soil)
+        {
+            grid[0, row].Value = depth;
+            grid[1, row].Value = soil;
+            Raise(grid, "OnCellEndEdit", 0, row);
+        }
+
         /// <summary>A click on a ribbon item of a tab, through the tool strip item that shows it.</summary>
         protected void Ribbon(string tab, string item)
         {
