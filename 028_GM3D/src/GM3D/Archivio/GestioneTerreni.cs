@@ -26,8 +26,6 @@ namespace GM3D.Archivio
 
 		private int IndexDestinazioneRiga;
 
-		private bool erroreSalvataggio;
-
 		private IContainer components;
 
 		private DataGridView dataGridView1;
@@ -361,8 +359,7 @@ namespace GM3D.Archivio
 			string text = ControlloTabellaMateriali();
 			if (string.IsNullOrWhiteSpace(text))
 			{
-				Modifica_CSV();
-				if (erroreSalvataggio)
+				if (!Modifica_CSV())
 				{
 					return;
 				}
@@ -502,13 +499,12 @@ namespace GM3D.Archivio
 		/// <summary>
 		/// Writes a header plus one line per data row: ten value fields and the ARGB colour. It
 		/// then rebuilds the archive list from those same lines. Any exception is shown to the
-		/// user and marks the save as failed.
+		/// user and makes it return false.
 		/// </summary>
-		private void Modifica_CSV()
+		private bool Modifica_CSV()
 		{
 			try
 			{
-				erroreSalvataggio = false;
 				System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
 				string value = string.Format(Code.G(60332), Code.G(60285), Code.G(60265), Code.G(60169), Code.G(60197), Code.G(60115), Code.G(60122), Code.G(60097), Code.G(60079), Code.G(60016), Code.G(59920), Code.G(59935));
 				stringBuilder.AppendLine(value);
@@ -553,11 +549,12 @@ namespace GM3D.Archivio
 				File.WriteAllText(Class_Utility.CercaArchivioTerreni(), stringBuilder.ToString());
 				CalcoliGM3D.Lista_ArchivioTerreni.Clear();
 				CalcoliGM3D.Lista_ArchivioTerreni.AddRange(list);
+				return true;
 			}
 			catch (Exception ex)
 			{
-				erroreSalvataggio = true;
 				MessageBox.Show(ex.Message, "GeoMaster 3D", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
 			}
 		}
 
