@@ -527,13 +527,12 @@ namespace GM3D
                     string finetesto = "STRATI";
                     double a = 0;
                     double passo = 0;
+                    // Reading stops at a line that is exactly "STRATI", which marks the end of
+                    // the test data.
                     int fine = ListaTesto.IndexOf(finetesto);
                     if (fine < 0) { fine = ListaTesto.Count; }
-                    for (int i = 0; i < ListaTesto.Count; i++)
+                    for (int i = 0; i < fine; i++)
                     {
-                        // Reading stops at a line that is exactly "STRATI", which marks the end of
-                        // the test data.
-                        if (ListaTesto[i] == finetesto) { break; }
                         // Decimal marks are normalised to the current separator setting before
                         // parsing. This also affects the separator character if it is a comma or a
                         // dot.
