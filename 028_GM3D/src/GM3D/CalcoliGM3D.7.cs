@@ -487,42 +487,16 @@ namespace GM3D
                     }
                 }
                 double QuotaStrato = IndiceQuota == 0 ? SQ.P.Z : SQ.P.Z + SQ.List_ProfonditaStrato[IndiceQuota - 1];
-                // The first repeated layer gets its own CAD layer and a name numbered after the
-                // current list length. For example, with 4 layers the name ends in _5.
-                if (i == 0)
-                {
-                    string S = "Layer_Strato_" + (Lista_Strati_MM.Count + 1);
-                    Lista_Nomi_LayerStrati.Add(S);
-                    Form_GM3D.model.Layers.Add(S);
-                    ST.NomeStrato = StringStrato + "_" + (Lista_Strati_MM.Count + 1);
-                    ListaPosizioneSondaggio_Strato.Add(QuotaStrato);
-                    Lista_Strati_MM.Add(ST);
-                }
-                else
-                {
-                    bool x = true;
-                    // j runs over the entries before i only, so an entry is added unless an
-                    // earlier one matches it.
-                    for (int j = 0; j < i; j++)
-                    {
-                        if (Lista_StratiDoppi[i].indiceSondaggio == Lista_StratiDoppi[j].indiceSondaggio &&
-                        Lista_StratiDoppi[i].NumeroStratiUguali == Lista_StratiDoppi[j].NumeroStratiUguali &&
-                        Lista_StratiDoppi[i].TipoDiStrato == Lista_StratiDoppi[j].TipoDiStrato && Lista_StratiDoppi[i].ColoreStrato == Lista_StratiDoppi[j].ColoreStrato)
-                        {
-                            x = false;
-                            break;
-                        }
-                    }
-                    if (x == true)
-                    {
-                        string S = "Layer_Strato_" + (Lista_Strati_MM.Count + 1);
-                        Lista_Nomi_LayerStrati.Add(S);
-                        Form_GM3D.model.Layers.Add(S);
-                        ST.NomeStrato = StringStrato + "_" + (Lista_Strati_MM.Count + 1);
-                        ListaPosizioneSondaggio_Strato.Add(QuotaStrato);
-                        Lista_Strati_MM.Add(ST);
-                    }
-                }
+                // Each repeated layer gets its own CAD layer and a name numbered after the
+                // current list length. For example, with 4 layers the name ends in _5. No entry
+                // repeats an earlier one: SalvaStratiDoppi_Temp stores each borehole, repeat
+                // count, type and colour only once.
+                string S = "Layer_Strato_" + (Lista_Strati_MM.Count + 1);
+                Lista_Nomi_LayerStrati.Add(S);
+                Form_GM3D.model.Layers.Add(S);
+                ST.NomeStrato = StringStrato + "_" + (Lista_Strati_MM.Count + 1);
+                ListaPosizioneSondaggio_Strato.Add(QuotaStrato);
+                Lista_Strati_MM.Add(ST);
             }
         }
         private static void AggiungoSuperficiAgliStrati_DaSondaggi()
