@@ -276,12 +276,11 @@ namespace GM3D
                     cts.CancelAfter(200);
                     try
                     {
-                        // Wait is bounded to 200 ms; a path whose check has not returned by then
-                        // is left out. A cancelled task makes Wait throw, and the catch then
-                        // drops the path from the list.
+                        // Wait is bounded by the 200 ms token; a path whose check has not returned
+                        // by then is left out. A cancelled token or task makes Wait throw, and the
+                        // catch then drops the path from the list.
                         var arr = System.Threading.Tasks.Task.Run<bool>(() => File.Exists(cp), cts.Token);
-                        if (!arr.Wait(200))
-                            continue;
+                        arr.Wait(cts.Token);
                         if (arr.Result)
                         {
                             nuovaLista.Add(cp);
