@@ -422,7 +422,7 @@ namespace GM3D.UserConrol_Input
             // The lists are rebuilt before validation, because ControlloTabella reads them.
             RiempiListeTabella();
 
-            if (txt_xs.Text != "" && txt_ys.Text != "" && txt_zs.Text != "" && double.TryParse(txt_xs.Text, out double xs) && double.TryParse(txt_ys.Text, out double ys) && double.TryParse(txt_zs.Text, out double zs) && double.TryParse(txt_Long.Text, out double lon) && double.TryParse(txt_Lat.Text, out double lat) && double.TryParse(txt_Alt.Text, out double alt) && ControlloTabella() == true && txt_CodiceSondaggio.Text != "" && dataGridView_Sondaggi.Rows.Count > 0)
+            if (double.TryParse(txt_xs.Text, out double xs) && double.TryParse(txt_ys.Text, out double ys) && double.TryParse(txt_zs.Text, out double zs) && double.TryParse(txt_Long.Text, out double lon) && double.TryParse(txt_Lat.Text, out double lat) && double.TryParse(txt_Alt.Text, out double alt) && ControlloTabella() == true && txt_CodiceSondaggio.Text != "" && dataGridView_Sondaggi.Rows.Count > 0)
             {
                 x_UserControl = xs;
                 y_UserControl = ys;
