@@ -135,7 +135,7 @@ namespace GM3D
 			{
 				// The start of a drag is recorded only under the same conditions MouseMove checks
 				// for dragging.
-				if (!(Cursor == Cursors.WaitCursor) && CalcoliGM3D.move && e.Button == MouseButtons.Left && ((Workspace)model).ActionMode == actionType.None && !((BarBase)((Design)model).ActiveViewport.ToolBar).Contains(e.Location))
+				if (TrascinamentoModello(e))
 				{
 					((Workspace)model).ScreenToPlane(e.Location, plane, out moveFrom);
 					SpostaModelloImportato.MouseDownSulModel();
@@ -145,6 +145,11 @@ namespace GM3D
 			{
 			}
 		}
+
+		// A left-button drag in move mode, with no wait cursor, no Eyeshot action active and not
+		// over the viewport toolbar: MouseDown records moveFrom and MouseMove drags under it alike.
+		private bool TrascinamentoModello(MouseEventArgs e) =>
+			!(Cursor == Cursors.WaitCursor) && CalcoliGM3D.move && e.Button == MouseButtons.Left && ((Workspace)model).ActionMode == actionType.None && !((BarBase)((Design)model).ActiveViewport.ToolBar).Contains(e.Location);
 
 		private void model1_MouseMove(object sender, MouseEventArgs e)
 		{
@@ -169,10 +174,9 @@ namespace GM3D
 				{
 					TranslateAndShowArrows();
 				}
-				// A left-button drag in move mode, with no wait cursor, no Eyeshot action active and
-				// not over the viewport toolbar, is the same condition used in MouseDown to record
-				// moveFrom; both must match or the first delta is computed from an old point.
-				if (!(Cursor == Cursors.WaitCursor) && CalcoliGM3D.move && e.Button == MouseButtons.Left && ((Workspace)model).ActionMode == actionType.None && !((BarBase)((Design)model).ActiveViewport.ToolBar).Contains(e.Location))
+				// The same condition as in MouseDown, which records moveFrom; otherwise the first
+				// delta would be computed from an old point.
+				if (TrascinamentoModello(e))
 				{
 					if (e.Button == MouseButtons.Left && CalcoliGM3D.move)
 					{
