@@ -10,7 +10,6 @@ namespace FendeVio.Models.Comparers
     public class Point3DComparer : IEqualityComparer<Point3D>
     {
         public const double EPSILON = 1E-05;
-        public const int ROUND_PRECISION = 5;
 
         public bool Equals(Point3D p1, Point3D p2)
         {
