@@ -135,7 +135,7 @@ namespace FendeVio.Core.Metadata
 
             // Openings sharing the same left edge form one group and share a counter
             // value, which is stored as the leaf index of their strips.
-            var openingGroups = dLOpenings.GroupBy(r => new { MinX = r.GetMinX() });
+            var openingGroups = dLOpenings.GroupBy(r => r.GetMinX());
             int counter = 0;
             foreach (var openingGroup in openingGroups)
             {
