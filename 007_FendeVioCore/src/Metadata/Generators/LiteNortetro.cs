@@ -1237,7 +1237,9 @@ public class LiteNortetro
         foreach (MetaLite metaLite in _metadata.Lites)
         {
             metaLite.RowIndex = orderedYLocationForRows.FirstOrDefault(x => MathEx.AreApproximatelySame(x.Value, metaLite.Y)).Key;
-            metaLite.ColumnIndex = orderedXLocationForColumns.FirstOrDefault(x => Math.Abs(x.Value.LeftX - MathEx.RoundTo64th(metaLite.X, isMetric)) < 0.00001 && Math.Abs(x.Value.RightX - MathEx.RoundTo64th(metaLite.X + metaLite.Width, isMetric)) < 0.00001).Key;
+            double liteLeftX = MathEx.RoundTo64th(metaLite.X, isMetric);
+            double liteRightX = MathEx.RoundTo64th(metaLite.X + metaLite.Width, isMetric);
+            metaLite.ColumnIndex = orderedXLocationForColumns.FirstOrDefault(x => Math.Abs(x.Value.LeftX - liteLeftX) < 0.00001 && Math.Abs(x.Value.RightX - liteRightX) < 0.00001).Key;
         }
     }
 
