@@ -162,14 +162,10 @@ namespace devDept.CustomControls.Controls.Simulation
 
 			ContextMenuStrip.Items.Add("Select", null, SelectEntity);
 
-			if (_entity is Brep)
-			{
-				ContextMenuStrip.Items.Add("Set edge size", null, SetEdgeSize);
-			}
-
-
 			if (_entity is not Brep)
 				return;
+
+			ContextMenuStrip.Items.Add("Set edge size", null, SetEdgeSize);
 
 			var meshingItem = new ToolStripMenuItem("Meshing");
 			var toolStripItems = new ToolStripItem[] {
