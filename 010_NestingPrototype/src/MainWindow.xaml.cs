@@ -145,7 +145,6 @@ namespace NestingPrototype
         private string Units { get; set; }
 
         private int _sheetsNumber;
-        private int _sheetsNumberIndex;
         public int SheetsNumber
         {
             get { return _sheetsNumber; }
@@ -172,8 +171,7 @@ namespace NestingPrototype
             {
                 if (_sheetsNumber - 1 != value)
                 {
-                    _sheetsNumberIndex = value;
-                    _sheetsNumber = _sheetsNumberIndex + 1;
+                    _sheetsNumber = value + 1;
                     OnPropertyChanged(nameof(SheetsNumberIndex));
                 }
             }
