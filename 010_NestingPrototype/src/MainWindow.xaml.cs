@@ -354,13 +354,14 @@ namespace NestingPrototype
                     // Colour and thumbnail are taken by the current item count, so each part gets
                     // the next colour from the 200 pre-generated ones. From the 201st part on the
                     // colours repeat from the start.
+                    var partColor = associatedColors[FileItems.Count % associatedColors.Length];
                     FileItems.Add(new FileItem
                     {
                         Name = part.Item4,
                         rawDetail = part.Item1,
                         InitialContours = part.Item2,
-                        color = associatedColors[FileItems.Count % associatedColors.Length],
-                        Thumbnail = DrawLinesToBitmap(part.Item1, part.Item2, 50, 50, associatedColors[FileItems.Count % associatedColors.Length]),
+                        color = partColor,
+                        Thumbnail = DrawLinesToBitmap(part.Item1, part.Item2, 50, 50, partColor),
                         Count = part.Item3.Count()
                     });
                 }
