@@ -674,7 +674,6 @@ namespace devDept.Eyeshot.Control
                                 System.IO.Path.GetFileName(fileName)
                 }))
                 {
-                    thumbnailDesign.Dispose();
                     return;
                 }
                 // Only files without an existing 256-pixel thumbnail are opened and rendered
@@ -698,12 +697,10 @@ namespace devDept.Eyeshot.Control
                 }
             }
             }
-            catch
+            finally
             {
                 thumbnailDesign.Dispose();
-                throw;
             }
-            thumbnailDesign.Dispose();
         }
     }
 
