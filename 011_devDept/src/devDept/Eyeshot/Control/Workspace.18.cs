@@ -397,6 +397,9 @@ namespace devDept.Eyeshot.Control
             if (DesignerHiddenCount == 0)
                 return;
 
+            // Holding WorkState serializes the tick with StopAnimation. The timer is checked
+            // inside the lock because a tick already in progress can still run after StopAnimation
+            // has disposed the timer and set it to null.
             lock (WorkState)
             {
                 if (RedrawTimer == null)
@@ -409,34 +412,22 @@ namespace devDept.Eyeshot.Control
                 if (WorkCount > 0 && SelectionChangeCount > WorkCount)
                 {
                     StopAnimation(true);
-                    if (!Dispatcher.CheckAccess())
-                        Dispatcher.BeginInvoke(new System.Action(Invalidate));
-                    else
-                        Invalidate();
-                    return;
                 }
-            }
-
-            // Holding WorkState serializes the tick with StopAnimation. The timer is checked again
-            // inside the lock because a tick already in progress can still run after StopAnimation
-            // has disposed the timer and set it to null.
-            lock (WorkState)
-            {
-                if (RedrawTimer == null)
-                    return;
-
-                // Entities in both Blocks and BlockCollection receive the same accumulated value
-                // on each tick.
-                foreach (Block block in this.Blocks)
+                else
                 {
-                    foreach (Entity ent in block.Entities)
-                        ((IEntityInternal)ent).Animate(SelectionChangeCount);
-                }
+                    // Entities in both Blocks and BlockCollection receive the same accumulated value
+                    // on each tick.
+                    foreach (Block block in this.Blocks)
+                    {
+                        foreach (Entity ent in block.Entities)
+                            ((IEntityInternal)ent).Animate(SelectionChangeCount);
+                    }
 
-                foreach (Block block in BlockCollection)
-                {
-                    foreach (Entity ent in block.Entities)
-                        ((IEntityInternal)ent).Animate(SelectionChangeCount);
+                    foreach (Block block in BlockCollection)
+                    {
+                        foreach (Entity ent in block.Entities)
+                            ((IEntityInternal)ent).Animate(SelectionChangeCount);
+                    }
                 }
             }
 
