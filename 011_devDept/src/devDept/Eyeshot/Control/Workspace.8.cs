@@ -224,15 +224,10 @@ namespace devDept.Eyeshot.Control
 					if (ShouldDrawFrozen(ent, myParams) || IsSketchEntityMismatch(ent, myParams))
 						continue;
 
-					if (color.A != 255 && !AccurateTransparency)
+					if (IsLeftForTransparentWireframe(myParams, ent, color))
 					{
-						// With separate buffers, an entity that passes NestedEntity.IsGrayMinFr
-						// counts as opaque here even though its alpha is below 255.
-						if (!myParams.shouldUseSeparateBuffers || !NestedEntity.IsGrayMinFr(ent))
-						{
-							myParams.transparencyFound = true;
-							continue;
-						}
+						myParams.transparencyFound = true;
+						continue;
 					}
 
 					DrawEntityWireframe(myParams, thisSelected, ent, color);
@@ -243,6 +238,16 @@ namespace devDept.Eyeshot.Control
 				EndBufferedLines();
 
 				#endregion
+			}
+
+			/// <summary>
+			/// True for a wireframe entity that the opaque pass leaves to DrawTransparentWireframe:
+			/// its alpha is below 255 and AccurateTransparency is off. With separate buffers, an
+			/// entity that passes NestedEntity.IsGrayMinFr counts as opaque even so.
+			/// </summary>
+			private bool IsLeftForTransparentWireframe(DrawEntitiesParams myParams, Entity ent, Color color)
+			{
+				return color.A != 255 && !AccurateTransparency && (!myParams.shouldUseSeparateBuffers || !NestedEntity.IsGrayMinFr(ent));
 			}
 
 			private void DrawFlatEntities(DrawEntitiesParams myParams)
@@ -671,7 +676,7 @@ namespace devDept.Eyeshot.Control
 					Color color = myParams.DrawParams.Attributes.GetColor(myParams.DrawParams.ForceGray, this, ent, false, myParams.shouldUseSeparateBuffers);
 					// This pass draws only the wireframe entities left out of the opaque wireframe
 					// pass because their alpha is below 255.
-					if (color.A != 255 && !AccurateTransparency && (!myParams.shouldUseSeparateBuffers || !NestedEntity.IsGrayMinFr(ent)))
+					if (IsLeftForTransparentWireframe(myParams, ent, color))
 					{
 						DrawEntityWireframe(myParams, thisSelected, ent, color);
 					}
