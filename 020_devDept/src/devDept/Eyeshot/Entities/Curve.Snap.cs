@@ -7,7 +7,7 @@ namespace devDept.Eyeshot.Entities
     {
         /// <summary>
         /// Readies the curve for having its ends moved onto the edge's vertices by translating its end
-        /// control points. Inferred from its one caller (Brep.RefitEdgeCurves, Brep.14.cs), which right
+        /// control points. Inferred from its one caller (Brep.RefitEdgeCurves, Brep.RepairAndCut.cs), which right
         /// after it takes ControlPoints2[0] and ControlPoints2[n - 1] as the curve's ends and, with more
         /// than three points, drags the neighbouring points 1 and n - 2 along "to keep the end tangent
         /// direction": that holds only for clamped ends, so unclamped ends are clamped first (the knot

@@ -20,7 +20,6 @@ namespace devDept.Eyeshot.Entities
     public partial class Mesh : IFaceSelectable, ISelectableSubItems
     {
     
-        // from Mesh.6.cs
         /// <summary>
         /// Removes the texture mapping on the mesh.
         /// </summary>
@@ -448,7 +447,6 @@ namespace devDept.Eyeshot.Entities
             renderContext.Compile(faceData.GraphicsData, DrawFace, faceData.Triangles);
         }
 
-        // from Mesh.6.cs
         static internal bool IsFaceSelectionActive(DrawParams data, selectionFilterType SelectionMode)
         {
             // Face highlighting applies only when the entity itself is selected, not through its
@@ -510,7 +508,6 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        // from Mesh.7.cs
 		public void DrawFace(RenderContextBase renderContext, object data)
 		{
 			// data must be a List<int> of triangle indices. An empty list returns before
@@ -1508,7 +1505,6 @@ namespace devDept.Eyeshot.Entities
 			return list;
 		}
 
-        // from Mesh.5.cs
 		internal Mesh GetCoplanarRegionsMesh(double angleTol)
 		{
 			// An empty mesh is returned as a copy with nothing to merge.
@@ -1692,7 +1688,6 @@ namespace devDept.Eyeshot.Entities
 			return true;
 		}
 
-        // from Mesh.8.cs
         /// <summary>
         /// Counts how many triangles use each undirected edge and keeps the corner order of the
         /// first triangle that used it.
@@ -1749,7 +1744,6 @@ namespace devDept.Eyeshot.Entities
             public List<int> VertexIndices;
         }
 
-        // from Mesh.5.cs
 		Mesh BuildCoplanarRegions(double angleTol, double distTol)
 		{
 			SortTriangles();
@@ -1939,7 +1933,6 @@ namespace devDept.Eyeshot.Entities
             LightWeightFlag = info.GetBoolean(StringTable.GetString(-1373270596));
         }
 
-        // from Mesh.4.cs
         /// <summary>
         /// A child is visited only when its parent's box crosses the plane. Indices are not
         /// deduplicated.
@@ -1965,7 +1958,6 @@ namespace devDept.Eyeshot.Entities
             return indices.ToArray();
         }
 
-        // from Mesh.3.cs
 		private static void CutWithPlanes(Mesh m, Plane[] aliquotPlanes)
 		{
 			// Cuts run in array order, each one trimming what the previous cuts left. Null planes
