@@ -9,7 +9,7 @@ using devDept.Graphics;
 namespace devDept.Eyeshot.Control
 {
     /// <summary>
-    /// The names the pieces (Workspace.3 to .12, .Draw, .Design, _chunk1) call the workspace's steps by, joined to the
+    /// The names the pieces (from Workspace.DocumentAndCollections to .TextAndOpenBlocks, .Draw, .Design, .EnclosedSelection) call the workspace's steps by, joined to the
     /// members that do them, and the few steps no piece holds. The drawing steps that only the renderer does
     /// (copying and compositing the frame buffers, the selection highlight, the back buffer shown) are plain stand-ins
     /// that draw nothing.

@@ -10,7 +10,7 @@ using MouseEventArgs = System.Windows.Forms.MouseEventArgs;
 namespace devDept.Eyeshot.Control
 {
     /// <summary>
-    /// The names pieces 13 to 24 and the 2026 pieces call the workspace's state and steps by, joined to the members
+    /// The names the other pieces (from Workspace.IsolationAndBoundingBox to .NestedTypes, .Fields, .FrustumAndVisibility) call the workspace's state and steps by, joined to the members
     /// that hold them (one step under two names), and the few steps of theirs that no piece holds: the flattened
     /// tree's walk, the visibility pass of a shadow map, the sub-item selection's bookkeeping, the dynamic pick.
     /// </summary>
