@@ -39,13 +39,13 @@ internal abstract class ShaderFactoryBase
     }
 
     /// <summary>
-    /// Wraps the shader created by the subclass in a new oa.
+    /// Wraps the shader created by the subclass in a new GLShaderTechnique.
     /// </summary>
-    internal oa CreateShaderObject(shaderType st)
+    internal GLShaderTechnique CreateShaderObject(shaderType st)
     {
         var shader = CreateShader(st);
 
-        return new oa
+        return new GLShaderTechnique
         {
             Shader = shader,
         };

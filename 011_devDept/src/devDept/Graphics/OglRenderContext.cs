@@ -26,7 +26,7 @@ namespace devDept.Graphics
         internal FBODrawSS BoundFrameBuffer { get; set; }
 
         /// <summary>The technique drawing now.</summary>
-        internal new oa CurrentShaderTechnique { get; set; }
+        internal new GLShaderTechnique CurrentShaderTechnique { get; set; }
 
         /// <summary>Sets up the context after it was made; there is no driver to set up here.</summary>
         public void OpenglSetup(ControlData data)

@@ -5,7 +5,7 @@ using devDept.Graphics;
 /// render context keeps it by shader type. Compiling, the parameters and the environment intensity go to the
 /// program.
 /// </summary>
-internal sealed class oa : IShaderTechnique
+internal sealed class GLShaderTechnique : IShaderTechnique
 {
     public GLShader Shader { get; set; }
 
