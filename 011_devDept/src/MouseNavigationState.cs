@@ -63,8 +63,8 @@ internal sealed class MouseNavigationState
 	public void UpdateOffset(devDept.Eyeshot.Control.Workspace workspace, System.Drawing.Point position)
 	{
 		// The centre is half the workspace size, in device pixels.
-		this.center.X = workspace.iew() / 2;
-		this.center.Y = workspace.iev() / 2;
+		this.center.X = workspace.GetWidth() / 2;
+		this.center.Y = workspace.GetHeight() / 2;
 		// A centre request made while the size was still unknown is carried out here, once the
 		// size exists.
 		if (this.pendingCapture)

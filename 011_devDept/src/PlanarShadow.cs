@@ -58,7 +58,7 @@ internal sealed class PlanarShadow : PlanarShadowBase
 		{
 			this.PreCreatePlanarShadows(renderContext);
 			this.RenderShadowCasters(entities, lowerCorner, upperCorner, workspace, plane, size);
-			this.PostCreatePlanarShadows(renderContext, workspace.lhp);
+			this.PostCreatePlanarShadows(renderContext, workspace.ShadowMosaic);
 		}
 		base.EndDraw(workspace.jnb);
 	}
@@ -103,9 +103,9 @@ internal sealed class PlanarShadow : PlanarShadowBase
 			workspace.jnb.SetLighting(false);
 			renderContext.SetColorWireframe(System.Drawing.Color.Black, false);
 			renderContext.SetShader(shaderType.FlatContext, null, false);
-			Viewport viewport = workspace.iyn();
-			RenderParams renderParams = new RenderParams(viewport, workspace.iez(), null);
-			renderParams.ShaderParams = new ShaderParameters(workspace.jnb, viewport.GetViewFrame(), viewport.Camera, workspace.lho.ShadowMode, workspace.lho.RealisticShadowQuality, viewport.Background, workspace.lhk, workspace.lho.EnvironmentMapping, workspace.CurrentTransformation ?? new Identity());
+			Viewport viewport = workspace.GetActiveViewport();
+			RenderParams renderParams = new RenderParams(viewport, workspace.GetAllBlocks(), null);
+			renderParams.ShaderParams = new ShaderParameters(workspace.jnb, viewport.GetViewFrame(), viewport.Camera, workspace.RenderedDisplaySettings.ShadowMode, workspace.RenderedDisplaySettings.RealisticShadowQuality, viewport.Background, workspace.BackfaceSettings, workspace.RenderedDisplaySettings.EnvironmentMapping, workspace.CurrentTransformation ?? new Identity());
 			renderContext.SetMatrices(projectionMatrix, viewMatrix);
 			if (workspace.CurrentTransformation != null)
 			{

@@ -21,7 +21,7 @@ namespace devDept.Eyeshot.Control
 
 			int entCount = drawEntitiesParams.entList.Count;
 
-			Stack<BlockReference> parents = getParents(drawEntitiesParams.DrawParams);
+			Stack<BlockReference> parents = GetParentBlockRefs(drawEntitiesParams.DrawParams);
 
 			for (i = 0; i < entCount; i++)
 			{
@@ -34,19 +34,19 @@ namespace devDept.Eyeshot.Control
 					if (PrepareEntityForDraw(drawEntitiesParams, ent, attributesBackup, DrawEntitiesWithEdges))
 					{
 						UpdateForceGray(drawEntitiesParams.DrawParams, ent);
-						bool parentSelected = satisfy(drawEntitiesParams.DrawParams.ParentSelected, drawEntitiesParams.DrawParams, ent);
-						bool isSelected = satisfyCombined(parentSelected, drawEntitiesParams.DrawParams);
+						bool parentSelected = GetParentSelected(drawEntitiesParams.DrawParams.ParentSelected, drawEntitiesParams.DrawParams, ent);
+						bool isSelected = DetermineIfAnyPartsSelected(parentSelected, drawEntitiesParams.DrawParams);
 
 						drawEntitiesParams.DrawParams.Selected = isSelected;
 						// This accumulates parentSelected, not isSelected. Selection is reported
-						// even when satisfyCombined leaves the entity drawn as unselected.
+						// even when DetermineIfAnyPartsSelected leaves the entity drawn as unselected.
 						drawEntitiesParams.selectionFound |= parentSelected;
 
 						if (!ShouldDrawFrozen(ent, drawEntitiesParams) && !IsSketchEntityMismatch(ent, drawEntitiesParams) && !ShouldDrawHaloWithFilter(isSelected, drawEntitiesParams))
 						{
 							ent.SetLineWeightForEdges(drawEntitiesParams.DrawParams);
 
-							bool parentClippable = satisfyClippable(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
+							bool parentClippable = CanClipWithAnEntity(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
 							EntityProcessor.SetClippable(parentClippable);
 
 							SetCameraProjection(drawEntitiesParams.DrawParams.Viewport.Camera, isSelected);
@@ -76,7 +76,7 @@ namespace devDept.Eyeshot.Control
 
 			int entCount = drawEntitiesParams.entList.Count;
 
-			Stack<BlockReference> parents = getParents(drawEntitiesParams.DrawParams);
+			Stack<BlockReference> parents = GetParentBlockRefs(drawEntitiesParams.DrawParams);
 
 			// Under a VectorView parent in a Drawing, the first hdlCount entries are skipped.
 			// Outside that case the start is 0 and the whole list is drawn.
@@ -97,11 +97,11 @@ namespace devDept.Eyeshot.Control
 							bool isDrawingVectorViewHLRPart = drawEntitiesParams.Workspace is Drawing && drawEntitiesParams.DrawParams.Parents.Count > 0 && drawEntitiesParams.DrawParams.Parents.Peek() is VectorView;
 
 							UpdateForceGray(drawEntitiesParams.DrawParams, ent);
-							bool parentSelected = satisfy(drawEntitiesParams.DrawParams.ParentSelected, drawEntitiesParams.DrawParams, ent);
+							bool parentSelected = GetParentSelected(drawEntitiesParams.DrawParams.ParentSelected, drawEntitiesParams.DrawParams, ent);
 							// Inside a VectorView the edges are never drawn highlighted.
 							// selectionFound below still uses parentSelected, so the selection is
 							// still reported.
-							bool isSelected = !isDrawingVectorViewHLRPart && satisfyCombined(parentSelected, drawEntitiesParams.DrawParams);
+							bool isSelected = !isDrawingVectorViewHLRPart && DetermineIfAnyPartsSelected(parentSelected, drawEntitiesParams.DrawParams);
 
 							drawEntitiesParams.DrawParams.Selected = isSelected;
 							drawEntitiesParams.selectionFound |= parentSelected;
@@ -110,7 +110,7 @@ namespace devDept.Eyeshot.Control
 							{
 								ent.SetLineWeightForEdges(drawEntitiesParams.DrawParams);
 
-								bool parentClippable = satisfyClippable(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
+								bool parentClippable = CanClipWithAnEntity(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
 								EntityProcessor.SetClippable(parentClippable);
 
 								SetCameraProjection(drawEntitiesParams.DrawParams.Viewport.Camera, isSelected);
@@ -138,7 +138,7 @@ namespace devDept.Eyeshot.Control
 
 			int entCount = drawEntitiesParams.entList.Count;
 
-			Stack<BlockReference> parents = getParents(drawEntitiesParams.DrawParams);
+			Stack<BlockReference> parents = GetParentBlockRefs(drawEntitiesParams.DrawParams);
 
 			for (i = 0; i < entCount; i++)
 			{
@@ -149,8 +149,8 @@ namespace devDept.Eyeshot.Control
 					if (PrepareEntityForDraw(drawEntitiesParams, ent, attributesBackup, DrawEntityIsocurves))
 					{
 						UpdateForceGray(drawEntitiesParams.DrawParams, ent);
-						bool parentSelected = satisfy(drawEntitiesParams.DrawParams.ParentSelected, drawEntitiesParams.DrawParams, ent);
-						bool isSelected = satisfyCombined(parentSelected, drawEntitiesParams.DrawParams);
+						bool parentSelected = GetParentSelected(drawEntitiesParams.DrawParams.ParentSelected, drawEntitiesParams.DrawParams, ent);
+						bool isSelected = DetermineIfAnyPartsSelected(parentSelected, drawEntitiesParams.DrawParams);
 
 						// When static selection compositing is active, isocurves are drawn with
 						// normal colors and projection. Selection is shown by the halo pass
@@ -165,7 +165,7 @@ namespace devDept.Eyeshot.Control
 						// state.
 						if (!ShouldDrawFrozen(ent, drawEntitiesParams) && !IsSketchEntityMismatch(ent, drawEntitiesParams))
 						{
-							bool parentClippable = satisfyClippable(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
+							bool parentClippable = CanClipWithAnEntity(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
 							EntityProcessor.SetClippable(parentClippable);
 
 							// Polygonal entities and Text get the standard wireframe shader with
@@ -197,7 +197,7 @@ namespace devDept.Eyeshot.Control
 
 			int entCount = drawEntitiesParams.entList.Count;
 
-			Stack<BlockReference> parents = getParents(drawEntitiesParams.DrawParams);
+			Stack<BlockReference> parents = GetParentBlockRefs(drawEntitiesParams.DrawParams);
 
 			for (i = GetVectorViewStartIndex(drawEntitiesParams); i < entCount; i++)
 			{
@@ -208,8 +208,8 @@ namespace devDept.Eyeshot.Control
 					if (PrepareEntityForDraw(drawEntitiesParams, ent, attributesBackup, DrawEntityIsocurvesForFlat))
 					{
 						UpdateForceGray(drawEntitiesParams.DrawParams, ent);
-						bool parentSelected = satisfy(drawEntitiesParams.DrawParams.ParentSelected, drawEntitiesParams.DrawParams, ent);
-						bool isSelected = satisfyCombined(parentSelected, drawEntitiesParams.DrawParams);
+						bool parentSelected = GetParentSelected(drawEntitiesParams.DrawParams.ParentSelected, drawEntitiesParams.DrawParams, ent);
+						bool isSelected = DetermineIfAnyPartsSelected(parentSelected, drawEntitiesParams.DrawParams);
 
 						isSelected &= !UsesStaticSelectionCompositing(drawEntitiesParams.DrawParams.viewportInternal);
 
@@ -218,7 +218,7 @@ namespace devDept.Eyeshot.Control
 
 						if (!ShouldDrawFrozen(ent, drawEntitiesParams) && !IsSketchEntityMismatch(ent, drawEntitiesParams))
 						{
-							bool parentClippable = satisfyClippable(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
+							bool parentClippable = CanClipWithAnEntity(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
 							EntityProcessor.SetClippable(parentClippable);
 
 							if (ent.IsPolygonal() || ent is Text)
@@ -271,7 +271,7 @@ namespace devDept.Eyeshot.Control
 
 			// The layer is looked up by name, so an entity whose LayerName is missing from Layers
 			// fails here.
-			drawEntitiesParams.DrawParams.Attributes.Propagate(ent, Layers[ent.LayerName], entityLineWeightMethod);
+			drawEntitiesParams.DrawParams.Attributes.Propagate(ent, Layers[ent.LayerName], ActiveMaterials);
 
 			// Returning false tells callers to skip per-entity drawing, because the block has
 			// already drawn its contents through callbackMethod.
@@ -283,7 +283,7 @@ namespace devDept.Eyeshot.Control
 		{
 			drawEntitiesParams.DrawParams.Attributes.Assign(attributes);
 
-			drawEntitiesParams.DrawParams.Attributes.Propagate(ent, Layers[ent.LayerName], entityLineWeightMethod);
+			drawEntitiesParams.DrawParams.Attributes.Propagate(ent, Layers[ent.LayerName], ActiveMaterials);
 
 			if (ent is BlockReference) { ((BlockReference)ent).Draw(drawEntitiesParams, callbackMethod); return false; }
 			else return true;
@@ -293,7 +293,7 @@ namespace devDept.Eyeshot.Control
 		{
 			drawEntitiesParams.DrawParams.Attributes.Assign(attributesBackupWire);
 
-			drawEntitiesParams.DrawParams.Attributes.Propagate(ent, Layers[ent.LayerName], entityLineWeightMethod);
+			drawEntitiesParams.DrawParams.Attributes.Propagate(ent, Layers[ent.LayerName], ActiveMaterials);
 
 			if (ent is BlockReference) { ((BlockReference)ent).Draw(drawEntitiesParams, callbackMethod); return false; }
 			else return true;
@@ -574,7 +574,7 @@ namespace devDept.Eyeshot.Control
 
 		internal static bool IsEntityTransparent(Entity entity, LayerKeyedCollection layers, MaterialKeyedCollection materials, Workspace workspace)
 		{
-			Material mat = entity.GetMaterial(materials, layers, workspace?.TextureBaseList);
+			Material mat = entity.GetMaterial(materials, layers, workspace?.DefaultMaterial);
 
 			// A material, when present, decides transparency. Otherwise the resolved color counts
 			// as transparent for any alpha below 255.

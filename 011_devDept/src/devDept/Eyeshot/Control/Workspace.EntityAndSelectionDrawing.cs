@@ -34,7 +34,7 @@ namespace devDept.Eyeshot.Control
 
 						UpdateForceGray(myParams.DrawParams, ent);
 
-						bool thisSelected = SetParentSelected<DrawParams>(myParams.DrawParams.ParentSelected, myParams.DrawParams, ent);
+						bool thisSelected = GetParentSelected<DrawParams>(myParams.DrawParams.ParentSelected, myParams.DrawParams, ent);
 						bool drawSelected = IsDrawingSelected<DrawParams>(thisSelected, myParams.DrawParams);
 						myParams.selectionFound |= thisSelected;
 
@@ -43,7 +43,7 @@ namespace devDept.Eyeshot.Control
 						if (ShouldDrawHalo(drawSelected, myParams))
 							continue;
 
-						bool clippable = SetParentClippable<DrawParams>(myParams.DrawParams.ParentClippable, myParams.DrawParams, ent);
+						bool clippable = CanClipWithAnEntity<DrawParams>(myParams.DrawParams.ParentClippable, myParams.DrawParams, ent);
 						renderContext.SetClippable(clippable);
 
 						SetCameraProjection(myParams.DrawParams.Viewport.Camera, drawSelected);
@@ -90,14 +90,14 @@ namespace devDept.Eyeshot.Control
 
 					UpdateForceGray(myParams.DrawParams, ent);
 
-					bool thisSelected = SetParentSelected<DrawParams>(myParams.DrawParams.ParentSelected, myParams.DrawParams, ent);
+					bool thisSelected = GetParentSelected<DrawParams>(myParams.DrawParams.ParentSelected, myParams.DrawParams, ent);
 					bool drawSelected = IsDrawingSelected<DrawParams>(thisSelected, myParams.DrawParams);
 					myParams.selectionFound |= thisSelected;
 
 					if (ShouldDrawHalo(drawSelected, myParams))
 						continue;
 
-					bool clippable = SetParentClippable<DrawParams>(myParams.DrawParams.ParentClippable, myParams.DrawParams, ent);
+					bool clippable = CanClipWithAnEntity<DrawParams>(myParams.DrawParams.ParentClippable, myParams.DrawParams, ent);
 					renderContext.SetClippable(clippable);
 
 					SetCameraProjection(myParams.DrawParams.Viewport.Camera, drawSelected);
@@ -753,7 +753,7 @@ namespace devDept.Eyeshot.Control
 
 				DrawParams drawParams = myParams.DrawParams;
 
-				bool thisSelected2 = SetParentSelected<DrawParams>(drawParams.ParentSelected, drawParams, ent);
+				bool thisSelected2 = GetParentSelected<DrawParams>(drawParams.ParentSelected, drawParams, ent);
 
 				myParams.selectionFound |= thisSelected2;
 
@@ -761,7 +761,7 @@ namespace devDept.Eyeshot.Control
 				// The entity's draw methods and the caller must agree on it.
 				drawParams.Selected = thisSelected = IsDrawingSelected<DrawParams>(thisSelected2, drawParams);
 
-				bool clippable = SetParentClippable<DrawParams>(drawParams.ParentClippable, drawParams, ent);
+				bool clippable = CanClipWithAnEntity<DrawParams>(drawParams.ParentClippable, drawParams, ent);
 				drawParams.Clippable = clippable;
 
 				GfxAttributesWire attributes = (GfxAttributesWire)drawParams.Attributes;
@@ -885,12 +885,12 @@ namespace devDept.Eyeshot.Control
 			{
 				DrawParams drawParams = myParams.DrawParams;
 
-				bool thisSelected2 = SetParentSelected<DrawParams>(drawParams.ParentSelected, drawParams, ent);
+				bool thisSelected2 = GetParentSelected<DrawParams>(drawParams.ParentSelected, drawParams, ent);
 				myParams.selectionFound |= thisSelected2;
 
 				drawParams.Selected = thisSelected = IsDrawingSelected<DrawParams>(thisSelected2, drawParams);
 
-				bool clippable = SetParentClippable<DrawParams>(drawParams.ParentClippable, drawParams, ent);
+				bool clippable = CanClipWithAnEntity<DrawParams>(drawParams.ParentClippable, drawParams, ent);
 				drawParams.Clippable = clippable;
 			}
 

@@ -99,7 +99,7 @@ namespace devDept.Eyeshot.Control
 			var ivp = p.DrawParams.viewportInternal;
 			// Same as ShouldDrawHalo, except that a crossing selection fence also allows
 			// transparent entities to get the halo.
-			return ((!isTrasparent || fence == selectionFilterType.Crossing) && ((p.isDrawingStaticWithHalo && UsesStaticSelectionCompositing(ivp)) || (p.isDrawingDynamicWithHalo && UsesDynamicSelectionCompositing(ivp))));
+			return ((!isTrasparent || SelectionFilter == selectionFilterType.Crossing) && ((p.isDrawingStaticWithHalo && UsesStaticSelectionCompositing(ivp)) || (p.isDrawingDynamicWithHalo && UsesDynamicSelectionCompositing(ivp))));
 		}
 
 		private bool IsSketchEntityMismatch(Entity ent, DrawEntitiesParams p)
@@ -115,7 +115,7 @@ namespace devDept.Eyeshot.Control
         /// <returns>True if entity should be skipped beacuse it doesn't pass a filter.</returns>
         private bool PrepareEntityForDraw(DrawEntitiesParams drawEntitiesParams, GfxAttributesRendered attrCloned, WorkspaceDrawCallback callBack, ref Entity ent, ref bool isSelected, ref bool skip)
 		{
-			if (!IsEntityDrawable(ent, GetBrStack(drawEntitiesParams.DrawParams)))
+			if (!IsEntityDrawable(ent, GetParentBlockRefs(drawEntitiesParams.DrawParams)))
 			{
 				skip = false;
 				return true;
@@ -320,7 +320,7 @@ namespace devDept.Eyeshot.Control
 
 		private bool PrepareEntityForFastDraw(DrawEntitiesParams drawEntitiesParams, GfxAttributesRendered attrCloned, WorkspaceDrawCallback callBack, ref Entity ent, ref bool skip)
 		{
-			if (!IsEntityDrawable(ent, GetBrStack(drawEntitiesParams.DrawParams)))
+			if (!IsEntityDrawable(ent, GetParentBlockRefs(drawEntitiesParams.DrawParams)))
 			{
 				skip = false;
 				return true;
@@ -358,7 +358,7 @@ namespace devDept.Eyeshot.Control
 				(GfxAttributesHDLWiresSingleColor)drawEntitiesParams.DrawParams.Attributes.Clone();
 
 			int count = list.Count;
-			Stack<BlockReference> brStack = this.GetBrStack(drawEntitiesParams.DrawParams);
+			Stack<BlockReference> brStack = this.GetParentBlockRefs(drawEntitiesParams.DrawParams);
 
 			for (int i = 0; i < count; i++)
 			{
@@ -590,7 +590,7 @@ namespace devDept.Eyeshot.Control
 			var attrCloned = (GfxAttributesHDLWiresSingleColor)drawEntitiesParams.DrawParams.Attributes.Clone();
 
 			int count = list.Count;
-			Stack<BlockReference> brStack = this.GetBrStack(drawEntitiesParams.DrawParams);
+			Stack<BlockReference> brStack = this.GetParentBlockRefs(drawEntitiesParams.DrawParams);
 
 			for (int i = 0; i < count; i++)
 			{
@@ -629,7 +629,7 @@ namespace devDept.Eyeshot.Control
 			var attrCloned = (GfxAttributes)drawEntitiesParams.DrawParams.Attributes.Clone();
 
 			int count = list.Count;
-			Stack<BlockReference> brStack = this.GetBrStack(drawEntitiesParams.DrawParams);
+			Stack<BlockReference> brStack = this.GetParentBlockRefs(drawEntitiesParams.DrawParams);
 
 			for (int i = 0; i < count; i++)
 			{
@@ -729,7 +729,7 @@ namespace devDept.Eyeshot.Control
 				case displayType.Flat:
 					// Flat mode with entity-coloured backfaces uses multicolour lighting. The
 					// saved lighting state is restored after drawing.
-					if (BackfaceDisplay.ColorMethod == backfaceColorMethodType.EntityColor)
+					if (BackfaceSettings.ColorMethod == backfaceColorMethodType.EntityColor)
 					{
 						SetupMulticolorLighting(drawSceneInfo.ShaderParams, ref savedLighting);
 						BeginMulticolorPass(drawSceneInfo);
@@ -746,7 +746,7 @@ namespace devDept.Eyeshot.Control
 
 					break;
 				case displayType.Lines:
-					if (HiddenLineOptions.Lighting == false && BackfaceDisplay.ColorMethod == backfaceColorMethodType.EntityColor)
+					if (HiddenLineOptions.Lighting == false && BackfaceSettings.ColorMethod == backfaceColorMethodType.EntityColor)
                     {
 						BeginMulticolorPass(drawSceneInfo);
                     }
@@ -828,7 +828,7 @@ namespace devDept.Eyeshot.Control
 			RenderState.TexturedShader = texturedShader;
 			RenderState.UntexturedShader = plainShader;
 			RenderState.ShaderParams = drawSceneInfo.ShaderParams;
-			RenderState.Draw(vp, buffer, drawDelegate, environment, selectionColor, BackfaceDisplay);
+			RenderState.Draw(vp, buffer, drawDelegate, environment, selectionColor, BackfaceSettings);
 
 			rc.DrawCurrentBuffer();
 

@@ -282,7 +282,7 @@ namespace devDept.Eyeshot.Control
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private devDept.Graphics.shaderType SelectionShader;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private devDept.Graphics.TextureMosaic ShadowMosaic;
+        internal devDept.Graphics.TextureMosaic ShadowMosaic;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private ObjectManipulator Manipulator;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

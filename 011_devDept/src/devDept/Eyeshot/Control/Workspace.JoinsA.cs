@@ -22,22 +22,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The temporary entities drawn over the scene.</summary>
         internal void __n19d18735595c8fd33630acba(DrawSceneParams data) => DrawTempEntities(data);
 
-        /// <summary>The camera and lights set for a viewport.</summary>
-        internal void irn(Viewport viewport, bool planarReflections, RectangleF zoomRect, CameraEyePosType cameraEyePos, bool forAntiAlias)
-            => SetupCameraAndLights(viewport, planarReflections, zoomRect, cameraEyePos, forAntiAlias);
-
-        /// <summary>A viewport's own overlay (its labels, legends, toolbars...).</summary>
-        internal void iqw(DrawSceneParams data) => DrawScene2(data);
-
-        /// <summary>Whether the mouse is over a toolbar or an icon of the viewport.</summary>
-        internal bool ixg(Viewport viewport, System.Windows.Forms.MouseEventArgs e) => IsMouseOverToolBarOrIcon(viewport, e);
-
-        /// <summary>Whether the frustum changed and the entities' visibility must be worked out again.</summary>
-        internal bool imf(ComputeEntitiesVisibilityParams data, FrustumParams frustum) => UpdateFrustum(data, frustum);
-
-        /// <summary>Whether the silhouettes are drawn in the display mode.</summary>
-        internal bool ima(DisplayModeSettings displayMode, bool simplify) => CheckForSilhouettes(displayMode, simplify);
-
         /// <summary>The entities' visibility and frustum worked out (the drawing's frustum culling).</summary>
         internal void FrustumCullingDrawEngine(ComputeEntitiesVisibilityParams data, FrustumParams frustum, bool extendFrustumXY, bool extendFrustumZ)
             => ComputeFrustumAndVisibility(data, frustum, extendFrustumXY, extendFrustumZ);
@@ -76,17 +60,6 @@ namespace devDept.Eyeshot.Control
 
         internal bool isEntityNotFiltered(Entity entity, Stack<BlockReference> parents) => entity.IsVisible(parents, Layers, AttributeReferenceVisibilityMode);
 
-        /// <summary>The materials the entities' attributes are resolved from.</summary>
-        internal MaterialKeyedCollection entityLineWeightMethod => ActiveMaterials;
-
-        /// <summary>The material an entity without its own falls back to.</summary>
-        internal Material TextureBaseList => DefaultMaterial;
-
-        internal BackfaceSettings BackfaceDisplay => BackfaceSettings;
-
-        /// <summary>The selection filter the selection box works with.</summary>
-        internal selectionFilterType fence => SelectionFilter;
-
         /// <summary>
         /// The entities the clipping planes' caps are drawn for, from <paramref name="start"/>: all of them, as no entity
         /// of the library is infinite (none would have to be left out of the caps).
@@ -102,9 +75,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The block reference being edited, whose colors the caps take (null at the root).</summary>
         internal BlockReference GetClippingPlaneAffectedColorBlockReference()
             => GetCurrentBlockRefs().Count > 0 ? GetCurrentBlockRefs().Peek().BlockReference : null;
-
-        /// <summary>The texture the planar shadow pass turns its drawing into.</summary>
-        internal TextureMosaic lhp => ShadowMosaic;
 
         /// <summary>A touch's long press, taken as a click: the control takes the keyboard focus.</summary>
         internal void MouseClickHandler() => Focus();
@@ -210,8 +180,6 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>The progressive drawing's wait cursor, shown from its first batch to its last.</summary>
         private CursorContainer? progressiveDrawingCursor;
-
-        internal bool jnf => ShouldShowWaitCursor();
 
         internal void jpl() => progressiveDrawingCursor = SetWaitCursor();
 

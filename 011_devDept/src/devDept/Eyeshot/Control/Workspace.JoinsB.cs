@@ -18,14 +18,6 @@ namespace devDept.Eyeshot.Control
     {
         #region Joins: one member under the pieces' names
 
-        internal void itd(IReadOnlyList<Block> blocks, bool stopParallelTask) => ClearZoomFitHulls(blocks, stopParallelTask);
-        internal void ite() => ClearAllZoomFitHulls();
-        internal BlockReference itc() => CreateParentBlockReference();
-        internal void iss() => ReturnToRootBlock();
-        internal void ifh(string layerName) => SetInternalLayerName(layerName);
-        internal bool jgh(IIsolateParams isolateParams, Entity entity) => IsEntityIsolated(isolateParams, entity);
-        internal void ixp(Viewport viewport) => RaiseCameraChanged(viewport);
-
         /// <summary>The blocks of the workspace's own hidden elements (none).</summary>
         internal BlockKeyedCollection lgh = new BlockKeyedCollection();
 

@@ -44,8 +44,8 @@ namespace devDept.Eyeshot.Control
         private ShaderParameters CreateTransparentShader(DrawSceneParams drawSceneParams)
         {
             Viewport viewport = (Viewport)drawSceneParams.Viewport;
-            return new ShaderParameters(jnb, drawSceneParams.ViewFrame, viewport.Camera, lho.ShadowMode, lho.RealisticShadowQuality, viewport.hjp,
-                lhk, lho.EnvironmentMapping, drawSceneParams.DrawScale / drawSceneParams.ViewportScaleRatio, drawSceneParams.ZoomRect,
+            return new ShaderParameters(jnb, drawSceneParams.ViewFrame, viewport.Camera, RenderedDisplaySettings.ShadowMode, RenderedDisplaySettings.RealisticShadowQuality, viewport.hjp,
+                BackfaceSettings, RenderedDisplaySettings.EnvironmentMapping, drawSceneParams.DrawScale / drawSceneParams.ViewportScaleRatio, drawSceneParams.ZoomRect,
                 CurrentTransformation ?? new Identity());
         }
     }

@@ -51,7 +51,7 @@ namespace devDept.Eyeshot.Control
                 DrawBackground(myParams);
 
             // Check that viewports are not empty
-            if (lgr.Count > 0)
+            if (Viewports.Count > 0)
             {
                 if (IsDragging && myParams.Entities.Count > 0)
                 {
@@ -60,7 +60,7 @@ namespace devDept.Eyeshot.Control
                     global::InvocationHost.dje_zUUUDHSNHDK3ZYKUTLQ3GSYM8TLAQQPPQL2Y9PPEP2HK4P92M6YBSNW8XLFCA_ejd().kjp(global::InvocationHost.dax(), "V>pJlqYU&Y", args);
                 }
 
-                myParams.RenderContext.CheckShadersAndLights(StandardShaders, lho.RealisticShadowQuality, iyn().Background);
+                myParams.RenderContext.CheckShadersAndLights(StandardShaders, RenderedDisplaySettings.RealisticShadowQuality, GetActiveViewport().Background);
 
                 if (myParams.Viewport == null || IsExporting && myParams.SwapBuffer)
                 {
@@ -69,24 +69,24 @@ namespace devDept.Eyeshot.Control
                     else
                     {
                         // Every viewport except the one at index lgs is drawn first. Viewport
-                        // iyn() is drawn last, so that it ends up on top and ends as the current
+                        // GetActiveViewport() is drawn last, so that it ends up on top and ends as the current
                         // viewport.
-                        for (int i = 0; i < lgr.Count; i++)
+                        for (int i = 0; i < Viewports.Count; i++)
                         {
                             if (i != lgs)
                             {
-                                myParams.Viewport = lgr[i];
+                                myParams.Viewport = Viewports[i];
                                 DrawViewport(myParams);
                             }
                         }
 
-                        myParams.Viewport = iyn();
+                        myParams.Viewport = GetActiveViewport();
                         DrawViewport(myParams);
                     }
                 }
                 else
                 {
-                    if (lgr.Count > 1 && !myParams.CaptureSurface && myParams.SwapBuffer)
+                    if (Viewports.Count > 1 && !myParams.CaptureSurface && myParams.SwapBuffer)
                         ijg(false);
 
                     DrawViewport(myParams);
@@ -146,7 +146,7 @@ namespace devDept.Eyeshot.Control
             }
             #endregion
 
-            myParams.Entities = ita();
+            myParams.Entities = Entities;
         }
 
         //! Sets the background color per the Workspace's properties.
@@ -218,7 +218,7 @@ namespace devDept.Eyeshot.Control
                 }
                 else
                 {
-                    if (jnf && AnimationSpeed == 0)
+                    if (ShouldShowWaitCursor() && AnimationSpeed == 0)
                         jpl();
 
                     // Each pass increments AnimationSpeed and invalidates the control, which
@@ -241,7 +241,7 @@ namespace devDept.Eyeshot.Control
             // click-dependent action run once the progressive image is complete.
             var eventArgs = new MouseEventArgs(MouseButtons.None, 0, cursorPosInWorkspace.X, cursorPosInWorkspace.Y, 0);
 
-            if (!currentViewport.Contains(eventArgs.Location) || ixg(currentViewport, eventArgs))
+            if (!currentViewport.Contains(eventArgs.Location) || IsMouseOverToolBarOrIcon(currentViewport, eventArgs))
                 return;
 
             var paint = false;
@@ -314,7 +314,7 @@ namespace devDept.Eyeshot.Control
         //! Executed by the method FinishDraw().
         void DrawOverlays(DrawSceneParams params_)
         {
-            if (iew() < 1 || iev() < 1 || IsDesignMode() && lgr.Count == 0)   // control too small or not ready
+            if (GetWidth() < 1 || GetHeight() < 1 || IsDesignMode() && Viewports.Count == 0)   // control too small or not ready
                 return;
 
             var currentViewport = (Viewport)params_.Viewport;
@@ -330,7 +330,7 @@ namespace devDept.Eyeshot.Control
 
             if (TempEntities.Count > 0 && params_.Viewport != null)
             {
-                irn(iyn(), false, params_.ZoomRect, CameraEyePosType.Axes, true);
+                SetupCameraAndLights(GetActiveViewport(), false, params_.ZoomRect, CameraEyePosType.Axes, true);
                 __n19d18735595c8fd33630acba(params_);
             }
 
@@ -346,15 +346,15 @@ namespace devDept.Eyeshot.Control
             
             // Drawing viewport specific DrawList objects
             if (!params_.SwapBuffer && params_.Viewport != null)
-                iqw(params_);
+                DrawScene2(params_);
             else
             {
                 for (int i = 0; i < ViewportCollection.Count; i++)
                 {
                     params_.Viewport = ViewportCollection[i];
-                    iqw(params_);
+                    DrawScene2(params_);
                     if (params_.IsDesignMode && i != lgs && !params_.Thumbnail)
-                        DrawViewportOverlay(lgr[i]);
+                        DrawViewportOverlay(Viewports[i]);
                 }
             }
 
@@ -363,13 +363,13 @@ namespace devDept.Eyeshot.Control
 
             if (!params_.IsUIElement)
             {
-                var background = iyn().Background;
+                var background = GetActiveViewport().Background;
 
                 if (IsBusy2)
                 {
                     var factor = UtilityEx.GetScalingLevel();
-                    DrawText((int)(30 * factor.Width), iev() - (int)(50 * factor.Height), global::ResourceDecoder.Lookup(665512940), new Font(global::ResourceDecoder.Lookup(665459598), 14f), Color.FromArgb(127, background.GetContrastColor()), Color.Empty, ContentAlignment.TopLeft);
-                    DrawText((int)(30 * factor.Width), iev() - (int)(80 * factor.Height), global::MessageText.HeaderLines, new Font(global::ResourceDecoder.Lookup(665458155), 14f), Color.FromArgb(127, background.GetContrastColor()), Color.Empty, ContentAlignment.TopLeft);
+                    DrawText((int)(30 * factor.Width), GetHeight() - (int)(50 * factor.Height), global::ResourceDecoder.Lookup(665512940), new Font(global::ResourceDecoder.Lookup(665459598), 14f), Color.FromArgb(127, background.GetContrastColor()), Color.Empty, ContentAlignment.TopLeft);
+                    DrawText((int)(30 * factor.Width), GetHeight() - (int)(80 * factor.Height), global::MessageText.HeaderLines, new Font(global::ResourceDecoder.Lookup(665458155), 14f), Color.FromArgb(127, background.GetContrastColor()), Color.Empty, ContentAlignment.TopLeft);
                 }
 
                 //Shader Clean UpdatedInFrame
@@ -390,7 +390,7 @@ namespace devDept.Eyeshot.Control
                         ApplyOpacityMask();
 
                     for (int i = 0; i < ViewportCollection.Count; i++)
-                        lgr[i].hlq(BorderOptions.CornerRadius, BorderOptions.Visible, HoverBitmap, PanBitmap, ZoomBitmap, FitBitmap, RotateBitmap);
+                        Viewports[i].hlq(BorderOptions.CornerRadius, BorderOptions.Visible, HoverBitmap, PanBitmap, ZoomBitmap, FitBitmap, RotateBitmap);
                 }
             }
 
@@ -401,7 +401,7 @@ namespace devDept.Eyeshot.Control
             jnb.SetState(depthStencilStateType.DepthOnWithStencil | depthStencilStateType.StencilReplace);
             // This restores the full depth range, after SetupViewportMatrices narrowed it to the
             // range 0 to 0.001 for overlay drawing.
-            jnb.SetViewport(new[] { 0, 0, iew(), iev() }, 0.001f, 1f);
+            jnb.SetViewport(new[] { 0, 0, GetWidth(), GetHeight() }, 0.001f, 1f);
 
             IsUpdatingCamera = false;   // overlay drawing is finished.
 
@@ -432,13 +432,13 @@ namespace devDept.Eyeshot.Control
 
         void DrawDesignModeViewports(DrawSceneParams params_)
         {
-            if (lgr.Count == 0)
+            if (Viewports.Count == 0)
                 return;
             
             // This clamps lgs into range after viewports have been removed, so that the skip test
             // below still matches a viewport.
-            if (lgs >= lgr.Count)
-                lgs = lgr.Count - 1;
+            if (lgs >= Viewports.Count)
+                lgs = Viewports.Count - 1;
 
             DrawBackground(params_);
 
@@ -447,9 +447,9 @@ namespace devDept.Eyeshot.Control
 
             var original = ((Viewport)(params_.Viewport));
 
-            for (int i = 0; i < lgr.Count; i++)
+            for (int i = 0; i < Viewports.Count; i++)
             {
-                lgr[i].hnv(iev(), true);
+                Viewports[i].hnv(GetHeight(), true);
 
                 // we only clear depth buffer content, not the entire viewport.
                 if (i != lgs)
@@ -457,20 +457,20 @@ namespace devDept.Eyeshot.Control
                     // Only the depth is cleared between viewports, so that colour already drawn
                     // for earlier viewports is kept.
                     jnb.ClearDepthStencil(true, false, 0);
-                    params_.Viewport = lgr[i];
+                    params_.Viewport = Viewports[i];
                     DrawViewport(params_);
                 }
             }
 
             jnb.ClearDepthStencil(true, false, 0);
-            params_.Viewport = iyn();
+            params_.Viewport = GetActiveViewport();
             DrawViewport(params_);
             params_.Viewport = original;
         }
 
         void DrawViewportOverlay(Viewport vp)
         {
-            vp.hlp(iev());
+            vp.hlp(GetHeight());
 
             RenderContextBase overlayJnb = vp.hiu.jnb;
 
@@ -539,7 +539,7 @@ namespace devDept.Eyeshot.Control
             if (viewport.hqa() == null)
                 viewport.hqb();
 
-            jnb.CheckShadersAndLights(viewport.hqa(), lho.RealisticShadowQuality, iyn().Background);
+            jnb.CheckShadersAndLights(viewport.hqa(), RenderedDisplaySettings.RealisticShadowQuality, GetActiveViewport().Background);
 
             jnb.PushShader();
             jnb.SetShaders(viewport.hqa(), true, null);
@@ -577,15 +577,15 @@ namespace devDept.Eyeshot.Control
             var shaderParams = new ReflectionShaderParameters(jnb,
                                                               drawEntitiesParams.ViewFrame,
                                                               viewport.Camera,
-                                                              lho.ShadowMode,
-                                                              lho.RealisticShadowQuality,
+                                                              RenderedDisplaySettings.ShadowMode,
+                                                              RenderedDisplaySettings.RealisticShadowQuality,
                                                               viewport.hjp,
-                                                              lhk,
-                                                              lho.EnvironmentMapping,
+                                                              BackfaceSettings,
+                                                              RenderedDisplaySettings.EnvironmentMapping,
                                                               drawEntitiesParams.DrawScale / drawEntitiesParams.ViewportScaleRatio,
                                                               drawEntitiesParams.ZoomRect,
                                                               jow(),
-                                                              lho.PlanarReflectionsIntensity,
+                                                              RenderedDisplaySettings.PlanarReflectionsIntensity,
                                                               drawEntitiesParams.PlanarReflectionsPlane,
                                                               distanceFromReflectionPlane,
                                                               CurrentTransformation ?? new Identity());
@@ -596,14 +596,14 @@ namespace devDept.Eyeshot.Control
         // Computes the angle, in degrees, of the reflected view direction projected on the screen.
         double ComputeReflectionAngle(Viewport viewport, Camera camera, devDept.Geometry.Plane reflectionPlane)
         {
-            int midX = iew() / 2;
-            int midY = iev() / 2;
+            int midX = GetWidth() / 2;
+            int midY = GetHeight() / 2;
 
             var nearPlane = camera.NearPlane;
             var viewFrame = viewport.GetViewFrame();
 
-            camera.ScreenToPlaneInternal(new Point(midX, midY + 1), nearPlane.Equation, iev(), viewFrame, out Point3D screenLoc0);
-            camera.ScreenToPlaneInternal(new Point(midX, midY), nearPlane.Equation, iev(), viewFrame, out Point3D screenLoc);
+            camera.ScreenToPlaneInternal(new Point(midX, midY + 1), nearPlane.Equation, GetHeight(), viewFrame, out Point3D screenLoc0);
+            camera.ScreenToPlaneInternal(new Point(midX, midY), nearPlane.Equation, GetHeight(), viewFrame, out Point3D screenLoc);
             var camEyeVector1 = Vector3D.Subtract(screenLoc, screenLoc0);
             camEyeVector1.Normalize();
 
@@ -659,11 +659,11 @@ namespace devDept.Eyeshot.Control
         {
             if (HasActiveBlock())
             {
-                if (lgr.Count == 1 && jnb != null)
+                if (Viewports.Count == 1 && jnb != null)
                 {
                     if (!jei() || femMeshAnimation)
                     {
-                        if (iyn().DisplayMode != displayType.HiddenLines)
+                        if (GetActiveViewport().DisplayMode != displayType.HiddenLines)
                         {
                             if (!IsAntiAliasingAvailable || !AntiAliasing)
                             {
@@ -722,7 +722,7 @@ namespace devDept.Eyeshot.Control
             filter.owner = this;
             if (CanUseSeparateBuffers())
             {
-                filter.viewport = iyn();
+                filter.viewport = GetActiveViewport();
                 entitiesThatShouldBeSortedPerZ = entitiesThatShouldBeSortedPerZ.OrderByDescending(new Func<Entity, double>(filter.ComputeScreenSize)).ToList();
             }
             else
@@ -792,7 +792,7 @@ namespace devDept.Eyeshot.Control
             AnimationFrame = 0;
             IsAnimationLooping = false;
 
-            if (jnf)
+            if (ShouldShowWaitCursor())
                 jpm();
         }
 
@@ -844,7 +844,7 @@ namespace devDept.Eyeshot.Control
         Entity[] GetVisibleEntities(ComputeEntitiesVisibilityParams cParams, FrustumParams frustumInMeters, DrawSceneParams drawParams)
         {
             // avoid computation if there is nothing inside
-            if (!imf(cParams, frustumInMeters) || cParams.entities.Count == 0)
+            if (!UpdateFrustum(cParams, frustumInMeters) || cParams.entities.Count == 0)
             {
                 drawParams.isLastBatch = true;
                 return new Entity[0];
@@ -932,7 +932,7 @@ namespace devDept.Eyeshot.Control
 
         bool ShouldDrawHiddenEdges(Viewport vp, bool isPlanarReflecting, bool simplify, DisplayModeSettings dms)
         {
-            return !isPlanarReflecting && ima(dms, simplify) && (vp.DisplayMode != displayType.Flat || dms.EdgeColorMethod == edgeColorMethodType.NoEdges);
+            return !isPlanarReflecting && CheckForSilhouettes(dms, simplify) && (vp.DisplayMode != displayType.Flat || dms.EdgeColorMethod == edgeColorMethodType.NoEdges);
         }
 
         internal void DrawPass(DrawSceneParams drawEntitiesParams, bool zoomRectIsEmpty, DrawPassOptions callerLocation)

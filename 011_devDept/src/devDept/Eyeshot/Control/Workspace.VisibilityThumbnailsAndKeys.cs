@@ -72,7 +72,7 @@ namespace devDept.Eyeshot.Control
             // This starts as false and is set back to true while collecting if any polygonal
             // entity is added.
             IsEntityCacheValid = false;
-            return itt(ita(), iez(), 0);
+            return itt(Entities, GetAllBlocks(), 0);
         }
 
         /// <summary>
@@ -82,8 +82,8 @@ namespace devDept.Eyeshot.Control
         /// </summary>
         private IsSmallParams CreateIsSmallParams(double smallSize)
         {
-            int[] viewFrame = iyn().GetViewFrame();
-            double[] modelViewProj = iyn().Camera.GetModelViewProjectionMatrix(false);
+            int[] viewFrame = GetActiveViewport().GetViewFrame();
+            double[] modelViewProj = GetActiveViewport().Camera.GetModelViewProjectionMatrix(false);
             if (CurrentTransformation != null)
             {
                 modelViewProj = Utility.MultMatrixd(CurrentTransformation.MatrixAsVectorByColumn, modelViewProj);
@@ -182,7 +182,7 @@ namespace devDept.Eyeshot.Control
                                     // the propagation from this reference does not reach sibling
                                     // entities.
                                     childAttributes = attributes.Clone() as GfxAttributesWire;
-                                    childAttributes.Propagate(entity, layer, lgi);
+                                    childAttributes.Propagate(entity, layer, ActiveMaterials);
                                     childAttributes.PropagateLayer0(entity, layer);
                                     // Every push is matched by the Pop after the recursive call,
                                     // so parents holds the same path once this branch returns.
@@ -198,7 +198,7 @@ namespace devDept.Eyeshot.Control
                                 else
                                 {
                                     WireAttributes.Assign(attributes);
-                                    WireAttributes.Propagate(entity, layer, lgi);
+                                    WireAttributes.Propagate(entity, layer, ActiveMaterials);
                                     // Top-level entities get a null transformation. Entities that
                                     // are not isolated are forced gray.
                                     NestedEntity nested = new NestedEntity(entity, WireAttributes, parents, depth == 0 ? null : transformation, scaleFactor, parentSelected, selected, clippable, forceGray || !isolated);
@@ -285,7 +285,7 @@ namespace devDept.Eyeshot.Control
                     // accepted by jvd. Other entities fall back to the alpha of their color.
                     if (UtilityEx.jvd(entity))
                     {
-                        flag = GfxAttributesColor.GetMaterial(lgi, text, color, lhd, entity is NestedEntity && ((NestedEntity)entity).ForceGray, (IWorkspace)this, entity, true).IsTransparent();
+                        flag = GfxAttributesColor.GetMaterial(ActiveMaterials, text, color, DefaultMaterial, entity is NestedEntity && ((NestedEntity)entity).ForceGray, (IWorkspace)this, entity, true).IsTransparent();
                         break;
                     }
                     flag = color.A != byte.MaxValue;
@@ -293,7 +293,7 @@ namespace devDept.Eyeshot.Control
                 case displayType.Flat:
                     // In Flat mode, a named material can make an entity transparent even when its
                     // color is opaque.
-                    flag = color.A != byte.MaxValue || (!string.IsNullOrEmpty(text) && lgi[text].IsTransparent());
+                    flag = color.A != byte.MaxValue || (!string.IsNullOrEmpty(text) && ActiveMaterials[text].IsTransparent());
                     break;
                 default:
                     flag = color.A != byte.MaxValue;
@@ -309,7 +309,7 @@ namespace devDept.Eyeshot.Control
     public abstract partial class Workspace : IWorkspace
     {
         ISelectionSettings IWorkspace.Selection { get { return Selection; } }
-        IViewport IWorkspace.ActiveViewport { get { return iyn(); } }
+        IViewport IWorkspace.ActiveViewport { get { return GetActiveViewport(); } }
         /// <summary>
         /// Returns a new array each time, so callers cannot change the internal viewport list
         /// through it.
@@ -318,21 +318,21 @@ namespace devDept.Eyeshot.Control
         {
             get
             {
-                IViewport[] viewports = new IViewport[lgr.Count];
-                for (int index = 0; index < lgr.Count; index++)
-                    viewports[index] = lgr[index];
+                IViewport[] viewports = new IViewport[Viewports.Count];
+                for (int index = 0; index < Viewports.Count; index++)
+                    viewports[index] = Viewports[index];
                 return viewports;
             }
         }
 
         BlockKeyedCollection IWorkspaceInternal.GetAllBlocks()
         {
-            return iez();
+            return GetAllBlocks();
         }
-        IBoundingBoxSettings IWorkspaceInternal.BoundingBox { get { return lgt; } }
+        IBoundingBoxSettings IWorkspaceInternal.BoundingBox { get { return BoundingBox; } }
         Stack<BlockReference> IWorkspaceInternal.Parents { get { return Parents; } }
         BlockKeyedCollection IWorkspaceInternal.ParentBlocks { get { return BlockCollection; } }
-        MaterialKeyedCollection IWorkspaceInternal.Materials { get { return lgi; } }
+        MaterialKeyedCollection IWorkspaceInternal.Materials { get { return ActiveMaterials; } }
         devDept.Graphics.IEnvironment IWorkspaceInternal.EnvironmentMap { get { return SceneEnvironment; } }
         BlockKeyedCollection IWorkspaceInternal.HiddenBlocks { get { return lgh; } }
         void IWorkspaceInternal.RaiseCameraMoveBegin(IViewport viewport)
@@ -361,9 +361,9 @@ namespace devDept.Eyeshot.Control
 
         bool IWorkspaceInternal.IsAnimationRunning { get { return jei(); } }
         bool IWorkspaceInternal.SuspendSetColorForSelection { get { return SuspendSetColorForSelection; } set { SuspendSetColorForSelection = value; } }
-        int IWorkspaceInternal.MyHeight { get { return iev(); } }
-        int IWorkspaceInternal.MyWidth { get { return iew(); } }
-        BackfaceSettings IWorkspaceInternal.Backface { get { return lhk; } }
+        int IWorkspaceInternal.MyHeight { get { return GetHeight(); } }
+        int IWorkspaceInternal.MyWidth { get { return GetWidth(); } }
+        BackfaceSettings IWorkspaceInternal.Backface { get { return BackfaceSettings; } }
         Transformation IWorkspaceInternal.CurrentTransformationInverse { get { return isq(); } }
         bool IWorkspaceInternal.skipMoveTo { get { return IsPicking; } }
         BlockReference IWorkspaceInternal.BlockReferenceForObjectManipulator { get { return ActiveBlock; } }
@@ -376,12 +376,12 @@ namespace devDept.Eyeshot.Control
             get { return CurrentBlockReference; }
         }
 
-        Material IWorkspaceInternal.DefaultMaterial { get { return lhd; } }
+        Material IWorkspaceInternal.DefaultMaterial { get { return DefaultMaterial; } }
         IHiddenLinesSettings IWorkspaceInternal.HiddenLines { get { return HiddenLines; } }
-        IDisplayModeSettings IWorkspaceInternal.Wireframe { get { return lhl; } }
-        IDisplayModeSettingsRendered IWorkspaceInternal.Rendered { get { return lho; } }
-        IDisplayModeSettings IWorkspaceInternal.Shaded { get { return lhm; } }
-        IDisplayModeSettings IWorkspaceInternal.Flat { get { return lhn; } }
+        IDisplayModeSettings IWorkspaceInternal.Wireframe { get { return WireframeDisplaySettings; } }
+        IDisplayModeSettingsRendered IWorkspaceInternal.Rendered { get { return RenderedDisplaySettings; } }
+        IDisplayModeSettings IWorkspaceInternal.Shaded { get { return ShadedDisplaySettings; } }
+        IDisplayModeSettings IWorkspaceInternal.Flat { get { return FlatDisplaySettings; } }
 
         IDisplayModeSettings IWorkspaceInternal.GetDisplayModeSettings(displayType displayMode)
         {
@@ -390,8 +390,8 @@ namespace devDept.Eyeshot.Control
         Stack<BlockReference> IWorkspaceInternal.selectionScope { get { return BlockStack; } }
         ClippingPlane IWorkspaceInternal.ClippingPlane1
         {
-            get { return lhe; }
-            set { lhe = value; }
+            get { return ClippingPlane1; }
+            set { ClippingPlane1 = value; }
         }
 
         ClippingPlaneBase[] IWorkspaceInternal.clippingPlanes { get { return ClippingPlanes; } }
@@ -420,29 +420,29 @@ namespace devDept.Eyeshot.Control
 
         BlockReference IWorkspaceInternal.BuildRootEntity()
         {
-            return itc();
+            return CreateParentBlockReference();
         }
 
         void IWorkspaceInternal.ResetAllConvexHulls(IReadOnlyList<Block> blocks, bool flag)
         {
-            itd(blocks, flag);
+            ClearZoomFitHulls(blocks, flag);
         }
 
         IList<Entity> IWorkspaceInternal.GetAllEntities()
         {
-            return ita();
+            return Entities;
         }
 
         bool IWorkspaceInternal.IsSelected<T>(
             bool flag, T item, Entity entity)
         {
-            return imo(flag, item, entity);
+            return GetParentSelected(flag, item, entity);
         }
 
         bool IWorkspaceInternal.ShouldDrawAsSelected<T>(
             bool flag, T item)
         {
-            return imq(flag, item);
+            return DetermineIfAnyPartsSelected(flag, item);
         }
 
         bool IWorkspaceInternal.DrawTrianglesForShadowMap(DrawEntitiesParams data)
@@ -451,11 +451,11 @@ namespace devDept.Eyeshot.Control
         }
         void IWorkspaceInternal.ResetNeededConvexHull()
         {
-            ite();
+            ClearAllZoomFitHulls();
         }
         void IWorkspaceInternal.InitializeRootBlock()
         {
-            iss();
+            ReturnToRootBlock();
         }
 
         void IWorkspaceInternal.DestroyFlattenedTree(bool clearPicked)
@@ -465,7 +465,7 @@ namespace devDept.Eyeshot.Control
 
         void IWorkspaceInternal.UpdateLayerNameForInternalElements(string layerName)
         {
-            ifh(layerName);
+            SetInternalLayerName(layerName);
         }
 
         /// <summary>
@@ -584,7 +584,7 @@ namespace devDept.Eyeshot.Control
 
         bool IWorkspaceInternal.IsSelectableForIsolation(IIsolateParams isolateParams, Entity entity)
         {
-            return jgh(isolateParams, entity);
+            return IsEntityIsolated(isolateParams, entity);
         }
 
         zoomFitType IWorkspaceInternal.ZoomFitMode { get { return this is Design design ? design.ZoomFitMode : zoomFitType.Disabled; } }
@@ -593,7 +593,7 @@ namespace devDept.Eyeshot.Control
         {
             if (this.jnb != null)
             {
-                return iyn().hqg(size, backgroundColor);
+                return GetActiveViewport().hqg(size, backgroundColor);
             }
             return null;
         }
@@ -734,11 +734,11 @@ namespace devDept.Eyeshot.Control
         /// </summary>
         private void RotateView(double angle, bool useViewCenter, bool aroundY)
         {
-            if (lgr.Count == 0)
+            if (Viewports.Count == 0)
             {
                 return;
             }
-            Viewport viewport = iyn();
+            Viewport viewport = GetActiveViewport();
             if (useViewCenter)
             {
                 // The rotation is re-centred on the viewport middle, for example 400,300 for an
@@ -768,12 +768,12 @@ namespace devDept.Eyeshot.Control
             // moved relative to the scene.
             this.AdjustNearAndFarPlanes();
             Mouse3D.frs(viewport);
-            ixp(iyn());
+            RaiseCameraChanged(GetActiveViewport());
         }
 
         private void ZoomCameraStep(int amount, bool invalidateZRange)
         {
-            if (lgr.Count == 0)
+            if (Viewports.Count == 0)
             {
                 return;
             }
@@ -781,25 +781,25 @@ namespace devDept.Eyeshot.Control
             // it. This order makes both get refreshed for the new camera.
             if (invalidateZRange)
             {
-                iyn().Camera.InvalidateZRange(true);
+                GetActiveViewport().Camera.InvalidateZRange(true);
             }
             this.ZoomCamera(amount, false);
             this.AdjustNearAndFarPlanes();
             if (invalidateZRange)
             {
-                iyn().Camera.ZBufferData.Dirty = true;
+                GetActiveViewport().Camera.ZBufferData.Dirty = true;
             }
         }
 
         private void PanCameraStep(Point delta, bool invalidateZRange)
         {
-            if (lgr.Count == 0)
+            if (Viewports.Count == 0)
             {
                 return;
             }
             if (invalidateZRange)
             {
-                iyn().Camera.InvalidateZRange(true);
+                GetActiveViewport().Camera.InvalidateZRange(true);
             }
             // The pan is expressed as a move from the origin to delta.
             this.PanCamera(new Point(0, 0), delta, false);
