@@ -23,9 +23,9 @@ internal sealed class PlanarShadow : PlanarShadowBase
 		{
 			return;
 		}
-		if (!workspace.jnb.IsDirect3D)
+		if (!workspace.RenderContext.IsDirect3D)
 		{
-			if (workspace.jnb.RenderingContext() == System.IntPtr.Zero)
+			if (workspace.RenderContext.RenderingContext() == System.IntPtr.Zero)
 			{
 				return;
 			}
@@ -35,7 +35,7 @@ internal sealed class PlanarShadow : PlanarShadowBase
 				return;
 			}
 		}
-		RenderContextBase renderContext = workspace.jnb;
+		RenderContextBase renderContext = workspace.RenderContext;
 		renderContext.MakeCurrent();
 		this.hwAccPresent = true;
 		this.fastEnough = this.hwAccPresent;
@@ -60,7 +60,7 @@ internal sealed class PlanarShadow : PlanarShadowBase
 			this.RenderShadowCasters(entities, lowerCorner, upperCorner, workspace, plane, size);
 			this.PostCreatePlanarShadows(renderContext, workspace.ShadowMosaic);
 		}
-		base.EndDraw(workspace.jnb);
+		base.EndDraw(workspace.RenderContext);
 	}
 
 	private void RenderShadowCasters(IList<Entity> entities, Point3D boxMin, Point3D boxMax, Workspace workspace, Plane plane, Vector2D size)
@@ -77,19 +77,19 @@ internal sealed class PlanarShadow : PlanarShadowBase
 		{
 			color = System.Drawing.Color.FromArgb(255, 0, 255, 0);
 		}
-		workspace.jnb.ClearColor(color);
-		workspace.jnb.SetProjectionMatrix(null);
+		workspace.RenderContext.ClearColor(color);
+		workspace.RenderContext.SetProjectionMatrix(null);
 		double distanceTo = plane.DistanceTo(boxMax);
 		this.bestSize = System.Math.Max(size.X, size.Y);
 		this.center2D = plane.Project(Point3D.MidPoint(boxMin, boxMax));
 		// A 7% margin keeps shadow edges inside the orthographic frame, e.g. size 10 gives a 10.7
 		// wide view.
 		this.inflatedBestSize = 1.07 * this.bestSize;
-		renderContext = workspace.jnb;
+		renderContext = workspace.RenderContext;
 		// A zero size (all corners projecting to one point) draws nothing.
 		if (this.inflatedBestSize > 0)
 		{
-			double[] projectionMatrix = Camera.myOrtho(workspace.jnb, -this.inflatedBestSize / 2, this.inflatedBestSize / 2, -this.inflatedBestSize / 2, this.inflatedBestSize / 2, -1000000, 1000000);
+			double[] projectionMatrix = Camera.myOrtho(workspace.RenderContext, -this.inflatedBestSize / 2, this.inflatedBestSize / 2, -this.inflatedBestSize / 2, this.inflatedBestSize / 2, -1000000, 1000000);
 			Point3D pointAt = plane.PointAt(this.center2D);
 			// The camera sits above the box center along the plane normal, at the distance of the
 			// box's max corner, looking straight down.
@@ -99,13 +99,13 @@ internal sealed class PlanarShadow : PlanarShadowBase
 			renderContext.PushDepthStencilState();
 			renderContext.SetState(depthStencilStateType.DepthTestOrClipNone, false);
 			renderContext.SetState(rasterizerStateType.CullFrontWireframe, false);
-			workspace.jnb.SetState(blendStateType.MrgbEqualAdd, false);
-			workspace.jnb.SetLighting(false);
+			workspace.RenderContext.SetState(blendStateType.MrgbEqualAdd, false);
+			workspace.RenderContext.SetLighting(false);
 			renderContext.SetColorWireframe(System.Drawing.Color.Black, false);
 			renderContext.SetShader(shaderType.FlatContext, null, false);
 			Viewport viewport = workspace.GetActiveViewport();
 			RenderParams renderParams = new RenderParams(viewport, workspace.GetAllBlocks(), null);
-			renderParams.ShaderParams = new ShaderParameters(workspace.jnb, viewport.GetViewFrame(), viewport.Camera, workspace.RenderedDisplaySettings.ShadowMode, workspace.RenderedDisplaySettings.RealisticShadowQuality, viewport.Background, workspace.BackfaceSettings, workspace.RenderedDisplaySettings.EnvironmentMapping, workspace.CurrentTransformation ?? new Identity());
+			renderParams.ShaderParams = new ShaderParameters(workspace.RenderContext, viewport.GetViewFrame(), viewport.Camera, workspace.RenderedDisplaySettings.ShadowMode, workspace.RenderedDisplaySettings.RealisticShadowQuality, viewport.Background, workspace.BackfaceSettings, workspace.RenderedDisplaySettings.EnvironmentMapping, workspace.CurrentTransformation ?? new Identity());
 			renderContext.SetMatrices(projectionMatrix, viewMatrix);
 			if (workspace.CurrentTransformation != null)
 			{

@@ -53,8 +53,6 @@ namespace devDept.Eyeshot.Control
             }
         }
 
-        internal DisplayModeSettings imx(displayType displayMode) => GetDisplayModeSettings(displayMode);
-
         internal DisplayModeSettings GetDrawMode(displayType displayMode) => GetDisplayModeSettings(displayMode);
 
         /// <summary>The shaded mode's settings, under the name the telemetry reads them by.</summary>
@@ -64,34 +62,16 @@ namespace devDept.Eyeshot.Control
         /// The progressive drawing's frame rate, in frames per second (0: the scene is drawn whole in one frame, which is
         /// the default here, a guess), and the screen size under which an entity is left out of a frame (0: none is).
         /// </summary>
-        internal int lhr;
+        internal int progressiveFrameRate;
 
-        internal double lhs;
+        internal double simplifyThreshold;
 
-        internal double SimplifyThreshold => lhs;
+        internal double SimplifyThreshold => simplifyThreshold;
 
         /// <summary>The pieces' names for the workspace's own steps and state.</summary>
-        internal void ixq(Viewport viewport) => RaiseCameraMoveBegin(viewport);
-
-        internal void jep(IViewport viewport, viewType view) => FireViewChanged(viewport, view);
-
-        internal bool jei() => IsAnimationRunning();
-
-        internal void jgp(SelectionChangedEventArgs args) => RaiseSelectionChanged(args);
-
-        internal Stack<Block> isv() => GetOpenBlocks();
-
-        internal Transformation isq() => GetInverseTransformation();
-
-        internal ObjectManipulator lgn => Manipulator;
-
-        internal System.Drawing.Point iya() => GetCursorScreenPosition();
-
         internal Viewport GetCurrentViewport() => GetActiveViewport();
 
         internal int GetViewportIndex(Viewport viewport) => Viewports.IndexOf(viewport);
-
-        internal int getViewportIndex(Viewport viewport) => Viewports.IndexOf(viewport);
 
         /// <summary>The camera's move on a viewport ends.</summary>
         internal void HandleMoveEnd(int viewportIndex) => EndCameraMove(Viewports[viewportIndex]);
@@ -150,19 +130,6 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>The color around the viewports: the host window's background.</summary>
         internal System.Drawing.Color GetBackgroundColor() => System.Drawing.SystemColors.Control;
-
-        internal System.Drawing.Color jow() => GetBackgroundColor();
-
-        /// <summary>The camera steps of the keys, under the names ZoomOut and the pans call them by.</summary>
-        internal void iuk(int amount, bool invalidateZRange) => ZoomOutBy(amount, invalidateZRange);
-
-        internal void iul(int amount, bool invalidateZRange) => PanLeftBy(amount, invalidateZRange);
-
-        internal void ium(int amount, bool invalidateZRange) => PanRightBy(amount, invalidateZRange);
-
-        internal void iun(int amount, bool invalidateZRange) => PanDownBy(amount, invalidateZRange);
-
-        internal void iuo(int amount, bool invalidateZRange) => PanUpBy(amount, invalidateZRange);
 
         /// <summary>The camera's rotation by a mouse (or finger) move and about an axis.</summary>
         internal void DoRotateZoom(int dx, int dy, bool animate) => RotateCamera2(dx, dy, animate);

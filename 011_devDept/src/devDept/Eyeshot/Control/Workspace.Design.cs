@@ -72,7 +72,7 @@ namespace devDept.Eyeshot.Control
 
 				// The toolbar layout can only be recomputed once the workspace is prepared. The
 				// repaint happens either way.
-				if (!ReferenceEquals(_preparedWorkspace, null))
+				if (!ReferenceEquals(RenderContext, null))
 					RefreshToolBars(null); // Refresh buttons layout.
 
 				RefreshWorkspace();
@@ -90,7 +90,7 @@ namespace devDept.Eyeshot.Control
 		{
 			ButtonStyle = new ButtonSettings();
 
-			if (!ReferenceEquals(_preparedWorkspace, null))
+			if (!ReferenceEquals(RenderContext, null))
 				RefreshToolBars(null); // Refresh buttons layout.
 
 			RefreshWorkspace();
@@ -147,8 +147,8 @@ namespace devDept.Eyeshot.Control
 		/// </summary>
 		private void UpdateLightAttributes()
 		{
-			if (!ReferenceEquals(_preparedWorkspace, null))
-				_preparedWorkspace.ProcessLightAttributes(false, false);
+			if (!ReferenceEquals(RenderContext, null))
+				RenderContext.ProcessLightAttributes(false, false);
 
 			RefreshWorkspace();
 		}
@@ -363,7 +363,7 @@ namespace devDept.Eyeshot.Control
 			{
 				ControlData.DefaultMaterial = value;
 				// The material is reprocessed only when the workspace is prepared.
-				_preparedWorkspace?.ProcessMaterial();
+				RenderContext?.ProcessMaterial();
 				RefreshWorkspace();
 			}
 		}
@@ -643,10 +643,10 @@ namespace devDept.Eyeshot.Control
 			{
 				// The cached compositing object is disposed and cleared before the new options are
 				// stored, so the next frame builds it again from the new settings.
-				if (!ReferenceEquals(_preparedWorkspace, null))
+				if (!ReferenceEquals(RenderContext, null))
 				{
-					_preparedWorkspace.aoCompositing?.Dispose();
-					_preparedWorkspace.aoCompositing = null;
+					RenderContext.aoCompositing?.Dispose();
+					RenderContext.aoCompositing = null;
 				}
 
 				AmbientOcclusionOptions = value;
@@ -870,7 +870,7 @@ namespace devDept.Eyeshot.Control
 				if (Viewports.Count == 0)
 					return;
 
-				if (!ReferenceEquals(_preparedWorkspace, null))
+				if (!ReferenceEquals(RenderContext, null))
 					RefreshAllViewports();
 
 				// Align the viewports to reflect the new orientation.
@@ -896,7 +896,7 @@ namespace devDept.Eyeshot.Control
 				{
 					// The hot spot bar is rebuilt only when the orientation actually changed and
 					// the workspace is prepared, using the orientation just stored.
-					if ((vp.hotSpotBar != null) & orientationChanged && !ReferenceEquals(_preparedWorkspace, null))
+					if ((vp.hotSpotBar != null) & orientationChanged && !ReferenceEquals(RenderContext, null))
 						vp.hotSpotBar.BuildPositionListAndModels(vp, new CompileParams(this), new RegenParams(Entities), Orientation);
 				}
 
@@ -1032,9 +1032,9 @@ namespace devDept.Eyeshot.Control
 				// control is synced, only once the workspace is prepared.
 				ControlData.AntiAliasing = value;
 
-				if (!ReferenceEquals(_preparedWorkspace, null))
+				if (!ReferenceEquals(RenderContext, null))
 				{
-					_preparedWorkspace.UpdateAntialiasing();
+					RenderContext.UpdateAntialiasing();
 					OnSyncAntiAliasingControl();
 				}
 
@@ -1085,8 +1085,8 @@ namespace devDept.Eyeshot.Control
 			get
 			{
 				// Empty on Direct3D, where no vendor string is read.
-				if (!_preparedWorkspace.IsDirect3D)
-					return _preparedWorkspace.VendorName;
+				if (!RenderContext.IsDirect3D)
+					return RenderContext.VendorName;
 				else
 					return string.Empty;
 			}
@@ -1100,8 +1100,8 @@ namespace devDept.Eyeshot.Control
 			{
 				// The cast to the GL context is reached only on the non-Direct3D path. Direct3D
 				// yields Version 0.0.
-				if (!_preparedWorkspace.IsDirect3D)
-					return ((GlContext)_preparedWorkspace).ShadingLanguageVersion;
+				if (!RenderContext.IsDirect3D)
+					return ((GlContext)RenderContext).ShadingLanguageVersion;
 				else
 					return new Version();
 			}
@@ -1112,7 +1112,7 @@ namespace devDept.Eyeshot.Control
 		public int MaxTextureSize
 		{
 			// Queried from the prepared renderer on every read, with no cached value.
-			get { return _preparedWorkspace.MaxTextureSize(); }
+			get { return RenderContext.MaxTextureSize(); }
 		}
 
 		[Category("Workspace - Graphics")]
@@ -1120,14 +1120,14 @@ namespace devDept.Eyeshot.Control
 		public string RendererName
 		{
 			// Trailing NUL characters from the native string are removed.
-			get { return _preparedWorkspace.RendererName.TrimEnd('\0'); }
+			get { return RenderContext.RendererName.TrimEnd('\0'); }
 		}
 
 		[Category("Workspace - Graphics")]
 		[Description("Renderer version.")]
 		public Version RendererVersion
 		{
-			get { return _preparedWorkspace.RendererVersion; }
+			get { return RenderContext.RendererVersion; }
 		}
 
 		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]

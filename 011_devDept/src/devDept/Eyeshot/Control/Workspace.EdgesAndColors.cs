@@ -47,7 +47,7 @@ namespace devDept.Eyeshot.Control
 							ent.SetLineWeightForEdges(drawEntitiesParams.DrawParams);
 
 							bool parentClippable = CanClipWithAnEntity(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
-							EntityProcessor.SetClippable(parentClippable);
+							RenderContext.SetClippable(parentClippable);
 
 							SetCameraProjection(drawEntitiesParams.DrawParams.Viewport.Camera, isSelected);
 							SetSelectionStateWireframe(drawEntitiesParams.DrawParams, drawEntitiesParams.DrawParams.Attributes.GetColor(drawEntitiesParams.DrawParams.ForceGray, this, ent, true, drawEntitiesParams.shouldUseSeparateBuffers), drawEntitiesParams.DrawParams.SelectionColor, isSelected);
@@ -60,7 +60,7 @@ namespace devDept.Eyeshot.Control
 
 			// Clipping is switched back on after the loop so later passes don't inherit the last
 			// entity's setting, including when the list is empty.
-			EntityProcessor.SetClippable(true);
+			RenderContext.SetClippable(true);
 
 			// Flushes the lines batched during the loop. Nothing may be drawn after this until the
 			// batch has been submitted.
@@ -111,7 +111,7 @@ namespace devDept.Eyeshot.Control
 								ent.SetLineWeightForEdges(drawEntitiesParams.DrawParams);
 
 								bool parentClippable = CanClipWithAnEntity(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
-								EntityProcessor.SetClippable(parentClippable);
+								RenderContext.SetClippable(parentClippable);
 
 								SetCameraProjection(drawEntitiesParams.DrawParams.Viewport.Camera, isSelected);
 								SetWireframeSelectionColor(drawEntitiesParams.DrawParams, drawEntitiesParams.DrawParams.Attributes.GetColor(drawEntitiesParams.DrawParams.ForceGray, this, ent, true, drawEntitiesParams.shouldUseSeparateBuffers), isSelected);
@@ -123,7 +123,7 @@ namespace devDept.Eyeshot.Control
 				}
 			}
 
-			EntityProcessor.SetClippable(true);
+			RenderContext.SetClippable(true);
 
 			EndBufferedLines();
 		}
@@ -166,17 +166,17 @@ namespace devDept.Eyeshot.Control
 						if (!ShouldDrawFrozen(ent, drawEntitiesParams) && !IsSketchEntityMismatch(ent, drawEntitiesParams))
 						{
 							bool parentClippable = CanClipWithAnEntity(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
-							EntityProcessor.SetClippable(parentClippable);
+							RenderContext.SetClippable(parentClippable);
 
 							// Polygonal entities and Text get the standard wireframe shader with
 							// the regular rasterizer state. All other entities use thick lines in
 							// polygon-line mode.
 							if (ent.IsPolygonal() || ent is Text)
 							{
-								EntityProcessor.SetShader(shaderType.WireframeStd, null, false);
-								EntityProcessor.SetState(rasterizerStateType.Regular, false);
+								RenderContext.SetShader(shaderType.WireframeStd, null, false);
+								RenderContext.SetState(rasterizerStateType.Regular, false);
 							}
-							else { EntityProcessor.EnableThickLinesInPolygonLineMode(); }
+							else { RenderContext.EnableThickLinesInPolygonLineMode(); }
 
 							(ent as IEntityInternal).DrawIsocurves(drawEntitiesParams.DrawParams);
 						}
@@ -184,7 +184,7 @@ namespace devDept.Eyeshot.Control
 				}
 			}
 
-			EntityProcessor.SetClippable(true);
+			RenderContext.SetClippable(true);
 		}
 
 		private void DrawEntityIsocurvesForFlat(DrawEntitiesParams drawEntitiesParams)
@@ -219,14 +219,14 @@ namespace devDept.Eyeshot.Control
 						if (!ShouldDrawFrozen(ent, drawEntitiesParams) && !IsSketchEntityMismatch(ent, drawEntitiesParams))
 						{
 							bool parentClippable = CanClipWithAnEntity(drawEntitiesParams.DrawParams.ParentClippable, drawEntitiesParams.DrawParams, ent);
-							EntityProcessor.SetClippable(parentClippable);
+							RenderContext.SetClippable(parentClippable);
 
 							if (ent.IsPolygonal() || ent is Text)
 							{
-								EntityProcessor.SetShader(shaderType.WireframeStd, null, false);
-								EntityProcessor.SetState(rasterizerStateType.Regular, false);
+								RenderContext.SetShader(shaderType.WireframeStd, null, false);
+								RenderContext.SetState(rasterizerStateType.Regular, false);
 							}
-							else { EntityProcessor.EnableThickLinesInPolygonLineMode(); }
+							else { RenderContext.EnableThickLinesInPolygonLineMode(); }
 
 							ent.DrawIsocurvesForFlat(drawEntitiesParams.DrawParams);
 						}
@@ -234,7 +234,7 @@ namespace devDept.Eyeshot.Control
 				}
 			}
 
-			EntityProcessor.SetClippable(true);
+			RenderContext.SetClippable(true);
 		}
 
 		private static int GetVectorViewStartIndex(DrawEntitiesParams drawEntitiesParams)
@@ -372,7 +372,7 @@ namespace devDept.Eyeshot.Control
 		{
 			SetCameraProjection(dp.Viewport.Camera, isSelected);
 
-			EntityProcessor.SetColorShadedInternal(entityNature, isSelected ? selectionColor : normalColor, isSelected, shadingOptions);
+			RenderContext.SetColorShadedInternal(entityNature, isSelected ? selectionColor : normalColor, isSelected, shadingOptions);
 
 			if (isSelected && setColors)
 			{
@@ -395,7 +395,7 @@ namespace devDept.Eyeshot.Control
 				dp.ColorMode = colorType.ByThickWires;
 			}
 
-			EntityProcessor.SetColorShadedInternal(entityNature, c, isSelected, shadingOptions);
+			RenderContext.SetColorShadedInternal(entityNature, c, isSelected, shadingOptions);
 		}
 
 		private void SetMaterialLighting(ShaderParameters shdp, DrawParams dp, entityNatureType entityNature, Color normalColor, Material materialColor, bool isSelected, Color selectionColor, bool setColors)
@@ -406,7 +406,7 @@ namespace devDept.Eyeshot.Control
 			// the current state unchanged.
 			if (entityNature == entityNatureType.Solid || entityNature == entityNatureType.Mesh)
 			{
-				EntityProcessor.SetLighting(true);
+				RenderContext.SetLighting(true);
 
 				if (materialColor != null)
 				{
@@ -418,7 +418,7 @@ namespace devDept.Eyeshot.Control
 						Color d = dp.SelectionMaterial.Diffuse;
 						dp.SelectionMaterial.Diffuse = Color.FromArgb(materialColor.Diffuse.A, selectionColor);
 
-						EntityProcessor.SetMaterial(dp.SelectionMaterial, isSelected, dp);
+						RenderContext.SetMaterial(dp.SelectionMaterial, isSelected, dp);
 						dp.SelectionMaterial.Diffuse = d;
 
 						if (setColors)
@@ -432,9 +432,9 @@ namespace devDept.Eyeshot.Control
 					{
 						// The texture shader is chosen only for unselected materials with an
 						// image. Selected entities are drawn with the plain selection material.
-						if (materialColor.TextureImage != null) { EntityProcessor.SetShader(shaderType.FlatWithTexture, shdp, false); }
+						if (materialColor.TextureImage != null) { RenderContext.SetShader(shaderType.FlatWithTexture, shdp, false); }
 
-						EntityProcessor.SetMaterial(materialColor, isSelected, dp);
+						RenderContext.SetMaterial(materialColor, isSelected, dp);
 					}
 				}
 			}
@@ -490,7 +490,7 @@ namespace devDept.Eyeshot.Control
 
 		private void SetWireframeSelectionColor(DrawParams dp, Color color, bool isSelected)
 		{
-			EntityProcessor.SetColorWireframe(isSelected ? dp.WireSelectionColor : color);
+			RenderContext.SetColorWireframe(isSelected ? dp.WireSelectionColor : color);
 			dp.Selected = isSelected;
 
 			if (isSelected)
@@ -509,9 +509,9 @@ namespace devDept.Eyeshot.Control
 			// with a flat selection color and lighting off.
 			if (!isSelected && materialColor.TextureImage != null)
 			{
-				EntityProcessor.SetShader(materialColor.AlphaMapImage != null ? shaderType.VertexMaterialWithTextureAlphaMap : shaderType.VertexMaterialWithTexture, shdp);
+				RenderContext.SetShader(materialColor.AlphaMapImage != null ? shaderType.VertexMaterialWithTextureAlphaMap : shaderType.VertexMaterialWithTexture, shdp);
 
-				materialColor.SetTexture(EntityProcessor);
+				materialColor.SetTexture(RenderContext);
 			}
 
 			// The diffuse alpha is kept for the selection color. For example, a diffuse with A=64
@@ -539,7 +539,7 @@ namespace devDept.Eyeshot.Control
 			// ambient/diffuse and back diffuse material colors are set instead.
 			if (isSelected)
 			{
-				EntityProcessor.SetColorWireframe(c);
+				RenderContext.SetColorWireframe(c);
 
 				if (setColors)
 				{
@@ -550,8 +550,8 @@ namespace devDept.Eyeshot.Control
 			}
 			else
 			{
-				EntityProcessor.SetMaterialFrontAmbientAndDiffuse(c);
-				EntityProcessor.SetMaterialBackDiffuse(c);
+				RenderContext.SetMaterialFrontAmbientAndDiffuse(c);
+				RenderContext.SetMaterialBackDiffuse(c);
 			}
 		}
 
@@ -562,7 +562,7 @@ namespace devDept.Eyeshot.Control
 			Color c = isSelected ? Color.FromArgb(normalColor.A, selectionColor) : normalColor;
 
 			dp.RenderContext.SetLighting(false);
-			EntityProcessor.SetColorWireframe(c);
+			RenderContext.SetColorWireframe(c);
 
 			if (isSelected && setColors)
 			{
@@ -673,7 +673,7 @@ namespace devDept.Eyeshot.Control
 			// actually set.
 			if (IsSmoothUICompositingAvailable())
 			{
-				EntityProcessor.smoothUICompositing.SetMSTarget();
+				RenderContext.smoothUICompositing.SetMSTarget();
 				compositingTargetSet = true;
 			}
 
@@ -684,16 +684,16 @@ namespace devDept.Eyeshot.Control
 			Selection.Color = backupColor;
 			Selection.ColorDynamic = backupDynamicColor;
 
-			if (compositingTargetSet) { EntityProcessor.smoothUICompositing.ResetTarget(); }
+			if (compositingTargetSet) { RenderContext.smoothUICompositing.ResetTarget(); }
 		}
 
 		internal void DrawSelectionHalo(Viewport viewport)
 		{
 			// The dynamic color passed to the halo is the selection color scaled by 0.3.
-			EntityProcessor.staticSelectionCompositing.Update(Selection.HaloInnerColor, Selection.HaloOuterColor, Selection.Color, ScaleColor(Selection.Color, 0.3), Selection.HaloWidthPolygons, Selection.HaloWidthWires);
+			RenderContext.staticSelectionCompositing.Update(Selection.HaloInnerColor, Selection.HaloOuterColor, Selection.Color, ScaleColor(Selection.Color, 0.3), Selection.HaloWidthPolygons, Selection.HaloWidthWires);
 			// The halo is composited over whatever is already in the current target, using the
 			// viewport's first depth texture and the workspace clipping planes.
-			EntityProcessor.staticSelectionCompositing.DrawOnTopOfCurrentTarget(viewport.GetDepthTexture(0), ClippingPlanes);
+			RenderContext.staticSelectionCompositing.DrawOnTopOfCurrentTarget(viewport.GetDepthTexture(0), ClippingPlanes);
 		}
 
 		private bool ShouldShowRotationCenter(Viewport viewport)
@@ -719,7 +719,7 @@ namespace devDept.Eyeshot.Control
 			if (OverlayTexture == null)
 				CreateOverlayTexture();
 
-			viewport.DrawRotationCenter(EntityProcessor, shdp, OverlayTexture);
+			viewport.DrawRotationCenter(RenderContext, shdp, OverlayTexture);
 		}
 	}
 

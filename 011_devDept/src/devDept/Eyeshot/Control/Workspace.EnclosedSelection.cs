@@ -199,7 +199,7 @@ namespace devDept.Eyeshot.Control
 					switch (subItemKind)
 					{
 						case SubItemKind.Entity:
-							cev = CreateComputeVisibilityParams(getViewportIndex(viewport), entList);
+							cev = CreateComputeVisibilityParams(GetViewportIndex(viewport), entList);
 							
 							// A single pick uses the draw-list visibility; box picks test vertices
 							// against the world frustum.

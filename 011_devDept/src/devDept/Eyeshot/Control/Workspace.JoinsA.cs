@@ -95,7 +95,7 @@ namespace devDept.Eyeshot.Control
         internal bool getGridAtOrigin() => false;
 
         /// <summary>The colors the entities outside the block being edited blend into: the control's background.</summary>
-        internal ColorTheme GetColorTheme() => new ColorTheme(jow());
+        internal ColorTheme GetColorTheme() => new ColorTheme(GetBackgroundColor());
 
         /// <summary>
         /// The display mode's pass: the hidden-lines mode with its own colors, the wireframe mode with the wires'

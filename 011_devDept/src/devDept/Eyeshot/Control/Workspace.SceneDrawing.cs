@@ -29,7 +29,7 @@ namespace devDept.Eyeshot.Control
                 return;
 
             DrawSceneParams myParams = (DrawSceneParams)o;
-            jnb.MakeCurrent();
+            RenderContext.MakeCurrent();
 
             if (__nf82d5ee56c6e99cde2ecf4ac())
                 return;
@@ -44,7 +44,7 @@ namespace devDept.Eyeshot.Control
             RenderStopwatch.Restart();   // needed for progressive drawing
 
             // update the list of active lights
-            jnb.UpdateActiveLights(Lights);
+            RenderContext.UpdateActiveLights(Lights);
 
             //if not displaying viewports, draw the background. Viewports have a separate drawing procedure in DrawViewport().
             if (myParams.Viewport == null)
@@ -130,7 +130,7 @@ namespace devDept.Eyeshot.Control
                 {
                     // When there is a background, the threshold is zero, so that no entities are
                     // filtered out.
-                    double simplificationThreshold = HasBackground ? 0.0 : lhs;
+                    double simplificationThreshold = HasBackground ? 0.0 : simplifyThreshold;
                     RebuildEntityCache(simplificationThreshold);
                 }
             }
@@ -152,15 +152,15 @@ namespace devDept.Eyeshot.Control
         //! Sets the background color per the Workspace's properties.
         protected internal virtual void DrawBackground(DrawSceneParams myParams)
         {
-            var transparentColor = jow();
+            var transparentColor = GetBackgroundColor();
             // Buffers are only cleared on the first batch. Later progressive batches draw on top
             // of the earlier ones.
             if (!myParams.isProgressiveDrawing || AnimationSpeed == 0)
             {
-                jnb.ClearColor(transparentColor);
+                RenderContext.ClearColor(transparentColor);
 
                 if (ShouldUseSeparateBuffers(myParams))
-                    jnb.ProgDrawCompositingBase.ClearAllBuffers(Color.FromArgb(0, 0, 0, 0), true, true);
+                    RenderContext.ProgDrawCompositingBase.ClearAllBuffers(Color.FromArgb(0, 0, 0, 0), true, true);
             }
             else if (myParams.isProgressiveDrawing && IsAnimationLooping)
                 ijg(true);
@@ -196,7 +196,7 @@ namespace devDept.Eyeshot.Control
             if (params_.ssaoEnabled)
                 UpdateBatchSizeEstimate(params_);
 
-            jnb.EndDraw(params_.SwapBuffer);
+            RenderContext.EndDraw(params_.SwapBuffer);
 
             #region Progressive Drawing
             if (params_.isProgressiveDrawing)
@@ -235,7 +235,7 @@ namespace devDept.Eyeshot.Control
             if (ActionMode != actionType.Extrude3D && ActionMode != actionType.SelectVisibleByPickEntities)
                 return;
 
-            var cursorPosInWorkspace = iya();
+            var cursorPosInWorkspace = GetCursorScreenPosition();
 
             // This is a synthetic event built from the current cursor position. It lets a
             // click-dependent action run once the progressive image is complete.
@@ -263,7 +263,7 @@ namespace devDept.Eyeshot.Control
 
         internal bool IsSmoothUICompositingAvailable()
         {
-            return jnb.smoothUICompositing != null && jnb.smoothUICompositing.IsAvailable();
+            return RenderContext.smoothUICompositing != null && RenderContext.smoothUICompositing.IsAvailable();
         }
 
         static bool IsSketchActive(IViewportInternal viewport)
@@ -278,22 +278,22 @@ namespace devDept.Eyeshot.Control
 
         internal bool UsesDynamicSelectionCompositing(IViewportInternal viewport)
         {
-            return IsDynamicSelectionTransparent() && !AccurateTransparency && viewport.DisplayMode != displayType.Wireframe && !IsSketchActive(viewport) && jnb.dynamicSelectionCompositing != null && jnb.dynamicSelectionCompositing.IsAvailable();
+            return IsDynamicSelectionTransparent() && !AccurateTransparency && viewport.DisplayMode != displayType.Wireframe && !IsSketchActive(viewport) && RenderContext.dynamicSelectionCompositing != null && RenderContext.dynamicSelectionCompositing.IsAvailable();
         }
 
         internal bool UsesStaticSelectionCompositing(IViewportInternal viewport)
         {
-            return IsSelectionTransparent() && !AccurateTransparency && viewport.DisplayMode != displayType.Wireframe && !IsSketchActive(viewport) && jnb.staticSelectionCompositing != null && jnb.staticSelectionCompositing.IsAvailable();
+            return IsSelectionTransparent() && !AccurateTransparency && viewport.DisplayMode != displayType.Wireframe && !IsSketchActive(viewport) && RenderContext.staticSelectionCompositing != null && RenderContext.staticSelectionCompositing.IsAvailable();
         }
 
         internal bool IsAoCompositingAvailable()
         {
-            return jnb.aoCompositing != null && jnb.aoCompositing.IsAvailable() && jnb.DepthForPostProcessingAvailable(ControlData.ControlSize);
+            return RenderContext.aoCompositing != null && RenderContext.aoCompositing.IsAvailable() && RenderContext.DepthForPostProcessingAvailable(ControlData.ControlSize);
         }
 
         internal bool IsSilhoCompositingAvailable()
         {
-            return jnb.silhoCompositing != null && jnb.silhoCompositing.IsAvailable() && jnb.DepthForPostProcessingAvailable(ControlData.ControlSize);
+            return RenderContext.silhoCompositing != null && RenderContext.silhoCompositing.IsAvailable() && RenderContext.DepthForPostProcessingAvailable(ControlData.ControlSize);
         }
 
         bool IsAmbientOcclusionEnabled()
@@ -322,11 +322,11 @@ namespace devDept.Eyeshot.Control
             IsUpdatingCamera = true;   // overlay drawing is active.
 
             // sets Depth state
-            jnb.SetState(depthStencilStateType.DepthNone);   // depth test disabled
+            RenderContext.SetState(depthStencilStateType.DepthNone);   // depth test disabled
 
-            jnb.SetState(rasterizerStateType.CullNone);
+            RenderContext.SetState(rasterizerStateType.CullNone);
 
-            jnb.SetShader(shaderType.PhongWithSelection, null, false);
+            RenderContext.SetShader(shaderType.PhongWithSelection, null, false);
 
             if (TempEntities.Count > 0 && params_.Viewport != null)
             {
@@ -342,7 +342,7 @@ namespace devDept.Eyeshot.Control
             DrawOverlay(params_);
 
             if (ControlData.isFsaaAvailable && AntiAliasing)
-                jnb.EnableMultisample(true);
+                RenderContext.EnableMultisample(true);
             
             // Drawing viewport specific DrawList objects
             if (!params_.SwapBuffer && params_.Viewport != null)
@@ -395,13 +395,13 @@ namespace devDept.Eyeshot.Control
             }
 
             if (ControlData.isFsaaAvailable && AntiAliasing)
-                jnb.EnableMultisample(false);
+                RenderContext.EnableMultisample(false);
 
             // restores depth and blend defaults
-            jnb.SetState(depthStencilStateType.DepthOnWithStencil | depthStencilStateType.StencilReplace);
+            RenderContext.SetState(depthStencilStateType.DepthOnWithStencil | depthStencilStateType.StencilReplace);
             // This restores the full depth range, after SetupViewportMatrices narrowed it to the
             // range 0 to 0.001 for overlay drawing.
-            jnb.SetViewport(new[] { 0, 0, GetWidth(), GetHeight() }, 0.001f, 1f);
+            RenderContext.SetViewport(new[] { 0, 0, GetWidth(), GetHeight() }, 0.001f, 1f);
 
             IsUpdatingCamera = false;   // overlay drawing is finished.
 
@@ -411,11 +411,11 @@ namespace devDept.Eyeshot.Control
         internal void SetupViewportMatrices(RectangleF pickFrustum, int[] viewport, Size controlSize, Viewport currentViewport, bool useAccurateZoom)
         {
             // Overlays are drawn into a very thin depth slice near the front.
-            jnb.SetViewport(viewport, 0f, 0.001f);
-            var projMat = Camera.myOrtho(jnb, 0, controlSize.Width, 0, controlSize.Height, -1, 1);
+            RenderContext.SetViewport(viewport, 0f, 0.001f);
+            var projMat = Camera.myOrtho(RenderContext, 0, controlSize.Width, 0, controlSize.Height, -1, 1);
             if (useAccurateZoom && currentViewport != null)
-                projMat = Camera.ApplyPickMatrix(jnb.ComputePickMatrix(pickFrustum, new Size(currentViewport.Size.Width, currentViewport.Size.Height), new[] { 0, 0, currentViewport.Size.Width, currentViewport.Size.Height }), projMat);
-            jnb.SetMatrices(projMat, null);
+                projMat = Camera.ApplyPickMatrix(RenderContext.ComputePickMatrix(pickFrustum, new Size(currentViewport.Size.Width, currentViewport.Size.Height), new[] { 0, 0, currentViewport.Size.Width, currentViewport.Size.Height }), projMat);
+            RenderContext.SetMatrices(projMat, null);
         }
 
         void DrawSketchOverlay(DrawSceneParams params_)
@@ -456,13 +456,13 @@ namespace devDept.Eyeshot.Control
                 {
                     // Only the depth is cleared between viewports, so that colour already drawn
                     // for earlier viewports is kept.
-                    jnb.ClearDepthStencil(true, false, 0);
+                    RenderContext.ClearDepthStencil(true, false, 0);
                     params_.Viewport = Viewports[i];
                     DrawViewport(params_);
                 }
             }
 
-            jnb.ClearDepthStencil(true, false, 0);
+            RenderContext.ClearDepthStencil(true, false, 0);
             params_.Viewport = GetActiveViewport();
             DrawViewport(params_);
             params_.Viewport = original;
@@ -472,15 +472,15 @@ namespace devDept.Eyeshot.Control
         {
             vp.hlp(GetHeight());
 
-            RenderContextBase overlayJnb = vp.hiu.jnb;
+            RenderContextBase overlayJnb = vp.hiu.RenderContext;
 
             overlayJnb.SetLighting(false);           // turn off lighting
             overlayJnb.SetState(depthStencilStateType.DepthNone);   // depth test disabled
-            overlayJnb.SetColorWireframe(System.Drawing.Color.FromArgb(127, jow()), false);   // draw marginal viewport rect in control's background color
+            overlayJnb.SetColorWireframe(System.Drawing.Color.FromArgb(127, GetBackgroundColor()), false);   // draw marginal viewport rect in control's background color
             System.Drawing.Size vpSize = vp.Size;
-            jnb.SetState(blendStateType.AlphaBlend);                     // alphablending enabled
+            RenderContext.SetState(blendStateType.AlphaBlend);                     // alphablending enabled
             overlayJnb.DrawQuad(new System.Drawing.RectangleF(0, vpSize.Height, vpSize.Width, vpSize.Height));
-            jnb.SetState(blendStateType.Default);                        // alphablending disabled
+            RenderContext.SetState(blendStateType.Default);                        // alphablending disabled
         }
 
         internal devDept.Geometry.Plane GetReflectionPlane()
@@ -531,7 +531,7 @@ namespace devDept.Eyeshot.Control
 
             // Reflecting the camera mirrors the winding of triangles, so the front face is flipped
             // for this pass and restored afterwards.
-            jnb.FrontFaceCW = true;
+            RenderContext.FrontFaceCW = true;
 
             var originalShaderParams = drawEntitiesParams.ShaderParams;
             drawEntitiesParams.ShaderParams = CreateReflectionShaderParams(drawEntitiesParams);
@@ -539,20 +539,20 @@ namespace devDept.Eyeshot.Control
             if (viewport.hqa() == null)
                 viewport.hqb();
 
-            jnb.CheckShadersAndLights(viewport.hqa(), RenderedDisplaySettings.RealisticShadowQuality, GetActiveViewport().Background);
+            RenderContext.CheckShadersAndLights(viewport.hqa(), RenderedDisplaySettings.RealisticShadowQuality, GetActiveViewport().Background);
 
-            jnb.PushShader();
-            jnb.SetShaders(viewport.hqa(), true, null);
+            RenderContext.PushShader();
+            RenderContext.SetShaders(viewport.hqa(), true, null);
 
             drawEntitiesParams.PlanarReflections = true;
             DrawEntities(drawEntitiesParams);
             drawEntitiesParams.PlanarReflections = false;
             drawEntitiesParams.ShaderParams = originalShaderParams;
 
-            jnb.SetShaders(StandardShaders, false, drawEntitiesParams.ShaderParams);
-            jnb.PopShader();
+            RenderContext.SetShaders(StandardShaders, false, drawEntitiesParams.ShaderParams);
+            RenderContext.PopShader();
 
-            jnb.FrontFaceCW = false;
+            RenderContext.FrontFaceCW = false;
 
             // A second reflection across the same plane undoes the first one.
             camera.Reflect(drawEntitiesParams.PlanarReflectionsPlane);
@@ -560,7 +560,7 @@ namespace devDept.Eyeshot.Control
 
             // The reflection's depth is cleared so that it does not occlude the real geometry
             // drawn next.
-            jnb.ClearDepthStencil(true, false, 0);
+            RenderContext.ClearDepthStencil(true, false, 0);
         }
 
         ShaderParameters CreateReflectionShaderParams(DrawSceneParams drawEntitiesParams)
@@ -574,7 +574,7 @@ namespace devDept.Eyeshot.Control
             var distanceFromReflectionPlane = (float)drawEntitiesParams.PlanarReflectionsPlane.DistanceTo(max);
 
             Viewport viewport = ((Viewport)drawEntitiesParams.Viewport);
-            var shaderParams = new ReflectionShaderParameters(jnb,
+            var shaderParams = new ReflectionShaderParameters(RenderContext,
                                                               drawEntitiesParams.ViewFrame,
                                                               viewport.Camera,
                                                               RenderedDisplaySettings.ShadowMode,
@@ -584,7 +584,7 @@ namespace devDept.Eyeshot.Control
                                                               RenderedDisplaySettings.EnvironmentMapping,
                                                               drawEntitiesParams.DrawScale / drawEntitiesParams.ViewportScaleRatio,
                                                               drawEntitiesParams.ZoomRect,
-                                                              jow(),
+                                                              GetBackgroundColor(),
                                                               RenderedDisplaySettings.PlanarReflectionsIntensity,
                                                               drawEntitiesParams.PlanarReflectionsPlane,
                                                               distanceFromReflectionPlane,
@@ -648,7 +648,7 @@ namespace devDept.Eyeshot.Control
         {
             // This needs a non-zero frame rate, a workspace that is not a Drawing, and no sketch
             // entity in the current block.
-            return (lhr > 0
+            return (progressiveFrameRate > 0
                     && !(this is Drawing)
                     )
                    && CurrentBlock.sketchEntity == null;
@@ -659,9 +659,9 @@ namespace devDept.Eyeshot.Control
         {
             if (HasActiveBlock())
             {
-                if (Viewports.Count == 1 && jnb != null)
+                if (Viewports.Count == 1 && RenderContext != null)
                 {
-                    if (!jei() || femMeshAnimation)
+                    if (!IsAnimationRunning() || femMeshAnimation)
                     {
                         if (GetActiveViewport().DisplayMode != displayType.HiddenLines)
                         {
@@ -684,7 +684,7 @@ namespace devDept.Eyeshot.Control
             if (!HasActiveBlock())
                 return;
 
-            if (jei())
+            if (IsAnimationRunning())
                 return;
 
             // The visible list is rebuilt when separate buffers are unavailable or when the
@@ -701,7 +701,7 @@ namespace devDept.Eyeshot.Control
 
             if (shouldRestartVisibleEntities)
             {
-                VisibleEntities = FilterSmallEntities(PickedEntities, lhs);
+                VisibleEntities = FilterSmallEntities(PickedEntities, simplifyThreshold);
                 SortEntitiesByDepth(ref VisibleEntities);
             }
         }
@@ -731,52 +731,52 @@ namespace devDept.Eyeshot.Control
 
         void UpdateFrameBudget()
         {
-            // This sets the frame budget in milliseconds, taken from the frame rate in lhr. For
-            // example, lhr = 25 gives 40 ms. When lhr is zero there is no budget, so batches are
+            // This sets the frame budget in milliseconds, taken from the frame rate in progressiveFrameRate. For
+            // example, progressiveFrameRate = 25 gives 40 ms. When progressiveFrameRate is zero there is no budget, so batches are
             // never judged too slow.
-            FrameTime = lhr == 0 ? double.MaxValue : 1000d / lhr;
+            FrameTime = progressiveFrameRate == 0 ? double.MaxValue : 1000d / progressiveFrameRate;
         }
 
         //! Initialises the progressive drawing.
         void EnsureProgDrawCompositing()
         {
-            if (jnb.ProgDrawCompositingBase == null)
-                jnb.InitProgDrawCompositing();
+            if (RenderContext.ProgDrawCompositingBase == null)
+                RenderContext.InitProgDrawCompositing();
         }
 
         //! Initialises the dynamic selection.
         void EnsureDynamicSelectionCompositing()
         {
-            if (jnb.dynamicSelectionCompositing == null)
-                jnb.InitDynamicSelectionCompositing();
+            if (RenderContext.dynamicSelectionCompositing == null)
+                RenderContext.InitDynamicSelectionCompositing();
         }
 
         //! Initialises the static selection.
         void EnsureStaticSelectionCompositing()
         {
-            if (jnb.staticSelectionCompositing == null)
-                jnb.InitStaticSelectionCompositing();
+            if (RenderContext.staticSelectionCompositing == null)
+                RenderContext.InitStaticSelectionCompositing();
         }
 
         //! Initialises an object to draw an ambient occlusion layer. 
         void EnsureAoCompositing()
         {
-            if (jnb.aoCompositing == null)
-                jnb.InitAoCompositing(AmbientOcclusionOptions.RenderPass == AmbientOcclusionSettings.AoRenderPass.ssao);
+            if (RenderContext.aoCompositing == null)
+                RenderContext.InitAoCompositing(AmbientOcclusionOptions.RenderPass == AmbientOcclusionSettings.AoRenderPass.ssao);
         }
 
         //! Initialises an object to draw a silhouette layer. 
         void EnsureSilhoCompositing()
         {
-            if (jnb.silhoCompositing == null)
-                jnb.InitSilhoCompositing();
+            if (RenderContext.silhoCompositing == null)
+                RenderContext.InitSilhoCompositing();
         }
 
         //! Initialises an object to draw GUI elements.
         void EnsureSmoothUICompositing()
         {
-            if (jnb.smoothUICompositing == null)
-                jnb.InitSmoothUICompositing();
+            if (RenderContext.smoothUICompositing == null)
+                RenderContext.InitSmoothUICompositing();
         }
 
         void ResetProgressiveState()
@@ -900,29 +900,29 @@ namespace devDept.Eyeshot.Control
 
         internal void DrawEntities(DrawSceneParams myParams)
         {
-            jnb.SetShader(shaderType.PhongWithSelection, myParams.ShaderParams, false);
-            jnb.UpdateConstantBufferPerFrame(myParams.ShaderParams);
+            RenderContext.SetShader(shaderType.PhongWithSelection, myParams.ShaderParams, false);
+            RenderContext.UpdateConstantBufferPerFrame(myParams.ShaderParams);
 
             var vp = (Viewport)myParams.Viewport;
-            DisplayModeSettings dms = imx(vp.DisplayMode);
+            DisplayModeSettings dms = GetDisplayModeSettings(vp.DisplayMode);
 
             if (vp.DisplayMode != displayType.HiddenLines || !HiddenLines.DashedHiddenLines)
             {
                 // The depth function is Always here, so that the entity pass writes depth and
                 // stencil without depth rejection.
-                jnb.SetState(depthStencilStateType.DepthCheckYesIncludeStencil | depthStencilStateType.DepthWriteYesStencilWithRefZeroStencilNone | depthStencilStateType.DepthFunctionAlways);
+                RenderContext.SetState(depthStencilStateType.DepthCheckYesIncludeStencil | depthStencilStateType.DepthWriteYesStencilWithRefZeroStencilNone | depthStencilStateType.DepthFunctionAlways);
 
                 ilo(myParams, dms, false);
 
                 if (ShouldDrawHiddenEdges(vp, myParams.PlanarReflections, myParams.Simplify, dms))
                 {
-                    jnb.PushShader();
+                    RenderContext.PushShader();
                     imw(myParams, dms, false);
-                    jnb.PopShader();
+                    RenderContext.PopShader();
                 }
             }
 
-            jnb.SetState(rasterizerStateType.CullBack);   // default values
+            RenderContext.SetState(rasterizerStateType.CullBack);   // default values
         }
 
         bool ShouldUseCachedEntities(DrawSceneParams myParams)
@@ -937,7 +937,7 @@ namespace devDept.Eyeshot.Control
 
         internal void DrawPass(DrawSceneParams drawEntitiesParams, bool zoomRectIsEmpty, DrawPassOptions callerLocation)
         {
-            DrawPass(drawEntitiesParams, zoomRectIsEmpty, callerLocation, imx(drawEntitiesParams.Viewport.DisplayMode));
+            DrawPass(drawEntitiesParams, zoomRectIsEmpty, callerLocation, GetDisplayModeSettings(drawEntitiesParams.Viewport.DisplayMode));
         }
     }
 

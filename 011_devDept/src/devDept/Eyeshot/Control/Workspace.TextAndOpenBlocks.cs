@@ -96,11 +96,11 @@ namespace devDept.Eyeshot.Control
 		{
 			// Blend state is pushed and popped so alpha blending does not carry over into later
 			// drawing. The texture is created per call and disposed afterwards.
-			theContext.PushBlendState();
-			theContext.SetState(blendStateType.AlphaBlending, false);
-			TextureBase backgroundTexture = theContext.CreateTexture2D(image, textureFilteringFunctionType.Linear, textureFilteringFunctionType.Linear, true, true, true, true);
+			RenderContext.PushBlendState();
+			RenderContext.SetState(blendStateType.AlphaBlending, false);
+			TextureBase backgroundTexture = RenderContext.CreateTexture2D(image, textureFilteringFunctionType.Linear, textureFilteringFunctionType.Linear, true, true, true, true);
 			DrawTexture(backgroundTexture, x, y, ContentAlignment.BottomLeft, true);
-			theContext.PopBlendState();
+			RenderContext.PopBlendState();
 			backgroundTexture.Dispose();
 		}
 

@@ -93,7 +93,7 @@ namespace devDept.Eyeshot.Control
                 ModelViewProj = modelViewProj,
                 ViewFrame = viewFrame,
                 SmallSize = smallSize,
-                RenderContext = this.jnb
+                RenderContext = this.RenderContext
             };
         }
 
@@ -337,12 +337,12 @@ namespace devDept.Eyeshot.Control
         BlockKeyedCollection IWorkspaceInternal.HiddenBlocks { get { return lgh; } }
         void IWorkspaceInternal.RaiseCameraMoveBegin(IViewport viewport)
         {
-            ixq((Viewport)viewport);
+            RaiseCameraMoveBegin((Viewport)viewport);
         }
 
         void IWorkspaceInternal.RaiseOnViewChanged(IViewport viewport, viewType view)
         {
-            jep(viewport, view);
+            FireViewChanged(viewport, view);
         }
 
         Color IWorkspaceInternal.ComputeNonCurrentEntityColor(Entity entity, Color color, bool flag1, bool flag2)
@@ -359,16 +359,16 @@ namespace devDept.Eyeshot.Control
             return IsContextValid(context);
         }
 
-        bool IWorkspaceInternal.IsAnimationRunning { get { return jei(); } }
+        bool IWorkspaceInternal.IsAnimationRunning { get { return IsAnimationRunning(); } }
         bool IWorkspaceInternal.SuspendSetColorForSelection { get { return SuspendSetColorForSelection; } set { SuspendSetColorForSelection = value; } }
         int IWorkspaceInternal.MyHeight { get { return GetHeight(); } }
         int IWorkspaceInternal.MyWidth { get { return GetWidth(); } }
         BackfaceSettings IWorkspaceInternal.Backface { get { return BackfaceSettings; } }
-        Transformation IWorkspaceInternal.CurrentTransformationInverse { get { return isq(); } }
+        Transformation IWorkspaceInternal.CurrentTransformationInverse { get { return GetInverseTransformation(); } }
         bool IWorkspaceInternal.skipMoveTo { get { return IsPicking; } }
         BlockReference IWorkspaceInternal.BlockReferenceForObjectManipulator { get { return ActiveBlock; } }
-        IObjectManipulator IWorkspaceInternal.ObjectManipulator { get { return lgn; } }
-        Stack<Block> IWorkspaceInternal.OpenParents { get { return isv(); } }
+        IObjectManipulator IWorkspaceInternal.ObjectManipulator { get { return Manipulator; } }
+        Stack<Block> IWorkspaceInternal.OpenParents { get { return GetOpenBlocks(); } }
         int IWorkspaceInternal.OpenBlocksDataCount => OpenBlocks.Count;
 
         BlockReference IWorkspaceInternal.CurrentBlockReference
@@ -385,7 +385,7 @@ namespace devDept.Eyeshot.Control
 
         IDisplayModeSettings IWorkspaceInternal.GetDisplayModeSettings(displayType displayMode)
         {
-            return imx(displayMode);
+            return GetDisplayModeSettings(displayMode);
         }
         Stack<BlockReference> IWorkspaceInternal.selectionScope { get { return BlockStack; } }
         ClippingPlane IWorkspaceInternal.ClippingPlane1
@@ -400,7 +400,7 @@ namespace devDept.Eyeshot.Control
 
         void IWorkspaceInternal.FireSelectionChanged(SelectionChangedEventArgs args)
         {
-            jgp(args);
+            RaiseSelectionChanged(args);
         }
 
         Color IWorkspaceInternal.MakeDarkerColor(Color color, double factor)
@@ -591,7 +591,7 @@ namespace devDept.Eyeshot.Control
 
         byte[] IWorkspaceInternal.GetThumbnailBytes(int size, Color backgroundColor)
         {
-            if (this.jnb != null)
+            if (this.RenderContext != null)
             {
                 return GetActiveViewport().hqg(size, backgroundColor);
             }
@@ -813,27 +813,27 @@ namespace devDept.Eyeshot.Control
 
         public void ZoomOut(int amount)
         {
-            iuk(amount, true);
+            ZoomOutBy(amount, true);
         }
 
         public void PanLeft(int amount)
         {
-            iul(amount, true);
+            PanLeftBy(amount, true);
         }
 
         public void PanRight(int amount)
         {
-            ium(amount, true);
+            PanRightBy(amount, true);
         }
 
         public void PanDown(int amount)
         {
-            iun(amount, true);
+            PanDownBy(amount, true);
         }
 
         public void PanUp(int amount)
         {
-            iuo(amount, true);
+            PanUpBy(amount, true);
         }
 
         /// <summary>

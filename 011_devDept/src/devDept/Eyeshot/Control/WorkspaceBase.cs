@@ -21,11 +21,7 @@ namespace devDept.Eyeshot.Control
         }
 
         /// <summary>The render context, under the names the drawing code reads it by.</summary>
-        internal RenderContextBase jnb => renderContext;
-        internal RenderContextBase EntityProcessor => renderContext;
         internal RenderContextBase ActiveRenderContext => renderContext;
-        internal RenderContextBase theContext => renderContext;
-        internal RenderContextBase _preparedWorkspace => renderContext;
 
         /// <summary>The renderer the control creates its context for.</summary>
         public rendererType Renderer { get; set; } = rendererType.Direct3D;
