@@ -1,4 +1,4 @@
-// GM3D's constants and the tool names of its assistant, only as the code uses them (CalcoliGM3D.5.cs:
+// GM3D's constants and the tool names of its assistant, only as the code uses them (CalcoliGM3D.CostruzioneModello3D.cs:
 // the layer name of the automatic model's strata; ai_client.cs: the tools the local assistant proposes).
 // Their values are not in the code: each is its own name.
 namespace GM3D

@@ -2,7 +2,7 @@
 // the readers and writers beside them: a new project, save as, the import of boreholes from EDP and
 // EDP-global files and from a folder (reading what SalvaSondaggioEDP writes), the topographic surface as a
 // TXT file (read back by LeggiFileTopografia), the surface and groundwater blocks of the project file (as
-// the reader in CalcoliGM3D.16 reads them) and the neighbouring layers of manual modelling.
+// the reader in CalcoliGM3D.LetturaProgetto reads them) and the neighbouring layers of manual modelling.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

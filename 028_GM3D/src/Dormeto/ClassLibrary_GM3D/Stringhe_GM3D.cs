@@ -1,7 +1,7 @@
-// The tokens of the imported-strata text format that CalcoliGM3D.18.cs reads (section markers, the
+// The tokens of the imported-strata text format that CalcoliGM3D.StratiImportatiETerreni.cs reads (section markers, the
 // end-of-list marker, the texture marker, the layer name). Their values are not in the code: each token
 // is its own name. Its namespace is not named by the caller: ClassLibrary_GM3D is the one among
-// CalcoliGM3D.18.cs's usings that names the program.
+// CalcoliGM3D.StratiImportatiETerreni.cs's usings that names the program.
 namespace ClassLibrary_GM3D
 {
     public static class Stringhe_GM3D

@@ -6,7 +6,7 @@ namespace DormetoBars
     {
         /// <summary>
         /// The separator between a tree node's name and its number: the caller rebuilds with it the names
-        /// that CalcoliGM3D writes as StringSezioneManuale + " " + number (CalcoliGM3D.9.cs, Form_GM3D.7.cs).
+        /// that CalcoliGM3D writes as StringSezioneManuale + " " + number (CalcoliGM3D.SezioniManuali.cs, Form_GM3D.TreeViewELingua.cs).
         /// </summary>
         public const string Quot = " ";
     }

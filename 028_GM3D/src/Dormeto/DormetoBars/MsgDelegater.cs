@@ -1,6 +1,6 @@
-// Stand-in for the maker's decoder of hidden strings MsgDelegater.Istance.Result(key) (CalcoliGM3D.9.cs).
+// Stand-in for the maker's decoder of hidden strings MsgDelegater.Istance.Result(key) (CalcoliGM3D.SezioniManuali.cs).
 // Nothing is decoded: a key comes back as its own number. Its namespace is not named by the caller:
-// DormetoBars is the one among CalcoliGM3D.9.cs's usings that this program holds.
+// DormetoBars is the one among CalcoliGM3D.SezioniManuali.cs's usings that this program holds.
 using System.Globalization;
 
 namespace DormetoBars

@@ -1,4 +1,4 @@
-// The maker's named translation ids, only as GM3D uses them (Form_GM3D.8.cs). The id's number is not in
+// The maker's named translation ids, only as GM3D uses them (Form_GM3D.ModelliImportatiERecenti.cs). The id's number is not in
 // the code: the enum gives it 0, which the language file may hold like any other id.
 namespace TranslateBLL
 {
