@@ -24,8 +24,8 @@ internal sealed partial class GeoMath
         for (int index = 0; index < triangles.Length; index++)
         {
             // The bounding box rules most triangles out before the side tests.
-            if (!IsPointInTriangleXY(ref x, ref y, ref triangles[index].VertexA, ref triangles[index].TextLookup, ref triangles[index].VertexC)
-                || !IsValidTriangleSlice(ref triangles[index].VertexA, ref triangles[index].TextLookup, ref triangles[index].VertexC, ref point))
+            if (!IsPointInTriangleXY(ref x, ref y, ref triangles[index].VertexA, ref triangles[index].VertexB, ref triangles[index].VertexC)
+                || !IsValidTriangleSlice(ref triangles[index].VertexA, ref triangles[index].VertexB, ref triangles[index].VertexC, ref point))
             {
                 continue;
             }
@@ -34,11 +34,11 @@ internal sealed partial class GeoMath
             Point2D[] points = new Point2D[4];
             points[1].x = triangles[index].VertexA.x;
             points[1].y = triangles[index].VertexA.y;
-            points[2].x = triangles[index].TextLookup.x;
-            points[2].y = triangles[index].TextLookup.y;
+            points[2].x = triangles[index].VertexB.x;
+            points[2].y = triangles[index].VertexB.y;
             points[3].x = triangles[index].VertexC.x;
             points[3].y = triangles[index].VertexC.y;
-            Quota = SolveLineIntersection(points, triangles[index].VertexA.z, triangles[index].TextLookup.z, triangles[index].VertexC.z, x, y);
+            Quota = SolveLineIntersection(points, triangles[index].VertexA.z, triangles[index].VertexB.z, triangles[index].VertexC.z, x, y);
             Dentro = true;
             IdTrig = index;
             return Quota;

@@ -427,7 +427,7 @@ internal sealed partial class GeoMath
     }
 
     /// <summary>
-    /// Builds the normal from the edges TextLookup minus VertexA and VertexC minus VertexA. The
+    /// Builds the normal from the edges VertexB minus VertexA and VertexC minus VertexA. The
     /// result is not normalized and is zero for a degenerate triangle.
     /// </summary>
     public static TipoVettore TriangleNormal(ref Triangolo triangle)
@@ -435,9 +435,9 @@ internal sealed partial class GeoMath
         TipoVettore result = default(TipoVettore);
         TipoVettore tipoVettore = default(TipoVettore);
         TipoVettore tipoVettore2 = default(TipoVettore);
-        tipoVettore.Comp_X = triangle.TextLookup.x - triangle.VertexA.x;
-        tipoVettore.Comp_Y = triangle.TextLookup.y - triangle.VertexA.y;
-        tipoVettore.Comp_Z = triangle.TextLookup.z - triangle.VertexA.z;
+        tipoVettore.Comp_X = triangle.VertexB.x - triangle.VertexA.x;
+        tipoVettore.Comp_Y = triangle.VertexB.y - triangle.VertexA.y;
+        tipoVettore.Comp_Z = triangle.VertexB.z - triangle.VertexA.z;
         tipoVettore2.Comp_X = triangle.VertexC.x - triangle.VertexA.x;
         tipoVettore2.Comp_Y = triangle.VertexC.y - triangle.VertexA.y;
         tipoVettore2.Comp_Z = triangle.VertexC.z - triangle.VertexA.z;

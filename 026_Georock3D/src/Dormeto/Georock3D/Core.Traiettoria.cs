@@ -73,8 +73,8 @@ namespace Dormeto.Georock3D
         /// </summary>
         public double AreaTriangolo(ref Triangolo Triang)
         {
-            return Math.Abs((Triang.TextLookup.x - Triang.VertexA.x) * (Triang.VertexC.y - Triang.VertexA.y)
-                - (Triang.VertexC.x - Triang.VertexA.x) * (Triang.TextLookup.y - Triang.VertexA.y)) / 2.0;
+            return Math.Abs((Triang.VertexB.x - Triang.VertexA.x) * (Triang.VertexC.y - Triang.VertexA.y)
+                - (Triang.VertexC.x - Triang.VertexA.x) * (Triang.VertexB.y - Triang.VertexA.y)) / 2.0;
         }
     }
 }

@@ -88,7 +88,7 @@ namespace Dormeto.Georock3D
         public struct Triangolo
         {
             public Coord VertexA;
-            public Coord TextLookup;
+            public Coord VertexB;
             public Coord VertexC;
             public int Color;
             public bool Selected;
@@ -304,9 +304,9 @@ namespace Dormeto.Georock3D
             T.VertexA.x = X1;
             T.VertexA.y = Y1;
             T.VertexA.z = Z1;
-            T.TextLookup.x = X2;
-            T.TextLookup.y = Y2;
-            T.TextLookup.z = Z2;
+            T.VertexB.x = X2;
+            T.VertexB.y = Y2;
+            T.VertexB.z = Z2;
             T.VertexC.x = X3;
             T.VertexC.y = Y3;
             T.VertexC.z = Z3;
@@ -555,7 +555,7 @@ namespace Dormeto.Georock3D
                     // Each segment becomes two triangles sharing the b-d diagonal: (a, b, d) and
                     // (b, c, d).
                     TrBarriere[Ut].VertexA = a;
-                    TrBarriere[Ut].TextLookup = b;
+                    TrBarriere[Ut].VertexB = b;
                     TrBarriere[Ut].VertexC = d;
                     TrBarriere[Ut].Color = Barriere[i].SegmentiBarr[j].Colore;
                     // Both triangles of a segment get the note "barrierID_segmentIndex", which
@@ -569,7 +569,7 @@ namespace Dormeto.Georock3D
                     TrBarriere = tmpArray2;
 
                     TrBarriere[Ut].VertexA = b;
-                    TrBarriere[Ut].TextLookup = c;
+                    TrBarriere[Ut].VertexB = c;
                     TrBarriere[Ut].VertexC = d;
                     TrBarriere[Ut].Color = Barriere[i].SegmentiBarr[j].Colore;
                     TrBarriere[Ut].Note = Conversions.ToString(Barriere[i].ID) + "_" + Conversions.ToString(j);
@@ -1175,7 +1175,7 @@ namespace Dormeto.Georock3D
             Coord P1 = T.VertexA;
             Coord P2;
             Coord P3;
-            P2 = T.TextLookup;
+            P2 = T.VertexB;
             TipoVettore VettNorm;
             P3 = T.VertexC;
             TipoVettore NormaleRet = default;
@@ -1243,13 +1243,13 @@ namespace Dormeto.Georock3D
             At = AreaTriangolo(ref Triang);
 
             P1.VertexA = Triang.VertexA;
-            P1.TextLookup = Triang.TextLookup;
+            P1.VertexB = Triang.VertexB;
             P1.VertexC = Point;
-            P2.VertexA = Triang.TextLookup;
-            P2.TextLookup = Triang.VertexC;
+            P2.VertexA = Triang.VertexB;
+            P2.VertexB = Triang.VertexC;
             P2.VertexC = Point;
             P3.VertexA = Triang.VertexA;
-            P3.TextLookup = Triang.VertexC;
+            P3.VertexB = Triang.VertexC;
             P3.VertexC = Point;
 
             A1 = AreaTriangolo(ref P1);

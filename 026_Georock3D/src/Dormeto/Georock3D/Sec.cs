@@ -61,9 +61,9 @@ namespace Dormeto.Georock3D
             t.VertexA.z = Z1;
 
             // posizione 2
-            t.TextLookup.x = X2;
-            t.TextLookup.y = Y2;
-            t.TextLookup.z = Z2;
+            t.VertexB.x = X2;
+            t.VertexB.y = Y2;
+            t.VertexB.z = Z2;
 
             // posizione 3
             t.VertexC.x = X3;
@@ -210,7 +210,7 @@ namespace Dormeto.Georock3D
             for (int i2 = 0, loopTo = nl; i2 <= loopTo; i2++)
             {
                 t = tr[i2].VertexA;
-                Coord u = tr[i2].TextLookup;
+                Coord u = tr[i2].VertexB;
                 Coord v = tr[i2].VertexC;
                 double a = 0, b = 0, c = 0;
 
