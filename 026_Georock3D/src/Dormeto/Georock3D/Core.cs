@@ -231,9 +231,7 @@ namespace Dormeto.Georock3D
             // exactly { M }.
             if (Massi is null)
             {
-                var tmpArray = Massi;
-                tmpArray = (TipoMasso[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray, new TipoMasso[1 + 1]);
-                Massi = tmpArray;
+                Massi = (TipoMasso[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Massi, new TipoMasso[1 + 1]);
                 Massi[Massi.Length - 1] = M;
                 K = Microsoft.VisualBasic.Information.UBound(Massi);
                 i = 1;
@@ -243,15 +241,11 @@ namespace Dormeto.Georock3D
                     i = checked(i + 1);
                 }
 
-                var tmpArray5 = Massi;
-                tmpArray5 = (TipoMasso[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray5, new TipoMasso[Microsoft.VisualBasic.Information.UBound(Massi) - 1 + 1]);
-                Massi = tmpArray5;
+                Massi = (TipoMasso[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Massi, new TipoMasso[Microsoft.VisualBasic.Information.UBound(Massi) - 1 + 1]);
             }
             else
             {
-                var tmpArray1 = Massi;
-                tmpArray1 = (TipoMasso[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray1, new TipoMasso[Massi.Length + 1]);
-                Massi = tmpArray1;
+                Massi = (TipoMasso[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Massi, new TipoMasso[Massi.Length + 1]);
                 Massi[Massi.Length - 1] = M;
             }
 
@@ -269,9 +263,7 @@ namespace Dormeto.Georock3D
             // T.
             if (Traiettorie is null)
             {
-                var tmpArray2 = Traiettorie;
-                tmpArray2 = (TipoTraiettoria[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray2, new TipoTraiettoria[1 + 1]);
-                Traiettorie = tmpArray2;
+                Traiettorie = (TipoTraiettoria[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Traiettorie, new TipoTraiettoria[1 + 1]);
                 Traiettorie[Traiettorie.Length - 1] = T;
                 K = Microsoft.VisualBasic.Information.UBound(Traiettorie);
                 i = 1;
@@ -281,15 +273,11 @@ namespace Dormeto.Georock3D
                     i = checked(i + 1);
                 }
 
-                var tmpArray3 = Traiettorie;
-                tmpArray3 = (TipoTraiettoria[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray3, new TipoTraiettoria[Microsoft.VisualBasic.Information.UBound(Traiettorie) - 1 + 1]);
-                Traiettorie = tmpArray3;
+                Traiettorie = (TipoTraiettoria[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Traiettorie, new TipoTraiettoria[Microsoft.VisualBasic.Information.UBound(Traiettorie) - 1 + 1]);
             }
             else
             {
-                var tmpArray4 = Traiettorie;
-                tmpArray4 = (TipoTraiettoria[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray4, new TipoTraiettoria[Traiettorie.Length + 1]);
-                Traiettorie = tmpArray4;
+                Traiettorie = (TipoTraiettoria[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Traiettorie, new TipoTraiettoria[Traiettorie.Length + 1]);
                 Traiettorie[Traiettorie.Length - 1] = T;
             }
         }
@@ -320,9 +308,7 @@ namespace Dormeto.Georock3D
             // length 1.
             if (Triangles is null)
             {
-                var tmpArray = Triangles;
-                tmpArray = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray, new Triangolo[1 + 1]);
-                Triangles = tmpArray;
+                Triangles = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Triangles, new Triangolo[1 + 1]);
                 Triangles[Triangles.Length - 1] = T;
                 int K = Microsoft.VisualBasic.Information.UBound(Triangles), i = 1;
                 while (i <= K)
@@ -331,15 +317,11 @@ namespace Dormeto.Georock3D
                     i = checked(i + 1);
                 }
 
-                var tmpArray1 = Triangles;
-                tmpArray1 = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray1, new Triangolo[Microsoft.VisualBasic.Information.UBound(Triangles) - 1 + 1]);
-                Triangles = tmpArray1;
+                Triangles = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Triangles, new Triangolo[Microsoft.VisualBasic.Information.UBound(Triangles) - 1 + 1]);
             }
             else
             {
-                var tmpArray2 = Triangles;
-                tmpArray2 = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray2, new Triangolo[Triangles.Length + 1]);
-                Triangles = tmpArray2;
+                Triangles = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Triangles, new Triangolo[Triangles.Length + 1]);
                 Triangles[Triangles.Length - 1] = T;
             }
         }
@@ -362,9 +344,7 @@ namespace Dormeto.Georock3D
             // length 1.
             if (Materiali is null)
             {
-                var tmpArray = Materiali;
-                tmpArray = (TipoMateriali[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray, new TipoMateriali[1 + 1]);
-                Materiali = tmpArray;
+                Materiali = (TipoMateriali[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Materiali, new TipoMateriali[1 + 1]);
                 Materiali[Materiali.Length - 1] = M;
                 int K = Microsoft.VisualBasic.Information.UBound(Materiali), i = 1;
                 while (i <= K)
@@ -373,15 +353,11 @@ namespace Dormeto.Georock3D
                     i = checked(i + 1);
                 }
 
-                var tmpArray1 = Materiali;
-                tmpArray1 = (TipoMateriali[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray1, new TipoMateriali[Microsoft.VisualBasic.Information.UBound(Materiali) - 1 + 1]);
-                Materiali = tmpArray1;
+                Materiali = (TipoMateriali[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Materiali, new TipoMateriali[Microsoft.VisualBasic.Information.UBound(Materiali) - 1 + 1]);
             }
             else
             {
-                var tmpArray2 = Materiali;
-                tmpArray2 = (TipoMateriali[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray2, new TipoMateriali[Materiali.Length + 1]);
-                Materiali = tmpArray2;
+                Materiali = (TipoMateriali[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Materiali, new TipoMateriali[Materiali.Length + 1]);
                 Materiali[Materiali.Length - 1] = M;
             }
         }
@@ -427,9 +403,7 @@ namespace Dormeto.Georock3D
             // length 1.
             if (Barriere is null)
             {
-                var tmpArray = Barriere;
-                tmpArray = (TipoBarriera[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray, new TipoBarriera[1 + 1]);
-                Barriere = tmpArray;
+                Barriere = (TipoBarriera[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Barriere, new TipoBarriera[1 + 1]);
                 Barriere[Barriere.Length - 1] = B;
                 K = Microsoft.VisualBasic.Information.UBound(Barriere);
                 i = 1;
@@ -439,15 +413,11 @@ namespace Dormeto.Georock3D
                     i = checked(i + 1);
                 }
 
-                var tmpArray1 = Barriere;
-                tmpArray1 = (TipoBarriera[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray1, new TipoBarriera[Microsoft.VisualBasic.Information.UBound(Barriere) - 1 + 1]);
-                Barriere = tmpArray1;
+                Barriere = (TipoBarriera[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Barriere, new TipoBarriera[Microsoft.VisualBasic.Information.UBound(Barriere) - 1 + 1]);
             }
             else
             {
-                var tmpArray2 = Barriere;
-                tmpArray2 = (TipoBarriera[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray2, new TipoBarriera[Barriere.Length + 1]);
-                Barriere = tmpArray2;
+                Barriere = (TipoBarriera[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(Barriere, new TipoBarriera[Barriere.Length + 1]);
                 Barriere[Barriere.Length - 1] = B;
             }
         }
@@ -467,10 +437,8 @@ namespace Dormeto.Georock3D
             int i, j, Ut, Ub;
             Coord a, b, c, d, Pinizio;
             double alfinRad, alfa, azim;
-            Triangolo[] tmpArray = TrBarriere;
             // TrBarriere is reset to a single slot, and Ut starts at 0.
-            tmpArray = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray, new Triangolo[0 + 1]);
-            TrBarriere = tmpArray;
+            TrBarriere = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(TrBarriere, new Triangolo[0 + 1]);
             Ut = Microsoft.VisualBasic.Information.UBound(TrBarriere);
             Ub = Microsoft.VisualBasic.Information.UBound(Barriere);
             i = 0;
@@ -547,9 +515,7 @@ namespace Dormeto.Georock3D
                     if (TrBarriere.Length > 1)
                     {
                         Ut = checked(Ut + 1);
-                        Triangolo[] tmpArray1 = TrBarriere;
-                        tmpArray1 = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray1, new Triangolo[Ut + 1]);
-                        TrBarriere = tmpArray1;
+                        TrBarriere = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(TrBarriere, new Triangolo[Ut + 1]);
                     }
 
                     // Each segment becomes two triangles sharing the b-d diagonal: (a, b, d) and
@@ -564,9 +530,7 @@ namespace Dormeto.Georock3D
                     // The array grows by one slot for the second triangle, and Ut now points at
                     // that slot.
                     Ut = checked(Ut + 1);
-                    Triangolo[] tmpArray2 = TrBarriere;
-                    tmpArray2 = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray2, new Triangolo[Ut + 1]);
-                    TrBarriere = tmpArray2;
+                    TrBarriere = (Triangolo[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(TrBarriere, new Triangolo[Ut + 1]);
 
                     TrBarriere[Ut].VertexA = b;
                     TrBarriere[Ut].VertexB = c;
@@ -928,9 +892,7 @@ namespace Dormeto.Georock3D
 
             // StrutturaAltezze is resized to the length of Traiettorie and existing entries are
             // kept, so the profile index matches the trajectory index.
-            StrutturaAltezzeType[] tmpArray = StrutturaAltezze;
-            tmpArray = (StrutturaAltezzeType[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray, new StrutturaAltezzeType[Microsoft.VisualBasic.Information.UBound(Traiettorie) + 1]);
-            StrutturaAltezze = tmpArray;
+            StrutturaAltezze = (StrutturaAltezzeType[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(StrutturaAltezze, new StrutturaAltezzeType[Microsoft.VisualBasic.Information.UBound(Traiettorie) + 1]);
             i = k;
             StrutturaAltezze[i].vertici = new PointType[checked(Traiettorie[i].nPunti + 1)];
             DstTot = 0.0f;
@@ -1005,9 +967,7 @@ namespace Dormeto.Georock3D
                 i = checked((short)unchecked(i + 1));
             }
 
-            StrutturaenergiaType[] tmpArray = StrutturaEnergia;
-            tmpArray = (StrutturaenergiaType[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(tmpArray, new StrutturaenergiaType[Microsoft.VisualBasic.Information.UBound(Traiettorie) + 1]);
-            StrutturaEnergia = tmpArray;
+            StrutturaEnergia = (StrutturaenergiaType[])Microsoft.VisualBasic.CompilerServices.Utils.CopyArray(StrutturaEnergia, new StrutturaenergiaType[Microsoft.VisualBasic.Information.UBound(Traiettorie) + 1]);
             i = k;
             StrutturaEnergia[i].vertici = new PointType[checked(Traiettorie[i].nPunti + 1)];
             float DstTot = 0.0f;
