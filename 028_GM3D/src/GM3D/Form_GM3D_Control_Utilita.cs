@@ -21,20 +21,20 @@ namespace GM3D
 	{
 		private void TranslateAndShowArrows()
 		{
-			Point point = ((Control)model).PointToClient(Cursor.Position);
-			entityIndex = ((Workspace)model).GetEntityUnderMouseCursor(point, true);
+			Point point = model.PointToClient(Cursor.Position);
+			entityIndex = model.GetEntityUnderMouseCursor(point, true);
 			if (entityIndex < 0)
 			{
 				// tempArrows can be null before any move has been set up, so removal is guarded;
 				// Invalidate still runs so a stale frame is cleared.
 				if (tempArrows != null)
 				{
-					((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[0]);
-					((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[1]);
-					((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[2]);
-					((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[3]);
+					model.TempEntities.Remove(tempArrows[0]);
+					model.TempEntities.Remove(tempArrows[1]);
+					model.TempEntities.Remove(tempArrows[2]);
+					model.TempEntities.Remove(tempArrows[3]);
 				}
-				((Workspace)model).Invalidate();
+				model.Invalidate();
 				return;
 			}
 			// The drag-handle arrows are anchored to the currently indexed borehole, not to the
@@ -45,23 +45,23 @@ namespace GM3D
 			// centerOfArrows must be updated right after, or the next call would translate them by
 			// the same offset again.
 			Vector3D val = new Vector3D(centerOfArrows, p);
-			((Entity)tempArrows[0]).Translate(val);
-			((Entity)tempArrows[2]).Translate(val);
-			((Entity)tempArrows[1]).Translate(val);
-			((Entity)tempArrows[3]).Translate(val);
+			tempArrows[0].Translate(val);
+			tempArrows[2].Translate(val);
+			tempArrows[1].Translate(val);
+			tempArrows[3].Translate(val);
 			centerOfArrows = p;
 			// Fewer than four temporary entities means the arrows were removed (cursor left the
 			// entity or a drag started), so they are added back once; re-adding them every move
 			// would duplicate them.
-			if (((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Count < 4)
+			if (model.TempEntities.Count < 4)
 			{
-				((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Add((Entity)(object)tempArrows[0]);
-				((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Add((Entity)(object)tempArrows[1]);
-				((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Add((Entity)(object)tempArrows[2]);
-				((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Add((Entity)(object)tempArrows[3]);
-				((Workspace)model).TempEntities.UpdateBoundingBox();
+				model.TempEntities.Add(tempArrows[0]);
+				model.TempEntities.Add(tempArrows[1]);
+				model.TempEntities.Add(tempArrows[2]);
+				model.TempEntities.Add(tempArrows[3]);
+				model.TempEntities.UpdateBoundingBox();
 			}
-			((Workspace)model).Invalidate();
+			model.Invalidate();
 		}
 
 		private void model1_MouseEnter(object sender, EventArgs e)
@@ -92,13 +92,13 @@ namespace GM3D
 					// The clipping plane is only refreshed once layers exist (automatic or manual)
 					// and the clip toggle is on; its plane and normal are then stored for later
 					// section work.
-					if ((CalcoliGM3D.StratiCreati | CalcoliGM3D.StratiCreati_Manuale) && ((RibbonToggleButton)ribbonToggleButton_Clip).Pressed)
+					if ((CalcoliGM3D.StratiCreati | CalcoliGM3D.StratiCreati_Manuale) && ribbonToggleButton_Clip.Pressed)
 					{
 						PianoClip();
                         CalcoliGM3D.PianoSezioneClip = ((ClippingPlaneBase)((Design)model1).ClippingPlane1).Plane;
                         CalcoliGM3D.NormaleAlPianoSezioneClip = ((ClippingPlaneBase)((Design)model1).ClippingPlane1).Normal;
 					}
-					if (!((RibbonToggleButton)ribbonToggleButton_Sezione).Pressed)
+					if (!ribbonToggleButton_Sezione.Pressed)
 					{
                         CalcoliGM3D.LineaSez = false;
 						((Workspace)model1).Layers.TurnOff(CalcoliGM3D.Layer_PianiSezioni);
@@ -137,7 +137,7 @@ namespace GM3D
 				// for dragging.
 				if (TrascinamentoModello(e))
 				{
-					((Workspace)model).ScreenToPlane(e.Location, plane, out moveFrom);
+					model.ScreenToPlane(e.Location, plane, out moveFrom);
 					SpostaModelloImportato.MouseDownSulModel();
 				}
 			}
@@ -149,7 +149,7 @@ namespace GM3D
 		// A left-button drag in move mode, with no wait cursor, no Eyeshot action active and not
 		// over the viewport toolbar: MouseDown records moveFrom and MouseMove drags under it alike.
 		private bool TrascinamentoModello(MouseEventArgs e) =>
-			!(Cursor == Cursors.WaitCursor) && CalcoliGM3D.move && e.Button == MouseButtons.Left && ((Workspace)model).ActionMode == actionType.None && !((BarBase)((Design)model).ActiveViewport.ToolBar).Contains(e.Location);
+			!(Cursor == Cursors.WaitCursor) && CalcoliGM3D.move && e.Button == MouseButtons.Left && model.ActionMode == actionType.None && !((BarBase)model.ActiveViewport.ToolBar).Contains(e.Location);
 
 		private void model1_MouseMove(object sender, MouseEventArgs e)
 		{
@@ -157,12 +157,12 @@ namespace GM3D
 			{
 				// While an Eyeshot action such as zoom or rotate is running, the point layer is
 				// hidden; the ribbon toggle below can turn it back on in the same move.
-				if (((Workspace)model).ActionMode != actionType.None)
+				if (model.ActionMode != actionType.None)
 				{
                     CalcoliGM3D.MostraPuntiSulModel = false;
 					((Workspace)model1).Layers.TurnOff(CalcoliGM3D.Layer_Punti);
 				}
-				if (((RibbonToggleButton)ribbonToggleButton_SelezionaPunti).Pressed)
+				if (ribbonToggleButton_SelezionaPunti.Pressed)
 				{
 					((Workspace)model1).Layers.TurnOn(CalcoliGM3D.Layer_Punti);
 				}
@@ -180,16 +180,16 @@ namespace GM3D
 				{
 					if (e.Button == MouseButtons.Left && CalcoliGM3D.move)
 					{
-						((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[0]);
-						((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[1]);
-						((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[2]);
-						((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[3]);
+						model.TempEntities.Remove(tempArrows[0]);
+						model.TempEntities.Remove(tempArrows[1]);
+						model.TempEntities.Remove(tempArrows[2]);
+						model.TempEntities.Remove(tempArrows[3]);
 						EntityList val = new EntityList();
 						for (int i = 0; i < CalcoliGM3D.IndexSposta.Count; i++)
 						{
-							((EyeshotCollection<Entity>)(object)val).Add(((EyeshotCollection<Entity>)((Workspace)model).Entities)[CalcoliGM3D.IndexSposta[i]]);
+							((EyeshotCollection<Entity>)(object)val).Add(((EyeshotCollection<Entity>)model.Entities)[CalcoliGM3D.IndexSposta[i]]);
 						}
-						Entity entity = ((EyeshotCollection<Entity>)((Workspace)model).Entities)[CalcoliGM3D.IndiceEntitaSondaggio];
+						Entity entity = ((EyeshotCollection<Entity>)model.Entities)[CalcoliGM3D.IndiceEntitaSondaggio];
 						EntityList val2 = new EntityList();
 						// The graphic entities listed in IndexSposta_Grafico are only collected
 						// and moved when the borehole has entries in List_NCOLPI, so both checks
@@ -198,10 +198,10 @@ namespace GM3D
 						{
 							for (int j = 0; j < CalcoliGM3D.IndexSposta_Grafico.Count; j++)
 							{
-								((EyeshotCollection<Entity>)(object)val2).Add(((EyeshotCollection<Entity>)((Workspace)model).Entities)[CalcoliGM3D.IndexSposta_Grafico[j]]);
+								((EyeshotCollection<Entity>)(object)val2).Add(((EyeshotCollection<Entity>)model.Entities)[CalcoliGM3D.IndexSposta_Grafico[j]]);
 							}
 						}
-                        ((Workspace)model).ScreenToPlane(e.Location, plane, out Point3D pt);
+                        model.ScreenToPlane(e.Location, plane, out Point3D pt);
 						// The delta is measured on the movement plane from the previous mouse
 						// position, and moveFrom is then advanced to pt, so each move event
 						// applies only the increment since the last one. For example, moveFrom
@@ -221,8 +221,8 @@ namespace GM3D
 								((EyeshotCollection<Entity>)(object)val2)[l].Translate(val3);
 							}
 						}
-						((Workspace)model).Entities.Regen((RegenOptions)null);
-						((Workspace)model).Invalidate();
+						model.Entities.Regen((RegenOptions)null);
+						model.Invalidate();
 						moveFrom = pt;
 					}
 				}
@@ -259,15 +259,15 @@ namespace GM3D
 				// A middle click leaves move mode and removes the drag arrows.
 				if (e.Button == MouseButtons.Middle && CalcoliGM3D.move)
 				{
-					((Workspace)model).ActionMode = actionType.None;
+					model.ActionMode = actionType.None;
 					CalcoliGM3D.move = false;
 					CalcoliGM3D.SpostaSuPiano = false;
 					if (tempArrows != null)
 					{
-						((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[0]);
-						((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[1]);
-						((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[2]);
-						((EyeshotCollection<Entity>)((Workspace)model).TempEntities).Remove((Entity)(object)tempArrows[3]);
+						model.TempEntities.Remove(tempArrows[0]);
+						model.TempEntities.Remove(tempArrows[1]);
+						model.TempEntities.Remove(tempArrows[2]);
+						model.TempEntities.Remove(tempArrows[3]);
 					}
 				}
 				if (!(Cursor == Cursors.WaitCursor))
@@ -277,11 +277,11 @@ namespace GM3D
                     VisualizzaUserControlModello();
                     if (SpostaModelloImportato.ModelloSelezionato)
 					{
-						((RibbonItem)ribbonToggleButton_SpostaSuPunto).Enabled = true;
+						ribbonToggleButton_SpostaSuPunto.Enabled = true;
 					}
 					else
 					{
-						((RibbonItem)ribbonToggleButton_SpostaSuPunto).Enabled = false;
+						ribbonToggleButton_SpostaSuPunto.Enabled = false;
 					}
 					treeView1.HideSelection = true;
 					SelezionaSondaggio(e);
@@ -291,14 +291,14 @@ namespace GM3D
 					}
 					CalcoliGM3D.ModificaPunto = false;
 					MisuraDistanza(e);
-					if (((Workspace)model).ActionMode != actionType.None)
+					if (model.ActionMode != actionType.None)
 					{
 						ribbonToggleButton_Sezione.Pressed = false;
 					}
 					// Several context menus can open from one right click: the general one when no
 					// borehole is selected, the point menu when a point is selected, and the
 					// borehole menu otherwise.
-					if (e.Button == MouseButtons.Right && !CalcoliGM3D.ModellazioneManuale_Attiva && ((Workspace)model).ActionMode == actionType.None)
+					if (e.Button == MouseButtons.Right && !CalcoliGM3D.ModellazioneManuale_Attiva && model.ActionMode == actionType.None)
 					{
 						if (!CalcoliGM3D.SondaggioSelezionato)
 						{
@@ -365,7 +365,7 @@ namespace GM3D
 					{
 						((Control)userControl_Modello1).Visible = false;
 						ribbonToggleButton_SpostaSuPunto.Pressed = false;
-						((RibbonItem)ribbonToggleButton_SpostaSuPunto).Enabled = false;
+						ribbonToggleButton_SpostaSuPunto.Enabled = false;
 					}
 				}
 			}
@@ -382,7 +382,7 @@ namespace GM3D
 		/// </summary>
 		private void AfterSelect()
 		{
-			((Workspace)model).ActionMode = actionType.None;
+			model.ActionMode = actionType.None;
 			if (treeView1.SelectedNode.Parent == null && !CalcoliGM3D.ModellazioneManuale_Attiva)
 			{
 				SelezioneNodiPrincipali();
@@ -458,7 +458,7 @@ namespace GM3D
 		{
             if (CalcoliGM3D.StratiCreati_Manuale)
 			{
-				((Workspace)model).Layers.TurnOff(CalcoliGM3D.Layer_SezioniCostruiteManuale);
+				model.Layers.TurnOff(CalcoliGM3D.Layer_SezioniCostruiteManuale);
 			}
 			SpegniLayerGradiente();
             for (int i = 0; i < CalcoliGM3D.Nodo_Sondaggi.Nodes.Count; i++)
@@ -487,9 +487,9 @@ namespace GM3D
 			}
             if (treeView1.SelectedNode == CalcoliGM3D.Nodo_Punti && !CalcoliGM3D.ModellazioneManuale_Attiva)
 			{
-                ((Workspace)model).Layers.TurnOn(CalcoliGM3D.Layer_SupTopo);
+                model.Layers.TurnOn(CalcoliGM3D.Layer_SupTopo);
                 ((Workspace)model1).Entities.Regen((RegenOptions)null);
-                ((Workspace)model).Invalidate();
+                model.Invalidate();
             }
 			if (e.Button == MouseButtons.Right && !CalcoliGM3D.ModellazioneManuale_Attiva)
 			{
@@ -501,13 +501,13 @@ namespace GM3D
 					// is enabled; otherwise only add is.
 					if (treeView1.SelectedNode.Nodes.Count > 0)
 					{
-						((ToolStripItem)rimuoviRisultatiProvaToolStripMenuItem).Enabled = true;
-						((ToolStripItem)aggiungiRisultatiProvaToolStripMenuItem).Enabled = false;
+						rimuoviRisultatiProvaToolStripMenuItem.Enabled = true;
+						aggiungiRisultatiProvaToolStripMenuItem.Enabled = false;
 					}
 					else
 					{
-						((ToolStripItem)rimuoviRisultatiProvaToolStripMenuItem).Enabled = false;
-						((ToolStripItem)aggiungiRisultatiProvaToolStripMenuItem).Enabled = true;
+						rimuoviRisultatiProvaToolStripMenuItem.Enabled = false;
+						aggiungiRisultatiProvaToolStripMenuItem.Enabled = true;
 					}
                     if (treeView1.SelectedNode.Text.Contains(CalcoliGM3D.StringRisultatiProva + Cmn.Quot))
 					{
@@ -569,8 +569,8 @@ namespace GM3D
 					{
 						if (CalcoliGM3D.IndiceSezioneManuale_Modifica != -1)
 						{
-							((ToolStripItem)modificaCostruzioneSezioneToolStripMenuItem).Enabled = false;
-							((ToolStripItem)rimuoviToolStripMenuItem_SezManuale).Enabled = false;
+							modificaCostruzioneSezioneToolStripMenuItem.Enabled = false;
+							rimuoviToolStripMenuItem_SezManuale.Enabled = false;
 						}
 						CalcoliGM3D.IndiceSezioneManuale_TreeView = treeView1.SelectedNode.Index;
 						((ToolStripDropDown)contextMenuStrip_SezionManuale).Show(Cursor.Position);
@@ -632,7 +632,7 @@ namespace GM3D
 		{
             if (CalcoliGM3D.StratiCreati_Manuale)
 			{
-				((Workspace)model).Layers.TurnOff(CalcoliGM3D.Layer_SezioniCostruiteManuale);
+				model.Layers.TurnOff(CalcoliGM3D.Layer_SezioniCostruiteManuale);
 			}
 			SpegniLayerGradiente();
 			if (treeView1.SelectedNode.Parent != null && treeView1.SelectedNode.Parent.Text == CalcoliGM3D.Nodo_Strati.Text)
