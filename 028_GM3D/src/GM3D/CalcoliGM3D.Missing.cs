@@ -67,7 +67,7 @@ namespace GM3D
             Lista_Etichette_Sondaggi.Clear();
             Lista_Label_Etichette_Sondaggi.Clear();
             List_Mesh.Clear();
-            LP.Clear();
+            Lista_PuntiTopografiaDaEliminare.Clear();
 
             Lista_Sondaggi.Clear();
             IndexSposta.Clear();

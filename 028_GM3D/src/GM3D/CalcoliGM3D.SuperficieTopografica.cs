@@ -407,21 +407,21 @@ namespace GM3D
                     // pass that finds points also removes them, so the point list keeps shrinking.
                     do
                     {
-                        LP = ControlloMeshTopografia();
-                        if (LP.Count > 0)
+                        Lista_PuntiTopografiaDaEliminare = ControlloMeshTopografia();
+                        if (Lista_PuntiTopografiaDaEliminare.Count > 0)
                         {
-                            for (int i = 0; i < LP.Count; i++)
+                            for (int i = 0; i < Lista_PuntiTopografiaDaEliminare.Count; i++)
                             {
                                 // IndexOf removes the first equal point. The note is removed at
                                 // the same index to keep the two lists aligned.
-                                int n = Lista_Punti_SupTopografica.IndexOf(LP[i]);
+                                int n = Lista_Punti_SupTopografica.IndexOf(Lista_PuntiTopografiaDaEliminare[i]);
                                 Lista_Punti_SupTopografica.RemoveAt(n);
                                 Lista_Note_Punti_SupTopografica.RemoveAt(n);
                             }
                             DisegnaSuperficieTopografica();
                         }
-                    } while (LP.Count > 0 && Lista_Punti_SupTopografica.Count >= 3);
-                    LP.Clear();
+                    } while (Lista_PuntiTopografiaDaEliminare.Count > 0 && Lista_Punti_SupTopografica.Count >= 3);
+                    Lista_PuntiTopografiaDaEliminare.Clear();
                     Form_GM3D.model.Entities.Regen();
                     Form_GM3D.model.Invalidate();
                 }

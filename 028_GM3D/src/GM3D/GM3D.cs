@@ -349,7 +349,7 @@ namespace GM3D
                 return obj.Key.GetHashCode();
             }
         }
-        public static List<Point3D> LP = new List<Point3D>();
+        public static List<Point3D> Lista_PuntiTopografiaDaEliminare = new List<Point3D>();
         public static List<SezioneManuale> Lista_SezioneManuale = new List<SezioneManuale>();
         public static SezioneManuale SezioneManualeInCostruzione = new SezioneManuale();
         public static List<Point3D> Lista_SondaggiModel_Manuale = new List<Point3D>();
