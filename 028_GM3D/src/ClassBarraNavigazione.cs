@@ -326,11 +326,11 @@ public static class ClassBarraNavigazione
 
 		public static ClassBarraNavigazioneSetup getInstance()
 		{
-            if (CB == null)
+            if (instance == null)
             {
-                CB = new ClassBarraNavigazioneSetup();
+                instance = new ClassBarraNavigazioneSetup();
             }
-			return CB;
+			return instance;
 		}
 
 		public List<Prog> getProgrammi()
@@ -338,7 +338,7 @@ public static class ClassBarraNavigazione
 			return this.Programmi;
 		}
 
-		private static ClassBarraNavigazioneSetup CB;
+		private static ClassBarraNavigazioneSetup instance;
 	}
 }
 
