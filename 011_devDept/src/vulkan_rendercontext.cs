@@ -58,64 +58,64 @@ internal sealed class OglShaderSelector : ShaderFactoryBase
         switch (st)
         {
             case devDept.Graphics.shaderType.textureCube:
-                return shaderContext.col<ReflectionShader>(false);
+                return shaderContext.BuildTexturedShader<ReflectionShader>(false);
             case devDept.Graphics.shaderType.insertedVolumeCube:
-                return shaderContext.col<ReflectionShader>(true);
+                return shaderContext.BuildTexturedShader<ReflectionShader>(true);
             case devDept.Graphics.shaderType.lut:
-                return shaderContext.cnz();
+                return shaderContext.BuildBackgroundShader();
             case devDept.Graphics.shaderType.threeDTexture:
-                return shaderContext.coj();
+                return shaderContext.BuildReflectionShader();
             case devDept.Graphics.shaderType.twoDTexture:
-                return shaderContext.cof();
+                return shaderContext.BuildShadowShader();
             case devDept.Graphics.shaderType.realisticTriangle:
-                return shaderContext.cor<TexturedShader>(false, false, false, false, false, false, false);
+                return shaderContext.BuildFullShader<TexturedShader>(false, false, false, false, false, false, false);
             case devDept.Graphics.shaderType.realisticTriangleStereo:
-                return shaderContext.cor<TexturedShader>(false, false, false, false, false, true, false);
+                return shaderContext.BuildFullShader<TexturedShader>(false, false, false, false, false, true, false);
             case devDept.Graphics.shaderType.realisticTriangleTransparent:
-                return shaderContext.cor<TexturedShader>(false, true, false, false, false, false, false);
+                return shaderContext.BuildFullShader<TexturedShader>(false, true, false, false, false, false, false);
             case devDept.Graphics.shaderType.volumeRenderingCube:
-                return shaderContext.cop<ReflectionShader>();
+                return shaderContext.BuildTransparentShader<ReflectionShader>();
             case devDept.Graphics.shaderType.angularGauge:
-                return shaderContext.coq<ReflectionShader>(false);
+                return shaderContext.BuildShadowOnlyShader<ReflectionShader>(false);
             case devDept.Graphics.shaderType.triangleInternalClippingGrid:
-                return shaderContext.cog<EnvironmentShader2>(false, false, false, false, false, false);
+                return shaderContext.BuildLitShader<EnvironmentShader2>(false, false, false, false, false, false);
             case devDept.Graphics.shaderType.thickLine:
-                return shaderContext.cog<TexturedShader2>(false, false, false, true, false, true);
+                return shaderContext.BuildLitShader<TexturedShader2>(false, false, false, true, false, true);
             case devDept.Graphics.shaderType.thickLineStereo:
-                return shaderContext.cog<TexturedShader2>(false, false, false, true, true, true);
+                return shaderContext.BuildLitShader<TexturedShader2>(false, false, false, true, true, true);
             case devDept.Graphics.shaderType.realisticTriangleInternalClippingProjectedTexture:
-                return shaderContext.cor<TexturedShader>(true, false, false, false, true, false, true);
+                return shaderContext.BuildFullShader<TexturedShader>(true, false, false, false, true, false, true);
             case devDept.Graphics.shaderType.realisticTriangleInternalClippingProjectedTextureStereo:
-                return shaderContext.cor<TexturedShader>(true, false, false, false, true, true, true);
+                return shaderContext.BuildFullShader<TexturedShader>(true, false, false, false, true, true, true);
             case devDept.Graphics.shaderType.texturedStencilCopy:
-                return shaderContext.cok<ReflectionShader>(true, false, true, false, false, false);
+                return shaderContext.BuildShadowedShader<ReflectionShader>(true, false, true, false, false, false);
             case devDept.Graphics.shaderType.triangleInternalClipping:
-                return shaderContext.cog<EnvironmentShader2>(true, false, false, false, false, false);
+                return shaderContext.BuildLitShader<EnvironmentShader2>(true, false, false, false, false, false);
             case devDept.Graphics.shaderType.realisticTriangleTransparentInternalClippingProjectedTexture:
-                return shaderContext.cor<TexturedShader>(true, true, false, false, true, false, true);
+                return shaderContext.BuildFullShader<TexturedShader>(true, true, false, false, true, false, true);
             case devDept.Graphics.shaderType.thickLineTransparentInternalClipping:
-                return shaderContext.cog<TexturedShader2>(false, false, true, false, false, true);
+                return shaderContext.BuildLitShader<TexturedShader2>(false, false, true, false, false, true);
             case devDept.Graphics.shaderType.angularGaugeWithDesaturation:
-                return shaderContext.coq<ReflectionShader>(true);
+                return shaderContext.BuildShadowOnlyShader<ReflectionShader>(true);
             case devDept.Graphics.shaderType.triangleInternalClippingTransparent:
-                return shaderContext.cog<EnvironmentShader2>(false, true, false, false, false, false);
+                return shaderContext.BuildLitShader<EnvironmentShader2>(false, true, false, false, false, false);
             case devDept.Graphics.shaderType.thickLineInternalClipping:
-                return shaderContext.cog<TexturedShader2>(false, true, false, true, false, false);
+                return shaderContext.BuildLitShader<TexturedShader2>(false, true, false, true, false, false);
             // This case differs from thickLineInternalClipping only in the stereo flag.
             case devDept.Graphics.shaderType.thickLineInternalClippingStereo:
-                return shaderContext.cog<TexturedShader2>(false, true, false, true, true, false);
+                return shaderContext.BuildLitShader<TexturedShader2>(false, true, false, true, true, false);
             case devDept.Graphics.shaderType.realisticTriangleInternalClipping:
-                return shaderContext.cor<TexturedShader>(true, false, true, false, false, false, false);
+                return shaderContext.BuildFullShader<TexturedShader>(true, false, true, false, false, false, false);
             case devDept.Graphics.shaderType.realisticTriangleInternalClippingStereo:
-                return shaderContext.cor<TexturedShader>(true, false, true, false, false, true, false);
+                return shaderContext.BuildFullShader<TexturedShader>(true, false, true, false, false, true, false);
             case devDept.Graphics.shaderType.texturedStencilCopyInternalClipping:
-                return shaderContext.cok<ReflectionShader>(true, true, true, false, false, false);
+                return shaderContext.BuildShadowedShader<ReflectionShader>(true, true, true, false, false, false);
             case devDept.Graphics.shaderType.triangleInternalClippingInternalClipping:
-                return shaderContext.cog<EnvironmentShader2>(true, true, false, false, false, false);
+                return shaderContext.BuildLitShader<EnvironmentShader2>(true, true, false, false, false, false);
             case devDept.Graphics.shaderType.realisticTriangleTransparentInternalClipping:
-                return shaderContext.cor<TexturedShader>(true, true, true, false, false, false, false);
+                return shaderContext.BuildFullShader<TexturedShader>(true, true, true, false, false, false, false);
             case devDept.Graphics.shaderType.thickLineInternalClippingTransparentInternalClipping:
-                return shaderContext.cog<TexturedShader2>(false, true, true, false, false, false);
+                return shaderContext.BuildLitShader<TexturedShader2>(false, true, true, false, false, false);
             // Any shaderType without a case throws an EyeshotException whose message contains the
             // requested kind.
             default:

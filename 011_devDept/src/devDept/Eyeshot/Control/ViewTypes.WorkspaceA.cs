@@ -18,23 +18,8 @@ namespace devDept.Eyeshot.Control
     {
         extension(Viewport viewport)
         {
-            /// <summary>The background the viewport's shaders are given.</summary>
-            internal IBackgroundSettings hjp => viewport.Background;
-
-            /// <summary>The workspace the viewport belongs to.</summary>
-            internal Workspace hiu => viewport.Owner;
-
-            /// <summary>The camera the viewport is seen through.</summary>
-            internal Camera hix => viewport.Camera;
-
-            /// <summary>The viewport's matrices for a control <paramref name="height"/> pixels high.</summary>
-            internal void hnv(int height, bool updateMatrices) => viewport.SetCameraMatrices(height, updateMatrices);
-
             /// <summary>The screen projection of the viewport's overlays, for a control <paramref name="height"/> pixels high.</summary>
-            internal void hlp(int height) => viewport.SetupScreenProjection(height, Rectangle.Empty, true);
-
-            /// <summary>A point of the viewport to the control's coordinates.</summary>
-            internal System.Drawing.Point hpa(System.Drawing.Point location) => viewport.ViewportToScreen(location);
+            internal void SetupOverlayProjection(int height) => viewport.SetupScreenProjection(height, Rectangle.Empty, true);
 
             /// <summary>The color behind the scene: the background's top color.</summary>
             internal System.Drawing.Color GetBackColor(int layoutMode)
@@ -45,7 +30,7 @@ namespace devDept.Eyeshot.Control
                 => PathGeometry.CreateFromGeometry(new RectangleGeometry(new Rect(viewport.Location.X, viewport.Location.Y, viewport.Size.Width, viewport.Size.Height), cornerRadius, cornerRadius));
 
             /// <summary>The rounded border and the toolbar images over the viewport (renderer: nothing drawn).</summary>
-            internal void hlq(int cornerRadius, bool visible, Bitmap hover, Bitmap pan, Bitmap zoom, Bitmap fit, Bitmap rotate) { }
+            internal void DrawBorderAndToolBars(int cornerRadius, bool visible, Bitmap hover, Bitmap pan, Bitmap zoom, Bitmap fit, Bitmap rotate) { }
 
             /// <summary>The coordinate axes at the grid's origin (renderer: nothing drawn).</summary>
             internal void DrawCoordinateAxes(Grid.qh mode, bool planarReflections, int height) { }
@@ -54,9 +39,9 @@ namespace devDept.Eyeshot.Control
         extension(BoundingBoxSettings boundingBox)
         {
             /// <summary>The scene's extents: the box worked out, else the one set.</summary>
-            internal Point3D ehg => boundingBox.min ?? boundingBox.Min;
+            internal Point3D SceneMin => boundingBox.min ?? boundingBox.Min;
 
-            internal Point3D ehf => boundingBox.max ?? boundingBox.Max;
+            internal Point3D SceneMax => boundingBox.max ?? boundingBox.Max;
 
             /// <summary>The box and its size label (renderer: nothing drawn).</summary>
             internal void Draw(Viewport viewport, RenderContextBase renderContext, float drawScale, Point3D origin, Point3D size) { }
@@ -75,7 +60,7 @@ namespace devDept.Eyeshot.Control
         extension(ObjectManipulator manipulator)
         {
             /// <summary>The manipulator's geometry for the pick (renderer: nothing made).</summary>
-            internal void ekt(DrawSceneParams data, bool flag) { }
+            internal void CompilePickGeometry(DrawSceneParams data, bool flag) { }
         }
 
         extension(Sheet sheet)

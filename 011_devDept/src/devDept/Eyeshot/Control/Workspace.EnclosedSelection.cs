@@ -104,7 +104,7 @@ namespace devDept.Eyeshot.Control
 
 			Viewport currentViewport = GetActiveViewport();
 
-			ScreenPolygonParams data = new ScreenPolygonParams(m, mz, sp, sl, mp, mpwp, currentViewport.DisplayMode, currentViewport.hix, this, entityTransform)
+			ScreenPolygonParams data = new ScreenPolygonParams(m, mz, sp, sl, mp, mpwp, currentViewport.DisplayMode, currentViewport.Camera, this, entityTransform)
 			{
 				IsLeafSelection = AssemblySelectionMode != assemblySelectionType.Branch,
 				FirstOnly = firstOnly
@@ -462,12 +462,12 @@ namespace devDept.Eyeshot.Control
 
 					var viewCubeParams = new DrawSceneParams() { Viewport = viewport, DrawScale = 1f, CameraEyePos = CameraEyePosType.Center, RenderContext = RenderContext };
 
-					Manipulator.ekt(viewCubeParams, false);
+					Manipulator.CompilePickGeometry(viewCubeParams, false);
 					Manipulator.CreateTraditionalVertexCache(viewCubeParams, false, false);
 					break;
 
 				case SubItemKind.BoxOrPolygon:
-					viewport.hlp(GetHeight());
+					viewport.SetupOverlayProjection(GetHeight());
 					break;
 			}
 		}

@@ -44,7 +44,7 @@ namespace devDept.Eyeshot.Control
         private ShaderParameters CreateTransparentShader(DrawSceneParams drawSceneParams)
         {
             Viewport viewport = (Viewport)drawSceneParams.Viewport;
-            return new ShaderParameters(RenderContext, drawSceneParams.ViewFrame, viewport.Camera, RenderedDisplaySettings.ShadowMode, RenderedDisplaySettings.RealisticShadowQuality, viewport.hjp,
+            return new ShaderParameters(RenderContext, drawSceneParams.ViewFrame, viewport.Camera, RenderedDisplaySettings.ShadowMode, RenderedDisplaySettings.RealisticShadowQuality, viewport.Background,
                 BackfaceSettings, RenderedDisplaySettings.EnvironmentMapping, drawSceneParams.DrawScale / drawSceneParams.ViewportScaleRatio, drawSceneParams.ZoomRect,
                 CurrentTransformation ?? new Identity());
         }

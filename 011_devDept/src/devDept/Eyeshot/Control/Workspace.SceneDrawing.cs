@@ -390,7 +390,7 @@ namespace devDept.Eyeshot.Control
                         ApplyOpacityMask();
 
                     for (int i = 0; i < ViewportCollection.Count; i++)
-                        Viewports[i].hlq(BorderOptions.CornerRadius, BorderOptions.Visible, HoverBitmap, PanBitmap, ZoomBitmap, FitBitmap, RotateBitmap);
+                        Viewports[i].DrawBorderAndToolBars(BorderOptions.CornerRadius, BorderOptions.Visible, HoverBitmap, PanBitmap, ZoomBitmap, FitBitmap, RotateBitmap);
                 }
             }
 
@@ -449,7 +449,7 @@ namespace devDept.Eyeshot.Control
 
             for (int i = 0; i < Viewports.Count; i++)
             {
-                Viewports[i].hnv(GetHeight(), true);
+                Viewports[i].SetCameraMatrices(GetHeight(), true);
 
                 // we only clear depth buffer content, not the entire viewport.
                 if (i != lgs)
@@ -470,9 +470,9 @@ namespace devDept.Eyeshot.Control
 
         void DrawViewportOverlay(Viewport vp)
         {
-            vp.hlp(GetHeight());
+            vp.SetupOverlayProjection(GetHeight());
 
-            RenderContextBase overlayJnb = vp.hiu.RenderContext;
+            RenderContextBase overlayJnb = vp.Owner.RenderContext;
 
             overlayJnb.SetLighting(false);           // turn off lighting
             overlayJnb.SetState(depthStencilStateType.DepthNone);   // depth test disabled
@@ -488,7 +488,7 @@ namespace devDept.Eyeshot.Control
             var result = devDept.Geometry.Plane.XY;
 
             // sets the z
-            double zPos = ClippingStateHolder.GetZPos(Orientation, null, BoundingBoxOptions.ehg, BoundingBoxOptions.ehf, NearClip);
+            double zPos = ClippingStateHolder.GetZPos(Orientation, null, BoundingBoxOptions.SceneMin, BoundingBoxOptions.SceneMax, NearClip);
             // When the position cannot be determined, the default XY plane is returned.
             if (double.IsNaN(zPos))
                 return result;
@@ -565,8 +565,8 @@ namespace devDept.Eyeshot.Control
 
         ShaderParameters CreateReflectionShaderParams(DrawSceneParams drawEntitiesParams)
         {
-            Point3D min = BoundingBoxOptions.ehg;
-            Point3D max = BoundingBoxOptions.ehf;
+            Point3D min = BoundingBoxOptions.SceneMin;
+            Point3D max = BoundingBoxOptions.SceneMax;
 
             devDept.Geometry.Utility.GetBoundingBoxTransformed(null, min, max, out min, out max);
 
@@ -579,7 +579,7 @@ namespace devDept.Eyeshot.Control
                                                               viewport.Camera,
                                                               RenderedDisplaySettings.ShadowMode,
                                                               RenderedDisplaySettings.RealisticShadowQuality,
-                                                              viewport.hjp,
+                                                              viewport.Background,
                                                               BackfaceSettings,
                                                               RenderedDisplaySettings.EnvironmentMapping,
                                                               drawEntitiesParams.DrawScale / drawEntitiesParams.ViewportScaleRatio,
@@ -611,7 +611,7 @@ namespace devDept.Eyeshot.Control
             var ptOnLightVector = screenLoc + lightVector;
             var auxLoc = camera.WorldToScreen(ptOnLightVector.X, ptOnLightVector.Y, ptOnLightVector.Z, viewFrame);
 
-            Point aux = viewport.hpa(new Point((int)auxLoc.X, (int)auxLoc.Y));
+            Point aux = viewport.ViewportToScreen(new Point((int)auxLoc.X, (int)auxLoc.Y));
             var lightProjectedVector = new Vector3D(aux.X - midX, aux.Y - midY, 0);
             lightProjectedVector.Normalize();
 
