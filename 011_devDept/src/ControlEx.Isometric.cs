@@ -99,7 +99,7 @@ internal sealed class BitmapTexture : D3DTexture
         FirstPixelColor = Color.FromArgb(255, loadedBitmap.GetPixel(0, 0));
 
         var d3dRenderContext = (D3DRenderContext)renderContext;
-        var device = d3dRenderContext._device;
+        var device = d3dRenderContext.device;
         if (texture != null)
         {
             // Resources from a previous load are freed before new ones are created, so reloading

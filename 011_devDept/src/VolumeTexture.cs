@@ -95,9 +95,9 @@ internal sealed class VolumeTexture : D3DTexture
 		}
 		int depth = data.Length / sliceSize;
 		D3DRenderContext d3DRenderContext = (D3DRenderContext)renderContext;
-		Device device = d3DRenderContext.jvo;
+		Device device = d3DRenderContext.device;
 		// Releases any earlier texture so a reload does not leak it.
-		if (base.jzq != null)
+		if (base.texture != null)
 		{
 			this.FreeResources();
 		}
@@ -107,7 +107,7 @@ internal sealed class VolumeTexture : D3DTexture
 		try
 		{
 			DataBox dataBox = new DataBox(gCHandle.AddrOfPinnedObject(), width * 4, sliceSize);
-			base.jzq = new Texture3D(device, new Texture3DDescription()
+			base.texture = new Texture3D(device, new Texture3DDescription()
 			{
 				Width = width,
 				Height = height,
@@ -121,13 +121,13 @@ internal sealed class VolumeTexture : D3DTexture
 		{
 			gCHandle.Free();
 		}
-		base.jzr = new ShaderResourceView(device, base.jzq);
+		base.shaderResourceView = new ShaderResourceView(device, base.texture);
 		Filter filter = D3DTexture.MapFilter(minFilter, magFilter);
 		// Anisotropic filtering is not applied when point filtering was requested.
 		if (anisotropic && filter != Filter.MinMagMipPoint)
 		{
 			filter = Filter.Anisotropic;
 		}
-		base.jzs = d3DRenderContext.jyo(filter, wrapU, wrapV, device, 16f);
+		base.samplerState = d3DRenderContext.GetSamplerState(filter, wrapU, wrapV, device, 16f);
 	}
 }

@@ -18,21 +18,21 @@ namespace devDept.Graphics
     public class D3DRenderContext : RenderContext
     {
         /// <summary>The device and its immediate context.</summary>
-        internal Device jvo;
-        internal DeviceContext jvy;
+        internal Device device;
+        internal DeviceContext deviceContext;
 
         /// <summary>The off-screen color target (selection) and its view.</summary>
-        internal Texture2D jvw;
-        internal RenderTargetView jvr;
+        internal Texture2D offscreenTexture;
+        internal RenderTargetView offscreenTargetView;
 
         /// <summary>The depth texture and the main and second depth views.</summary>
-        internal Texture2D jwm;
-        internal DepthStencilView jvt;
-        internal DepthStencilView jvs;
+        internal Texture2D depthTexture;
+        internal DepthStencilView depthView;
+        internal DepthStencilView secondDepthView;
 
         /// <summary>The targets' sample description and the device's feature level.</summary>
-        internal SampleDescription jwe = new SampleDescription(1, 0);
-        internal FeatureLevel jwf;
+        internal SampleDescription sampleDescription = new SampleDescription(1, 0);
+        internal FeatureLevel featureLevel;
 
         /// <summary>Whether the frame is drawn for a bitmap (into its own target).</summary>
         internal bool drawForBitmap;
@@ -43,15 +43,13 @@ namespace devDept.Graphics
         }
 
         /// <summary>The device (null while none is created).</summary>
-        public Device D3DDevice => jvo;
-
-        internal Device _device => jvo;
+        public Device D3DDevice => device;
 
         /// <summary>A device-removed reason as text.</summary>
-        internal string jxc(SharpDX.Result reason) => reason.ToString();
+        internal string DescribeResult(SharpDX.Result reason) => reason.ToString();
 
         /// <summary>The sample description for a target format: one sample, as no device tells of more here.</summary>
-        internal SampleDescription jxi(Format format) => new SampleDescription(1, 0);
+        internal SampleDescription GetSampleDescription(Format format) => new SampleDescription(1, 0);
 
         /// <summary>A sampler state for a filter and wrapping; none without a device.</summary>
         internal SamplerState GetSamplerState(Filter filter, bool wrapU, bool wrapV, Device device, float maxAnisotropy)
@@ -66,10 +64,7 @@ namespace devDept.Graphics
             return new SamplerState(device, description);
         }
 
-        internal SamplerState jyo(Filter filter, bool wrapU, bool wrapV, Device device, float maxAnisotropy)
-            => GetSamplerState(filter, wrapU, wrapV, device, maxAnisotropy);
-
-        internal virtual Texture2D GetBackBufferTexture() => jvw;
+        internal virtual Texture2D GetBackBufferTexture() => offscreenTexture;
 
         internal virtual bool UsesWpfSurface() => false;
 
@@ -83,7 +78,7 @@ namespace devDept.Graphics
 
         internal virtual Texture2DDescription CreateDescription(int width, int height)
         {
-            return new Texture2DDescription { Width = width, Height = height, MipLevels = 1, ArraySize = 1, SampleDescription = jwe };
+            return new Texture2DDescription { Width = width, Height = height, MipLevels = 1, ArraySize = 1, SampleDescription = sampleDescription };
         }
 
         protected virtual void InitResourceBuffers(Size size)
@@ -93,8 +88,8 @@ namespace devDept.Graphics
 
         protected virtual void ClearBuffers()
         {
-            ResourceHelper.dbu(ref jvr);
-            ResourceHelper.dbu(ref jvw);
+            ResourceHelper.dbu(ref offscreenTargetView);
+            ResourceHelper.dbu(ref offscreenTexture);
         }
 
         protected internal virtual void ResetRenderTarget()
@@ -105,7 +100,7 @@ namespace devDept.Graphics
         {
         }
 
-        private protected virtual bool CanDraw() => jvo != null;
+        private protected virtual bool CanDraw() => device != null;
 
         private protected virtual void SuspendDrawing()
         {
@@ -151,8 +146,8 @@ namespace devDept.Graphics
         public override void Dispose()
         {
             ClearBuffers();
-            ResourceHelper.dbu(ref jvy);
-            ResourceHelper.dbu(ref jvo);
+            ResourceHelper.dbu(ref deviceContext);
+            ResourceHelper.dbu(ref device);
         }
     }
 }

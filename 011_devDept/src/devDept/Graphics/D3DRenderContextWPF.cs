@@ -88,20 +88,20 @@ namespace devDept.Graphics
 
             // A device-removed reason other than Ok is appended to the trace line, so the log
             // shows why a previous device was lost.
-            string removedReason = jvo.DeviceRemovedReason == SharpDX.Result.Ok
+            string removedReason = device.DeviceRemovedReason == SharpDX.Result.Ok
                 ? string.Empty
-                : ResourceDecoder.Lookup(665479002) + jxc(jvo.DeviceRemovedReason);
+                : ResourceDecoder.Lookup(665479002) + DescribeResult(device.DeviceRemovedReason);
 
             // If any WPF-side object fails to build, both hosts are released before rethrowing, so
             // a half-built context never keeps a surface that points at the new device.
             try
             {
                 Logger.Instance.Trace(ControlData.InstanceId,
-                    $"{ResourceDecoder.Lookup(665479010)}{jvo.FeatureLevel}{ResourceDecoder.Lookup(665479077)}{jvo.CreationFlags}{removedReason}{ResourceDecoder.Lookup(665499315)}");
+                    $"{ResourceDecoder.Lookup(665479010)}{device.FeatureLevel}{ResourceDecoder.Lookup(665479077)}{device.CreationFlags}{removedReason}{ResourceDecoder.Lookup(665499315)}");
 
                 // The interop host is built on the shared texture made in CreateTargetTextures, so
                 // the target textures must exist before this runs.
-                wpfRenderHost = new D3DImageInterop(jvo, jvy, wpfTexture);
+                wpfRenderHost = new D3DImageInterop(device, deviceContext, wpfTexture);
 
                 Texture2DDescription description = wpfTexture.Description;
                 Logger.Instance.Trace(ControlData.InstanceId,
@@ -127,11 +127,11 @@ namespace devDept.Graphics
             // Both textures carry the Shared flag so the WPF surface can open them from another
             // device; without it the frame cannot be handed over.
             texture2DDescription.OptionFlags = ResourceOptionFlags.Shared;
-            jvw = new Texture2D(jvo, texture2DDescription);
-            jvr = new RenderTargetView(jvo, jvw);
+            offscreenTexture = new Texture2D(device, texture2DDescription);
+            offscreenTargetView = new RenderTargetView(device, offscreenTexture);
             
             texture2DDescription.OptionFlags = ResourceOptionFlags.Shared;
-            wpfTexture = new Texture2D(jvo, texture2DDescription);
+            wpfTexture = new Texture2D(device, texture2DDescription);
         }
 
         protected override void InitResourceBuffers(Size size)
@@ -141,14 +141,14 @@ namespace devDept.Graphics
             {
                 // Re-binds the image source to the newly sized texture and drops the pending
                 // surface, since it belonged to the old buffers.
-                wpfImageSource.kab(wpfRenderHost, size.Width, size.Height, wpfTexture, jwm, 3);
+                wpfImageSource.kab(wpfRenderHost, size.Width, size.Height, wpfTexture, depthTexture, 3);
                 currentSurface = null;
             }
         }
 
         internal override Texture2DDescription CreateDescription(int width, int height)
         {
-            jwe = jxi(Format.B8G8R8A8_UNorm);
+            sampleDescription = GetSampleDescription(Format.B8G8R8A8_UNorm);
             Texture2DDescription texture2DDescription = new Texture2DDescription
             {
                 BindFlags = BindFlags.RenderTarget,
@@ -156,7 +156,7 @@ namespace devDept.Graphics
                 Width = width,
                 Height = height,
                 MipLevels = 1,
-                SampleDescription = jwe,
+                SampleDescription = sampleDescription,
                 Usage = ResourceUsage.Default,
                 OptionFlags = ResourceOptionFlags.None,
                 CpuAccessFlags = CpuAccessFlags.None,
@@ -166,7 +166,7 @@ namespace devDept.Graphics
             // Shader-resource binding is added only above feature level 9.3 or when the target is
             // not multisampled; lower levels refuse a multisampled texture bound as a shader
             // resource.
-            if (jwf > FeatureLevel.Level_9_3 || jwe.Count == 1)
+            if (featureLevel > FeatureLevel.Level_9_3 || sampleDescription.Count == 1)
                 texture2DDescription.BindFlags |= BindFlags.ShaderResource;
 
             return texture2DDescription;
@@ -176,7 +176,7 @@ namespace devDept.Graphics
         {
             // Does nothing between frames, when no surface has been taken from the image source.
             if (currentSurface != null)
-                SetRenderTarget(new RenderTargetPair(currentSurface.ColorTargetView, jvt));
+                SetRenderTarget(new RenderTargetPair(currentSurface.ColorTargetView, depthView));
         }
 
         internal override void SetRenderTarget(RenderTargetPair d3D11RenderTargets)
@@ -211,7 +211,7 @@ namespace devDept.Graphics
             
             // Selection draws into the off-screen target, using the second depth view when there
             // is one and the main depth view otherwise.
-            SetRenderTarget(new RenderTargetPair(jvr, jvs ?? jvt));
+            SetRenderTarget(new RenderTargetPair(offscreenTargetView, secondDepthView ?? depthView));
 
             // The lock is set after the switch, because SetRenderTarget ignores requests while it
             // is held.
@@ -229,7 +229,7 @@ namespace devDept.Graphics
             ResetRenderTarget();
             // Flush submits the selection commands now, so a readback that follows sees the
             // finished pass.
-            jvy.Flush();
+            deviceContext.Flush();
         }
 
         protected override void ClearBuffers()
@@ -268,7 +268,7 @@ namespace devDept.Graphics
             if (currentSurface == null)
                 throw new GraphicsException("Cannot read backbuffer");
 
-            SetRenderTarget(new RenderTargetPair(currentSurface.ColorTargetView, jvt));
+            SetRenderTarget(new RenderTargetPair(currentSurface.ColorTargetView, depthView));
         }
 
         public override void EndDraw(bool swapBuffer)
@@ -288,7 +288,7 @@ namespace devDept.Graphics
             {
                 // A SharpDX failure while presenting is turned into a GraphicsException that
                 // carries the device-removed reason.
-                throw new GraphicsException(jxc(jvo.DeviceRemovedReason));
+                throw new GraphicsException(DescribeResult(device.DeviceRemovedReason));
             }
         }
 

@@ -49,7 +49,7 @@ namespace devDept.Graphics
         public override void UpdateRegion(RenderContextBase renderContext, byte[] bitmap, int xOffset, int yOffset)
         {
             // Exits if texture has not been created yet.
-            if (jzq == null)
+            if (texture == null)
                 return;
 
             using (var image = UtilityEx.ConvertBytesToImage(bitmap))
@@ -72,11 +72,11 @@ namespace devDept.Graphics
                 // always gets 4 bytes per pixel and the stride of the locked data.
                 var data = image.LockBits(new Rectangle(0, 0, image.Width, image.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
                
-				((D3DRenderContext) renderContext).jvy.UpdateSubresource(jzq, 0, new ResourceRegion(xOffset, yOffset, 0, x2, y2, 1), data.Scan0, data.Stride, 0);
+				((D3DRenderContext) renderContext).deviceContext.UpdateSubresource(texture, 0, new ResourceRegion(xOffset, yOffset, 0, x2, y2, 1), data.Scan0, data.Stride, 0);
                 image.UnlockBits(data);
                 // With mipmapping on, the lower levels are rebuilt from the updated top level, or
                 // they would still hold the old pixels.
-                if (MipMapping) ((D3DRenderContext) renderContext).jvy.GenerateMips(jzr);
+                if (MipMapping) ((D3DRenderContext) renderContext).deviceContext.GenerateMips(shaderResourceView);
             }
         }
 
@@ -92,13 +92,13 @@ namespace devDept.Graphics
             // The limit is 8192 pixels per side up to feature level 10.1 and 16384 above it. Both
             // width and height are checked against the same value, so a 10000 x 512 texture fails
             // on a 10.1 device.
-            if (context.jwf <= FeatureLevel.Level_10_1)
+            if (context.featureLevel <= FeatureLevel.Level_10_1)
                 maxTextureWidthSize = 8192;
             else
                 maxTextureWidthSize = 16384;
 
             if (size.Width > maxTextureWidthSize || size.Height > maxTextureWidthSize)
-                throw new devDept.GraphicsException("Texture dimension " + size.Width + " x " + size.Height + " exceeds max supported size in feature level " + context.jwf + " (" + maxTextureWidthSize + ").");
+                throw new devDept.GraphicsException("Texture dimension " + size.Width + " x " + size.Height + " exceeds max supported size in feature level " + context.featureLevel + " (" + maxTextureWidthSize + ").");
         }
 
         /// <summary>

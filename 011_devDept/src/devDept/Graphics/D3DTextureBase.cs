@@ -15,9 +15,9 @@ namespace devDept.Graphics
     public abstract class D3DTextureBase : TextureBase
     {
         /// <summary>The texture resource, its shader resource view and its sampler state.</summary>
-        internal Resource jzq;
-        internal ShaderResourceView jzr;
-        internal SamplerState jzs;
+        internal Resource texture;
+        internal ShaderResourceView shaderResourceView;
+        internal SamplerState samplerState;
 
         protected D3DTextureBase()
         {
@@ -26,11 +26,6 @@ namespace devDept.Graphics
         protected D3DTextureBase(SerializationInfo info, StreamingContext context)
         {
         }
-
-        // The same resources under the names the textures' loading code uses.
-        internal Resource texture { get => jzq; set => jzq = value; }
-        internal ShaderResourceView shaderResourceView { get => jzr; set => jzr = value; }
-        internal SamplerState samplerState { get => jzs; set => jzs = value; }
 
         /// <summary>The image the texture was loaded from, as the bytes of an image file.</summary>
         public byte[] Bitmap { get; protected set; }
@@ -90,25 +85,25 @@ namespace devDept.Graphics
         /// <summary>Frees the view and the sampler; the texture resource is kept.</summary>
         public override void FreeResources()
         {
-            if (jzr != null)
+            if (shaderResourceView != null)
             {
-                jzr.Dispose();
-                jzr = null;
+                shaderResourceView.Dispose();
+                shaderResourceView = null;
             }
-            if (jzs != null)
+            if (samplerState != null)
             {
-                jzs.Dispose();
-                jzs = null;
+                samplerState.Dispose();
+                samplerState = null;
             }
         }
 
         public override void Dispose()
         {
             FreeResources();
-            if (jzq != null)
+            if (texture != null)
             {
-                jzq.Dispose();
-                jzq = null;
+                texture.Dispose();
+                texture = null;
             }
             base.Dispose();
         }
