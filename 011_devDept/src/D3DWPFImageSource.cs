@@ -25,7 +25,7 @@ public sealed class D3DWPFImageSource : D3DImage, IDisposable
     /// Binds the image to the shared texture of a new size and makes its surfaces anew, as many as asked
     /// (each a color texture of the shared texture's description, with its target view and query).
     /// </summary>
-    internal void kab(D3DImageInterop renderHost, int width, int height, Texture2D sharedTexture, Texture2D depthTexture, int surfaceCount)
+    internal void BindSharedTexture(D3DImageInterop renderHost, int width, int height, Texture2D sharedTexture, Texture2D depthTexture, int surfaceCount)
     {
         DisposeSurfaces();
         host = renderHost;
@@ -47,7 +47,7 @@ public sealed class D3DWPFImageSource : D3DImage, IDisposable
     }
 
     /// <summary>A free surface to draw the next frame into, now taken; null when none is free.</summary>
-    internal RenderTargetSet kac()
+    internal RenderTargetSet TakeFreeSurface()
     {
         foreach (RenderTargetSet surface in surfaces)
         {
@@ -61,7 +61,7 @@ public sealed class D3DWPFImageSource : D3DImage, IDisposable
     }
 
     /// <summary>Hands a drawn surface to WPF to be shown; not swapping gives it back unshown.</summary>
-    internal void kad(RenderTargetSet surface, bool swapBuffer)
+    internal void PresentSurface(RenderTargetSet surface, bool swapBuffer)
     {
         if (swapBuffer && host != null)
             host.Register(this, surface, width, height);

@@ -20,7 +20,7 @@ internal class EnvironmentShader : LightingShader
 	{
 		// The environment sampler reads texture unit 1.
 		gl.Uniform1i.Invoke(GLShader.GetUniformLocation(program, ResourceDecoder.Lookup(665480312)), 1);
-		shader.kao();
+		shader.BindEnvironmentMap();
 		// When environment mapping is off the intensity is forced to zero rather than unbinding
 		// the map.
 		if (!((ShaderParameters)parameters).EnvironmentMapping)
@@ -36,7 +36,7 @@ internal class EnvironmentShader : LightingShader
 		if (this.lastEnvironmentIntensity != intensity)
 		{
 			this.lastEnvironmentIntensity = intensity;
-			gl.Uniform1f.Invoke(this.kah, intensity);
+			gl.Uniform1f.Invoke(this.environmentIntensityUniform, intensity);
 		}
 	}
 }

@@ -312,7 +312,7 @@ internal abstract class GeometryBuffer : IIndexedGeometry, System.IDisposable
             if (vertexBuffers.Count > 0)
             {
                 VertexBufferData last = vertexBuffers[vertexBuffers.Count - 1];
-                last.kez(type);
+                last.SetPrimitiveType(type);
                 last.startIndex = indices == null ? -1 : 0;
             }
 
@@ -342,7 +342,7 @@ internal abstract class GeometryBuffer : IIndexedGeometry, System.IDisposable
         if (newBuffer || vertexBuffers.Count == 0)
         {
             var data = new VertexBufferData();
-            data.kez(type);
+            data.SetPrimitiveType(type);
             data.startVertex = startVertex;
             data.startIndex = startIndex;
             data.nElementsPerChunk.Add(elements);

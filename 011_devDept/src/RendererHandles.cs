@@ -45,13 +45,13 @@ internal sealed class BufferSource2 : PrimitiveOwner
     }
 
     /// <summary>Whether the buffers are made again at the next upload.</summary>
-    internal bool dud() => regenerate;
+    internal bool ShouldRegenerate() => regenerate;
 }
 
 /// <summary>The OpenGL drawing mode of a primitive type (GL_LINES, GL_TRIANGLES, GL_TRIANGLE_STRIP; GL_POINTS for none).</summary>
 internal static class PrimitiveMapper
 {
-    internal static int dtv(devDept.Graphics.primitiveType type)
+    internal static int ToDrawMode(devDept.Graphics.primitiveType type)
     {
         switch (type)
         {

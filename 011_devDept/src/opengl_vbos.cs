@@ -72,12 +72,12 @@ internal class OglVertexBuffer : ListedPrimitiveBase<int, BufferSource2>
                 // Indices are 32-bit unsigned, so an index position is multiplied by 4 to get a
                 // byte offset. When startIndex and endIndex are both given, endIndex is used as
                 // the element count, not as an end position.
-                OpenGL.gl.DrawElementsBaseVertex(PrimitiveMapper.dtv(vertexBufferData.key()), flag ? ((int)endIndex.Value) : vertexBufferData.nElementsPerChunk[i], 5125, (flag ? ((int)startIndex.Value) : vertexBufferData.startIndex) * 4, vertexBufferData.startVertex);
+                OpenGL.gl.DrawElementsBaseVertex(PrimitiveMapper.ToDrawMode(vertexBufferData.GetPrimitiveType()), flag ? ((int)endIndex.Value) : vertexBufferData.nElementsPerChunk[i], 5125, (flag ? ((int)startIndex.Value) : vertexBufferData.startIndex) * 4, vertexBufferData.startVertex);
             }
             else
             {
                 // Only the first chunk starts at startVertex; later chunks draw from vertex 0.
-                OpenGL.gl.DrawArrays(PrimitiveMapper.dtv(vertexBufferData.key()), (i == 0) ? vertexBufferData.startVertex : 0, vertexBufferData.nElementsPerChunk[i]);
+                OpenGL.gl.DrawArrays(PrimitiveMapper.ToDrawMode(vertexBufferData.GetPrimitiveType()), (i == 0) ? vertexBufferData.startVertex : 0, vertexBufferData.nElementsPerChunk[i]);
             }
         }
     }
@@ -92,7 +92,7 @@ internal class OglVertexBuffer : ListedPrimitiveBase<int, BufferSource2>
         }
         // Buffers are regenerated when the context asks for it, on the first upload, or when the
         // number of chunks has changed.
-        bool recreate = context.dud() || primaryItems == null || !(vertexChunks.Count == primaryItems.Count);
+        bool recreate = context.ShouldRegenerate() || primaryItems == null || !(vertexChunks.Count == primaryItems.Count);
         int bufferCount = vertexChunks.Count;
         if (recreate)
         {

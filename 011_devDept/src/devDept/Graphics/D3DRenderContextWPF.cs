@@ -141,7 +141,7 @@ namespace devDept.Graphics
             {
                 // Re-binds the image source to the newly sized texture and drops the pending
                 // surface, since it belonged to the old buffers.
-                wpfImageSource.kab(wpfRenderHost, size.Width, size.Height, wpfTexture, depthTexture, 3);
+                wpfImageSource.BindSharedTexture(wpfRenderHost, size.Width, size.Height, wpfTexture, depthTexture, 3);
                 currentSurface = null;
             }
         }
@@ -263,7 +263,7 @@ namespace devDept.Graphics
 
             // A null result means no free surface is available; drawing cannot go on, so it
             // throws.
-            currentSurface = wpfImageSource.kac();
+            currentSurface = wpfImageSource.TakeFreeSurface();
 
             if (currentSurface == null)
                 throw new GraphicsException("Cannot read backbuffer");
@@ -280,7 +280,7 @@ namespace devDept.Graphics
 
                 // The finished surface is handed to WPF and becomes the active one that
                 // GetBackBufferTexture and ReadSurface use.
-                wpfImageSource.kad(currentSurface, swapBuffer);
+                wpfImageSource.PresentSurface(currentSurface, swapBuffer);
                 activeSurface = currentSurface;
                 currentSurface = null;
             }

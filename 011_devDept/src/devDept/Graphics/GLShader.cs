@@ -28,9 +28,6 @@ namespace devDept.Graphics
 
         private bool compiled;
 
-        /// <summary>The environment intensity uniform's location (the name the environment shader reads it by).</summary>
-        protected int kah => environmentIntensityUniform;
-
         public bool IsCompiled => compiled;
 
         /// <summary>The location of a uniform of a program.</summary>
@@ -65,7 +62,7 @@ namespace devDept.Graphics
         }
 
         /// <summary>Binds the environment map to the texture unit its sampler was just set to; there is no texture to bind here.</summary>
-        internal void kao()
+        internal void BindEnvironmentMap()
         {
         }
 

@@ -21,13 +21,13 @@ namespace devDept.Graphics
         private primitiveType primitive;
 
         /// <summary>The primitive type the batch draws.</summary>
-        internal primitiveType key()
+        internal primitiveType GetPrimitiveType()
         {
             return primitive;
         }
 
         /// <summary>Sets the primitive type the batch draws.</summary>
-        internal void kez(primitiveType value)
+        internal void SetPrimitiveType(primitiveType value)
         {
             primitive = value;
         }
