@@ -12,7 +12,7 @@ internal static class DefaultImages
     private static readonly byte[] Empty = Array.Empty<byte>();
 
     /// <summary>The embedded resources, by name (none in this build).</summary>
-    internal static ResourceManager cuq() => NoResources.Instance;
+    internal static ResourceManager GetResourceManager() => NoResources.Instance;
 
     internal static byte[] BackgroundFragment() => Empty;
     internal static byte[] BasicVertex() => Empty;

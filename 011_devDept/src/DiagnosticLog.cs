@@ -2,7 +2,7 @@
 internal static class DiagnosticLog
 {
     /// <summary>Logs a message at the trace level.</summary>
-    internal static void eby(string message, object[] args)
+    internal static void Trace(string message, object[] args)
     {
         devDept.Diagnostic.Logger.Instance.Trace(message, args);
     }

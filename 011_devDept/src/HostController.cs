@@ -10,7 +10,7 @@ using devDept.Graphics;
 /// <summary>
 /// The workspace's selection by a screen polygon: the polygon the mouse draws (a vertex a left click, closed by a right
 /// click once it has three), and the pick of the top entities by a polygon (under the names the pieces call it by:
-/// <see cref="GetItemsInsidePolygon"/>, <see cref="ctm"/>, <see cref="Call"/>): an entity is in when a point of it (a
+/// <see cref="GetItemsInsidePolygon"/>, <see cref="Call"/>): an entity is in when a point of it (a
 /// vertex, or a corner of its box when it has none) lies inside the polygon as the viewport projects it, or, for the
 /// enclosed selection, when all of them do. Waits with the workspace's pieces.
 /// </summary>
@@ -126,14 +126,11 @@ internal sealed partial class HostController
         return items.ToArray();
     }
 
-    internal SelectedItem[] ctm(Workspace workspace, IList<Point2D> polygon, bool flag1, object data, bool flag2, bool firstOnly, bool selectableOnly, out int[] selectedIndices, actionType action)
-        => GetItemsInsidePolygon(workspace, polygon, flag1, data, flag2, firstOnly, selectableOnly, out selectedIndices, action);
-
     internal SelectedItem[] Call(Workspace workspace, IList<Point2D> polygon, bool flag1, object data, bool flag2, bool firstOnly, bool selectableOnly, out int[] selectedIndices, actionType action)
         => GetItemsInsidePolygon(workspace, polygon, flag1, data, flag2, firstOnly, selectableOnly, out selectedIndices, action);
 
     /// <summary>The cutting action's clipping of the pick pass and its end (the renderer's: nothing is set here).</summary>
-    internal void ctq(RenderContextBase renderContext, Size size, bool renderClippedEntities) { }
+    internal void BeginClippedPick(RenderContextBase renderContext, Size size, bool renderClippedEntities) { }
 
-    internal void ctr(RenderContextBase renderContext) { }
+    internal void EndClippedPick(RenderContextBase renderContext) { }
 }

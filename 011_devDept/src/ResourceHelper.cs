@@ -4,7 +4,7 @@ using System;
 internal static class ResourceHelper
 {
     /// <summary>Disposes a resource, if there is one, and clears the reference to it.</summary>
-    internal static void dbu<T>(ref T resource) where T : class, IDisposable
+    internal static void DisposeAndClear<T>(ref T resource) where T : class, IDisposable
     {
         resource?.Dispose();
         resource = null;

@@ -126,7 +126,7 @@ internal sealed class ShaderProgramBuilder<T> where T : devDept.Graphics.GLShade
 
         // Other includes are looked up by file name without extension in the embedded resources; a
         // missing resource throws rather than leaving the directive in place.
-        var res = DefaultImages.cuq().GetObject(fileName);
+        var res = DefaultImages.GetResourceManager().GetObject(fileName);
 
         if (res == null)
             throw new EyeshotException(ResourceDecoder.Lookup(665480982));

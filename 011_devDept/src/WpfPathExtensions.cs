@@ -14,7 +14,7 @@ internal static class WpfPathExtensions
 	{
 		if (!segment.IsStroked)
 		{
-			DiagnosticLog.eby(ResourceDecoder.Lookup(665505216), new object[0]);
+			DiagnosticLog.Trace(ResourceDecoder.Lookup(665505216), new object[0]);
 		}
 		if (segment is System.Windows.Media.ArcSegment arcSegment)
 		{

@@ -88,8 +88,8 @@ namespace devDept.Graphics
 
         protected virtual void ClearBuffers()
         {
-            ResourceHelper.dbu(ref offscreenTargetView);
-            ResourceHelper.dbu(ref offscreenTexture);
+            ResourceHelper.DisposeAndClear(ref offscreenTargetView);
+            ResourceHelper.DisposeAndClear(ref offscreenTexture);
         }
 
         protected internal virtual void ResetRenderTarget()
@@ -146,8 +146,8 @@ namespace devDept.Graphics
         public override void Dispose()
         {
             ClearBuffers();
-            ResourceHelper.dbu(ref deviceContext);
-            ResourceHelper.dbu(ref device);
+            ResourceHelper.DisposeAndClear(ref deviceContext);
+            ResourceHelper.DisposeAndClear(ref device);
         }
     }
 }

@@ -111,8 +111,8 @@ namespace devDept.Graphics
             }
             catch
             {
-                ResourceHelper.dbu(ref wpfRenderHost);
-                ResourceHelper.dbu(ref wpfImageSource);
+                ResourceHelper.DisposeAndClear(ref wpfRenderHost);
+                ResourceHelper.DisposeAndClear(ref wpfImageSource);
                 throw;
             }
         }
@@ -235,13 +235,13 @@ namespace devDept.Graphics
         protected override void ClearBuffers()
         {
             base.ClearBuffers();
-            ResourceHelper.dbu(ref wpfTexture);
+            ResourceHelper.DisposeAndClear(ref wpfTexture);
         }
 
         public override void Dispose()
         {
-            ResourceHelper.dbu(ref wpfRenderHost);
-            ResourceHelper.dbu(ref wpfImageSource);
+            ResourceHelper.DisposeAndClear(ref wpfRenderHost);
+            ResourceHelper.DisposeAndClear(ref wpfImageSource);
             base.Dispose();
         }
 

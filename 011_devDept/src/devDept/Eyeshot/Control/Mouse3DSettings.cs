@@ -71,13 +71,13 @@ namespace devDept.Eyeshot.Control
         }
 
         /// <summary>Whether the device's center of rotation waits to be shown: the device reports none.</summary>
-        internal bool frn() => false;
+        internal bool IsRotationCenterPending() => false;
 
         /// <summary>Whether the 3-D mouse is moving the view: it is enabled and a move is pending.</summary>
-        internal bool IsActive() => Enabled && frn();
+        internal bool IsActive() => Enabled && IsRotationCenterPending();
 
         /// <summary>Shows the device's center of rotation on a viewport: the device reports none.</summary>
-        internal void frs(Viewport viewport) { }
+        internal void ShowRotationCenter(Viewport viewport) { }
 
         /// <summary>Ends the device's move of the camera; true when the scene must be painted again (no device move is pending).</summary>
         internal bool EndMove(Viewport viewport) => false;

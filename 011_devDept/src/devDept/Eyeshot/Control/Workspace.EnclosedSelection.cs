@@ -157,7 +157,7 @@ namespace devDept.Eyeshot.Control
 
             bool renderClippedEntities = subItemKind == SubItemKind.Entity | ir; 
             if (CurrentAction == actionType.Cutting & renderClippedEntities)
-	            HostController.ctq(RenderContext, viewport.Size, ir);
+	            HostController.BeginClippedPick(RenderContext, viewport.Size, ir);
 
 			// Clipping planes apply only to model and sub-item passes. Layout, manipulator and box
 			// passes draw unclipped.
@@ -397,7 +397,7 @@ namespace devDept.Eyeshot.Control
 			}
 
 			if (CurrentAction == actionType.Cutting)
-				HostController.ctr(RenderContext);
+				HostController.EndClippedPick(RenderContext);
 
 			RenderContext.DisableClipPlanes();
 

@@ -518,7 +518,7 @@ namespace devDept.Eyeshot.Control
         /// </summary>
         public void CopyToClipboardRaster(float drawScale, float lineWeightFactor)
         {
-            GetActiveViewport().hre(drawScale, lineWeightFactor, true, true);
+            GetActiveViewport().CopyImageToClipboard(drawScale, lineWeightFactor, true, true);
         }
 
         /// <summary>
@@ -1104,7 +1104,7 @@ namespace devDept.Eyeshot.Control
         protected override void OnDoubleClick(EventArgs e)
         {
             // Runs before the double-click event is raised to handlers.
-            jpd(Rectangle.Empty);
+            DrawAdornersOnSelectActions(Rectangle.Empty);
 
             if (SceneRenderer != null && SceneRenderer.IsMultiTouchActive())
                 RaiseMultiTouchDoubleClick((MouseEventArgs)e);

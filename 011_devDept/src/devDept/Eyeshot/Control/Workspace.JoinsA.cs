@@ -16,12 +16,6 @@ namespace devDept.Eyeshot.Control
     /// </summary>
     public abstract partial class Workspace
     {
-        /// <summary>Whether drawing stops: the control's handle is gone.</summary>
-        internal bool __nf82d5ee56c6e99cde2ecf4ac() => IsHandleDestroyed();
-
-        /// <summary>The temporary entities drawn over the scene.</summary>
-        internal void __n19d18735595c8fd33630acba(DrawSceneParams data) => DrawTempEntities(data);
-
         /// <summary>The entities' visibility and frustum worked out (the drawing's frustum culling).</summary>
         internal void FrustumCullingDrawEngine(ComputeEntitiesVisibilityParams data, FrustumParams frustum, bool extendFrustumXY, bool extendFrustumZ)
             => ComputeFrustumAndVisibility(data, frustum, extendFrustumXY, extendFrustumZ);
@@ -124,11 +118,11 @@ namespace devDept.Eyeshot.Control
         }
 
         /// <summary>The entities' pass in the display mode: their polygons, then their transparent parts.</summary>
-        internal void ilo(DrawSceneParams data, DisplayModeSettings displayMode, bool flag)
+        internal void DrawEntitiesPass(DrawSceneParams data, DisplayModeSettings displayMode, bool flag)
             => DrawPass(data, data.ZoomRect.IsEmpty, DrawPassOptions.polygons | DrawPassOptions.transparency, displayMode);
 
         /// <summary>The entities' silhouettes.</summary>
-        internal void imw(DrawSceneParams data, DisplayModeSettings displayMode, bool flag)
+        internal void DrawSilhouettesPass(DrawSceneParams data, DisplayModeSettings displayMode, bool flag)
         {
             var drawParams = new DrawSilhouettesParams
             {
@@ -176,14 +170,14 @@ namespace devDept.Eyeshot.Control
         /// The extrude action's click run again under the cursor once the progressive image is complete: the action is
         /// the modelling workspace's and none runs here, so the paint request stands as it was.
         /// </summary>
-        internal bool ixa(System.Windows.Forms.MouseEventArgs e, bool flag, Viewport viewport, ref bool paint) => paint;
+        internal bool RepeatActionClick(System.Windows.Forms.MouseEventArgs e, bool flag, Viewport viewport, ref bool paint) => paint;
 
         /// <summary>The progressive drawing's wait cursor, shown from its first batch to its last.</summary>
         private CursorContainer? progressiveDrawingCursor;
 
-        internal void jpl() => progressiveDrawingCursor = SetWaitCursor();
+        internal void ShowProgressiveDrawingCursor() => progressiveDrawingCursor = SetWaitCursor();
 
-        internal void jpm()
+        internal void RestoreProgressiveDrawingCursor()
         {
             if (progressiveDrawingCursor != null)
                 RestoreCursor(progressiveDrawingCursor.Value);
@@ -214,13 +208,13 @@ namespace devDept.Eyeshot.Control
         #region Renderer stand-ins (nothing drawn)
 
         /// <summary>The frame's start (renderer).</summary>
-        internal void iyd() { }
+        internal void BeginFrame() { }
 
         /// <summary>The other viewports' image kept in the back buffer while one is drawn (renderer).</summary>
-        internal void ijg(bool clear) { }
+        internal void KeepOtherViewportsImage(bool clear) { }
 
         /// <summary>The progressive drawing's buffers composited (renderer).</summary>
-        internal void ije(bool blend, bool intermediate) { }
+        internal void CompositeProgressiveFrame(bool blend, bool intermediate) { }
 
         /// <summary>The selected entities' highlight over a viewport (renderer).</summary>
         internal void DrawSelectionHighlight(Viewport viewport, BlockKeyedCollection blocks) { }

@@ -19,7 +19,7 @@ namespace devDept.Eyeshot.Control
         #region Joins: one member under the pieces' names
 
         /// <summary>The blocks of the workspace's own hidden elements (none).</summary>
-        internal BlockKeyedCollection lgh = new BlockKeyedCollection();
+        internal BlockKeyedCollection hiddenBlocks = new BlockKeyedCollection();
 
         /// <summary>The context a picked face is compiled with for drawing it selected.</summary>
         internal RenderContextBase selectionModel => renderContext;
@@ -65,7 +65,7 @@ namespace devDept.Eyeshot.Control
         /// depth given: the walk starts with no parents, the current transformation, the top attributes, nothing
         /// selected, isolated or grayed, everything clippable.
         /// </summary>
-        internal List<Entity> itt(IList<Entity> entities, BlockKeyedCollection blocks, int depth)
+        internal List<Entity> GetVisibleLeaves(IList<Entity> entities, BlockKeyedCollection blocks, int depth)
         {
             var result = new List<Entity>();
             CollectVisibleEntities(entities, blocks, new Stack<BlockReference>(), CurrentTransformation ?? new Identity(), new GfxAttributesWire(Layers),
@@ -401,7 +401,7 @@ namespace devDept.Eyeshot.Control
             internal IViewportInteractionHandler InteractionHandler => null;
 
             /// <summary>Copies the viewport's image (the renderer's: blank here), scaled, to the clipboard.</summary>
-            internal void hre(float drawScaleFactor, float lineWeightFactor, bool drawBackground, bool hdwAcceleration)
+            internal void CopyImageToClipboard(float drawScaleFactor, float lineWeightFactor, bool drawBackground, bool hdwAcceleration)
             {
                 using (Bitmap bitmap = viewport.RenderToBitmap(drawScaleFactor, lineWeightFactor, drawBackground, hdwAcceleration))
                     System.Windows.Forms.Clipboard.SetImage(bitmap);

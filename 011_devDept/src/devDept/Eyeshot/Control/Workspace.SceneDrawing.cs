@@ -25,18 +25,18 @@ namespace devDept.Eyeshot.Control
         {
             // This check is repeated after MakeCurrent, because the condition can change while the
             // context is being made current.
-            if (__nf82d5ee56c6e99cde2ecf4ac())
+            if (IsHandleDestroyed())
                 return;
 
             DrawSceneParams myParams = (DrawSceneParams)o;
             RenderContext.MakeCurrent();
 
-            if (__nf82d5ee56c6e99cde2ecf4ac())
+            if (IsHandleDestroyed())
                 return;
 
             myParams.RenderContext.BeginDraw();
 
-            iyd();
+            BeginFrame();
             PrepareEntities(myParams);
 
             // The stopwatch restarts after entity preparation, so that rebuilding and sorting the
@@ -87,7 +87,7 @@ namespace devDept.Eyeshot.Control
                 else
                 {
                     if (Viewports.Count > 1 && !myParams.CaptureSurface && myParams.SwapBuffer)
-                        ijg(false);
+                        KeepOtherViewportsImage(false);
 
                     DrawViewport(myParams);
                 }
@@ -163,12 +163,12 @@ namespace devDept.Eyeshot.Control
                     RenderContext.ProgDrawCompositingBase.ClearAllBuffers(Color.FromArgb(0, 0, 0, 0), true, true);
             }
             else if (myParams.isProgressiveDrawing && IsAnimationLooping)
-                ijg(true);
+                KeepOtherViewportsImage(true);
         }
 
         void FinishDraw(DrawSceneParams params_)
         {
-            if (__nf82d5ee56c6e99cde2ecf4ac())
+            if (IsHandleDestroyed())
                 return;
 
             #region Progressive Drawing
@@ -178,7 +178,7 @@ namespace devDept.Eyeshot.Control
                 // composited here, before overlays are drawn on top.
                 if (AnimationSpeed != 0 || !params_.isLastBatch)
                 {
-                    ije(true, !params_.isLastBatch);
+                    CompositeProgressiveFrame(true, !params_.isLastBatch);
 
                     // MagnifyingGlass needs to be updated in progressive drawing
                     MagnifyingGlass.flu(true);
@@ -188,8 +188,8 @@ namespace devDept.Eyeshot.Control
 
             if (params_.DrawOverlay)
             {
-                if (Mouse3D.frn())
-                    Mouse3D.frs(null);
+                if (Mouse3D.IsRotationCenterPending())
+                    Mouse3D.ShowRotationCenter(null);
                 DrawOverlays(params_);
             }
 
@@ -219,7 +219,7 @@ namespace devDept.Eyeshot.Control
                 else
                 {
                     if (ShouldShowWaitCursor() && AnimationSpeed == 0)
-                        jpl();
+                        ShowProgressiveDrawingCursor();
 
                     // Each pass increments AnimationSpeed and invalidates the control, which
                     // schedules the next batch until isLastBatch is set.
@@ -246,7 +246,7 @@ namespace devDept.Eyeshot.Control
 
             var paint = false;
             if (ActionMode == actionType.Extrude3D)
-                paint = ixa(eventArgs, false, currentViewport, ref paint);
+                paint = RepeatActionClick(eventArgs, false, currentViewport, ref paint);
             else
             {
                 MagnifyingGlass.flu(false);
@@ -331,7 +331,7 @@ namespace devDept.Eyeshot.Control
             if (TempEntities.Count > 0 && params_.Viewport != null)
             {
                 SetupCameraAndLights(GetActiveViewport(), false, params_.ZoomRect, CameraEyePosType.Axes, true);
-                __n19d18735595c8fd33630acba(params_);
+                DrawTempEntities(params_);
             }
 
 
@@ -793,7 +793,7 @@ namespace devDept.Eyeshot.Control
             IsAnimationLooping = false;
 
             if (ShouldShowWaitCursor())
-                jpm();
+                RestoreProgressiveDrawingCursor();
         }
 
         void UpdateBatchSizeEstimate(DrawSceneParams myParams)
@@ -912,12 +912,12 @@ namespace devDept.Eyeshot.Control
                 // stencil without depth rejection.
                 RenderContext.SetState(depthStencilStateType.DepthCheckYesIncludeStencil | depthStencilStateType.DepthWriteYesStencilWithRefZeroStencilNone | depthStencilStateType.DepthFunctionAlways);
 
-                ilo(myParams, dms, false);
+                DrawEntitiesPass(myParams, dms, false);
 
                 if (ShouldDrawHiddenEdges(vp, myParams.PlanarReflections, myParams.Simplify, dms))
                 {
                     RenderContext.PushShader();
-                    imw(myParams, dms, false);
+                    DrawSilhouettesPass(myParams, dms, false);
                     RenderContext.PopShader();
                 }
             }

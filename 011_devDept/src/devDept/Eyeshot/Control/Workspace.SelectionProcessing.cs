@@ -595,7 +595,7 @@ namespace devDept.Eyeshot.Control
 		public SelectedItem[] GetCrossingEntitiesByPolygon(IList<Point2D> screenSelectionPolygon, bool firstOnly, out int[] selectedIndices, bool selectableOnly = true, Transformation accParentTransform = null)
 		{
 			global::HostController hostController = new global::HostController();
-			return hostController.ctm(this, screenSelectionPolygon, false, null, false, firstOnly, selectableOnly, out selectedIndices, actionType.SelectByPolygon);
+			return hostController.GetItemsInsidePolygon(this, screenSelectionPolygon, false, null, false, firstOnly, selectableOnly, out selectedIndices, actionType.SelectByPolygon);
 		}
 
 		/// <summary>

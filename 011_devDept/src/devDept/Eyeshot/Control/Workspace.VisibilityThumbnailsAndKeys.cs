@@ -72,7 +72,7 @@ namespace devDept.Eyeshot.Control
             // This starts as false and is set back to true while collecting if any polygonal
             // entity is added.
             IsEntityCacheValid = false;
-            return itt(Entities, GetAllBlocks(), 0);
+            return GetVisibleLeaves(Entities, GetAllBlocks(), 0);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace devDept.Eyeshot.Control
         BlockKeyedCollection IWorkspaceInternal.ParentBlocks { get { return BlockCollection; } }
         MaterialKeyedCollection IWorkspaceInternal.Materials { get { return ActiveMaterials; } }
         devDept.Graphics.IEnvironment IWorkspaceInternal.EnvironmentMap { get { return SceneEnvironment; } }
-        BlockKeyedCollection IWorkspaceInternal.HiddenBlocks { get { return lgh; } }
+        BlockKeyedCollection IWorkspaceInternal.HiddenBlocks { get { return hiddenBlocks; } }
         void IWorkspaceInternal.RaiseCameraMoveBegin(IViewport viewport)
         {
             RaiseCameraMoveBegin((Viewport)viewport);
@@ -767,7 +767,7 @@ namespace devDept.Eyeshot.Control
             // The near and far planes are adjusted after every rotation, because the camera has
             // moved relative to the scene.
             this.AdjustNearAndFarPlanes();
-            Mouse3D.frs(viewport);
+            Mouse3D.ShowRotationCenter(viewport);
             RaiseCameraChanged(GetActiveViewport());
         }
 

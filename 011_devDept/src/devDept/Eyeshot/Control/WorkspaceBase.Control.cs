@@ -128,8 +128,6 @@ namespace devDept.Eyeshot.Control
         /// </summary>
         internal void DrawAdornersOnSelectActions(System.Drawing.Rectangle selectionBox) { }
 
-        internal void jpd(System.Drawing.Rectangle selectionBox) => DrawAdornersOnSelectActions(selectionBox);
-
         /// <summary>A diagnostic dump of the selection (the host's debugger): nothing here.</summary>
         internal void DebugSelectInfo() { }
 
