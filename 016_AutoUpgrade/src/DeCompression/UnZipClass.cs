@@ -23,8 +23,6 @@ namespace AutoUpgrade
                 // args[1] - dest_directory_path
                 using (ZipInputStream s = new ZipInputStream(File.OpenRead(args[0])))
                 {
-                string destination = Path.GetDirectoryName(args[1]);
-
                 ZipEntry theEntry;
                 while (true)
                 {
