@@ -95,17 +95,17 @@ namespace GM3D
 					if ((CalcoliGM3D.StratiCreati | CalcoliGM3D.StratiCreati_Manuale) && ribbonToggleButton_Clip.Pressed)
 					{
 						PianoClip();
-                        CalcoliGM3D.PianoSezioneClip = ((ClippingPlaneBase)((Design)model1).ClippingPlane1).Plane;
-                        CalcoliGM3D.NormaleAlPianoSezioneClip = ((ClippingPlaneBase)((Design)model1).ClippingPlane1).Normal;
+                        CalcoliGM3D.PianoSezioneClip = model1.ClippingPlane1.Plane;
+                        CalcoliGM3D.NormaleAlPianoSezioneClip = model1.ClippingPlane1.Normal;
 					}
 					if (!ribbonToggleButton_Sezione.Pressed)
 					{
                         CalcoliGM3D.LineaSez = false;
-						((Workspace)model1).Layers.TurnOff(CalcoliGM3D.Layer_PianiSezioni);
+						model1.Layers.TurnOff(CalcoliGM3D.Layer_PianiSezioni);
 					}
 					if (accendipunti)
 					{
-                        ((Workspace)model1).Layers.TurnOn(CalcoliGM3D.Layer_Punti);
+                        model1.Layers.TurnOn(CalcoliGM3D.Layer_Punti);
 					}
                     // Any manual-section layer that the click selected is deselected, so these
                     // entities are never left selected after a mouse-up.
@@ -160,11 +160,11 @@ namespace GM3D
 				if (model.ActionMode != actionType.None)
 				{
                     CalcoliGM3D.MostraPuntiSulModel = false;
-					((Workspace)model1).Layers.TurnOff(CalcoliGM3D.Layer_Punti);
+					model1.Layers.TurnOff(CalcoliGM3D.Layer_Punti);
 				}
 				if (ribbonToggleButton_SelezionaPunti.Pressed)
 				{
-					((Workspace)model1).Layers.TurnOn(CalcoliGM3D.Layer_Punti);
+					model1.Layers.TurnOn(CalcoliGM3D.Layer_Punti);
 				}
 				// Point picking and the coordinate readout run on every move, before any drag
 				// handling.
@@ -187,9 +187,9 @@ namespace GM3D
 						EntityList val = new EntityList();
 						for (int i = 0; i < CalcoliGM3D.IndexSposta.Count; i++)
 						{
-							((EyeshotCollection<Entity>)(object)val).Add(((EyeshotCollection<Entity>)model.Entities)[CalcoliGM3D.IndexSposta[i]]);
+							val.Add(model.Entities[CalcoliGM3D.IndexSposta[i]]);
 						}
-						Entity entity = ((EyeshotCollection<Entity>)model.Entities)[CalcoliGM3D.IndiceEntitaSondaggio];
+						Entity entity = model.Entities[CalcoliGM3D.IndiceEntitaSondaggio];
 						EntityList val2 = new EntityList();
 						// The graphic entities listed in IndexSposta_Grafico are only collected
 						// and moved when the borehole has entries in List_NCOLPI, so both checks
@@ -198,7 +198,7 @@ namespace GM3D
 						{
 							for (int j = 0; j < CalcoliGM3D.IndexSposta_Grafico.Count; j++)
 							{
-								((EyeshotCollection<Entity>)(object)val2).Add(((EyeshotCollection<Entity>)model.Entities)[CalcoliGM3D.IndexSposta_Grafico[j]]);
+								val2.Add(model.Entities[CalcoliGM3D.IndexSposta_Grafico[j]]);
 							}
 						}
                         model.ScreenToPlane(e.Location, plane, out Point3D pt);
@@ -207,18 +207,18 @@ namespace GM3D
 						// applies only the increment since the last one. For example, moveFrom
 						// (10,0,0) and pt (12,1,0) give a shift of (2,1,0).
 						Vector3D val3 = Vector3D.Subtract(pt, moveFrom);
-						for (int k = 0; k < ((EyeshotCollection<Entity>)(object)val).Count; k++)
+						for (int k = 0; k < val.Count; k++)
 						{
-							((EyeshotCollection<Entity>)(object)val)[k].Translate(val3);
+							val[k].Translate(val3);
 						}
 						// The borehole entity itself is moved separately from the IndexSposta list
 						// by the same delta.
 						entity.Translate(val3);
 						if (CalcoliGM3D.Lista_Sondaggi[CalcoliGM3D.IndiceSondaggioLista].List_NCOLPI.Count > 0)
 						{
-							for (int l = 0; l < ((EyeshotCollection<Entity>)(object)val2).Count; l++)
+							for (int l = 0; l < val2.Count; l++)
 							{
-								((EyeshotCollection<Entity>)(object)val2)[l].Translate(val3);
+								val2[l].Translate(val3);
 							}
 						}
 						model.Entities.Regen((RegenOptions)null);
@@ -328,9 +328,9 @@ namespace GM3D
 						{
 							CalcoliGM3D.PianoModellazione();
 						}
-						if (!CalcoliGM3D.ImpostaPiano_ModellazioneManuale && !((Control)userControl_ModellazioneManuale_Sezione1).Visible)
+						if (!CalcoliGM3D.ImpostaPiano_ModellazioneManuale && !userControl_ModellazioneManuale_Sezione1.Visible)
 						{
-							((Control)userControl_ModellazioneManuale_Sezione1).Visible = true;
+							userControl_ModellazioneManuale_Sezione1.Visible = true;
 							if (flag)
 							{
 								userControl_ModellazioneManuale_Sezione1.Inizializza();
@@ -344,7 +344,7 @@ namespace GM3D
 					}
 					if (e.Button == MouseButtons.Right && CalcoliGM3D.ModellazioneManuale_Attiva && !CalcoliGM3D.ImpostaPiano_ModellazioneManuale)
 					{
-						((Control)userControl_ModellazioneManuale_Sezione1).Visible = true;
+						userControl_ModellazioneManuale_Sezione1.Visible = true;
 					}
 					if (e.Button == MouseButtons.Left && SpostaModelloImportato.SpostaModelloSuPunto)
 					{
@@ -363,7 +363,7 @@ namespace GM3D
 					// switched off.
 					if (CalcoliGM3D.Lista_ModelliImportati.Count == 0)
 					{
-						((Control)userControl_Modello1).Visible = false;
+						userControl_Modello1.Visible = false;
 						ribbonToggleButton_SpostaSuPunto.Pressed = false;
 						ribbonToggleButton_SpostaSuPunto.Enabled = false;
 					}
@@ -488,7 +488,7 @@ namespace GM3D
             if (treeView1.SelectedNode == CalcoliGM3D.Nodo_Punti && !CalcoliGM3D.ModellazioneManuale_Attiva)
 			{
                 model.Layers.TurnOn(CalcoliGM3D.Layer_SupTopo);
-                ((Workspace)model1).Entities.Regen((RegenOptions)null);
+                model1.Entities.Regen((RegenOptions)null);
                 model.Invalidate();
             }
 			if (e.Button == MouseButtons.Right && !CalcoliGM3D.ModellazioneManuale_Attiva)
