@@ -1109,7 +1109,6 @@ namespace Dormeto.Georock3D
         /// </summary>
         public TipoVettore ProiettatoSu(ref TipoVettore CosaProiettare, ref TipoVettore DoveProiettare)
         {
-            TipoVettore ProiettatoSuRet = default;
             TipoVettore UV;
             double CosAngolo;
             TipoVettore VP;
@@ -1121,8 +1120,7 @@ namespace Dormeto.Georock3D
             VP.Comp_Y = CosAngolo;
             VP.Comp_Z = CosAngolo;
             UV = Normalizza(ref DoveProiettare);
-            ProiettatoSuRet = ProdottoScalare(ref UV, ref VP);
-            return ProiettatoSuRet;
+            return ProdottoScalare(ref UV, ref VP);
         }
 
         /// <summary>
@@ -1138,12 +1136,10 @@ namespace Dormeto.Georock3D
             P2 = T.VertexB;
             TipoVettore VettNorm;
             P3 = T.VertexC;
-            TipoVettore NormaleRet = default;
             VettNorm.Comp_X = (P2.y - P1.y) * (P3.z - P1.z) - (P2.z - P1.z) * (P3.y - P1.y);
             VettNorm.Comp_Y = (P2.z - P1.z) * (P3.x - P1.x) - (P2.x - P1.x) * (P3.z - P1.z); // c1.z * c2.x - c1.x * c2.z
             VettNorm.Comp_Z = (P2.x - P1.x) * (P3.y - P1.y) - (P2.y - P1.y) * (P3.x - P1.x);
-            NormaleRet = Normalizza(ref VettNorm);
-            return NormaleRet;
+            return Normalizza(ref VettNorm);
         }
 
         /// <summary>
@@ -1151,28 +1147,24 @@ namespace Dormeto.Georock3D
         /// </summary>
         public TipoVettore Normalizza(ref TipoVettore Vett)
         {
-            TipoVettore NormalizzaRet = default;
             TipoVettore Temp = default;
             double VT;
             VT = Math.Sqrt(Math.Pow(Vett.Comp_X, 2) + Math.Pow(Vett.Comp_Y, 2) + Math.Pow(Vett.Comp_Z, 2));
             Temp.Comp_X = Vett.Comp_X / VT;
             Temp.Comp_Y = Vett.Comp_Y / VT;
             Temp.Comp_Z = Vett.Comp_Z / VT;
-            NormalizzaRet = Temp;
-            return NormalizzaRet;
+            return Temp;
         }
 
         public double CosenoAngoloCon(ref TipoVettore v1, ref TipoVettore v2)
         {
-            double CosenoAngoloConRet = default;
             TipoVettore V;
             TipoVettore v_2;
             TipoVettore v_1;
             v_1 = Normalizza(ref v1);
             v_2 = Normalizza(ref v2);
             V = v_2;
-            CosenoAngoloConRet = v_1.Comp_X * V.Comp_X + v_1.Comp_Y * V.Comp_Y + v_1.Comp_Z * V.Comp_Z;
-            return CosenoAngoloConRet;
+            return v_1.Comp_X * V.Comp_X + v_1.Comp_Y * V.Comp_Y + v_1.Comp_Z * V.Comp_Z;
         }
 
         public TipoVettore ProdottoScalare(ref TipoVettore v1, ref TipoVettore v2)

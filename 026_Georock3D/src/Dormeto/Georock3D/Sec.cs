@@ -583,9 +583,7 @@ namespace Dormeto.Georock3D
         // FUNZIONE RESTITUZIONE DISTANZA LINEARE TRA I DUE PUNTI
         public double Distance(ref double x1, ref double y1, ref double x2, ref double y2)
         {
-            double distRet = Math.Sqrt(Math.Pow(x1 - x2, 2d) + Math.Pow(y1 - y2, 2d));
-
-            return distRet;
+            return Math.Sqrt(Math.Pow(x1 - x2, 2d) + Math.Pow(y1 - y2, 2d));
         }
 
 
