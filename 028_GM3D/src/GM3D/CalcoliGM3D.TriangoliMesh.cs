@@ -222,8 +222,7 @@ namespace GM3D
                     {
                         // IndexOf returns the first equal IndexTriangle, so this is i unless an
                         // identical triangle occurs earlier.
-                        double indice = listTriangles.IndexOf(listTriangles[i]);
-                        indexTriangolilist.Add((int)indice);
+                        indexTriangolilist.Add(listTriangles.IndexOf(listTriangles[i]));
                     }
                 }
             }

@@ -161,7 +161,7 @@ namespace GM3D
                 Point3D pAux = WorldToScreen(CalcoliGM3D.PuntoInizioMisura);
                 // The screen Y is flipped (Height - Y) because the render context has its origin
                 // at the bottom, while mouse coordinates start at the top.
-                data.RenderContext.DrawLine((float)pAux.X, (float)pAux.Y, 0f, (float)mouseLocation.X, (float)(Height - mouseLocation.Y), 0f);
+                data.RenderContext.DrawLine((float)pAux.X, (float)pAux.Y, 0f, mouseLocation.X, Height - mouseLocation.Y, 0f);
             }
 
             if (CalcoliGM3D.LineaSez || (CalcoliGM3D.ImpostaPiano_ModellazioneManuale))
@@ -197,7 +197,7 @@ namespace GM3D
                 // The rubber band is drawn only after the first section point and before the
                 // second.
                 Point3D pAux = WorldToScreen(CalcoliGM3D.Lista_Punti_LineaSezione[0]);
-                data.RenderContext.DrawLine((float)pAux.X, (float)pAux.Y, 0f, (float)mouseLocation.X, (float)(Height - mouseLocation.Y), 0f);
+                data.RenderContext.DrawLine((float)pAux.X, (float)pAux.Y, 0f, mouseLocation.X, Height - mouseLocation.Y, 0f);
             }
 
             // Creazione linea passante nei sondaggi selezionati per definizione piano modello 3d da sondaggi manuale

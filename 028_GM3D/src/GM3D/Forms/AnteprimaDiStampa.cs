@@ -69,7 +69,7 @@ namespace GM3D.Forms
             Class_DatiGenerali.DimensioneTestoEtichette = Convert.ToSingle(this.comboBox_DimEtichette.Text);
             // The scale is stored as its reciprocal: "100" (1:100) gives 0.01. Text that is not an
             // integer throws here, and "0" gives infinity.
-            Class_DatiGenerali.ScalaPDF = Math.Pow((double)Convert.ToInt32(this.txt_Scala.Text), (double)-1);
+            Class_DatiGenerali.ScalaPDF = Math.Pow(Convert.ToInt32(this.txt_Scala.Text), -1);
             Class_DatiGenerali.Stampa_LegendaStrati_PDF = this.checkBox_StampaLegendaStrati.Checked;
         }
         private void btn_Annulla_Click(object sender, EventArgs e)
@@ -106,7 +106,7 @@ namespace GM3D.Forms
                     CalcoliGM3D.MostraLabel();
                 }
                 // Same reciprocal as on load, e.g. 1:250 gives 0.004.
-                Class_DatiGenerali.ScalaPDF = Math.Pow((double)scala, (double)-1);
+                Class_DatiGenerali.ScalaPDF = Math.Pow(scala, -1);
                 Class_DatiGenerali.Stampa_LegendaStrati_PDF = this.checkBox_StampaLegendaStrati.Checked;
                 Class_StampaPDF.Print();
                 // Closes only after Print returns.
