@@ -56,7 +56,7 @@ namespace GM3D
             };
             btn.Click += (s, ev) => new FormAssistenteAI(this, _aiClient) { Owner = this }.Show();
 
-            this.ribbonGroup_Help.Items.Add((C1.Win.Ribbon.RibbonItem)btn);
+            this.ribbonGroup_Help.Items.Add(btn);
         }
     }
 }

@@ -26,12 +26,12 @@ namespace GM3D
         }
         C1.Win.Ribbon.RibbonButton ribbonButton1 = new C1.Win.Ribbon.RibbonButton {
           Name = "btnElreVanTest",
-          Tag = (object) "Modulo per prove interne",
+          Tag = "Modulo per prove interne",
           Text = "Genera Esempio Fiume"
         };
-        ribbonButton1.Click += (EventHandler) ((s, ev) => this.GeneraEsempioFiume_Test());
+        ribbonButton1.Click += (s, ev) => this.GeneraEsempioFiume_Test();
 
-        this.ribbonGroup_Datigenerali.Items.Add((C1.Win.Ribbon.RibbonItem) ribbonButton1);
+        this.ribbonGroup_Datigenerali.Items.Add(ribbonButton1);
       } catch {
       }
     }
@@ -374,7 +374,7 @@ namespace GM3D
 
         var btn = new C1.Win.Ribbon.RibbonButton {
           Name = "btnElreVanSito",
-          Tag = (object) "Guida e supporto on-line",
+          Tag = "Guida e supporto on-line",
           Text = "Richiedi Assistenza" 
         };
 
@@ -384,9 +384,9 @@ namespace GM3D
           btn.SmallImage = icon;
         }
 
-        btn.Click += (EventHandler) ((s, ev) => ElreVan.Promo.OpenSite());
+        btn.Click += (s, ev) => ElreVan.Promo.OpenSite();
 
-        this.ribbonGroup_Help.Items.Add((C1.Win.Ribbon.RibbonItem) btn);
+        this.ribbonGroup_Help.Items.Add(btn);
       } catch {}
     }
 
