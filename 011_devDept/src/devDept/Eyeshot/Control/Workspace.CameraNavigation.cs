@@ -975,7 +975,7 @@ namespace devDept.Eyeshot.Control
         ]
         internal int ActiveViewportIndex
         {
-            get { return ElementCount; }
+            get { return activeViewportIndex; }
             set
             {
                 // The range 0 to Count - 1 is enforced only when a collection exists and
@@ -986,7 +986,7 @@ namespace devDept.Eyeshot.Control
                         throw new EyeshotException(ResourceDecoder.Lookup(665452546));
                 }
 
-                ElementCount = value;
+                activeViewportIndex = value;
             }
         }
 
@@ -994,7 +994,7 @@ namespace devDept.Eyeshot.Control
         {
             // There is no bounds check here. An empty collection or an out-of-range index fails on
             // the indexer.
-            return Viewports[ElementCount];
+            return Viewports[activeViewportIndex];
         }
 
         internal void SetViewportsForDesignTime(DesignTimeFuncHandler func)

@@ -17,15 +17,6 @@ namespace devDept.Eyeshot.Control
     /// </summary>
     public abstract partial class Workspace
     {
-        /// <summary>The index of the active viewport, which the passes draw last.</summary>
-        internal int lgs
-        {
-            get { return ElementCount; }
-            set { ElementCount = value; }
-        }
-
-        internal int activeViewportIndex => ActiveViewportIndex;
-
         /// <summary>The rendered mode's lights: the environment map and the shadows.</summary>
         internal DisplayModeSettingsRendered lightsData => RenderedDisplaySettings;
 

@@ -450,7 +450,7 @@ namespace devDept.Eyeshot.Control
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly HashSet<System.Windows.FrameworkElement> ElementRegistry;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ElementCount;
+        private int activeViewportIndex;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Workspace.DesignTimeFuncHandler DesignTimeFuncProvider;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

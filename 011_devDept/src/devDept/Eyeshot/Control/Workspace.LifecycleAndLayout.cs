@@ -973,7 +973,7 @@ namespace devDept.Eyeshot.Control
         /// </summary>
         public override void InitializeViewports()
         {
-            ElementCount = 0;
+            activeViewportIndex = 0;
             if (!IsCursorVisible && ViewportList.Count == 0)
             {
                 ViewportList.Add(GetDefaultViewport());

@@ -68,12 +68,12 @@ namespace devDept.Eyeshot.Control
                         DrawDesignModeViewports(myParams);
                     else
                     {
-                        // Every viewport except the one at index lgs is drawn first. Viewport
+                        // Every viewport except the one at index activeViewportIndex is drawn first. Viewport
                         // GetActiveViewport() is drawn last, so that it ends up on top and ends as the current
                         // viewport.
                         for (int i = 0; i < Viewports.Count; i++)
                         {
-                            if (i != lgs)
+                            if (i != activeViewportIndex)
                             {
                                 myParams.Viewport = Viewports[i];
                                 DrawViewport(myParams);
@@ -353,7 +353,7 @@ namespace devDept.Eyeshot.Control
                 {
                     params_.Viewport = ViewportCollection[i];
                     DrawScene2(params_);
-                    if (params_.IsDesignMode && i != lgs && !params_.Thumbnail)
+                    if (params_.IsDesignMode && i != activeViewportIndex && !params_.Thumbnail)
                         DrawViewportOverlay(Viewports[i]);
                 }
             }
@@ -435,10 +435,10 @@ namespace devDept.Eyeshot.Control
             if (Viewports.Count == 0)
                 return;
             
-            // This clamps lgs into range after viewports have been removed, so that the skip test
+            // This clamps activeViewportIndex into range after viewports have been removed, so that the skip test
             // below still matches a viewport.
-            if (lgs >= Viewports.Count)
-                lgs = Viewports.Count - 1;
+            if (activeViewportIndex >= Viewports.Count)
+                activeViewportIndex = Viewports.Count - 1;
 
             DrawBackground(params_);
 
@@ -452,7 +452,7 @@ namespace devDept.Eyeshot.Control
                 Viewports[i].SetCameraMatrices(GetHeight(), true);
 
                 // we only clear depth buffer content, not the entire viewport.
-                if (i != lgs)
+                if (i != activeViewportIndex)
                 {
                     // Only the depth is cleared between viewports, so that colour already drawn
                     // for earlier viewports is kept.
