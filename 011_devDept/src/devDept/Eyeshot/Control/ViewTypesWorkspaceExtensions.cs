@@ -74,7 +74,7 @@ namespace devDept.Eyeshot.Control
             /// <summary>The sketch's overlay (renderer: nothing drawn).</summary>
             internal void DrawOverlay(DrawSceneParams data) { }
 
-            /// <summary>Ends the editing of the sketch, its curves kept as they are (the sketch's exit, Workspace.JoinsB.cs).</summary>
+            /// <summary>Ends the editing of the sketch, its curves kept as they are (the sketch's exit, Workspace.SelectionAndViewportSteps.cs).</summary>
             internal void Exit() => SketchEditingExtensions.Exit(sketch, true);
         }
 
