@@ -650,7 +650,7 @@ public class CutListGenerator : ICutListGenerator
             len += framingSystem.VerticalGasketATD;
         }
 
-        // 03/28/25 - [#1136] Add Gasket Allowance
+        // Add Gasket Allowance
         len += (len / 12.0) * framingSystem.GasketAllowance;
 
         if(edge.GlazingOption == null)

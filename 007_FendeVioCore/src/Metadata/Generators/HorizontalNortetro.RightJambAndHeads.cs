@@ -207,14 +207,14 @@ public partial class HorizontalNortetro
         // alternate between ER and ER3 based on the total number of calls.
         _debugCountAid++;
 
-        var ptuliIlutsMinusCaulk = _metadata.ElevationMinusCaulkRegion;
+        var differedRegion = _metadata.ElevationMinusCaulkRegion;
         if (differenceThisRegionWithFinalResult != null)
         {
             differenceThisRegionWithFinalResult.EnsureRegen();
-            ptuliIlutsMinusCaulk = ptuliIlutsMinusCaulk.DifferenceRegions(differenceThisRegionWithFinalResult);
+            differedRegion = differedRegion.DifferenceRegions(differenceThisRegionWithFinalResult);
         } 
         
-        if(debug) _metadata.ELP.Add(ptuliIlutsMinusCaulk.GetLinearPath());
+        if(debug) _metadata.ELP.Add(differedRegion.GetLinearPath());
         
         var isAnyPointExtended = false;
         for (int i = 0; i < rightHF.RightPoints.Count; i++)
@@ -223,7 +223,7 @@ public partial class HorizontalNortetro
             var r = (Vector3D) rightHF.Direction.Clone();
             // A point that is outside the target outline, and more than 0.09 from its contour, is
             // searched for in the opposite direction, so that it is pulled back to the outline.
-            if (!ptuliIlutsMinusCaulk.IsPointInside(rightPoint) && !ptuliIlutsMinusCaulk.IsPointOnContour(rightPoint, .09)) 
+            if (!differedRegion.IsPointInside(rightPoint) && !differedRegion.IsPointOnContour(rightPoint, .09)) 
                r.Negate();
             // The search ray is 48 long. An outline edge farther away than that is not found, and
             // the point is left where it is.
@@ -236,7 +236,7 @@ public partial class HorizontalNortetro
             if(debug) _metadata.EL.Add(longLine);
                            
             //find where this longer line is about to intersect the main elevation perimeter
-            var intersections = longLine.IntersectWith(ptuliIlutsMinusCaulk
+            var intersections = longLine.IntersectWith(differedRegion
                 .GetLinearPath(), 0.1).OrderBy(x => x.DistanceTo(rightPoint));
             Point3D? ptBeginIntersection = intersections.FirstOrDefault();
             if (debug)
@@ -458,10 +458,10 @@ public partial class HorizontalNortetro
                     // Keeping only the part inside the elevation minus receptors stops the united
                     // jamb region from pushing the head into the head receptor. If the
                     // intersection is empty, the region is left as it is.
-                    var ptutlOnlyNecessaryForArch = Region.Intersection(receptorsSubtracted, _metadata.ElevationMinusReceptors);
-                    if (ptutlOnlyNecessaryForArch.Any())
+                    var partsInsideElevation = Region.Intersection(receptorsSubtracted, _metadata.ElevationMinusReceptors);
+                    if (partsInsideElevation.Any())
                     {
-                        receptorsSubtracted = ptutlOnlyNecessaryForArch[0];
+                        receptorsSubtracted = partsInsideElevation[0];
                     }
                 }
                 var isFirstPanel = panel.Number == 1 && !_metadata.Arch.StartPointReplacesWallJambWithArch;
