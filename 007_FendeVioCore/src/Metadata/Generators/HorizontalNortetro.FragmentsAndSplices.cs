@@ -18,10 +18,10 @@ namespace FendeVio.Core.Metadata.Generators
             var rhRow = rightFragment.ParentHorizontal;
             // Copies the lists so that moving the points later does not reorder or resize the
             // caller's lists.
-            var lHsms = lPoints.Select(p => p).ToList();
-            var rHsms = rPoints.Select(p => p).ToList();
+            var leftPoints = lPoints.Select(p => p).ToList();
+            var rightPoints = rPoints.Select(p => p).ToList();
 
-            var fromPoints = new Vector3D(lHsms.First(), lHsms.Last());
+            var fromPoints = new Vector3D(leftPoints.First(), leftPoints.Last());
 
             var lWorkingAngle = fromPoints.Angle;
             var lShifts = (Math.PI / 2) - Math.Abs(lWorkingAngle);
@@ -56,7 +56,7 @@ namespace FendeVio.Core.Metadata.Generators
                 var shift = Math.Abs(Math.Cos(fragmentDirectionAngle));
                 leftOffset = firstShift + firstShift * shift;
 
-                foreach (var p in lHsms)
+                foreach (var p in leftPoints)
                 {
                     NortetroHelpers.TransformPointOnAngleAxis(fragmentDirectionAngle, leftOffset, p);
                 }
@@ -107,13 +107,13 @@ namespace FendeVio.Core.Metadata.Generators
                     leftOffset = gapOut / Math.Cos(lShifts);
                 }
 
-                foreach (var p in lHsms)
+                foreach (var p in leftPoints)
                 {
                     NortetroHelpers.TransformPointOnAngleAxis(fragmentDirectionAngle, leftOffset, p);
                 }
             }
 
-            var fromPoints2 = new Vector3D(rHsms.First(), rHsms.Last());
+            var fromPoints2 = new Vector3D(rightPoints.First(), rightPoints.Last());
             var rWorkingAngle = fromPoints2.Angle;
             var rShifts = (Math.PI / 2) - Math.Abs(rWorkingAngle);
 
@@ -130,7 +130,7 @@ namespace FendeVio.Core.Metadata.Generators
                 var shift = Math.Abs(Math.Cos(rShifts));
                 rightOffset = firstShift + firstShift * shift;
 
-                foreach (var p in rHsms)
+                foreach (var p in rightPoints)
                 {
                     NortetroHelpers.TransformPointOnAngleAxis(rShifts, rightOffset, p);
                 }
@@ -169,7 +169,7 @@ namespace FendeVio.Core.Metadata.Generators
                 }
 
 
-                foreach (var p in rHsms)
+                foreach (var p in rightPoints)
                 {
                     NortetroHelpers.TransformPointOnAngleAxis(fragmentDirectionAngle, rightOffset, p);
                 }
@@ -180,7 +180,7 @@ namespace FendeVio.Core.Metadata.Generators
             // pressure plate.
             var gapPrecision = isFaceCoverFragment ? CalculateGapPrecision(faceCoverGapAtEnds) : CalculateGapPrecision(pressurePlateGapAtEnds);
 
-            var fragment = new MetaHorizontalFragment(rhRow.Assembly, lHsms, rHsms, _metadata, assembly?.Type.ToString() ?? "Horizontal Fragment", gapPrecision);
+            var fragment = new MetaHorizontalFragment(rhRow.Assembly, leftPoints, rightPoints, _metadata, assembly?.Type.ToString() ?? "Horizontal Fragment", gapPrecision);
 
             // Debug mode marks each region's centroid with a small circle and keeps the region for
             // display.
