@@ -86,9 +86,9 @@ public partial class DrawingService
     {
         // Either extension line order counts as the same span, so a dimension from 0 to 96 also
         // matches one from 96 to 0.
-        var dimensionAlreadyExists = dimensionEntities.Any(d => ((Point2D)d.ExtLine1).Y.AreApproximatelySame(minY) &&
-                                                                ((Point2D)d.ExtLine2).Y.AreApproximatelySame(maxY)) ||
-                                     dimensionEntities.Any(d => ((Point2D)d.ExtLine1).Y.AreApproximatelySame(maxY) && ((Point2D)d.ExtLine2).Y.AreApproximatelySame(minY));
+        var dimensionAlreadyExists = dimensionEntities.Any(d => d.ExtLine1.Y.AreApproximatelySame(minY) &&
+                                                                d.ExtLine2.Y.AreApproximatelySame(maxY)) ||
+                                     dimensionEntities.Any(d => d.ExtLine1.Y.AreApproximatelySame(maxY) && d.ExtLine2.Y.AreApproximatelySame(minY));
 
         var isCurrentFrameMatch = false;
         var isRoughOpeningMatch = false;
@@ -195,8 +195,8 @@ public partial class DrawingService
                     
                     // Unlike AnyMatchingDims, this check matches only the y1-to-y2 order, and it
                     // always checks the rough opening.
-                    var dimensionAlreadyExists = dimensionEntities.Any(d => ((Point2D)d.ExtLine1).Y.AreApproximatelySame(y1) &&
-                                                                            ((Point2D)d.ExtLine2).Y.AreApproximatelySame(y2));
+                    var dimensionAlreadyExists = dimensionEntities.Any(d => d.ExtLine1.Y.AreApproximatelySame(y1) &&
+                                                                            d.ExtLine2.Y.AreApproximatelySame(y2));
     
                     var isCurrentFrameMatch = FrameMinY.AreApproximatelySame(y1) && FrameMaxY.AreApproximatelySame(y2) && _settings.ShowDimensionsForFrame;
                     var isRoughOpeningMatch = RoughMinY.AreApproximatelySame(y1) && RoughMaxY.AreApproximatelySame(y2) && _settings.ShowDimensionsForRoughOpening;

@@ -347,7 +347,7 @@ namespace FendeVio.Core.Drawing
             // The width is the distance between the first and last bottom-or-top point. The height
             // is the bounding-box height.
             var glassWidth = regionAverages.Item2.First().DistanceTo(regionAverages.Item2.Last());
-            var glassHeight = ((Point2D)liteRegion.BoxSize).Y;
+            var glassHeight = liteRegion.BoxSize.Y;
             // A cut modification overrides both measured sizes. For example, a measured 1200 x 800
             // lite with a modification of 1180 x 790 is labelled 1180 x 790.
             var width = cutModification == null ? glassWidth : cutModification.Width;

@@ -178,7 +178,7 @@ public class PairDoor : MetaDoorLeaf
             var bottomLeft1 = leftRegionPath.Vertices[0];
             var bottomLeft2 = leftRegionPath.Vertices[1];
             var topLeft1 = leftRegionPath.Vertices[2];
-            var topLeft2 = (Point3D)leftRegionPath.Vertices[3];
+            var topLeft2 = leftRegionPath.Vertices[3];
 
             Point3D blOneClone = (Point3D)bottomLeft1.Clone();
             Point3D trTwoClone = (Point3D)topLeft2.Clone();

@@ -239,7 +239,7 @@ namespace FendeVio.Core.Metadata
             var linearPath2 = new LinearPath(new Point3D[] { p1, p3, p4, p2, (Point3D)p1.Clone() });
             FrameOutline.Add(linearPath2);
 
-            return new Region((ICurve)linearPath2);
+            return new Region(linearPath2);
         }
     }
 }

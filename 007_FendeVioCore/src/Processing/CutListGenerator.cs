@@ -1348,8 +1348,8 @@ public class CutListGenerator : ICutListGenerator
         // The count is ceil((length - 2 * EdgeMinDistance) / SpacingPartEveryDistance) + 1, never
         // below 0. For example, length 100, edge distance 4 and spacing 24 give ceil(92 / 24) + 1
         // = 4 + 1 = 5.
-        var qty = (int)(Math.Max((int)Math.Ceiling((length - 2 * ap.EdgeMinDistance) / 
-                                                   ap.SpacingPartEveryDistance) + 1, 0));
+        var qty = Math.Max((int)Math.Ceiling((length - 2 * ap.EdgeMinDistance) / 
+                                                   ap.SpacingPartEveryDistance) + 1, 0);
         
         // When an edge distance is set, any positive length gets at least two parts, one near each
         // end. This holds even when the length is shorter than twice the edge distance.

@@ -214,7 +214,7 @@ public class ArchNortetro
                     // An arch end that comes down to the bottom caulk joint takes the place of the
                     // wall jamb on that side, so the outer vertical there is marked as part of the
                     // arched head.
-                    if (((Point3D)startPoint).Y.AreApproximatelySame(_elevation.CaulkJoints.Bottom ?? _framingSystem?.BottomCaulkJoint ?? 0))
+                    if (startPoint.Y.AreApproximatelySame(_elevation.CaulkJoints.Bottom ?? _framingSystem?.BottomCaulkJoint ?? 0))
                     {
                         _metadata.Arch.StartPointReplacesWallJambWithArch = true;
                         MetaVertical firstVertical = _metadata.Verticals.FirstOrDefault(v => v.VerticalNumber == 0);
@@ -225,7 +225,7 @@ public class ArchNortetro
                     }
                     // Here the last vertical is the one numbered one less than the vertical count,
                     // while UnionJambRegion looks up the vertical numbered by the panel count.
-                    if (((Point3D)endPoint).Y.AreApproximatelySame(_elevation.CaulkJoints.Bottom ?? _framingSystem?.BottomCaulkJoint ?? 0))
+                    if (endPoint.Y.AreApproximatelySame(_elevation.CaulkJoints.Bottom ?? _framingSystem?.BottomCaulkJoint ?? 0))
                     {
                         _metadata.Arch.EndPointReplacesWallJambWithArch = true;
                         MetaVertical lastVertical = _metadata.Verticals.FirstOrDefault(v => IsLastVertical(v));

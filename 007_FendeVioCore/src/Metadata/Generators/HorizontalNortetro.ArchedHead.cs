@@ -18,7 +18,7 @@ namespace FendeVio.Core.Metadata.Generators
         /// </summary>
         internal void EntranceOverrides(List<MetaPanel> panels, MetaHorizontal head, out double? revealOverride)
         {
-            revealOverride = (double?)null;
+            revealOverride = null;
             bool flag = false;
             AssemblyBaseWithProfile assemblyBaseWithProfile = head.Assembly;
             MetaPanel metaPanel = panels.FirstOrDefault((MetaPanel p) => p.Entrance != null);

@@ -526,8 +526,8 @@ namespace FendeVio.Core.Metadata.Generators
                 throw new InvalidOperationException("Left horizontal assembly should not be null in CreateArchedFragment");
             }
             var contentWidth = leftHorizontalAssembly.Profile;
-            var faceCoverGap = ((FramingSystemAssembly)leftHorizontalAssembly).FaceCoverGapAtEnds;
-            var ppGap = ((FramingSystemAssembly)leftHorizontalAssembly).PressurePlateGapAtEnds;
+            var faceCoverGap = leftHorizontalAssembly.FaceCoverGapAtEnds;
+            var ppGap = leftHorizontalAssembly.PressurePlateGapAtEnds;
             // Face covers and pressure plates take different end gaps from the same assembly.
             var endGap = isFaceCoverFragment ? faceCoverGap : ppGap;
             // The end adjustments are applied to minX and maxX before any arc is sampled. This
@@ -645,7 +645,7 @@ namespace FendeVio.Core.Metadata.Generators
         /// </summary>
         private double GetHeadOffset(HorizontalAssembly leftHorizontalAssembly)
         {
-            var horizontalProfile = ((AssemblyBaseWithProfile)leftHorizontalAssembly).Profile;
+            var horizontalProfile = leftHorizontalAssembly.Profile;
             var headReceptorProfile = _metadata.HeadReceptor?.Profile ?? 0;
             var currentContentRevealDepth = GetRevealProfile(leftHorizontalAssembly);
 

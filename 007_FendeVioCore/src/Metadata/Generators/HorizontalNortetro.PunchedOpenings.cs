@@ -113,10 +113,10 @@ public partial class HorizontalNortetro
                 var topPoints = panel.Region.GetTopBottomPoints().Item1;
                 // These are cloned copies, so reversing them for the path does not reorder
                 // topPoints, which the fragment still uses.
-                List<Point3D> altTopPoints = topPoints.Select(p => (Point3D)((Point2D)p).Clone()).ToList();
+                List<Point3D> altTopPoints = topPoints.Select(p => (Point3D)p.Clone()).ToList();
                 altTopPoints.Reverse(); //for noarch vpanel transom front and back match
                 var lp = new LinearPath(altTopPoints);
-                var altTopPoints2 = topPoints.Select(p => (Point3D)((Point2D)p).Clone()).ToList();
+                var altTopPoints2 = topPoints.Select(p => (Point3D)p.Clone()).ToList();
                 var region = CreateRevealedHeadArchFragment(altTopPoints2, lp, false, false, _metadata.Arch,transomAssembly.Profile, metaTransomHorizontal,
                 out var fragmentPoints, false);
                 // The arch fragment is stored as a back member fragment of the transom header

@@ -145,7 +145,7 @@ public class MetaReceptorNortetro {
             Point3D? nextPoint = i == topPoints2.Length - 1 ? null : topPoints2[i + 1];
             currentRun.Points.Add(currentPoint);
             if(nextPoint!=null){
-                var vectorAngle=new Vector3D(currentPoint,(Point3D)nextPoint).Angle;
+                var vectorAngle=new Vector3D(currentPoint,nextPoint).Angle;
                 // An edge at plus or minus 90 degrees is a vertical step in the head line, and the
                 // run is split there. The split point ends the current run, and the next run
                 // starts at the following point.

@@ -447,11 +447,8 @@ namespace FendeVio.Core.Metadata.Generators
             // Panels are marked fixed only after every command has run, so a panel listed by
             // several commands takes the width from the last one.
             List<MetaPanel> fixedPanels = new List<MetaPanel>();
-            foreach (var item in _elevation.Commands.OfType<FixedWidthCommand>())
+            foreach (var command in _elevation.Commands.OfType<FixedWidthCommand>())
             {
-                var command = (FixedWidthCommand)item;
-
-
                 if (command.Panels == null)
                 {
                     throw new NullReferenceException($"{nameof(command)}.{nameof(command.Panels)} is null");

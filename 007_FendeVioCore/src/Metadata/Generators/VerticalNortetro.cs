@@ -873,7 +873,7 @@ public class VerticalNortetro
                 var selection = new HashSet<int>(cmd.Selection);
                 // A selection containing -1 applies the splice to every vertical.
                 var affected = cmd.Selection.Contains(-1)
-                    ? (IEnumerable<MetaVertical>)_metadata.Verticals
+                    ? _metadata.Verticals
                     : _metadata.Verticals.Where(v => selection.Contains(v.VerticalNumber));
 
                 foreach (var vertical in affected)
