@@ -13,11 +13,11 @@ internal class DistinctSumAggregate : IAggregateFunction
 
     public void Accumulate(object[] values)
     {
-        var date = values[0];//group value
+        var group = values[0];
         var value = values[1];
 
         // Groups are compared by string form, so keys with the same text count as one group.
-        var groupValue = date?.ToString();
+        var groupValue = group?.ToString();
 
         if (groupValue is null || value is null)
             return;

@@ -142,8 +142,8 @@ namespace CalvaVex.MVVM.IO
         {
             DateTime lastWriteTime = File.GetLastWriteTime(filename);
 
-            var x = DateTime.Now - lastWriteTime;
-            if (x.TotalSeconds > 5)
+            var sinceLastWrite = DateTime.Now - lastWriteTime;
+            if (sinceLastWrite.TotalSeconds > 5)
                 File.WriteAllText(filename, content);
 
             return;
