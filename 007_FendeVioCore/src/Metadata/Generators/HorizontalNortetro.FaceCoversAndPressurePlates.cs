@@ -39,7 +39,7 @@ namespace FendeVio.Core.Metadata.Generators
                         {
                             // The bounds check, with a 0.015625 tolerance, screens out distant
                             // verticals before the costlier intersection is computed.
-                            if (fragmentRegion.BoundsOverlap(verticalToConsider.Region, 0.015625))
+                            if (fragmentRegion.BoundsOverlap(verticalToConsider.Region, MathEx.GeometryTolerance))
                             {
                                 var intersection = Region.Intersection(
                                     fragmentRegion,
@@ -75,7 +75,7 @@ namespace FendeVio.Core.Metadata.Generators
                             v.VerticalNumber == metaHorizontal.EndPanel.Number);
                         if (verticalToConsider != null && verticalToConsider.RakeExcludesThisJamb == false && verticalToConsider.Region != null)
                         {
-                            if (fragmentRegion.BoundsOverlap(verticalToConsider.Region, 0.015625))
+                            if (fragmentRegion.BoundsOverlap(verticalToConsider.Region, MathEx.GeometryTolerance))
                             {
                                 var intersection = Region.Intersection(
                                         fragmentRegion,

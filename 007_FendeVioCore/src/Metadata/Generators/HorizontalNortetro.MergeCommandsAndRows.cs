@@ -328,7 +328,7 @@ namespace FendeVio.Core.Metadata.Generators
                             // The cheap bounds test with a 1/64 tolerance screens out head
                             // fragments that cannot touch, before the costlier region intersection
                             // is run.
-                            if (fragmentRegion.BoundsOverlap(headFragment.Region, epsilon: 1.0 / 64))
+                            if (fragmentRegion.BoundsOverlap(headFragment.Region, epsilon: MathEx.GeometryTolerance))
                             {
                                 if (Region.Intersection(fragmentRegion, headFragment.Region).Any())
                                 {
@@ -342,7 +342,7 @@ namespace FendeVio.Core.Metadata.Generators
                                     {
                                         foreach (var rf in _metadata.HeadReceptor.ReceptorRuns.SelectMany(r => r.ReceptorFragments))
                                         {
-                                            if (fragmentRegion.BoundsOverlap(rf.Region, epsilon: 1.0 / 64))
+                                            if (fragmentRegion.BoundsOverlap(rf.Region, epsilon: MathEx.GeometryTolerance))
                                             {
                                                 if (Region.Intersection(fragmentRegion, rf.Region).Any())
                                                 {
@@ -359,7 +359,7 @@ namespace FendeVio.Core.Metadata.Generators
                                         }
                                     }
 
-                                    if (fragmentRegion.BoundsOverlap(headFragment.Region, epsilon: 1.0 / 64))
+                                    if (fragmentRegion.BoundsOverlap(headFragment.Region, epsilon: MathEx.GeometryTolerance))
                                     {
                                         if (Region.Intersection(fragmentRegion, headFragment.Region).Any())
                                         {

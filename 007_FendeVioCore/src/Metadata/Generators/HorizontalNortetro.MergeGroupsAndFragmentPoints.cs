@@ -279,7 +279,7 @@ namespace FendeVio.Core.Metadata.Generators
 
             // The bounds check with a 1/64 tolerance is a quick reject before the more costly
             // region intersection.
-            const double boundsTol = 0.015625;
+            const double boundsTol = MathEx.GeometryTolerance;
             if (!RegionExtensions.BoundsOverlap(panelRegion, horizontalRun, boundsTol))
                 return false;
 
