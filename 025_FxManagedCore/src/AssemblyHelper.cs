@@ -334,8 +334,7 @@ namespace FxManagedCore
                 s_loadContexts[assemblyPath] = loadContext;
             }
 
-            var assembly = loadContext.LoadFromAssemblyPath(assemblyPath);
-            return assembly;
+            return loadContext.LoadFromAssemblyPath(assemblyPath);
         }
 
         /// <summary>

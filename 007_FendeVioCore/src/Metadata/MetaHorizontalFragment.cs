@@ -349,8 +349,7 @@ namespace FendeVio.Core.Metadata
             var bottomArcMax = Math.Max(bottomArcLength, leftTopArc);
             // The longest candidate is rounded down to 4 decimals, so the cut never exceeds the
             // measured geometry.
-            double finalArcLength = MathEx.RoundDownToPrecision(Math.Max(topArcMax, bottomArcMax), -4);
-            return finalArcLength;
+            return MathEx.RoundDownToPrecision(Math.Max(topArcMax, bottomArcMax), -4);
         }
 
         internal double CalculateArchLengthWithRegion(Region region, MetaArch arch,
@@ -377,9 +376,9 @@ namespace FendeVio.Core.Metadata
             {
                 // Vertices within the tolerance of the outer helper circle form the top arc, and
                 // those on the inner circle form the bottom arc. Vertices on neither are dropped.
-                if (vertix.IsOnCurve(outerCircle, 0.015625))
+                if (vertix.IsOnCurve(outerCircle, MathEx.GeometryTolerance))
                     topArcPoints.Add(vertix);
-                else if (vertix.IsOnCurve(innerCircle, 0.015625))
+                else if (vertix.IsOnCurve(innerCircle, MathEx.GeometryTolerance))
                     bottomArcPoints.Add(vertix);
             }
 
@@ -475,9 +474,7 @@ namespace FendeVio.Core.Metadata
             var bottomArcMax = Math.Max(bottomArcLength, llengthArc2Top);
 
             // Rounding down for Eyeshot holes in width
-            var final = Math.Max(topArcMax, bottomArcMax).RoundDownToPrecision(-Precision);
-
-            return final;
+            return Math.Max(topArcMax, bottomArcMax).RoundDownToPrecision(-Precision);
         }
 
         public double GetFarthestHorizontalPointsLength(double assemblyProfile)

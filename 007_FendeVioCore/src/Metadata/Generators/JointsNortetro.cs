@@ -852,8 +852,8 @@ internal class JointsNortetro
             // Receptor fragments with a region are tested by contour and interior, those without
             // by distance to their path.
             bool touches = receptorFragment.Region != null
-                ? (receptorFragment.Region.IsPointOnContour(center, 0.015625) || receptorFragment.Region.IsPointInside(center))
-                : center.IsOnCurve(receptorFragment.Path, 0.015625);
+                ? (receptorFragment.Region.IsPointOnContour(center, MathEx.GeometryTolerance) || receptorFragment.Region.IsPointInside(center))
+                : center.IsOnCurve(receptorFragment.Path, MathEx.GeometryTolerance);
 
             if (touches)
             {
@@ -1043,8 +1043,7 @@ internal class JointsNortetro
         var exactKey = $"{jointEndId}|{meetEndId}";
         if (priorityLookup.TryGetValue(exactKey, out var exactMatches))
         {
-            var result = GetHighestPriorityAssembly(exactMatches, jointEndId, meetEndId);
-            return result;
+            return GetHighestPriorityAssembly(exactMatches, jointEndId, meetEndId);
         }
 
         var genericMatches = new List<JointConfiguration>();
@@ -1119,20 +1118,17 @@ internal class JointsNortetro
         {
             // Among exact matches the last one wins, which is the one added last from the framing
             // system's joint assembly list; list order therefore acts as the tie-breaker.
-            var selected = exactMatches.Last();
-            return selected;
+            return exactMatches.Last();
         }
 
         if (mixedMatches.Any())
         {
-            var selected = GetBestGenericMatch(mixedMatches, jointEndId, meetEndId);
-            return selected;
+            return GetBestGenericMatch(mixedMatches, jointEndId, meetEndId);
         }
 
         if (genericMatches.Any())
         {
-            var selected = GetBestGenericMatch(genericMatches, jointEndId, meetEndId);
-            return selected;
+            return GetBestGenericMatch(genericMatches, jointEndId, meetEndId);
         }
 
         return null;
@@ -1747,7 +1743,7 @@ internal class JointsNortetro
     /// <summary>
     /// Default tolerance is 1/64 unit. A side with no edge paths never matches.
     /// </summary>
-    private bool IsPointOnEdgePath(Point3D point, Side side, double tolerance = 0.015625)
+    private bool IsPointOnEdgePath(Point3D point, Side side, double tolerance = MathEx.GeometryTolerance)
     {
         List<LinearPath> relevantPaths;
         switch (side)

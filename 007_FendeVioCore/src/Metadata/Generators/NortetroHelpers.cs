@@ -259,8 +259,7 @@ namespace FendeVio.Core.Metadata.Generators {
 
             }
             expandedPoints.Add((Point3D)expandedPoints[0].Clone());
-            LinearPath r = new LinearPath(expandedPoints);
-            return r;
+            return new LinearPath(expandedPoints);
         }
         /// <summary>
         /// Compares each point with the next one, including last with first. Of any coincident

@@ -57,8 +57,7 @@ namespace FendeVio.Core.Metadata.Generators
         /// <returns></returns>
         public static LinearPath GetLinearPath(this Region region)
         {
-            var linearPath = new LinearPath(region.GetOutline());
-            return linearPath;
+            return new LinearPath(region.GetOutline());
         }
 
         /// <summary>
@@ -520,9 +519,7 @@ namespace FendeVio.Core.Metadata.Generators
                 vertices.Add(point);
             }
 
-            var newRegion = new Region(new LinearPath(vertices));
-            
-            return newRegion;
+            return new Region(new LinearPath(vertices));
         }
 
         public static Region CreateRegionFromLeftRightPoints(this Region region, List<Point3D> leftPoints, List<Point3D> rightPoints)
@@ -552,9 +549,7 @@ namespace FendeVio.Core.Metadata.Generators
 
             vertices.Add((Point3D)rightPointsConsolidated.First().Clone());
 
-            var newRegion = new Region(new LinearPath(vertices));
-
-            return newRegion;
+            return new Region(new LinearPath(vertices));
         }
 
 
@@ -661,7 +656,7 @@ namespace FendeVio.Core.Metadata.Generators
         /// Returns true if either region's bounds can't be determined, so callers can keep their
         /// existing behavior (run the full region operation) whenever meaningful results are possible.
         /// </summary>
-        public static bool BoundsOverlap(this Region region, Region other, double epsilon = 0.015625)
+        public static bool BoundsOverlap(this Region region, Region other, double epsilon = MathEx.GeometryTolerance)
         {
             // Nothing overlaps a null region.
             if (other == null)
@@ -724,7 +719,7 @@ namespace FendeVio.Core.Metadata.Generators
 
                 // The bounding-box check and then the intersection check return the original
                 // region early, before the costlier Difference runs.
-                if (!region.BoundsOverlap(regionToDiff, 0.015625))
+                if (!region.BoundsOverlap(regionToDiff, MathEx.GeometryTolerance))
                 {
                     return region;
                 }
@@ -780,14 +775,12 @@ namespace FendeVio.Core.Metadata.Generators
 
             // Regions whose boxes are more than 1/64 apart are reported as not intersecting
             // without running the geometry intersection.
-            if (!region.BoundsOverlap(regionToIntersect, 0.015625))
+            if (!region.BoundsOverlap(regionToIntersect, MathEx.GeometryTolerance))
             {
                 return false;
             }
 
-            var bothExist = Region.Intersection(region, regionToIntersect).Any();
-
-            return bothExist;
+            return Region.Intersection(region, regionToIntersect).Any();
         }
     }
 }

@@ -536,9 +536,7 @@ namespace FendeVio.Core.Metadata.Generators
             double slope = (y1 - y2) / (x1 - x2);
             double shift = slope * x1 - y1;    // plug xValue and yValue to get shift
 
-            double result = slope * x0 - shift;
-
-            return result;
+            return slope * x0 - shift;
         }
 
         /// <summary>
