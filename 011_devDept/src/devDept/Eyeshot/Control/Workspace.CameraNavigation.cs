@@ -238,17 +238,17 @@ namespace devDept.Eyeshot.Control
             GetActiveViewport().PanCamera(from, to, animate);
         }
 
-        internal virtual void RotateCamera3(int dx, int dy)
+        internal virtual void RotateCamera(int dx, int dy)
         {
             GetActiveViewport().RotateCamera(dx, dy);
         }
 
-        internal virtual void RotateCamera2(int dx, int dy, bool animate)
+        internal virtual void RotateCamera(int dx, int dy, bool animate)
         {
             GetActiveViewport().RotateCamera(dx, dy, animate);
         }
 
-        internal virtual void RotateCamera8(System.Drawing.Point from, System.Drawing.Point to)
+        internal virtual void RotateCamera(System.Drawing.Point from, System.Drawing.Point to)
         {
             GetActiveViewport().RotateCamera(from, to);
         }
@@ -256,22 +256,22 @@ namespace devDept.Eyeshot.Control
         /// <summary>
         /// Uses AnimateCamera as the default for animation.
         /// </summary>
-        internal virtual void RotateCamera7(Vector3D from, Vector3D to)
+        internal virtual void RotateCamera(Vector3D from, Vector3D to)
         {
-            RotateCamera6(from, to, AnimateCamera);
+            RotateCamera(from, to, AnimateCamera);
         }
 
-        internal virtual void RotateCamera6(Vector3D from, Vector3D to, bool animate)
+        internal virtual void RotateCamera(Vector3D from, Vector3D to, bool animate)
         {
             GetActiveViewport().RotateCamera(from, to, animate);
         }
 
-        internal virtual void RotateCamera5(Vector3D axis, double angle, bool isRelative)
+        internal virtual void RotateCamera(Vector3D axis, double angle, bool isRelative)
         {
-            RotateCamera4(axis, angle, isRelative, AnimateCamera);
+            RotateCamera(axis, angle, isRelative, AnimateCamera);
         }
 
-        internal virtual void RotateCamera4(Vector3D axis, double angle, bool isRelative, bool animate)
+        internal virtual void RotateCamera(Vector3D axis, double angle, bool isRelative, bool animate)
         {
             GetActiveViewport().RotateCamera(axis, angle, isRelative, animate);
         }

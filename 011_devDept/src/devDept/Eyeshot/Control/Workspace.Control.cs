@@ -123,9 +123,9 @@ namespace devDept.Eyeshot.Control
         internal System.Drawing.Color GetBackgroundColor() => System.Drawing.SystemColors.Control;
 
         /// <summary>The camera's rotation by a mouse (or finger) move and about an axis.</summary>
-        internal void DoRotateZoom(int dx, int dy, bool animate) => RotateCamera2(dx, dy, animate);
+        internal void DoRotateZoom(int dx, int dy, bool animate) => RotateCamera(dx, dy, animate);
 
-        internal void DoRotateZoom(Vector3D axis, double angle, bool isRelative, bool animate) => RotateCamera4(axis, angle, isRelative, animate);
+        internal void DoRotateZoom(Vector3D axis, double angle, bool isRelative, bool animate) => RotateCamera(axis, angle, isRelative, animate);
 
         #region Touch and 3-D mouse
 
@@ -365,7 +365,7 @@ namespace devDept.Eyeshot.Control
                     else if (CurrentAction == actionType.Pan)
                         PanCamera(from, to);
                     else if (CurrentAction == actionType.Rotate)
-                        RotateCamera8(from, to);
+                        RotateCamera(from, to);
                     Invalidate();
                 }
             }
