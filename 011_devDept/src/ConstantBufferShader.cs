@@ -74,8 +74,7 @@ internal abstract class ConstantBufferShader<T0, T1> : devDept.Graphics.IShader,
         string binName = Path.GetFileNameWithoutExtension(name + ex);
         var shaderBytes = (byte[])resourceManager.GetObject(binName);
         using MemoryStream stream = new(shaderBytes);
-        var bytecode = ShaderBytecode.FromStream(stream);
-        return bytecode;
+        return ShaderBytecode.FromStream(stream);
     }
 
     /// <summary>Constant Buffer for general shader data.</summary>

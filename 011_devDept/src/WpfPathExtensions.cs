@@ -184,19 +184,16 @@ internal static class WpfPathExtensions
 
 	internal static System.Drawing.PointF ToPointF(this System.Windows.Point point)
 	{
-		System.Drawing.PointF pointF = new System.Drawing.PointF((float)point.X, (float)point.Y);
-		return pointF;
+		return new System.Drawing.PointF((float)point.X, (float)point.Y);
 	}
 
 	internal static System.Drawing.RectangleF ToRectangleF(this System.Windows.Rect rect)
 	{
-		System.Drawing.RectangleF rectangleF = new System.Drawing.RectangleF((float)rect.X, (float)rect.Y, (float)rect.Width, (float)rect.Height);
-		return rectangleF;
+		return new System.Drawing.RectangleF((float)rect.X, (float)rect.Y, (float)rect.Width, (float)rect.Height);
 	}
 
 	internal static System.Drawing.Drawing2D.Matrix ToGdiMatrix(this System.Windows.Media.Matrix matrix)
 	{
-		System.Drawing.Drawing2D.Matrix gdiMatrix = new System.Drawing.Drawing2D.Matrix((float)matrix.M11, (float)matrix.M12, (float)matrix.M21, (float)matrix.M22, (float)matrix.OffsetX, (float)matrix.OffsetY);
-		return gdiMatrix;
+		return new System.Drawing.Drawing2D.Matrix((float)matrix.M11, (float)matrix.M12, (float)matrix.M21, (float)matrix.M22, (float)matrix.OffsetX, (float)matrix.OffsetY);
 	}
 }
