@@ -5,7 +5,7 @@ namespace devDept.Eyeshot.Control
         /// <summary>Makes the document the design's own (a sketcher loads its document at its start).</summary>
         public void LoadDocument(Document document)
         {
-            SetDocument2(document);
+            SetDocument(document);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace devDept.Eyeshot.Control
         /// <summary>The modelling workspace starts with a design document of its own.</summary>
         private protected override void OnNativeInitialize()
         {
-            SetDocument2(new DesignDocument());
+            SetDocument(new DesignDocument());
         }
 
         /// <summary>Lays the viewports out again over the control's size.</summary>

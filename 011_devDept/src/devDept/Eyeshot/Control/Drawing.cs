@@ -13,7 +13,7 @@ namespace devDept.Eyeshot.Control
         /// <summary>The drawing workspace starts with a document of its own.</summary>
         private protected override void OnNativeInitialize()
         {
-            SetDocument2(new Document());
+            SetDocument(new Document());
         }
 
         /// <summary>

@@ -72,7 +72,7 @@ namespace devDept.Eyeshot.Control
 		/// before the current document is detached, so a failed check leaves the old document in
 		/// place.
 		/// </summary>
-		private protected void SetDocument2(devDept.Eyeshot.Document document)
+		private protected void SetDocument(devDept.Eyeshot.Document document)
 		{
 			bool flag = document == null;
 			if (flag)

@@ -130,7 +130,7 @@ namespace devDept.Eyeshot.Control
             return GetActiveViewport().RenderToBitmap(bitmapSize, lineWeightFactor, drawBackground, hdwAcceleration);
         }
 
-        internal void DrawTexture2(Graphics.TextureBase textureBase, Rectangle rectangle, bool drawBackground, bool hdwAcceleration, float drawScaleFactor)
+        internal void DrawTexture(Graphics.TextureBase textureBase, Rectangle rectangle, bool drawBackground, bool hdwAcceleration, float drawScaleFactor)
         {
             GetActiveViewport().hrb(textureBase, rectangle, drawScaleFactor, drawBackground, hdwAcceleration, false);
         }
@@ -585,7 +585,7 @@ namespace devDept.Eyeshot.Control
                 if (strategy == sw.SRBase)
                     boundaryPoints.AddRange(GetRegeneratedVertices(chordalError, curve));
                 else
-                    boundaryPoints.AddRange(GetPointsByLength2(chordalError, curve));
+                    boundaryPoints.AddRange(GetCurvePointsByLength(chordalError, curve));
             }
 
             // If no curve yields any point the list is empty, and this index throws
@@ -724,7 +724,7 @@ namespace devDept.Eyeshot.Control
         /// Types are matched exactly with GetType, so a class derived from Line, Circle or Arc
         /// falls through to the exception. Arc is sampled through Circle's GetPointsByLength.
         /// </summary>
-        private static Point3D[] GetPointsByLength2(double length, ICurve icurve)
+        private static Point3D[] GetCurvePointsByLength(double length, ICurve icurve)
         {
             Point3D[] resArr = null;
 

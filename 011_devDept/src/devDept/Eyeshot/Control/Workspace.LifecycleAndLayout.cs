@@ -69,7 +69,7 @@ namespace devDept.Eyeshot.Control
         /// signal exists. In that case a new thread runs the context instead, and this method
         /// returns before the action has finished.
         /// </summary>
-        private void InvokeWhenIdle(PendingAction2 action)
+        private void InvokeWhenIdle(IdleAction action)
         {
             // The context holds the action, its owner and the current WorkUnitSignal. The worker
             // thread therefore sees the signal as it was at the time of the call, even if the

@@ -16,7 +16,7 @@ namespace devDept.Eyeshot.Control
     public abstract partial class Workspace : WorkspaceBase, IWorkspace, IWorkspaceInternal, ISupportWorkManager
     {
         internal delegate void DrawSceneParamsCallback(DrawSceneParams drawParams);
-        internal delegate void PendingAction2();
+        internal delegate void IdleAction();
         internal delegate void DrawSceneParamsHandler(DrawSceneParams drawParams);
         private delegate void EntityHandler(Entity entity);
 
@@ -472,7 +472,7 @@ namespace devDept.Eyeshot.Control
         private sealed class PendingActionContext
         {
             public AutoResetEvent signal;
-            public PendingAction2 action;
+            public IdleAction action;
             public Workspace owner;
 
             public PendingActionContext()
