@@ -32,7 +32,7 @@ namespace Teigha.BoundaryRepresentation
       }
       // Equality is decided by the native comparison of the two underlying objects, not by wrapper
       // identity.
-      bool ret_cs = BrepNativeMethods.MeshControlIsEqual((OdBrMeshControl *)GetImpObj(), (OdBrMeshControl *)cls.GetImpObj());
+      bool ret_cs = BrepNativeMethods.MeshControlIsEqual(GetImpObj(), cls.GetImpObj());
       // Keeps this wrapper reachable until the native call returns, so its finalizer cannot
       // release the native object mid-call.
       GC.KeepAlive(this);
