@@ -126,7 +126,7 @@ public partial class DrawingService
     {
         // Punch openings get no per-panel height dimensions.
         if (metadata.IsPunchOpening) return;
-        // Panels that share both top and bottulkhead heights get one dimension between them.
+        // Panels that share both top and bulkhead heights get one dimension between them.
         var groupedPanels = metadata.Panels.GroupBy(p => new { p.TopY, p.BulkheadHeight });
         foreach (var group in groupedPanels)
         {

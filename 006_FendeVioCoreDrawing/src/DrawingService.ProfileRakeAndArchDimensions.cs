@@ -91,7 +91,7 @@ public partial class DrawingService
 
         var alignment = _settings.ElevationDescriptionAlignment;
 
-        bool didFoundextMarker =
+        bool alignsTop =
             alignment == ElevationDescriptionAlignment.TMC ||
             alignment == ElevationDescriptionAlignment.TLC ||
             alignment == ElevationDescriptionAlignment.TRC;
@@ -114,7 +114,7 @@ public partial class DrawingService
 
         // Text placed below the opening must clear any entrance descriptions whose X span overlaps
         // the box, so it drops one line spacing below the lowest of them.
-        if (!didFoundextMarker && _entranceDescriptionBounds.Count > 0)
+        if (!alignsTop && _entranceDescriptionBounds.Count > 0)
         {
             var overlapping = _entranceDescriptionBounds
                 .Where(b => b.xMax > textStart && b.xMin < textStart + boxWidth)
@@ -127,7 +127,7 @@ public partial class DrawingService
             }
         }
 
-        Text.alignmentType textAlignment = (didFoundextMarker, alignsLeft, alignsRight) switch
+        Text.alignmentType textAlignment = (alignsTop, alignsLeft, alignsRight) switch
         {
             (false, false, false) => Text.alignmentType.BottomCenter,
             (false, false, true) => Text.alignmentType.BottomRight,
@@ -140,7 +140,7 @@ public partial class DrawingService
 
         // Top alignments start at the next free top dimension row; bottom ones start at the lowest
         // clear Y found above.
-        double start = didFoundextMarker ? dimSpace : minTextY;
+        double start = alignsTop ? dimSpace : minTextY;
 
         var text = new MultilineText(textStart, start, template, boxWidth, textHeight, lineSpacing)
         {

@@ -56,12 +56,12 @@ namespace FendeVio.Core.Drawing
 
 			// The wrap width equals the lite width, so the text box never runs wider than the
 			// glass it labels.
-			var dimxy = new MultilineText(textStart, dimensionLabelY,
+			var sizeLabel = new MultilineText(textStart, dimensionLabelY,
 				text,
 				preciseWidth, ScaleText(2), ScaleText(3));
-			dimxy.Wrap = true;
-			dimxy.Alignment = Text.alignmentType.BottomCenter;
-			dimxy.LayerName = "WBP_GlassDimensions";
+			sizeLabel.Wrap = true;
+			sizeLabel.Alignment = Text.alignmentType.BottomCenter;
+			sizeLabel.LayerName = "WBP_GlassDimensions";
 
 			// These quarter-precision values are the reference for deciding whether the label
 			// precision has hidden any detail.
@@ -78,11 +78,11 @@ namespace FendeVio.Core.Drawing
 			// the label keeps its default colour.
 			if (isOverriden | rounded)
 			{
-				dimxy.ColorMethod = colorMethodType.byEntity;
-				dimxy.Color = RoundedOrOverriddenSizeColor;
+				sizeLabel.ColorMethod = colorMethodType.byEntity;
+				sizeLabel.Color = RoundedOrOverriddenSizeColor;
 			}
 
-			entities.Add(dimxy);
+			entities.Add(sizeLabel);
 		}
 
 		/// <summary>

@@ -64,7 +64,7 @@ namespace FendeVio.Core.Metadata
             var firstBottomPoint = bottomPoints.First();
             var y = firstBottomPoint.Y;
             var y2 = topPoints.First().Y;
-            var insteadcounter = 1;
+            var liteIndex = 1;
             for (int yindex = 0; yindex < wt.WindowPanels.Count; yindex++)
             {
                 var panel = wt.WindowPanels[yindex];
@@ -136,8 +136,8 @@ namespace FendeVio.Core.Metadata
                 double liteHeight = liteRegion.GetMaxY() - liteRegion.GetMinY();
                 // The counter starts at 1, so nested lite keys read as parent key plus ":1", ":2"
                 // and so on in panel order.
-                var panelLite = new MetaLite(MetaLite, liteWidth, liteHeight, lite, insteadcounter);
-                panelLite.Key = MetaLite.Key + $":{insteadcounter}";
+                var panelLite = new MetaLite(MetaLite, liteWidth, liteHeight, lite, liteIndex);
+                panelLite.Key = MetaLite.Key + $":{liteIndex}";
                 // Every panel lite gets the corner points of the whole deducted opening, not its
                 // own panel corners.
                 panelLite.LitePoints.Add(bottomPoints[0]);
@@ -146,7 +146,7 @@ namespace FendeVio.Core.Metadata
                 panelLite.LitePoints.Add(bottomPoints[1]);
                 panelLite.LiteRegion = liteRegion;
                 MetaLite.OperableWindowLites.Add(panelLite);
-                insteadcounter++;
+                liteIndex++;
 
                 if (GlassProduct !=null)
                 {

@@ -37,7 +37,7 @@ public partial class HorizontalNortetro
                                                                     p.X + p.Width < entrance.Command.StartOffset +
                                                                     entrance.Command.Width + MathEx.INCH_06);
 
-                //Verticals at the edge of up&bovers need to be excluded
+                //Verticals at the edge of up&overs need to be excluded
                 foreach (var panelVert in _metadata.Verticals.Where(v =>
                              (v.X < entrance.Command.StartOffset + MathEx.INCH_08 &&
                               v.X > entrance.Command.StartOffset - MathEx.INCH_08) ||
