@@ -21,19 +21,19 @@ internal static class ArcBuilder
     public static ArcCircle qrp(BulgeVertex start, BulgeVertex end)
     {
         double bulge = Math.Abs(start.hti());
-        Vector2 chord = Vector2.tux(end.htn(), start.htn());
-        double length = Vector2.tut(chord);
+        Vector2 chord = Vector2.Subtract(end.htn(), start.htn());
+        double length = Vector2.Length(chord);
         double radius = length * (bulge * bulge + 1.0) / (4.0 * bulge);
         double sagitta = bulge * length / 2.0;
         double apothem = radius - sagitta;
-        double offsetX = -apothem * chord.tuo() / length;
-        double offsetY = apothem * chord.tum() / length;
+        double offsetX = -apothem * chord.Y() / length;
+        double offsetY = apothem * chord.X() / length;
         if (start.htl())
         {
             offsetX = -offsetX;
             offsetY = -offsetY;
         }
-        return new ArcCircle(radius, new Vector2(start.hte() + chord.tum() / 2.0 + offsetX, start.htg() + chord.tuo() / 2.0 + offsetY));
+        return new ArcCircle(radius, new Vector2(start.hte() + chord.X() / 2.0 + offsetX, start.htg() + chord.Y() / 2.0 + offsetY));
     }
 
     /// <summary>
@@ -57,12 +57,12 @@ internal static class ArcBuilder
             result.first = new BulgeVertex(start);
             result.second = new BulgeVertex(point, 0.0);
         }
-        else if (Vector2.tuw(start.htn(), end.htn(), SplitTolerance) || Vector2.tuw(start.htn(), point, SplitTolerance))
+        else if (Vector2.AreClose(start.htn(), end.htn(), SplitTolerance) || Vector2.AreClose(start.htn(), point, SplitTolerance))
         {
             result.first = new BulgeVertex(point, 0.0);
             result.second = new BulgeVertex(point, start.hti());
         }
-        else if (Vector2.tuw(end.htn(), point, SplitTolerance))
+        else if (Vector2.AreClose(end.htn(), point, SplitTolerance))
         {
             result.first = new BulgeVertex(start);
             result.second = new BulgeVertex(end.htn(), 0.0);
@@ -89,14 +89,14 @@ internal static class ArcBuilder
     private static void SplitCurve(BulgeVertex start, BulgeVertex end, Vector2 point, Curve curve, DualBuffers result)
     {
         ICurve whole = curve;
-        if (Vector2.tuw(start.htn(), point, SplitTolerance))
+        if (Vector2.AreClose(start.htn(), point, SplitTolerance))
         {
             result.first = new BulgeVertex(point, 0.0);
             result.second = new BulgeVertex(point, 0.0);
             result.second.htq(curve);
             return;
         }
-        if (Vector2.tuw(end.htn(), point, SplitTolerance))
+        if (Vector2.AreClose(end.htn(), point, SplitTolerance))
         {
             result.first = new BulgeVertex(start);
             result.first.htq(curve);
@@ -104,7 +104,7 @@ internal static class ArcBuilder
             return;
         }
         double t;
-        whole.Project(new Point3D(point.tum(), point.tuo()), out t);
+        whole.Project(new Point3D(point.X(), point.Y()), out t);
         ICurve head;
         ICurve tail;
         result.first = new BulgeVertex(start.htn(), 0.0);
@@ -123,7 +123,7 @@ internal static class ArcBuilder
         {
             ICurve whole = curve;
             double t;
-            whole.Project(new Point3D(point.tum(), point.tuo()), out t);
+            whole.Project(new Point3D(point.X(), point.Y()), out t);
             Point3D closest = whole.PointAt(t);
             return new Vector2(closest.X, closest.Y);
         }
@@ -131,28 +131,28 @@ internal static class ArcBuilder
             return ClosestOnLine(start.htn(), end.htn(), point);
 
         ArcCircle arc = qrp(start, end);
-        if (Vector2.tuw(point, arc.kic))
+        if (Vector2.AreClose(point, arc.kic))
             return start.htn();
         if (WithinSweep(arc.kic, start.htn(), end.htn(), start.hti(), point))
         {
-            Vector2 direction = Vector2.tux(point, arc.kic);
-            double length = Vector2.tut(direction);
-            return new Vector2(arc.kic.tum() + arc.kib * direction.tum() / length, arc.kic.tuo() + arc.kib * direction.tuo() / length);
+            Vector2 direction = Vector2.Subtract(point, arc.kic);
+            double length = Vector2.Length(direction);
+            return new Vector2(arc.kic.X() + arc.kib * direction.X() / length, arc.kic.Y() + arc.kib * direction.Y() / length);
         }
         return PointSide.hxu(start.htn(), point) < PointSide.hxu(end.htn(), point) ? start.htn() : end.htn();
     }
 
     private static Vector2 ClosestOnLine(Vector2 p0, Vector2 p1, Vector2 point)
     {
-        Vector2 direction = Vector2.tux(p1, p0);
-        double along = Vector2.tuu(Vector2.tux(point, p0), direction);
+        Vector2 direction = Vector2.Subtract(p1, p0);
+        double along = Vector2.Dot(Vector2.Subtract(point, p0), direction);
         if (along < GeometryMath2.ggx)
             return p0;
-        double squaredLength = Vector2.tuu(direction, direction);
+        double squaredLength = Vector2.Dot(direction, direction);
         if (squaredLength < along + GeometryMath2.ggx)
             return p1;
         double ratio = along / squaredLength;
-        return new Vector2(p0.tum() + ratio * direction.tum(), p0.tuo() + ratio * direction.tuo());
+        return new Vector2(p0.X() + ratio * direction.X(), p0.Y() + ratio * direction.Y());
     }
 
     /// <summary>
@@ -178,7 +178,7 @@ internal static class ArcBuilder
 
     private static double Cross(Vector2 p0, Vector2 p1, Vector2 point)
     {
-        return (p1.tum() - p0.tum()) * (point.tuo() - p0.tuo()) - (p1.tuo() - p0.tuo()) * (point.tum() - p0.tum());
+        return (p1.X() - p0.X()) * (point.Y() - p0.Y()) - (p1.Y() - p0.Y()) * (point.X() - p0.X());
     }
 
     /// <summary>
@@ -219,7 +219,7 @@ internal static class ArcBuilder
         if (curve != null)
             return ((ICurve)curve).Length();
         if (start.htk())
-            return Vector2.tut(Vector2.tux(end.htn(), start.htn()));
+            return Vector2.Length(Vector2.Subtract(end.htn(), start.htn()));
         ArcCircle arc = qrp(start, end);
         return arc.kib * 4.0 * Math.Atan(Math.Abs(start.hti()));
     }
@@ -238,6 +238,6 @@ internal static class ArcBuilder
             return new Vector2((start.hte() + end.hte()) / 2.0, (start.htg() + end.htg()) / 2.0);
         ArcCircle arc = qrp(start, end);
         double angle = PointSide.hxv(arc.kic, start.htn()) + 2.0 * Math.Atan(start.hti());
-        return new Vector2(arc.kic.tum() + arc.kib * Math.Cos(angle), arc.kic.tuo() + arc.kib * Math.Sin(angle));
+        return new Vector2(arc.kic.X() + arc.kib * Math.Cos(angle), arc.kic.Y() + arc.kib * Math.Sin(angle));
     }
 }

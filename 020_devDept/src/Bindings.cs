@@ -284,8 +284,8 @@ internal sealed class AtomComparer : IComparer<BlockRecord>
 
 	public double SquaredDistance(Vector2 a, Vector2 b)
 	{
-		Vector2 c = Vector2.tux(b, a);
-		return Vector2.tuu(c, c);
+		Vector2 c = Vector2.Subtract(b, a);
+		return Vector2.Dot(c, c);
 	}
 
 	public int Compare(BlockRecord a, BlockRecord b)

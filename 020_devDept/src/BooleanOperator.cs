@@ -231,7 +231,7 @@ internal static class BooleanOperator
 
     private static Vector2 Offset(Vector2 point, Vector2 normal, double distance)
     {
-        return new Vector2(point.tum() + distance * normal.tum(), point.tuo() + distance * normal.tuo());
+        return new Vector2(point.X() + distance * normal.X(), point.Y() + distance * normal.Y());
     }
 
     private static int[] Windings(List<Contour3> loops, Vector2 point)
@@ -286,12 +286,12 @@ internal static class BooleanOperator
                 points.Sort((a, b) => Along(start, end, a).CompareTo(Along(start, end, b)));
                 foreach (Vector2 point in points)
                 {
-                    if (Vector2.tuw(point, current.htn(), Precision))
+                    if (Vector2.AreClose(point, current.htn(), Precision))
                     {
                         currentIsCut = true;
                         continue;
                     }
-                    if (Vector2.tuw(point, end.htn(), Precision))
+                    if (Vector2.AreClose(point, end.htn(), Precision))
                     {
                         cutVertices.Add(next);
                         continue;
@@ -349,11 +349,11 @@ internal static class BooleanOperator
         if (start.htt() == 2)
         {
             double t;
-            ((ICurve)start.htr()).Project(new devDept.Geometry.Point3D(point.tum(), point.tuo()), out t);
+            ((ICurve)start.htr()).Project(new devDept.Geometry.Point3D(point.X(), point.Y()), out t);
             return t;
         }
         if (start.htk())
-            return Vector2.tuu(Vector2.tux(point, start.htn()), Vector2.tux(end.htn(), start.htn()));
+            return Vector2.Dot(Vector2.Subtract(point, start.htn()), Vector2.Subtract(end.htn(), start.htn()));
         ArcCircle arc = ArcBuilder.qrp(start, end);
         double turned = PointSide.hxv(arc.kic, point) - PointSide.hxv(arc.kic, start.htn());
         if (start.htl())
@@ -386,7 +386,7 @@ internal static class BooleanOperator
         BulgeVertex end = contour[(longest + 1) % n];
         Vector2 middle = ArcBuilder.qrw(start, end);
         Vector2 tangent = IntersectionTester.Tangent(start, end, middle);
-        double norm = Vector2.tut(tangent);
+        double norm = Vector2.Length(tangent);
         if (norm == 0.0)
             return;
         pieces.Add(new Piece
@@ -395,7 +395,7 @@ internal static class BooleanOperator
             Loop = loopIndex,
             Closed = closed,
             Middle = middle,
-            Normal = new Vector2(-tangent.tuo() / norm, tangent.tum() / norm)
+            Normal = new Vector2(-tangent.Y() / norm, tangent.X() / norm)
         });
     }
 
@@ -408,8 +408,8 @@ internal static class BooleanOperator
                 continue;
             if (!piece.Closed)
             {
-                bool same = Vector2.tuw(piece.Start, other.Start, Precision) && Vector2.tuw(piece.End, other.End, Precision);
-                bool opposite = Vector2.tuw(piece.Start, other.End, Precision) && Vector2.tuw(piece.End, other.Start, Precision);
+                bool same = Vector2.AreClose(piece.Start, other.Start, Precision) && Vector2.AreClose(piece.End, other.End, Precision);
+                bool opposite = Vector2.AreClose(piece.Start, other.End, Precision) && Vector2.AreClose(piece.End, other.Start, Precision);
                 if (!same && !opposite)
                     continue;
             }
@@ -444,7 +444,7 @@ internal static class BooleanOperator
                 vertex.htq((Curve)vertex.htp().Clone());
         }
         Contour3.Reverse2(piece.Contour);
-        piece.Normal = new Vector2(-piece.Normal.tum(), -piece.Normal.tuo());
+        piece.Normal = new Vector2(-piece.Normal.X(), -piece.Normal.Y());
     }
 
     /// <summary>Joins the open pieces end to start into closed loops; closed pieces are loops already. A chain that does not close is dropped.</summary>
@@ -464,13 +464,13 @@ internal static class BooleanOperator
             }
             List<Piece> chain = new List<Piece> { pieces[i] };
             Vector2 end = pieces[i].End;
-            bool closed = Vector2.tuw(end, pieces[i].Start, Precision);
+            bool closed = Vector2.AreClose(end, pieces[i].Start, Precision);
             while (!closed)
             {
                 int next = -1;
                 for (int j = 0; j < pieces.Count; j++)
                 {
-                    if (!used[j] && !pieces[j].Closed && Vector2.tuw(pieces[j].Start, end, Precision))
+                    if (!used[j] && !pieces[j].Closed && Vector2.AreClose(pieces[j].Start, end, Precision))
                     {
                         next = j;
                         // A piece of another loop is taken first, so that the walk turns at a crossing.
@@ -483,7 +483,7 @@ internal static class BooleanOperator
                 used[next] = true;
                 chain.Add(pieces[next]);
                 end = pieces[next].End;
-                closed = Vector2.tuw(end, pieces[i].Start, Precision);
+                closed = Vector2.AreClose(end, pieces[i].Start, Precision);
             }
             if (!closed)
                 continue;

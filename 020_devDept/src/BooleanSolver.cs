@@ -415,7 +415,7 @@ internal sealed partial class BooleanSolver
                     uint lastIndex = entries[(int)k].LoopIndex;
                     DualBuffers piece = ArcBuilder.qrq(cursor, endVertex, entries[(int)k].Point, null);
                     cursor = piece.second;
-                    if (!Vector2.tuw(piece.first.htn(), piece.second.htn()))
+                    if (!Vector2.AreClose(piece.first.htn(), piece.second.htn()))
                     {
                         Vector2 midpoint = ArcBuilder.qrw(piece.first, piece.second);
                         if (this.IsPointValid(sourceIndex, midpoint, offset))
@@ -457,7 +457,7 @@ internal sealed partial class BooleanSolver
                     Vector2 point = found[0].Point;
                     BulgeVertex crossing = new BulgeVertex(point, 0.0);
                     uint following = GeometryMath2.ghc(vertexIndex, contour);
-                    if (Vector2.tuw(crossing.htn(), contour[(int)following].htn()))
+                    if (Vector2.AreClose(crossing.htn(), contour[(int)following].htn()))
                     {
                         crossing.htd(contour[(int)following].htc());
                         crossing.hsz(contour[(int)following].hsy());
@@ -540,9 +540,9 @@ internal sealed partial class BooleanSolver
         {
             double num;
             // Entries are ordered by the curve parameter returned by Project.
-            this.curve.Project(new devDept.Geometry.Point3D(a.Point.tum(), a.Point.tuo()), out num);
+            this.curve.Project(new devDept.Geometry.Point3D(a.Point.X(), a.Point.Y()), out num);
             double num2;
-            this.curve.Project(new devDept.Geometry.Point3D(b.Point.tum(), b.Point.tuo()), out num2);
+            this.curve.Project(new devDept.Geometry.Point3D(b.Point.X(), b.Point.Y()), out num2);
             if (num < num2)
             {
                 return -1;
@@ -576,8 +576,8 @@ internal sealed partial class BooleanSolver
         public double SquaredDistance(Vector2 a, Vector2 b)
         {
             // b is a copy, so overwriting it doesn't change the caller's value.
-            b = Vector2.tux(b, a);
-            return Vector2.tuu(b, b);
+            b = Vector2.Subtract(b, a);
+            return Vector2.Dot(b, b);
         }
 
         public int Compare(BooleanSolver.LoopEntry a, BooleanSolver.LoopEntry b)

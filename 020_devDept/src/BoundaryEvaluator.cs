@@ -103,7 +103,7 @@ internal static class BoundaryEvaluator
     /// <summary>The band the distance sweeps around the segment, counter-clockwise: one capsule, or those of the chords of an arc no wider than the distance.</summary>
     private static void AddCapsules(BulgeVertex start, BulgeVertex end, double distance, List<Contour3> capsules)
     {
-        if (Vector2.tuw(start.htn(), end.htn()))
+        if (Vector2.AreClose(start.htn(), end.htn()))
             return;
         if (start.hti() == 0.0)
         {
@@ -116,8 +116,8 @@ internal static class BoundaryEvaluator
         double bulge = Math.Abs(start.hti());
         ArcCircle circle = ArcBuilder.qrp(start, end);
         double radius = circle.kib;
-        double cx = circle.kic.tum();
-        double cy = circle.kic.tuo();
+        double cx = circle.kic.X();
+        double cy = circle.kic.Y();
         double startAngle = Math.Atan2(s.htg() - cy, s.hte() - cx);
         double sweep = 4.0 * Math.Atan(bulge);
         if (distance < radius * (1.0 - 1e-9))
@@ -170,7 +170,7 @@ internal static class BoundaryEvaluator
         {
             BulgeVertex start = vertices[i];
             BulgeVertex end = vertices[i + 1];
-            if (Vector2.tuw(start.htn(), end.htn()))
+            if (Vector2.AreClose(start.htn(), end.htn()))
                 continue;
             double sx, sy, ex, ey;
             if (start.hti() == 0.0)
@@ -193,8 +193,8 @@ internal static class BoundaryEvaluator
                 if (radius <= 0.0)
                     continue;
                 double scale = radius / circle.kib;
-                double cx = circle.kic.tum();
-                double cy = circle.kic.tuo();
+                double cx = circle.kic.X();
+                double cy = circle.kic.Y();
                 sx = cx + (start.hte() - cx) * scale;
                 sy = cy + (start.htg() - cy) * scale;
                 ex = cx + (end.hte() - cx) * scale;
@@ -216,14 +216,14 @@ internal static class BoundaryEvaluator
     {
         double reach = offset - Tolerance;
         List<uint> near = new List<uint>();
-        index.txb(point.tum() - offset, point.tuo() - offset, point.tum() + offset, point.tuo() + offset, near, scratch);
+        index.txb(point.X() - offset, point.Y() - offset, point.X() + offset, point.Y() + offset, near, scratch);
         int count = (int)contour.VertexCount();
         foreach (uint segment in near)
         {
             BulgeVertex start = contour[(int)segment];
             BulgeVertex end = contour[((int)segment + 1) % count];
             Vector2 closest = ArcBuilder.qrt(start, end, point);
-            if (Vector2.tut(Vector2.tux(point, closest)) < reach)
+            if (Vector2.Length(Vector2.Subtract(point, closest)) < reach)
                 return false;
         }
         return true;

@@ -27,7 +27,7 @@ internal sealed class BulgeVertex
     }
 
     public BulgeVertex(Vector2 position, double bulge)
-        : this(position.tum(), position.tuo(), bulge)
+        : this(position.X(), position.Y(), bulge)
     {
     }
 

@@ -396,8 +396,8 @@ internal sealed class GeometryListWrapper
             index = finder.GetBestIndex();
             nearest = new GeometryListWrapper.Point2D2()
             {
-                X = finder.GetBestPoint().tum(),
-                Y = finder.GetBestPoint().tuo()
+                X = finder.GetBestPoint().X(),
+                Y = finder.GetBestPoint().Y()
             };
             distance = finder.GetBestDistance();
         }

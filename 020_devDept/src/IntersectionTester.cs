@@ -84,9 +84,9 @@ internal sealed class IntersectionTester
             }
             foreach (Vector2 point in points)
             {
-                if (!firstEndsHere && Vector2.tuw(point, v2.htn(), Precision))
+                if (!firstEndsHere && Vector2.AreClose(point, v2.htn(), Precision))
                     continue;
-                if (!secondEndsHere && Vector2.tuw(point, u2.htn(), Precision))
+                if (!secondEndsHere && Vector2.AreClose(point, u2.htn(), Precision))
                     continue;
                 intersects.Add(new IntersectionTester(i1, start, point));
             }
@@ -127,7 +127,7 @@ internal sealed class IntersectionTester
     {
         foreach (Vector2 other in points)
         {
-            if (Vector2.tuw(other, point, Precision))
+            if (Vector2.AreClose(other, point, Precision))
                 return;
         }
         points.Add(point);
@@ -147,17 +147,17 @@ internal sealed class IntersectionTester
         // An arc entity runs counter-clockwise, so a clockwise segment starts at its end.
         Vector2 first = start.htm() ? start.htn() : end.htn();
         double startAngle = PointSide.hxv(arc.kic, first);
-        return new Arc(new Point3D(arc.kic.tum(), arc.kic.tuo(), 0.0), arc.kib, startAngle, startAngle + sweep);
+        return new Arc(new Point3D(arc.kic.X(), arc.kic.Y(), 0.0), arc.kib, startAngle, startAngle + sweep);
     }
 
     private static double Cross(Vector2 a, Vector2 b)
     {
-        return a.tum() * b.tuo() - a.tuo() * b.tum();
+        return a.X() * b.Y() - a.Y() * b.X();
     }
 
     private static Vector2 PointAt(Vector2 p0, Vector2 p1, double t)
     {
-        return new Vector2(p0.tum() + t * (p1.tum() - p0.tum()), p0.tuo() + t * (p1.tuo() - p0.tuo()));
+        return new Vector2(p0.X() + t * (p1.X() - p0.X()), p0.Y() + t * (p1.Y() - p0.Y()));
     }
 
     /// <summary>
@@ -166,17 +166,17 @@ internal sealed class IntersectionTester
     /// </summary>
     private static bool IntersectLines(Vector2 p0, Vector2 p1, Vector2 q0, Vector2 q1, List<Vector2> points)
     {
-        Vector2 d1 = Vector2.tux(p1, p0);
-        Vector2 d2 = Vector2.tux(q1, q0);
-        Vector2 w = Vector2.tux(p0, q0);
+        Vector2 d1 = Vector2.Subtract(p1, p0);
+        Vector2 d2 = Vector2.Subtract(q1, q0);
+        Vector2 w = Vector2.Subtract(p0, q0);
         double denominator = Cross(d1, d2);
-        bool firstIsPoint = Vector2.tuw(p0, p1, Precision);
-        bool secondIsPoint = Vector2.tuw(q0, q1, Precision);
+        bool firstIsPoint = Vector2.AreClose(p0, p1, Precision);
+        bool secondIsPoint = Vector2.AreClose(q0, q1, Precision);
         if (firstIsPoint || secondIsPoint)
         {
             if (firstIsPoint && secondIsPoint)
             {
-                if (Vector2.tuw(p0, q0, Precision))
+                if (Vector2.AreClose(p0, q0, Precision))
                     points.Add(p0);
                 return false;
             }
@@ -199,11 +199,11 @@ internal sealed class IntersectionTester
         }
 
         // Parallel: they overlap only when collinear.
-        if (Math.Abs(Cross(d1, w)) > GeometryMath2.ggx * Math.Max(1.0, Vector2.tut(d1)) && Math.Abs(Cross(d2, w)) > GeometryMath2.ggx * Math.Max(1.0, Vector2.tut(d2)))
+        if (Math.Abs(Cross(d1, w)) > GeometryMath2.ggx * Math.Max(1.0, Vector2.Length(d1)) && Math.Abs(Cross(d2, w)) > GeometryMath2.ggx * Math.Max(1.0, Vector2.Length(d2)))
             return false;
-        double length = Vector2.tuu(d2, d2);
-        double t0 = Vector2.tuu(Vector2.tux(p0, q0), d2) / length;
-        double t1 = Vector2.tuu(Vector2.tux(p1, q0), d2) / length;
+        double length = Vector2.Dot(d2, d2);
+        double t0 = Vector2.Dot(Vector2.Subtract(p0, q0), d2) / length;
+        double t1 = Vector2.Dot(Vector2.Subtract(p1, q0), d2) / length;
         if (t0 > t1)
         {
             double swap = t0;
@@ -216,7 +216,7 @@ internal sealed class IntersectionTester
         t1 = Math.Min(t1, 1.0);
         Vector2 from = PointAt(q0, q1, t0);
         Vector2 to = PointAt(q0, q1, t1);
-        if (Vector2.tuw(from, to, Precision))
+        if (Vector2.AreClose(from, to, Precision))
         {
             points.Add(from);
             return false;
@@ -229,24 +229,24 @@ internal sealed class IntersectionTester
     private static bool OnSegment(Vector2 a, Vector2 b, Vector2 point)
     {
         Vector2 closest = ArcBuilder.qrt(new BulgeVertex(a, 0.0), new BulgeVertex(b, 0.0), point);
-        return Vector2.tuw(closest, point, Precision);
+        return Vector2.AreClose(closest, point, Precision);
     }
 
     /// <summary>The crossings of the line segment p0→p1 with the arc segment a1→a2.</summary>
     private static void IntersectLineArc(Vector2 p0, Vector2 p1, BulgeVertex a1, BulgeVertex a2, List<Vector2> points)
     {
         ArcCircle arc = ArcBuilder.qrp(a1, a2);
-        Vector2 d = Vector2.tux(p1, p0);
-        Vector2 f = Vector2.tux(p0, arc.kic);
-        double a = Vector2.tuu(d, d);
+        Vector2 d = Vector2.Subtract(p1, p0);
+        Vector2 f = Vector2.Subtract(p0, arc.kic);
+        double a = Vector2.Dot(d, d);
         if (a < GeometryMath2.ggx * GeometryMath2.ggx)
         {
-            if (Math.Abs(Vector2.tut(f) - arc.kib) < Precision && InSweep(a1, a2, arc, p0))
+            if (Math.Abs(Vector2.Length(f) - arc.kib) < Precision && InSweep(a1, a2, arc, p0))
                 points.Add(p0);
             return;
         }
-        double b = 2.0 * Vector2.tuu(f, d);
-        double c = Vector2.tuu(f, f) - arc.kib * arc.kib;
+        double b = 2.0 * Vector2.Dot(f, d);
+        double c = Vector2.Dot(f, f) - arc.kib * arc.kib;
         double discriminant = b * b - 4.0 * a * c;
         List<double> parameters = new List<double>(2);
         if (Math.Abs(discriminant) <= GeometryMath2.ggx * Math.Max(1.0, b * b))
@@ -272,7 +272,7 @@ internal sealed class IntersectionTester
     /// <summary>True when the point of the circle lies on the arc's sweep.</summary>
     private static bool InSweep(BulgeVertex a1, BulgeVertex a2, ArcCircle arc, Vector2 point)
     {
-        if (Vector2.tuw(point, a1.htn(), Precision) || Vector2.tuw(point, a2.htn(), Precision))
+        if (Vector2.AreClose(point, a1.htn(), Precision) || Vector2.AreClose(point, a2.htn(), Precision))
             return true;
         double sweep = 4.0 * Math.Atan(a1.hti());
         double angle = Normalize(PointSide.hxv(arc.kic, point) - PointSide.hxv(arc.kic, a1.htn()));
@@ -296,8 +296,8 @@ internal sealed class IntersectionTester
     {
         ArcCircle arc1 = ArcBuilder.qrp(v1, v2);
         ArcCircle arc2 = ArcBuilder.qrp(u1, u2);
-        Vector2 between = Vector2.tux(arc2.kic, arc1.kic);
-        double distance = Vector2.tut(between);
+        Vector2 between = Vector2.Subtract(arc2.kic, arc1.kic);
+        double distance = Vector2.Length(between);
         if (distance < GeometryMath2.ggx && Math.Abs(arc1.kib - arc2.kib) < GeometryMath2.ggx)
             return IntersectCoincidentArcs(v1, v2, u1, u2, arc1, points);
         if (distance > arc1.kib + arc2.kib + GeometryMath2.ggx || distance < Math.Abs(arc1.kib - arc2.kib) - GeometryMath2.ggx || distance < GeometryMath2.ggx)
@@ -306,10 +306,10 @@ internal sealed class IntersectionTester
         // The foot of the common chord on the line of centres, and the half chord.
         double along = (arc1.kib * arc1.kib - arc2.kib * arc2.kib + distance * distance) / (2.0 * distance);
         double half = Math.Sqrt(Math.Max(0.0, arc1.kib * arc1.kib - along * along));
-        double ux = between.tum() / distance;
-        double uy = between.tuo() / distance;
-        double footX = arc1.kic.tum() + along * ux;
-        double footY = arc1.kic.tuo() + along * uy;
+        double ux = between.X() / distance;
+        double uy = between.Y() / distance;
+        double footX = arc1.kic.X() + along * ux;
+        double footY = arc1.kic.Y() + along * uy;
         Vector2 first = new Vector2(footX - half * uy, footY + half * ux);
         Vector2 second = new Vector2(footX + half * uy, footY - half * ux);
         foreach (Vector2 point in half < GeometryMath2.ggx ? new[] { first } : new[] { first, second })
@@ -339,7 +339,7 @@ internal sealed class IntersectionTester
 
         Vector2 from;
         Vector2 to;
-        if (secondStartsInFirst && secondEndsInFirst && !(firstStartsInSecond && firstEndsInSecond && !Vector2.tuw(firstStart, secondStart, Precision)))
+        if (secondStartsInFirst && secondEndsInFirst && !(firstStartsInSecond && firstEndsInSecond && !Vector2.AreClose(firstStart, secondStart, Precision)))
         {
             from = secondStart;
             to = secondEnd;
@@ -363,7 +363,7 @@ internal sealed class IntersectionTester
         {
             return false;
         }
-        if (Vector2.tuw(from, to, Precision))
+        if (Vector2.AreClose(from, to, Precision))
         {
             points.Add(from);
             return false;
@@ -419,7 +419,7 @@ internal sealed class IntersectionTester
             BlockRecord record = coincident[i];
             BulgeVertex v1 = first[(int)record.Row];
             BulgeVertex v2 = first[(int)GeometryMath2.ghc(record.Row, first)];
-            if (i > 0 && Vector2.tuw(record.Left, slice.GetLastVertex().htn(), Precision))
+            if (i > 0 && Vector2.AreClose(record.Left, slice.GetLastVertex().htn(), Precision))
             {
                 // The stretch continues the slice.
                 slice.GetVertices().RemoveAt(slice.GetVertices().Count - 1);
@@ -440,7 +440,7 @@ internal sealed class IntersectionTester
         {
             Contour3 last = result.Items[result.Items.Count - 1];
             Contour3 head = result.Items[0];
-            if (Vector2.tuw(last.GetLastVertex().htn(), head[0].htn(), Precision))
+            if (Vector2.AreClose(last.GetLastVertex().htn(), head[0].htn(), Precision))
             {
                 last.GetVertices().RemoveAt(last.GetVertices().Count - 1);
                 last.GetVertices().AddRange(head.GetVertices());
@@ -462,13 +462,13 @@ internal sealed class IntersectionTester
         BulgeVertex u2 = second[(int)GeometryMath2.ghc(record.Column, second)];
         Vector2 firstTangent = Tangent(v1, v2, record.Left);
         Vector2 secondTangent = Tangent(u1, u2, record.Left);
-        result.Flags.Add(Vector2.tuu(firstTangent, secondTangent) <= 0.0);
+        result.Flags.Add(Vector2.Dot(firstTangent, secondTangent) <= 0.0);
 
         // A slice that starts at a segment's start is reported on the segment before it.
         IntersectionTester start = new IntersectionTester();
         start.gec = record.Left;
-        start.gdy = Vector2.tuw(v1.htn(), record.Left, Precision) ? Previous(record.Row, first) : record.Row;
-        start.gdz = Vector2.tuw(u1.htn(), record.Left, Precision) ? Previous(record.Column, second) : record.Column;
+        start.gdy = Vector2.AreClose(v1.htn(), record.Left, Precision) ? Previous(record.Row, first) : record.Row;
+        start.gdz = Vector2.AreClose(u1.htn(), record.Left, Precision) ? Previous(record.Column, second) : record.Column;
         result.Leading.Add(start);
     }
 
@@ -479,7 +479,7 @@ internal sealed class IntersectionTester
         IntersectionTester end = new IntersectionTester();
         end.gec = record.Right;
         end.gdy = record.Row;
-        end.gdz = Vector2.tuw(second[(int)record.Column].htn(), record.Right, Precision) ? Previous(record.Column, second) : record.Column;
+        end.gdz = Vector2.AreClose(second[(int)record.Column].htn(), record.Right, Precision) ? Previous(record.Column, second) : record.Column;
         result.Trailing.Add(end);
     }
 
@@ -495,14 +495,14 @@ internal sealed class IntersectionTester
         {
             ICurve curve = start.htr();
             double t;
-            curve.Project(new Point3D(point.tum(), point.tuo()), out t);
+            curve.Project(new Point3D(point.X(), point.Y()), out t);
             Vector3D tangent = curve.TangentAt(t);
             return new Vector2(tangent.X, tangent.Y);
         }
         if (start.htk())
-            return Vector2.tux(end.htn(), start.htn());
+            return Vector2.Subtract(end.htn(), start.htn());
         ArcCircle arc = ArcBuilder.qrp(start, end);
-        Vector2 radius = Vector2.tux(point, arc.kic);
-        return start.htm() ? new Vector2(-radius.tuo(), radius.tum()) : new Vector2(radius.tuo(), -radius.tum());
+        Vector2 radius = Vector2.Subtract(point, arc.kic);
+        return start.htm() ? new Vector2(-radius.Y(), radius.X()) : new Vector2(radius.Y(), -radius.X());
     }
 }

@@ -16,16 +16,16 @@ internal sealed class NearestPointFinder {
     public void Search(Contour3 contour, Vector2 point) {
         if (contour.GetVertices().Count == 1) {
             bestIndex = 0;
-            bestDistance = Vector2.tut(Vector2.tux(point, contour[0].htn()));
+            bestDistance = Vector2.Length(Vector2.Subtract(point, contour[0].htn()));
             bestPoint = contour[0].htn();
             return;
         }
         // TestSegment compares squared distances; the square root is taken once at the end. The
-        // single-vertex case stores the value from tut as it is.
+        // single-vertex case stores the value from Length as it is.
         bestDistance = double.PositiveInfinity;
         contour.ForEachSegment(contour, point);
         uint candidate = GeometryMath2.ghc(bestIndex, contour);
-        if (Vector2.tuw(bestPoint, contour[(int)candidate].htn()))
+        if (Vector2.AreClose(bestPoint, contour[(int)candidate].htn()))
             bestIndex = candidate;
         // On an open contour the best index is kept as a segment start, so it never names the last
         // vertex.
@@ -36,8 +36,8 @@ internal sealed class NearestPointFinder {
 
     public static bool TestSegment(uint start, uint end, Contour3 contour, Vector2 point) {
         var closest = ArcBuilder.qrt(contour[(int)start], contour[(int)end], point);
-        var offset = Vector2.tux(point, closest);
-        var squaredDistance = Vector2.tuu(offset, offset);
+        var offset = Vector2.Subtract(point, closest);
+        var squaredDistance = Vector2.Dot(offset, offset);
         if (squaredDistance < bestDistance) {
             bestIndex = start;
             bestPoint = closest;

@@ -9,14 +9,14 @@ internal static class PointSide
     /// <summary>The squared distance between <paramref name="a"/> and <paramref name="b"/>.</summary>
     public static double hxu(Vector2 a, Vector2 b)
     {
-        Vector2 difference = Vector2.tux(b, a);
-        return Vector2.tuu(difference, difference);
+        Vector2 difference = Vector2.Subtract(b, a);
+        return Vector2.Dot(difference, difference);
     }
 
     /// <summary>The angle of the direction from <paramref name="origin"/> to <paramref name="point"/>, in (-π, π].</summary>
     public static double hxv(Vector2 origin, Vector2 point)
     {
-        return Math.Atan2(point.tuo() - origin.tuo(), point.tum() - origin.tum());
+        return Math.Atan2(point.Y() - origin.Y(), point.X() - origin.X());
     }
 
     /// <summary>True when <paramref name="point"/> lies strictly left of the line from <paramref name="p0"/> to <paramref name="p1"/>.</summary>
@@ -33,6 +33,6 @@ internal static class PointSide
 
     private static double Side(Vector2 p0, Vector2 p1, Vector2 point)
     {
-        return (p1.tum() - p0.tum()) * (point.tuo() - p0.tuo()) - (p1.tuo() - p0.tuo()) * (point.tum() - p0.tum());
+        return (p1.X() - p0.X()) * (point.Y() - p0.Y()) - (p1.Y() - p0.Y()) * (point.X() - p0.X());
     }
 }

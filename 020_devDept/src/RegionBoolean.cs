@@ -702,7 +702,7 @@ internal static class RegionBoolean
 					int index = vertices.Count - 1;
 					// The closing vertex is dropped when it coincides with the first one, because
 					// a closed chain already joins back to its start.
-					if (Vector2.tuw(vertices[0].htn(), vertices[index].htn(), GeometryMath2.ggx))
+					if (Vector2.AreClose(vertices[0].htn(), vertices[index].htn(), GeometryMath2.ggx))
 					{
 						vertices.RemoveAt(index);
 					}
@@ -856,7 +856,7 @@ internal static class RegionBoolean
 		}
 		if (a is Vector2 vector)
 		{
-			return new Point3D(vector.tum(), vector.tuo());
+			return new Point3D(vector.X(), vector.Y());
 		}
 		return null;
 	}

@@ -2,12 +2,12 @@ using System;
 
 /// <summary>
 /// A point or vector of the plane, as the polyline and contour internals use it (the offset and
-/// boolean of bulge polylines): coordinates <see cref="tum"/> and <see cref="tuo"/>, the difference,
+/// boolean of bulge polylines): coordinates <see cref="X"/> and <see cref="Y"/>, the difference,
 /// dot product and length, and equality within a tolerance.
 /// </summary>
 internal sealed class Vector2
 {
-    /// <summary>The tolerance of <see cref="tuw(Vector2, Vector2)"/>.</summary>
+    /// <summary>The tolerance of <see cref="AreClose(Vector2, Vector2)"/>.</summary>
     private const double DefaultTolerance = 1e-8;
 
     private readonly double x;
@@ -26,21 +26,21 @@ internal sealed class Vector2
         this.y = y;
     }
 
-    internal double tum() => x;
+    internal double X() => x;
 
-    internal double tuo() => y;
+    internal double Y() => y;
 
     /// <summary>a - b.</summary>
-    internal static Vector2 tux(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
+    internal static Vector2 Subtract(Vector2 a, Vector2 b) => new Vector2(a.x - b.x, a.y - b.y);
 
     /// <summary>The dot product.</summary>
-    internal static double tuu(Vector2 a, Vector2 b) => a.x * b.x + a.y * b.y;
+    internal static double Dot(Vector2 a, Vector2 b) => a.x * b.x + a.y * b.y;
 
     /// <summary>The length.</summary>
-    internal static double tut(Vector2 v) => Math.Sqrt(tuu(v, v));
+    internal static double Length(Vector2 v) => Math.Sqrt(Dot(v, v));
 
     /// <summary>True when the two are within the tolerance of each other in both coordinates.</summary>
-    internal static bool tuw(Vector2 a, Vector2 b, double tolerance) => Math.Abs(a.x - b.x) <= tolerance && Math.Abs(a.y - b.y) <= tolerance;
+    internal static bool AreClose(Vector2 a, Vector2 b, double tolerance) => Math.Abs(a.x - b.x) <= tolerance && Math.Abs(a.y - b.y) <= tolerance;
 
-    internal static bool tuw(Vector2 a, Vector2 b) => tuw(a, b, DefaultTolerance);
+    internal static bool AreClose(Vector2 a, Vector2 b) => AreClose(a, b, DefaultTolerance);
 }

@@ -347,25 +347,25 @@ internal sealed class Contour3 : ICloneable
 			// right, bottom, top) that the arc passes is then added. That is found from the
 			// quadrants of the endpoints and the arc direction.
 			ArcCircle arc = ArcBuilder.qrp(start, end);
-			Vector2 right = new Vector2(arc.kic.tum() + arc.kib, arc.kic.tuo());
-			Vector2 top = new Vector2(arc.kic.tum(), arc.kic.tuo() + arc.kib);
+			Vector2 right = new Vector2(arc.kic.X() + arc.kib, arc.kic.Y());
+			Vector2 top = new Vector2(arc.kic.X(), arc.kic.Y() + arc.kib);
 
 			// When the start shares the centre's x, the start is at the top or bottom of the
 			// circle. The direction then decides whether the arc sweeps to the left or right
 			// extreme.
-			if (GeometryMath2.gha(start.hte(), arc.kic.tum()))
+			if (GeometryMath2.gha(start.hte(), arc.kic.X()))
 			{
 				if (start.htg() > end.htg() ^ start.htl())
-					arcBounds.rik = arc.kic.tum() - arc.kib;
+					arcBounds.rik = arc.kic.X() - arc.kib;
 				else
-					arcBounds.rim = right.tum();
+					arcBounds.rim = right.X();
 			}
-			else if (GeometryMath2.gha(start.htg(), arc.kic.tuo()))
+			else if (GeometryMath2.gha(start.htg(), arc.kic.Y()))
 			{
 				if (start.hte() > end.hte() ^ start.htm())
-					arcBounds.ril = arc.kic.tuo() - arc.kib;
+					arcBounds.ril = arc.kic.Y() - arc.kib;
 				else
-					arcBounds.rin = top.tuo();
+					arcBounds.rin = top.Y();
 			}
 			else
 			{
@@ -376,47 +376,47 @@ internal sealed class Contour3 : ICloneable
 				{
 					if (endQuadrant == 2)
 					{
-						arcBounds.rin = top.tuo();
+						arcBounds.rin = top.Y();
 					}
 					else if (endQuadrant == 3)
 					{
 						if (start.htl())
 						{
-							arcBounds.rim = right.tum();
-							arcBounds.ril = arc.kic.tuo() - arc.kib;
+							arcBounds.rim = right.X();
+							arcBounds.ril = arc.kic.Y() - arc.kib;
 						}
 						else
 						{
-							arcBounds.rin = top.tuo();
-							arcBounds.rik = arc.kic.tum() - arc.kib;
+							arcBounds.rin = top.Y();
+							arcBounds.rik = arc.kic.X() - arc.kib;
 						}
 					}
 					else if (endQuadrant == 4)
 					{
-						arcBounds.rim = right.tum();
+						arcBounds.rim = right.X();
 					}
 				}
 				else if (startQuadrant == 2)
 				{
 					if (endQuadrant == 1)
 					{
-						arcBounds.rin = top.tuo();
+						arcBounds.rin = top.Y();
 					}
 					else if (endQuadrant == 3)
 					{
-						arcBounds.rik = arc.kic.tum() - arc.kib;
+						arcBounds.rik = arc.kic.X() - arc.kib;
 					}
 					else if (endQuadrant == 4)
 					{
 						if (start.htl())
 						{
-							arcBounds.rin = top.tuo();
-							arcBounds.rim = right.tum();
+							arcBounds.rin = top.Y();
+							arcBounds.rim = right.X();
 						}
 						else
 						{
-							arcBounds.rik = arc.kic.tum() - arc.kib;
-							arcBounds.ril = arc.kic.tuo() - arc.kib;
+							arcBounds.rik = arc.kic.X() - arc.kib;
+							arcBounds.ril = arc.kic.Y() - arc.kib;
 						}
 					}
 				}
@@ -426,44 +426,44 @@ internal sealed class Contour3 : ICloneable
 					{
 						if (start.htl())
 						{
-							arcBounds.rik = arc.kic.tum() - arc.kib;
-							arcBounds.rin = top.tuo();
+							arcBounds.rik = arc.kic.X() - arc.kib;
+							arcBounds.rin = top.Y();
 						}
 						else
 						{
-							arcBounds.ril = arc.kic.tuo() - arc.kib;
-							arcBounds.rim = right.tum();
+							arcBounds.ril = arc.kic.Y() - arc.kib;
+							arcBounds.rim = right.X();
 						}
 					}
 					else if (endQuadrant == 2)
 					{
-						arcBounds.rik = arc.kic.tum() - arc.kib;
+						arcBounds.rik = arc.kic.X() - arc.kib;
 					}
 					else if (endQuadrant == 4)
 					{
-						arcBounds.ril = arc.kic.tuo() - arc.kib;
+						arcBounds.ril = arc.kic.Y() - arc.kib;
 					}
 				}
 				else if (endQuadrant == 1)
 				{
-					arcBounds.rim = right.tum();
+					arcBounds.rim = right.X();
 				}
 				else if (endQuadrant == 2)
 				{
 					if (start.htl())
 					{
-						arcBounds.ril = arc.kic.tuo() - arc.kib;
-						arcBounds.rik = arc.kic.tum() - arc.kib;
+						arcBounds.ril = arc.kic.Y() - arc.kib;
+						arcBounds.rik = arc.kic.X() - arc.kib;
 					}
 					else
 					{
-						arcBounds.rim = right.tum();
-						arcBounds.rin = top.tuo();
+						arcBounds.rim = right.X();
+						arcBounds.rin = top.Y();
 					}
 				}
 				else if (endQuadrant == 3)
 				{
-					arcBounds.ril = arc.kic.tuo() - arc.kib;
+					arcBounds.ril = arc.kic.Y() - arc.kib;
 				}
 			}
 
@@ -540,17 +540,17 @@ internal sealed class Contour3 : ICloneable
 				maxX = euclid.X;
 		}
 
-		if (point.tum() > maxX)
+		if (point.X() > maxX)
 			return;
 
 		// The ray ends 10% past the farthest control point in x, and beyond the curve's hull, so
 		// every crossing is reachable. If maxX is 0 the extension is 0, and the ray may collapse;
 		// the next check returns early then.
 		double rayEnd = maxX + 0.1 * Math.Abs(maxX);
-		if (rayEnd - point.tum() < 1e-12)
+		if (rayEnd - point.X() < 1e-12)
 			return;
 
-		Line ray = new Line(point.tum(), point.tuo(), rayEnd, point.tuo());
+		Line ray = new Line(point.X(), point.Y(), rayEnd, point.Y());
 		Curve curve = start.htr();
 
 		Circle arc;
@@ -686,15 +686,15 @@ internal sealed class Contour3 : ICloneable
 	/// </summary>
 	public static void CountLineCrossings(Vector2 point, BulgeVertex start, BulgeVertex end, ref int winding)
 	{
-		if (start.htg() <= point.tuo())
+		if (start.htg() <= point.Y())
 		{
-			if (end.htg() > point.tuo() && PointSide.hya(start.htn(), end.htn(), point))
+			if (end.htg() > point.Y() && PointSide.hya(start.htn(), end.htn(), point))
 			{
 				winding = winding + 1;
 				return;
 			}
 		}
-		else if (end.htg() <= point.tuo() && !PointSide.hya(start.htn(), end.htn(), point))
+		else if (end.htg() <= point.Y() && !PointSide.hya(start.htn(), end.htn(), point))
 		{
 			winding = winding - 1;
 		}
@@ -715,9 +715,9 @@ internal sealed class Contour3 : ICloneable
 		bool counterClockwise = start.htm();
 		bool side = counterClockwise ? PointSide.hya(start.htn(), end.htn(), point) : PointSide.hyb(start.htn(), end.htn(), point);
 
-		if (start.htg() <= point.tuo())
+		if (start.htg() <= point.Y())
 		{
-			if (end.htg() > point.tuo())
+			if (end.htg() > point.Y())
 			{
 				if (counterClockwise)
 				{
@@ -742,19 +742,19 @@ internal sealed class Contour3 : ICloneable
 			{
 				// Both ends lie on or below the ray but the arc can still rise above point. It
 				// counts only when point lies between the ends in x and inside the circle.
-				if (end.hte() < point.tum() && point.tum() < start.hte() && IsWithinArcRadius(start, end, point))
+				if (end.hte() < point.X() && point.X() < start.hte() && IsWithinArcRadius(start, end, point))
 				{
 					winding = winding + 1;
 					return;
 				}
 			}
-			else if (!counterClockwise && side && start.hte() < point.tum() && point.tum() < end.hte() && IsWithinArcRadius(start, end, point))
+			else if (!counterClockwise && side && start.hte() < point.X() && point.X() < end.hte() && IsWithinArcRadius(start, end, point))
 			{
 				winding = winding - 1;
 				return;
 			}
 		}
-		else if (end.htg() <= point.tuo())
+		else if (end.htg() <= point.Y())
 		{
 			if (counterClockwise)
 			{
@@ -780,13 +780,13 @@ internal sealed class Contour3 : ICloneable
 		}
 		else if (counterClockwise && !side)
 		{
-			if (start.hte() < point.tum() && point.tum() < end.hte() && IsWithinArcRadius(start, end, point))
+			if (start.hte() < point.X() && point.X() < end.hte() && IsWithinArcRadius(start, end, point))
 			{
 				winding = winding + 1;
 				return;
 			}
 		}
-		else if (!counterClockwise && side && end.hte() < point.tum() && point.tum() < start.hte() && IsWithinArcRadius(start, end, point))
+		else if (!counterClockwise && side && end.hte() < point.X() && point.X() < start.hte() && IsWithinArcRadius(start, end, point))
 		{
 			winding = winding - 1;
 		}
@@ -858,7 +858,7 @@ internal sealed class Contour3 : ICloneable
 			Vector2[] points = start.htr().Vertices.Select(p => new Vector2(p.X, p.Y)).ToArray();
 			for (int i = 1; i < points.Length; i++)
 			{
-				area = area + Cross(points[i - 1].tum(), points[i - 1].tuo(), points[i].tum(), points[i].tuo());
+				area = area + Cross(points[i - 1].X(), points[i - 1].Y(), points[i].X(), points[i].Y());
 			}
 			return true;
 		}
@@ -873,7 +873,7 @@ internal sealed class Contour3 : ICloneable
 			// A bulge of 1 gives a half circle: angle π, radius equal to half the chord.
 			double bulge = Math.Abs(start.hti());
 			double angle = 4d * Math.Atan(bulge);
-			double chord = Vector2.tut(Vector2.tux(end.htn(), start.htn()));
+			double chord = Vector2.Length(Vector2.Subtract(end.htn(), start.htn()));
 			// Radius from chord and bulge. With chord 2 and bulge 1 this gives 2·2/4 = 1.
 			double radius = chord * (bulge * bulge + 1d) / (4d * bulge);
 			double sagitta = bulge * chord / 2d;
@@ -913,7 +913,7 @@ internal sealed class Contour3 : ICloneable
 			return;
 		}
 
-		if (Vector2.tuw(contour.GetLastVertex().htn(), vertex.htn(), tolerance))
+		if (Vector2.AreClose(contour.GetLastVertex().htn(), vertex.htn(), tolerance))
 		{
 			contour.GetLastVertex().htj(vertex.hti());
 			contour.GetLastVertex().htd(vertex.htc());
@@ -1043,7 +1043,7 @@ internal sealed class Contour3 : ICloneable
 		for (uint i = 1u; i < count; i++)
 		{
 			double angle = i * step + startAngle;
-			target.AddVertex(arc.kib * Math.Cos(angle) + arc.kic.tum(), arc.kib * Math.Sin(angle) + arc.kic.tuo(), 0d, null, false, null, null);
+			target.AddVertex(arc.kib * Math.Cos(angle) + arc.kic.X(), arc.kib * Math.Sin(angle) + arc.kic.Y(), 0d, null, false, null, null);
 		}
 		return true;
 	}
@@ -1061,7 +1061,7 @@ internal sealed class Contour3 : ICloneable
 
 		for (uint i = 1u; i < contour.VertexCount(); i++)
 		{
-			if (Vector2.tuw(result.GetLastVertex().htn(), contour._vertices[(int)i].htn()))
+			if (Vector2.AreClose(result.GetLastVertex().htn(), contour._vertices[(int)i].htn()))
 				result.GetLastVertex().htj(contour._vertices[(int)i].hti());
 			else
 				result.AddVertex(contour._vertices[(int)i]);
@@ -1069,7 +1069,7 @@ internal sealed class Contour3 : ICloneable
 
 		// For a loop, a last vertex equal to the first would form a zero-length closing edge, so
 		// it is removed.
-		if (result.IsLoop() && result.VertexCount() > 1u && Vector2.tuw(result.GetLastVertex().htn(), result._vertices[0].htn()))
+		if (result.IsLoop() && result.VertexCount() > 1u && Vector2.AreClose(result.GetLastVertex().htn(), result._vertices[0].htn()))
 		{
 			List<BulgeVertex> vertices = result.CopyVertices();
 			vertices.RemoveAt(result.GetVertices().Count - 1);
@@ -1103,7 +1103,7 @@ internal sealed class Contour3 : ICloneable
 
 		foreach (BulgeVertex vertex in CopyVertices())
 		{
-			builder.AppendLine($"{StringTable.GetString(-1373338657)}{vertex.htn().tum()}{StringTable.GetString(-1373325966)}{vertex.htn().tuo()}{StringTable.GetString(-1373325966)}{vertex.hsu}{StringTable.GetString(-1373338665)}");
+			builder.AppendLine($"{StringTable.GetString(-1373338657)}{vertex.htn().X()}{StringTable.GetString(-1373325966)}{vertex.htn().Y()}{StringTable.GetString(-1373325966)}{vertex.hsu}{StringTable.GetString(-1373338665)}");
 		}
 
 		return builder.ToString();
