@@ -17,10 +17,10 @@ internal static class ArrayReader
             switch (type)
             {
                 case ElementType.Int16:
-                    result.Add(values.lut());
+                    result.Add(values.ReadInt16());
                     break;
                 case ElementType.U8:
-                    result.Add(values.lux());
+                    result.Add(values.ReadByte());
                     break;
                 default:
                     result.Add(values.ReadInt32());

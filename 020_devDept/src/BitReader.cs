@@ -48,7 +48,7 @@ internal sealed partial class BitReader
     internal int ReadInt32() => reader.ReadInt32();
 
     /// <summary>A structure's version number: one byte from file version 10 on, two before.</summary>
-    internal int ReadVersion() => version >= 10.0 ? reader.lux() : reader.lut();
+    internal int ReadVersion() => version >= 10.0 ? reader.ReadByte() : reader.ReadInt16();
 
     internal int __n36c1e784acbdd1933d63745c() => ReadVersion();
 }

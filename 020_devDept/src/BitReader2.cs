@@ -51,7 +51,7 @@ internal sealed class BitReader2
         {
             int bit = (int)(position & 7);
             if (bit == 0)
-                current = source.lux();
+                current = source.ReadByte();
             value = (value << 1) | (uint)((current >> (7 - bit)) & 1);
             position++;
         }

@@ -21,8 +21,8 @@ internal sealed class EntityBuilder
     public static EntityBuilder Read(BitReader reader)
     {
         ValueReader values = reader.GetReader();
-        FrameHeader frame = values.lux() == 1 ? FrameHeader.Parse(reader, false) : null;
-        EntityBuilder secondary = values.lux() == 1 ? Read(reader) : null;
+        FrameHeader frame = values.ReadByte() == 1 ? FrameHeader.Parse(reader, false) : null;
+        EntityBuilder secondary = values.ReadByte() == 1 ? Read(reader) : null;
         return new EntityBuilder(frame, secondary);
     }
 }

@@ -15,7 +15,7 @@ internal sealed class ExtrusionRecord : ICounted
         HandleTable data = HandleTable.Read(reader);
         ValueReader values = reader.GetReader();
         for (int field = 0; field < 6; field++)
-            values.lut();
+            values.ReadInt16();
         return new ExtrusionRecord(data);
     }
 }

@@ -72,7 +72,7 @@ internal sealed class Header
         if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0)
         {
             int currentMode = reader.__n36c1e784acbdd1933d63745c();
-            long currentStart = values.luu();
+            long currentStart = values.ReadInt64();
             return new Header(source, currentMode, currentStart, null, -1L);
         }
         if (reader.__n64db0980a9193c3c67f8eb50() >= 9.0)
@@ -83,12 +83,12 @@ internal sealed class Header
             {
                 throw new ArgumentException(StringTable.GetString(-1373309320) + mode);
             }
-            long start = values.luu();
+            long start = values.ReadInt64();
             Payload modePayload = Payload.qlo(reader);
             end = -1L;
             if (mode != 1)
             {
-                end = values.luu();
+                end = values.ReadInt64();
             }
             return new Header(source, mode, start, modePayload, end);
         }
@@ -99,18 +99,18 @@ internal sealed class Header
         data = null;
         if (!skipModes)
         {
-            first = values.lus();
+            first = values.ReadInt32();
             // Each older mode must lie in 0..3, or the read fails with ArgumentException.
             if (first < 0 || first > 3)
             {
                 throw new ArgumentException(StringTable.GetString(-1373308419) + first);
             }
-            second = values.lus();
+            second = values.ReadInt32();
             if (second < 0 || second > 3)
             {
                 throw new ArgumentException(StringTable.GetString(-1373308458) + second);
             }
-            third = values.lus();
+            third = values.ReadInt32();
             if (third < 0 || third > 3)
             {
                 throw new ArgumentException(StringTable.GetString(-1373308505) + third);

@@ -22,9 +22,9 @@ internal sealed class IntMapping
         // last value.
         while (true)
         {
-            int index = a.lus();
+            int index = a.ReadInt32();
             if (index == 0) break;
-            int value = a.lus();
+            int value = a.ReadInt32();
             d[index] = value;
         }
         return new IntMapping(d);

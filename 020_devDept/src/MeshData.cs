@@ -19,9 +19,9 @@ internal sealed class MeshData {
     public static MeshData Read(BitReader reader) {
         var values = new List<double>();
         ValueReader header = reader.__nfd2cc5f059e2ca66631ba2d2();
-        int headerValue = header.lus();
-        int componentCount = header.lux();
-        int quantizationBits = header.lux();
+        int headerValue = header.ReadInt32();
+        int componentCount = header.ReadByte();
+        int quantizationBits = header.ReadByte();
         var highParts = new List<IList<int>>();
         var lowParts = new List<IList<int>>();
         var components = new List<IList<int>>();
@@ -89,7 +89,7 @@ internal sealed class MeshData {
             throw new ArgumentException(StringTable.GetString(-1373309640) + quantizationBits.ToString());
         }
         // Flags follow the vertex data, so they must be read after the arrays have been consumed.
-        long flags = header.luv();
+        long flags = header.ReadInt64();
         return new MeshData(headerValue, componentCount, quantizationBits, highParts, lowParts, quantization, xCodes, yCodes, zCodes, extraCodes, components, flags, values);
     }
 }

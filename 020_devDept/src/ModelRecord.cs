@@ -70,22 +70,22 @@ internal sealed class ModelRecord : ModelComponent
         // Only data at version 10 or above carries the extra field read here.
         if (a.__n64db0980a9193c3c67f8eb50() >= 10d)
         {
-            c2.lux();
+            c2.ReadByte();
         }
         // The order of reads below must match the stored layout exactly.
-        int e2 = c2.lus();
+        int e2 = c2.ReadInt32();
         float[][] f2;
         string h2;
-        h2 = c2.lui();
-        f2 = c2.lvc();
-        float i2 = c2.lum();
-        int[] j2 = c2.lvd();
-        int[] k2 = c2.lvd();
-        int[] l2 = c2.lvd();
+        h2 = c2.ReadWideString();
+        f2 = c2.ReadSingleArrays();
+        float i2 = c2.ReadSingle();
+        int[] j2 = c2.ReadInt32Array();
+        int[] k2 = c2.ReadInt32Array();
+        int[] l2 = c2.ReadInt32Array();
         float[][] m2 = null;
         // Bit 0 of the flags says whether the extra row block is present; otherwise it stays null.
         if ((e2 & 1) != 0)
-            m2 = c2.lvc();
+            m2 = c2.ReadSingleArrays();
 
         return new ModelRecord(d2, e2, h2, f2, i2, j2, k2, l2, m2);
     }

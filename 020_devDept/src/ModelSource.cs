@@ -39,15 +39,15 @@ internal sealed class ModelSource
 		FileHeader2 header = FileHeader2.Read(reader);
 		int flag = -1;
 		if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0) {
-			flag = source.lux();
+			flag = source.ReadByte();
 		} else if (reader.__n64db0980a9193c3c67f8eb50() >= 9.0) {
-			flag = source.lut();
+			flag = source.ReadInt16();
 		}
 		if (flag != -1 && flag != 1)
 			throw new ArgumentException(StringTable.GetString(-1373309320) + flag.ToString());
-		var dimensions = new int[source.lus()];
+		var dimensions = new int[source.ReadInt32()];
 		for (int index = 0; index < dimensions.Length; index = index + 1) {
-			dimensions[index] = source.lus();
+			dimensions[index] = source.ReadInt32();
 		}
 		return new ModelSource(header, dimensions);
 	}

@@ -23,9 +23,9 @@ internal sealed class ParsedModel
     public static ParsedModel Create(BitReader a)
     {
         ValueReader reader = a.__nfd2cc5f059e2ca66631ba2d2();
-        int num = reader.lus();
-        int num2 = reader.lux();
-        int num3 = reader.lux();
+        int num = reader.ReadInt32();
+        int num2 = reader.ReadByte();
+        int num3 = reader.ReadByte();
         IList<IList<int>> list = new List<IList<int>>();
         IList<IList<int>> list2 = new List<IList<int>>();
         IList<IList<int>> list3 = new List<IList<int>>();
@@ -90,7 +90,7 @@ internal sealed class ParsedModel
                 list5.Add(list10[n]);
                 list5.Add(list12[n]);
             }
-            reader.luv();
+            reader.ReadInt64();
         }
         return new ParsedModel(num, num2, num3, list, list2, list4, bounds, list5);
     }

@@ -24,10 +24,10 @@ internal sealed class Payload
     public static Payload Read(BitReader reader)
     {
         ValueReader values = reader.GetReader();
-        int positionBits = values.lux();
-        int normalBits = values.lux();
-        int colorBits = values.lux();
-        int texCoordBits = values.lux();
+        int positionBits = values.ReadByte();
+        int normalBits = values.ReadByte();
+        int colorBits = values.ReadByte();
+        int texCoordBits = values.ReadByte();
         return new Payload(positionBits, normalBits, colorBits, texCoordBits);
     }
 

@@ -17,6 +17,6 @@ internal sealed class PropertyRecord : ICounted
     public static PropertyRecord Read(BitReader reader)
     {
         HandleTable data = HandleTable.Read(reader);
-        return new PropertyRecord(data, reader.GetReader().lui());
+        return new PropertyRecord(data, reader.GetReader().ReadWideString());
     }
 }

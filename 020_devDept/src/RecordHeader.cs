@@ -12,7 +12,7 @@ internal sealed class RecordHeader
 
 	public RecordHeader(int code, TerminatorRecord header, int value, ValueReader stream)
 	{
-		stream.lug(code);
+		stream.SetElementLength(code);
 		this.code = code;
 		this.header = header;
 		this.stream = stream;
@@ -20,7 +20,7 @@ internal sealed class RecordHeader
 
 	public RecordHeader(int code, TerminatorRecord header, int value, long method, int level, int count, ValueReader stream)
 	{
-		stream.lug(count);
+		stream.SetElementLength(count);
 		this.code = code;
 		this.header = header;
 		this.count = count;
@@ -51,26 +51,26 @@ internal sealed class RecordHeader
 	{
 		ValueReader source = reader.__nfd2cc5f059e2ca66631ba2d2();
 		if (!reader.__n1e18cdc1df4f51b3c646f995().rar() || !expand)
-			return new RecordHeader(source.lus(), TerminatorRecord.ovf(reader), source.lux(), source);
-		int method = source.lus();
-		int packedLength = source.lus() - 1;
-		int level = source.lux();
+			return new RecordHeader(source.ReadInt32(), TerminatorRecord.ovf(reader), source.ReadByte(), source);
+		int method = source.ReadInt32();
+		int packedLength = source.ReadInt32() - 1;
+		int level = source.ReadByte();
 		bool firstKind = method == 2 && level == 2;
 		bool secondKind = method == 3 && level == 3;
 		if (!firstKind && !secondKind)
-			return new RecordHeader(source.lus(), TerminatorRecord.ovf(reader), source.lux(), source);
+			return new RecordHeader(source.ReadInt32(), TerminatorRecord.ovf(reader), source.ReadByte(), source);
 		byte[] packed = new byte[packedLength];
-		source.ltq(packed, 0, packed.Length);
+		source.ReadBytes(packed, 0, packed.Length);
 		byte[] unpacked = firstKind ? ArrayCopier.maf(packed) : ArrayCopier.mag(packed);
-		ValueReader expanded = ValueReader.ltf(unpacked.Length, source.lte);
-		expanded.ltr(unpacked, 0, unpacked.Length);
-		expanded.ltl();
-		expanded.lts(source.lts());
+		ValueReader expanded = ValueReader.Create(unpacked.Length, source.Mode);
+		expanded.Write(unpacked, 0, unpacked.Length);
+		expanded.Flip();
+		expanded.SetOwner(source.GetOwner());
 		BitReader expandedReader = reader.__n044bae9ccd260df56b731229();
 		expandedReader.__n0e71bae9af54976bdfe3b26e(expanded);
-		int code = expanded.lus();
+		int code = expanded.ReadInt32();
 		TerminatorRecord header = TerminatorRecord.ovf(expandedReader);
-		int value = expanded.lux();
+		int value = expanded.ReadByte();
 		return new RecordHeader(code, header, value, (long)method, level, packedLength, expanded);
 	}
 }

@@ -36,7 +36,7 @@ internal sealed class SubdivisionInfo
         {
             float minimum = values.ReadSingle();
             float maximum = values.ReadSingle();
-            values.lux();
+            values.ReadByte();
             ranges[i] = new[] { minimum, maximum };
         }
         return ranges;

@@ -21,8 +21,8 @@ internal sealed class TerminatorRecord
     {
         ValueReader values = reader.GetReader();
         int first = values.ReadInt32();
-        short second = values.lut();
-        short third = values.lut();
+        short second = values.ReadInt16();
+        short third = values.ReadInt16();
         byte[] rest = values.ReadBytes(8);
         return new TerminatorRecord(new Guid(first, second, third, rest));
     }

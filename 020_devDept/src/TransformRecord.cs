@@ -26,7 +26,7 @@ internal sealed class TransformRecord : ICounted
     {
         HandleTable data = HandleTable.Read(reader);
         ValueReader values = reader.GetReader();
-        int mask = (ushort)values.lut();
+        int mask = (ushort)values.ReadInt16();
         var matrix = new double[4, 4];
         for (int element = 0; element < 16; element++)
         {

@@ -4,7 +4,7 @@ using devDept.Diagnostic;
 
 /// <summary>
 /// A buffer of bytes that a binary file is read from: written once (or filled from the file), then
-/// read value by value from a position, in the byte order of <see cref="lte"/>. Like the readers of
+/// read value by value from a position, in the byte order of <see cref="Mode"/>. Like the readers of
 /// the files it serves, it has a capacity, a limit (the end of what is written) and a position.
 /// </summary>
 internal sealed partial class ValueReader
@@ -28,7 +28,7 @@ internal sealed partial class ValueReader
         data = new byte[capacity];
         limit = capacity;
         this.owner = owner;
-        lte = mode;
+        Mode = mode;
     }
 
     /// <summary>A buffer of the given size, for the given reader (the one its problems are told to).</summary>
@@ -37,22 +37,22 @@ internal sealed partial class ValueReader
     internal static ValueReader Allocate(int capacity, object owner) => Create(capacity, owner);
 
     /// <summary>A buffer of the given size that reads in the given byte order.</summary>
-    internal static ValueReader ltf(int capacity, ReadMode mode) => new ValueReader(capacity, null, mode);
+    internal static ValueReader Create(int capacity, ReadMode mode) => new ValueReader(capacity, null, mode);
 
     /// <summary>The byte order.</summary>
-    internal ReadMode lte { get; private set; }
+    internal ReadMode Mode { get; private set; }
 
-    internal ReadMode GetMode() => lte;
+    internal ReadMode GetMode() => Mode;
 
     internal void SetMode(ReadMode mode)
     {
-        lte = mode;
+        Mode = mode;
     }
 
     /// <summary>The reader the buffer belongs to.</summary>
-    internal object lts() => owner;
+    internal object GetOwner() => owner;
 
-    internal void lts(object owner)
+    internal void SetOwner(object owner)
     {
         this.owner = owner;
     }
@@ -61,7 +61,7 @@ internal sealed partial class ValueReader
     internal Logger Log => Logger.Instance;
 
     /// <summary>Keeps the length of the element being read.</summary>
-    internal void lug(int length)
+    internal void SetElementLength(int length)
     {
         elementLength = length;
     }
@@ -88,8 +88,6 @@ internal sealed partial class ValueReader
         position = 0;
     }
 
-    internal void ltl() => Flip();
-
     /// <summary>Puts the bytes at the position and moves past them.</summary>
     internal void Write(byte[] source, int offset, int count)
     {
@@ -99,10 +97,8 @@ internal sealed partial class ValueReader
         position += count;
     }
 
-    internal void ltr(byte[] source, int offset, int count) => Write(source, offset, count);
-
     /// <summary>Copies bytes from the position into the array and moves past them.</summary>
-    internal void ltq(byte[] target, int offset, int count)
+    internal void ReadBytes(byte[] target, int offset, int count)
     {
         Buffer.BlockCopy(Take(count), 0, target, offset, count);
     }
@@ -116,26 +112,18 @@ internal sealed partial class ValueReader
         Take(length);
     }
 
-    internal int lux() => Take(1)[0];
+    internal int ReadByte() => Take(1)[0];
 
-    internal short lut() => BitConverter.ToInt16(Ordered(2), 0);
+    internal short ReadInt16() => BitConverter.ToInt16(Ordered(2), 0);
 
     internal int ReadInt32() => BitConverter.ToInt32(Ordered(4), 0);
 
-    internal int lus() => ReadInt32();
-
     internal long ReadInt64() => BitConverter.ToInt64(Ordered(8), 0);
-
-    internal long luu() => ReadInt64();
-
-    internal long luv() => ReadInt64();
 
     internal float ReadSingle() => BitConverter.ToSingle(Ordered(4), 0);
 
-    internal float lum() => ReadSingle();
-
     /// <summary>Reads a count and that many integers.</summary>
-    internal int[] lvd()
+    internal int[] ReadInt32Array()
     {
         int[] values = new int[ReadInt32()];
         for (int i = 0; i < values.Length; i++)
@@ -144,7 +132,7 @@ internal sealed partial class ValueReader
     }
 
     /// <summary>Reads a count of rows and, for each, a count and that many reals.</summary>
-    internal float[][] lvc()
+    internal float[][] ReadSingleArrays()
     {
         float[][] rows = new float[ReadInt32()][];
         for (int i = 0; i < rows.Length; i++)
@@ -157,12 +145,12 @@ internal sealed partial class ValueReader
     }
 
     /// <summary>Reads a count and that many two-byte characters.</summary>
-    internal string lui()
+    internal string ReadWideString()
     {
         int count = ReadInt32();
         StringBuilder text = new StringBuilder(count);
         for (int i = 0; i < count; i++)
-            text.Append((char)(ushort)lut());
+            text.Append((char)(ushort)ReadInt16());
         return text.ToString();
     }
 
@@ -183,7 +171,7 @@ internal sealed partial class ValueReader
     private byte[] Ordered(int count)
     {
         byte[] bytes = Take(count);
-        bool littleEndian = lte != ReadMode.Reversed;
+        bool littleEndian = Mode != ReadMode.Reversed;
         if (littleEndian != BitConverter.IsLittleEndian)
             Array.Reverse(bytes);
         return bytes;

@@ -1156,20 +1156,20 @@ internal sealed class FileHeader2
 	public static FileHeader2 Read(BitReader reader)
 	{
 		ValueReader values = reader.__nfd2cc5f059e2ca66631ba2d2();
-		int version = values.lus();
+		int version = values.ReadInt32();
 
 		int flag = -1;
 		if (reader.__n64db0980a9193c3c67f8eb50() >= 10d)
-			flag = values.lux();
+			flag = values.ReadByte();
 		else if (reader.__n64db0980a9193c3c67f8eb50() >= 9d)
-			flag = values.lut();
+			flag = values.ReadInt16();
 
 		// Only the flag values -1 (absent in old formats) and 1 are accepted.
 		if (flag != -1 && flag != 1)
 			throw new ArgumentException(StringTable.GetString(-1373309320) + flag.ToString());
 
-		long position = values.luv();
-		int count = values.lus();
+		long position = values.ReadInt64();
+		int count = values.ReadInt32();
 		// A negative count is rejected before the list is built.
 		if (count < 0)
 			throw new ArgumentException("Invalid item count: " + count.ToString());
@@ -1177,7 +1177,7 @@ internal sealed class FileHeader2
 		List<int> items = new List<int>();
 		for (int i = 0; i < count; i++)
 		{
-			items.Add(values.lus());
+			items.Add(values.ReadInt32());
 		}
 
 		return new FileHeader2(version, position, items.ToArray());
