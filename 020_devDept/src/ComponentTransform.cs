@@ -111,9 +111,9 @@ internal sealed class ComponentTransform
 
     private ExpVector Rotate(Point3D p)
     {
-        Scalar ca = Scalar.hne(angles[0]), sa = Scalar.hnd(angles[0]);
-        Scalar cb = Scalar.hne(angles[1]), sb = Scalar.hnd(angles[1]);
-        Scalar cc = Scalar.hne(angles[2]), sc = Scalar.hnd(angles[2]);
+        Scalar ca = Scalar.Cos(angles[0]), sa = Scalar.Sin(angles[0]);
+        Scalar cb = Scalar.Cos(angles[1]), sb = Scalar.Sin(angles[1]);
+        Scalar cc = Scalar.Cos(angles[2]), sc = Scalar.Sin(angles[2]);
         // Rx, then Ry, then Rz.
         Scalar y1 = ca * p.Y - sa * p.Z;
         Scalar z1 = sa * p.Y + ca * p.Z;

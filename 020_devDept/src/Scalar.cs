@@ -117,7 +117,7 @@ internal sealed class Scalar
     /// <summary>
     /// Sine.
     /// </summary>
-    public static Scalar hnd(Scalar x)
+    public static Scalar Sin(Scalar x)
     {
         return x.op == Op.Const ? Math.Sin(x.value) : new Scalar(Op.Sin, x);
     }
@@ -125,7 +125,7 @@ internal sealed class Scalar
     /// <summary>
     /// Cosine.
     /// </summary>
-    public static Scalar hne(Scalar x)
+    public static Scalar Cos(Scalar x)
     {
         return x.op == Op.Const ? Math.Cos(x.value) : new Scalar(Op.Cos, x);
     }
@@ -133,7 +133,7 @@ internal sealed class Scalar
     /// <summary>
     /// Square root.
     /// </summary>
-    public static Scalar hnh(Scalar x)
+    public static Scalar Sqrt(Scalar x)
     {
         return x.op == Op.Const ? Math.Sqrt(x.value) : new Scalar(Op.Sqrt, x);
     }
@@ -141,7 +141,7 @@ internal sealed class Scalar
     /// <summary>
     /// Square.
     /// </summary>
-    public static Scalar hni(Scalar x)
+    public static Scalar Square(Scalar x)
     {
         return x.op == Op.Const ? x.value * x.value : new Scalar(Op.Sqr, x);
     }
@@ -149,7 +149,7 @@ internal sealed class Scalar
     /// <summary>
     /// Absolute value.
     /// </summary>
-    public static Scalar hnj(Scalar x)
+    public static Scalar Abs(Scalar x)
     {
         return x.op == Op.Const ? Math.Abs(x.value) : new Scalar(Op.Abs, x);
     }
@@ -157,7 +157,7 @@ internal sealed class Scalar
     /// <summary>
     /// The angle of the point (x, y), as Math.Atan2.
     /// </summary>
-    public static Scalar hnl(Scalar y, Scalar x)
+    public static Scalar Atan2(Scalar y, Scalar x)
     {
         return y.op == Op.Const && x.op == Op.Const ? Math.Atan2(y.value, x.value) : new Scalar(Op.Atan2, y, x);
     }
@@ -165,24 +165,24 @@ internal sealed class Scalar
     /// <summary>
     /// Evaluates the expression at the parameters' current values.
     /// </summary>
-    public double hnr()
+    public double Evaluate()
     {
         switch (op)
         {
             case Op.Const: return value;
             case Op.Param: return param.ahlp();
-            case Op.Neg: return -a.hnr();
-            case Op.Add: return a.hnr() + b.hnr();
-            case Op.Sub: return a.hnr() - b.hnr();
-            case Op.Mul: return a.hnr() * b.hnr();
-            case Op.Div: return a.hnr() / b.hnr();
-            case Op.Sin: return Math.Sin(a.hnr());
-            case Op.Cos: return Math.Cos(a.hnr());
-            case Op.Sqrt: return Math.Sqrt(a.hnr());
-            case Op.Sqr: { double v = a.hnr(); return v * v; }
-            case Op.Abs: return Math.Abs(a.hnr());
-            case Op.Sign: return Math.Sign(a.hnr());
-            default: return Math.Atan2(a.hnr(), b.hnr());
+            case Op.Neg: return -a.Evaluate();
+            case Op.Add: return a.Evaluate() + b.Evaluate();
+            case Op.Sub: return a.Evaluate() - b.Evaluate();
+            case Op.Mul: return a.Evaluate() * b.Evaluate();
+            case Op.Div: return a.Evaluate() / b.Evaluate();
+            case Op.Sin: return Math.Sin(a.Evaluate());
+            case Op.Cos: return Math.Cos(a.Evaluate());
+            case Op.Sqrt: return Math.Sqrt(a.Evaluate());
+            case Op.Sqr: { double v = a.Evaluate(); return v * v; }
+            case Op.Abs: return Math.Abs(a.Evaluate());
+            case Op.Sign: return Math.Sign(a.Evaluate());
+            default: return Math.Atan2(a.Evaluate(), b.Evaluate());
         }
     }
 
@@ -190,7 +190,7 @@ internal sealed class Scalar
     /// Tells a drag equation, which pulls a parameter toward the mouse and yields to the other
     /// equations after the first steps (see <see cref="Drag"/>).
     /// </summary>
-    public bool hnw()
+    public bool IsDrag()
     {
         return drag;
     }
@@ -207,31 +207,31 @@ internal sealed class Scalar
     /// <summary>
     /// The derivative with respect to p.
     /// </summary>
-    public Scalar hoc(Param p)
+    public Scalar Derivative(Param p)
     {
         switch (op)
         {
             case Op.Const: return 0.0;
             case Op.Param: return ReferenceEquals(param, p) ? 1.0 : 0.0;
-            case Op.Neg: return -a.hoc(p);
-            case Op.Add: return a.hoc(p) + b.hoc(p);
-            case Op.Sub: return a.hoc(p) - b.hoc(p);
-            case Op.Mul: return a.hoc(p) * b + a * b.hoc(p);
-            case Op.Div: return (a.hoc(p) * b - a * b.hoc(p)) / hni(b);
-            case Op.Sin: return hne(a) * a.hoc(p);
-            case Op.Cos: return -hnd(a) * a.hoc(p);
-            case Op.Sqrt: return a.hoc(p) / (hnh(a) * 2.0);
-            case Op.Sqr: return a * a.hoc(p) * 2.0;
-            case Op.Abs: return new Scalar(Op.Sign, a) * a.hoc(p);
+            case Op.Neg: return -a.Derivative(p);
+            case Op.Add: return a.Derivative(p) + b.Derivative(p);
+            case Op.Sub: return a.Derivative(p) - b.Derivative(p);
+            case Op.Mul: return a.Derivative(p) * b + a * b.Derivative(p);
+            case Op.Div: return (a.Derivative(p) * b - a * b.Derivative(p)) / Square(b);
+            case Op.Sin: return Cos(a) * a.Derivative(p);
+            case Op.Cos: return -Sin(a) * a.Derivative(p);
+            case Op.Sqrt: return a.Derivative(p) / (Sqrt(a) * 2.0);
+            case Op.Sqr: return a * a.Derivative(p) * 2.0;
+            case Op.Abs: return new Scalar(Op.Sign, a) * a.Derivative(p);
             case Op.Sign: return 0.0;
-            default: return (b * a.hoc(p) - a * b.hoc(p)) / (hni(a) + hni(b));
+            default: return (b * a.Derivative(p) - a * b.Derivative(p)) / (Square(a) + Square(b));
         }
     }
 
     /// <summary>
     /// Tells the form p - q of two parameters, which the solver removes by making q stand for p.
     /// </summary>
-    public bool hoe()
+    public bool IsParameterDifference()
     {
         return op == Op.Sub && a.op == Op.Param && b.op == Op.Param;
     }
@@ -239,7 +239,7 @@ internal sealed class Scalar
     /// <summary>
     /// The first parameter of the p - q form.
     /// </summary>
-    public Param hof()
+    public Param FirstParameter()
     {
         return a.param;
     }
@@ -247,7 +247,7 @@ internal sealed class Scalar
     /// <summary>
     /// The second parameter of the p - q form.
     /// </summary>
-    public Param hog()
+    public Param SecondParameter()
     {
         return b.param;
     }
@@ -255,12 +255,12 @@ internal sealed class Scalar
     /// <summary>
     /// Makes every use of removed read kept instead.
     /// </summary>
-    public void hoh(Param removed, Param kept)
+    public void ReplaceParameter(Param removed, Param kept)
     {
         if (op == Op.Param && ReferenceEquals(param, removed))
             param = kept;
-        a?.hoh(removed, kept);
-        b?.hoh(removed, kept);
+        a?.ReplaceParameter(removed, kept);
+        b?.ReplaceParameter(removed, kept);
     }
 
     /// <summary>

@@ -96,11 +96,11 @@ internal sealed class SketchSolver {
 
     public void EvaluateGradient(ref double[] values, bool skipFixed) {
         for (int index = 0; index < activeConstraints.Count; index++) {
-            if (skipFixed && activeConstraints[index].hnw()) {
+            if (skipFixed && activeConstraints[index].IsDrag()) {
                 values[index] = 0.0;
                 continue;
             }
-            values[index] = activeConstraints[index].hnr();
+            values[index] = activeConstraints[index].Evaluate();
         }
     }
 
@@ -115,11 +115,11 @@ internal sealed class SketchSolver {
             Parameters[index].ahlq(parameterValues[index]);
         }
         for (int index = 0; index < activeConstraints.Count; index++) {
-            if (skipFixed && activeConstraints[index].hnw()) {
+            if (skipFixed && activeConstraints[index].IsDrag()) {
                 values[index] = 0.0;
                 continue;
             }
-            values[index] = -activeConstraints[index].hnr();
+            values[index] = -activeConstraints[index].Evaluate();
         }
         for (int index = 0; index < Parameters.Count; index++) {
             Parameters[index].ahlq(steps[index]);
@@ -128,7 +128,7 @@ internal sealed class SketchSolver {
 
     public bool IsConverged(bool includeFixed, bool ignoreResiduals) {
         for (int index = 0; index < activeConstraints.Count; index++) {
-            if (!includeFixed && activeConstraints[index].hnw())
+            if (!includeFixed && activeConstraints[index].IsDrag())
                 continue;
             // A residual below 1e-12 counts as satisfied. With ignoreResiduals the loop always
             // returns true and only walks the constraints.
@@ -204,10 +204,10 @@ internal sealed class SketchSolver {
         var result = new Dictionary<Param, Param>();
         for (int index = 0; index < activeConstraints.Count; index++) {
             var constraint = activeConstraints[index];
-            if (!constraint.hoe())
+            if (!constraint.IsParameterDifference())
                 continue;
-            var kept = constraint.hof();
-            var removed = constraint.hog();
+            var kept = constraint.FirstParameter();
+            var removed = constraint.SecondParameter();
             if (Math.Abs(kept.ahlp() - removed.ahlp()) > 1e-12)
                 continue;
             if (!activeParameters.Contains(removed)) {
@@ -229,7 +229,7 @@ internal sealed class SketchSolver {
             activeConstraints.RemoveAt(index--);
             activeParameters.Remove(removed);
             for (int other = 0; other < activeConstraints.Count; other++) {
-                activeConstraints[other].hoh(removed, kept);
+                activeConstraints[other].ReplaceParameter(removed, kept);
             }
         }
         return result;
@@ -247,7 +247,7 @@ internal sealed class SketchSolver {
                 var constraint = constraints[row];
                 for (int column = 0; column < parameters.Count; column++) {
                     var parameter = parameters[column];
-                    derivatives[row, column] = constraint.hoc(parameter);
+                    derivatives[row, column] = constraint.Derivative(parameter);
                 }
             }
             return derivatives;
@@ -267,18 +267,18 @@ internal sealed class SketchSolver {
     }
 
     public bool HasFixedConstraint() {
-        return activeConstraints.Any(constraint => constraint.hnw());
+        return activeConstraints.Any(constraint => constraint.IsDrag());
     }
 
     public void FillJacobian(Scalar[,] expressions, ref double[,] values, bool skipFixed) {
         for (int row = 0; row < expressions.GetLength(0); row++) {
-            if (skipFixed && activeConstraints[row].hnw()) {
+            if (skipFixed && activeConstraints[row].IsDrag()) {
                 for (int column = 0; column < expressions.GetLength(1); column++)
                     values[row, column] = 0.0;
                 continue;
             }
             for (int column = 0; column < expressions.GetLength(1); column++) {
-                values[row, column] = expressions[row, column].hnr();
+                values[row, column] = expressions[row, column].Evaluate();
             }
         }
     }
@@ -375,7 +375,7 @@ internal sealed class SketchSolver {
         double previousError = double.MaxValue;
         int current;
         do {
-            // During the first linearIterations+1 passes, constraints that report hnw() are also
+            // During the first linearIterations+1 passes, constraints that report IsDrag() are also
             // included; after that they are zeroed out.
             linear = iteration <= linearIterations;
             EvaluateGradient(ref residuals, !linear);

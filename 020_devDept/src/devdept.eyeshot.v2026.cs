@@ -955,8 +955,8 @@ internal static class GeometryMath
 {
 	public static devDept.Geometry.ConstraintSolver.ExpVector RotateVector(devDept.Geometry.ConstraintSolver.ExpVector vector, Scalar angle)
 	{
-		Scalar cosine = Scalar.hne(angle);
-		Scalar sine = Scalar.hnd(angle);
+		Scalar cosine = Scalar.Cos(angle);
+		Scalar sine = Scalar.Sin(angle);
 		return new devDept.Geometry.ConstraintSolver.ExpVector(cosine * vector.x - sine * vector.y, sine * vector.x + cosine * vector.y, vector.z);
 	}
 
@@ -968,14 +968,14 @@ internal static class GeometryMath
 		{
 			// The reversed form measures the angle from the flipped second vector. Its result is
 			// pi minus atan2(cross, -dot), and it ignores z.
-			return (Scalar)3.141592653589793 - Scalar.hnl(cross, -dot);
+			return (Scalar)3.141592653589793 - Scalar.Atan2(cross, -dot);
 		}
-		return Scalar.hnl(cross, dot);
+		return Scalar.Atan2(cross, dot);
 	}
 
 	public static Scalar GetAngle(devDept.Geometry.ConstraintSolver.ExpVector first, devDept.Geometry.ConstraintSolver.ExpVector second)
 	{
-		return Scalar.hnl(devDept.Geometry.ConstraintSolver.ExpVector.ahhs(first, second).ahhv(), devDept.Geometry.ConstraintSolver.ExpVector.ahhr(first, second));
+		return Scalar.Atan2(devDept.Geometry.ConstraintSolver.ExpVector.ahhs(first, second).ahhv(), devDept.Geometry.ConstraintSolver.ExpVector.ahhr(first, second));
 	}
 
 	public static double GetAngleBetween(devDept.Geometry.Vector3D first, devDept.Geometry.Vector3D second, bool reversed)
@@ -1005,6 +1005,6 @@ internal static class GeometryMath
 		}
 		// This is the 2D implicit line form divided by the segment length. It divides by zero when
 		// lineStart equals lineEnd.
-		return Scalar.hnj((lineStart.y - lineEnd.y) * point.x + (lineEnd.x - lineStart.x) * point.y + lineStart.x * lineEnd.y - lineEnd.x * lineStart.y) / Scalar.hnh(Scalar.hni(lineEnd.x - lineStart.x) + Scalar.hni(lineEnd.y - lineStart.y));
+		return Scalar.Abs((lineStart.y - lineEnd.y) * point.x + (lineEnd.x - lineStart.x) * point.y + lineStart.x * lineEnd.y - lineEnd.x * lineStart.y) / Scalar.Sqrt(Scalar.Square(lineEnd.x - lineStart.x) + Scalar.Square(lineEnd.y - lineStart.y));
 	}
 }

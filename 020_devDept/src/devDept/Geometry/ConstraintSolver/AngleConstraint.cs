@@ -57,7 +57,7 @@ namespace devDept.Geometry.ConstraintSolver
             // The turn less the value, brought within a half turn either way, so that the residual
             // is smooth where the angle holds.
             double c = Math.Cos(ahwk), s = Math.Sin(ahwk);
-            yield return Scalar.hnl(sine * c - cosine * s, cosine * c + sine * s);
+            yield return Scalar.Atan2(sine * c - cosine * s, cosine * c + sine * s);
         }
 
         public override object Clone()

@@ -47,7 +47,7 @@ namespace devDept.Geometry.ConstraintSolver
         {
             if (!GetDirections(out _, out _, out ExpVector d1, out ExpVector d2))
                 return 0;
-            double cosine = Math.Max(-1, Math.Min(1, ExpVector.DotProduct(d1, d2).hnr()));
+            double cosine = Math.Max(-1, Math.Min(1, ExpVector.DotProduct(d1, d2).Evaluate()));
             return Math.Acos(Flipped ? -cosine : cosine) * 180 / Math.PI;
         }
     }

@@ -49,7 +49,7 @@ namespace devDept.Geometry.ConstraintSolver
         private double Measure()
         {
             Scalar gap = Gap(out _, out _);
-            return gap is null ? 0 : gap.hnr();
+            return gap is null ? 0 : gap.Evaluate();
         }
 
         /// <summary>

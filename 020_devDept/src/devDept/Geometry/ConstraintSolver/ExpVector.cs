@@ -77,7 +77,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         public Scalar ahhv()
         {
-            return Scalar.hnh(x * x + y * y + z * z);
+            return Scalar.Sqrt(x * x + y * y + z * z);
         }
     }
 }

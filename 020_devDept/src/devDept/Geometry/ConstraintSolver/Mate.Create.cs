@@ -96,7 +96,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal double Residual()
         {
             ahkb();
-            return equations1.Sum(v => Square(v.x.hnr()) + Square(v.y.hnr()) + Square(v.z.hnr())) + equations2.Sum(s => Square(s.hnr()));
+            return equations1.Sum(v => Square(v.x.Evaluate()) + Square(v.y.Evaluate()) + Square(v.z.Evaluate())) + equations2.Sum(s => Square(s.Evaluate()));
         }
 
         private static double Square(double value)

@@ -38,7 +38,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal void ahwp()
         {
             ahwk = 0;
-            ahwk = GetResiduals().First().hnr();
+            ahwk = GetResiduals().First().Evaluate();
         }
 
         internal override void WriteXmlAttributes(XmlTextWriter writer)
