@@ -143,10 +143,10 @@ internal static class BrepBuilder
         SurfaceData surfaceData = ConstraintParser.ReadGeometry(contour);
         // A face with no readable surface, or an unknown kind, is skipped with a message and does
         // not abort the body.
-        if (surfaceData == null || surfaceData.uhu == SurfaceKind.Unknown)
+        if (surfaceData == null || surfaceData.Kind == SurfaceKind.Unknown)
         {
             int faceIndex = contour.mlh != null ? contour.mlh.grp : -1;
-            string surfNom = surfaceData != null ? surfaceData.uhv : StringTable.GetString(-1373244550);
+            string surfNom = surfaceData != null ? surfaceData.Name : StringTable.GetString(-1373244550);
             messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244517) + surfNom + StringTable.GetString(-1373244561));
             return null;
         }
@@ -154,7 +154,7 @@ internal static class BrepBuilder
         if (surface == null)
         {
             int faceIndex = contour.mlh != null ? contour.mlh.grp : -1;
-            messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244577) + surfaceData.uhv + StringTable.GetString(-1373244561));
+            messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244577) + surfaceData.Name + StringTable.GetString(-1373244561));
             return null;
         }
         var loops = new List<Brep.Loop>();
@@ -186,7 +186,7 @@ internal static class BrepBuilder
             }
         }
         // The face sense is true when the face flag matches the surface's own flag.
-        bool sameDir = contour.mlk == surfaceData.uic;
+        bool sameDir = contour.mlk == surfaceData.Reversed;
         return new Brep.Face(surface, loops.ToArray(), sameDir, null, null);
     }
     private static int GetEdgeIndex(EdgeData edgeData, List<Point3D> vertices, List<Brep.Edge> edges,
@@ -266,10 +266,10 @@ internal static class BrepBuilder
     }
     private static AnalyticSurf CreateSurface(SurfaceData surface, int sourceIndex)
     {
-        Point3D origin = CurveFactory.ToPoint3D(surface.uhw);
-        Vector3D normal = CurveFactory.ToVector3D(surface.uhx);
-        Vector3D majorAxis = CurveFactory.ToVector3D(surface.uhy);
-        switch (surface.uhu)
+        Point3D origin = CurveFactory.ToPoint3D(surface.Origin);
+        Vector3D normal = CurveFactory.ToVector3D(surface.Axis);
+        Vector3D majorAxis = CurveFactory.ToVector3D(surface.Reference);
+        switch (surface.Kind)
         {
             case SurfaceKind.Plane:
                 {
@@ -279,35 +279,35 @@ internal static class BrepBuilder
                     return new PlanarSurf(plane.Origin, plane.AxisZ, plane.AxisX, sourceIndex);
                 }
             case SurfaceKind.Cylinder:
-                return new CylindricalSurf(origin, normal, majorAxis, surface.uhz, sourceIndex);
+                return new CylindricalSurf(origin, normal, majorAxis, surface.Radius, sourceIndex);
             case SurfaceKind.Cone:
                 // Cones with a near-zero half-angle sine or radius are rejected as degenerate. The
                 // face is then reported as not created.
-                if (Math.Abs(Math.Sin(surface.uib)) < Utility.aicj || surface.uhz < Utility.aicj)
+                if (Math.Abs(Math.Sin(surface.HalfAngle)) < Utility.aicj || surface.Radius < Utility.aicj)
                     return null;
-                return new ConicalSurf(origin, normal, majorAxis, surface.uhz, surface.uib, sourceIndex);
+                return new ConicalSurf(origin, normal, majorAxis, surface.Radius, surface.HalfAngle, sourceIndex);
             case SurfaceKind.Sphere:
-                return new SphericalSurf(origin, normal, majorAxis, surface.uhz, sourceIndex);
+                return new SphericalSurf(origin, normal, majorAxis, surface.Radius, sourceIndex);
             case SurfaceKind.Torus:
-                return new ToroidalSurf(origin, normal, majorAxis, surface.uhz, surface.uia, sourceIndex);
+                return new ToroidalSurf(origin, normal, majorAxis, surface.Radius, surface.MinorRadius, sourceIndex);
             case SurfaceKind.Spline:
                 {
-                    var pts = new Point4D[surface.uij, surface.uik];
-                    for (int i = 0; i < surface.uij; i++)
+                    var pts = new Point4D[surface.CountU, surface.CountV];
+                    for (int i = 0; i < surface.CountU; i++)
                     {
-                        for (int j = 0; j < surface.uik; j++)
+                        for (int j = 0; j < surface.CountV; j++)
                         {
-                            // Control points are row-major with uik per row. For uik=4, point
+                            // Control points are row-major with CountV per row. For CountV=4, point
                             // (2,1) is at 9.
-                            Vector32 p = surface.uih[i * surface.uik + j];
-                            int wIdx = i * surface.uik + j;
+                            Vector32 p = surface.ControlPoints[i * surface.CountV + j];
+                            int wIdx = i * surface.CountV + j;
                             // Missing weights default to 1. Coordinates are premultiplied by the
                             // weight, as Point4D expects homogeneous form.
-                            double w = surface.uii.Count > wIdx ? surface.uii[wIdx] : 1.0;
+                            double w = surface.Weights.Count > wIdx ? surface.Weights[wIdx] : 1.0;
                             pts[i, j] = new Point4D(p.X * w, p.Y * w, p.Z * w, w);
                         }
                     }
-                    return new NurbsSurf(surface.uid, surface.uif.ToArray(), surface.uie, surface.uig.ToArray(), pts, sourceIndex);
+                    return new NurbsSurf(surface.DegreeU, surface.KnotsU.ToArray(), surface.DegreeV, surface.KnotsV.ToArray(), pts, sourceIndex);
                 }
             default:
                 return null;
@@ -315,22 +315,22 @@ internal static class BrepBuilder
     }
     private static List<Brep.Loop> CreateFallbackLoops(SurfaceData surface, List<Point3D> vertices, List<Brep.Edge> edges)
     {
-        Point3D origin = CurveFactory.ToPoint3D(surface.uhw);
-        Vector3D normal = CurveFactory.ToVector3D(surface.uhx);
-        Vector3D majorAxis = CurveFactory.ToVector3D(surface.uhy);
-        if (surface.uhu == SurfaceKind.Torus)
+        Point3D origin = CurveFactory.ToPoint3D(surface.Origin);
+        Vector3D normal = CurveFactory.ToVector3D(surface.Axis);
+        Vector3D majorAxis = CurveFactory.ToVector3D(surface.Reference);
+        if (surface.Kind == SurfaceKind.Torus)
         {
             var outerPlane = new Plane(origin, majorAxis, Vector3D.Cross(normal, majorAxis));
             // The outer radius is major plus minor. For example, 10+2 places the vertex 12 along
             // the major axis.
-            Point3D topPoint = origin + majorAxis * (surface.uhz + surface.uia);
+            Point3D topPoint = origin + majorAxis * (surface.Radius + surface.MinorRadius);
             vertices.Add(new Brep.Vertex(topPoint.X, topPoint.Y, topPoint.Z));
             int topVertex = vertices.Count - 1;
-            var outerCircle = new Circle(outerPlane, origin, surface.uhz + surface.uia);
+            var outerCircle = new Circle(outerPlane, origin, surface.Radius + surface.MinorRadius);
             edges.Add(new Brep.Edge(outerCircle, topVertex, topVertex));
             int outerEdge = edges.Count - 1;
-            Point3D sweptCenter = origin + majorAxis * surface.uhz;
-            var tubeCircle = new Circle(new Plane(origin, majorAxis, normal), sweptCenter, surface.uia);
+            Point3D sweptCenter = origin + majorAxis * surface.Radius;
+            var tubeCircle = new Circle(new Plane(origin, majorAxis, normal), sweptCenter, surface.MinorRadius);
             edges.Add(new Brep.Edge(tubeCircle, topVertex, topVertex));
             int tubeEdge = edges.Count - 1;
             return new List<Brep.Loop>
@@ -344,17 +344,17 @@ internal static class BrepBuilder
                 })
             };
         }
-        if (surface.uhu == SurfaceKind.Sphere)
+        if (surface.Kind == SurfaceKind.Sphere)
         {
             // The sphere gets one meridian arc from pole to pole, from 270° to 450° in its plane,
             // used in both directions.
-            Point3D poleA = origin - normal * surface.uhz;
-            Point3D poleB = origin + normal * surface.uhz;
+            Point3D poleA = origin - normal * surface.Radius;
+            Point3D poleB = origin + normal * surface.Radius;
             vertices.Add(new Brep.Vertex(poleA.X, poleA.Y, poleA.Z));
             int v0 = vertices.Count - 1;
             vertices.Add(new Brep.Vertex(poleB.X, poleB.Y, poleB.Z));
             int v1 = vertices.Count - 1;
-            var arc = new Arc(new Plane(origin, majorAxis, normal), origin, surface.uhz, Math.PI * 1.5, Math.PI * 2.5);
+            var arc = new Arc(new Plane(origin, majorAxis, normal), origin, surface.Radius, Math.PI * 1.5, Math.PI * 2.5);
             edges.Add(new Brep.Edge(arc, v0, v1));
             int edgeIdx = edges.Count - 1;
             return new List<Brep.Loop>
@@ -370,22 +370,22 @@ internal static class BrepBuilder
     }
     private static devDept.Geometry.Transformation ToTransformation(TransformData transformData)
     {
-        // The columns are the frame axes scaled by jsi, and the last column is the translation.
+        // The columns are the frame axes scaled by Scale, and the last column is the translation.
         // Translation is not scaled.
         return new devDept.Geometry.Transformation
         {
-            [0, 0] = transformData.jse.X * transformData.jsi,
-            [1, 0] = transformData.jse.Y * transformData.jsi,
-            [2, 0] = transformData.jse.Z * transformData.jsi,
-            [0, 1] = transformData.jsf.X * transformData.jsi,
-            [1, 1] = transformData.jsf.Y * transformData.jsi,
-            [2, 1] = transformData.jsf.Z * transformData.jsi,
-            [0, 2] = transformData.jsg.X * transformData.jsi,
-            [1, 2] = transformData.jsg.Y * transformData.jsi,
-            [2, 2] = transformData.jsg.Z * transformData.jsi,
-            [0, 3] = transformData.jsh.X,
-            [1, 3] = transformData.jsh.Y,
-            [2, 3] = transformData.jsh.Z
+            [0, 0] = transformData.XAxis.X * transformData.Scale,
+            [1, 0] = transformData.XAxis.Y * transformData.Scale,
+            [2, 0] = transformData.XAxis.Z * transformData.Scale,
+            [0, 1] = transformData.YAxis.X * transformData.Scale,
+            [1, 1] = transformData.YAxis.Y * transformData.Scale,
+            [2, 1] = transformData.YAxis.Z * transformData.Scale,
+            [0, 2] = transformData.ZAxis.X * transformData.Scale,
+            [1, 2] = transformData.ZAxis.Y * transformData.Scale,
+            [2, 2] = transformData.ZAxis.Z * transformData.Scale,
+            [0, 3] = transformData.Translation.X,
+            [1, 3] = transformData.Translation.Y,
+            [2, 3] = transformData.Translation.Z
         };
     }
 }

@@ -56,21 +56,21 @@ internal static class RegionBuilder {
     private static Transformation CreateTransformation(TransformData data) {
         if (data == null)
             return null;
-        // The rotation columns are scaled by jsi, a uniform scale, while the translation column is
+        // The rotation columns are scaled by Scale, a uniform scale, while the translation column is
         // left unscaled.
         return new Transformation {
-            [0, 0] = data.jse.X * data.jsi,
-            [1, 0] = data.jse.Y * data.jsi,
-            [2, 0] = data.jse.Z * data.jsi,
-            [0, 1] = data.jsf.X * data.jsi,
-            [1, 1] = data.jsf.Y * data.jsi,
-            [2, 1] = data.jsf.Z * data.jsi,
-            [0, 2] = data.jsg.X * data.jsi,
-            [1, 2] = data.jsg.Y * data.jsi,
-            [2, 2] = data.jsg.Z * data.jsi,
-            [0, 3] = data.jsh.X,
-            [1, 3] = data.jsh.Y,
-            [2, 3] = data.jsh.Z
+            [0, 0] = data.XAxis.X * data.Scale,
+            [1, 0] = data.XAxis.Y * data.Scale,
+            [2, 0] = data.XAxis.Z * data.Scale,
+            [0, 1] = data.YAxis.X * data.Scale,
+            [1, 1] = data.YAxis.Y * data.Scale,
+            [2, 1] = data.YAxis.Z * data.Scale,
+            [0, 2] = data.ZAxis.X * data.Scale,
+            [1, 2] = data.ZAxis.Y * data.Scale,
+            [2, 2] = data.ZAxis.Z * data.Scale,
+            [0, 3] = data.Translation.X,
+            [1, 3] = data.Translation.Y,
+            [2, 3] = data.Translation.Z
         };
     }
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 /// <summary>
 /// A face surface read from a solid-model record: its kind, the frame (origin, axis and reference
 /// direction) and radii of an analytic surface, or the degrees, knots and control points (u rows,
-/// v fastest) of a spline surface. The short names are the ones the Brep builder reads.
+/// v fastest) of a spline surface.
 /// </summary>
 internal sealed class SurfaceData
 {
@@ -24,22 +24,4 @@ internal sealed class SurfaceData
     public int CountV;
     public List<Vector32> ControlPoints = new List<Vector32>();
     public List<double> Weights = new List<double>();
-
-    internal SurfaceKind uhu => Kind;
-    internal string uhv => Name;
-    internal Vector32 uhw => Origin;
-    internal Vector32 uhx => Axis;
-    internal Vector32 uhy => Reference;
-    internal double uhz => Radius;
-    internal double uia => MinorRadius;
-    internal double uib => HalfAngle;
-    internal bool uic => Reversed;
-    internal int uid => DegreeU;
-    internal int uie => DegreeV;
-    internal List<double> uif => KnotsU;
-    internal List<double> uig => KnotsV;
-    internal List<Vector32> uih => ControlPoints;
-    internal List<double> uii => Weights;
-    internal int uij => CountU;
-    internal int uik => CountV;
 }

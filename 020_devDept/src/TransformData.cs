@@ -11,12 +11,6 @@ internal sealed class TransformData
     public Vector32 Translation;
     public double Scale = 1d;
 
-    internal Vector32 jse => XAxis;
-    internal Vector32 jsf => YAxis;
-    internal Vector32 jsg => ZAxis;
-    internal Vector32 jsh => Translation;
-    internal double jsi => Scale;
-
     /// <summary>
     /// True when the axes are the world axes, nothing is moved and the scale is 1.
     /// </summary>
