@@ -13,6 +13,6 @@ internal sealed class CandidateTriangle : IStyled
 
     public BoundingBox GetStyle()
     {
-        return new BoundingBox(pjr.lyp.sfx.X, pjr.lyp.sfx.Y, pjr.lyp.sfw.X, pjr.lyp.sfw.Y);
+        return new BoundingBox(pjr.Box.sfx.X, pjr.Box.sfx.Y, pjr.Box.sfw.X, pjr.Box.sfw.Y);
     }
 }

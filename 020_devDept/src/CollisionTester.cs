@@ -54,19 +54,19 @@ internal class CollisionTester : IDisposable
 	/// </summary>
 	public bool OverlapsTriangleBox(Vector33 point, SpatialItem item)
 	{
-		if (item.lyp.sfw.X < point.X - Tolerance)
+		if (item.Box.sfw.X < point.X - Tolerance)
 		{
 			return false;
 		}
-		if (item.lyp.sfx.X > point.X + Tolerance)
+		if (item.Box.sfx.X > point.X + Tolerance)
 		{
 			return false;
 		}
-		if (item.lyp.sfw.Y < point.Y - Tolerance)
+		if (item.Box.sfw.Y < point.Y - Tolerance)
 		{
 			return false;
 		}
-		if (item.lyp.sfx.Y > point.Y + Tolerance)
+		if (item.Box.sfx.Y > point.Y + Tolerance)
 		{
 			return false;
 		}
@@ -176,7 +176,7 @@ internal class CollisionTester : IDisposable
 	/// </summary>
 	public virtual bool TestFacetHit(QueryPoint query, SpatialItem triangle, Point3D[] vertices)
 	{
-		Vector33 normal = triangle.lys();
+		Vector33 normal = triangle.GetNormal();
 		// A normal with near-zero Z means a vertical facet, which has no single height under the
 		// query, so it is skipped.
 		if (MathUtil.IsNearZero(normal.Z))
@@ -194,9 +194,9 @@ internal class CollisionTester : IDisposable
 			flatHit = new Hit(query.X, query.Y, origin.Z, PickType.FACET);
 			return query.uuu(flatHit.Z, flatHit, triangle, vertices);
 		}
-		// lyo is used here as the normal's length. nx and ny are unit components scaled by Slope,
+		// NormalLength is used here as the normal's length. nx and ny are unit components scaled by Slope,
 		// while Skew multiplies the raw normal.
-		double length = triangle.lyo;
+		double length = triangle.NormalLength;
 		double nx = normal.X / length;
 		double ny = normal.Y / length;
 		double offsetX = Slope * nx + Skew * normal.X;
@@ -302,8 +302,8 @@ internal class CollisionTester : IDisposable
 		bool vertexHit;
 		bool facetHit;
 		bool edgeHit;
-		Vector33 min = triangle.lyp.sfx;
-		Vector33 max = triangle.lyp.sfw;
+		Vector33 min = triangle.Box.sfx;
+		Vector33 max = triangle.Box.sfw;
 		vertexHit = false;
 		facetHit = false;
 		edgeHit = false;
@@ -466,7 +466,7 @@ internal class CollisionTester : IDisposable
 		bool result = false;
 		double s;
 		double t;
-		Vector33 normal = triangle.lys();
+		Vector33 normal = triangle.GetNormal();
 		// A normal with no XY component is skipped, so facets whose normal is vertical in XY never
 		// produce a plane hit here.
 		if (normal.IsZeroXY())

@@ -137,8 +137,8 @@ internal sealed partial class MillingCutCounter : MillingBase
                 CandidateTriangle triangle = enumerator.Current;
                 if (pmt)
                 {
-                    double low = triangle.pjr.lyp.sfx.X - tolerance;
-                    double high = triangle.pjr.lyp.sfw.X + tolerance;
+                    double low = triangle.pjr.Box.sfx.X - tolerance;
+                    double high = triangle.pjr.Box.sfw.X + tolerance;
                     // Skip triangles whose widened extent along the sweep axis lies fully outside
                     // the span from sfh to sfi.
                     if (low > sweep.sfi.X || high < sweep.sfh.X)
@@ -154,8 +154,8 @@ internal sealed partial class MillingCutCounter : MillingBase
                 }
                 else
                 {
-                    double low = triangle.pjr.lyp.sfx.Y - tolerance;
-                    double high = triangle.pjr.lyp.sfw.Y + tolerance;
+                    double low = triangle.pjr.Box.sfx.Y - tolerance;
+                    double high = triangle.pjr.Box.sfw.Y + tolerance;
                     if (low > sweep.sfi.Y || high < sweep.sfh.Y)
                     {
                         continue;
@@ -169,7 +169,7 @@ internal sealed partial class MillingCutCounter : MillingBase
                 }
                 // Skip triangles whose top Z lies within step/10 of the sweep height. With step =
                 // 1, that tolerance is 0.1.
-                if (Machining.AreEqualZ(triangle.pjr.lyp.sfw.Z, sweep.sfh.Z, step / 10.0))
+                if (Machining.AreEqualZ(triangle.pjr.Box.sfw.Z, sweep.sfh.Z, step / 10.0))
                 {
                     continue;
                 }
@@ -201,7 +201,7 @@ internal sealed partial class MillingCutCounter : MillingBase
                 {
                     Vector33 maxValue = new Vector33();
                     Vector33 maxValue2 = new Vector33();
-                    if (triangle.pjr.lyr(ref maxValue, ref maxValue2, sweep.sfh.Z, vertices))
+                    if (triangle.pjr.FindCrossings(ref maxValue, ref maxValue2, sweep.sfh.Z, vertices))
                     {
                         // The slice points are placed on the sweep plane before the hit test.
                         maxValue.Z = sweep.sfh.Z;

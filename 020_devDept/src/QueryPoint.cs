@@ -47,7 +47,7 @@ internal class QueryPoint : Vector33
     /// <summary>True while the point lies below the top of the triangle's box, so the triangle can still lift it.</summary>
     public bool uuw(SpatialItem triangle)
     {
-        return Z < triangle.lyp.sfw.Z;
+        return Z < triangle.Box.sfw.Z;
     }
 
     /// <summary>Lifts the point to <paramref name="height"/> with <paramref name="hit"/> as contact when that is higher.</summary>

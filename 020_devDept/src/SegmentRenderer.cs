@@ -61,7 +61,7 @@ internal sealed class SegmentRenderer : NodeBase
         }
         foreach (SpatialItem triangle in layout.tzz)
         {
-            if (limited && (triangle.lyp.sfw.X < minX || triangle.lyp.sfx.X > maxX || triangle.lyp.sfw.Y < minY || triangle.lyp.sfx.Y > maxY))
+            if (limited && (triangle.Box.sfw.X < minX || triangle.Box.sfx.X > maxX || triangle.Box.sfw.Y < minY || triangle.Box.sfx.Y > maxY))
             {
                 continue;
             }

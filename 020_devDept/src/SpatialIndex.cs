@@ -39,7 +39,7 @@ internal sealed class SpatialIndex : SpatialItem
     }
 
     /// <summary>
-    /// Slot indices into each item's six-value lyp array. Each preset picks four of the six slots.
+    /// Slot indices into each item's six-value Box array. Each preset picks four of the six slots.
     /// </summary>
     public void UseFirstHalfAxes()
     {
@@ -115,7 +115,7 @@ internal sealed class SpatialIndex : SpatialItem
         foreach (SpatialItem item in items)
         {
             // Values equal to the split value go to the lower side.
-            if (item.lyp[(uint)split.msp] > splitValue)
+            if (item.Box[(uint)split.msp] > splitValue)
             {
                 upper.AddLast(item);
             }
@@ -169,7 +169,7 @@ internal sealed class SpatialIndex : SpatialItem
         {
             foreach (int axis in axes)
             {
-                double value = item.lyp[(uint)axis];
+                double value = item.Box[(uint)axis];
 
                 if (first || max[axis] < value)
                 {

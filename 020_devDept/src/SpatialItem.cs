@@ -3,7 +3,7 @@ using devDept.Geometry;
 
 /// <summary>
 /// A triangle of the stock as the milling searches index it: its vertex indices, its box
-/// <see cref="lyp"/>, its normal <see cref="lys"/> and the normal's length <see cref="lyo"/>.
+/// <see cref="Box"/>, its normal <see cref="GetNormal"/> and the normal's length <see cref="NormalLength"/>.
 /// </summary>
 internal class SpatialItem
 {
@@ -13,9 +13,9 @@ internal class SpatialItem
 
     public int V3;
 
-    public QueryBox lyp;
+    public QueryBox Box;
 
-    public double lyo;
+    public double NormalLength;
 
     private Vector33 normal = new Vector33();
 
@@ -32,20 +32,20 @@ internal class SpatialItem
         Point3D a = vertices[v1];
         Point3D b = vertices[v2];
         Point3D c = vertices[v3];
-        lyp = new QueryBox(Math.Min(a.X, Math.Min(b.X, c.X)), Math.Max(a.X, Math.Max(b.X, c.X)), Math.Min(a.Y, Math.Min(b.Y, c.Y)), Math.Max(a.Y, Math.Max(b.Y, c.Y)), Math.Min(a.Z, Math.Min(b.Z, c.Z)), Math.Max(a.Z, Math.Max(b.Z, c.Z)));
+        Box = new QueryBox(Math.Min(a.X, Math.Min(b.X, c.X)), Math.Max(a.X, Math.Max(b.X, c.X)), Math.Min(a.Y, Math.Min(b.Y, c.Y)), Math.Max(a.Y, Math.Max(b.Y, c.Y)), Math.Min(a.Z, Math.Min(b.Z, c.Z)), Math.Max(a.Z, Math.Max(b.Z, c.Z)));
         Vector33 u = new Vector33(b.X - a.X, b.Y - a.Y, b.Z - a.Z);
         Vector33 w = new Vector33(c.X - a.X, c.Y - a.Y, c.Z - a.Z);
         normal = new Vector33(u.Y * w.Z - u.Z * w.Y, u.Z * w.X - u.X * w.Z, u.X * w.Y - u.Y * w.X);
         // The normal points up, so that a facet's height under a point can be read from it.
         if (normal.Z < 0.0)
             normal = -1.0 * normal;
-        lyo = normal.Length();
+        NormalLength = normal.Length();
     }
 
     /// <summary>The vertex index of corner 0, 1 or 2.</summary>
     public int this[int corner] => corner == 0 ? V1 : corner == 1 ? V2 : V3;
 
-    public Vector33 lys()
+    public Vector33 GetNormal()
     {
         return normal;
     }
@@ -74,11 +74,5 @@ internal class SpatialItem
             found++;
         }
         return found == 2;
-    }
-
-    /// <summary>The crossings with a height, as the cut counter names them: <see cref="FindCrossings"/>.</summary>
-    public bool lyr(ref Vector33 first, ref Vector33 second, double z, Point3D[] vertices)
-    {
-        return FindCrossings(ref first, ref second, z, vertices);
     }
 }

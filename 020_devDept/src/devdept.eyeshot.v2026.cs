@@ -574,7 +574,7 @@ internal sealed class ToolpathStep : ToolpathBase
 		// the point rejects. Everything after it ranks lower.
 		list.Sort(delegate(CandidateTriangle p, CandidateTriangle q)
 		{
-			return q.pjr.lyp.sfw.hbe.CompareTo(p.pjr.lyp.sfw.hbe);
+			return q.pjr.Box.sfw.hbe.CompareTo(p.pjr.Box.sfw.hbe);
 		});
 		devDept.Geometry.Point3D[] vertices = geometry.GetVertices(activeSetup);
 		System.Collections.Generic.List<CandidateTriangle>.Enumerator enumerator = list.GetEnumerator();

@@ -27,19 +27,19 @@ namespace devDept.Eyeshot.Milling
         /// <summary>The triangles whose box seen from above meets the search box (its X and Y bounds), for a drop of the tool at a point.</summary>
         internal IEnumerable<CandidateTriangle> actr(Setup setup, BoundingBox box)
         {
-            return GetCandidates(setup).Where(c => Overlap(c.pjr.lyp.sfx.X, c.pjr.lyp.sfw.X, box.MinX, box.MaxX) && Overlap(c.pjr.lyp.sfx.Y, c.pjr.lyp.sfw.Y, box.MinY, box.MaxY));
+            return GetCandidates(setup).Where(c => Overlap(c.pjr.Box.sfx.X, c.pjr.Box.sfw.X, box.MinX, box.MaxX) && Overlap(c.pjr.Box.sfx.Y, c.pjr.Box.sfw.Y, box.MinY, box.MaxY));
         }
 
         /// <summary>The triangles a sweep along X can meet: their Y within the search box's X bounds, their heights within its Y bounds.</summary>
         internal IEnumerable<CandidateTriangle> acts(Setup setup, BoundingBox box)
         {
-            return GetCandidates(setup).Where(c => Overlap(c.pjr.lyp.sfx.Y, c.pjr.lyp.sfw.Y, box.MinX, box.MaxX) && Overlap(c.pjr.lyp.sfx.Z, c.pjr.lyp.sfw.Z, box.MinY, box.MaxY));
+            return GetCandidates(setup).Where(c => Overlap(c.pjr.Box.sfx.Y, c.pjr.Box.sfw.Y, box.MinX, box.MaxX) && Overlap(c.pjr.Box.sfx.Z, c.pjr.Box.sfw.Z, box.MinY, box.MaxY));
         }
 
         /// <summary>The triangles a sweep along Y can meet: their X within the search box's X bounds, their heights within its Y bounds.</summary>
         internal IEnumerable<CandidateTriangle> actt(Setup setup, BoundingBox box)
         {
-            return GetCandidates(setup).Where(c => Overlap(c.pjr.lyp.sfx.X, c.pjr.lyp.sfw.X, box.MinX, box.MaxX) && Overlap(c.pjr.lyp.sfx.Z, c.pjr.lyp.sfw.Z, box.MinY, box.MaxY));
+            return GetCandidates(setup).Where(c => Overlap(c.pjr.Box.sfx.X, c.pjr.Box.sfw.X, box.MinX, box.MaxX) && Overlap(c.pjr.Box.sfx.Z, c.pjr.Box.sfw.Z, box.MinY, box.MaxY));
         }
     }
 }
