@@ -589,7 +589,7 @@ internal sealed class SolverWrapper
 			i = 1;
 			for (; i <= j; i++)
 			{
-				lapackAuxiliary.gbl(m - i + 1, ref a[i + i * li + num], ref a, Math.Min(i + 1, m) + i * li + num, 1, ref tauq[i + num2]);
+				lapackAuxiliary.GenerateReflector(m - i + 1, ref a[i + i * li + num], ref a, Math.Min(i + 1, m) + i * li + num, 1, ref tauq[i + num2]);
 				// The last column has no trailing columns to update, so only the reflector is
 				// generated.
 				if (i < n)

@@ -148,7 +148,7 @@ internal sealed class EigenSolver
         {
             // A length of -1 asks the callee only for its workspace size, the same convention this
             // method follows. The answer arrives in work's first slot.
-            this.schurDriver.nmp(jw, 1, jw - 1, ref t, tOffset, ldt, ref work, workOffset, ref work, workOffset, -1, ref info);
+            this.schurDriver.Reduce(jw, 1, jw - 1, ref t, tOffset, ldt, ref work, workOffset, ref work, workOffset, -1, ref info);
             int hessenbergWork = Convert.ToInt32(Math.Truncate(work[1 + workBase]));
             this.backTransformer.gxg(jw, 1, jw - 1, ref t, tOffset, ldt, work, workOffset, ref work, workOffset, -1, ref info);
             int orthogonalWork = Convert.ToInt32(Math.Truncate(work[1 + workBase]));
@@ -180,7 +180,7 @@ internal sealed class EigenSolver
 
         double safeMin = this.constantTable.hik(StringTable.GetString(-1373334736));
         double safeMax = 1d / safeMin;
-        this.scaler.syq(ref safeMin, ref safeMax);
+        this.scaler.Adjust(ref safeMin, ref safeMax);
         double ulp = this.constantTable.hik(StringTable.GetString(-1373334753));
         // smallNum grows with n, so the absolute floor of every deflation test below scales with
         // the matrix size.
@@ -228,10 +228,10 @@ internal sealed class EigenSolver
         // The subdiagonal is copied separately from the giq call. A stride of ld + 1 walks down a
         // diagonal.
         this.vectorCopier.CopyStrided(jw - 1, h, kwTop + 1 + kwTop * ldh + hBase, ldh + 1, ref t, 2 + ldt + tBase, ldt + 1);
-        this.stateSnapshot.mvo(StringTable.GetString(-1373336046), jw, jw, 0d, 1d, ref v, vOffset, ldv);
+        this.stateSnapshot.SetMatrix(StringTable.GetString(-1373336046), jw, jw, 0d, 1d, ref v, vOffset, ldv);
         // V accumulates the window's transform. infQr counts leading entries that failed to
         // converge, so only positions infQr + 1..jw are examined afterwards.
-        this.sweepRunner.lsz(true, true, jw, 1, jw, ref t, tOffset, ldt, ref sr, kwTop + srBase, ref si, kwTop + siBase, 1, jw, ref v, vOffset, ldv, ref infQr);
+        this.sweepRunner.Run(true, true, jw, 1, jw, ref t, tOffset, ldt, ref sr, kwTop + srBase, ref si, kwTop + siBase, 1, jw, ref v, vOffset, ldv, ref infQr);
 
         // Only the main diagonal and the first subdiagonal of T are left nonzero. Every later test
         // reads t(i + 1, i) to tell a 1-by-1 block from a 2-by-2 one.
@@ -416,7 +416,7 @@ internal sealed class EigenSolver
         // Restore the shift approximations
         i = jw;
         // This walks up from jw, and a 2-by-2 block fills two positions at once. aa to dd are
-        // copies, so jzo cannot change T through them.
+        // copies, so Standardize cannot change T through them.
         while (i >= infQr + 1)
         {
             if (i == infQr + 1)
@@ -437,7 +437,7 @@ internal sealed class EigenSolver
                 double cc = t[i + (i - 1) * ldt + tBase];
                 double bb = t[i - 1 + i * ldt + tBase];
                 double dd = t[i + i * ldt + tBase];
-                this.updateStep.jzo(ref aa, ref bb, ref cc, ref dd, ref sr[kwTop + i - 2 + srBase], ref si[kwTop + i - 2 + siBase], ref sr[kwTop + i - 1 + srBase], ref si[kwTop + i - 1 + siBase], ref rotationCos, ref rotationSin);
+                this.updateStep.Standardize(ref aa, ref bb, ref cc, ref dd, ref sr[kwTop + i - 2 + srBase], ref si[kwTop + i - 2 + siBase], ref sr[kwTop + i - 1 + srBase], ref si[kwTop + i - 1 + siBase], ref rotationCos, ref rotationSin);
                 i -= 2;
             }
         }
@@ -453,19 +453,19 @@ internal sealed class EigenSolver
                 // The spike vector is spike times V's first row, copied to work with stride ldv.
                 // After beta is taken, work(1) is set to 1 for the reflector.
                 double beta = work[1 + workBase];
-                this.stepper.gbl(ns, ref beta, ref work, 2 + workBase, 1, ref tau);
+                this.stepper.GenerateReflector(ns, ref beta, ref work, 2 + workBase, 1, ref tau);
                 work[1 + workBase] = 1d;
                 // A (jw-2)-square region of T starting at (3, 1) is zeroed. The reflector is then
                 // applied to T from both sides and to V, so V keeps accumulating every transform.
                 // Work past jw is scratch.
-                this.stateSnapshot.mvo(StringTable.GetString(-1373335991), jw - 2, jw - 2, 0d, 0d, ref t, 3 + ldt + tBase, ldt);
+                this.stateSnapshot.SetMatrix(StringTable.GetString(-1373335991), jw - 2, jw - 2, 0d, 0d, ref t, 3 + ldt + tBase, ldt);
                 this.bandKernel.ApplyScaledUpdate(StringTable.GetString(-1373335991), ns, jw, work, workOffset, 1, tau, ref t, tOffset, ldt, ref work, jw + 1 + workBase);
                 this.bandKernel.ApplyScaledUpdate(StringTable.GetString(-1373335620), ns, ns, work, workOffset, 1, tau, ref t, tOffset, ldt, ref work, jw + 1 + workBase);
                 this.bandKernel.ApplyScaledUpdate(StringTable.GetString(-1373335620), jw, ns, work, workOffset, 1, tau, ref v, vOffset, ldv, ref work, jw + 1 + workBase);
                 // This is sized to match the workspace query at the top. gxg below reads its
                 // output in work's first jw slots again, so nothing may touch those slots in
                 // between.
-                this.schurDriver.nmp(jw, 1, ns, ref t, tOffset, ldt, ref work, workOffset, ref work, jw + 1 + workBase, lWork - jw, ref info);
+                this.schurDriver.Reduce(jw, 1, ns, ref t, tOffset, ldt, ref work, workOffset, ref work, jw + 1 + workBase, lWork - jw, ref info);
             }
 
             // Copy the updated window back into H

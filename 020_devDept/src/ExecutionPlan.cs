@@ -42,7 +42,7 @@ internal sealed class ExecutionPlan
             // The reflector that zeros A(i+2:ihi, i).
             int v = At(aOffset, lda, i + 1, i);
             double factor = 0;
-            reflector.gbl(ihi - i, ref a[v], ref a, At(aOffset, lda, System.Math.Min(i + 2, n), i), 1, ref factor);
+            reflector.GenerateReflector(ihi - i, ref a[v], ref a, At(aOffset, lda, System.Math.Min(i + 2, n), i), 1, ref factor);
             tau[tauOffset + i - 1] = factor;
             double alpha = a[v];
             a[v] = 1;

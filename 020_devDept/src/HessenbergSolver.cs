@@ -41,6 +41,6 @@ internal sealed class HessenbergSolver
         work[workOffset] = Math.Max(1, n);
         if (lwork == -1 || n == 0)
             return;
-        doubleShift.lsz(wantT, wantZ, n, ilo, ihi, ref h, hOffset, ldh, ref wr, wrOffset, ref wi, wiOffset, iloz, ihiz, ref z, zOffset, ldz, ref info);
+        doubleShift.Run(wantT, wantZ, n, ilo, ihi, ref h, hOffset, ldh, ref wr, wrOffset, ref wi, wiOffset, iloz, ihiz, ref z, zOffset, ldz, ref info);
     }
 }

@@ -91,7 +91,7 @@ internal sealed class Kernel2
         {
             var u = new double[] { scale, x[0], x[2] };
             double tau = 0;
-            reflector.gbl(3, ref u[2], ref u, 0, 1, ref tau);
+            reflector.GenerateReflector(3, ref u[2], ref u, 0, 1, ref tau);
             u[2] = 1;
             double t11 = t[T(tOffset, ldt, j1, j1)];
             reflectorProduct.ApplyLeft(3, 3, u, tau, ref d, 0, 4);
@@ -113,7 +113,7 @@ internal sealed class Kernel2
         {
             var u = new double[] { -x[0], -x[1], scale };
             double tau = 0;
-            reflector.gbl(3, ref u[0], ref u, 1, 1, ref tau);
+            reflector.GenerateReflector(3, ref u[0], ref u, 1, 1, ref tau);
             u[0] = 1;
             double t33 = t[T(tOffset, ldt, j3, j3)];
             reflectorProduct.ApplyLeft(3, 3, u, tau, ref d, 0, 4);
@@ -135,12 +135,12 @@ internal sealed class Kernel2
         {
             var u1 = new double[] { -x[0], -x[1], scale };
             double tau1 = 0;
-            reflector.gbl(3, ref u1[0], ref u1, 1, 1, ref tau1);
+            reflector.GenerateReflector(3, ref u1[0], ref u1, 1, 1, ref tau1);
             u1[0] = 1;
             temp = -tau1 * (x[2] + u1[1] * x[3]);
             var u2 = new double[] { -temp * u1[1] - x[3], -temp * u1[2], scale };
             double tau2 = 0;
-            reflector.gbl(3, ref u2[0], ref u2, 1, 1, ref tau2);
+            reflector.GenerateReflector(3, ref u2[0], ref u2, 1, 1, ref tau2);
             u2[0] = 1;
             reflectorProduct.ApplyLeft(3, 4, u1, tau1, ref d, 0, 4);
             reflectorProduct.ApplyRight(4, 3, u1, tau1, ref d, 0, 4);
@@ -182,7 +182,7 @@ internal sealed class Kernel2
     private void Standardize(bool wantQ, int n, ref double[] t, int tOffset, int ldt, ref double[] q, int qOffset, int ldq, int j, ref double wr1, ref double wi1, ref double wr2, ref double wi2)
     {
         double cs = 0, sn = 0;
-        standardForm.jzo(ref t[T(tOffset, ldt, j, j)], ref t[T(tOffset, ldt, j, j + 1)], ref t[T(tOffset, ldt, j + 1, j)], ref t[T(tOffset, ldt, j + 1, j + 1)], ref wr1, ref wi1, ref wr2, ref wi2, ref cs, ref sn);
+        standardForm.Standardize(ref t[T(tOffset, ldt, j, j)], ref t[T(tOffset, ldt, j, j + 1)], ref t[T(tOffset, ldt, j + 1, j)], ref t[T(tOffset, ldt, j + 1, j + 1)], ref wr1, ref wi1, ref wr2, ref wi2, ref cs, ref sn);
         if (j + 2 <= n)
             rotation.ApplyRotation(n - j - 1, ref t, T(tOffset, ldt, j, j + 2), ldt, ref t, T(tOffset, ldt, j + 1, j + 2), ldt, cs, sn);
         rotation.ApplyRotation(j - 1, ref t, T(tOffset, ldt, 1, j), 1, ref t, T(tOffset, ldt, 1, j + 1), 1, cs, sn);

@@ -224,7 +224,7 @@ internal sealed class LinearSolverFacade
             // This test is strict (nq > k), while the other path uses nq >= k.
             if (nq > k)
             {
-                bandSolver.fgs(side, transt, m, n, k, ref a, aOffset, lda, tau, tauOffset, ref c, cOffset, ldc, ref work, workOffset, lwork, ref iinfo);
+                bandSolver.MultiplyByQ(side, transt, m, n, k, ref a, aOffset, lda, tau, tauOffset, ref c, cOffset, ldc, ref work, workOffset, lwork, ref iinfo);
             }
             else if (nq > 1)
             {
@@ -244,7 +244,7 @@ internal sealed class LinearSolverFacade
                 }
 
                 // On this path the reflectors start at element (1, 2) of a.
-                bandSolver.fgs(side, transt, mi, ni, nq - 1, ref a, 1 + 2 * lda + aBase, lda, tau, tauOffset, ref c, i1 + i2 * ldc + cBase, ldc, ref work, workOffset, lwork, ref iinfo);
+                bandSolver.MultiplyByQ(side, transt, mi, ni, nq - 1, ref a, 1 + 2 * lda + aBase, lda, tau, tauOffset, ref c, i1 + i2 * ldc + cBase, ldc, ref work, workOffset, lwork, ref iinfo);
             }
         }
 

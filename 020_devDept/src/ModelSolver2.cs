@@ -127,7 +127,7 @@ internal sealed class ModelSolver2
 					nr = iwork[ndimr + i - 1 + iworkShift];
 					nlf = ic - nl;
 					j--;
-					solverCore.uvi(computeMode, nl, nr, sqre, rhsCount, ref bx, nlf + ldbx + bxShift, ldbx, ref b, nlf + ldb + bShift, ldb, perm, nlf + lvl * ldGivCol + permShift, givPtr[j + givPtrShift], givCol, nlf + lvl2 * ldGivCol + givColShift, ldGivCol, givNum, nlf + lvl2 * ldu + givNumShift, ldu, poles, nlf + lvl2 * ldu + polesShift, difl, nlf + lvl * ldu + diflShift, difr, nlf + lvl2 * ldu + difrShift, z, nlf + lvl * ldu + zShift, k[j + kShift], c[j + cShift], s[j + sShift], ref work, workOffset, ref info);
+					solverCore.ApplyMergeFactors(computeMode, nl, nr, sqre, rhsCount, ref bx, nlf + ldbx + bxShift, ldbx, ref b, nlf + ldb + bShift, ldb, perm, nlf + lvl * ldGivCol + permShift, givPtr[j + givPtrShift], givCol, nlf + lvl2 * ldGivCol + givColShift, ldGivCol, givNum, nlf + lvl2 * ldu + givNumShift, ldu, poles, nlf + lvl2 * ldu + polesShift, difl, nlf + lvl * ldu + diflShift, difr, nlf + lvl2 * ldu + difrShift, z, nlf + lvl * ldu + zShift, k[j + kShift], c[j + cShift], s[j + sShift], ref work, workOffset, ref info);
 				}
 			}
 			return;
@@ -153,7 +153,7 @@ internal sealed class ModelSolver2
 					sqre = 1;
 				}
 				j++;
-				solverCore.uvi(computeMode, nl, nr, sqre, rhsCount, ref b, nlf + ldb + bShift, ldb, ref bx, nlf + ldbx + bxShift, ldbx, perm, nlf + lvl * ldGivCol + permShift, givPtr[j + givPtrShift], givCol, nlf + lvl2 * ldGivCol + givColShift, ldGivCol, givNum, nlf + lvl2 * ldu + givNumShift, ldu, poles, nlf + lvl2 * ldu + polesShift, difl, nlf + lvl * ldu + diflShift, difr, nlf + lvl2 * ldu + difrShift, z, nlf + lvl * ldu + zShift, k[j + kShift], c[j + cShift], s[j + sShift], ref work, workOffset, ref info);
+				solverCore.ApplyMergeFactors(computeMode, nl, nr, sqre, rhsCount, ref b, nlf + ldb + bShift, ldb, ref bx, nlf + ldbx + bxShift, ldbx, perm, nlf + lvl * ldGivCol + permShift, givPtr[j + givPtrShift], givCol, nlf + lvl2 * ldGivCol + givColShift, ldGivCol, givNum, nlf + lvl2 * ldu + givNumShift, ldu, poles, nlf + lvl2 * ldu + polesShift, difl, nlf + lvl * ldu + diflShift, difr, nlf + lvl2 * ldu + difrShift, z, nlf + lvl * ldu + zShift, k[j + kShift], c[j + cShift], s[j + sShift], ref work, workOffset, ref info);
 			}
 		}
 		for (i = (nd + 1) / 2; i <= nd; i++) {

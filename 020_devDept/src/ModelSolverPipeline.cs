@@ -145,7 +145,7 @@ internal sealed class ModelSolverPipeline
                 C[num5 + num11] = 0d;
             }
             C[b + b * d + num12] = 1d;
-            upperSolver.umq(b - 1, b - 1, b - 1, ref C, G, d, f, g, ref h, c, i, ref innerInfo);
+            upperSolver.GenerateQ(b - 1, b - 1, b - 1, ref C, G, d, f, g, ref h, c, i, ref innerInfo);
         }
         else
         {

@@ -10,20 +10,12 @@ internal sealed class Scaler
     {
     }
 
-    public void syq(ref double small, ref double large)
+    public void Adjust(ref double small, ref double large)
     {
         if (Math.Log10(large) > 2000)
         {
             small = Math.Sqrt(small);
             large = Math.Sqrt(large);
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="syq"/>.
-    /// </summary>
-    public void Adjust(ref double small, ref double large)
-    {
-        syq(ref small, ref large);
     }
 }

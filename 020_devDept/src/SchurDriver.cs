@@ -23,7 +23,7 @@ internal sealed class SchurDriver
     /// <summary>
     /// Arrays are 0-based from their offsets, A column-major.
     /// </summary>
-    public void nmp(int n, int ilo, int ihi, ref double[] a, int aOffset, int lda, ref double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
+    public void Reduce(int n, int ilo, int ihi, ref double[] a, int aOffset, int lda, ref double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
     {
         info = 0;
         bool query = lwork == -1;
@@ -58,13 +58,5 @@ internal sealed class SchurDriver
         }
         unblocked.Reduce(n, ilo, ihi, ref a, aOffset, lda, ref tau, tauOffset, ref info);
         work[workOffset] = Math.Max(1, n * blockSize);
-    }
-
-    /// <summary>
-    /// The same as <see cref="nmp"/>.
-    /// </summary>
-    public void Reduce(int n, int ilo, int ihi, ref double[] a, int aOffset, int lda, ref double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
-    {
-        nmp(n, ilo, ihi, ref a, aOffset, lda, ref tau, tauOffset, ref work, workOffset, lwork, ref info);
     }
 }

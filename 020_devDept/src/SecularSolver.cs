@@ -24,7 +24,7 @@ internal sealed class SecularSolver
         this.costEstimator = costEstimator;
     }
 
-    public void lxe(int n, ref double[] z, int zOffset, ref int info)
+    public void ComputeEigenvalues(int n, ref double[] z, int zOffset, ref int info)
     {
         info = 0;
         if (n < 0)

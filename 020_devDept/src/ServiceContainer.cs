@@ -217,7 +217,7 @@ internal sealed class ServiceContainer
 		secondIndex = firstIndex + degree;
 		thirdIndex = secondIndex + degree;
 		remaining = externFlg - thirdIndex + 1;
-		workspace.foe(uBsplineCurvature, degree, ref pnts, dim, pntsCnt, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref work, secondIndex + workOffset, ref work, thirdIndex + workOffset, remaining, ref info);
+		workspace.ReduceToTridiagonal(uBsplineCurvature, degree, ref pnts, dim, pntsCnt, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref work, secondIndex + workOffset, ref work, thirdIndex + workOffset, remaining, ref info);
 		if (!flagMethod) {
 			projection.tjj(degree, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref retCode);
 		} else {

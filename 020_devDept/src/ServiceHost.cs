@@ -180,7 +180,7 @@ internal sealed class ServiceHost
         // The unblocked kernel handles the trailing columns that no block covers.
         if (i2 < order)
         {
-            this.tileBuilder.gib(order - i2, n - i2, nrhs - i2, ref a, i2 + 1 + (i2 + 1) * nb + incv, nb, w, i2 + 1 + idx, ref work2, col_work, ref k2);
+            this.tileBuilder.GenerateQ(order - i2, n - i2, nrhs - i2, ref a, i2 + 1 + (i2 + 1) * nb + incv, nb, w, i2 + 1 + idx, ref work2, col_work, ref k2);
         }
         if (i2 > 0)
         {
@@ -198,7 +198,7 @@ internal sealed class ServiceHost
                     this.runner.evo(StringTable.GetString(-1373335439), StringTable.GetString(-1373335498), n - k3 + 1, k4, ref a, k3 + k3 * nb + incv, nb, w, k3 + idx, ref work2, col_work, ldwork);
                     this.factorizer.kor(StringTable.GetString(-1373335364), StringTable.GetString(-1373335307), StringTable.GetString(-1373335439), StringTable.GetString(-1373335498), order - k3 - k4 + 1, n - k3 + 1, k4, a, k3 + k3 * nb + incv, nb, work2, col_work, ldwork, ref a, k3 + k4 + k3 * nb + incv, nb, ref work2, k4 + 1 + ido, ldwork);
                 }
-                this.tileBuilder.gib(k4, n - k3 + 1, k4, ref a, k3 + k3 * nb + incv, nb, w, k3 + idx, ref work2, col_work, ref k2);
+                this.tileBuilder.GenerateQ(k4, n - k3 + 1, k4, ref a, k3 + k3 * nb + incv, nb, w, k3 + idx, ref work2, col_work, ref k2);
                 k5 = 1;
                 // Clears rows k3..k3+k4-1 of the columns to the left of the block.
                 while (k5 <= k3 - 1)

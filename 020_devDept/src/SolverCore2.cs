@@ -44,7 +44,7 @@ internal sealed class SolverCore2
     /// values that stayed in the secular equation; the n - k deflated rows are only moved. A
     /// negative info is minus the position of the first bad argument.
     /// </summary>
-    public void uvi(int computeMode, int nl, int nr, int sqre, int rhsCount, ref double[] b, int bOffset, int ldb, ref double[] bx, int bxOffset, int ldbx, int[] perm, int permOffset, int givPtr, int[] givCol, int givColOffset, int ldGivCol, double[] givNum, int givNumOffset, int ldGivNum, double[] poles, int polesOffset, double[] difl, int diflOffset, double[] difr, int difrOffset, double[] z, int zOffset, int k, double c, double s, ref double[] work, int workOffset, ref int info)
+    public void ApplyMergeFactors(int computeMode, int nl, int nr, int sqre, int rhsCount, ref double[] b, int bOffset, int ldb, ref double[] bx, int bxOffset, int ldbx, int[] perm, int permOffset, int givPtr, int[] givCol, int givColOffset, int ldGivCol, double[] givNum, int givNumOffset, int ldGivNum, double[] poles, int polesOffset, double[] difl, int diflOffset, double[] difr, int difrOffset, double[] z, int zOffset, int k, double c, double s, ref double[] work, int workOffset, ref int info)
     {
         int bShift = -1 - ldb + bOffset;
         int bxShift = -1 - ldbx + bxOffset;

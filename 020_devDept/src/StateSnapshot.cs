@@ -26,12 +26,4 @@ internal sealed class StateSnapshot
             }
         }
     }
-
-    /// <summary>
-    /// The same as <see cref="SetMatrix"/>.
-    /// </summary>
-    public void mvo(string uplo, int m, int n, double alpha, double beta, ref double[] a, int aOffset, int lda)
-    {
-        SetMatrix(uplo, m, n, alpha, beta, ref a, aOffset, lda);
-    }
 }

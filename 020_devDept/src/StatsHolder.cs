@@ -11,7 +11,7 @@ internal sealed class StatsHolder
     {
     }
 
-    public void pfy(int i0, int n0, ref double[] z, int zOffset, int pp, double tau, ref double dmin, ref double dmin1, ref double dmin2, ref double dn, ref double dnm1, ref double dnm2, bool ieee)
+    public void DqdsStep(int i0, int n0, ref double[] z, int zOffset, int pp, double tau, ref double dmin, ref double dmin1, ref double dmin2, ref double dn, ref double dnm1, ref double dnm2, bool ieee)
     {
         if (n0 - i0 - 1 <= 0)
             return;

@@ -56,12 +56,4 @@ internal sealed class Stepper
             beta *= safeMin;
         alpha = beta;
     }
-
-    /// <summary>
-    /// The same as <see cref="GenerateReflector"/>.
-    /// </summary>
-    public void gbl(int n, ref double alpha, ref double[] x, int xOffset, int incx, ref double tau)
-    {
-        GenerateReflector(n, ref alpha, ref x, xOffset, incx, ref tau);
-    }
 }

@@ -31,7 +31,7 @@ internal sealed class SweepRunner
         this.rotation = rotation;
     }
 
-    public void lsz(bool wantT, bool wantZ, int n, int ilo, int ihi, ref double[] h, int hOffset, int ldh, ref double[] wr, int wrOffset, ref double[] wi, int wiOffset, int iloz, int ihiz, ref double[] z, int zOffset, int ldz, ref int info)
+    public void Run(bool wantT, bool wantZ, int n, int ilo, int ihi, ref double[] h, int hOffset, int ldh, ref double[] wr, int wrOffset, ref double[] wi, int wiOffset, int iloz, int ihiz, ref double[] z, int zOffset, int ldz, ref int info)
     {
         info = 0;
         if (n == 0)
@@ -56,7 +56,7 @@ internal sealed class SweepRunner
         int nz = ihiz - iloz + 1;
         double safeMin = constants.hik(StringTable.GetString(-1373334736));
         double safeMax = 1 / safeMin;
-        scaler.syq(ref safeMin, ref safeMax);
+        scaler.Adjust(ref safeMin, ref safeMax);
         double ulp = constants.hik(StringTable.GetString(-1373334753));
         double smallNumber = safeMin * (nh / ulp);
         int i1 = 0, i2 = 0;
@@ -221,7 +221,7 @@ internal sealed class SweepRunner
                     if (k > m)
                         copier.CopyStrided(nr, h, At(hOffset, ldh, k, k - 1), 1, ref v, 0, 1);
                     double t1 = 0;
-                    reflector.gbl(nr, ref v[0], ref v, 1, 1, ref t1);
+                    reflector.GenerateReflector(nr, ref v[0], ref v, 1, 1, ref t1);
                     if (k > m)
                     {
                         h[At(hOffset, ldh, k, k - 1)] = v[0];
@@ -281,7 +281,7 @@ internal sealed class SweepRunner
             else if (l == i - 1)
             {
                 // A pair has converged: its block is brought to standard form.
-                standardForm.jzo(ref h[At(hOffset, ldh, i - 1, i - 1)], ref h[At(hOffset, ldh, i - 1, i)], ref h[At(hOffset, ldh, i, i - 1)], ref h[At(hOffset, ldh, i, i)], ref wr[i - 1 + wrBase], ref wi[i - 1 + wiBase], ref wr[i + wrBase], ref wi[i + wiBase], ref cs, ref sn);
+                standardForm.Standardize(ref h[At(hOffset, ldh, i - 1, i - 1)], ref h[At(hOffset, ldh, i - 1, i)], ref h[At(hOffset, ldh, i, i - 1)], ref h[At(hOffset, ldh, i, i)], ref wr[i - 1 + wrBase], ref wi[i - 1 + wiBase], ref wr[i + wrBase], ref wi[i + wiBase], ref cs, ref sn);
                 if (wantT)
                 {
                     if (i2 > i)
@@ -294,14 +294,6 @@ internal sealed class SweepRunner
             deflations = 0;
             i = l - 1;
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="lsz"/>.
-    /// </summary>
-    public void Run(bool wantT, bool wantZ, int n, int ilo, int ihi, ref double[] h, int hOffset, int ldh, ref double[] wr, int wrOffset, ref double[] wi, int wiOffset, int iloz, int ihiz, ref double[] z, int zOffset, int ldz, ref int info)
-    {
-        lsz(wantT, wantZ, n, ilo, ihi, ref h, hOffset, ldh, ref wr, wrOffset, ref wi, wiOffset, iloz, ihiz, ref z, zOffset, ldz, ref info);
     }
 
     /// <summary>

@@ -135,7 +135,7 @@ internal sealed class SymmetricEigenSolver
         }
         // The trailing slot after dn is zeroed as the last off-diagonal sentinel.
         work[2 * n + workBase] = 0;
-        this.secularSolver.lxe(n, ref work, workStart, ref info);
+        this.secularSolver.ComputeEigenvalues(n, ref work, workStart, ref info);
         if (info == 0)
         {
             i = 1;

@@ -15,7 +15,7 @@ internal sealed class TileBuilder
         this.prefixHelper = prefixHelper;
     }
 
-    public void gib(int m, int n, int k, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] work, int workOffset, ref int info)
+    public void GenerateQ(int m, int n, int k, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] work, int workOffset, ref int info)
     {
         info = 0;
         if (m < 0)

@@ -21,7 +21,7 @@ internal sealed class UpdateStep
     /// Overwrites the block with its standard form and gives its eigenvalues (rt1r + i·rt1i,
     /// rt2r + i·rt2i, the complex ones conjugate, rt1i positive) and the rotation.
     /// </summary>
-    public void jzo(ref double a, ref double b, ref double c, ref double d, ref double rt1r, ref double rt1i, ref double rt2r, ref double rt2i, ref double cs, ref double sn)
+    public void Standardize(ref double a, ref double b, ref double c, ref double d, ref double rt1r, ref double rt1i, ref double rt2r, ref double rt2i, ref double cs, ref double sn)
     {
         double eps = constants.hik(StringTable.GetString(-1373334753));
         if (c == 0)
@@ -128,13 +128,5 @@ internal sealed class UpdateStep
             rt1i = Math.Sqrt(Math.Abs(b)) * Math.Sqrt(Math.Abs(c));
             rt2i = -rt1i;
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="jzo"/>.
-    /// </summary>
-    public void Standardize(ref double a, ref double b, ref double c, ref double d, ref double rt1r, ref double rt1i, ref double rt2r, ref double rt2i, ref double cs, ref double sn)
-    {
-        jzo(ref a, ref b, ref c, ref d, ref rt1r, ref rt1i, ref rt2r, ref rt2i, ref cs, ref sn);
     }
 }

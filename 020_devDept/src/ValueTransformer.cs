@@ -17,7 +17,7 @@ internal sealed class ValueTransformer
         this.lowerFactor = lowerFactor;
     }
 
-    public void mng(string side, string uplo, string trans, int m, int n, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, int lwork, ref int info)
+    public void MultiplyByQ(string side, string uplo, string trans, int m, int n, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, int lwork, ref int info)
     {
         bool left = letters.AreLettersEqual(side, StringTable.GetString(-1373335991));
         bool upper = letters.AreLettersEqual(uplo, StringTable.GetString(-1373335983));

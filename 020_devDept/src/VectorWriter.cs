@@ -81,12 +81,4 @@ internal sealed class VectorWriter
             }
         }
     }
-
-    /// <summary>
-    /// The same as <see cref="SolveTriangular"/>.
-    /// </summary>
-    public void vnq(string side, string uplo, string transa, string diag, int m, int n, double alpha, double[] a, int aOffset, int lda, ref double[] b, int bOffset, int ldb)
-    {
-        SolveTriangular(side, uplo, transa, diag, m, n, alpha, a, aOffset, lda, ref b, bOffset, ldb);
-    }
 }

@@ -18,7 +18,7 @@ internal sealed class WorkspaceBuffer
         this.costEstimator = costEstimator;
     }
 
-    public void foe(string uplo, int n, ref double[] a, int aOffset, int lda, ref double[] d, int dOffset, ref double[] e, int eOffset, ref double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
+    public void ReduceToTridiagonal(string uplo, int n, ref double[] a, int aOffset, int lda, ref double[] d, int dOffset, ref double[] e, int eOffset, ref double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
     {
         info = 0;
         if (n < 0)

@@ -342,7 +342,7 @@ internal sealed class ModelSolver
         int scratch2Length = lwork - scratch2 + 1;
         // Reduces a to tridiagonal form. The diagonal goes into w, the off-diagonal into the first
         // block, and the reflector scalars into tau.
-        workspace.foe(uplo, n, ref a, aOffset, lda, ref w, wOffset, ref work, offDiagonal + workBase, ref work, tau + workBase, ref work, scratch + workBase, scratchLength, ref innerInfo);
+        workspace.ReduceToTridiagonal(uplo, n, ref a, aOffset, lda, ref w, wOffset, ref work, offDiagonal + workBase, ref work, tau + workBase, ref work, scratch + workBase, scratchLength, ref innerInfo);
         // The reduction reports its own optimal scratch size in its first scratch slot. The 2 * n
         // in front accounts for the blocks before it.
         optimalWork = 2 * n + (int)work[scratch + workBase];
@@ -378,7 +378,7 @@ internal sealed class ModelSolver
                     liwork,
                     ref info);
             // Forms the reduction reflectors from a and tau, ahead of the copy back into a.
-            valueTransformer.mng(StringTable.GetString(-1373335991),
+            valueTransformer.MultiplyByQ(StringTable.GetString(-1373335991),
                     uplo,
                     StringTable.GetString(-1373335999),
                     n,
