@@ -81,21 +81,21 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
     {
         RunSampling(null);
 
-        lsm(segmentsU, segmentsV);
+        JoinByTopology(segmentsU, segmentsV);
     }
 
     public void Sample(Point3D[] bounds)
     {
         RunSampling(bounds);
 
-        lsm(segmentsU, segmentsV);
+        JoinByTopology(segmentsU, segmentsV);
     }
 
-    public override void __n9224b3446b1e1be17a9c2b97()
+    public override void RenderByBoundary()
     {
         RunSampling(null);
 
-        lsn(segmentsU, segmentsV);
+        JoinByBoundary(segmentsU, segmentsV);
     }
 
     public override void SetWeight(double length)
@@ -114,7 +114,7 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
         minV = layout.uaa.sfx.Y - 2 * device.GetTolerance();
         maxV = layout.uaa.sfw.Y + 2 * device.GetTolerance();
 
-        var box = new CurveData(new Vector33(minU, minV, lsh), new Vector33(maxU, maxV, lsh));
+        var box = new CurveData(new Vector33(minU, minV, height), new Vector33(maxU, maxV, height));
         ValueBase axis = new CurveWrapper(box);
 
         // The two tasks run in parallel. Each clears and fills only its own list and renders only
@@ -125,11 +125,11 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
 
             CircleSweep start, end;
 
-            Vector33 p0 = new Vector33(minU, axis.__n6104e285a4d84da6fb8ff54a(0.0).Y, lsh);
-            Vector33 p1 = new Vector33(maxU, axis.__n6104e285a4d84da6fb8ff54a(0.0).Y, lsh);
+            Vector33 p0 = new Vector33(minU, axis.PointAt(0.0).Y, height);
+            Vector33 p1 = new Vector33(maxU, axis.PointAt(0.0).Y, height);
 
-            Vector33 p0_ = new Vector33(minU, axis.__n6104e285a4d84da6fb8ff54a(1.0).Y, lsh);
-            Vector33 p1_ = new Vector33(maxU, axis.__n6104e285a4d84da6fb8ff54a(1.0).Y, lsh);
+            Vector33 p0_ = new Vector33(minU, axis.PointAt(1.0).Y, height);
+            Vector33 p1_ = new Vector33(maxU, axis.PointAt(1.0).Y, height);
 
             start = new CircleSweep(p0, p1);
             end = new CircleSweep(p0_, p1_);
@@ -150,11 +150,11 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
 
             CircleSweep start, end;
 
-            Vector33 p0 = new Vector33(axis.__n6104e285a4d84da6fb8ff54a(0.0).X, minV, lsh);
-            Vector33 p1 = new Vector33(axis.__n6104e285a4d84da6fb8ff54a(0.0).X, maxV, lsh);
+            Vector33 p0 = new Vector33(axis.PointAt(0.0).X, minV, height);
+            Vector33 p1 = new Vector33(axis.PointAt(0.0).X, maxV, height);
 
-            Vector33 p0_ = new Vector33(axis.__n6104e285a4d84da6fb8ff54a(1.0).X, minV, lsh);
-            Vector33 p1_ = new Vector33(axis.__n6104e285a4d84da6fb8ff54a(1.0).X, maxV, lsh);
+            Vector33 p0_ = new Vector33(axis.PointAt(1.0).X, minV, height);
+            Vector33 p1_ = new Vector33(axis.PointAt(1.0).X, maxV, height);
 
             start = new CircleSweep(p0, p1);
             end = new CircleSweep(p0_, p1_);
@@ -177,10 +177,10 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
         CircleSweep m;
 
         double mid = begin + (end - begin) / 2.0;
-        double y = axis.__n6104e285a4d84da6fb8ff54a(mid).Y;
+        double y = axis.PointAt(mid).Y;
 
-        Vector33 x0 = new Vector33(minU, y, lsh);
-        Vector33 x1 = new Vector33(maxU, y, lsh);
+        Vector33 x0 = new Vector33(minU, y, height);
+        Vector33 x1 = new Vector33(maxU, y, height);
 
         m = new CircleSweep(x0, x1);
 
@@ -222,10 +222,10 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
         CircleSweep m;
 
         double mid = begin + (end - begin) / 2.0;
-        double x = axis.__n6104e285a4d84da6fb8ff54a(mid).X;
+        double x = axis.PointAt(mid).X;
 
-        Vector33 y0 = new Vector33(x, minV, lsh);
-        Vector33 y1 = new Vector33(x, maxV, lsh);
+        Vector33 y0 = new Vector33(x, minV, height);
+        Vector33 y1 = new Vector33(x, maxV, height);
 
         m = new CircleSweep(y0, y1);
 

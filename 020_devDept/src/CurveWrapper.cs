@@ -12,5 +12,5 @@ internal sealed class CurveWrapper : ValueBase
 
     public override double GetMidPoint() => curve.Domain.MidValue();
 
-    public override Vector33 WrapDouble(double t) => curve.Domain.ValueAt(t);
+    public override Vector33 PointAt(double t) => curve.Domain.ValueAt(t);
 }

@@ -22,7 +22,7 @@ internal sealed class DomainValue : ValueBase
 		return Source.MidValue();
 	}
 
-	public override Vector33 WrapDouble(double t)
+	public override Vector33 PointAt(double t)
 	{
 		return new Vector33(Source.ValueAt(t));
 	}

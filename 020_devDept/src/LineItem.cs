@@ -12,5 +12,5 @@ internal sealed class LineItem : ValueBase
 
     public override double GetMidPoint() => domain.MidValue();
 
-    public override Vector33 WrapDouble(double t) => domain.ValueAt(t);
+    public override Vector33 PointAt(double t) => domain.ValueAt(t);
 }

@@ -58,7 +58,7 @@ internal sealed class PathFinder
 		orgBoundary.Clear();
 		triang.Clear();
 		area = 0.0;
-		weights.__ne04bacca1a69a7b44ee29ebb(newBoundary);
+		weights.Update(newBoundary);
 		if (Probe(v1, v2, v3, verticesList, angle, newBoundary, orgBoundary, triang, ref area))
 		{
 			return true;
@@ -101,7 +101,7 @@ internal sealed class PathFinder
 			RefineMinimum(v1, v2, v3, verticesList, vertexOrder1, ref minLength);
 		}
 		area = distance.Blend(minLength, triangleValue);
-		area *= weights.__nb015e525434d1618b8984243(vertexOrder2);
+		area *= weights.Evaluate(vertexOrder2);
 	}
 
 	public void RefineMinimum(uint v1, uint v2, uint v3, ElementCollector verticesList, MatrixView boundary, ref double Lm)
@@ -253,7 +253,7 @@ internal sealed class PathFinder
 		{
 			return false;
 		}
-		weights.__ne04bacca1a69a7b44ee29ebb(nullableBoundary);
+		weights.Update(nullableBoundary);
 		candidates.Clear();
 		for (num = verticesList.StartOffset(); num != verticesList.EndOffset(); num++)
 		{

@@ -4,34 +4,34 @@ internal sealed class PolylineSimplifier<T0> : SimplifierBase<T0> where T0 : Vec
 {
 	public PolylineSimplifier()
 	{
-		gxb.Clear();
+		points.Clear();
 	}
 
-	public override void __ne6a7e5cd050c35046f1f999a(T0 point)
+	public override void AddPoint(T0 point)
 	{
-		gxb.AddLast(point);
+		points.AddLast(point);
 	}
 
-	public override void __n1fbda1de8c1b314ff616b7d5(double tolerance)
+	public override void SetTolerance(double tolerance)
 	{
-		gxc = tolerance;
+		maxDistance = tolerance;
 	}
 
 	/// <summary>
 	/// With fewer than two points the chain is left unchanged.
 	/// </summary>
-	public override void __na92a5c2acd0f14c667c04dcf()
+	public override void Simplify()
 	{
 		// The first and last points are always kept; each point is tested against the line from
 		// the last kept anchor.
-		if (gxb.Count < 2)
+		if (points.Count < 2)
 		{
 			return;
 		}
 		LinkedList<T0> result = new LinkedList<T0>();
-		LinkedList<T0>.Enumerator anchor = gxb.GetEnumerator();
+		LinkedList<T0>.Enumerator anchor = points.GetEnumerator();
 		anchor.MoveNext();
-		LinkedList<T0>.Enumerator middle = gxb.GetEnumerator();
+		LinkedList<T0>.Enumerator middle = points.GetEnumerator();
 		middle.MoveNext();
 		middle.MoveNext();
 		LinkedList<T0>.Enumerator current = middle;
@@ -39,10 +39,10 @@ internal sealed class PolylineSimplifier<T0> : SimplifierBase<T0> where T0 : Vec
 		LinkedList<T0>.Enumerator candidate = middle;
 		result.AddLast(anchor.Current);
 		bool advanceMiddle = true;
-		while ((Vector33)current.Current != (Vector33)gxb.Last.Value)
+		while ((Vector33)current.Current != (Vector33)points.Last.Value)
 		{
 			Vector33 direction = current.Current - anchor.Current;
-			if ((middle.Current.ProjectOntoLine(anchor.Current, direction) - middle.Current).Length() < gxc)
+			if ((middle.Current.ProjectOntoLine(anchor.Current, direction) - middle.Current).Length() < maxDistance)
 			{
 				candidate = current;
 				current.MoveNext();
@@ -56,7 +56,7 @@ internal sealed class PolylineSimplifier<T0> : SimplifierBase<T0> where T0 : Vec
 			}
 			else
 			{
-				// Once the test point is off the line by gxc or more, the last good candidate is
+				// Once the test point is off the line by maxDistance or more, the last good candidate is
 				// kept and becomes the new anchor.
 				result.AddLast(candidate.Current);
 				anchor = candidate;
@@ -65,7 +65,7 @@ internal sealed class PolylineSimplifier<T0> : SimplifierBase<T0> where T0 : Vec
 				current.MoveNext();
 			}
 		}
-		result.AddLast(gxb.Last.Value);
-		gxb = new LinkedList<T0>(result);
+		result.AddLast(points.Last.Value);
+		points = new LinkedList<T0>(result);
 	}
 }

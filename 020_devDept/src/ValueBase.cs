@@ -10,8 +10,5 @@ internal abstract class ValueBase
     public abstract double GetMidPoint();
 
     /// <summary>The point at parameter t.</summary>
-    public abstract Vector33 WrapDouble(double t);
-
-    /// <summary>The point at parameter t (as <see cref="WrapDouble"/>).</summary>
-    public Vector33 __n6104e285a4d84da6fb8ff54a(double t) => WrapDouble(t);
+    public abstract Vector33 PointAt(double t);
 }

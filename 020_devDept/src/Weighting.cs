@@ -16,20 +16,4 @@ internal abstract class Weighting
 
     /// <summary>The weight the search starts from.</summary>
     public abstract double Initial();
-
-    /// <summary>
-    /// The same as <see cref="Update"/>.
-    /// </summary>
-    public void __ne04bacca1a69a7b44ee29ebb(MatrixView view)
-    {
-        Update(view);
-    }
-
-    /// <summary>
-    /// The same as <see cref="Evaluate(MatrixView)"/>.
-    /// </summary>
-    public double __nb015e525434d1618b8984243(MatrixView view)
-    {
-        return Evaluate(view);
-    }
 }
