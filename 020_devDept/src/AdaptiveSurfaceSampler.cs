@@ -184,7 +184,7 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
 
         m = new CircleSweep(x0, x1);
 
-        ((SegmentRenderer)children[0]).rfq(m, bounds);
+        ((SegmentRenderer)children[0]).Render(m, bounds);
 
         // Spacing is measured along Y, because U lines run along X at a fixed Y.
         double yp = Math.Abs(p.sfh.Y - e.sfh.Y);
@@ -229,7 +229,7 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
 
         m = new CircleSweep(y0, y1);
 
-        ((SegmentRenderer)children[1]).rfq(m, bounds);
+        ((SegmentRenderer)children[1]).Render(m, bounds);
 
         // Mirrors SubdivideU with the axes swapped: spacing is measured along X, and lines sit at
         // a fixed X.

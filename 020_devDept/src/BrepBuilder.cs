@@ -115,7 +115,7 @@ internal static class BrepBuilder
         // when it has no start record.
         if (outers.Count == 0)
         {
-            int bodyIndex = section.Start != null ? section.Start.grp : -1;
+            int bodyIndex = section.Start != null ? section.Start.Index : -1;
             messages.Add(StringTable.GetString(-1373244458) + bodyIndex.ToString() + StringTable.GetString(-1373244470));
             return null;
         }
@@ -145,15 +145,15 @@ internal static class BrepBuilder
         // not abort the body.
         if (surfaceData == null || surfaceData.Kind == SurfaceKind.Unknown)
         {
-            int faceIndex = contour.mlh != null ? contour.mlh.grp : -1;
+            int faceIndex = contour.mlh != null ? contour.mlh.Index : -1;
             string surfNom = surfaceData != null ? surfaceData.Name : StringTable.GetString(-1373244550);
             messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244517) + surfNom + StringTable.GetString(-1373244561));
             return null;
         }
-        AnalyticSurf surface = CreateSurface(surfaceData, contour.mlh?.grp ?? 0);
+        AnalyticSurf surface = CreateSurface(surfaceData, contour.mlh?.Index ?? 0);
         if (surface == null)
         {
-            int faceIndex = contour.mlh != null ? contour.mlh.grp : -1;
+            int faceIndex = contour.mlh != null ? contour.mlh.Index : -1;
             messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244577) + surfaceData.Name + StringTable.GetString(-1373244561));
             return null;
         }
@@ -180,7 +180,7 @@ internal static class BrepBuilder
             loops = CreateFallbackLoops(surfaceData, vertices, edges);
             if (loops == null)
             {
-                int faceIndex = contour.mlh != null ? contour.mlh.grp : -1;
+                int faceIndex = contour.mlh != null ? contour.mlh.Index : -1;
                 messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244601));
                 return null;
             }
@@ -244,8 +244,8 @@ internal static class BrepBuilder
     {
         // Manhattan distance compared against a tolerance scaled by magnitude. With tolerance t
         // and vertex (100,0,0), points more than 101·t away count as off.
-        double diff = Math.Abs(vertex.icc - position.X) + Math.Abs(vertex.icd - position.Y) + Math.Abs(vertex.ice - position.Z);
-        double mag = 1.0 + Math.Abs(vertex.icc) + Math.Abs(vertex.icd) + Math.Abs(vertex.ice);
+        double diff = Math.Abs(vertex.X - position.X) + Math.Abs(vertex.Y - position.Y) + Math.Abs(vertex.Z - position.Z);
+        double mag = 1.0 + Math.Abs(vertex.X) + Math.Abs(vertex.Y) + Math.Abs(vertex.Z);
         return diff > Utility.aicj * mag;
     }
     private static int GetVertexIndex(VertexData2 vertex, Point3D fallback, List<Point3D> vertices, Dictionary<VertexData2, int> vertexCache)
@@ -259,7 +259,7 @@ internal static class BrepBuilder
         }
         if (vertexCache.TryGetValue(vertex, out int cached))
             return cached;
-        vertices.Add(new Brep.Vertex(vertex.icc, vertex.icd, vertex.ice));
+        vertices.Add(new Brep.Vertex(vertex.X, vertex.Y, vertex.Z));
         int idx = vertices.Count - 1;
         vertexCache[vertex] = idx;
         return idx;

@@ -40,35 +40,35 @@ internal sealed class HiddenLineQuadNode : HiddenNodeBase
 
         for (int i = 0; i < 4; i++)
         {
-            this.GetChildren()[i].ProcessHiddenLines(vertices, matrix, context.rdy()[i]);
+            this.GetChildren()[i].ProcessHiddenLines(vertices, matrix, context.GetQuarters()[i]);
         }
     }
 
     private bool Subdivide(ProjectedVertex[] r, double[,] concept, ViewContext s)
     {
         // This is a leaf context: the child array is dropped and the indices stay on this node.
-        if (s.rdy() == null)
+        if (s.GetQuarters() == null)
         {
             izi = null;
             return false;
         }
 
         ViewContext child = null;
-        // The split uses sub-context 1's rdu as its boundary, which makes a two-way cut before
+        // The split uses sub-context 1's MinX as its boundary, which makes a two-way cut before
         // each half is cut again.
-        double zNearDist = s.rdy()[1].rdu;
+        double zNearDist = s.GetQuarters()[1].MinX;
         System.Collections.Generic.List<int> facetIndExtRef;
         System.Collections.Generic.List<int> facetIndExtDef;
-        HiddenLinesView.abxt(s.rdu, zNearDist, s.rdw, s.rdx, r, concept, visibleIndices, out facetIndExtRef, out facetIndExtDef);
+        HiddenLinesView.abxt(s.MinX, zNearDist, s.MinY, s.MaxY, r, concept, visibleIndices, out facetIndExtRef, out facetIndExtDef);
 
         System.Collections.Generic.List<int>[] culledKeysRef2 = new System.Collections.Generic.List<int>[2];
         System.Collections.Generic.List<int>[] culledKeysDef2 = new System.Collections.Generic.List<int>[2];
 
-        child = s.rdy()[0];
-        HiddenLinesView.abxt(child.rdu, child.rdv, child.rdw, child.rdx, r, concept, facetIndExtRef, out culledKeysRef2[0], out culledKeysRef2[1]);
+        child = s.GetQuarters()[0];
+        HiddenLinesView.abxt(child.MinX, child.MaxX, child.MinY, child.MaxY, r, concept, facetIndExtRef, out culledKeysRef2[0], out culledKeysRef2[1]);
 
-        child = s.rdy()[1];
-        HiddenLinesView.abxt(child.rdu, child.rdv, child.rdw, child.rdx, r, concept, facetIndExtDef, out culledKeysDef2[0], out culledKeysDef2[1]);
+        child = s.GetQuarters()[1];
+        HiddenLinesView.abxt(child.MinX, child.MaxX, child.MinY, child.MaxY, r, concept, facetIndExtDef, out culledKeysDef2[0], out culledKeysDef2[1]);
 
         // Children 0 and 1 get the first output of each half, and children 2 and 3 get the second
         // output. This order has to line up with the order of the context's sub-contexts.

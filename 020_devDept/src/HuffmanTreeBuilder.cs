@@ -42,9 +42,9 @@ internal sealed class HuffmanTreeBuilder
         {
             SourceSymbol symbol = symbols[i];
             node = new HuffmanNode();
-            node.__nb64d0d23c94bbf88beec1cca().__n0497f73c31fda4b533069482(symbol.__nbcdfe91d3bd817492ede9936());
-            node.__na0fe0dffb2e2d6347dd93559(symbol.__n178a775f3bb65a3d4c73e0d2());
-            node.__nad8ca88537aa66a3c46b5c80(symbol.__n5a4e4d16092c1a1d5b2b539e());
+            node.__nb64d0d23c94bbf88beec1cca().__n0497f73c31fda4b533069482(symbol.GetSymbol());
+            node.__na0fe0dffb2e2d6347dd93559(symbol.GetOccurrences());
+            node.__nad8ca88537aa66a3c46b5c80(symbol.GetValue());
             node.__n7e7db24e58b26ea7f9534ea6(null);
             node.__nb5ea3b12904b5fd4ff26426c(null);
             heap.Enqueue(node);

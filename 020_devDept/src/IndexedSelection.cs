@@ -59,7 +59,7 @@ internal sealed class IndexedSelection
             return null;
         }
 
-        IList<float> source = texCoords.__n3f95756b26d23340dbc18427();
+        IList<float> source = texCoords.GetValues();
         IList<float> selected = new List<float>();
         foreach (int index in indices)
         {
@@ -80,7 +80,7 @@ internal sealed class IndexedSelection
             PositionData.ift(reader),
             hasNormals != 0 ? NormalData.kpk(reader) : null,
             hasSparse != 0 ? SparseStructure.ReadHeader(reader) : null,
-            hasTexCoords != 0 ? TexCoordData.mpl(reader) : null,
+            hasTexCoords != 0 ? TexCoordData.Read(reader) : null,
             IndexReader.mos(reader, (ElementType)4));
     }
 }

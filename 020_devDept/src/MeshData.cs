@@ -64,7 +64,7 @@ internal sealed class MeshData {
                 values.Add(ArrayCopier.mak(zs[index]));
             }
         } else if (quantizationBits > 0) {
-            quantization = SubdivisionInfo.hop(reader);
+            quantization = SubdivisionInfo.Read(reader);
             if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0) {
                 // In this branch the Int32 array is read to advance the reader, but no vertices
                 // are produced from it, so values stays empty.
@@ -76,9 +76,9 @@ internal sealed class MeshData {
                 // extraCodes is read to keep the stream position but is not turned into
                 // coordinates.
                 extraCodes = ArrayReader.ncp(reader, ElementType.Int16);
-                var xs = ArrayCopier.maj(xCodes, quantization.__n57ad627a2212f2be68bb9f07(), quantizationBits);
-                var ys = ArrayCopier.maj(yCodes, quantization.__n4e6580c2c0fca0cdaf8ac6fa(), quantizationBits);
-                var zs = ArrayCopier.maj(zCodes, quantization.__n38b93798b38bd27c22c59d5d(), quantizationBits);
+                var xs = ArrayCopier.maj(xCodes, quantization.GetXRange(), quantizationBits);
+                var ys = ArrayCopier.maj(yCodes, quantization.GetYRange(), quantizationBits);
+                var zs = ArrayCopier.maj(zCodes, quantization.GetZRange(), quantizationBits);
                 for (int index = 0; index < xs.Count; index++) {
                     values.Add(xs[index]);
                     values.Add(ys[index]);

@@ -27,7 +27,7 @@ internal sealed partial class ParsedRecord : EntryBase
         items = new List<AssemblyNode>();
         foreach (Shipment val in scaleData)
         {
-            items.Add(new AssemblyNode(val.uuk()));
+            items.Add(new AssemblyNode(val.ToArray()));
             // This runs once per scaleData entry and rebuilds the whole scales list each time;
             // after the loop scales holds one value per entry, matching items.
             SetScales(scaleData);
@@ -653,9 +653,9 @@ internal sealed partial class ParsedRecord : EntryBase
         scales = new List<double>();
         for (int i = 0; i < lstScaleGroupData.Count; i++)
         {
-            // The scale is taken from element 3 of the array returned by uuk, the same array that
+            // The scale is taken from element 3 of the array returned by ToArray, the same array that
             // builds each AssemblyNode in the constructor.
-            double scale = lstScaleGroupData[i].uuk()[3];
+            double scale = lstScaleGroupData[i].ToArray()[3];
             scales.Add(scale);
         }
     }

@@ -51,14 +51,14 @@ internal sealed class RecordHeader
 	{
 		ValueReader source = reader.__nfd2cc5f059e2ca66631ba2d2();
 		if (!reader.__n1e18cdc1df4f51b3c646f995().rar() || !expand)
-			return new RecordHeader(source.ReadInt32(), TerminatorRecord.ovf(reader), source.ReadByte(), source);
+			return new RecordHeader(source.ReadInt32(), TerminatorRecord.Read(reader), source.ReadByte(), source);
 		int method = source.ReadInt32();
 		int packedLength = source.ReadInt32() - 1;
 		int level = source.ReadByte();
 		bool firstKind = method == 2 && level == 2;
 		bool secondKind = method == 3 && level == 3;
 		if (!firstKind && !secondKind)
-			return new RecordHeader(source.ReadInt32(), TerminatorRecord.ovf(reader), source.ReadByte(), source);
+			return new RecordHeader(source.ReadInt32(), TerminatorRecord.Read(reader), source.ReadByte(), source);
 		byte[] packed = new byte[packedLength];
 		source.ReadBytes(packed, 0, packed.Length);
 		byte[] unpacked = firstKind ? ArrayCopier.maf(packed) : ArrayCopier.mag(packed);
@@ -69,7 +69,7 @@ internal sealed class RecordHeader
 		BitReader expandedReader = reader.__n044bae9ccd260df56b731229();
 		expandedReader.__n0e71bae9af54976bdfe3b26e(expanded);
 		int code = expanded.ReadInt32();
-		TerminatorRecord header = TerminatorRecord.ovf(expandedReader);
+		TerminatorRecord header = TerminatorRecord.Read(expandedReader);
 		int value = expanded.ReadByte();
 		return new RecordHeader(code, header, value, (long)method, level, packedLength, expanded);
 	}

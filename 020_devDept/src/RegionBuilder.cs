@@ -20,7 +20,7 @@ internal static class RegionBuilder {
                         if (axis == null) {
                             // The plane is checked first so no curves are built for a contour that
                             // cannot become a region.
-                            messages.Add(StringTable.GetString(-1373244505) + (contour.mlh?.grp ?? -1) + StringTable.GetString(-1373243834));
+                            messages.Add(StringTable.GetString(-1373244505) + (contour.mlh?.Index ?? -1) + StringTable.GetString(-1373243834));
                             continue;
                         }
                         var curves = new List<ICurve>();
@@ -30,7 +30,7 @@ internal static class RegionBuilder {
                                 curves.Add(curve);
                         }
                         if (curves.Count == 0) {
-                            messages.Add(StringTable.GetString(-1373244505) + (contour.mlh?.grp ?? -1) + StringTable.GetString(-1373243864));
+                            messages.Add(StringTable.GetString(-1373244505) + (contour.mlh?.Index ?? -1) + StringTable.GetString(-1373243864));
                             continue;
                         }
                         var plane = CreatePlane(axis, contour.mlk);

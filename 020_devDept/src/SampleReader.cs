@@ -34,11 +34,11 @@ internal sealed class SampleReader : StreamReaderBase
             count = available;
         }
 
-        // The count is also capped by what remains between ggm and ggn, so ggm never passes ggn
+        // The count is also capped by what remains between recordsRead and recordLimit, so recordsRead never passes recordLimit
         // after the update below.
-        if (count > this.ggn - this.ggm)
+        if (count > this.recordLimit - this.recordsRead)
         {
-            count = this.ggn - this.ggm;
+            count = this.recordLimit - this.recordsRead;
         }
 
         if (kind == BoundKind.Float)
@@ -58,7 +58,7 @@ internal sealed class SampleReader : StreamReaderBase
             }
         }
 
-        this.ggm += count;
+        this.recordsRead += count;
 
         // Reports bytes consumed on the same 8-per-sample basis used to compute available.
         return count * 8 * (ulong)sampleSize;

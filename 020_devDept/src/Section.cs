@@ -4,7 +4,6 @@ internal sealed class Section
 {
 	public string Tag;
 	public int Index;
-	public int grp => Index;
 	public long StartOffset = -1;
 	public long EndOffset = -1;
 	public List<TypedValue> Entries = new List<TypedValue>();

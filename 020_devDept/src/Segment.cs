@@ -1,6 +1,6 @@
 /// <summary>
-/// A planar segment from its start (<see cref="tiy"/>, <see cref="tiz"/>) to its end
-/// (<see cref="tiv"/>, <see cref="tiw"/>); end less start is its extent along each axis.
+/// A planar segment from its start (<see cref="StartX"/>, <see cref="StartY"/>) to its end
+/// (<see cref="EndX"/>, <see cref="EndY"/>); end less start is its extent along each axis.
 /// </summary>
 internal sealed class Segment
 {
@@ -17,11 +17,11 @@ internal sealed class Segment
         this.endY = endY;
     }
 
-    public double tiv() => endX;
+    public double EndX() => endX;
 
-    public double tiw() => endY;
+    public double EndY() => endY;
 
-    public double tiy() => startX;
+    public double StartX() => startX;
 
-    public double tiz() => startY;
+    public double StartY() => startY;
 }

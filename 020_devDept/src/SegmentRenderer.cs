@@ -18,13 +18,13 @@ internal sealed class SegmentRenderer : NodeBase
     {
         foreach (CircleSweep sweep in sweeps)
         {
-            rfq(sweep, null);
+            Render(sweep, null);
         }
     }
 
     public override void Render(CircleSweep sweep)
     {
-        rfq(sweep, null);
+        Render(sweep, null);
     }
 
     public override void AddSweep(CircleSweep sweep)
@@ -41,7 +41,7 @@ internal sealed class SegmentRenderer : NodeBase
     /// Pushes the tool along the line against the model's triangles; with bounds, only the
     /// triangles whose box meets the XY box of those points are tested.
     /// </summary>
-    public void rfq(CircleSweep sweep, Point3D[] bounds)
+    public void Render(CircleSweep sweep, Point3D[] bounds)
     {
         if (layout == null || device == null)
         {

@@ -29,5 +29,5 @@ internal sealed class Shipment
     }
 
     /// <summary>The point and its weight, x, y, z, w.</summary>
-    internal double[] uuk() => new[] { X, Y, Z, W };
+    internal double[] ToArray() => new[] { X, Y, Z, W };
 }

@@ -15,7 +15,7 @@ internal sealed class SourceLoader
     }
 
     /// <summary>The text.</summary>
-    public string ksz()
+    public string ReadText()
     {
         byte[] bytes = new byte[length];
         file.Read(offset, bytes, 0, bytes.Length);

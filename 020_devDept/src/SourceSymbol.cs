@@ -18,19 +18,19 @@ internal sealed class SourceSymbol
     }
 
     /// <summary>The symbol; -2 is the escape that takes its value from the literal list.</summary>
-    public int __nbcdfe91d3bd817492ede9936()
+    public int GetSymbol()
     {
         return symbol;
     }
 
     /// <summary>The number of occurrences.</summary>
-    public int __n178a775f3bb65a3d4c73e0d2()
+    public int GetOccurrences()
     {
         return occurrences;
     }
 
     /// <summary>The value the symbol decodes to.</summary>
-    public int __n5a4e4d16092c1a1d5b2b539e()
+    public int GetValue()
     {
         return value;
     }

@@ -100,13 +100,13 @@ internal sealed class SpatialIndex : SpatialItem
 
         SplitInfo split = ComputeSplit(items);
         // Splits at the middle of the widest range. Example: min 2 and width 6 give 5.
-        double splitValue = split.msr + split.msq / 2d;
+        double splitValue = split.Min + split.Width / 2d;
 
         // Makes a leaf when the items fit or when all items share the split coordinate, since
         // splitting them again would never shrink the set.
-        if (items.Count <= MaxLeafSize || MathUtil.IsNearZero(split.msq))
+        if (items.Count <= MaxLeafSize || MathUtil.IsNearZero(split.Width))
         {
-            return new SpatialNode<SpatialItem>(split.msp, splitValue, parent, null, null, items, depth);
+            return new SpatialNode<SpatialItem>(split.Axis, splitValue, parent, null, null, items, depth);
         }
 
         LinkedList<SpatialItem> lower = new LinkedList<SpatialItem>();
@@ -115,7 +115,7 @@ internal sealed class SpatialIndex : SpatialItem
         foreach (SpatialItem item in items)
         {
             // Values equal to the split value go to the lower side.
-            if (item.Box[(uint)split.msp] > splitValue)
+            if (item.Box[(uint)split.Axis] > splitValue)
             {
                 upper.AddLast(item);
             }
@@ -125,7 +125,7 @@ internal sealed class SpatialIndex : SpatialItem
             }
         }
 
-        SpatialNode<SpatialItem> node = new SpatialNode<SpatialItem>(split.msp, splitValue, parent, null, null, null, depth);
+        SpatialNode<SpatialItem> node = new SpatialNode<SpatialItem>(split.Axis, splitValue, parent, null, null, null, depth);
 
         if (upper.Count > 0)
         {
@@ -195,7 +195,7 @@ internal sealed class SpatialIndex : SpatialItem
         for (int k = 1; k < axes.Count; k++)
         {
             int axis = axes[k];
-            if (max[axis] - min[axis] > split.msq)
+            if (max[axis] - min[axis] > split.Width)
             {
                 split = new SplitInfo(axis, max[axis] - min[axis], min[axis]);
             }

@@ -1,19 +1,19 @@
 /// <summary>
-/// Where a node of <see cref="SpatialIndex"/> splits its items: the box slot <see cref="msp"/> with
-/// the widest spread, that spread <see cref="msq"/> and its least value <see cref="msr"/>.
+/// Where a node of <see cref="SpatialIndex"/> splits its items: the box slot <see cref="Axis"/> with
+/// the widest spread, that spread <see cref="Width"/> and its least value <see cref="Min"/>.
 /// </summary>
 internal sealed class SplitInfo
 {
-    public int msp;
+    public int Axis;
 
-    public double msq;
+    public double Width;
 
-    public double msr;
+    public double Min;
 
     public SplitInfo(int axis, double width, double min)
     {
-        msp = axis;
-        msq = width;
-        msr = min;
+        Axis = axis;
+        Width = width;
+        Min = min;
     }
 }

@@ -1,6 +1,6 @@
 /// <summary>
-/// The score of a candidate split of an R-tree node: the split position <see cref="kkq"/>, the
-/// overlap of the two halves' boxes <see cref="kkr"/> and their total area <see cref="kks"/>.
+/// The score of a candidate split of an R-tree node: the split position <see cref="GetIndex"/>, the
+/// overlap of the two halves' boxes <see cref="GetOverlap"/> and their total area <see cref="GetArea"/>.
 /// </summary>
 internal sealed class SplitScore<TIndex, TOverlap, TArea>
 {
@@ -15,9 +15,9 @@ internal sealed class SplitScore<TIndex, TOverlap, TArea>
         this.area = area;
     }
 
-    public TIndex kkq() => index;
+    public TIndex GetIndex() => index;
 
-    public TOverlap kkr() => overlap;
+    public TOverlap GetOverlap() => overlap;
 
-    public TArea kks() => area;
+    public TArea GetArea() => area;
 }

@@ -5,10 +5,10 @@
 internal abstract class StreamReaderBase : PositionCounter
 {
     /// <summary>The records decoded so far.</summary>
-    protected ulong ggm;
+    protected ulong recordsRead;
 
     /// <summary>The number of records to decode.</summary>
-    protected ulong ggn;
+    protected ulong recordLimit;
 
     /// <summary>The size in bytes of one encoded value.</summary>
     protected readonly uint elementSize;
@@ -17,7 +17,7 @@ internal abstract class StreamReaderBase : PositionCounter
     {
         SampleBuffer2 = stream.gpn;
         this.elementSize = elementSize;
-        ggn = maxRecordCount;
+        recordLimit = maxRecordCount;
     }
 
     /// <summary>The buffer the values are written to.</summary>
@@ -25,7 +25,7 @@ internal abstract class StreamReaderBase : PositionCounter
 
     public override ulong __n64fb267f78d6ca288ca197b4()
     {
-        return ggm;
+        return recordsRead;
     }
 
     /// <summary>Decodes values from the bytes between start and end; gives the number of bytes used.</summary>

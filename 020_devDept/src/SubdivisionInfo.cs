@@ -13,16 +13,16 @@ internal sealed class SubdivisionInfo
     }
 
     /// <summary>The x range (minimum, maximum).</summary>
-    public float[] __n57ad627a2212f2be68bb9f07() => ranges[0];
+    public float[] GetXRange() => ranges[0];
 
     /// <summary>The y range.</summary>
-    public float[] __n4e6580c2c0fca0cdaf8ac6fa() => ranges[1];
+    public float[] GetYRange() => ranges[1];
 
     /// <summary>The z range.</summary>
-    public float[] __n38b93798b38bd27c22c59d5d() => ranges[2];
+    public float[] GetZRange() => ranges[2];
 
     /// <summary>Reads the three ranges.</summary>
-    public static SubdivisionInfo hop(BitReader reader)
+    public static SubdivisionInfo Read(BitReader reader)
     {
         return new SubdivisionInfo(ReadRanges(reader, 3));
     }

@@ -19,7 +19,7 @@ internal class SurfaceBoundsHelper
     /// <see cref="SurfaceTrimmer.ComputeUvBounds"/>: the curves are 3D edges); the surface's domain when there
     /// are no curves, or when their ends all meet in one point (a torus' seams, which all start at its one vertex).
     /// </summary>
-    public Size2D tyi(ICurve[] curves)
+    public Size2D GetParameterSize(ICurve[] curves)
     {
         if (curves == null || curves.Length == 0)
         {

@@ -86,7 +86,7 @@ internal sealed class SurfaceTrimmer
     /// </summary>
     private double EstimateMaxGap(ICurve[] curves)
     {
-        Size2D size = boundsHelper.tyi(curves);
+        Size2D size = boundsHelper.GetParameterSize(curves);
 
         double gap = size.Min;
         if (gap < size.Max * 0.0001) {

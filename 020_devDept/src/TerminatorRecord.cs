@@ -26,6 +26,4 @@ internal sealed class TerminatorRecord
         byte[] rest = values.ReadBytes(8);
         return new TerminatorRecord(new Guid(first, second, third, rest));
     }
-
-    public static TerminatorRecord ovf(BitReader reader) => Read(reader);
 }

@@ -15,13 +15,13 @@ internal sealed class TexCoordData
     }
 
     /// <summary>Reads the block.</summary>
-    public static TexCoordData mpl(BitReader reader)
+    public static TexCoordData Read(BitReader reader)
     {
         return new TexCoordData(MeshData.Read(reader));
     }
 
     /// <summary>The coordinates, three values a vertex.</summary>
-    public IList<float> __n3f95756b26d23340dbc18427()
+    public IList<float> GetValues()
     {
         return values;
     }

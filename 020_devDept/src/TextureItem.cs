@@ -22,8 +22,6 @@ internal sealed class TextureItem : EntryBase
         ResolveReferences(entries, flag);
     }
 
-    internal double[] jpy => Components;
-
     /// <summary>Reads the components on the first call; a direction refers to nothing, so it is resolved then.</summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {

@@ -119,7 +119,7 @@ internal sealed class VertexData : EntryBase
 	internal int WriteRecord(StepGeometryWriter w)
 	{
 		double[] pn = Positions.lgn();
-		double[] normalValues = Normals.jpy;
+		double[] normalValues = Normals.Components;
 		int positionsRow = AssemblyNode.lgp(pn, w);
 		int normalsRow = 0;
 		WritePoint(normalValues, ref normalsRow, w);
@@ -127,7 +127,7 @@ internal sealed class VertexData : EntryBase
 		// Tangents default to a zero vector, so three references are always written.
 		double[] tangentValues = new double[3];
 		if (Tangents != null) {
-			tangentValues = Tangents.jpy;
+			tangentValues = Tangents.Components;
 		}
 		WritePoint(tangentValues, ref tangentsRow, w);
 		string s = string.Empty;

@@ -10,8 +10,5 @@ internal sealed class VertexData2
     public double Z;
     public double Magnitude;
 
-    internal double icc => X;
-    internal double icd => Y;
-    internal double ice => Z;
     internal double Tolerance => Magnitude;
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Orders element indices by a value each element has (a mesh's element qualities), the lowest
-/// first: kog is the comparer the sorts take.
+/// first: <see cref="Comparer"/> is the one the sorts take.
 /// </summary>
 internal sealed class VisitedMarks
 {
@@ -22,10 +22,10 @@ internal sealed class VisitedMarks
         }
     }
 
-    public readonly IComparer<uint> kog;
+    public readonly IComparer<uint> Comparer;
 
     public VisitedMarks(CopyMode values)
     {
-        kog = new ValueComparer(values);
+        Comparer = new ValueComparer(values);
     }
 }

@@ -32,7 +32,7 @@ internal sealed class XmlModelLoader
 
 		// Header and data offsets select the XML text embedded in the current file.
 		SourceLoader _v = new SourceLoader(m_tik_talk.CurrentFile, m_tik_talk.HeaderOffset, m_tik_talk.DataOffset);
-		string fileStr = _v.ksz();
+		string fileStr = _v.ReadText();
 
 		if (string.IsNullOrWhiteSpace(fileStr))
 			throw new System.InvalidOperationException(StringTable.GetString(-1373631829));

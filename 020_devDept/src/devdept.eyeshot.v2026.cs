@@ -320,7 +320,7 @@ internal sealed class BulkRTree<T> : ICollectionEditor<T>, ISequenceProvider<T> 
 	{
 		// Split positions run from minEntries to items.Count - minEntries. The position with the
 		// least overlap wins; ties go to the least total area, then to the lower index.
-		return System.Linq.Enumerable.First(System.Linq.Enumerable.Select(System.Linq.Enumerable.ThenBy(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(minEntries, items.Count - 2 * minEntries + 1), (int index) => ScoreSplit(items, index)), (SplitScore<int, double, double> score) => score.kkr()), (SplitScore<int, double, double> score) => score.kks()), (SplitScore<int, double, double> score) => score.kkq()));
+		return System.Linq.Enumerable.First(System.Linq.Enumerable.Select(System.Linq.Enumerable.ThenBy(System.Linq.Enumerable.OrderBy(System.Linq.Enumerable.Select(System.Linq.Enumerable.Range(minEntries, items.Count - 2 * minEntries + 1), (int index) => ScoreSplit(items, index)), (SplitScore<int, double, double> score) => score.GetOverlap()), (SplitScore<int, double, double> score) => score.GetArea()), (SplitScore<int, double, double> score) => score.GetIndex()));
 	}
 
 	private static SplitScore<int, double, double> ScoreSplit(System.Collections.Generic.List<IStyled> items, int index)
@@ -533,7 +533,7 @@ internal sealed class ToolpathStep : ToolpathBase
 
 	public override void Execute()
 	{
-		foreach (QueryPoint current in base.tgb)
+		foreach (QueryPoint current in base.Points)
 		{
 			this.ProcessPoint(setup, current, null);
 		}
@@ -928,12 +928,12 @@ internal sealed class TransformedGeometry
 	/// </summary>
 	public double GetFirstExtent()
 	{
-		return GetSegments()[0].tiv() - GetSegments()[0].tiy();
+		return GetSegments()[0].EndX() - GetSegments()[0].StartX();
 	}
 
 	public double GetSecondExtent()
 	{
-		return GetSegments()[1].tiw() - GetSegments()[1].tiz();
+		return GetSegments()[1].EndY() - GetSegments()[1].StartY();
 	}
 
 	internal devDept.Eyeshot.AssemblyLeaf GetLeaf()
