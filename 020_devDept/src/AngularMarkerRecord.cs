@@ -9,6 +9,6 @@ internal sealed class AngularMarkerRecord : UnitsScope
     internal AngularMarkerRecord(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(data, entries, ref position, flag)
     {
-        tvk = true;
+        Finished = true;
     }
 }

@@ -12,15 +12,15 @@ internal sealed class ArrowItem : EntryBase
         : base(id, name, text, entries, ref position, flag)
     {
         this.entries = entries;
-        tvk = true;
+        Finished = true;
     }
 
     /// <summary>Adds a part for each segment of the list that is in the table.</summary>
     internal void GetSources(ref List<ComponentSource> sources)
     {
-        foreach (int id in RecordReferences.ReadList(tvj))
+        foreach (int id in RecordReferences.ReadList(ParameterText))
         {
-            EntryBase entry = EntryBase.tvr(id, entries);
+            EntryBase entry = EntryBase.Lookup(id, entries);
             if (entry != null)
                 sources.Add(new ComponentSource(entry));
         }

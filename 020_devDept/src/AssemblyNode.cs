@@ -12,8 +12,8 @@ internal sealed partial class AssemblyNode : EntryBase
     internal AssemblyNode(double[] point)
     {
         this.point = point;
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     internal AssemblyNode(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int count, bool flag)
@@ -25,9 +25,9 @@ internal sealed partial class AssemblyNode : EntryBase
     /// <summary>Reads the coordinates on the first call; a point refers to nothing, so it is resolved then.</summary>
     internal override void Resolve(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Initial)
+        if (Stage == ParseState.Initial)
         {
-            string text = tvj;
+            string text = ParameterText;
             int open = text.LastIndexOf('(');
             if (open > -1)
                 text = text.Substring(open + 1);
@@ -43,9 +43,9 @@ internal sealed partial class AssemblyNode : EntryBase
                     values[i] = value;
             }
             point = values;
-            tvf = ParseState.Resolved;
+            Stage = ParseState.Resolved;
         }
-        tvk = true;
+        Finished = true;
     }
 
     /// <summary>The coordinates, x, y and z.</summary>

@@ -47,7 +47,7 @@ internal sealed partial class AssemblyNode2
             Register(node, nodeName ?? string.Empty, representationId, nodes, nodeIds, nodesByName, ref counter);
         }
 
-        EntryBase representation = EntryBase.tvr(representationId, entries);
+        EntryBase representation = EntryBase.Lookup(representationId, entries);
         List<EntryBase> items = new List<EntryBase>();
         if (representation is RepresentationEntry shape)
             items.AddRange(shape.Items);

@@ -45,8 +45,8 @@ internal sealed partial class AssemblyNode2 : EntryBase
 
     internal AssemblyNode2()
     {
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     internal string GetName() => Name;

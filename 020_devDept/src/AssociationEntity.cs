@@ -25,22 +25,22 @@ internal sealed class AssociationEntity : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = RecordReferences.Read(tvj);
+            List<int> ids = RecordReferences.Read(ParameterText);
             tagId = RecordReferences.At(ids, 0);
             referenceId = RecordReferences.At(ids, 1);
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            Tag = EntryBase.tvr(tagId, entries) as TagItem;
-            Reference = EntryBase.tvr(referenceId, entries) as BlockReference2;
+            Tag = EntryBase.Lookup(tagId, entries) as TagItem;
+            Reference = EntryBase.Lookup(referenceId, entries) as BlockReference2;
             if (Tag != null && Reference != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

@@ -19,15 +19,15 @@ internal sealed class BearingItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            List<string> tokens = TextParser.ParseTokens(tvj);
+            List<string> tokens = TextParser.ParseTokens(ParameterText);
             if (tokens.Count > 0)
             {
                 Identifier = tokens[tokens.Count - 1];
             }
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
         }
-        tvk = true;
+        Finished = true;
     }
 }

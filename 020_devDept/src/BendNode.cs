@@ -20,13 +20,13 @@ internal sealed class BendNode : EntryBase
 
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        EntryBase entry = EntryBase.tvr(referenceId, entries);
+        EntryBase entry = EntryBase.Lookup(referenceId, entries);
         Assignment = entry as WarpNode;
         Style = entry as FaceEntity;
         if (Assignment != null)
             Assignment.ResolveReferences(entries, flag);
         if (Style != null)
             Style.Resolve(entries, flag);
-        tvk = true;
+        Finished = true;
     }
 }

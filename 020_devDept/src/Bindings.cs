@@ -68,20 +68,20 @@ internal sealed class MeshBlock : BlockBase
 	}
 
 	/// <summary>
-	/// Reading order matters: count, normals, group, index map, strips, fans are taken from tvj in
+	/// Reading order matters: count, normals, group, index map, strips, fans are taken from ParameterText in
 	/// sequence, so each field consumes the next token.
 	/// </summary>
 	public override System.ValueTuple<Point3D[],List<IndexTriangle>> ReadGeometry(Dictionary<int,EntryBase> links)
 	{
-		ClutchItem link = (ClutchItem)EntryBase.tvr(hlo, links);
+		ClutchItem link = (ClutchItem)EntryBase.Lookup(hlo, links);
 
 		List<IndexTriangle> triangleList = new List<IndexTriangle>();
 
 		// A missing or non-numeric count leaves declaredCount at zero rather than failing.
-		int.TryParse(ClutchItem.sgv(ref tvj), NumberStyles.Integer, CultureInfo.InvariantCulture, out int declaredCount);
+		int.TryParse(ClutchItem.sgv(ref ParameterText), NumberStyles.Integer, CultureInfo.InvariantCulture, out int declaredCount);
 		SetDeclaredCount(declaredCount);
 		
-		string normalStr = ClutchItem.sgw(ref tvj);
+		string normalStr = ClutchItem.sgw(ref ParameterText);
 		normalList = null;
 		if (!string.IsNullOrWhiteSpace(normalStr))
 		{
@@ -106,7 +106,7 @@ internal sealed class MeshBlock : BlockBase
 
 		SetVertices(normalList);
 
-		string groupStr = ClutchItem.sgv(ref tvj).Trim();
+		string groupStr = ClutchItem.sgv(ref ParameterText).Trim();
 		// An empty field or "*E" leaves the group id untouched; a "#" value that does not parse as
 		// an integer also keeps the previous id.
 		if (!string.IsNullOrEmpty(groupStr) && groupStr != "*E")
@@ -124,7 +124,7 @@ internal sealed class MeshBlock : BlockBase
 			}
 		}
 
-		string textureCoordsStr = ClutchItem.sgw(ref tvj);
+		string textureCoordsStr = ClutchItem.sgw(ref ParameterText);
 		textureCoordsImap = null;
 		if ((!string.IsNullOrWhiteSpace(textureCoordsStr)))
 		{
@@ -146,8 +146,8 @@ internal sealed class MeshBlock : BlockBase
 
 		SetElementIds(textureCoordsImap);
 		
-		string triangleStringsStr = ClutchItem.sgw(ref tvj);
-		string triangleFansStr = ClutchItem.sgw(ref tvj);
+		string triangleStringsStr = ClutchItem.sgw(ref ParameterText);
+		string triangleFansStr = ClutchItem.sgw(ref ParameterText);
 
 		triangleList = new List<IndexTriangle>();
 
@@ -621,10 +621,10 @@ internal sealed class ParameterSetting : EntryBase
 		this.efPropData = -1;
 		this.scale = 0.0;
 
-		tvn = new double[3];
-		tvn[0] = -1.0;
-		tvn[1] = -1.0;
-		tvn[2] = -1.0;
+		ColourRgb = new double[3];
+		ColourRgb[0] = -1.0;
+		ColourRgb[1] = -1.0;
+		ColourRgb[2] = -1.0;
 
 		Parse(links,isEntity);
 	}
@@ -637,12 +637,12 @@ internal sealed class ParameterSetting : EntryBase
 
 	internal override void Parse(Dictionary<int, EntryBase> links, bool isDE)
 	{
-		tvk = false;
-		switch (tvf)
+		Finished = false;
+		switch (Stage)
 		{
 			case global::ParseState.ProceedToParseAll:
 				{
-					string parArbor = tvj;
+					string parArbor = ParameterText;
 					int i = 0;
 					string line = string.Empty;
 					int idx = -1;
@@ -661,22 +661,22 @@ internal sealed class ParameterSetting : EntryBase
 
 					scale = Utility.DoubleParse(line);
 
-					tvk = false;
-					tvf = global::ParseState.ParsePar;
+					Finished = false;
+					Stage = global::ParseState.ParsePar;
 					break;
 				}
 			// Resolving the target can take a later pass; the state stays ParsePar until the
 			// linked entry exists.
 			case global::ParseState.ParsePar:
-				target = EntryBase.tvr(efPropData, links);
+				target = EntryBase.Lookup(efPropData, links);
 				if (target != null)
 				{
-					tvk = true;
-					tvf = global::ParseState.ParsedAll;
+					Finished = true;
+					Stage = global::ParseState.ParsedAll;
 				}
 				break;
 			case global::ParseState.ParsedAll:
-				tvk = true;
+				Finished = true;
 				break;
 		}
 	}

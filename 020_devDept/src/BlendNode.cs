@@ -22,7 +22,7 @@ internal sealed class BlendNode : EntryBase
     {
         foreach (int id in unitIds)
         {
-            UnitsScope scope = EntryBase.tvr(id, entries) as UnitsScope;
+            UnitsScope scope = EntryBase.Lookup(id, entries) as UnitsScope;
             if (scope != null)
                 units.Add(scope);
         }

@@ -15,10 +15,10 @@ internal class BlockBase : EntryBase
     internal BlockBase(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(id, name, text, entries, ref position, flag)
     {
-        ClutchItem.sgv(ref tvj);
-        string coordinates = ClutchItem.sgv(ref tvj).TrimStart('#');
+        ClutchItem.sgv(ref ParameterText);
+        string coordinates = ClutchItem.sgv(ref ParameterText).TrimStart('#');
         int.TryParse(coordinates, NumberStyles.Integer, CultureInfo.InvariantCulture, out hlo);
-        tvk = true;
+        Finished = true;
     }
 
     /// <summary>
@@ -28,12 +28,12 @@ internal class BlockBase : EntryBase
     /// </summary>
     public virtual System.ValueTuple<Point3D[], List<IndexTriangle>> ReadGeometry(Dictionary<int, EntryBase> links)
     {
-        ClutchItem list = EntryBase.tvr(hlo, links) as ClutchItem;
+        ClutchItem list = EntryBase.Lookup(hlo, links) as ClutchItem;
         Point3D[] points = list != null ? list.sgs() : new Point3D[0];
-        ClutchItem.sgv(ref tvj);
-        ClutchItem.sgw(ref tvj);
-        ClutchItem.sgv(ref tvj);
-        string[] map = ClutchItem.sgy(ClutchItem.sgw(ref tvj));
+        ClutchItem.sgv(ref ParameterText);
+        ClutchItem.sgw(ref ParameterText);
+        ClutchItem.sgv(ref ParameterText);
+        string[] map = ClutchItem.sgy(ClutchItem.sgw(ref ParameterText));
         List<int> indexMap = new List<int>();
         foreach (string value in map)
         {
@@ -42,7 +42,7 @@ internal class BlockBase : EntryBase
                 indexMap.Add(index);
         }
         List<IndexTriangle> triangles = new List<IndexTriangle>();
-        foreach (string triangle in ClutchItem.sgx(ClutchItem.sgw(ref tvj)))
+        foreach (string triangle in ClutchItem.sgx(ClutchItem.sgw(ref ParameterText)))
         {
             string[] corners = ClutchItem.sgy(triangle);
             if (corners.Length == 3)

@@ -12,6 +12,6 @@ internal sealed class BlockItem : EntryBase
         : base(id, name, text, entries, ref position, flag)
     {
         IsAlternate = alternate;
-        tvk = true;
+        Finished = true;
     }
 }

@@ -20,7 +20,7 @@ internal sealed partial class BlockReferenceLink : EntryBase
 
 	internal override void ResolveReferences(Dictionary<int, EntryBase> a, bool b)
 	{
-		EntryBase c = EntryBase.tvr(referenceId, a);
+		EntryBase c = EntryBase.Lookup(referenceId, a);
 		// A referenced record that is not a FoldNode sets Block to null, and the next call would
 		// then throw.
 		if (c != null) {

@@ -18,8 +18,8 @@ internal sealed class BoundItem : EntryBase
         : base(id, name, text, entries, ref position, flag)
     {
         IsOpen = open;
-        faceIds = RecordReferences.ReadList(tvj);
-        tvk = true;
+        faceIds = RecordReferences.ReadList(ParameterText);
+        Finished = true;
     }
 
     /// <summary>The references of the shell's faces, in the order written.</summary>

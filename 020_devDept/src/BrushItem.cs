@@ -27,22 +27,22 @@ internal sealed class BrushItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = RecordReferences.Read(tvj);
+            List<int> ids = RecordReferences.Read(ParameterText);
             sourceId = RecordReferences.At(ids, 0);
             targetId = RecordReferences.At(ids, 1);
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            SourceBlock = EntryBase.tvr(sourceId, entries) as BlockTableRecord;
-            TargetBlock = EntryBase.tvr(targetId, entries) as BlockTableRecord;
+            SourceBlock = EntryBase.Lookup(sourceId, entries) as BlockTableRecord;
+            TargetBlock = EntryBase.Lookup(targetId, entries) as BlockTableRecord;
             if (SourceBlock != null && TargetBlock != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

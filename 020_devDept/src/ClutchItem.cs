@@ -22,9 +22,9 @@ internal sealed class ClutchItem : EntryBase
     /// <summary>Reads the points on the first call; a list refers to nothing, so it is resolved then.</summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            string text = tvj;
+            string text = ParameterText;
             sgv(ref text);
             sgv(ref text);
             string[] items = sgx(sgw(ref text));
@@ -34,9 +34,9 @@ internal sealed class ClutchItem : EntryBase
                 string[] xyz = sgy(items[i]);
                 points[i] = new Point3D(Parse(xyz, 0), Parse(xyz, 1), Parse(xyz, 2));
             }
-            tvf = ParseState.Resolved;
+            Stage = ParseState.Resolved;
         }
-        tvk = true;
+        Finished = true;
     }
 
     private static double Parse(string[] values, int index)

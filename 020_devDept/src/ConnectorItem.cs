@@ -16,12 +16,12 @@ internal sealed partial class ConnectorItem : EntryBase
     /// </summary>
     internal override void AdvanceState(Dictionary<int, EntryBase> dictionary, bool isUndo)
     {
-        if (tvf == ParseState.Initial)
+        if (Stage == ParseState.Initial)
         {
-            indices = TextParser.ParseIntegers(tvj);
-            tvf = ParseState.Parsed;
+            indices = TextParser.ParseIntegers(ParameterText);
+            Stage = ParseState.Parsed;
         }
 
-        tvk = true;
+        Finished = true;
     }
 }

@@ -19,11 +19,11 @@ internal sealed class ContainerItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            Value = TextParser.ParseFirstDouble(tvj, 0.0);
-            tvf = ParseState.Parsed;
+            Value = TextParser.ParseFirstDouble(ParameterText, 0.0);
+            Stage = ParseState.Parsed;
         }
-        tvk = true;
+        Finished = true;
     }
 }

@@ -12,6 +12,6 @@ internal sealed class Curve2 : EntryBase
     {
         ljk = data.GetString(0);
         Name = ljk;
-        tvk = true;
+        Finished = true;
     }
 }

@@ -25,22 +25,22 @@ internal sealed class CurveItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = RecordReferences.Read(tvj);
+            List<int> ids = RecordReferences.Read(ParameterText);
             sourceVertexId = RecordReferences.At(ids, 0);
             targetVertexId = RecordReferences.At(ids, 1);
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            SourceVertex = EntryBase.tvr(sourceVertexId, entries) as VertexData;
-            TargetVertex = EntryBase.tvr(targetVertexId, entries) as VertexData;
+            SourceVertex = EntryBase.Lookup(sourceVertexId, entries) as VertexData;
+            TargetVertex = EntryBase.Lookup(targetVertexId, entries) as VertexData;
             if (SourceVertex != null && TargetVertex != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

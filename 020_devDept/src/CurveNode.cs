@@ -24,7 +24,7 @@ internal sealed class CurveNode : EntryBase
         : base(id, name, text, entries, ref position, flag)
     {
         this.entries = entries;
-        tvk = true;
+        Finished = true;
     }
 
     internal CurveNode(ComponentSource basis, double[] start, double[] end, bool sense)
@@ -33,8 +33,8 @@ internal sealed class CurveNode : EntryBase
         this.start = start;
         this.end = end;
         this.sense = sense;
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     /// <summary>Returns the id of the written curve.</summary>

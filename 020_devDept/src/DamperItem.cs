@@ -25,22 +25,22 @@ internal sealed class DamperItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = RecordReferences.Read(tvj);
+            List<int> ids = RecordReferences.Read(ParameterText);
             vertexId = RecordReferences.At(ids, 0);
             dimensionId = RecordReferences.At(ids, 1);
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            Vertex = EntryBase.tvr(vertexId, entries) as VertexData;
-            Dimension = EntryBase.tvr(dimensionId, entries) as DimensionEntity;
+            Vertex = EntryBase.Lookup(vertexId, entries) as VertexData;
+            Dimension = EntryBase.Lookup(dimensionId, entries) as DimensionEntity;
             if (Vertex != null && Dimension != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

@@ -40,8 +40,8 @@ internal partial class DatumEntry
         Id = entry.Id;
         Name = entry.Name;
         Colour = entry.Colour;
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     /// <summary>Sets the plane of a planar face: a point of it and its normal.</summary>

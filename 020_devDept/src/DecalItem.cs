@@ -38,21 +38,21 @@ internal sealed class DecalItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = RecordReferences.Read(tvj);
+            List<int> ids = RecordReferences.Read(ParameterText);
             shapeId = RecordReferences.At(ids, 0);
             representationId = RecordReferences.At(ids, 1);
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            EntryBase shape = EntryBase.tvr(shapeId, entries);
+            EntryBase shape = EntryBase.Lookup(shapeId, entries);
             Reference = shape as BlockReference2;
             Link = shape as BlockReferenceLink;
-            EntryBase representation = EntryBase.tvr(representationId, entries);
+            EntryBase representation = EntryBase.Lookup(representationId, entries);
             Dimension = representation as DimensionEntity;
             Resolver = representation as ReferenceResolver;
             Entry = representation as EntryItem;
@@ -60,8 +60,8 @@ internal sealed class DecalItem : EntryBase
             Shape = representation as ShapeItem;
             Anchor = representation as AnchorItem;
             if (shape != null && representation != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

@@ -23,7 +23,7 @@ internal sealed class DimensionReference : UnitsScope
 
 	internal override void ResolveReferences(Dictionary<int, EntryBase> a, bool b)
 	{
-		EntryBase c = EntryBase.tvr(referenceId, a);
+		EntryBase c = EntryBase.Lookup(referenceId, a);
 		if (c != null) {
 			Dimension = c as amv;
 		}

@@ -12,7 +12,7 @@ internal abstract partial class EntryBase
         get
         {
             if (name == null)
-                name = FirstQuoted(tvj);
+                name = FirstQuoted(ParameterText);
             return name;
         }
         set { name = value; }
@@ -33,5 +33,5 @@ internal abstract partial class EntryBase
     /// <summary>The parsed record a child entry was made from, kept when the loader hangs it under its group.</summary>
     internal ObjectData Source;
 
-    internal void tvs(ObjectData data) => Source = data;
+    internal void SetSource(ObjectData data) => Source = data;
 }

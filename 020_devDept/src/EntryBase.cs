@@ -10,28 +10,28 @@ using System.Collections.Generic;
 internal abstract partial class EntryBase
 {
     /// <summary>True once the entry is resolved.</summary>
-    internal bool tvk;
+    internal bool Finished;
 
     /// <summary>The stage the entry has reached.</summary>
-    internal ParseState tvf;
+    internal ParseState Stage;
 
     /// <summary>The record's type name.</summary>
-    internal string tvi;
+    internal string RecordType;
 
     /// <summary>The record's text (its parameters).</summary>
-    internal string tvj;
+    internal string ParameterText;
 
-    /// <summary>True once a colour is set (<see cref="tvn"/>, named <see cref="tvo"/>).</summary>
-    internal bool tvp;
+    /// <summary>True once a colour is set (<see cref="ColourRgb"/>, named <see cref="ColourName"/>).</summary>
+    internal bool HasColour;
 
     /// <summary>The entry's colour, red, green and blue; -1 in each while none is set.</summary>
-    internal double[] tvn = new double[] { -1d, -1d, -1d };
+    internal double[] ColourRgb = new double[] { -1d, -1d, -1d };
 
     /// <summary>The name of the entry's colour.</summary>
-    internal string tvo = string.Empty;
+    internal string ColourName = string.Empty;
 
     /// <summary>The id of the record that holds this entry, when it was read as a child.</summary>
-    internal int tvg = -1;
+    internal int ParentRecordId = -1;
 
     private int id = -1;
 
@@ -40,18 +40,18 @@ internal abstract partial class EntryBase
 
     protected EntryBase()
     {
-        tvi = string.Empty;
-        tvj = string.Empty;
+        RecordType = string.Empty;
+        ParameterText = string.Empty;
     }
 
     /// <summary>Takes the record's id, type name and text; the reader puts the entry in the table.</summary>
     protected EntryBase(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int count, bool flag)
     {
         this.id = id;
-        tvi = name ?? string.Empty;
-        tvj = text ?? string.Empty;
-        tvf = ParseState.Initial;
-        tvk = false;
+        RecordType = name ?? string.Empty;
+        ParameterText = text ?? string.Empty;
+        Stage = ParseState.Initial;
+        Finished = false;
         Table = entries;
     }
 
@@ -64,27 +64,27 @@ internal abstract partial class EntryBase
 
     // The entry classes name the same fields in their own words.
 
-    internal bool IsResolved { get { return tvk; } set { tvk = value; } }
-    internal bool isResolved { get { return tvk; } set { tvk = value; } }
-    internal bool resolved { get { return tvk; } set { tvk = value; } }
-    internal bool isCreated { get { return tvk; } set { tvk = value; } }
+    internal bool IsResolved { get { return Finished; } set { Finished = value; } }
+    internal bool isResolved { get { return Finished; } set { Finished = value; } }
+    internal bool resolved { get { return Finished; } set { Finished = value; } }
+    internal bool isCreated { get { return Finished; } set { Finished = value; } }
 
-    internal ParseState State { get { return tvf; } set { tvf = value; } }
-    internal ParseState state { get { return tvf; } set { tvf = value; } }
-    internal ParseState CurState { get { return tvf; } set { tvf = value; } }
-    internal ParseState creationState { get { return tvf; } set { tvf = value; } }
+    internal ParseState State { get { return Stage; } set { Stage = value; } }
+    internal ParseState state { get { return Stage; } set { Stage = value; } }
+    internal ParseState CurState { get { return Stage; } set { Stage = value; } }
+    internal ParseState creationState { get { return Stage; } set { Stage = value; } }
 
-    internal string RawText { get { return tvj; } set { tvj = value; } }
-    internal string rawText { get { return tvj; } set { tvj = value; } }
-    internal string RawLine { get { return tvj; } set { tvj = value; } }
-    internal string Text { get { return tvj; } set { tvj = value; } }
-    internal string father { get { return tvj; } set { tvj = value; } }
-    internal string stringToCreate { get { return tvj; } set { tvj = value; } }
+    internal string RawText { get { return ParameterText; } set { ParameterText = value; } }
+    internal string rawText { get { return ParameterText; } set { ParameterText = value; } }
+    internal string RawLine { get { return ParameterText; } set { ParameterText = value; } }
+    internal string Text { get { return ParameterText; } set { ParameterText = value; } }
+    internal string father { get { return ParameterText; } set { ParameterText = value; } }
+    internal string stringToCreate { get { return ParameterText; } set { ParameterText = value; } }
 
-    internal double[] Colour { get { return tvn; } set { tvn = value; } }
-    internal double[] coordinates { get { return tvn; } set { tvn = value; } }
-    internal bool hasCoordinates { get { return tvp; } set { tvp = value; } }
-    internal string coordinateLabel { get { return tvo; } set { tvo = value; } }
+    internal double[] Colour { get { return ColourRgb; } set { ColourRgb = value; } }
+    internal double[] coordinates { get { return ColourRgb; } set { ColourRgb = value; } }
+    internal bool hasCoordinates { get { return HasColour; } set { HasColour = value; } }
+    internal string coordinateLabel { get { return ColourName; } set { ColourName = value; } }
 
     /// <summary>
     /// Takes the entry one stage on. The entry classes write this step under their own names; the
@@ -117,18 +117,18 @@ internal abstract partial class EntryBase
 
     internal virtual void Load(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     /// <summary>Gives the entry a colour and its name.</summary>
-    internal void ApplyColour(double[] colour, string name, Dictionary<int, EntryBase> entries) => __n724abc692fe63d57febcec62(colour, name, entries);
+    internal void ApplyColour(double[] colour, string name, Dictionary<int, EntryBase> entries) => AssignColour(colour, name, entries);
 
-    internal virtual void __n724abc692fe63d57febcec62(double[] colour, string name, Dictionary<int, EntryBase> entries)
+    internal virtual void AssignColour(double[] colour, string name, Dictionary<int, EntryBase> entries)
     {
-        tvp = true;
-        tvn = new double[] { colour[0], colour[1], colour[2] };
-        tvo = name;
+        HasColour = true;
+        ColourRgb = new double[] { colour[0], colour[1], colour[2] };
+        ColourName = name;
     }
 
     /// <summary>Adds an entry read as a child of this one; only the entries that hold children keep it.</summary>
@@ -144,8 +144,6 @@ internal abstract partial class EntryBase
             return entry;
         return null;
     }
-
-    internal static EntryBase tvr(int id, Dictionary<int, EntryBase> entries) => Lookup(id, entries);
 
     internal static EntryBase Find(int id, Dictionary<int, EntryBase> entries) => Lookup(id, entries);
 
@@ -164,7 +162,7 @@ internal abstract partial class EntryBase
     /// Groups the values into runs of equal values, in order: each run is one value with the
     /// number of times it repeats (how the files write knot multiplicities).
     /// </summary>
-    internal static void tvu(List<double> values, ref List<DistanceSample> runs)
+    internal static void GroupRuns(List<double> values, ref List<DistanceSample> runs)
     {
         if (runs == null)
             runs = new List<DistanceSample>();
@@ -184,7 +182,5 @@ internal abstract partial class EntryBase
         }
     }
 
-    internal static void GroupRuns(List<double> values, ref List<DistanceSample> runs) => tvu(values, ref runs);
-
-    internal void CompressValues(List<double> values, ref List<DistanceSample> runs) => tvu(values, ref runs);
+    internal void CompressValues(List<double> values, ref List<DistanceSample> runs) => GroupRuns(values, ref runs);
 }

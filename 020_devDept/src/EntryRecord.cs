@@ -26,8 +26,8 @@ internal sealed class EntryRecord : EntryBase
         Description = description;
         foreach (EntryBase item in items)
             Add(item);
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     /// <summary>A group read from a parsed record: its name and the references of its items.</summary>
@@ -46,12 +46,12 @@ internal sealed class EntryRecord : EntryBase
         LinkedItems.Clear();
         foreach (int id in itemIds)
         {
-            EntryBase item = EntryBase.tvr(id, entries);
+            EntryBase item = EntryBase.Lookup(id, entries);
             if (item != null)
                 Add(item);
         }
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     private void Add(EntryBase item)

@@ -10,8 +10,8 @@ internal sealed partial class ExportedMeshItem : EntryBase
 
     internal ExportedMeshItem()
     {
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     internal ExportedMeshItem(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)

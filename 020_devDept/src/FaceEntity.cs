@@ -23,7 +23,7 @@ internal sealed class FaceEntity : EntryBase
     {
         foreach (int id in referenceIds)
         {
-            EntryBase entry = EntryBase.tvr(id, entries);
+            EntryBase entry = EntryBase.Lookup(id, entries);
             FaceEntity style = entry as FaceEntity;
             if (style != null && style != this)
             {
@@ -39,6 +39,6 @@ internal sealed class FaceEntity : EntryBase
             if (Colour != null || NamedColour != null)
                 break;
         }
-        tvk = true;
+        Finished = true;
     }
 }

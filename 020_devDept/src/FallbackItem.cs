@@ -30,16 +30,16 @@ internal sealed class FallbackItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            string upper = tvj.ToUpperInvariant();
-            ToleranceType = TextParser.GetKeywordIndex(tvi);
+            string upper = ParameterText.ToUpperInvariant();
+            ToleranceType = TextParser.GetKeywordIndex(RecordType);
             if (ToleranceType < 0)
             {
                 ToleranceType = TextParser.FindKeywordIndex(upper);
             }
             MaterialCondition = TextParser.GetStyleCode(upper);
-            List<int> ids = TextParser.ParseIntegers(tvj);
+            List<int> ids = TextParser.ParseIntegers(ParameterText);
             if (ids.Count > 0)
             {
                 MagnitudeId = ids[0];
@@ -52,8 +52,8 @@ internal sealed class FallbackItem : EntryBase
             {
                 DatumIds.Add(ids[i]);
             }
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
         }
-        tvk = true;
+        Finished = true;
     }
 }

@@ -21,11 +21,11 @@ internal sealed class FoldNode : EntryBase
 
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        EntryBase entry = EntryBase.tvr(referenceId, entries);
+        EntryBase entry = EntryBase.Lookup(referenceId, entries);
         Reference = entry as BlockReference2;
         Appearance = entry as BendNode;
         if (Appearance != null)
             Appearance.ResolveReferences(entries, flag);
-        tvk = true;
+        Finished = true;
     }
 }

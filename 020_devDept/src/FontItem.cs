@@ -29,28 +29,28 @@ internal sealed class FontItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            boundIds = RecordReferences.ReadList(tvj);
-            surfaceId = RecordReferences.At(RecordReferences.ReadAfterList(tvj), 0);
-            SameSense = !tvj.TrimEnd().EndsWith(".F.");
-            tvf = ParseState.Parsed;
+            boundIds = RecordReferences.ReadList(ParameterText);
+            surfaceId = RecordReferences.At(RecordReferences.ReadAfterList(ParameterText), 0);
+            SameSense = !ParameterText.TrimEnd().EndsWith(".F.");
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
             Bounds.Clear();
             foreach (int boundId in boundIds)
             {
-                EntryBase bound = EntryBase.tvr(boundId, entries);
+                EntryBase bound = EntryBase.Lookup(boundId, entries);
                 if (bound != null)
                     Bounds.Add(bound);
             }
-            svc = EntryBase.tvr(surfaceId, entries);
+            svc = EntryBase.Lookup(surfaceId, entries);
             if (svc != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

@@ -20,8 +20,8 @@ internal sealed class FrameMapper : EntryBase
     {
         Magnitude = magnitude;
         components = direction;
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     internal FrameMapper(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
@@ -36,22 +36,22 @@ internal sealed class FrameMapper : EntryBase
     /// <summary>Reads the reference and the magnitude on the first call; later calls look the direction up.</summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            directionId = RecordReferences.At(RecordReferences.Read(tvj), 0);
+            directionId = RecordReferences.At(RecordReferences.Read(ParameterText), 0);
             double magnitude;
-            Magnitude = devDept.Geometry.Utility.DoubleTryParse(tvj.Substring(tvj.LastIndexOf(',') + 1).Trim(), out magnitude) ? magnitude : 1.0;
-            tvf = ParseState.Parsed;
+            Magnitude = devDept.Geometry.Utility.DoubleTryParse(ParameterText.Substring(ParameterText.LastIndexOf(',') + 1).Trim(), out magnitude) ? magnitude : 1.0;
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            Direction = EntryBase.tvr(directionId, entries) as TextureItem;
+            Direction = EntryBase.Lookup(directionId, entries) as TextureItem;
             if (Direction != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 
     /// <summary>

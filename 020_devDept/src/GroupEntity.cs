@@ -40,12 +40,12 @@ internal sealed class GroupEntity : EntryBase
 
 	internal override void ResolveReferences(Dictionary<int, EntryBase> a, bool b)
 	{
-		tvk = false;
-		ParseState i = tvf;
+		Finished = false;
+		ParseState i = Stage;
 		switch (i) {
 			case ParseState.RE:
 			{
-				string text = tvj;
+				string text = ParameterText;
 				// Expects a parenthesised member list; without both brackets, Substring throws.
 				int openIndex = text.IndexOf('(');
 				int closeIndex = text.IndexOf(')');
@@ -73,8 +73,8 @@ internal sealed class GroupEntity : EntryBase
 				field = field.Trim();
 				field = field.Remove(0, 1);
 				int.TryParse(field, out ReferenceIndex);
-				tvk = false;
-				tvf = ParseState.RS;
+				Finished = false;
+				Stage = ParseState.RS;
 				break;
 			}
 			case ParseState.RS:
@@ -87,7 +87,7 @@ internal sealed class GroupEntity : EntryBase
 				// go into the typed lists; the singular fields end up holding the last match.
 				for (; index < MemberIndices.Count; index++) {
 					int entryId = MemberIndices[index];
-					EntryBase entry = EntryBase.tvr(entryId, a);
+					EntryBase entry = EntryBase.Lookup(entryId, a);
 					Members.Add(entry);
 					if (entry is ParamItem) {
 						PointEntity = entry as ParamItem;
@@ -99,17 +99,17 @@ internal sealed class GroupEntity : EntryBase
 						CurveEntities.Add(CurveEntity);
 					}
 				}
-				Owner = EntryBase.tvr(ReferenceIndex, a);
+				Owner = EntryBase.Lookup(ReferenceIndex, a);
 				// The group is marked resolved only when it has members and its owner resolved;
 				// otherwise the next call retries this stage.
 				if (Members.Count > 0 && Owner != null) {
-					tvk = true;
-					tvf = ParseState.RA;
+					Finished = true;
+					Stage = ParseState.RA;
 				}
 				break;
 			}
 			case ParseState.RA:
-				tvk = true;
+				Finished = true;
 				break;
 		}
 	}

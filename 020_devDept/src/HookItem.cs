@@ -22,14 +22,14 @@ internal sealed class HookItem : EntryBase
 
     internal override void AdvanceState(Dictionary<int, EntryBase> dictionary, bool isUndo)
     {
-        tvk = false;
+        Finished = false;
         string firstHalf, secondHalf;
         int tempInt;
 
-        switch (tvf)
+        switch (Stage)
         {
             case ParseState.Initial:
-            firstHalf = tvj;
+            firstHalf = ParameterText;
             secondHalf = string.Empty;
             string temp = string.Empty;
             tempInt = -1;
@@ -52,33 +52,33 @@ internal sealed class HookItem : EntryBase
             int.TryParse(firstHalf, out tempInt);
             ownId = tempInt;
 
-            tvk = false;
-            tvf = ParseState.Parsed;
+            Finished = false;
+            Stage = ParseState.Parsed;
             break;
 
-            // If the reference resolves to neither type, the state stays Parsed and tvk stays
+            // If the reference resolves to neither type, the state stays Parsed and Finished stays
             // false, so a later call can retry.
             case ParseState.Parsed:
-            primaryCurve = tvr(referenceId, dictionary) as CurveEdge;
+            primaryCurve = Lookup(referenceId, dictionary) as CurveEdge;
 
             if (primaryCurve != null)
             {
-                tvk = true;
-                tvf = ParseState.Resolved;
+                Finished = true;
+                Stage = ParseState.Resolved;
             }
 
-            secondaryCurve = tvr(referenceId, dictionary) as ShiftNode;
+            secondaryCurve = Lookup(referenceId, dictionary) as ShiftNode;
 
             if (secondaryCurve != null)
             {
-                tvk = true;
-                tvf = ParseState.Resolved;
+                Finished = true;
+                Stage = ParseState.Resolved;
             }
 
             break;
 
             case ParseState.Resolved:
-            tvk = true;
+            Finished = true;
             break;
         }
     }

@@ -276,12 +276,12 @@ internal sealed class BlockReference2 : EntryBase
 
      internal override void Resolve(System.Collections.Generic.Dictionary<int, EntryBase> Resolver, bool oldVersion)
      {
-         tvk = false;
+         Finished = false;
 
-         switch (tvf)
+         switch (Stage)
          {
              case ParseState.Unparsed:
-                 var row = tvj;
+                 var row = ParameterText;
 
                  var txt = string.Empty;
                  int hrefUnnamedBlock = -1;
@@ -308,44 +308,44 @@ internal sealed class BlockReference2 : EntryBase
                      UnnamedBlockHandle = hrefUnnamedBlock;
                  }
 
-                 tvk = false;
-                 tvf = ParseState.Parsed;
+                 Finished = false;
+                 Stage = ParseState.Parsed;
                  return;
              case ParseState.Parsed:
                  var restoredObj = default(EntryBase);
                  // The handle is looked up once more for each type check. restoredObj being null
                  // throws on GetType.
-                 restoredObj = EntryBase.tvr(UnnamedBlockHandle, Resolver);
+                 restoredObj = EntryBase.Lookup(UnnamedBlockHandle, Resolver);
                  // Exact type matches only, so subclasses of these types are not linked.
                  if (restoredObj.GetType() == typeof(BlockTableRecord))
                  {
-                     Block = (EntryBase.tvr(UnnamedBlockHandle, Resolver) as BlockTableRecord);
+                     Block = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as BlockTableRecord);
                      Layer = null;
-                     tvf = ParseState.Resolved;
-                     tvk = true;
+                     Stage = ParseState.Resolved;
+                     Finished = true;
                      return;
                  }
                  if (restoredObj.GetType() == typeof(AxisEntity))
                  {
-                     Style = (EntryBase.tvr(UnnamedBlockHandle, Resolver) as AxisEntity);
+                     Style = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as AxisEntity);
                      Block = null;
                      Layer = null;
-                     tvf = ParseState.Resolved;
-                     tvk = true;
+                     Stage = ParseState.Resolved;
+                     Finished = true;
                      return;
                  }
                  if (restoredObj.GetType() == typeof(BrushItem))
                  {
-                     Layer = (EntryBase.tvr(UnnamedBlockHandle, Resolver) as BrushItem);
+                     Layer = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as BrushItem);
                      Block = null;
-                     tvf = ParseState.Resolved;
-                     tvk = true;
+                     Stage = ParseState.Resolved;
+                     Finished = true;
                      return;
                  }
                  // The state stays Parsed, so a later call tries to resolve again.
                  break;
              case ParseState.Resolved:
-                 tvk = true;
+                 Finished = true;
                  break;
              default:
                  return;

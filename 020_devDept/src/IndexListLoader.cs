@@ -28,20 +28,20 @@ internal class IndexListLoader : EntryBase
     /// </summary>
     internal override void AdvanceState(System.Collections.Generic.Dictionary<int, EntryBase> entries, bool resolve)
     {
-        switch (tvf)
+        switch (Stage)
         {
             case ParseState.Initial:
                 {
-                    this.rawText = ClutchItem.sgw(ref this.tvj);
-                    this.tvf = ParseState.Read;
+                    this.rawText = ClutchItem.sgw(ref this.ParameterText);
+                    this.Stage = ParseState.Read;
                     break;
                 }
 
             case ParseState.Read:
                 {
                     this.SetItems(this.ParseItems(entries));
-                    this.tvk = true;
-                    this.tvf = ParseState.Resolved;
+                    this.Finished = true;
+                    this.Stage = ParseState.Resolved;
                     break;
                 }
         }
@@ -57,7 +57,7 @@ internal class IndexListLoader : EntryBase
         {
             string part = parts[i];
             // The cast throws if a referenced entry is not a BlockBase.
-            result[i] = (BlockBase)(EntryBase.tvr(int.Parse(part.Trim('#'), CultureInfo.InvariantCulture), entries));
+            result[i] = (BlockBase)(EntryBase.Lookup(int.Parse(part.Trim('#'), CultureInfo.InvariantCulture), entries));
         }
         return result;
     }

@@ -24,7 +24,7 @@ internal sealed class IndexedEntry : EntryBase
         Target = null;
         targetId = -1;
         isVariadic = false;
-        tvn = new double[3] { -1.0, -1.0, -1.0 };
+        ColourRgb = new double[3] { -1.0, -1.0, -1.0 };
         Resolve(entries, strict);
     }
 
@@ -39,11 +39,11 @@ internal sealed class IndexedEntry : EntryBase
     /// </summary>
     internal override void Resolve(Dictionary<int, EntryBase> entries, bool strict)
     {
-        tvk = false;
-        ParseState state = tvf;
+        Finished = false;
+        ParseState state = Stage;
         if ((int)state == 0)
         {
-            string text = tvj;
+            string text = ParameterText;
             int startIndex = 0;
             string field = string.Empty;
             int result = -1;
@@ -86,8 +86,8 @@ internal sealed class IndexedEntry : EntryBase
             {
                 isVariadic = false;
             }
-            tvk = false;
-            tvf = (ParseState)1;
+            Finished = false;
+            Stage = (ParseState)1;
         }
         else if ((int)state == 1)
         {
@@ -97,21 +97,21 @@ internal sealed class IndexedEntry : EntryBase
                 int argumentId = argumentIds[i];
                 // Arguments that are not GearItem are added as null, which keeps positions
                 // matching argumentIds.
-                GearItem argument = EntryBase.tvr(argumentId, entries) as GearItem;
+                GearItem argument = EntryBase.Lookup(argumentId, entries) as GearItem;
                 Arguments.Add(argument);
             }
-            Target = EntryBase.tvr(targetId, entries);
+            Target = EntryBase.Lookup(targetId, entries);
             // Stays in state 1, so the lookup is tried again, until there is at least one argument
             // and the target resolves.
             if (argumentIds.Count > 0 && Target != null)
             {
-                tvk = true;
-                tvf = (ParseState)2;
+                Finished = true;
+                Stage = (ParseState)2;
             }
         }
         else if ((int)state == 2)
         {
-            tvk = true;
+            Finished = true;
         }
     }
 }

@@ -9,6 +9,6 @@ internal sealed class InvertNode : EntryBase
     internal InvertNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
     {
-        tvk = true;
+        Finished = true;
     }
 }

@@ -622,8 +622,8 @@ internal sealed class ItemLoader
     /// </summary>
     private void AttachNode(ObjectData data, EntryBase node, ref int nextHandle, bool flag)
     {
-        // tvg takes the record id, so the node can be traced back to its source record.
-        node.tvg = data.qmi;
+        // ParentRecordId takes the record id, so the node can be traced back to its source record.
+        node.ParentRecordId = data.qmi;
         string type = data.qmh;
 
         if (type == StringTable.GetString(-1373327400))
@@ -651,9 +651,9 @@ internal sealed class ItemLoader
             EntryBase node = CreateNode(child, ref nextHandle, flag);
             if (node != null)
             {
-                node.tvs(child);
+                node.SetSource(child);
                 // A child takes its parent's record id, not its own.
-                node.tvg = data.qmi;
+                node.ParentRecordId = data.qmi;
                 parent.AddChild(node);
             }
         }
@@ -671,8 +671,8 @@ internal sealed class ItemLoader
                 EntryBase node = CreateNode(child, ref nextHandle, flag);
                 if (node != null)
                 {
-                    node.tvs(child);
-                    node.tvg = data.qmi;
+                    node.SetSource(child);
+                    node.ParentRecordId = data.qmi;
                     parent.AddChild(node);
                 }
             }

@@ -22,20 +22,20 @@ internal sealed class JointItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = TextParser.ParseIntegers(tvj);
+            List<int> ids = TextParser.ParseIntegers(ParameterText);
             if (ids.Count > 0)
             {
                 TargetId = ids[0];
             }
-            List<string> tokens = TextParser.ParseTokens(tvj);
+            List<string> tokens = TextParser.ParseTokens(ParameterText);
             if (tokens.Count > 0)
             {
                 Label = tokens[0];
             }
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
         }
-        tvk = true;
+        Finished = true;
     }
 }

@@ -8,17 +8,17 @@ internal sealed class LabelNode : EntryBase
     }
 
     /// <summary>
-    /// The label is taken from tvi only on the first pass, while the state is still UN. Setting the
+    /// The label is taken from RecordType only on the first pass, while the state is still UN. Setting the
     /// state to LE afterwards keeps a second call from overwriting it.
     /// </summary>
     internal override void Initialize(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.UN)
+        if (Stage == ParseState.UN)
         {
-            Label = tvi;
-            tvf = ParseState.LE;
+            Label = RecordType;
+            Stage = ParseState.LE;
         }
-        tvk = true;
+        Finished = true;
     }
 
     internal string Label = string.Empty;

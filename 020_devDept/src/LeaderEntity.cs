@@ -21,25 +21,25 @@ internal sealed class LeaderEntity : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            itemIds = RecordReferences.Read(tvj);
-            tvf = ParseState.Parsed;
+            itemIds = RecordReferences.Read(ParameterText);
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
             Items.Clear();
             foreach (int itemId in itemIds)
             {
-                EntryBase item = EntryBase.tvr(itemId, entries);
+                EntryBase item = EntryBase.Lookup(itemId, entries);
                 if (item != null)
                     Items.Add(item);
             }
             if (Items.Count == itemIds.Count)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

@@ -12,6 +12,6 @@ internal sealed class LinkNode : EntryBase
         : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
     {
         data.GetIntegers(0, ref ReferenceIds);
-        tvk = true;
+        Finished = true;
     }
 }

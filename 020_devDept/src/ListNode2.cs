@@ -21,24 +21,24 @@ internal sealed class ListNode2 : EntryBase
     /// <summary>Reads the references on the first call and looks them up on the next; ids not found are left out.</summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            itemIds = RecordReferences.ReadList(tvj);
-            tvf = ParseState.Parsed;
-            tvk = false;
+            itemIds = RecordReferences.ReadList(ParameterText);
+            Stage = ParseState.Parsed;
+            Finished = false;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
             Items.Clear();
             foreach (int itemId in itemIds)
             {
-                EntryBase item = EntryBase.tvr(itemId, entries);
+                EntryBase item = EntryBase.Lookup(itemId, entries);
                 if (item != null)
                     Items.Add(item);
             }
-            tvf = ParseState.Resolved;
+            Stage = ParseState.Resolved;
         }
-        tvk = true;
+        Finished = true;
     }
 }

@@ -9,6 +9,6 @@ internal sealed class MarkerRecord : UnitsScope
     internal MarkerRecord(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(data, entries, ref position, flag)
     {
-        tvk = true;
+        Finished = true;
     }
 }

@@ -9,6 +9,6 @@ internal sealed class MeshItem : EntryBase
     internal MeshItem(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(id, name, text, entries, ref position, flag)
     {
-        tvk = true;
+        Finished = true;
     }
 }

@@ -16,6 +16,6 @@ internal sealed class OffsetNode : UnitsScope
     {
         nxl = data.GetString(0);
         nxm = data.GetString(1);
-        tvk = true;
+        Finished = true;
     }
 }

@@ -25,22 +25,22 @@ internal sealed class PairReferenceLoader : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = RecordReferences.Read(tvj);
+            List<int> ids = RecordReferences.Read(ParameterText);
             firstRefId = RecordReferences.At(ids, 0);
             secondRefId = RecordReferences.At(ids, 1);
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            firstRef = EntryBase.tvr(firstRefId, entries) as DamperItem;
-            secondRef = EntryBase.tvr(secondRefId, entries) as VertexData;
+            firstRef = EntryBase.Lookup(firstRefId, entries) as DamperItem;
+            secondRef = EntryBase.Lookup(secondRefId, entries) as VertexData;
             if (firstRef != null && secondRef != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

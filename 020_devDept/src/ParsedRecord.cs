@@ -141,20 +141,20 @@ internal sealed partial class ParsedRecord : EntryBase
 
     /// <summary>
     /// Called repeatedly as a state machine. Initial splits the raw text, Parsed resolves reference
-    /// ids against the dictionary, and Resolved only reports success. tvk is cleared on entry and
+    /// ids against the dictionary, and Resolved only reports success. Finished is cleared on entry and
     /// set true only once references are resolved.
     /// </summary>
     internal override void ParseBody(Dictionary<int, EntryBase> dictionary, bool isNewVersion)
     {
-        base.tvk = false;
-        switch (base.tvf)
+        base.Finished = false;
+        switch (base.Stage)
         {
             case ParseState.Initial:
             {
                 // Must run before any marker lookup, since every IndexOf below depends on which
                 // marker set is active.
                 ApplyVersionMarkers(isNewVersion);
-                string text = base.tvj;
+                string text = base.ParameterText;
                 string marker = headerMarker;
                 int pos = text.IndexOf(marker);
                 if (pos != -1)
@@ -274,8 +274,8 @@ internal sealed partial class ParsedRecord : EntryBase
                             scales.Add(scale);
                         }
 
-                        base.tvk = false;
-                        base.tvf = ParseState.Parsed;
+                        base.Finished = false;
+                        base.Stage = ParseState.Parsed;
                         return;
                     }
                 }
@@ -340,8 +340,8 @@ internal sealed partial class ParsedRecord : EntryBase
                             scales.Add(scale);
                         }
 
-                        base.tvk = false;
-                        base.tvf = ParseState.Parsed;
+                        base.Finished = false;
+                        base.Stage = ParseState.Parsed;
                         return;
                     }
                 }
@@ -380,13 +380,13 @@ internal sealed partial class ParsedRecord : EntryBase
                         countRefs.Add(refId);
                     }
 
-                    base.tvk = false;
-                    base.tvf = ParseState.Parsed;
+                    base.Finished = false;
+                    base.Stage = ParseState.Parsed;
                     return;
                 }
 
                 // Text that matches no form, or a marker at index 0, stays in Initial and leaves
-                // tvk false.
+                // Finished false.
                 break;
             }
             case ParseState.Parsed:
@@ -399,7 +399,7 @@ internal sealed partial class ParsedRecord : EntryBase
                     for (int k = 0; k < itemRefs.Count; k++)
                     {
                         int refId = itemRefs[k];
-                        AssemblyNode item = EntryBase.tvr(refId, dictionary) as AssemblyNode;
+                        AssemblyNode item = EntryBase.Lookup(refId, dictionary) as AssemblyNode;
                         items.Add(item);
                     }
 
@@ -407,26 +407,26 @@ internal sealed partial class ParsedRecord : EntryBase
                     // still count, and an empty list never resolves.
                     if (items.Count > 0 && scales.Count == items.Count)
                     {
-                        base.tvk = true;
-                        base.tvf = ParseState.Resolved;
+                        base.Finished = true;
+                        base.Stage = ParseState.Resolved;
                     }
                 }
                 else
                 {
-                    scalarElement = EntryBase.tvr(scalarRef, dictionary);
+                    scalarElement = EntryBase.Lookup(scalarRef, dictionary);
                     countElements = new List<EntryBase>();
                     for (int l = 0; l < countRefs.Count; l++)
                     {
                         int refId = countRefs[l];
-                        EntryBase element = EntryBase.tvr(refId, dictionary);
+                        EntryBase element = EntryBase.Lookup(refId, dictionary);
                         countElements.Add(element);
                         // countElements is never null here, so this step resolves as soon as the
                         // scalar element exists and at least one count reference has been visited.
                         // With no count references it stays in Parsed.
                         if (scalarElement != null && countElements != null)
                         {
-                            base.tvk = true;
-                            base.tvf = ParseState.Resolved;
+                            base.Finished = true;
+                            base.Stage = ParseState.Resolved;
                         }
                     }
                 }
@@ -434,7 +434,7 @@ internal sealed partial class ParsedRecord : EntryBase
                 break;
             }
             case ParseState.Resolved:
-                base.tvk = true;
+                base.Finished = true;
                 break;
         }
     }
@@ -446,7 +446,7 @@ internal sealed partial class ParsedRecord : EntryBase
     private void SetLengths(List<double> arrLengths)
     {
         List<DistanceSample> arr = new List<DistanceSample>();
-        tvu(arrLengths, ref arr);
+        GroupRuns(arrLengths, ref arr);
         List<int> list = new List<int>();
         List<double> list2 = new List<double>();
         foreach (DistanceSample item in arr)
@@ -460,7 +460,7 @@ internal sealed partial class ParsedRecord : EntryBase
     }
 
     /// <summary>
-    /// Writes the record line and, when tvp is set, a trailing data line. Returns the position
+    /// Writes the record line and, when HasColour is set, a trailing data line. Returns the position
     /// reported for the record line so that later records can refer to it.
     /// </summary>
     internal int WriteRecord(StepGeometryWriter writer)
@@ -555,9 +555,9 @@ internal sealed partial class ParsedRecord : EntryBase
         recordLine += recordBody;
         output = writer.GetWriter();
         output.WriteLine(recordLine);
-        if (base.tvp)
+        if (base.HasColour)
         {
-            int dataRef = Emitter.ewi(base.tvn, writer);
+            int dataRef = Emitter.ewi(base.ColourRgb, writer);
             // The data record is written before the line that refers to its size. It points back
             // to this record through iTypeTablePos.
             int iRetDataSize = WriteDataRecord(ref dataRef, ref iTypeTablePos, writer);
@@ -617,7 +617,7 @@ internal sealed partial class ParsedRecord : EntryBase
         List<double> arr = ExpandLengths();
         List<double> list2 = new List<double>();
         List<DistanceSample> arrSegments = new List<DistanceSample>();
-        tvu(arr, ref arrSegments);
+        GroupRuns(arr, ref arrSegments);
         list = new List<int>();
         list2 = new List<double>();
         foreach (DistanceSample item in arrSegments)

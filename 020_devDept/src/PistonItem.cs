@@ -21,19 +21,19 @@ internal sealed class PistonItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            representationId = RecordReferences.At(RecordReferences.Read(tvj), 0);
-            tvf = ParseState.Parsed;
+            representationId = RecordReferences.At(RecordReferences.Read(ParameterText), 0);
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            Representation = EntryBase.tvr(representationId, entries) as EntryItem;
+            Representation = EntryBase.Lookup(representationId, entries) as EntryItem;
             if (Representation != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

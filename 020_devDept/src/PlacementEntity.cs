@@ -20,20 +20,20 @@ internal sealed class PlacementEntity : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = RecordReferences.Read(tvj);
+            List<int> ids = RecordReferences.Read(ParameterText);
             nodeId = RecordReferences.At(ids, 0);
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            Node = EntryBase.tvr(nodeId, entries) as NodeItem;
+            Node = EntryBase.Lookup(nodeId, entries) as NodeItem;
             if (Node != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

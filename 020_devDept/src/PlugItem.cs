@@ -18,9 +18,9 @@ internal sealed partial class PlugItem : EntryBase
 	/// </summary>
 	internal override void Load(Dictionary<int, EntryBase> owner, bool propagatesChanges)
 	{
-		if (tvf == (ParseState)0)
+		if (Stage == (ParseState)0)
 		{
-			List<int> list = TextParser.ParseIntegers(tvj);
+			List<int> list = TextParser.ParseIntegers(ParameterText);
 			if (list.Count > 0)
 			{
 				firstIndex = list[0];
@@ -29,8 +29,8 @@ internal sealed partial class PlugItem : EntryBase
 			{
 				secondIndex = list[1];
 			}
-			tvf = (ParseState)1;
+			Stage = (ParseState)1;
 		}
-		tvk = true;
+		Finished = true;
 	}
 }

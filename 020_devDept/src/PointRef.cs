@@ -19,7 +19,7 @@ internal sealed class PointRef : EntryBase
         gwy = data.GetNumber(0, 0);
         gwz = data.GetNumber(0, 1);
         gxa = data.GetNumber(0, 2);
-        tvk = true;
+        Finished = true;
     }
 
     internal double Red => gwy;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// Resolves in stages. Each ResolveStep call advances at most one state: Pending parses the text,
-/// Parsed looks up the reference, and Resolved only reports completion through tvk.
+/// Parsed looks up the reference, and Resolved only reports completion through Finished.
 /// </summary>
 internal sealed class PortalItem : EntryBase
   {
@@ -36,14 +36,14 @@ internal sealed class PortalItem : EntryBase
 
       internal override void ResolveStep(Dictionary<int, EntryBase> entries, bool resolve)
       {
-          // Cleared first so tvk is true only when this call ends in the resolved state.
-          tvk = false;
+          // Cleared first so Finished is true only when this call ends in the resolved state.
+          Finished = false;
           int num;
-          switch (tvf)
+          switch (Stage)
           {
               case ParseState.Pending:
                   {
-                      string text2 = tvj;
+                      string text2 = ParameterText;
                       // Only the text after the last '(' is read.
                       int num2 = text2.LastIndexOf('(');
                       if (num2 > -1)
@@ -74,24 +74,24 @@ internal sealed class PortalItem : EntryBase
                           Inverted = false;
                       }
 
-                      tvk = false;
-                      tvf = ParseState.Parsed;
+                      Finished = false;
+                      Stage = ParseState.Parsed;
                       break;
                   }
               case ParseState.Parsed:
                   {
                       // A missing entry, or one that is not a TerrainItem, leaves the state at
                       // Parsed, so a later call retries.
-                      Resolved = EntryBase.tvr(ReferenceId, entries) as TerrainItem;
+                      Resolved = EntryBase.Lookup(ReferenceId, entries) as TerrainItem;
                       if (Resolved != null)
                       {
-                          tvk = true;
-                          tvf = ParseState.Resolved;
+                          Finished = true;
+                          Stage = ParseState.Resolved;
                       }
                       break;
                   }
               case ParseState.Resolved:
-                  tvk = true;
+                  Finished = true;
                   break;
           }
       }

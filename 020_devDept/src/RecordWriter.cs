@@ -26,7 +26,7 @@ internal static class RecordWriter
         id = writer.NextId();
         ids[entry] = id;
 
-        string text = entry.tvj ?? string.Empty;
+        string text = entry.ParameterText ?? string.Empty;
         StringBuilder parameters = new StringBuilder(text.Length);
         bool quoted = false;
         for (int i = 0; i < text.Length; i++)
@@ -43,11 +43,11 @@ internal static class RecordWriter
             while (end < text.Length && char.IsDigit(text[end]))
                 end++;
             int reference;
-            EntryBase target = int.TryParse(text.Substring(i + 1, end - i - 1), out reference) ? EntryBase.tvr(reference, entries) : null;
+            EntryBase target = int.TryParse(text.Substring(i + 1, end - i - 1), out reference) ? EntryBase.Lookup(reference, entries) : null;
             parameters.Append('#').Append(target != null ? Write(target, entries, writer).ToString() : text.Substring(i + 1, end - i - 1));
             i = end - 1;
         }
-        writer.GetWriter().WriteLine("#" + id + "=" + entry.tvi + "(" + parameters + ");");
+        writer.GetWriter().WriteLine("#" + id + "=" + entry.RecordType + "(" + parameters + ");");
         return id;
     }
 }

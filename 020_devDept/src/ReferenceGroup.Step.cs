@@ -11,7 +11,7 @@ internal sealed partial class ReferenceGroup
     }
 
     /// <summary>The context of the group (null while it is not in the reader's table).</summary>
-    internal EntryBase Owner => EntryBase.tvr(RecordReferences.At(RecordReferences.ReadAfterList(tvj), 0), Table);
+    internal EntryBase Owner => EntryBase.Lookup(RecordReferences.At(RecordReferences.ReadAfterList(ParameterText), 0), Table);
 
     internal EntryBase Context => Owner;
 }

@@ -15,12 +15,12 @@ internal sealed partial class ReferenceGroup : EntryBase
 
 	public void ReadPosition(ref double[] position, ref string name)
 	{
-		if (tvn != null)
+		if (ColourRgb != null)
 		{
-			position[0] = tvn[0];
-			position[1] = tvn[1];
-			position[2] = tvn[2];
-			name = tvo;
+			position[0] = ColourRgb[0];
+			position[1] = ColourRgb[1];
+			position[2] = ColourRgb[2];
+			name = ColourName;
 		}
 	}
 
@@ -33,8 +33,8 @@ internal sealed partial class ReferenceGroup : EntryBase
 	{
 		// Parsing and resolving are two passes: the first call only reads indices, a later call
 		// resolves them.
-		tvk = false;
-		ParseState state = tvf;
+		Finished = false;
+		ParseState state = Stage;
 		if (state != ParseState.Unparsed)
 		{
 			if (state == ParseState.Parsed)
@@ -43,7 +43,7 @@ internal sealed partial class ReferenceGroup : EntryBase
 				for (int i = 0; i < indices.Count; i++)
 				{
 					int index = indices[i];
-					BoundItem item = EntryBase.tvr(index, entries) as BoundItem;
+					BoundItem item = EntryBase.Lookup(index, entries) as BoundItem;
 					if (item != null)
 					{
 						References.Add(item);
@@ -53,17 +53,17 @@ internal sealed partial class ReferenceGroup : EntryBase
 				// tries again.
 				if (References.Count > 0)
 				{
-					tvk = true;
-					tvf = ParseState.Resolved;
+					Finished = true;
+					Stage = ParseState.Resolved;
 				}
 			}
 			else if (state == ParseState.Resolved)
 			{
-				tvk = true;
+				Finished = true;
 			}
 			return;
 		}
-		string text = tvj;
+		string text = ParameterText;
 		int open = text.IndexOf('(');
 		int close = text.IndexOf(')');
 		indices = new List<int>();
@@ -85,15 +85,15 @@ internal sealed partial class ReferenceGroup : EntryBase
 			}
 			indices.Add(value);
 		}
-		tvk = false;
-		tvf = ParseState.Parsed;
+		Finished = false;
+		Stage = ParseState.Parsed;
 	}
 
-	internal override void __n724abc692fe63d57febcec62(double[] position, string name, Dictionary<int, EntryBase> entries)
+	internal override void AssignColour(double[] position, string name, Dictionary<int, EntryBase> entries)
 	{
-		tvp = true;
-		tvn = new double[3] { position[0], position[1], position[2] };
-		tvo = name;
+		HasColour = true;
+		ColourRgb = new double[3] { position[0], position[1], position[2] };
+		ColourName = name;
 		if (References != null)
 		{
 			foreach (BoundItem item in References)
@@ -109,13 +109,13 @@ internal sealed partial class ReferenceGroup : EntryBase
 					bool hasPosition = false;
 					// A coordinate of -1 means unset; the group's position is passed on only when
 					// at least one coordinate is unset.
-					if (font != null && font.tvn[0] != -1.0 && font.tvn[1] != -1.0 && font.tvn[2] != -1.0)
+					if (font != null && font.ColourRgb[0] != -1.0 && font.ColourRgb[1] != -1.0 && font.ColourRgb[2] != -1.0)
 					{
 						hasPosition = true;
 					}
 					if (font != null && !hasPosition)
 					{
-						font.__n724abc692fe63d57febcec62(tvn, tvo, entries);
+						font.AssignColour(ColourRgb, ColourName, entries);
 					}
 				}
 			}
@@ -141,7 +141,7 @@ internal sealed partial class ReferenceGroup : EntryBase
 					FontItem font = entry as FontItem;
 					if (font != null)
 					{
-						font.svc.tvm = record;
+						font.svc.Record = record;
 					}
 				}
 			}

@@ -26,28 +26,28 @@ internal abstract class RepresentationEntry : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            itemIds = RecordReferences.ReadList(tvj);
-            contextId = RecordReferences.At(RecordReferences.ReadAfterList(tvj), 0);
-            tvf = ParseState.Parsed;
+            itemIds = RecordReferences.ReadList(ParameterText);
+            contextId = RecordReferences.At(RecordReferences.ReadAfterList(ParameterText), 0);
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
-            Representation = EntryBase.tvr(contextId, entries);
+            Representation = EntryBase.Lookup(contextId, entries);
             Items.Clear();
             foreach (int itemId in itemIds)
             {
-                EntryBase item = EntryBase.tvr(itemId, entries);
+                EntryBase item = EntryBase.Lookup(itemId, entries);
                 if (item == null)
                     continue;
                 Items.Add(item);
             }
             if (Representation != null)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

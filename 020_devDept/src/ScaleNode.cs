@@ -9,6 +9,6 @@ internal sealed class ScaleNode : UnitsScope
     internal ScaleNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(data, entries, ref position, flag)
     {
-        tvk = true;
+        Finished = true;
     }
 }

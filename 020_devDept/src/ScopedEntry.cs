@@ -18,7 +18,7 @@ internal abstract class ScopedEntry : EntryBase
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool strict)
     {
         ResolveTarget(entries, strict);
-        tvk = true;
+        Finished = true;
     }
 
     internal virtual void ResolveTarget(Dictionary<int, EntryBase> entries, bool strict)

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// Parses a single section entry in steps. tvk turns true once parsing is complete.
+/// Parses a single section entry in steps. Finished turns true once parsing is complete.
 /// </summary>
 internal sealed class SectionParser : EntryBase
 {
@@ -20,13 +20,13 @@ internal sealed class SectionParser : EntryBase
     /// </summary>
     internal override void AdvanceState(System.Collections.Generic.Dictionary<int, EntryBase> entries, bool flag)
     {
-        base.tvk = false;
-        ParseState currentType = base.tvf;
+        base.Finished = false;
+        ParseState currentType = base.Stage;
         switch (currentType)
         {
             case ParseState.Initial:
                 {
-                    string line = base.tvj;
+                    string line = base.ParameterText;
                     int currentPos = 0;
                     string currentWord = string.Empty;
                     int returnValue = -1;
@@ -47,8 +47,8 @@ internal sealed class SectionParser : EntryBase
                     currentWord = currentWord.Trim();
                     currentWord = currentWord.Remove(0, 1);
                     this.sectionName = currentWord;
-                    base.tvk = false;
-                    base.tvf = ParseState.Parsed;
+                    base.Finished = false;
+                    base.Stage = ParseState.Parsed;
                     break;
                 }
             case ParseState.Parsed:
@@ -57,15 +57,15 @@ internal sealed class SectionParser : EntryBase
                     // stays in Parsed.
                     if (this.sectionName != null)
                     {
-                        base.tvk = true;
-                        base.tvf = ParseState.Done;
+                        base.Finished = true;
+                        base.Stage = ParseState.Done;
                     }
 
                     break;
                 }
             case ParseState.Done:
                 {
-                    base.tvk = true;
+                    base.Finished = true;
                     break;
                 }
         }

@@ -21,25 +21,25 @@ internal abstract class ShellListEntry : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        if (tvf == ParseState.Reading)
+        Finished = false;
+        if (Stage == ParseState.Reading)
         {
-            shellIds = RecordReferences.Read(tvj);
-            tvf = ParseState.Parsed;
+            shellIds = RecordReferences.Read(ParameterText);
+            Stage = ParseState.Parsed;
             return;
         }
-        if (tvf == ParseState.Parsed)
+        if (Stage == ParseState.Parsed)
         {
             Shells.Clear();
             foreach (int shellId in shellIds)
             {
-                EntryBase shell = EntryBase.tvr(shellId, entries);
+                EntryBase shell = EntryBase.Lookup(shellId, entries);
                 if (shell != null)
                     Shells.Add(shell);
             }
             if (Shells.Count == shellIds.Count)
-                tvf = ParseState.Resolved;
+                Stage = ParseState.Resolved;
         }
-        tvk = tvf == ParseState.Resolved;
+        Finished = Stage == ParseState.Resolved;
     }
 }

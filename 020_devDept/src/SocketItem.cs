@@ -22,9 +22,9 @@ internal sealed class SocketItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = TextParser.ParseIntegers(tvj);
+            List<int> ids = TextParser.ParseIntegers(ParameterText);
             if (ids.Count > 0)
             {
                 FirstTargetId = ids[0];
@@ -33,8 +33,8 @@ internal sealed class SocketItem : EntryBase
             {
                 SecondTargetId = ids[1];
             }
-            tvf = ParseState.Parsed;
+            Stage = ParseState.Parsed;
         }
-        tvk = true;
+        Finished = true;
     }
 }

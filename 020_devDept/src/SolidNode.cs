@@ -12,7 +12,7 @@ internal sealed class SolidNode : EntryBase
         : base(id, name, text, entries, ref position, flag)
     {
         this.entries = entries;
-        tvk = true;
+        Finished = true;
     }
 
     internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);

@@ -17,31 +17,31 @@ internal sealed partial class TargetBinder : EntryBase
         // Both ids come from the first value of the first and second fields of the record.
         firstId = data.qmz(0, 0);
         secondId = data.qmz(1, 0);
-        tvn = new double[3];
+        ColourRgb = new double[3];
     }
 
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
         // The first id is preferred, and the second is used only if the first is not a PointRef.
-        PointRef point = EntryBase.tvr(firstId, entries) as PointRef ?? EntryBase.tvr(secondId, entries) as PointRef;
+        PointRef point = EntryBase.Lookup(firstId, entries) as PointRef ?? EntryBase.Lookup(secondId, entries) as PointRef;
 
         if (point != null)
         {
             TargetPoint = point;
-            tvo = TargetPoint.tvi;
-            // Copies the point's three coordinates into tvn at the time of binding.
-            tvn[0] = TargetPoint.gwy;
-            tvn[1] = TargetPoint.gwz;
-            tvn[2] = TargetPoint.gxa;
+            ColourName = TargetPoint.RecordType;
+            // Copies the point's three coordinates into ColourRgb at the time of binding.
+            ColourRgb[0] = TargetPoint.gwy;
+            ColourRgb[1] = TargetPoint.gwz;
+            ColourRgb[2] = TargetPoint.gxa;
             return;
         }
 
-        Curve2 curve = EntryBase.tvr(firstId, entries) as Curve2 ?? EntryBase.tvr(secondId, entries) as Curve2;
+        Curve2 curve = EntryBase.Lookup(firstId, entries) as Curve2 ?? EntryBase.Lookup(secondId, entries) as Curve2;
 
         if (curve != null)
         {
             TargetName = curve;
-            tvo = TargetName.ljk;
+            ColourName = TargetName.ljk;
         }
     }
 }

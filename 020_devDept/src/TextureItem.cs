@@ -12,8 +12,8 @@ internal sealed class TextureItem : EntryBase
     internal TextureItem(double[] components)
     {
         Components = components;
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     internal TextureItem(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
@@ -25,9 +25,9 @@ internal sealed class TextureItem : EntryBase
     /// <summary>Reads the components on the first call; a direction refers to nothing, so it is resolved then.</summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            string text = tvj;
+            string text = ParameterText;
             int open = text.LastIndexOf('(');
             if (open > -1)
                 text = text.Substring(open + 1);
@@ -40,8 +40,8 @@ internal sealed class TextureItem : EntryBase
                     values[i] = value;
             }
             Components = values;
-            tvf = ParseState.Resolved;
+            Stage = ParseState.Resolved;
         }
-        tvk = true;
+        Finished = true;
     }
 }

@@ -23,16 +23,16 @@ internal sealed class TireItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            List<int> ids = TextParser.ParseIntegers(tvj);
+            List<int> ids = TextParser.ParseIntegers(ParameterText);
             if (ids.Count > 0)
             {
                 DatumId = ids[0];
             }
-            Modifier = TextParser.GetStyleCode(tvj.ToUpperInvariant());
-            tvf = ParseState.Parsed;
+            Modifier = TextParser.GetStyleCode(ParameterText.ToUpperInvariant());
+            Stage = ParseState.Parsed;
         }
-        tvk = true;
+        Finished = true;
     }
 }

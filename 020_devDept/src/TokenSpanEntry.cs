@@ -21,9 +21,9 @@ internal sealed class TokenSpanEntry : EntryBase
     /// </summary>
     internal override void Resolve(Dictionary<int, EntryBase> entries, bool strict)
     {
-        if (tvf == (ParseState)0)
+        if (Stage == (ParseState)0)
         {
-            List<string> list = TextParser.ParseTokens(tvj);
+            List<string> list = TextParser.ParseTokens(ParameterText);
             if (list.Count > 0)
             {
                 FirstToken = list[0];
@@ -32,8 +32,8 @@ internal sealed class TokenSpanEntry : EntryBase
             {
                 LastToken = list[list.Count - 1];
             }
-            tvf = (ParseState)1;
+            Stage = (ParseState)1;
         }
-        tvk = true;
+        Finished = true;
     }
 }

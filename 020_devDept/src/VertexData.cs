@@ -37,12 +37,12 @@ internal sealed class VertexData : EntryBase
 
 	internal override void ResolveReferences(System.Collections.Generic.Dictionary<int, EntryBase> a, bool b)
 	{
-		tvk = false;
-		ParseState i = tvf;
+		Finished = false;
+		ParseState i = Stage;
 		switch (i) {
 			case ParseState.RE:
 			{
-				string text = tvj;
+				string text = ParameterText;
 				// Only the text after the last opening bracket is kept, which leaves the bare
 				// reference list.
 				int openIndex = text.LastIndexOf('(');
@@ -79,17 +79,17 @@ internal sealed class VertexData : EntryBase
 				} else {
 					tangentsId = result;
 				}
-				tvk = false;
-				tvf = ParseState.RS;
+				Finished = false;
+				Stage = ParseState.RS;
 				break;
 			}
 			case ParseState.RS:
 			{
 				double[] normalValues;
 				double[] tangentValues;
-				Positions = EntryBase.tvr(positionsId, a) as AssemblyNode;
-				Normals = EntryBase.tvr(normalsId, a) as TextureItem;
-				Tangents = EntryBase.tvr(tangentsId, a) as TextureItem;
+				Positions = EntryBase.Lookup(positionsId, a) as AssemblyNode;
+				Normals = EntryBase.Lookup(normalsId, a) as TextureItem;
+				Tangents = EntryBase.Lookup(tangentsId, a) as TextureItem;
 				// Missing normals or tangents are replaced with zero vectors, so only a missing
 				// position can keep the record unresolved.
 				if (Normals == null) {
@@ -101,13 +101,13 @@ internal sealed class VertexData : EntryBase
 					Tangents = new TextureItem(tangentValues);
 				}
 				if (Positions != null && Normals != null && Tangents != null) {
-					tvk = true;
-					tvf = ParseState.RA;
+					Finished = true;
+					Stage = ParseState.RA;
 				}
 				break;
 			}
 			case ParseState.RA:
-				tvk = true;
+				Finished = true;
 				break;
 		}
 	}

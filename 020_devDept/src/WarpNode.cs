@@ -17,9 +17,9 @@ internal sealed class WarpNode : EntryBase
 
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        Style = EntryBase.tvr(referenceId, entries) as FaceEntity;
+        Style = EntryBase.Lookup(referenceId, entries) as FaceEntity;
         if (Style != null)
             Style.Resolve(entries, flag);
-        tvk = true;
+        Finished = true;
     }
 }

@@ -19,11 +19,11 @@ internal sealed class WheelItem : EntryBase
     /// </summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        if (tvf == ParseState.Reading)
+        if (Stage == ParseState.Reading)
         {
-            ReferenceIds = TextParser.ParseIntegers(tvj);
-            tvf = ParseState.Parsed;
+            ReferenceIds = TextParser.ParseIntegers(ParameterText);
+            Stage = ParseState.Parsed;
         }
-        tvk = true;
+        Finished = true;
     }
 }

@@ -9,6 +9,6 @@ internal sealed class WrapItem : EntryBase
     internal WrapItem(int id, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(id, StringTable.GetString(-1373328777), text, entries, ref position, flag)
     {
-        tvk = true;
+        Finished = true;
     }
 }

@@ -10,18 +10,18 @@ internal sealed class WrittenRecord : EntryBase
     internal WrittenRecord(int id, string name, string text, Dictionary<int, EntryBase> entries)
     {
         Id = id;
-        tvi = name ?? string.Empty;
-        tvj = text ?? string.Empty;
+        RecordType = name ?? string.Empty;
+        ParameterText = text ?? string.Empty;
         Table = entries;
-        tvk = true;
-        tvf = ParseState.Resolved;
+        Finished = true;
+        Stage = ParseState.Resolved;
     }
 
     /// <summary>The knot multiplicities and the distinct knots, as a B-spline record lists them: "(m,...)" and "(k,...)".</summary>
     internal static void Knots(IEnumerable<double> knots, out string multiplicities, out string values)
     {
         List<DistanceSample> runs = null;
-        tvu(new List<double>(knots), ref runs);
+        GroupRuns(new List<double>(knots), ref runs);
         multiplicities = "(" + string.Join(",", runs.ConvertAll(run => run.Count.ToString())) + ")";
         values = "(" + string.Join(",", runs.ConvertAll(run => run.Distance.ToStringStep())) + ")";
     }

@@ -28,13 +28,13 @@ internal sealed class ZoneItem : EntryBase
 
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        tvk = false;
-        switch (tvf)
+        Finished = false;
+        switch (Stage)
         {
             case ParseState.Initial:
                 {
                     // The list of references is the last parenthesis: "('',(#1,#2,#3))".
-                    string text = tvj;
+                    string text = ParameterText;
                     int open = text.LastIndexOf('(');
                     int close = open < 0 ? -1 : text.IndexOf(')', open);
                     EdgeIndices = new List<int>();
@@ -47,7 +47,7 @@ internal sealed class ZoneItem : EntryBase
                         if (reference.Length > 1 && int.TryParse(reference.Substring(1), out int value))
                             EdgeIndices.Add(value);
                     }
-                    tvf = ParseState.Parsed;
+                    Stage = ParseState.Parsed;
                     break;
                 }
             case ParseState.Parsed:
@@ -57,18 +57,18 @@ internal sealed class ZoneItem : EntryBase
                     List<PortalItem> edges = new List<PortalItem>(EdgeIndices.Count);
                     foreach (int index in EdgeIndices)
                     {
-                        PortalItem edge = EntryBase.tvr(index, entries) as PortalItem;
+                        PortalItem edge = EntryBase.Lookup(index, entries) as PortalItem;
                         if (edge == null)
                             return;
                         edges.Add(edge);
                     }
                     Edges = edges;
-                    tvk = true;
-                    tvf = ParseState.Resolved;
+                    Finished = true;
+                    Stage = ParseState.Resolved;
                     break;
                 }
             case ParseState.Resolved:
-                tvk = true;
+                Finished = true;
                 break;
         }
     }

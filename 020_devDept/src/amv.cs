@@ -23,7 +23,7 @@ internal abstract class amv : MeasureWithUnit
     /// <summary>The unit is looked up once all records are read; an entry that is no units record leaves it null.</summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
     {
-        Units = EntryBase.tvr(unitId, entries) as UnitsScope;
-        tvk = true;
+        Units = EntryBase.Lookup(unitId, entries) as UnitsScope;
+        Finished = true;
     }
 }

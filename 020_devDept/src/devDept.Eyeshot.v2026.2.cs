@@ -483,16 +483,16 @@ internal sealed class ConstraintEntry : EntryBase
         System.Collections.Generic.Dictionary<int, EntryBase> entries,
         bool strict)
     {
-        this.tvk = false;
+        this.Finished = false;
         string field;
         string text;
         string offsetText;
         string scaleText;
         int position;
-        switch (this.tvf)
+        switch (this.Stage)
         {
             case ParseState.Reading:
-                text = this.tvj;
+                text = this.ParameterText;
                 // Only the text after the last opening parenthesis is parsed, which skips the
                 // record name and any nested prefix.
                 position = text.LastIndexOf('(');
@@ -546,24 +546,24 @@ internal sealed class ConstraintEntry : EntryBase
                 {
                     this.IsForward = false;
                 }
-                this.tvk = false;
+                this.Finished = false;
                 // Linking happens on a later call, once all entries in the dictionary can be
                 // looked up.
-                this.tvf = ParseState.Linking;
+                this.Stage = ParseState.Linking;
                 break;
             case ParseState.Linking:
-                this.Target = EntryBase.tvr(this.targetId,
+                this.Target = EntryBase.Lookup(this.targetId,
                                    entries) as VertexData;
                 // If the target is missing or is not vertex data, the state stays Linking, so a
                 // later call retries the lookup.
                 if (this.Target != null)
                 {
-                    this.tvk = true;
-                    this.tvf = ParseState.Done;
+                    this.Finished = true;
+                    this.Stage = ParseState.Done;
                 }
                 break;
             case ParseState.Done:
-                this.tvk = true;
+                this.Finished = true;
                 break;
         }
     }
