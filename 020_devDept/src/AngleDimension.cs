@@ -28,8 +28,8 @@ internal sealed class AngleDimension : EntityBase
 		SweepAngle = System.Math.PI * 2.0;
 		referenceLine = line;
 		referenceCurve = curve;
-		vkx = 120;
-		vky = StringTable.GetString(-1373255274);
+		TypeNumber = 120;
+		TypeLabel = StringTable.GetString(-1373255274);
 	}
 
 	public AngleDimension(double startAngle, double sweepAngle, Vector3D direction, Point3D origin, EntityBase curve, bool flag, string name, Color color)
@@ -41,8 +41,8 @@ internal sealed class AngleDimension : EntityBase
 		// direction vector's.
 		referenceLine = new LineEntity(origin, origin + direction, false, StringTable.GetString(-1373345309), Color.Black, false);
 		referenceCurve = curve;
-		vkx = 120;
-		vky = StringTable.GetString(-1373255274);
+		TypeNumber = 120;
+		TypeLabel = StringTable.GetString(-1373255274);
 	}
 
 	public AngleDimension(int index, int first, int second, int third, bool firstFlag, bool secondFlag, int options)
@@ -53,11 +53,11 @@ internal sealed class AngleDimension : EntityBase
 	public override void Parse(string data, List<EntityBase> entities)
 	{
 		// Field 0 is skipped; fields 1–4 hold the two indices and the two angles in that order.
-		string[] fields = EntityBase.vmo(data);
+		string[] fields = EntityBase.SplitFields(data);
 		FirstIndex = FieldFormat.ParseIntField(fields[1]);
-		vlp(FirstIndex, entities);
+		LinkChild(FirstIndex, entities);
 		SecondIndex = FieldFormat.ParseIntField(fields[2]);
-		vlp(SecondIndex, entities);
+		LinkChild(SecondIndex, entities);
 		StartAngle = Utility.DoubleParse(fields[3]);
 		SweepAngle = Utility.DoubleParse(fields[4]);
 	}
@@ -66,26 +66,26 @@ internal sealed class AngleDimension : EntityBase
 	{
 		base.LinkChildren(ref index, context);
 		referenceLine.LinkChildren(ref index, context);
-		// Each index is taken after the child's own children are linked and before vme advances
+		// Each index is taken after the child's own children are linked and before AssignPosition advances
 		// it, so it is the child's own slot.
 		FirstIndex = index;
-		referenceLine.vme(ref index);
-		referenceLine.vln(StringTable.GetString(-1373268378));
-		vlb.Add(referenceLine);
+		referenceLine.AssignPosition(ref index);
+		referenceLine.SetStatus(StringTable.GetString(-1373268378));
+		OwnedEntities.Add(referenceLine);
 		referenceCurve.LinkChildren(ref index, context);
 		SecondIndex = index;
-		referenceCurve.vme(ref index);
-		referenceCurve.vln(StringTable.GetString(-1373268378));
-		vlb.Add(referenceCurve);
+		referenceCurve.AssignPosition(ref index);
+		referenceCurve.SetStatus(StringTable.GetString(-1373268378));
+		OwnedEntities.Add(referenceCurve);
 	}
 
-	public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> indices)
+	public override void StartParameters(Dictionary<string, int> indices)
 	{
-		base.__n2bf1e5172eb5416bb008deed(indices);
-		vmk(FirstIndex, ',');
-		vmk(SecondIndex, ',');
-		vml(StartAngle, ',');
+		base.StartParameters(indices);
+		AppendInteger(FirstIndex, ',');
+		AppendInteger(SecondIndex, ',');
+		AppendDouble(StartAngle, ',');
 		// The last value ends with ';' rather than ',', closing the record.
-		vml(SweepAngle, ';');
+		AppendDouble(SweepAngle, ';');
 	}
 }

@@ -13,8 +13,8 @@ internal sealed class ArrayNode : EntityBase
     base(StringTable.GetString(-1373256674), flag, text, color)
     {
         this.items = items;
-        this.vkx = 102;
-        this.vky = StringTable.GetString(-1373256205);
+        this.TypeNumber = 102;
+        this.TypeLabel = StringTable.GetString(-1373256205);
     }
 
     public ArrayNode(int id, int first, int second, int third, bool flagA, bool flagB, int count) : base(id, first, second, third, flagA, flagB, count) { }
@@ -42,26 +42,26 @@ internal sealed class ArrayNode : EntityBase
         for (int i = 0; i < count; i++)
         {
             Offsets[i] = FieldFormat.ParseIntField(fields[2 + i]);
-            this.vlp(Offsets[i], entities);
+            this.LinkChild(Offsets[i], entities);
         }
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> map)
+    public override void StartParameters(Dictionary<string, int> map)
     {
-        base.__n2bf1e5172eb5416bb008deed(map);
-        this.vmk(this.items.Length, ',');
+        base.StartParameters(map);
+        this.AppendInteger(this.items.Length, ',');
         // Writes all offsets but the last with a comma separator and the last one with a
         // semicolon. An empty Offsets array would throw on the last index.
         for (int i = 0; i < this.Offsets.Length - 1; i++)
         {
-            this.vmk(this.Offsets[i], ',');
+            this.AppendInteger(this.Offsets[i], ',');
         }
-        this.vmk(this.Offsets[this.Offsets.Length - 1], ';');
+        this.AppendInteger(this.Offsets[this.Offsets.Length - 1], ';');
     }
 
     /// <summary>
     /// Each child is positioned right after the previous one. Its offset is recorded after its own
-    /// ReadOffsets has run and before vme advances position past it.
+    /// ReadOffsets has run and before AssignPosition advances position past it.
     /// </summary>
     public override void ReadOffsets(ref int position, string text)
     {
@@ -72,9 +72,9 @@ internal sealed class ArrayNode : EntityBase
             EntityBase item = this.items[i];
             item.ReadOffsets(ref position, text);
             this.Offsets[i] = position;
-            item.vme(ref position);
-            item.vln(StringTable.GetString(-1373268378));
-            this.vlb.Add(item);
+            item.AssignPosition(ref position);
+            item.SetStatus(StringTable.GetString(-1373268378));
+            this.OwnedEntities.Add(item);
         }
     }
 }

@@ -13,8 +13,8 @@ internal sealed partial class AxisVector : EntityBase
       : base(StringTable.GetString(-1373256674), false, name, Color.Black)
     {
         this.Position = position;
-        this.vkx = 123;
-        this.vky = StringTable.GetString(-1373256282);
+        this.TypeNumber = 123;
+        this.TypeLabel = StringTable.GetString(-1373256282);
     }
 
     public AxisVector(int first, int second)
@@ -22,21 +22,21 @@ internal sealed partial class AxisVector : EntityBase
     {
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(
+    public override void StartParameters(
       Dictionary<string, int> map)
     {
-        base.__n2bf1e5172eb5416bb008deed(map);
+        base.StartParameters(map);
         // X and Y end with ',' and Z ends with ';'. ReadFields expects this order.
-        this.vml(this.Position.X, ',');
-        this.vml(this.Position.Y, ',');
-        this.vml(this.Position.Z, ';');
+        this.AppendDouble(this.Position.X, ',');
+        this.AppendDouble(this.Position.Y, ',');
+        this.AppendDouble(this.Position.Z, ';');
     }
 
     public override void ReadFields(string line, List<EntityBase> entities)
     {
         // X, Y and Z come from fields 1 to 3. Field 0 is not read, and fewer than four fields
         // throws.
-        string[] strArray = EntityBase.vmo(line);
+        string[] strArray = EntityBase.SplitFields(line);
         this.Position = new devDept.Geometry.Vector3D(Utility.DoubleParse(strArray[1]),
             Utility.DoubleParse(strArray[2]), Utility.DoubleParse(strArray[3]));
     }

@@ -19,8 +19,8 @@ internal sealed class BlockMatrixReader : EntityBase
 
     public BlockMatrixReader(bool visibilityFlag, string layerName, Color color, bool undoEnabled) : base(StringTable.GetString(-1373256674), visibilityFlag, layerName, color)
     {
-        vkx = 114;
-        vky = StringTable.GetString(-1373255603);
+        TypeNumber = 114;
+        TypeLabel = StringTable.GetString(-1373255603);
     }
     public BlockMatrixReader(int incipit, int selectionCode, int layerId, int codePage, bool isVisible, bool calculateStats, int viewportLayoutTag) : base(incipit, selectionCode, layerId, codePage, isVisible, calculateStats, viewportLayoutTag) { }
 
@@ -39,7 +39,7 @@ internal sealed class BlockMatrixReader : EntityBase
     /// </summary>
     public override void ReadFromParts(string line, List<EntityBase> entities)
     {
-        string[] tok = EntityBase.vmo(line);
+        string[] tok = EntityBase.SplitFields(line);
 
         degreeFlag = FieldFormat.ParseIntField(tok[1]);
 

@@ -58,9 +58,9 @@ internal sealed class BrepEntity : EntityBase
         }
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    public override void StartParameters(Dictionary<string, int> layers)
     {
-        base.__n2bf1e5172eb5416bb008deed(layers);
+        base.StartParameters(layers);
         // The outer shell and its orientation, the count of void shells, then each with its orientation.
         WriteValue(shells[0].Index, ',');
         WriteValue(1, ',');

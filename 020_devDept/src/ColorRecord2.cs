@@ -9,8 +9,8 @@ internal sealed class ColorRecord2 : EntityBase
 {
 	public ColorRecord2(Color a, string b) : base(StringTable.GetString(-1373256704), false, b, a)
 	{
-		vkx = 314;
-		vky = StringTable.GetString(-1373355035);
+		TypeNumber = 314;
+		TypeLabel = StringTable.GetString(-1373355035);
 	}
 
 	public ColorRecord2(int I, int J, int rcf3, int rcf4, bool rcf5, bool rcf6, int seq)
@@ -18,21 +18,21 @@ internal sealed class ColorRecord2 : EntityBase
 	{
 	}
 
-	public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> eo)
+	public override void StartParameters(Dictionary<string, int> eo)
 	{
-		base.__n2bf1e5172eb5416bb008deed(eo);
+		base.StartParameters(eo);
 		// A channel of 255 gives 100, and 128 gives about 50.2.
-		double red = 100.0 * (double)(int)vkq.R / 255.0;
-		double green = 100.0 * (double)(int)vkq.G / 255.0;
-		double blue = 100.0 * (double)(int)vkq.B / 255.0;
-		vml(red, ',');
-		vml(green, ',');
-		vml(blue, ';');
+		double red = 100.0 * (double)(int)WriteColor.R / 255.0;
+		double green = 100.0 * (double)(int)WriteColor.G / 255.0;
+		double blue = 100.0 * (double)(int)WriteColor.B / 255.0;
+		AppendDouble(red, ',');
+		AppendDouble(green, ',');
+		AppendDouble(blue, ';');
 	}
 
 	public override void ReadFields(string s, List<EntityBase> text)
 	{
-		string[] array = EntityBase.vmo(s);
+		string[] array = EntityBase.SplitFields(s);
 		double a = Utility.DoubleParse(array[1]);
 		// The cast truncates, so 50.2 percent reads back as 128, but a written value can come back
 		// one lower.
@@ -41,11 +41,11 @@ internal sealed class ColorRecord2 : EntityBase
 		int green = (int)(a * 255.0 / 100.0);
 		a = Utility.DoubleParse(array[3]);
 		int blue = (int)(a * 255.0 / 100.0);
-		vkq = Color.FromArgb(red, green, blue);
+		WriteColor = Color.FromArgb(red, green, blue);
 	}
 
 	public Color GetColor()
 	{
-		return vkq;
+		return WriteColor;
 	}
 }

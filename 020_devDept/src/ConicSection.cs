@@ -53,20 +53,20 @@ internal sealed class ConicSection : CurveEntity
         startY = y1;
         endX = x2;
         endY = y2;
-        vkx = 104;
-        vky = StringTable.GetString(-1373256222);
+        TypeNumber = 104;
+        TypeLabel = StringTable.GetString(-1373256222);
         // Classification uses the coefficients just assigned, so it has to run after them.
         ConicForm form = ClassifyConic();
         switch (form)
         {
             case ConicForm.Ellipse:
-                vld = 1;
+                FormNumber = 1;
                 break;
             case ConicForm.Hyperbola:
-                vld = 2;
+                FormNumber = 2;
                 break;
             case ConicForm.Parabola:
-                vld = 3;
+                FormNumber = 3;
                 break;
         }
     }
@@ -90,7 +90,7 @@ internal sealed class ConicSection : CurveEntity
 
     public override void LoadFromText(string text, List<EntityBase> entities)
     {
-        string[] array = EntityBase.vmo(text);
+        string[] array = EntityBase.SplitFields(text);
         coeffA = Utility.DoubleParse(array[1]);
         coeffB = Utility.DoubleParse(array[2]);
         coeffC = Utility.DoubleParse(array[3]);
@@ -104,21 +104,21 @@ internal sealed class ConicSection : CurveEntity
         endY = Utility.DoubleParse(array[11]);
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> map)
+    public override void StartParameters(Dictionary<string, int> map)
     {
-        base.__n2bf1e5172eb5416bb008deed(map);
-        vml(coeffA, ',');
-        vml(coeffB, ',');
-        vml(coeffC, ',');
-        vml(coeffD, ',');
-        vml(coeffE, ',');
-        vml(coeffF, ',');
+        base.StartParameters(map);
+        AppendDouble(coeffA, ',');
+        AppendDouble(coeffB, ',');
+        AppendDouble(coeffC, ',');
+        AppendDouble(coeffD, ',');
+        AppendDouble(coeffE, ',');
+        AppendDouble(coeffF, ',');
         // Writes zt in the z field.
-        vml(zt, ',');
-        vml(startX, ',');
-        vml(startY, ',');
-        vml(endX, ',');
-        vml(endY, ';');
+        AppendDouble(zt, ',');
+        AppendDouble(startX, ',');
+        AppendDouble(startY, ',');
+        AppendDouble(endX, ',');
+        AppendDouble(endY, ';');
     }
 
     /// <summary>
@@ -163,7 +163,7 @@ internal sealed class ConicSection : CurveEntity
         int num = 0;
         if (pzp != null)
         {
-            num = ((!vle) ? vlb[0].vlr() : vlb[1].vlr());
+            num = ((!vle) ? OwnedEntities[0].vlr() : OwnedEntities[1].vlr());
         }
         vmh(writer, vkz, 0, 0, 0, num, 0, lineNumber, 0, 0);
         lineNumber += 2;

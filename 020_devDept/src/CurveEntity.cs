@@ -24,7 +24,7 @@ internal abstract class CurveEntity : EntityBase
     {
         pzp = transform;
         if (transform != null)
-            vlb.Add(new TransformationEntity(transform, layer));
+            OwnedEntities.Add(new TransformationEntity(transform, layer));
     }
 
     protected CurveEntity(int index, int color, int level, int transformPointer, bool closed, bool visible, int form)
@@ -45,9 +45,9 @@ internal abstract class CurveEntity : EntityBase
     /// </summary>
     internal void vmh(TextWriter writer, int parameterPointer, int structure, int lineFont, int view, int transformPointer, int labelDisplay, int sequence, int lineWeight, int parameterLineCount)
     {
-        writer.WriteLine(Field(vkx) + Field(parameterPointer) + Field(structure) + Field(lineFont) + Field(level) + Field(view)
+        writer.WriteLine(Field(TypeNumber) + Field(parameterPointer) + Field(structure) + Field(lineFont) + Field(level) + Field(view)
             + Field(transformPointer) + Field(labelDisplay) + "00000000" + "D" + sequence.ToString(CultureInfo.InvariantCulture).PadLeft(7));
-        writer.WriteLine(Field(vkx) + Field(lineWeight) + Field(0) + Field(parameterLineCount) + Field(vld) + new string(' ', 24)
+        writer.WriteLine(Field(TypeNumber) + Field(lineWeight) + Field(0) + Field(parameterLineCount) + Field(FormNumber) + new string(' ', 24)
             + Field(0) + "D" + (sequence + 1).ToString(CultureInfo.InvariantCulture).PadLeft(7));
     }
 

@@ -21,7 +21,7 @@ internal sealed class EdgeCollection : EntityBase
         this.indices = indices;
         this.curves = curves;
         EntityCode = 504;
-        vld = 1;
+        FormNumber = 1;
     }
 
     public override void Layout(ref int pointer, string layer)
@@ -35,9 +35,9 @@ internal sealed class EdgeCollection : EntityBase
         }
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    public override void StartParameters(Dictionary<string, int> layers)
     {
-        base.__n2bf1e5172eb5416bb008deed(layers);
+        base.StartParameters(layers);
         int count = curves.Length;
         WriteValue(count, count == 0 ? ';' : ',');
         int list = VertexList != null ? VertexList.Index : 0;

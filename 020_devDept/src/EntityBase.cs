@@ -15,22 +15,22 @@ using System.Text;
 internal partial class EntityBase
 {
     /// <summary>The IGES type number.</summary>
-    internal int vkx;
+    internal int TypeNumber;
 
     /// <summary>The type's name.</summary>
-    internal string vky = string.Empty;
+    internal string TypeLabel = string.Empty;
 
     /// <summary>The form number.</summary>
-    internal int vld;
+    internal int FormNumber;
 
     /// <summary>The colour the entity is written with.</summary>
-    internal Color vkq;
+    internal Color WriteColor;
 
     /// <summary>The version text handed to the entity when it is made to be written.</summary>
-    internal string vlf = string.Empty;
+    internal string VersionText = string.Empty;
 
     /// <summary>The entities this one owns, written before it.</summary>
-    internal List<EntityBase> vlb = new List<EntityBase>();
+    internal List<EntityBase> OwnedEntities = new List<EntityBase>();
 
     /// <summary>The directory pointer.</summary>
     internal int Index;
@@ -54,36 +54,36 @@ internal partial class EntityBase
         this.level = level;
         this.transformPointer = transformPointer;
         this.visible = visible;
-        vld = form;
+        FormNumber = form;
     }
 
     /// <summary>An entity read from its directory entry that keeps only its pointer and form.</summary>
     public EntityBase(int index, int form)
     {
         Index = index;
-        vld = form;
+        FormNumber = form;
     }
 
     /// <summary>An entity made to be written, on the named layer, in the given colour.</summary>
     public EntityBase(string version, bool visible, string layer, Color color)
     {
-        vlf = version;
+        VersionText = version;
         this.visible = visible;
         layerName = layer ?? string.Empty;
-        vkq = color;
+        WriteColor = color;
     }
 
     // The same fields under the names the entity classes use.
 
-    internal int TypeCode { get { return vkx; } set { vkx = value; } }
-    internal int IdCode { get { return vkx; } set { vkx = value; } }
-    internal int EntityType { get { return vkx; } set { vkx = value; } }
-    internal int EntityCode { get { return vkx; } set { vkx = value; } }
-    internal string TypeName { get { return vky; } set { vky = value; } }
-    internal string Tag { get { return vky; } set { vky = value; } }
-    internal string EntityLabel { get { return vky; } set { vky = value; } }
-    internal List<EntityBase> Children => vlb;
-    internal List<EntityBase> subEnts => vlb;
+    internal int TypeCode { get { return TypeNumber; } set { TypeNumber = value; } }
+    internal int IdCode { get { return TypeNumber; } set { TypeNumber = value; } }
+    internal int EntityType { get { return TypeNumber; } set { TypeNumber = value; } }
+    internal int EntityCode { get { return TypeNumber; } set { TypeNumber = value; } }
+    internal string TypeName { get { return TypeLabel; } set { TypeLabel = value; } }
+    internal string Tag { get { return TypeLabel; } set { TypeLabel = value; } }
+    internal string EntityLabel { get { return TypeLabel; } set { TypeLabel = value; } }
+    internal List<EntityBase> Children => OwnedEntities;
+    internal List<EntityBase> subEnts => OwnedEntities;
 
     /// <summary>The parameter record written so far.</summary>
     internal string ParameterData => parameters.ToString();
@@ -129,8 +129,6 @@ internal partial class EntityBase
         return text.Split(',');
     }
 
-    internal static string[] vmo(string data) => SplitFields(data);
-
     internal static string[] SplitRecord(string data) => SplitFields(data);
 
     internal static string[] SplitLine(string data) => SplitFields(data);
@@ -138,20 +136,18 @@ internal partial class EntityBase
     internal static string[] GetCommands(string data) => SplitFields(data);
 
     /// <summary>Takes the entity the directory pointer names as one this entity owns.</summary>
-    internal void vlp(int pointer, List<EntityBase> entities)
+    internal void LinkChild(int pointer, List<EntityBase> entities)
     {
         int slot = pointer / 2;
         if (entities != null && slot >= 0 && slot < entities.Count && entities[slot] != null)
-            vlb.Add(entities[slot]);
+            OwnedEntities.Add(entities[slot]);
     }
 
-    internal void GetPointer(int pointer, List<EntityBase> entities) => vlp(pointer, entities);
+    internal void GetPointer(int pointer, List<EntityBase> entities) => LinkChild(pointer, entities);
 
-    internal void LinkReference(int pointer, List<EntityBase> entities) => vlp(pointer, entities);
+    internal void LinkReference(int pointer, List<EntityBase> entities) => LinkChild(pointer, entities);
 
-    internal void LinkChild(int pointer, List<EntityBase> entities) => vlp(pointer, entities);
-
-    internal void AddReference(int pointer, List<EntityBase> entities) => vlp(pointer, entities);
+    internal void AddReference(int pointer, List<EntityBase> entities) => LinkChild(pointer, entities);
 
     #endregion
 
@@ -181,36 +177,34 @@ internal partial class EntityBase
     internal void SetIndexAndLayer(ref int pointer, string layer) => LinkChildren(ref pointer, layer);
 
     /// <summary>Takes the entity's own directory pointer and moves past its two lines.</summary>
-    internal void vme(ref int pointer)
+    internal void AssignPosition(ref int pointer)
     {
         Index = pointer;
         pointer += 2;
     }
 
-    internal void AssignPosition(ref int pointer) => vme(ref pointer);
+    internal void Translate(ref int pointer) => AssignPosition(ref pointer);
 
-    internal void Translate(ref int pointer) => vme(ref pointer);
+    internal void AssignId(ref int pointer) => AssignPosition(ref pointer);
 
-    internal void AssignId(ref int pointer) => vme(ref pointer);
+    internal void UpdateIndex(ref int pointer) => AssignPosition(ref pointer);
 
-    internal void UpdateIndex(ref int pointer) => vme(ref pointer);
-
-    internal void AssignChildHandles(ref int pointer) => vme(ref pointer);
+    internal void AssignChildHandles(ref int pointer) => AssignPosition(ref pointer);
 
     /// <summary>Sets the status of the directory entry (how the entity is used by the one that owns it).</summary>
-    internal void vln(string status)
+    internal void SetStatus(string status)
     {
         this.status = status;
     }
 
-    internal void SetTag(string status) => vln(status);
+    internal void SetTag(string status) => SetStatus(status);
 
-    internal void SetOwner(string status) => vln(status);
+    internal void SetOwner(string status) => SetStatus(status);
 
     /// <summary>Adds the entities this one owns, then the entity itself, to the list written.</summary>
     internal void AddTo(IList<EntityBase> list)
     {
-        foreach (EntityBase child in vlb)
+        foreach (EntityBase child in OwnedEntities)
             child.AddTo(list);
         list.Add(this);
     }
@@ -220,16 +214,16 @@ internal partial class EntityBase
     /// from the table of layer numbers. The entity classes write this step under their own names;
     /// the one a class overrides runs and calls the base first.
     /// </summary>
-    public virtual void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    public virtual void StartParameters(Dictionary<string, int> layers)
     {
         int number;
         if (layers != null && layers.TryGetValue(layerName, out number))
             level = number;
         parameters.Clear();
-        vmk(vkx, ',');
+        AppendInteger(TypeNumber, ',');
     }
 
-    public virtual void Dismember(Dictionary<string, int> layers) => __n2bf1e5172eb5416bb008deed(layers);
+    public virtual void Dismember(Dictionary<string, int> layers) => StartParameters(layers);
 
     public virtual void WriteData(Dictionary<string, int> layers) => Dismember(layers);
 
@@ -240,33 +234,31 @@ internal partial class EntityBase
     public virtual void Write(Dictionary<string, int> layers) => Serialize(layers);
 
     /// <summary>Appends a real and its separator to the parameter record.</summary>
-    internal void vml(double value, char separator)
+    internal void AppendDouble(double value, char separator)
     {
         parameters.Append(value.ToString("R", CultureInfo.InvariantCulture)).Append(separator);
     }
 
     /// <summary>Appends an integer and its separator to the parameter record.</summary>
-    internal void vmk(int value, char separator)
+    internal void AppendInteger(int value, char separator)
     {
         parameters.Append(value.ToString(CultureInfo.InvariantCulture)).Append(separator);
     }
 
     /// <summary>Appends a logical (1 or 0) and its separator to the parameter record.</summary>
-    internal void vmk(bool value, char separator) => vmk(value ? 1 : 0, separator);
+    internal void AppendInteger(bool value, char separator) => AppendInteger(value ? 1 : 0, separator);
 
-    internal void AppendDouble(double value, char separator) => vml(value, separator);
+    internal void AppendValue(double value, char separator) => AppendDouble(value, separator);
 
-    internal void AppendValue(double value, char separator) => vml(value, separator);
+    internal void AppendInt(int value, char separator) => AppendInteger(value, separator);
 
-    internal void AppendInt(int value, char separator) => vmk(value, separator);
+    internal void AppendToBuffer(int value, char separator) => AppendInteger(value, separator);
 
-    internal void AppendToBuffer(int value, char separator) => vmk(value, separator);
+    internal void AppendToBuffer(bool value, char separator) => AppendInteger(value, separator);
 
-    internal void AppendToBuffer(bool value, char separator) => vmk(value, separator);
+    internal void AppendToBuffer(double value, char separator) => AppendDouble(value, separator);
 
-    internal void AppendToBuffer(double value, char separator) => vml(value, separator);
-
-    internal void WriteValue(int value, char separator) => vmk(value, separator);
+    internal void WriteValue(int value, char separator) => AppendInteger(value, separator);
 
     #endregion
 }

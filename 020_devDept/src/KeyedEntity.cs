@@ -20,7 +20,7 @@ internal abstract class KeyedEntity : EntityBase
 
     internal Color EntityColor
     {
-        get { return vkq; }
-        set { vkq = value; }
+        get { return WriteColor; }
+        set { WriteColor = value; }
     }
 }

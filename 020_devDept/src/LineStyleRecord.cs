@@ -25,8 +25,8 @@ internal sealed class LineStyleRecord : EntityBase
 		styleIndex = k;
 		thirdField = 0;
 		fourthField = 0;
-		vkx = 118;
-		vky = StringTable.GetString(-1373255187);
+		TypeNumber = 118;
+		TypeLabel = StringTable.GetString(-1373255187);
 	}
 
 	public LineStyleRecord(int rowNdx, int elementClass, int internalZoneIdPrevious, int internalZoneIdNext, bool simpleBlock, bool blockVertexEven, int sequenceId)
@@ -37,13 +37,13 @@ internal sealed class LineStyleRecord : EntityBase
 	/// <summary>
 	/// Writes four fields after the base fields; the last one ends with ';' to close the record.
 	/// </summary>
-	public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> eo)
+	public override void StartParameters(Dictionary<string, int> eo)
 	{
-		base.__n2bf1e5172eb5416bb008deed(eo);
-		vmk(StartValue, ',');
-		vmk(EndValue, ',');
-		vmk(thirdField, ',');
-		vmk(fourthField, ';');
+		base.StartParameters(eo);
+		AppendInteger(StartValue, ',');
+		AppendInteger(EndValue, ',');
+		AppendInteger(thirdField, ',');
+		AppendInteger(fourthField, ';');
 	}
 
 	/// <summary>
@@ -51,13 +51,13 @@ internal sealed class LineStyleRecord : EntityBase
 	/// </summary>
 	public override void ReadFields(string s, List<EntityBase> list)
 	{
-		string[] arr = EntityBase.vmo(s);
+		string[] arr = EntityBase.SplitFields(s);
 		StartValue = FieldFormat.ParseIntField(arr[1]);
 		// Both reference values are registered against the list, while the last two fields are
 		// read as plain integers.
-		vlp(StartValue, list);
+		LinkChild(StartValue, list);
 		EndValue = FieldFormat.ParseIntField(arr[2]);
-		vlp(EndValue, list);
+		LinkChild(EndValue, list);
 		thirdField = FieldFormat.ParseIntField(arr[3]);
 		fourthField = FieldFormat.ParseIntField(arr[4]);
 	}

@@ -25,9 +25,9 @@ internal sealed class NurbsBlock : EntityBase
         EntityCode = 128;
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    public override void StartParameters(Dictionary<string, int> layers)
     {
-        base.__n2bf1e5172eb5416bb008deed(layers);
+        base.StartParameters(layers);
         int countU = controlPoints.GetLength(0), countV = controlPoints.GetLength(1);
         bool polynomial = true;
         foreach (Point4D point in controlPoints)

@@ -17,7 +17,7 @@ internal abstract class PlacedSurfaceBlock : EntityBase
     {
         this.plane = plane;
         EntityCode = entityCode;
-        vld = 1;
+        FormNumber = 1;
     }
 
     public override void Layout(ref int pointer, string layer)

@@ -11,9 +11,9 @@ internal sealed class PlaneBlock : PlacedSurfaceBlock
     {
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    public override void StartParameters(Dictionary<string, int> layers)
     {
-        base.__n2bf1e5172eb5416bb008deed(layers);
+        base.StartParameters(layers);
         WriteValue(origin.Index, ',');
         WriteValue(axisZ.Index, ',');
         WriteValue(axisX.Index, ';');

@@ -17,16 +17,16 @@ internal sealed class PointSetEntity : EntityBase
 		: base(StringTable.GetString(-1373256674), flag, name, color)
 	{
 		Points = points;
-		// vld 12 writes the points as a path, vld 2 as a plain point set.
-		vkx = 106;
-		vky = StringTable.GetString(-1373256235);
+		// FormNumber 12 writes the points as a path, FormNumber 2 as a plain point set.
+		TypeNumber = 106;
+		TypeLabel = StringTable.GetString(-1373256235);
 		if (asPath)
 		{
-			vld = 12;
+			FormNumber = 12;
 		}
 		else
 		{
-			vld = 2;
+			FormNumber = 2;
 		}
 	}
 
@@ -37,11 +37,11 @@ internal sealed class PointSetEntity : EntityBase
 
 	public override void ParseData(string data, List<EntityBase> entities)
 	{
-		string[] fields = EntityBase.vmo(data);
+		string[] fields = EntityBase.SplitFields(data);
 		form = FieldFormat.ParseIntField(fields[1]);
 		// Forms 1, 11 and 63 read a shared Z and then X,Y pairs; forms 2 and 12 read X,Y,Z
 		// triples. For two 2D points the fields are count, z, x0, y0, x1, y1.
-		switch (vld)
+		switch (FormNumber)
 		{
 		case 1:
 		case 11:
@@ -68,21 +68,21 @@ internal sealed class PointSetEntity : EntityBase
 		}
 	}
 
-	public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> lines)
+	public override void StartParameters(Dictionary<string, int> lines)
 	{
-		base.__n2bf1e5172eb5416bb008deed(lines);
+		base.StartParameters(lines);
 		// Always writes form 2 with 3D triples; the last Z ends with ';' instead of ','.
-		vmk(2, ',');
-		vmk(Points.GetLength(0), ',');
+		AppendInteger(2, ',');
+		AppendInteger(Points.GetLength(0), ',');
 		int last = Points.GetLength(0) - 1;
 		for (int i = 0; i < last; i++)
 		{
-			vml(Points[i].X, ',');
-			vml(Points[i].Y, ',');
-			vml(Points[i].Z, ',');
+			AppendDouble(Points[i].X, ',');
+			AppendDouble(Points[i].Y, ',');
+			AppendDouble(Points[i].Z, ',');
 		}
-		vml(Points[last].X, ',');
-		vml(Points[last].Y, ',');
-		vml(Points[last].Z, ';');
+		AppendDouble(Points[last].X, ',');
+		AppendDouble(Points[last].Y, ',');
+		AppendDouble(Points[last].Z, ';');
 	}
 }

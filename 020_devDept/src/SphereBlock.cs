@@ -14,9 +14,9 @@ internal sealed class SphereBlock : PlacedSurfaceBlock
         this.radius = radius;
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    public override void StartParameters(Dictionary<string, int> layers)
     {
-        base.__n2bf1e5172eb5416bb008deed(layers);
+        base.StartParameters(layers);
         WriteValue(origin.Index, ',');
         AppendDouble(radius, ',');
         WriteValue(axisZ.Index, ',');

@@ -41,8 +41,8 @@ internal sealed class SplineCurve : EntityBase
         this.periodic = periodic;
         startParameter = knots[0];
         endParameter = knots[knots.Length - 1];
-        vkx = 126;
-        vky = StringTable.GetString(-1373351363);
+        TypeNumber = 126;
+        TypeLabel = StringTable.GetString(-1373351363);
     }
 
     public SplineCurve(int value1, int value2, int value3, int value4, bool flag1, bool flag2, int value5)
@@ -59,44 +59,44 @@ internal sealed class SplineCurve : EntityBase
         endParameter = this.endParameter;
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> map)
+    public override void StartParameters(Dictionary<string, int> map)
     {
-        base.__n2bf1e5172eb5416bb008deed(map);
+        base.StartParameters(map);
         // The first field is the upper index, meaning the point count minus one, and LoadFromText
         // adds the one back.
-        vmk(controlPoints.GetLength(0) - 1, ',');
-        vmk(degree, ',');
-        vmk(planar, ',');
-        vmk(closed, ',');
-        vmk(0, ',');
-        vmk(0, ',');
+        AppendInteger(controlPoints.GetLength(0) - 1, ',');
+        AppendInteger(degree, ',');
+        AppendInteger(planar, ',');
+        AppendInteger(closed, ',');
+        AppendInteger(0, ',');
+        AppendInteger(0, ',');
         for (int i = 0; i < knots.Length; i++)
         {
-            vml(knots[i], ',');
+            AppendDouble(knots[i], ',');
         }
         for (int j = 0; j < controlPoints.Length; j++)
         {
             // All weights are written before any coordinates, and coordinates are written in
             // Euclidean form (divided by weight). Loading multiplies them back by the weight.
-            vml(controlPoints[j].W, ',');
+            AppendDouble(controlPoints[j].W, ',');
         }
         for (int k = 0; k < controlPoints.GetLength(0); k++)
         {
             Point3D euclid = controlPoints[k].Euclid;
-            vml(euclid.X, ',');
-            vml(euclid.Y, ',');
-            vml(euclid.Z, ',');
+            AppendDouble(euclid.X, ',');
+            AppendDouble(euclid.Y, ',');
+            AppendDouble(euclid.Z, ',');
         }
-        vml(startParameter, ',');
-        vml(endParameter, ',');
-        vml(0.0, ',');
-        vml(0.0, ',');
-        vml(1.0, ';');
+        AppendDouble(startParameter, ',');
+        AppendDouble(endParameter, ',');
+        AppendDouble(0.0, ',');
+        AppendDouble(0.0, ',');
+        AppendDouble(1.0, ';');
     }
 
     public override void LoadFromText(string text, List<EntityBase> entities)
     {
-        string[] array = EntityBase.vmo(text);
+        string[] array = EntityBase.SplitFields(text);
         long pointCount = (long)FieldFormat.ParseIntField(array[1]) + 1;
         // Rejects counts the field array cannot hold before the point array is allocated.
         if (pointCount < 0 || pointCount > array.Length)

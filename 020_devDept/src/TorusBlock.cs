@@ -15,9 +15,9 @@ internal sealed class TorusBlock : PlacedSurfaceBlock
         this.minorRadius = minorRadius;
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    public override void StartParameters(Dictionary<string, int> layers)
     {
-        base.__n2bf1e5172eb5416bb008deed(layers);
+        base.StartParameters(layers);
         AppendDouble(majorRadius, ',');
         AppendDouble(minorRadius, ',');
         WriteValue(origin.Index, ',');

@@ -20,8 +20,8 @@ internal sealed class TransformationEntity : EntityBase
             }
         }
 
-        base.vkx = 124;
-        base.vky = StringTable.GetString(-1373255316);
+        base.TypeNumber = 124;
+        base.TypeLabel = StringTable.GetString(-1373255316);
     }
 
     public TransformationEntity(double[,] m, string TVersion)
@@ -29,36 +29,36 @@ internal sealed class TransformationEntity : EntityBase
     {
         // The array is kept as given, so any later changes the caller makes to m show up here.
         this.matrix = m;
-        base.vkx = 124;
-        base.vky = StringTable.GetString(-1373255316);
+        base.TypeNumber = 124;
+        base.TypeLabel = StringTable.GetString(-1373255316);
     }
 
     public TransformationEntity(int tableVersion, int userId, int x, int y, bool subEntity, bool highlight, int n) : base(tableVersion, userId, x, y, subEntity, highlight, n)
     {
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> aliaseTables)
+    public override void StartParameters(Dictionary<string, int> aliaseTables)
     {
-        base.__n2bf1e5172eb5416bb008deed(aliaseTables);
+        base.StartParameters(aliaseTables);
         // Twelve values are written row by row, comma separated, with ';' after the last. The
         // bottom row is not written.
-        this.vml(this.matrix[0, 0], ',');
-        this.vml(this.matrix[0, 1], ',');
-        this.vml(this.matrix[0, 2], ',');
-        this.vml(this.matrix[0, 3], ',');
-        this.vml(this.matrix[1, 0], ',');
-        this.vml(this.matrix[1, 1], ',');
-        this.vml(this.matrix[1, 2], ',');
-        this.vml(this.matrix[1, 3], ',');
-        this.vml(this.matrix[2, 0], ',');
-        this.vml(this.matrix[2, 1], ',');
-        this.vml(this.matrix[2, 2], ',');
-        this.vml(this.matrix[2, 3], ';');
+        this.AppendDouble(this.matrix[0, 0], ',');
+        this.AppendDouble(this.matrix[0, 1], ',');
+        this.AppendDouble(this.matrix[0, 2], ',');
+        this.AppendDouble(this.matrix[0, 3], ',');
+        this.AppendDouble(this.matrix[1, 0], ',');
+        this.AppendDouble(this.matrix[1, 1], ',');
+        this.AppendDouble(this.matrix[1, 2], ',');
+        this.AppendDouble(this.matrix[1, 3], ',');
+        this.AppendDouble(this.matrix[2, 0], ',');
+        this.AppendDouble(this.matrix[2, 1], ',');
+        this.AppendDouble(this.matrix[2, 2], ',');
+        this.AppendDouble(this.matrix[2, 3], ';');
     }
 
     public override void ReadData(string nextRowTable, List<EntityBase> aliasedTables)
     {
-        string[] values = EntityBase.vmo(nextRowTable);
+        string[] values = EntityBase.SplitFields(nextRowTable);
         // values[0] is not part of the matrix. Only [3, 3] of the bottom row is set, so the other
         // three entries stay 0 and any other bottom row is lost on a round trip.
         this.matrix = new double[4, 4];
@@ -116,6 +116,6 @@ internal sealed class TransformationEntity : EntityBase
             outTr[2, 2] /= scale;
         }
 
-        return new TransformationEntity(outTr, base.vlf);
+        return new TransformationEntity(outTr, base.VersionText);
     }
 }

@@ -14,7 +14,7 @@ internal sealed class VertexListEntity : EntityBase
     {
         this.vertices = vertices;
         EntityCode = 502;
-        vld = 1;
+        FormNumber = 1;
     }
 
     /// <summary>A vertex list read from its directory entry (the IGES reader keeps the entry; its parameters are not turned into geometry).</summary>
@@ -24,9 +24,9 @@ internal sealed class VertexListEntity : EntityBase
         vertices = new List<Point3D>();
     }
 
-    public override void __n2bf1e5172eb5416bb008deed(Dictionary<string, int> layers)
+    public override void StartParameters(Dictionary<string, int> layers)
     {
-        base.__n2bf1e5172eb5416bb008deed(layers);
+        base.StartParameters(layers);
         int count = vertices.Count;
         WriteValue(count, count == 0 ? ';' : ',');
         for (int i = 0; i < count; i++)
