@@ -10,7 +10,7 @@ internal static partial class ArrayValidator
     public static bool IsValid(MatrixView elements, MeshElementType type, uint count)
     {
         uint nodes = NodeCount(type);
-        if (nodes != 0u && !elements.IsEmpty() && elements.uqr() != nodes)
+        if (nodes != 0u && !elements.IsEmpty() && elements.ElementWidth() != nodes)
             return false;
         return IsValid((ElementCollector)elements, count);
     }

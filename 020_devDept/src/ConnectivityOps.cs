@@ -99,8 +99,8 @@ internal static partial class ConnectivityOps
     /// </summary>
     public static int Transpose(MatrixView matrix, ElementCollector offsets, ElementCollector items, bool reset)
     {
-        uint columns = matrix.uqr();
-        ElementCollector rowOffsets = new ElementCollector(matrix.uqs() + 1);
+        uint columns = matrix.ElementWidth();
+        ElementCollector rowOffsets = new ElementCollector(matrix.ElementCount() + 1);
         ElementCollector values = new ElementCollector();
         offsets.Clear();
         items.Clear();
@@ -111,24 +111,24 @@ internal static partial class ConnectivityOps
         }
         // Rows are packed contiguously only when the stride equals the width; otherwise each row
         // is first copied into a packed buffer.
-        if (columns == matrix.uqt())
+        if (columns == matrix.ElementStride())
         {
-            values = matrix.ura();
+            values = matrix.AsList();
         }
         else
         {
-            if (!values.Resize(columns * matrix.uqs()))
+            if (!values.Resize(columns * matrix.ElementCount()))
             {
                 return -199;
             }
             uint start = matrix.StartOffset();
             uint target = values.StartOffset();
             uint row = 0u;
-            while (row < matrix.uqs())
+            while (row < matrix.ElementCount())
             {
                 ArrayOps2.plx(start, start + columns, (ElementCollector)matrix, ref target, values);
                 row++;
-                start += matrix.uqt();
+                start += matrix.ElementStride();
             }
         }
         // Row starts for fixed-width rows are 0, c, 2c, and so on.
@@ -228,8 +228,8 @@ internal static partial class ConnectivityOps
 
     public static int BuildAdjacency(MatrixView matrix, ElementCollector columnStarts, ElementCollector columnValues, ElementCollector offsets, ElementCollector neighbours)
     {
-        uint columns = matrix.uqr();
-        var rowOffsets = new ElementCollector(matrix.uqs() + 1);
+        uint columns = matrix.ElementWidth();
+        var rowOffsets = new ElementCollector(matrix.ElementCount() + 1);
         var values = new ElementCollector();
         offsets.Clear();
         neighbours.Clear();
@@ -238,24 +238,24 @@ internal static partial class ConnectivityOps
             offsets.ResizeWithFill(1u, 0u);
             return 0;
         }
-        if (columns == matrix.uqt())
+        if (columns == matrix.ElementStride())
         {
-            values = matrix.ura();
+            values = matrix.AsList();
         }
         else
         {
-            if (!values.Resize(columns * matrix.uqs()))
+            if (!values.Resize(columns * matrix.ElementCount()))
             {
                 return -199;
             }
             uint start = matrix.StartOffset();
             uint target = values.StartOffset();
             uint row = 0u;
-            while (row < matrix.uqs())
+            while (row < matrix.ElementCount())
             {
                 ArrayOps2.plx(start, start + columns, (ElementCollector)matrix, ref target, values);
                 row++;
-                start += matrix.uqt();
+                start += matrix.ElementStride();
             }
         }
         ArrayOps2.pmq(rowOffsets, 0u, rowOffsets.Length());

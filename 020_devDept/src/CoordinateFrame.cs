@@ -160,7 +160,7 @@ internal class CoordinateFrame : CopyMode
     /// <summary>
     /// Empties the grid.
     /// </summary>
-    public void __n444840fb7f022aba915f5465()
+    public void ClearGrid()
     {
         Reset();
     }

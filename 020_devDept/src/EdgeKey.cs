@@ -3,33 +3,33 @@ using System.Collections.Generic;
 
 /// <summary>
 /// An edge of a mesh as the indices of its two end vertices. The key is mutable: Bits writes an
-/// element's edge into the array nwi() hands out, so a key kept in a set is copied first.
+/// element's edge into the array Vertices() hands out, so a key kept in a set is copied first.
 /// </summary>
 internal sealed class EdgeKey
 {
     /// <summary>
     /// Compares edges without regard to their direction, so an edge met from the two triangles
     /// that share it, (a, b) and then (b, a), is one key. It remembers the stored key the last
-    /// match was found against (qkw), and counts the keys its sets hold (qku) to tell them when to
-    /// grow (qky).
+    /// match was found against (LastMatch), and counts the keys its sets hold (AddedCount) to tell them when to
+    /// grow (TryGrow).
     /// </summary>
     public sealed class KeyComparer : IEqualityComparer<EdgeKey>
     {
         /// <summary>The number of keys added to the sets that hash through this comparer.</summary>
-        public int qku;
+        public int AddedCount;
 
         /// <summary>The stored key of the last match.</summary>
-        public EdgeKey qkw = new EdgeKey(uint.MaxValue, uint.MaxValue);
+        public EdgeKey LastMatch = new EdgeKey(uint.MaxValue, uint.MaxValue);
 
         private int bucketCount;
 
         public KeyComparer(int bucketCount)
         {
-            qkx(bucketCount);
+            ResetCount(bucketCount);
         }
 
         /// <summary>The number of buckets the keys are spread over.</summary>
-        public int qkt
+        public int BucketCount
         {
             get { return bucketCount; }
         }
@@ -37,19 +37,19 @@ internal sealed class EdgeKey
         /// <summary>
         /// Sizes the buckets for the expected number of keys and starts counting again.
         /// </summary>
-        public void qkx(int expected)
+        public void ResetCount(int expected)
         {
             bucketCount = Math.Max(8, expected);
-            qku = 0;
+            AddedCount = 0;
         }
 
         /// <summary>
         /// True when the keys outnumber the buckets: the buckets are then doubled and the set is
         /// to be filled again.
         /// </summary>
-        public bool qky()
+        public bool TryGrow()
         {
-            if (qku <= bucketCount)
+            if (AddedCount <= bucketCount)
                 return false;
             bucketCount *= 2;
             return true;
@@ -64,7 +64,7 @@ internal sealed class EdgeKey
             bool equal = (stored.vertices[0] == other.vertices[0] && stored.vertices[1] == other.vertices[1])
                 || (stored.vertices[0] == other.vertices[1] && stored.vertices[1] == other.vertices[0]);
             if (equal)
-                qkw = stored;
+                LastMatch = stored;
             return equal;
         }
 
@@ -100,13 +100,13 @@ internal sealed class EdgeKey
     }
 
     /// <summary>The vertex at end 0 or 1.</summary>
-    public uint qjv(uint end)
+    public uint VertexAt(uint end)
     {
         return vertices[end];
     }
 
     /// <summary>The two vertices, to be written in place.</summary>
-    public uint[] nwi()
+    public uint[] Vertices()
     {
         return vertices;
     }
@@ -114,7 +114,7 @@ internal sealed class EdgeKey
     /// <summary>
     /// Whether the key is an edge: two set vertices that differ.
     /// </summary>
-    public bool qka()
+    public bool IsValid()
     {
         return vertices[0] != vertices[1] && vertices[0] != uint.MaxValue && vertices[1] != uint.MaxValue;
     }
@@ -122,7 +122,7 @@ internal sealed class EdgeKey
     /// <summary>
     /// The length of the edge between the two points of the frame.
     /// </summary>
-    public static double qkb(CoordinateFrame frame, uint first, uint second)
+    public static double EdgeLength(CoordinateFrame frame, uint first, uint second)
     {
         uint dimension = frame.Dimension();
         uint start = frame.PointOffset(first);

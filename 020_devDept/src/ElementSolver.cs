@@ -17,13 +17,13 @@ internal sealed class ElementSolver
 		if (wnd.oaq() != 3u) {
 			return -1;
 		}
-		if (_trims.uqr() != 4u) {
+		if (_trims.ElementWidth() != 4u) {
 			return -2;
 		}
-		if (_trimsNew.uqr() != 4u) {
+		if (_trimsNew.ElementWidth() != 4u) {
 			return -3;
 		}
-		if (_trims.uqs() != _trimsNew.uqs()) {
+		if (_trims.ElementCount() != _trimsNew.ElementCount()) {
 			return -3;
 		}
 		if (_arrayInd.Length() != narr) {
@@ -79,7 +79,7 @@ internal sealed class ElementSolver
 				BitPatcher.etl(wnd.oan(indtrim3d3), wnd, 0u, pt3d3);
 				flag3d3 = kdtrees3d3.mhh(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);
 				if (flag3d3) {
-					Bits par = new Bits(trims.uqo(nearestIndex), trims);
+					Bits par = new Bits(trims.RowOffset(nearestIndex), trims);
 					flag3d3 = bjn.tcx(parrptparTarget3d3, par, arrTypeTarget3d3, XYZtol);
 				} else {
 					idpntInputArrTrimPnt3d3 = kdtrees3d3.mhe(pt3d3);

@@ -17,7 +17,7 @@ internal static class MatrixFileIO
         uint i9, j7;
         double o4 = 0d;
         List<double> e2;
-        b.__n444840fb7f022aba915f5465();
+        b.ClearGrid();
         e2 = new List<double>();
         if (a != null)
         {
@@ -79,7 +79,7 @@ internal static class MatrixFileIO
         int o9 = 0;
         double p9 = 0d;
 
-        b.__n444840fb7f022aba915f5465();
+        b.ClearGrid();
         e2 = new List<double>();
         if (a != null)
         {
@@ -146,7 +146,7 @@ internal static class MatrixFileIO
         int o9 = 0;
         uint p9 = 0u;
 
-        b.__n444840fb7f022aba915f5465();
+        b.ClearGrid();
         e2 = new List<uint>();
         if (a != null)
         {
@@ -184,7 +184,7 @@ internal static class MatrixFileIO
         }
 
         // As in the double reader, the uint grid is stored transposed from the row-major text.
-        if (!b.uqy(Convert.ToUInt32(n6), Convert.ToUInt32(m5)))
+        if (!b.TryResize(Convert.ToUInt32(n6), Convert.ToUInt32(m5)))
             return -199;
         if (e2.Count < m5 * n6)
             return -1;
@@ -193,7 +193,7 @@ internal static class MatrixFileIO
         {
             for (i9 = 0u; i9 < n6; i9++)
             {
-                b.uqq(i9, j7, e2[o9]);
+                b.SetCell(i9, j7, e2[o9]);
                 o9++;
             }
         }
@@ -263,8 +263,8 @@ internal static class MatrixFileIO
     public static void WriteMatrixFormatted(StreamWriter a, MatrixView b, string c)
     {
         uint f, g, uint4, uint5;
-        uint rows = b.uqr();
-        uint cols = b.uqs();
+        uint rows = b.ElementWidth();
+        uint cols = b.ElementCount();
 
         a.Write(cols.ToString() + StringTable.GetString(-1373573013) + rows.ToString() + StringTable.GetString(-1373246371));
         if (c == StringTable.GetString(-1373294941))
@@ -274,7 +274,7 @@ internal static class MatrixFileIO
                 a.Write(StringTable.GetString(-1373573023));
                 for (g = 0u; g < rows; g++)
                 {
-                    uint value = b.uqp(g, f);
+                    uint value = b.GetCell(g, f);
                     a.Write(string.Format(StringTable.GetString(-1373307904), value.ToString(StringTable.GetString(-1373573998)) + StringTable.GetString(-1373336038)));
                 }
             }
@@ -286,7 +286,7 @@ internal static class MatrixFileIO
                 a.Write(StringTable.GetString(-1373573023));
                 for (uint5 = 0u; uint5 < rows; uint5++)
                 {
-                    a.Write(b.uqp(uint5, uint4).ToString() + StringTable.GetString(-1373336038));
+                    a.Write(b.GetCell(uint5, uint4).ToString() + StringTable.GetString(-1373336038));
                 }
             }
         }

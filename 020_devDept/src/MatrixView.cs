@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// The vertex indices of a mesh's elements in one ElementCollector: element after element, each of
-/// uqr() indices, element e starting at StartOffset + e * uqt(). The grid readers see it as
+/// ElementWidth() indices, element e starting at StartOffset + e * ElementStride(). The grid readers see it as
 /// width by element count.
 /// </summary>
 internal class MatrixView : ElementCollector
@@ -14,57 +14,57 @@ internal class MatrixView : ElementCollector
     }
 
     /// <summary>The number of indices of an element.</summary>
-    public uint uqr()
+    public uint ElementWidth()
     {
         return width;
     }
 
-    /// <summary>The same as uqr.</summary>
+    /// <summary>The same as ElementWidth.</summary>
     public uint ColumnCount()
     {
         return width;
     }
 
     /// <summary>The number of elements.</summary>
-    public uint uqs()
+    public uint ElementCount()
     {
         return width == 0u ? 0u : Length() / width;
     }
 
-    /// <summary>The same as uqs.</summary>
+    /// <summary>The same as ElementCount.</summary>
     public uint RowCount()
     {
-        return uqs();
+        return ElementCount();
     }
 
-    /// <summary>The same as uqs: each element is a block of the view.</summary>
+    /// <summary>The same as ElementCount: each element is a block of the view.</summary>
     public uint GetBlockCount()
     {
-        return uqs();
+        return ElementCount();
     }
 
     /// <summary>The distance between two elements' starts; the elements are packed.</summary>
-    public uint uqt()
+    public uint ElementStride()
     {
         return width;
     }
 
-    /// <summary>The same as uqt.</summary>
+    /// <summary>The same as ElementStride.</summary>
     public uint RowStride()
     {
-        return uqt();
+        return ElementStride();
     }
 
-    /// <summary>The same as uqt.</summary>
+    /// <summary>The same as ElementStride.</summary>
     public uint Stride()
     {
-        return uqt();
+        return ElementStride();
     }
 
-    /// <summary>The same as uqt.</summary>
+    /// <summary>The same as ElementStride.</summary>
     public uint GetStride()
     {
-        return uqt();
+        return ElementStride();
     }
 
     /// <summary>The same as StartOffset.</summary>
@@ -76,13 +76,7 @@ internal class MatrixView : ElementCollector
     /// <summary>The absolute position of the element's first index.</summary>
     public uint RowOffset(uint row)
     {
-        return StartOffset() + row * uqt();
-    }
-
-    /// <summary>The same as RowOffset.</summary>
-    public uint uqo(uint row)
-    {
-        return RowOffset(row);
+        return StartOffset() + row * ElementStride();
     }
 
     /// <summary>
@@ -94,12 +88,6 @@ internal class MatrixView : ElementCollector
         if (size > int.MaxValue)
             return false;
         return EnsureCapacity((uint)size, growth);
-    }
-
-    /// <summary>The same as Reserve.</summary>
-    public bool uqx(uint width, uint count, uint growth)
-    {
-        return Reserve(width, count, growth);
     }
 
     /// <summary>
@@ -118,7 +106,7 @@ internal class MatrixView : ElementCollector
     /// <summary>
     /// Makes this view a copy of the other's elements; false when they cannot be held.
     /// </summary>
-    public bool uqi(MatrixView other)
+    public bool TryCopy(MatrixView other)
     {
         if (ReferenceEquals(other, this))
             return true;
@@ -126,14 +114,14 @@ internal class MatrixView : ElementCollector
         return TryCopyFrom(other);
     }
 
-    /// <summary>The same as uqi, without the result.</summary>
-    public void uqv(MatrixView other)
+    /// <summary>The same as TryCopy, without the result.</summary>
+    public void Assign(MatrixView other)
     {
-        uqi(other);
+        TryCopy(other);
     }
 
     /// <summary>The indices as one list, sharing the store.</summary>
-    public ElementCollector ura()
+    public ElementCollector AsList()
     {
         return new ElementCollector(this);
     }
@@ -141,7 +129,7 @@ internal class MatrixView : ElementCollector
     /// <summary>
     /// Empties the grid.
     /// </summary>
-    public void __n444840fb7f022aba915f5465()
+    public void ClearGrid()
     {
         Reset();
         width = 0u;
@@ -151,7 +139,7 @@ internal class MatrixView : ElementCollector
     /// Sizes the grid to rows by columns (indices by elements), keeping the elements already there;
     /// false when that many values cannot be held.
     /// </summary>
-    public bool uqy(uint rows, uint columns)
+    public bool TryResize(uint rows, uint columns)
     {
         try
         {
@@ -164,13 +152,13 @@ internal class MatrixView : ElementCollector
     }
 
     /// <summary>The value at row, column: index row of element column.</summary>
-    public uint uqp(uint row, uint column)
+    public uint GetCell(uint row, uint column)
     {
         return ValueAt(column * width + row);
     }
 
     /// <summary>Sets the value at row, column.</summary>
-    public void uqq(uint row, uint column, uint value)
+    public void SetCell(uint row, uint column, uint value)
     {
         SetAt(column * width + row, value);
     }

@@ -17,7 +17,7 @@ internal class ModelSource2
         /// <summary>The number of element slots.</summary>
         public uint Size()
         {
-            return uqs();
+            return ElementCount();
         }
 
         /// <summary>The position of the element's first vertex.</summary>
@@ -89,7 +89,7 @@ internal class ModelSource2
     {
         Frame = frame;
         Rates = rates;
-        Elements.uqi(elements);
+        Elements.TryCopy(elements);
         Adjacency = new NeighborTable(Elements);
         qualities.Resize(Elements.Size());
         for (uint element = 0u; element < Elements.Size(); element++)
@@ -187,7 +187,7 @@ internal class ModelSource2
     /// <summary>The edge's length.</summary>
     public double lbj(EdgeKey edge)
     {
-        return EdgeKey.qkb(Frame, edge.qjv(0u), edge.qjv(1u));
+        return EdgeKey.EdgeLength(Frame, edge.VertexAt(0u), edge.VertexAt(1u));
     }
 
     /// <summary>
@@ -196,7 +196,7 @@ internal class ModelSource2
     /// </summary>
     public double lbl(EdgeKey edge, bool invert)
     {
-        return InterpolationMath.ComputeRatio(lbj(edge), Rates.ValueAt(edge.qjv(0u)), Rates.ValueAt(edge.qjv(1u)), invert);
+        return InterpolationMath.ComputeRatio(lbj(edge), Rates.ValueAt(edge.VertexAt(0u)), Rates.ValueAt(edge.VertexAt(1u)), invert);
     }
 
     /// <summary>
@@ -216,10 +216,10 @@ internal class ModelSource2
     /// </summary>
     public bool kzx(MatrixView rows, CopyMode qualities, double least)
     {
-        if (!qualities.Resize(rows.uqs()))
+        if (!qualities.Resize(rows.ElementCount()))
             return false;
         bool accepted = true;
-        for (uint row = 0u; row < rows.uqs(); row++)
+        for (uint row = 0u; row < rows.ElementCount(); row++)
         {
             double quality = PrimaryEvaluator.Quality(Frame, rows, rows.RowOffset(row));
             qualities.SetAt(row, quality);
@@ -237,11 +237,11 @@ internal class ModelSource2
     {
         uint width = (uint)Bits.BoundaryDefaults.NBR_BOUNDARIES;
         uint first = Elements.Size();
-        if (!Elements.SetSize(width, first + rows.uqs()) || !qualities.Resize(first + rows.uqs()))
+        if (!Elements.SetSize(width, first + rows.ElementCount()) || !qualities.Resize(first + rows.ElementCount()))
             return false;
         for (uint index = 0u; index < oldIds.Length(); index++)
             active[(int)oldIds.ValueAt(index)] = false;
-        for (uint row = 0u; row < rows.uqs(); row++)
+        for (uint row = 0u; row < rows.ElementCount(); row++)
         {
             BitPatcher.etb(rows.RowOffset(row), rows, Elements.IdAt(first + row), Elements, width);
             qualities.SetAt(first + row, rowQualities.ValueAt(row));

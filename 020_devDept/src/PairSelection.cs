@@ -50,7 +50,7 @@ internal class PairSelection : avy.SelectionBase
         flags.Capacity = Convert.ToInt32(maxIndex) + 1;
         // The comparer is reconfigured before the sets are recreated, so both sets are built
         // against its new state.
-        PrimaryComparer.qkx((int) secondaryLayer.uqs());
+        PrimaryComparer.ResetCount((int) secondaryLayer.ElementCount());
         primaryPairs = new HashSet<EdgeKey>(PrimaryComparer);
         secondaryPairs = new HashSet<EdgeKey>(SecondaryComparer);
         Mark(firstEdge);
@@ -222,13 +222,13 @@ internal class PairSelection : avy.SelectionBase
     /// </summary>
     public override bool __n32fb60655e816dfed57dd5e0(EdgeKey key)
     {
-        if (StrictPairs && (!__n32fb60655e816dfed57dd5e0(key.qjv(0U)) || !__n32fb60655e816dfed57dd5e0(key.qjv(1U))))
+        if (StrictPairs && (!__n32fb60655e816dfed57dd5e0(key.VertexAt(0U)) || !__n32fb60655e816dfed57dd5e0(key.VertexAt(1U))))
             return false;
         return primaryPairs.Contains(key);
     }
 
     /// <summary>
-    /// With StrictPairs, both edge indices are flagged even when qka then rejects the pair. Returns
+    /// With StrictPairs, both edge indices are flagged even when IsValid then rejects the pair. Returns
     /// true only if either set grew.
     /// </summary>
     public virtual bool Mark(EdgeKey edgePair, bool handleReflectionPair)
@@ -237,19 +237,19 @@ internal class PairSelection : avy.SelectionBase
         (EdgeKey, bool) tuple = (new EdgeKey(), false);
         if (StrictPairs)
         {
-            Mark(edgePair.qjv(0U));
-            Mark(edgePair.qjv(1U));
+            Mark(edgePair.VertexAt(0U));
+            Mark(edgePair.VertexAt(1U));
         }
 
-        if (!edgePair.qka())
+        if (!edgePair.IsValid())
             return false;
         tuple = (edgePair, primaryPairs.Add(edgePair));
         if (tuple.Item2)
         {
-            ++PrimaryComparer.qku;
+            ++PrimaryComparer.AddedCount;
             // Re-adding every key recomputes hash codes under the comparer's current state after
-            // qku changed.
-            if (PrimaryComparer.qky())
+            // AddedCount changed.
+            if (PrimaryComparer.TryGrow())
             {
                 HashSet<EdgeKey> keySet = new HashSet<EdgeKey>(primaryPairs);
                 primaryPairs.Clear();
@@ -258,12 +258,12 @@ internal class PairSelection : avy.SelectionBase
             }
         }
 
-        // The secondary set only takes a key the primary set already held, and only when qkw's
+        // The secondary set only takes a key the primary set already held, and only when LastMatch's
         // first index equals the key's second.
-        if (handleReflectionPair && !tuple.Item2 && PrimaryComparer.qkw.qjv(0U) == edgePair.qjv(1U) && secondaryPairs.Add(edgePair))
+        if (handleReflectionPair && !tuple.Item2 && PrimaryComparer.LastMatch.VertexAt(0U) == edgePair.VertexAt(1U) && secondaryPairs.Add(edgePair))
         {
-            ++SecondaryComparer.qku;
-            if (SecondaryComparer.qky())
+            ++SecondaryComparer.AddedCount;
+            if (SecondaryComparer.TryGrow())
             {
                 HashSet<EdgeKey> keySet = new HashSet<EdgeKey>(secondaryPairs);
                 secondaryPairs.Clear();
@@ -282,8 +282,8 @@ internal class PairSelection : avy.SelectionBase
     public uint MarkRange2(MatrixView target, bool handleReflectionPair)
     {
         uint before = GetPairCount();
-        uint count = target.uqs();
-        uint stride = target.uqt();
+        uint count = target.ElementCount();
+        uint stride = target.ElementStride();
         uint offset = target.BaseOffset();
         for (uint index = 0; index < count; ++index)
         {

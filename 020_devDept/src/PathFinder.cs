@@ -42,9 +42,9 @@ internal sealed class PathFinder
 		candidates.Capacity = 32;
 		frontier.EnsureCapacity(32u, 1u);
 		scratch.EnsureCapacity(32u, 1u);
-		pathA.uqx(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
-		pathB.uqx(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
-		pathC.uqx(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
+		pathA.Reserve(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
+		pathB.Reserve(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
+		pathC.Reserve(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
 		markers.gvu(32u, 1u);
 		markerScratch.gvu(32u, 1u);
 	}
@@ -74,7 +74,7 @@ internal sealed class PathFinder
 		orgBoundary.Clear();
 		triang.Clear();
 		area = 0.0;
-		if (!orgBoundary.uqi(newBoundary))
+		if (!orgBoundary.TryCopy(newBoundary))
 		{
 			return false;
 		}
@@ -96,7 +96,7 @@ internal sealed class PathFinder
 		double triangleValue = ArrayCopier2.osd(triangles);
 		// Length refinement runs only for at least three boundary rows and when the distance
 		// evaluator reports compressed.
-		if (vertexOrder2.uqs() >= Convert.ToUInt32(DimensionKind.Dimensions) && distance.IsCompressed())
+		if (vertexOrder2.ElementCount() >= Convert.ToUInt32(DimensionKind.Dimensions) && distance.IsCompressed())
 		{
 			RefineMinimum(v1, v2, v3, verticesList, vertexOrder1, ref minLength);
 		}
@@ -135,8 +135,8 @@ internal sealed class PathFinder
 	/// </summary>
 	public void FilterBounds(uint v1, uint v2, uint v3, MatrixView boundary)
 	{
-		uint rowCount = boundary.uqs();
-		uint rowLength = boundary.uqt();
+		uint rowCount = boundary.ElementCount();
+		uint rowLength = boundary.ElementStride();
 		uint rowStart = boundary.StartOffset();
 		uint rowEnd = rowStart;
 		uint target = rowStart;
@@ -200,7 +200,7 @@ internal sealed class PathFinder
 			}
 		}
 		// The boundary is resized to the kept rows with a stride equal to the boundary count.
-		boundary.uqy(stride, kept);
+		boundary.TryResize(stride, kept);
 	}
 
 	public bool TrySolve(uint numPoints, ElementCollector verticesList, uint nbrOfVertices, double angle, ElementCollector triangles)
@@ -265,7 +265,7 @@ internal sealed class PathFinder
 			else
 			{
 				vertex = verticesList.ValueAt(num);
-				num2 = EdgeKey.qkb((CoordinateFrame)m, numPoints, vertex);
+				num2 = EdgeKey.EdgeLength((CoordinateFrame)m, numPoints, vertex);
 			}
 			vertex = verticesList.ValueAt(num);
 			candidates.Add((num2, vertex));
@@ -281,7 +281,7 @@ internal sealed class PathFinder
 			if (Probe(numPoints, uiBestCenter, uiBestCenter, verticesList, angle, nullableBoundary, pathC, markerScratch, ref num3) && num3 > area)
 			{
 				area = num3;
-				finalBoundary.uqv(pathC);
+				finalBoundary.Assign(pathC);
 				triangles.AppendCursor(markerScratch, true);
 				break;
 			}

@@ -50,7 +50,7 @@ internal sealed class RateModel
                     double current = sizes.ValueAt(neighbour);
                     if (current <= 0.0)
                         continue;
-                    double limit = factor.Limit(size, EdgeKey.qkb(frame, node, neighbour), gradation);
+                    double limit = factor.Limit(size, EdgeKey.EdgeLength(frame, node, neighbour), gradation);
                     if (current > limit)
                     {
                         sizes.SetAt(neighbour, limit);

@@ -75,7 +75,7 @@ internal static class SolverCore
         double[] cumulative = new double[count];
         for (uint span = 0u; span + 1u < count; span++)
         {
-            double length = EdgeKey.qkb(frame, vertices.ValueAt(span), vertices.ValueAt(span + 1u));
+            double length = EdgeKey.EdgeLength(frame, vertices.ValueAt(span), vertices.ValueAt(span + 1u));
             double measured = 0.0;
             for (int step = 0; step < SpanSteps; step++)
                 measured += length / SpanSteps / Size(sizes.ValueAt(span), sizes.ValueAt(span + 1u), (step + 0.5) / SpanSteps, geometric);

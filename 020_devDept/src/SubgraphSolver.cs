@@ -99,7 +99,7 @@ internal sealed class SubgraphSolver
             uint num5 = 0u;
             while (num5 < num3)
             {
-                Bits.sdg(num5, num2, (MatrixView)this.source.kwu, 0u, edge.nwi());
+                Bits.sdg(num5, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
                 if (!hashSet.Contains(edge))
                 {
                     if (!this.edgeLookup.__n32fb60655e816dfed57dd5e0(edge))
@@ -144,17 +144,17 @@ internal sealed class SubgraphSolver
                 for (uint num7 = 0u; num7 < limit; num7 += 1u)
                 {
                     uint arg = list[System.Convert.ToInt32(num7)].Item2;
-                    Bits.sdg(arg, num2, (MatrixView)this.source.kwu, 0u, edge.nwi());
+                    Bits.sdg(arg, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
                     f.Append(num6 + arg);
-                    EdgeKey t = new EdgeKey(edge.qjv(0u), edge.qjv(1u));
-                    // Only newly added edges advance the comparer counter. When qky reports true,
+                    EdgeKey t = new EdgeKey(edge.VertexAt(0u), edge.VertexAt(1u));
+                    // Only newly added edges advance the comparer counter. When TryGrow reports true,
                     // every entry is re-added so the set hashes under the comparer's current
                     // state.
                     if (hashSet.Add(t))
                     {
-                        comparer.qku++;
-                        _ = comparer.qkt;
-                        if (comparer.qky())
+                        comparer.AddedCount++;
+                        _ = comparer.BucketCount;
+                        if (comparer.TryGrow())
                         {
                             System.Collections.Generic.HashSet<EdgeKey> other = new System.Collections.Generic.HashSet<EdgeKey>(hashSet);
                             hashSet.Clear();

@@ -42,14 +42,14 @@ internal sealed class ali
     /// <summary>Builds the elements' bounding boxes.</summary>
     public void mgx()
     {
-        uint count = elements.uqs();
+        uint count = elements.ElementCount();
         boxes = new double[count][];
         for (uint element = 0u; element < count; element++)
         {
             double[] box = { double.MaxValue, double.MaxValue, double.MaxValue, double.MinValue, double.MinValue, double.MinValue };
             for (uint corner = 0u; corner < 4u; corner++)
             {
-                double[] point = frame.PointAt(elements[elements.uqo(element) + corner]);
+                double[] point = frame.PointAt(elements[elements.RowOffset(element) + corner]);
                 for (int axis = 0; axis < 3; axis++)
                 {
                     box[axis] = Math.Min(box[axis], point[axis]);
@@ -124,7 +124,7 @@ internal sealed class ali
     /// </summary>
     private bool Locate(uint element, double[] point, double[] coordinates)
     {
-        uint offset = elements.uqo(element);
+        uint offset = elements.RowOffset(element);
         double[] origin = frame.PointAt(elements[offset]);
         double[][] edges = new double[3][];
         for (uint corner = 1u; corner < 4u; corner++)

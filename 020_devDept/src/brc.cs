@@ -9,8 +9,8 @@ internal static class brc
     /// </summary>
     public static void vfi(MatrixView elements, ElementCollector target, uint vertex)
     {
-        uint width = elements.uqr();
-        for (uint row = 0u; row < elements.uqs(); row++)
+        uint width = elements.ElementWidth();
+        for (uint row = 0u; row < elements.ElementCount(); row++)
         {
             uint start = elements.RowOffset(row);
             if (ArrayOps2.pme(elements, (int)start, (int)(start + width), vertex) == (int)(start + width))

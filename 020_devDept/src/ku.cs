@@ -46,7 +46,7 @@ internal sealed class ku
         double[] coordinates = new double[3];
         uint element = uint.MaxValue;
         if (search.mhh(point, ref element, coordinates, 1E-06, true, null)
-            && bjn.tcx(coordinates, new Bits(search.Elements().uqo(element), search.Elements()), size, sizes))
+            && bjn.tcx(coordinates, new Bits(search.Elements().RowOffset(element), search.Elements()), size, sizes))
         {
             found = element;
             return true;
