@@ -15,12 +15,12 @@ internal class CoordinateMapper
 
 	private BufferPair tolerances;
 
-	private ku locator;
+	private MeshSizeLocator locator;
 
-	public CoordinateMapper(BufferPair XYZtol, ali kdTrees, ahx.ahz arrBndBOX)
+	public CoordinateMapper(BufferPair XYZtol, TetraMeshSearch kdTrees, PointSearchBounds.AxisAlignedBox arrBndBOX)
 	{
 		tolerances = XYZtol;
-		locator = new ku(XYZtol, kdTrees, arrBndBOX);
+		locator = new MeshSizeLocator(XYZtol, kdTrees, arrBndBOX);
 	}
 
 	public virtual uint MapPointIndex(uint idxPntOrig)
@@ -55,12 +55,12 @@ internal class CoordinateMapper
 		}
 	}
 
-	public ku GetSolver()
+	public MeshSizeLocator GetSolver()
 	{
 		return locator;
 	}
 
-	public ali GetGrid()
+	public TetraMeshSearch GetGrid()
 	{
 		return locator.fdp();
 	}

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 /// </summary>
 internal sealed class DimensionReference : UnitsScope
 {
-	internal amv Dimension;
+	internal MeasureRecord Dimension;
 
 	internal string Label;
 
@@ -25,7 +25,7 @@ internal sealed class DimensionReference : UnitsScope
 	{
 		EntryBase c = EntryBase.Lookup(referenceId, a);
 		if (c != null) {
-			Dimension = c as amv;
+			Dimension = c as MeasureRecord;
 		}
 	}
 

@@ -11,7 +11,7 @@ internal sealed class ElementIntegrator
 	public void Integrate(CoordinateFrame frame, uint index, MatrixView view, BufferPair buffers, InterpolationMath interpolation, double blend, bool skip, uint offset, Options options, double[] output)
 	{
 		double sum;
-		ajl triangle;
+		MeshTriangle triangle;
 		uint side;
 		double correction;
 		double weight;
@@ -22,7 +22,7 @@ internal sealed class ElementIntegrator
 		uint startVertex;
 		uint endVertex;
 		uint vertex = view.ValueAt(index + offset);
-		triangle = new ajl();
+		triangle = new MeshTriangle();
 		double[] centroid = new double[3];
 		edge = new double[3];
 		sum = 0.0;

@@ -56,13 +56,13 @@ internal sealed class ElementSolver
 		bool flag3d3;
 		uint idpntInputArrTrimPnt3d3;
 		uint idxInTargArr3d3;
-		ali kdtrees3d3;
+		TetraMeshSearch kdtrees3d3;
 		uint pointCount = wnd.oar();
-		kdtrees3d3 = new ali(wnd, trims, trimsNew, ArrayInd);
+		kdtrees3d3 = new TetraMeshSearch(wnd, trims, trimsNew, ArrayInd);
 		arrTypeTarget3d3 = new Options();
 		pt3d3 = new double[3];
 		parrptparTarget3d3 = new double[3];
-		bcy pars = new bcy(new aqf(1u), 4u);
+		PointSearchScratch pars = new PointSearchScratch(new VisitedElements(1u), 4u);
 		// uint.MaxValue marks an index as unassigned, both in ArrayInd and in the search results.
 		idxInTargArr3d3 = uint.MaxValue;
 		kdtrees3d3.mgx();
@@ -80,7 +80,7 @@ internal sealed class ElementSolver
 				flag3d3 = kdtrees3d3.mhh(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);
 				if (flag3d3) {
 					Bits par = new Bits(trims.RowOffset(nearestIndex), trims);
-					flag3d3 = bjn.tcx(parrptparTarget3d3, par, arrTypeTarget3d3, XYZtol);
+					flag3d3 = TetraMeshSizes.tcx(parrptparTarget3d3, par, arrTypeTarget3d3, XYZtol);
 				} else {
 					idpntInputArrTrimPnt3d3 = kdtrees3d3.mhe(pt3d3);
 					flag3d3 = idpntInputArrTrimPnt3d3 != idxInTargArr3d3;

@@ -7,7 +7,7 @@ using devDept.Eyeshot.Entities;
 /// Bit set of marked edge indices plus two sets of edge-index pairs. setCount always equals the
 /// number of true flags.
 /// </summary>
-internal class PairSelection : avy.SelectionBase
+internal class PairSelection : EdgeSelections.SelectionBase
 {
     protected uint setCount;
 
@@ -30,7 +30,7 @@ internal class PairSelection : avy.SelectionBase
         secondaryPairs = new HashSet<EdgeKey>(SecondaryComparer);
     }
 
-    public virtual void Fill(bke.StateRecord treeRoot, bool bCandidateList)
+    public virtual void Fill(MeshingRun.StateRecord treeRoot, bool bCandidateList)
     {
         Fill(treeRoot.tks, treeRoot.tkq, bCandidateList);
     }
@@ -312,13 +312,13 @@ internal class PairSelection : avy.SelectionBase
     public virtual uint MarkRange(MatrixView secondaryLayer, bool handleReflectionPair) =>
         MarkRange2(secondaryLayer, handleReflectionPair);
 
-    public virtual void WritePrimaryCounts(bke.StateRecord treeRoot)
+    public virtual void WritePrimaryCounts(MeshingRun.StateRecord treeRoot)
     {
         treeRoot.tlk = setCount;
         treeRoot.tll = Convert.ToUInt32(primaryPairs.Count);
     }
 
-    public virtual void WriteSecondaryCounts(bke.StateRecord treeRoot)
+    public virtual void WriteSecondaryCounts(MeshingRun.StateRecord treeRoot)
     {
         treeRoot.tln = setCount;
         treeRoot.tlo = Convert.ToUInt32(primaryPairs.Count);

@@ -30,7 +30,7 @@ internal static class ReportWriter2
     /// Console and file receive the same pieces in the same order, so a change to one block needs
     /// the same change in the other.
     /// </summary>
-    public static void WriteReport(bke.StateRecord record, System.IO.StreamWriter writer)
+    public static void WriteReport(MeshingRun.StateRecord record, System.IO.StreamWriter writer)
     {
         string line = new string(new char[256]);
         ReportHeader.qvg(writer, StringTable.GetString(-1373575042), CollectionUtil.tcu(), 40);
@@ -107,7 +107,7 @@ internal static class ReportWriter2
     /// Console only, with its own labels. tlr, tlt and tlu use default formatting here instead of
     /// the format string the other overload applies.
     /// </summary>
-    public static void WriteReport(bke.StateRecord record)
+    public static void WriteReport(MeshingRun.StateRecord record)
     {
         ReportHeader.qvg(StringTable.GetString(-1373575042), CollectionUtil.tcu(), 40);
         System.Console.Write(StringTable.GetString(-1373572707) + record.tln.ToString() + StringTable.GetString(-1373310908) + record.tlk.ToString() + StringTable.GetString(-1373575108));

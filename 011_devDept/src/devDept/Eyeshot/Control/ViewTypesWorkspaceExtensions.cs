@@ -33,7 +33,7 @@ namespace devDept.Eyeshot.Control
             internal void DrawBorderAndToolBars(int cornerRadius, bool visible, Bitmap hover, Bitmap pan, Bitmap zoom, Bitmap fit, Bitmap rotate) { }
 
             /// <summary>The coordinate axes at the grid's origin (renderer: nothing drawn).</summary>
-            internal void DrawCoordinateAxes(Grid.qh mode, bool planarReflections, int height) { }
+            internal void DrawCoordinateAxes(Grid.AxesPlacement mode, bool planarReflections, int height) { }
         }
 
         extension(BoundingBoxSettings boundingBox)

@@ -174,7 +174,7 @@ namespace devDept.Eyeshot.Control
             // With progressive drawing, the axes and the selection halo are drawn once, on the
             // last batch.
             if (!myParams.isProgressiveDrawing || myParams.isLastBatch)            
-                viewport.DrawCoordinateAxes(Grid.qh.u, myParams.PlanarReflections, GetHeight());
+                viewport.DrawCoordinateAxes(Grid.AxesPlacement.Origin, myParams.PlanarReflections, GetHeight());
             
             if (UsesStaticSelectionCompositing(viewport))
             {

@@ -27,9 +27,9 @@ namespace devDept.Eyeshot.Control
     public partial class Grid
     {
         /// <summary>Where the coordinate axes are drawn: at the grid's origin.</summary>
-        internal enum qh
+        internal enum AxesPlacement
         {
-            u
+            Origin
         }
     }
 }

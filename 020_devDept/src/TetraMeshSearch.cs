@@ -5,7 +5,7 @@ using System;
 /// coordinates in it, and the mesh vertex nearest a point. The search runs over the elements'
 /// bounding boxes, built once by mgx.
 /// </summary>
-internal sealed class ali
+internal sealed class TetraMeshSearch
 {
     private readonly CoordinateFrame frame;
 
@@ -20,7 +20,7 @@ internal sealed class ali
     /// counts as a mesh vertex where targets maps it (not to uint.MaxValue). The new elements are
     /// not searched.
     /// </summary>
-    public ali(CoordinateFrame frame, MatrixView elements, MatrixView newElements, ElementCollector targets)
+    public TetraMeshSearch(CoordinateFrame frame, MatrixView elements, MatrixView newElements, ElementCollector targets)
     {
         this.frame = frame;
         this.elements = elements;
@@ -87,7 +87,7 @@ internal sealed class ali
     /// weights of corners 1 to 3). With clamp, coordinates just outside are brought onto the
     /// element. False when no element holds the point.
     /// </summary>
-    public bool mhh(double[] point, ref uint element, double[] coordinates, double tolerance, bool clamp, bcy scratch)
+    public bool mhh(double[] point, ref uint element, double[] coordinates, double tolerance, bool clamp, PointSearchScratch scratch)
     {
         for (uint candidate = 0u; candidate < boxes.Length; candidate++)
         {

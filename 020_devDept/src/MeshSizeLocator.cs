@@ -1,16 +1,16 @@
 /// <summary>
 /// Finds the size a mesh asks for at a point: from the element of the old mesh that holds it
-/// (ali), or else from the nearest old vertex, for points within the box.
+/// (TetraMeshSearch), or else from the nearest old vertex, for points within the box.
 /// </summary>
-internal sealed class ku
+internal sealed class MeshSizeLocator
 {
     private readonly BufferPair sizes;
 
-    private readonly ali search;
+    private readonly TetraMeshSearch search;
 
-    private readonly ahx.ahz box;
+    private readonly PointSearchBounds.AxisAlignedBox box;
 
-    public ku(BufferPair sizes, ali search, ahx.ahz box)
+    public MeshSizeLocator(BufferPair sizes, TetraMeshSearch search, PointSearchBounds.AxisAlignedBox box)
     {
         this.sizes = sizes;
         this.search = search;
@@ -18,7 +18,7 @@ internal sealed class ku
         search.mgx();
     }
 
-    public ali fdp()
+    public TetraMeshSearch fdp()
     {
         return search;
     }
@@ -46,7 +46,7 @@ internal sealed class ku
         double[] coordinates = new double[3];
         uint element = uint.MaxValue;
         if (search.mhh(point, ref element, coordinates, 1E-06, true, null)
-            && bjn.tcx(coordinates, new Bits(search.Elements().RowOffset(element), search.Elements()), size, sizes))
+            && TetraMeshSizes.tcx(coordinates, new Bits(search.Elements().RowOffset(element), search.Elements()), size, sizes))
         {
             found = element;
             return true;

@@ -2,7 +2,7 @@
 /// Sizes inside a tetrahedral mesh: the size at a point of an element, interpolated from the
 /// sizes at its corners.
 /// </summary>
-internal static class bjn
+internal static class TetraMeshSizes
 {
     /// <summary>
     /// The size at the point whose coordinates along the element's edges (the weights of corners 1

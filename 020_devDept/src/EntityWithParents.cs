@@ -5,13 +5,13 @@ using devDept.Eyeshot.Entities;
 /// An entity with the block references it sits in (innermost on top) and whether it is to be
 /// evaluated.
 /// </summary>
-internal class anx
+internal class EntityWithParents
 {
     public Entity Entity;
     public Stack<BlockReference> Parents;
     public bool Evaluate;
 
-    public anx(Entity entity, Stack<BlockReference> parents, bool evaluate)
+    public EntityWithParents(Entity entity, Stack<BlockReference> parents, bool evaluate)
     {
         Entity = entity;
         Parents = parents;

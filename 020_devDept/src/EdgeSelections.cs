@@ -1,7 +1,7 @@
 /// <summary>
 /// Holds the base of the edge selections.
 /// </summary>
-internal static class avy
+internal static class EdgeSelections
 {
     /// <summary>
     /// A selection of mesh edges, asked whether it holds an edge.

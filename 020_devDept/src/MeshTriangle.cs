@@ -4,11 +4,11 @@ using System;
 /// A triangle of a mesh as its three vertex indices (a face of a tetrahedron, as Bits.sdj writes
 /// it into nwi()), with its centroid and unit normal in a frame.
 /// </summary>
-internal sealed class ajl
+internal sealed class MeshTriangle
 {
     private readonly uint[] vertices = new uint[3];
 
-    public ajl()
+    public MeshTriangle()
     {
     }
 

@@ -1,7 +1,7 @@
 /// <summary>
 /// Walks the elements around a vertex.
 /// </summary>
-internal static class brc
+internal static class ElementsAroundVertex
 {
     /// <summary>
     /// Appends the vertices of the elements (rows of the view) that hold the vertex, the vertex

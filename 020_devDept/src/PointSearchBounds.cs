@@ -1,18 +1,18 @@
 /// <summary>
 /// Holds the box a point search is bounded by.
 /// </summary>
-internal static class ahx
+internal static class PointSearchBounds
 {
     /// <summary>
     /// An axis-aligned box, by its lowest and highest corners.
     /// </summary>
-    internal sealed class ahz
+    internal sealed class AxisAlignedBox
     {
         private readonly double[] lowest;
 
         private readonly double[] highest;
 
-        public ahz(double[] lowest, double[] highest)
+        public AxisAlignedBox(double[] lowest, double[] highest)
         {
             this.lowest = lowest;
             this.highest = highest;

@@ -2,7 +2,7 @@
 /// The record of a meshing run: its input lists and the figures the run reports (ReportWriter2
 /// prints them, PairSelection fills the counts of what it marked).
 /// </summary>
-internal static class bke
+internal static class MeshingRun
 {
     internal sealed class StateRecord
     {

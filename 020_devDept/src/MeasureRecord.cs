@@ -5,11 +5,11 @@ using System.Collections.Generic;
 /// value, mqs) and first reference (the units record, mqr). DimensionReference scales a
 /// conversion-based unit by it.
 /// </summary>
-internal abstract class amv : MeasureWithUnit
+internal abstract class MeasureRecord : MeasureWithUnit
 {
     private int unitId = -1;
 
-    protected amv(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
+    protected MeasureRecord(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
     {
         Value = data.GetNumber(0, 0);
