@@ -25,12 +25,12 @@ internal class CoordinateMapper
 
 	public virtual uint MapPointIndex(uint idxPntOrig)
 	{
-		return locator.fds(idxPntOrig);
+		return locator.NearestVertex(idxPntOrig);
 	}
 
 	public bool TryLocate(double[] inPnt, ref uint idxTargetVertexNew, Options arrType)
 	{
-		return locator.fdu(inPnt, ref idxTargetVertexNew, arrType);
+		return locator.SizeAt(inPnt, ref idxTargetVertexNew, arrType);
 	}
 
 	/// <summary>
@@ -45,7 +45,7 @@ internal class CoordinateMapper
 		// Loops from the start offset to the end offset, so the end offset is excluded.
 		for (uint position = _arrayIndOnTargetSkin.StartOffset(); position != _arrayIndOnTargetSkin.EndOffset(); position++) {
 			uint indPntTargetOnSkinCES = _arrayIndOnTargetSkin.ValueAt(position);
-			if (!locator.fdt(indPntTargetOnSkinCES)) {
+			if (!locator.HasSize(indPntTargetOnSkinCES)) {
 				uint idxTargetVertexNew = uint.MaxValue;
 				BitPatcher.etb(wndTarget.oan(indPntTargetOnSkinCES), (CopyMode)wndTarget, 0u, array, num);
 				if (TryLocate(array, ref idxTargetVertexNew, arrRem)) {
@@ -62,6 +62,6 @@ internal class CoordinateMapper
 
 	public TetraMeshSearch GetGrid()
 	{
-		return locator.fdp();
+		return locator.Search();
 	}
 }

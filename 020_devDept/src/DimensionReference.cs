@@ -56,8 +56,8 @@ internal sealed class DimensionReference : UnitsScope
 		double a = 1.0;
 		JoinNode b = Dimension as JoinNode;
 		if (b != null) {
-			a = b.mqs;
-			OffsetNode c = b.mqr.FindHeaderRecord();
+			a = b.MeasureValue;
+			OffsetNode c = b.MeasureUnits.FindHeaderRecord();
 			if (c != null) {
 				if (c.nxl == StringTable.GetString(-1373325041) && c.nxm == StringTable.GetString(-1373325055)) {
 					a = a;
@@ -82,8 +82,8 @@ internal sealed class DimensionReference : UnitsScope
 		double a = 1.0;
 		MirrorNode b = Dimension as MirrorNode;
 		if (b != null) {
-			a = b.mqs;
-			OffsetNode c = b.mqr.FindHeaderRecord();
+			a = b.MeasureValue;
+			OffsetNode c = b.MeasureUnits.FindHeaderRecord();
 			if (c != null && c.nxm == StringTable.GetString(-1373324571)) {
 				a = a;
 			}

@@ -8,6 +8,6 @@ internal static class EdgeSelections
     /// </summary>
     internal abstract class SelectionBase
     {
-        public abstract bool __n32fb60655e816dfed57dd5e0(EdgeKey key);
+        public abstract bool IsMarked(EdgeKey key);
     }
 }

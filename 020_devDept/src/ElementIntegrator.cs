@@ -34,15 +34,15 @@ internal sealed class ElementIntegrator
 		{
 			return;
 		}
-		Bits.sdj(offset, index, view, 0u, triangle.nwi());
-		triangle.lls(frame, ref centroid);
+		Bits.sdj(offset, index, view, 0u, triangle.Vertices());
+		triangle.Centroid(frame, ref centroid);
 		side = 0u;
 		// Each side pairs vertex i with vertex (i+1) mod 3, so side 2 closes the loop back to
 		// vertex 0.
 		while (side < 3u)
 		{
-			startVertex = triangle.lli(side);
-			endVertex = triangle.lli((side + 1u) % 3u);
+			startVertex = triangle.VertexAt(side);
+			endVertex = triangle.VertexAt((side + 1u) % 3u);
 			buffers.jts(startVertex, first);
 			buffers.jts(endVertex, second);
 			BitPatcher.ett(frame.oam(startVertex), frame.oam(endVertex), edge);
@@ -63,7 +63,7 @@ internal sealed class ElementIntegrator
 			weight = correction + factor * (sum - correction);
 		}
 		weight *= 0.3333333333333333 * Bits.sdq();
-		triangle.llz(frame, output);
+		triangle.Normal(frame, output);
 		BitPatcher.eua(weight, 0u, centroid, 0u, output);
 	}
 }

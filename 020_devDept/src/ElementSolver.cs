@@ -65,7 +65,7 @@ internal sealed class ElementSolver
 		PointSearchScratch pars = new PointSearchScratch(new VisitedElements(1u), 4u);
 		// uint.MaxValue marks an index as unassigned, both in ArrayInd and in the search results.
 		idxInTargArr3d3 = uint.MaxValue;
-		kdtrees3d3.mgx();
+		kdtrees3d3.BuildBoxes();
 		XYZtol.jtq(pointCount);
 		for (idx3d3 = 0u; idx3d3 < arrayIndOnTargetSkin.Length(); idx3d3 += 1u) {
 			indtrim3d3 = arrayIndOnTargetSkin.ValueAt(idx3d3);
@@ -77,12 +77,12 @@ internal sealed class ElementSolver
 			if (!reversedSkin || !arrTypeTarget3d3.ull()) {
 				uint nearestIndex = idxInTargArr3d3;
 				BitPatcher.etl(wnd.oan(indtrim3d3), wnd, 0u, pt3d3);
-				flag3d3 = kdtrees3d3.mhh(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);
+				flag3d3 = kdtrees3d3.FindElement(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);
 				if (flag3d3) {
 					Bits par = new Bits(trims.RowOffset(nearestIndex), trims);
-					flag3d3 = TetraMeshSizes.tcx(parrptparTarget3d3, par, arrTypeTarget3d3, XYZtol);
+					flag3d3 = TetraMeshSizes.Interpolate(parrptparTarget3d3, par, arrTypeTarget3d3, XYZtol);
 				} else {
-					idpntInputArrTrimPnt3d3 = kdtrees3d3.mhe(pt3d3);
+					idpntInputArrTrimPnt3d3 = kdtrees3d3.NearestVertex(pt3d3);
 					flag3d3 = idpntInputArrTrimPnt3d3 != idxInTargArr3d3;
 					if (flag3d3) {
 						XYZtol.jts(idpntInputArrTrimPnt3d3, arrTypeTarget3d3);

@@ -7,7 +7,7 @@ internal static class ElementsAroundVertex
     /// Appends the vertices of the elements (rows of the view) that hold the vertex, the vertex
     /// included, in row order.
     /// </summary>
-    public static void vfi(MatrixView elements, ElementCollector target, uint vertex)
+    public static void AppendVertices(MatrixView elements, ElementCollector target, uint vertex)
     {
         uint width = elements.ElementWidth();
         for (uint row = 0u; row < elements.ElementCount(); row++)

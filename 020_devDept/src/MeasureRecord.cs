@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// A length or angle measure with its unit, read from a parsed record as its first number (the
-/// value, mqs) and first reference (the units record, mqr). DimensionReference scales a
+/// value, MeasureValue) and first reference (the units record, MeasureUnits). DimensionReference scales a
 /// conversion-based unit by it.
 /// </summary>
 internal abstract class MeasureRecord : MeasureWithUnit
@@ -16,9 +16,9 @@ internal abstract class MeasureRecord : MeasureWithUnit
         unitId = data.GetInteger(0, 0);
     }
 
-    internal double mqs => Value;
+    internal double MeasureValue => Value;
 
-    internal UnitsScope mqr => Units;
+    internal UnitsScope MeasureUnits => Units;
 
     /// <summary>The unit is looked up once all records are read; an entry that is no units record leaves it null.</summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)

@@ -15,22 +15,22 @@ internal sealed class MeshSizeLocator
         this.sizes = sizes;
         this.search = search;
         this.box = box;
-        search.mgx();
+        search.BuildBoxes();
     }
 
-    public TetraMeshSearch fdp()
+    public TetraMeshSearch Search()
     {
         return search;
     }
 
     /// <summary>The old vertex nearest the point, uint.MaxValue when there is none.</summary>
-    public uint fds(uint point)
+    public uint NearestVertex(uint point)
     {
-        return search.mhe(search.PointAt(point));
+        return search.NearestVertex(search.PointAt(point));
     }
 
     /// <summary>Whether the point has its size already.</summary>
-    public bool fdt(uint point)
+    public bool HasSize(uint point)
     {
         return point < sizes.Length() && sizes.ValueAt(point) > 0.0;
     }
@@ -39,19 +39,19 @@ internal sealed class MeshSizeLocator
     /// The size at the point into size, and the element that holds it or else the nearest old
     /// vertex into found; false for a point outside the box or a mesh without vertices.
     /// </summary>
-    public bool fdu(double[] point, ref uint found, Options size)
+    public bool SizeAt(double[] point, ref uint found, Options size)
     {
         if (box != null && !box.Contains(point))
             return false;
         double[] coordinates = new double[3];
         uint element = uint.MaxValue;
-        if (search.mhh(point, ref element, coordinates, 1E-06, true, null)
-            && TetraMeshSizes.tcx(coordinates, new Bits(search.Elements().RowOffset(element), search.Elements()), size, sizes))
+        if (search.FindElement(point, ref element, coordinates, 1E-06, true, null)
+            && TetraMeshSizes.Interpolate(coordinates, new Bits(search.Elements().RowOffset(element), search.Elements()), size, sizes))
         {
             found = element;
             return true;
         }
-        uint vertex = search.mhe(point);
+        uint vertex = search.NearestVertex(point);
         if (vertex == uint.MaxValue)
             return false;
         sizes.jts(vertex, size);

@@ -2,7 +2,7 @@ using System;
 
 /// <summary>
 /// A triangle of a mesh as its three vertex indices (a face of a tetrahedron, as Bits.sdj writes
-/// it into nwi()), with its centroid and unit normal in a frame.
+/// it into Vertices()), with its centroid and unit normal in a frame.
 /// </summary>
 internal sealed class MeshTriangle
 {
@@ -13,19 +13,19 @@ internal sealed class MeshTriangle
     }
 
     /// <summary>The three vertices, to be written in place.</summary>
-    public uint[] nwi()
+    public uint[] Vertices()
     {
         return vertices;
     }
 
     /// <summary>The vertex at the corner 0, 1 or 2.</summary>
-    public uint lli(uint corner)
+    public uint VertexAt(uint corner)
     {
         return vertices[corner];
     }
 
     /// <summary>The centroid of the triangle's points.</summary>
-    public void lls(CoordinateFrame frame, ref double[] centroid)
+    public void Centroid(CoordinateFrame frame, ref double[] centroid)
     {
         for (int axis = 0; axis < centroid.Length; axis++)
             centroid[axis] = 0.0;
@@ -40,7 +40,7 @@ internal sealed class MeshTriangle
     /// <summary>
     /// The unit normal (b - a) x (c - a) of the triangle abc; zero for a degenerate one.
     /// </summary>
-    public void llz(CoordinateFrame frame, double[] normal)
+    public void Normal(CoordinateFrame frame, double[] normal)
     {
         double[] u = new double[3];
         double[] v = new double[3];

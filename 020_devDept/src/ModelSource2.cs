@@ -268,7 +268,7 @@ internal class ModelSource2
         uint count = 0u;
         for (uint position = start; position < end; position++)
         {
-            if (kept.__n32fb60655e816dfed57dd5e0(view[position]))
+            if (kept.IsMarked(view[position]))
                 count++;
         }
         return count;

@@ -81,7 +81,7 @@ internal class PairSelection : EdgeSelections.SelectionBase
     /// <summary>
     /// Indices past the end of the list read as unmarked.
     /// </summary>
-    public virtual bool __n32fb60655e816dfed57dd5e0(uint edgeIndex)
+    public virtual bool IsMarked(uint edgeIndex)
     {
         if (edgeIndex < flags.Count)
             return flags[Convert.ToInt32(edgeIndex)];
@@ -94,7 +94,7 @@ internal class PairSelection : EdgeSelections.SelectionBase
     /// </summary>
     public virtual bool Mark(uint edgeIndex)
     {
-        bool flag = !__n32fb60655e816dfed57dd5e0(edgeIndex);
+        bool flag = !IsMarked(edgeIndex);
         if (flag)
         {
             if (flags.Count <= edgeIndex)
@@ -220,9 +220,9 @@ internal class PairSelection : EdgeSelections.SelectionBase
     /// <summary>
     /// With StrictPairs, a pair counts only if both of its edge indices are also flagged.
     /// </summary>
-    public override bool __n32fb60655e816dfed57dd5e0(EdgeKey key)
+    public override bool IsMarked(EdgeKey key)
     {
-        if (StrictPairs && (!__n32fb60655e816dfed57dd5e0(key.VertexAt(0U)) || !__n32fb60655e816dfed57dd5e0(key.VertexAt(1U))))
+        if (StrictPairs && (!IsMarked(key.VertexAt(0U)) || !IsMarked(key.VertexAt(1U))))
             return false;
         return primaryPairs.Contains(key);
     }

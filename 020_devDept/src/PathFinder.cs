@@ -113,7 +113,7 @@ internal sealed class PathFinder
 		if (v2 == v3)
 		{
 			uint length = verticesList.Length();
-			ElementsAroundVertex.vfi(boundary, scratch, v2);
+			ElementsAroundVertex.AppendVertices(boundary, scratch, v2);
 			ArrayOps2.pmp(scratch.StartOffset() + length, scratch.EndOffset() - length, scratch);
 			uint end = ValueUtil.qqq(scratch.StartOffset(), scratch.StartOffset() + length, scratch, scratch.StartOffset() + length, scratch.EndOffset(), scratch);
 			scratch.Resize(end - scratch.StartOffset());

@@ -1,5 +1,5 @@
 /// <summary>
-/// The scratch of a point search (TetraMeshSearch.mhh): the visited elements and room for the coordinates of
+/// The scratch of a point search (TetraMeshSearch.FindElement): the visited elements and room for the coordinates of
 /// width values each.
 /// </summary>
 internal sealed class PointSearchScratch

@@ -102,7 +102,7 @@ internal sealed class SubgraphSolver
                 Bits.sdg(num5, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
                 if (!hashSet.Contains(edge))
                 {
-                    if (!this.edgeLookup.__n32fb60655e816dfed57dd5e0(edge))
+                    if (!this.edgeLookup.IsMarked(edge))
                     {
                         // Multiplying by d lets a negative d reverse the order. When d is 0 the
                         // score is not recomputed and keeps its previous value, which starts at 0.

@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// Finds points in a tetrahedral mesh: the element that holds a point, with the point's
 /// coordinates in it, and the mesh vertex nearest a point. The search runs over the elements'
-/// bounding boxes, built once by mgx.
+/// bounding boxes, built once by BuildBoxes.
 /// </summary>
 internal sealed class TetraMeshSearch
 {
@@ -40,7 +40,7 @@ internal sealed class TetraMeshSearch
     }
 
     /// <summary>Builds the elements' bounding boxes.</summary>
-    public void mgx()
+    public void BuildBoxes()
     {
         uint count = elements.ElementCount();
         boxes = new double[count][];
@@ -63,7 +63,7 @@ internal sealed class TetraMeshSearch
     /// <summary>
     /// The mesh vertex nearest the point, uint.MaxValue when there is none.
     /// </summary>
-    public uint mhe(double[] point)
+    public uint NearestVertex(double[] point)
     {
         uint nearest = uint.MaxValue;
         double best = double.MaxValue;
@@ -87,7 +87,7 @@ internal sealed class TetraMeshSearch
     /// weights of corners 1 to 3). With clamp, coordinates just outside are brought onto the
     /// element. False when no element holds the point.
     /// </summary>
-    public bool mhh(double[] point, ref uint element, double[] coordinates, double tolerance, bool clamp, PointSearchScratch scratch)
+    public bool FindElement(double[] point, ref uint element, double[] coordinates, double tolerance, bool clamp, PointSearchScratch scratch)
     {
         for (uint candidate = 0u; candidate < boxes.Length; candidate++)
         {

@@ -8,7 +8,7 @@ internal static class TetraMeshSizes
     /// The size at the point whose coordinates along the element's edges (the weights of corners 1
     /// to 3) are given, into result; false when a corner has no size.
     /// </summary>
-    public static bool tcx(double[] coordinates, Bits element, Options result, BufferPair sizes)
+    public static bool Interpolate(double[] coordinates, Bits element, Options result, BufferPair sizes)
     {
         double[] weights = { 1.0 - coordinates[0] - coordinates[1] - coordinates[2], coordinates[0], coordinates[1], coordinates[2] };
         double size = 0.0;

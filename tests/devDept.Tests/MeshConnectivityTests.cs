@@ -64,7 +64,7 @@ namespace devDept.Tests
             Assert.True(selection.Mark(new EdgeKey(7, 4), true));
             Assert.Single(selection.GetPairs());
             Assert.Equal(2u, selection.GetPairCount());
-            Assert.True(selection.__n32fb60655e816dfed57dd5e0(new EdgeKey(7, 4)));
+            Assert.True(selection.IsMarked(new EdgeKey(7, 4)));
             // A key whose ends are one vertex is no edge.
             Assert.False(selection.Mark(new EdgeKey(5, 5), true));
         }
