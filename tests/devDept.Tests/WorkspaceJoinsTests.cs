@@ -65,7 +65,7 @@ namespace devDept.Tests
 
             // the workspace fits its open block (the root) through a new reference to it, at its base point
             var scene = new ParentBlockReference(new Translation(0, 0, 0), document.RootBlock.Name);
-            viewport.hrm(new List<Entity> { scene }, false, false, Camera.perspectiveFitType.Accurate, false, false, 0, false, true, false);
+            viewport.ZoomFitEntities(new List<Entity> { scene }, false, false, Camera.perspectiveFitType.Accurate, false, false, 0, false, true, false);
 
             Assert.True(Point3D.AreEqual(new Point3D(20, 40, 0), viewport.Camera.Target, 1e-9));
         }

@@ -132,7 +132,7 @@ namespace devDept.Eyeshot.Control
 
         internal void DrawTexture(Graphics.TextureBase textureBase, Rectangle rectangle, bool drawBackground, bool hdwAcceleration, float drawScaleFactor)
         {
-            GetActiveViewport().hrb(textureBase, rectangle, drawScaleFactor, drawBackground, hdwAcceleration, false);
+            GetActiveViewport().DrawToTexture(textureBase, rectangle, drawScaleFactor, drawBackground, hdwAcceleration, false);
         }
 
         /// <summary>
@@ -848,7 +848,7 @@ namespace devDept.Eyeshot.Control
         /// </summary>
         private void ZoomFit(IList<Entity> entList, bool selectedOnly, int margin, bool animate, bool onlyVisibleInDrawArea)
         {
-            GetActiveViewport().hrm(entList, selectedOnly, GetActiveViewport().Zoom.FitLabels, GetActiveViewport().Zoom.PerspectiveFitMode, false, onlyVisibleInDrawArea, margin, animate, true, false);
+            GetActiveViewport().ZoomFitEntities(entList, selectedOnly, GetActiveViewport().Zoom.FitLabels, GetActiveViewport().Zoom.PerspectiveFitMode, false, onlyVisibleInDrawArea, margin, animate, true, false);
         }
 
         /// <summary>
@@ -915,7 +915,7 @@ namespace devDept.Eyeshot.Control
         /// <param name="p2">Second vertex of the diagonal in control coordinates.</param>
         public virtual void ZoomWindow(Point p1, Point p2)
         {
-            GetActiveViewport().hrl(p1, p2, AnimateCamera);
+            GetActiveViewport().ZoomWindow(p1, p2, AnimateCamera);
         }
 
         #endregion

@@ -181,7 +181,7 @@ namespace devDept.Eyeshot.Control
                     CompositeProgressiveFrame(true, !params_.isLastBatch);
 
                     // MagnifyingGlass needs to be updated in progressive drawing
-                    MagnifyingGlass.flu(true);
+                    MagnifyingGlass.SetImageOutdated(true);
                 }
             }
             #endregion
@@ -249,8 +249,8 @@ namespace devDept.Eyeshot.Control
                 paint = RepeatActionClick(eventArgs, false, currentViewport, ref paint);
             else
             {
-                MagnifyingGlass.flu(false);
-                MagnifyingGlass.flq(this, eventArgs.Location);
+                MagnifyingGlass.SetImageOutdated(false);
+                MagnifyingGlass.Down(this, eventArgs.Location);
                 paint = true;
             }
 
@@ -536,13 +536,13 @@ namespace devDept.Eyeshot.Control
             var originalShaderParams = drawEntitiesParams.ShaderParams;
             drawEntitiesParams.ShaderParams = CreateReflectionShaderParams(drawEntitiesParams);
 
-            if (viewport.hqa() == null)
-                viewport.hqb();
+            if (viewport.PlanarReflectionShaders() == null)
+                viewport.CreatePlanarReflectionShaders();
 
-            RenderContext.CheckShadersAndLights(viewport.hqa(), RenderedDisplaySettings.RealisticShadowQuality, GetActiveViewport().Background);
+            RenderContext.CheckShadersAndLights(viewport.PlanarReflectionShaders(), RenderedDisplaySettings.RealisticShadowQuality, GetActiveViewport().Background);
 
             RenderContext.PushShader();
-            RenderContext.SetShaders(viewport.hqa(), true, null);
+            RenderContext.SetShaders(viewport.PlanarReflectionShaders(), true, null);
 
             drawEntitiesParams.PlanarReflections = true;
             DrawEntities(drawEntitiesParams);

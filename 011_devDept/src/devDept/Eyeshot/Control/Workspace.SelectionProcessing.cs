@@ -446,7 +446,7 @@ namespace devDept.Eyeshot.Control
 
 			SelectedItem[] crossingItems;
 			GetVisibleItemIndices(vp, selectionBox, firstOnly, Entities, SubItemKind.Label, selectableOnly, false, false, out crossingItems);
-			_ = GetActiveViewport().hkb;
+			_ = GetActiveViewport().PickLabels;
 
 			//ItemsSelection
 			for (int i = 0; i < crossingItems.Length; i++)
@@ -647,7 +647,7 @@ namespace devDept.Eyeshot.Control
 
 			Viewport clientViewport = GetActiveViewport();
 
-			PlaneEquation[] planes = clientViewport.hpm(selectionBox, out Segment3D[] activeCameraRectFrustumSegments);
+			PlaneEquation[] planes = clientViewport.GetSelectionBoxFrustum(selectionBox, out Segment3D[] activeCameraRectFrustumSegments);
 			// When no frustum planes can be built, the result is an empty index array and entities
 			// stays null.
 			if (planes == null)

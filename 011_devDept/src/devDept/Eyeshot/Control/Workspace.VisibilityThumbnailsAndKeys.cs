@@ -593,7 +593,7 @@ namespace devDept.Eyeshot.Control
         {
             if (this.RenderContext != null)
             {
-                return GetActiveViewport().hqg(size, backgroundColor);
+                return GetActiveViewport().GetThumbnailPng(size, backgroundColor);
             }
             return null;
         }
@@ -685,7 +685,7 @@ namespace devDept.Eyeshot.Control
                     reader.OpenTo(thumbnailDesign.Document, null, false);
                     thumbnailDesign.ZoomFit();
                     // An empty background color becomes white.
-                    UpdateThumbnail thumbnailUpdater = new UpdateThumbnail(fileName, reader.FileSerializer, thumbnailDesign.ActiveViewport.hqg(256, backgroundColor.IsEmpty ? Color.White : backgroundColor));
+                    UpdateThumbnail thumbnailUpdater = new UpdateThumbnail(fileName, reader.FileSerializer, thumbnailDesign.ActiveViewport.GetThumbnailPng(256, backgroundColor.IsEmpty ? Color.White : backgroundColor));
                     thumbnailUpdater.DoWork();
                     if (!string.IsNullOrEmpty(thumbnailUpdater.Log))
                     {
@@ -743,7 +743,7 @@ namespace devDept.Eyeshot.Control
             {
                 // The rotation is re-centred on the viewport middle, for example 400,300 for an
                 // 800x600 viewport.
-                viewport.hro(viewport.Size.Width / 2, viewport.Size.Height / 2);
+                viewport.SetRotationPointUnder(viewport.Size.Width / 2, viewport.Size.Height / 2);
             }
             if (viewport.Rotate.RotationMode == rotationType.Trackball)
             {

@@ -17,10 +17,10 @@ namespace devDept.Eyeshot.Control
         /// <summary>Whether the magnified image must be taken again from the scene (a new frame was drawn under it).</summary>
         internal static bool imageOutdated;
 
-        internal static void flu(bool outdated) => imageOutdated = outdated;
+        internal static void SetImageOutdated(bool outdated) => imageOutdated = outdated;
 
         /// <summary>The button is pressed: the glass is shown at <paramref name="at"/>.</summary>
-        internal static void flq(IWorkspace owner, Point at)
+        internal static void Down(IWorkspace owner, Point at)
         {
             location = at;
             visible = true;

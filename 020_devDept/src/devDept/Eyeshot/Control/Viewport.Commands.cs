@@ -44,14 +44,14 @@ namespace devDept.Eyeshot.Control
         {
             if (parentWorkspace?.Document == null)
                 return;
-            hrm(parentWorkspace.Document.Entities, selectedOnly, false, Camera.perspectiveFitType.Accurate, false, false, margin, false, true, false);
+            ZoomFitEntities(parentWorkspace.Document.Entities, selectedOnly, false, Camera.perspectiveFitType.Accurate, false, false, margin, false, true, false);
         }
 
         /// <summary>
         /// Fits the entities given (the selected ones only when asked and there are some; all of them otherwise) with a
         /// margin in pixels. The labels, the visibility in the draw area and the animation are the renderer's.
         /// </summary>
-        internal void hrm(IList<Entity> entities, bool selectedOnly, bool fitLabels, Camera.perspectiveFitType perspectiveFitMode, bool flag1, bool onlyVisibleInDrawArea, int margin, bool animate, bool flag2, bool flag3)
+        internal void ZoomFitEntities(IList<Entity> entities, bool selectedOnly, bool fitLabels, Camera.perspectiveFitType perspectiveFitMode, bool flag1, bool onlyVisibleInDrawArea, int margin, bool animate, bool flag2, bool flag3)
         {
             var items = new List<SelectedItem>();
             foreach (Entity entity in entities)
@@ -69,7 +69,7 @@ namespace devDept.Eyeshot.Control
         }
 
         /// <summary>Fits the window between two control points: its center becomes the view's and it fills the viewport.</summary>
-        internal void hrl(Point p1, Point p2, bool animate)
+        internal void ZoomWindow(Point p1, Point p2, bool animate)
         {
             if (p1.X == p2.X || p1.Y == p2.Y)
                 return;
@@ -86,20 +86,20 @@ namespace devDept.Eyeshot.Control
         }
 
         /// <summary>Draws the viewport into a texture (the renderer's: nothing is drawn here).</summary>
-        internal void hrb(TextureBase texture, Rectangle rectangle, float drawScaleFactor, bool drawBackground, bool hdwAcceleration, bool flag) { }
+        internal void DrawToTexture(TextureBase texture, Rectangle rectangle, float drawScaleFactor, bool drawBackground, bool hdwAcceleration, bool flag) { }
 
         /// <summary>The point the next rotations turn about, under the viewport point given.</summary>
-        internal void hro(int x, int y) => SetRotationPoint(x, y);
+        internal void SetRotationPointUnder(int x, int y) => SetRotationPoint(x, y);
 
         /// <summary>The labels the pick reads.</summary>
-        internal LabelList hkb => Labels;
+        internal LabelList PickLabels => Labels;
 
         /// <summary>The image of the part of the viewport given (blank: the renderer's).</summary>
         public Bitmap RenderToBitmap(RectangleF rectangle, Size size, float lineWeightFactor, bool drawBackground, bool hdwAcceleration, bool flag)
             => RenderToBitmap(size, lineWeightFactor, drawBackground, hdwAcceleration);
 
         /// <summary>A square thumbnail of the viewport as PNG bytes, on the background color given (the scene is the renderer's).</summary>
-        internal byte[] hqg(int size, Color backgroundColor)
+        internal byte[] GetThumbnailPng(int size, Color backgroundColor)
         {
             using (Bitmap bitmap = RenderToBitmap(new Size(size, size), 1, true, true))
             using (var stream = new MemoryStream())
@@ -115,7 +115,7 @@ namespace devDept.Eyeshot.Control
         /// The frustum of a selection box (control pixels): the four planes through the camera rays at its sides and the
         /// near and far planes, each positive inside; <paramref name="segments"/> are the rays at its corners.
         /// </summary>
-        internal PlaneEquation[] hpm(Rectangle selectionBox, out Segment3D[] segments)
+        internal PlaneEquation[] GetSelectionBoxFrustum(Rectangle selectionBox, out Segment3D[] segments)
         {
             var corners = new[] { new Point(selectionBox.Left, selectionBox.Top), new Point(selectionBox.Right, selectionBox.Top),
                 new Point(selectionBox.Right, selectionBox.Bottom), new Point(selectionBox.Left, selectionBox.Bottom) };

@@ -14,10 +14,10 @@ namespace devDept.Eyeshot.Control
         /// <summary>The shaders the planar reflections are drawn with, by type; null until made.</summary>
         internal Dictionary<shaderType, IShaderTechnique> GetPlanarReflectionShaders() => planarReflectionShaders;
 
-        internal Dictionary<shaderType, IShaderTechnique> hqa() => GetPlanarReflectionShaders();
+        internal Dictionary<shaderType, IShaderTechnique> PlanarReflectionShaders() => GetPlanarReflectionShaders();
 
         /// <summary>Makes the planar reflections' shader table (empty: no program is compiled here).</summary>
-        internal void hqb() => planarReflectionShaders = new Dictionary<shaderType, IShaderTechnique>();
+        internal void CreatePlanarReflectionShaders() => planarReflectionShaders = new Dictionary<shaderType, IShaderTechnique>();
 
         /// <summary>The depth texture of a layout's pass, which the selection's halo reads; none without a device.</summary>
         internal TextureBase GetDepthTexture(int layout) => null;
