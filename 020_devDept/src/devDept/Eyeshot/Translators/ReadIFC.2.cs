@@ -121,7 +121,7 @@ namespace devDept.Eyeshot.Translators
 
                             // Opening geometry that uses a different placement than its host must
                             // be cut in placed coordinates. In that case the host is transformed
-                            // first, and aesw is told through flag.
+                            // first, and CutOpenings is told through flag.
                             if (!flag)
                             {
                                 var openingContext = new ReadIFC.OpeningContext
@@ -135,12 +135,12 @@ namespace devDept.Eyeshot.Translators
                                 }
                             }
 
-                            entity = aesw(entity, ifcElement, flag, out entities);
+                            entity = CutOpenings(entity, ifcElement, flag, out entities);
                         }
                     }
 
                     // Non-nested products without a conflicting opening are transformed only now,
-                    // after aesw has worked in local coordinates.
+                    // after CutOpenings has worked in local coordinates.
                     if (!flag)
                     {
                         entity.TransformBy(identity);

@@ -40,7 +40,7 @@ namespace devDept.Eyeshot.Translators
             Solid firstOperand;
             Solid[] solids = this.EvaluateBooleanResult(booleanResult, ref context, true, out firstOperand);
             if (solids != null)
-              entity1 = (Entity) this.aesq(solids);
+              entity1 = (Entity) this.JoinSolids(solids);
           }
           else if (item is IIfcVertexPoint ifcVertexPoint)
           {
@@ -98,7 +98,7 @@ namespace devDept.Eyeshot.Translators
                   axis1.TransformBy(transformation);
                   // Revolution needs radians. The angle is converted only when the file declares
                   // degrees; otherwise the raw value is taken to be radians already.
-                  double AngleInDegree = this.aero != ReadIFC.AngleUnitKind.Degrees ? (double) ifcRevolvedAreaSolid.Angle : Utility.DegToRad((double) ifcRevolvedAreaSolid.Angle);
+                  double AngleInDegree = this.angleUnit != ReadIFC.AngleUnitKind.Degrees ? (double) ifcRevolvedAreaSolid.Angle : Utility.DegToRad((double) ifcRevolvedAreaSolid.Angle);
                   // The segment count grows with the profile's distance from the axis: a farther
                   // profile traces a longer arc and needs more segments to stay within the
                   // deviation.
@@ -245,7 +245,7 @@ namespace devDept.Eyeshot.Translators
           {
             using (new LicenseScope())
             {
-              entity1 = (Entity) this.aetm(ifcAdvancedBrep);
+              entity1 = (Entity) this.ConvertAdvancedBrep(ifcAdvancedBrep);
             }
           }
           else if (item is IIfcMappedItem mappedItem)

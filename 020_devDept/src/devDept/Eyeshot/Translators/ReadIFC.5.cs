@@ -383,11 +383,11 @@ namespace devDept.Eyeshot.Translators
                         var res = SubstractOperation(firstArg, results, result.EntityLabel.ToString(), out tt);
                         // DIFFERENCE with trimming: when the subtraction reports success but the
                         // bbCheck test on its result against an epsilon from the first operand's
-                        // bounds fails, the space solid is handed to aese.izn and returned alone
+                        // bounds fails, the space solid is handed to solidKeeper.Restore and returned alone
                         // in place of the difference result.
                         if (trim && res && !bbCheck(tt, DefineEps(sMin, sMax)))
                         {
-                            aese.izn(spaceSolid);
+                            solidKeeper.Restore(spaceSolid);
                             firstArg = new Entities.Solid[1] { spaceSolid }; // Sensor inside IfcSpace half inside/half outside of Wall
                             return firstArg;
                         }
@@ -433,13 +433,13 @@ namespace devDept.Eyeshot.Translators
                     else
                         firstArg[0] = (Entities.Solid)item;
 
-                    // spaceSolid always names the first converted solid, before aese.izm is
+                    // spaceSolid always names the first converted solid, before solidKeeper.Keep is
                     // applied when trimming. A nested boolean result instead passes up the
                     // spaceSolid of its own first operand.
                     spaceSolid = firstArg[0];
 
                     if (trim)
-                        aese.izm(firstArg[0]);
+                        solidKeeper.Keep(firstArg[0]);
                 }
             }
 

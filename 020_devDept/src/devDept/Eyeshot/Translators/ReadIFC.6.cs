@@ -157,7 +157,7 @@ namespace devDept.Eyeshot.Translators
 					{
 						// Circle and ellipse parameters are angles and are converted to radians
 						// only when the angle unit is degrees. For example, 90 becomes π/2.
-						if (aero != AngleUnitKind.Degree)
+						if (angleUnit != AngleUnitKind.Degree)
 							return length;
 						else
 							return Utility.DegToRad(length);
@@ -220,7 +220,7 @@ namespace devDept.Eyeshot.Translators
 				case Circle _:
 				case Ellipse _:
 					{
-						if (aero != AngleUnitKind.Degree)
+						if (angleUnit != AngleUnitKind.Degree)
 							return length;
 						else
 							return Utility.RadToDeg(length);
@@ -364,7 +364,7 @@ namespace devDept.Eyeshot.Translators
 										// name, so the same material used in several layers keeps
 										// one entry per layer.
 										properties.Materials.Add(i.ToString() + StringTable.GetString(-1373336038) + (string)matLay.Name, (double)layerList[i].LayerThickness);
-										aeux(a, matLay.HasRepresentation.ToArray());
+										ApplyMaterial(a, matLay.HasRepresentation.ToArray());
 									}
 								}
 								break;
@@ -375,13 +375,13 @@ namespace devDept.Eyeshot.Translators
 								// because a list carries no thickness.
 								var fMat = asList.Materials[0];
 								properties.Materials.Add(fMat.Name.ToString(), double.NaN);
-								aeux(a, fMat.HasRepresentation.ToArray());
+								ApplyMaterial(a, fMat.HasRepresentation.ToArray());
 								break;
 							}
 						case IIfcMaterial asMaterial:
 							{
 								properties.Materials.Add(asMaterial.Name.ToString(), double.NaN);
-								aeux(a, asMaterial.HasRepresentation.ToArray());
+								ApplyMaterial(a, asMaterial.HasRepresentation.ToArray());
 								break;
 							}
 					}

@@ -17,7 +17,7 @@ namespace devDept.Eyeshot.Translators
     public partial class ReadIFC
     {
         /// <summary>The first operand of the outermost boolean result as it was before the booleans, to give it back untouched.</summary>
-        private readonly SolidKeeper aese = new SolidKeeper();
+        private readonly SolidKeeper solidKeeper = new SolidKeeper();
 
         /// <summary>Keeps a copy of a solid and puts it back.</summary>
         private sealed class SolidKeeper
@@ -25,14 +25,14 @@ namespace devDept.Eyeshot.Translators
             private readonly List<(Solid Solid, IList<Solid.Portion> Portions)> kept = new List<(Solid, IList<Solid.Portion>)>();
 
             /// <summary>Keeps a copy of the solid's portions.</summary>
-            internal void izm(Solid solid)
+            internal void Keep(Solid solid)
             {
                 kept.RemoveAll(k => ReferenceEquals(k.Solid, solid));
                 kept.Add((solid, ((Solid)solid.Clone()).Portions));
             }
 
             /// <summary>Gives the solid back the portions it had when it was kept.</summary>
-            internal void izn(Solid solid)
+            internal void Restore(Solid solid)
             {
                 int i = kept.FindIndex(k => ReferenceEquals(k.Solid, solid));
                 if (i < 0)
@@ -44,7 +44,7 @@ namespace devDept.Eyeshot.Translators
         }
 
         /// <summary>One entity of the solids a boolean result gave (null for none).</summary>
-        private Entity aesq(Solid[] solids)
+        private Entity JoinSolids(Solid[] solids)
         {
             return solids.Length == 0 ? null : Solid.Join(solids);
         }
@@ -123,7 +123,7 @@ namespace devDept.Eyeshot.Translators
         /// solids are taken out of a solid or mesh entity, and its meshes are handed back in
         /// <paramref name="openings"/>. Other entities (block references, Breps) stay whole.
         /// </summary>
-        private Entity aesw(Entity entity, IIfcElement element, bool placed, out List<Entity> openings)
+        private Entity CutOpenings(Entity entity, IIfcElement element, bool placed, out List<Entity> openings)
         {
             openings = new List<Entity>();
             var cutters = new List<Solid>();
@@ -160,7 +160,7 @@ namespace devDept.Eyeshot.Translators
         /// loops (the outer bound first), with the vertices and edges the faces share made once.
         /// A face whose surface can't be read is logged and left out.
         /// </summary>
-        private Entity aetm(IIfcAdvancedBrep advancedBrep)
+        private Entity ConvertAdvancedBrep(IIfcAdvancedBrep advancedBrep)
         {
             var points = new Dictionary<int, (int, Point3D)>();
             var builder = new OrientedEdgeBuilder { reader = this, edgeCache = new Dictionary<int, (int, Brep.Edge)>(), pointCache = points };
@@ -186,7 +186,7 @@ namespace devDept.Eyeshot.Translators
         /// colour of the first styled item of the material's representations; an entity that has a
         /// material keeps it.
         /// </summary>
-        private void aeux(Entity entity, IIfcMaterialDefinitionRepresentation[] representations)
+        private void ApplyMaterial(Entity entity, IIfcMaterialDefinitionRepresentation[] representations)
         {
             if (entity.MaterialName != null)
                 return;

@@ -34,7 +34,7 @@ namespace devDept.Eyeshot.Translators
 
             using (model)
             {
-                aerm = model.SchemaVersion;
+                schemaVersion = model.SchemaVersion;
 
                 // ReadSpatialContainer registers the containers under a root; the roots are registered here.
                 foreach (var project in model.Instances.OfType<IIfcProject>())
@@ -67,7 +67,7 @@ namespace devDept.Eyeshot.Translators
                         break;
                 }
 
-                Entities.AddRange(aern);
+                Entities.AddRange(spatialElementEntities);
                 Result = true;
             }
         }

@@ -37,16 +37,16 @@ namespace devDept.Eyeshot.Translators
         private static readonly Dictionary<string, Color> DefaultColors = new Dictionary<string, Color>();
 
         /// <summary>The schema of the model read.</summary>
-        private XbimSchemaVersion aerm;
+        private XbimSchemaVersion schemaVersion;
 
         /// <summary>The plane angle unit of the model read.</summary>
-        private AngleUnitKind aero = AngleUnitKind.Radian;
+        private AngleUnitKind angleUnit = AngleUnitKind.Radian;
 
         /// <summary>Whether the product being read is the kind its hidden name tells (checked per product).</summary>
         private bool aert;
 
         /// <summary>The entities of the spatial elements' own representations.</summary>
-        private readonly List<Entity> aern = new List<Entity>();
+        private readonly List<Entity> spatialElementEntities = new List<Entity>();
 
         /// <summary>The entity made of each representation item already read, by entity label, with its boolean context.</summary>
         private readonly Dictionary<int, (Entity, BooleanContext)> entityCache = new Dictionary<int, (Entity, BooleanContext)>();

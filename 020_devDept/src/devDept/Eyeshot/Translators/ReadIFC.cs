@@ -25,7 +25,7 @@ namespace devDept.Eyeshot.Translators
 
       // Is the opening void or a projection (see: https://standards.buildingsmart.org/IFC/RELEASE/IFC4_3/HTML/figures/ifcopeningelement-predefined.png)
       bool isVoid;
-      if (aerm == XbimSchemaVersion.Ifc2X3)
+      if (schemaVersion == XbimSchemaVersion.Ifc2X3)
         isVoid = openingElement.ObjectType.HasValue && openingElement.ObjectType.Value.Equals("OPENING");
       else isVoid = openingElement.PredefinedType == IfcOpeningElementTypeEnum.OPENING;
 
@@ -460,7 +460,7 @@ namespace devDept.Eyeshot.Translators
 
               entity.IfcProperties.Parent = container.GUID;
 
-              aern.Add(entity);
+              spatialElementEntities.Add(entity);
               container.ContainedElements.Add(entity.IfcProperties.GUID);
             }
             else
