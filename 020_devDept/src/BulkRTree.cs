@@ -568,7 +568,7 @@ internal sealed class ToolpathStep : ToolpathBase
 				MaxY = interval4.High
 			};
 		}
-		System.Collections.Generic.IEnumerable<CandidateTriangle> candidates = geometry.actr(activeSetup, box);
+		System.Collections.Generic.IEnumerable<CandidateTriangle> candidates = geometry.CandidatesUnder(activeSetup, box);
 		System.Collections.Generic.List<CandidateTriangle> list = candidates as System.Collections.Generic.List<CandidateTriangle> ?? System.Linq.Enumerable.ToList(candidates);
 		// Candidates are sorted by descending top value so the loop can stop at the first triangle
 		// the point rejects. Everything after it ranks lower.

@@ -18,7 +18,7 @@ internal sealed class ClosedPolyline : MachiningPass
     public ClosedPolyline(Point3D[] points, bool check = false)
         : base(points)
     {
-        if (devDept.Eyeshot.Milling.Machining.acvk(points) || devDept.Eyeshot.Milling.Machining.acvj(points))
+        if (devDept.Eyeshot.Milling.Machining.IsClosedExactly(points) || devDept.Eyeshot.Milling.Machining.IsRing(points))
         {
             throw new System.Exception(StringTable.GetString(-1373247061));
         }

@@ -19,7 +19,7 @@ internal sealed partial class ClosedToolpath : MachiningPass
 	{
 		// The outline is checked in the constructor, so every instance built here has an accepted
 		// outline.
-		if (!Machining.acvj(outline))
+		if (!Machining.IsRing(outline))
 		{
 			throw new Exception(StringTable.GetString(-1373247099));
 		}

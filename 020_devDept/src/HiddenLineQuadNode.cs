@@ -59,16 +59,16 @@ internal sealed class HiddenLineQuadNode : HiddenNodeBase
         double zNearDist = s.GetQuarters()[1].MinX;
         System.Collections.Generic.List<int> facetIndExtRef;
         System.Collections.Generic.List<int> facetIndExtDef;
-        HiddenLinesView.abxt(s.MinX, zNearDist, s.MinY, s.MaxY, r, concept, visibleIndices, out facetIndExtRef, out facetIndExtDef);
+        HiddenLinesView.SplitFacetsByRectangle(s.MinX, zNearDist, s.MinY, s.MaxY, r, concept, visibleIndices, out facetIndExtRef, out facetIndExtDef);
 
         System.Collections.Generic.List<int>[] culledKeysRef2 = new System.Collections.Generic.List<int>[2];
         System.Collections.Generic.List<int>[] culledKeysDef2 = new System.Collections.Generic.List<int>[2];
 
         child = s.GetQuarters()[0];
-        HiddenLinesView.abxt(child.MinX, child.MaxX, child.MinY, child.MaxY, r, concept, facetIndExtRef, out culledKeysRef2[0], out culledKeysRef2[1]);
+        HiddenLinesView.SplitFacetsByRectangle(child.MinX, child.MaxX, child.MinY, child.MaxY, r, concept, facetIndExtRef, out culledKeysRef2[0], out culledKeysRef2[1]);
 
         child = s.GetQuarters()[1];
-        HiddenLinesView.abxt(child.MinX, child.MaxX, child.MinY, child.MaxY, r, concept, facetIndExtDef, out culledKeysDef2[0], out culledKeysDef2[1]);
+        HiddenLinesView.SplitFacetsByRectangle(child.MinX, child.MaxX, child.MinY, child.MaxY, r, concept, facetIndExtDef, out culledKeysDef2[0], out culledKeysDef2[1]);
 
         // Children 0 and 1 get the first output of each half, and children 2 and 3 get the second
         // output. This order has to line up with the order of the context's sub-contexts.

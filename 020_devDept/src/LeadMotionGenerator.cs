@@ -29,7 +29,7 @@ internal sealed class LeadMotionGenerator : MillingCutter
             Tolerance = machining.Tolerance,
             AxialStockToLeave = machining.AxialStockToLeave,
             RadialStockToLeave = machining.RadialStockToLeave,
-            acus = true
+            InWorkCoordinates = true
         };
         project3D.DoWork();
         List<Toolpath.Motion> motionList = project3D.Result.MotionList;

@@ -126,7 +126,7 @@ internal sealed partial class MillingCutCounter : MillingBase
         // The vertical range is depth + step when depth is positive, otherwise the tool radius.
         // For example, sfh.Z = 5, depth = 2 and step = 0.5 give a range of 5 to 7.5.
         range.MaxY = sweep.sfh.Z + ((depth > 0.0) ? (depth + step) : kue.GetRadius());
-        IEnumerable<CandidateTriangle> candidates = pmt ? this.workpiece.acts(this.setup, range) : this.workpiece.actt(this.setup, range);
+        IEnumerable<CandidateTriangle> candidates = pmt ? this.workpiece.CandidatesForXSweep(this.setup, range) : this.workpiece.CandidatesForYSweep(this.setup, range);
         devDept.Geometry.Point3D[] vertices = this.workpiece.GetVertices(this.setup);
         List<CutPath> list = cutBuffer.Value;
         list.Clear();

@@ -35,7 +35,7 @@ internal sealed class RegionMachiningPlanner
             {
                 polyRegions[j] = devDept.Eyeshot.Milling.Machining.FromRegion(detected[j]);
             }
-            devDept.Geometry.PolyRegion2D[] clipped = devDept.Eyeshot.Milling.Machining.acvr(boundary, polyRegions).ToArray();
+            devDept.Geometry.PolyRegion2D[] clipped = devDept.Eyeshot.Milling.Machining.ClipRegions(boundary, polyRegions).ToArray();
             regions = new devDept.Eyeshot.Entities.Region[clipped.Length];
             for (int k = 0; k < clipped.Length; k++)
             {
@@ -44,7 +44,7 @@ internal sealed class RegionMachiningPlanner
         }
         foreach (devDept.Eyeshot.Entities.Region region in regions)
         {
-            passes.AddRange(PocketPathBuilder.jou(region, devDept.Eyeshot.Milling.Machining.acvl(region.ContourList, tolerance), tool, stepOver, secondaryOffset, z, true, !reverse, name, workUnit, progress, cancellationToken));
+            passes.AddRange(PocketPathBuilder.jou(region, devDept.Eyeshot.Milling.Machining.ContourNormalAngles(region.ContourList, tolerance), tool, stepOver, secondaryOffset, z, true, !reverse, name, workUnit, progress, cancellationToken));
         }
         return passes.ToArray();
     }
@@ -196,7 +196,7 @@ internal sealed class RegionMachiningPlanner
                     {
                         point.Z = z;
                     }
-                    if (devDept.Eyeshot.Milling.Machining.acvk(piece))
+                    if (devDept.Eyeshot.Milling.Machining.IsClosedExactly(piece))
                     {
                         // When a piece passes the check it is wrapped as a closed toolpath built
                         // from pieces[0] rather than from the current piece, together with the

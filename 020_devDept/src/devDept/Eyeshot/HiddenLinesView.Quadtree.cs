@@ -13,7 +13,7 @@ namespace devDept.Eyeshot
         /// 3f+1 and 3f+2; <paramref name="toScreen"/> (rows of X, Y; the fourth column the
         /// translation) takes them to the screen.
         /// </summary>
-        internal static void abxt(double xMin, double xMax, double yMin, double yMax, ProjectedVertex[] vertices, double[,] toScreen,
+        internal static void SplitFacetsByRectangle(double xMin, double xMax, double yMin, double yMax, ProjectedVertex[] vertices, double[,] toScreen,
             IList<int> facets, out List<int> overlapping, out List<int> outside)
         {
             overlapping = new List<int>();

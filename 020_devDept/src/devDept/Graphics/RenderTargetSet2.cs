@@ -83,7 +83,7 @@ internal class RenderTargetSet2
         => Add(new[] { p0, p1, p2 }, new[] { n0, n1, n2 }, new[] { t0, t1, t2 }, attributes, entity, selected);
 
     /// <summary>A face's triangle with its corner normals (the name the faces' gathering calls AddTriangle by).</summary>
-    internal void dpc(Point3D p0, Point3D p1, Point3D p2, Vector3D n0, Vector3D n1, Vector3D n2, GfxAttributesColorAndMaterial attributes, Entity entity, bool selected)
+    internal void AddFaceTriangle(Point3D p0, Point3D p1, Point3D p2, Vector3D n0, Vector3D n1, Vector3D n2, GfxAttributesColorAndMaterial attributes, Entity entity, bool selected)
         => AddTriangle(p0, p1, p2, n0, n1, n2, attributes, entity, selected);
 
     /// <summary>A quad, as its two triangles (0 1 2 and 0 2 3).</summary>

@@ -99,7 +99,7 @@ namespace devDept.Eyeshot.Control {
 
                 if (Manipulator2.Visible) {
                     if (!isZoomWindow || a.DrawAllUIElements) {
-                        if (Manipulator2.has(isCurrentViewport, a.IsDesignMode)) {
+                        if (Manipulator2.ShouldDraw(isCurrentViewport, a.IsDesignMode)) {
                             // Rebuilt because SetupCameraAndLights ran after the first parameters
                             // were created, so those no longer match the camera used here.
                             a.ShaderParams = CreateShaderParameters(a);
@@ -117,7 +117,7 @@ namespace devDept.Eyeshot.Control {
             }
 
             // Icons
-            if (viewport.ViewCubeIcon != null && viewport.ViewCubeIcon.Visible && viewport.ViewCubeIcon.has(isCurrentViewport, a.IsDesignMode)) {
+            if (viewport.ViewCubeIcon != null && viewport.ViewCubeIcon.Visible && viewport.ViewCubeIcon.ShouldDraw(isCurrentViewport, a.IsDesignMode)) {
                 if (!isZoomWindow || a.DrawAllUIElements) {
                     // Reapplied before each widget so each one gets the same near-only range
                     // whatever drew before it.
@@ -593,7 +593,7 @@ namespace devDept.Eyeshot.Control {
                     y = (int)Math.Round((viewportAspectRatio - zr2 - 1) * a.ViewFrame[3]);
                 }
                 foreach (Legend legend in viewport.Legends) {
-                    if (legend.has(isCurrentViewport, a.IsDesignMode) && legend.Visible) {
+                    if (legend.ShouldDraw(isCurrentViewport, a.IsDesignMode) && legend.Visible) {
                         if (a.ZoomRect.IsEmpty) {
                             legend.Draw(this, viewport);
                         } else {
@@ -779,7 +779,7 @@ namespace devDept.Eyeshot.Control {
                     }
 
                     foreach (var t in viewport.ToolBars) {
-                        if (t.Visible && t.has(isCurrentViewport, myParams.IsDesignMode)) {
+                        if (t.Visible && t.ShouldDraw(isCurrentViewport, myParams.IsDesignMode)) {
                             t.Draw(myParams);
                         }
                     }

@@ -42,7 +42,7 @@ namespace devDept.Eyeshot.Control
 
                     // When no entity is given, the Brep itself is passed as the owner of the
                     // triangle.
-                    RenderState.dpc(p1, p2, p3, n1, n2, n3, attributes, entity ?? brep, flag);
+                    RenderState.AddFaceTriangle(p1, p2, p3, n1, n2, n3, attributes, entity ?? brep, flag);
                 }
             }
         }

@@ -46,7 +46,7 @@ namespace devDept.Eyeshot.Control
         internal bool IsPerspectiveProjection() => ParentViewport != null && ParentViewport.Camera.ProjectionMode == projectionType.Perspective;
 
         /// <summary>Whether the manipulator is drawn in this viewport.</summary>
-        internal bool has(bool isCurrentViewport, bool isDesignMode) => Visible && isCurrentViewport;
+        internal bool ShouldDraw(bool isCurrentViewport, bool isDesignMode) => Visible && isCurrentViewport;
 
         /// <summary>Puts the manipulator's entities on the workspace's default layer when their layer is not there.</summary>
         internal void CheckAndFixDefaultLayerName(IWorkspace owner)

@@ -71,7 +71,7 @@ namespace devDept.Eyeshot.Control
     /// <summary>How the workspace draws a strip: the renderer's, nothing here.</summary>
     public partial class BarBase
     {
-        internal virtual bool has(bool isCurrentViewport, bool isDesignMode) => Visible;
+        internal virtual bool ShouldDraw(bool isCurrentViewport, bool isDesignMode) => Visible;
 
         internal virtual void Draw(DrawSceneParams data) { }
     }

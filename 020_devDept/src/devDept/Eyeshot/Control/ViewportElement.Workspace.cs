@@ -7,7 +7,7 @@ namespace devDept.Eyeshot.Control
     public partial class ViewportElement
     {
         /// <summary>Whether the decoration is drawn in this viewport.</summary>
-        internal virtual bool has(bool isCurrentViewport, bool isDesignMode) => Visible;
+        internal virtual bool ShouldDraw(bool isCurrentViewport, bool isDesignMode) => Visible;
 
         internal virtual void Draw(DrawSceneParams data) { }
 

@@ -34,7 +34,7 @@ namespace devDept.Eyeshot.Entities
                 var curveMesher = volumeMesher != null ? volumeMesher.CreateCurveMesher(edge.Curve, sizes[i]) : new CurveMesher(edge.Curve, sizes[i]);
                 // Edge tessellation ignores the caller's cancellation token and progress; only
                 // face meshing below can be cancelled.
-                Point3D[] vertices = curveMesher.acgx(null, CancellationToken.None);
+                Point3D[] vertices = curveMesher.GetDivisionNodes(null, CancellationToken.None);
                 // This runs before the vertices are stored on the curve, so a two-point edge on a
                 // two-segment loop is saved with three points.
                 InsertMidpointVertex(i, edge.Curve, ref vertices);
@@ -98,7 +98,7 @@ namespace devDept.Eyeshot.Entities
                         matches++;
                         refined = new Point3D[3];
                         refined[0] = vertices[0];
-                        refined[1] = CurveMesher.acgs(curve, curve.Domain.ParameterAt(0.5));
+                        refined[1] = CurveMesher.CurvePointAt(curve, curve.Domain.ParameterAt(0.5));
                         refined[2] = vertices[1];
                         // A second match wraps the already refined array again. Since refined[0]
                         // and refined[2] still hold the original endpoints, a second match still

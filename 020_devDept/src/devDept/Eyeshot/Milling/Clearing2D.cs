@@ -49,11 +49,11 @@ namespace devDept.Eyeshot.Milling
 			// also cleared.
 			var scanLinesLocation = ComputeStepsZ(startZ, Math.Max(endZ, stockBox.Max), stepDown, tolerance);
 
-			Region outerRegion = GetOuterRegion(cutter, (Region)stock, geometry.GetBoxMin(acut), geometry.GetBoxMax(acut), tolerance, false);
+			Region outerRegion = GetOuterRegion(cutter, (Region)stock, geometry.GetBoxMin(workTransformation), geometry.GetBoxMax(workTransformation), tolerance, false);
 
 			// Any mode other than Conventional counts as climb and reverses the path direction.
 			bool reverse = CutDirectionMode != cutDirectionType.Conventional;
-			var boundaries = geometry.GetPolylines(acut);
+			var boundaries = geometry.GetPolylines(workTransformation);
 
 			var passes = new List<MachiningPass>(boundaries.Length);
 
@@ -62,7 +62,7 @@ namespace devDept.Eyeshot.Milling
 
 			// compute toolpath for inner regions
 			foreach (var region in innerRegions)
-				passes.AddRange(PocketPathBuilder.jou(region, Machining.acvl(region.ContourList, tolerance), cutter, stepOver, RadialStockToLeave, 0, false, !reverse, "Computing passes at different depths", this, progress, ct));
+				passes.AddRange(PocketPathBuilder.jou(region, Machining.ContourNormalAngles(region.ContourList, tolerance), cutter, stepOver, RadialStockToLeave, 0, false, !reverse, "Computing passes at different depths", this, progress, ct));
 
 			ComputingPassesText = "Computing passes at different depths";
 			var allPasses = new MachiningPass[scanLinesLocation.Length][];
@@ -71,11 +71,11 @@ namespace devDept.Eyeshot.Milling
 			// any toolpath is stored.
 			for (int i = 0; i < scanLinesLocation.Length; i++)
 			{
-				allPasses[i] = Machining.acvm(passes, scanLinesLocation[i]);
+				allPasses[i] = Machining.ToolpathAt(passes, scanLinesLocation[i]);
 				if (!UpdateProgressAndCheckCancelled(i, scanLinesLocation.Length, "Computing passes at different depths", progress, ct)) return;
 			}
 
-			acuw(allPasses, log);
+			ConcatenateToolpaths(allPasses, log);
 		}
 	}
 }

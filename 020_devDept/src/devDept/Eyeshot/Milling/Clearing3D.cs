@@ -72,8 +72,8 @@ namespace devDept.Eyeshot.Milling
 			// Without waterlines nothing is computed and no toolpath is stored.
 			if (GetWaterlines(null, progress, ct, out PolyRegion2D clippingRegion) is (double, Point2D[][])[] waterlines)
 			{
-				Region transformedBoundary = Machining.GetTransformedBoundary(stock, acut);
-				Region outerRegion = Machining.GetOuterRegion(cutter, transformedBoundary, geometry.GetBoxMin(acut), geometry.GetBoxMax(acut), tolerance, false);
+				Region transformedBoundary = Machining.GetTransformedBoundary(stock, workTransformation);
+				Region outerRegion = Machining.GetOuterRegion(cutter, transformedBoundary, geometry.GetBoxMin(workTransformation), geometry.GetBoxMax(workTransformation), tolerance, false);
 
 				ComputingPassesText = "Computing passes at different depths";
 
@@ -93,9 +93,9 @@ namespace devDept.Eyeshot.Milling
 					{
 						// Only at or above the part top is the whole outer box hatched; below it
 						// the level is skipped with no progress update.
-						if (Machining.AreEqualZ(currZ, geometry.GetBoxMax(acut).Z, tolerance) || currZ > geometry.GetBoxMax(acut).Z)
+						if (Machining.AreEqualZ(currZ, geometry.GetBoxMax(workTransformation).Z, tolerance) || currZ > geometry.GetBoxMax(workTransformation).Z)
 						{
-							var hatchingPass = Face2D.actj(outerRegion.BoxMin, outerRegion.BoxMax, 0.0, stepOver, currZ, CutDirectionMode, BoundaryOffset);
+							var hatchingPass = Face2D.GetLinePasses(outerRegion.BoxMin, outerRegion.BoxMax, 0.0, stepOver, currZ, CutDirectionMode, BoundaryOffset);
 							allPasses.Add(hatchingPass);
 						}
 						else
@@ -105,7 +105,7 @@ namespace devDept.Eyeshot.Milling
 					if (!UpdateProgressAndCheckCancelled(i, waterlines.Length, "Computing passes at different depths", progress, ct)) return;
 				}
 
-				acuw(allPasses.ToArray(), log);
+				ConcatenateToolpaths(allPasses.ToArray(), log);
 			}
 		}
 	}

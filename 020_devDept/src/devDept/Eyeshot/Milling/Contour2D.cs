@@ -60,7 +60,7 @@ namespace devDept.Eyeshot.Milling
 			var zSteps = ComputeStepsZ(zRange.Low, zRange.High, stepDown, tolerance);
 
 			// outer offset
-			var boundaries = geometry.GetPolylines(acut);
+			var boundaries = geometry.GetPolylines(workTransformation);
 			var nBoundaries = boundaries.Length;
 
 			bool reverse = CutDirectionMode != cutDirectionType.Conventional;
@@ -166,7 +166,7 @@ namespace devDept.Eyeshot.Milling
 							vertices[k] = new Point3D(vertex.X, vertex.Y, zSteps[j]);
 						}
 
-						allPasses[i][j] = Machining.acvk(vertices) ? new ClosedPathPass(vertices) : new ClosedPolyline(vertices, true);
+						allPasses[i][j] = Machining.IsClosedExactly(vertices) ? new ClosedPathPass(vertices) : new ClosedPolyline(vertices, true);
 					}
 
 					// The progress index counts polylines, and the total passed is the number of
@@ -193,7 +193,7 @@ namespace devDept.Eyeshot.Milling
 							vertices[k] = new Point3D(vertex.X, vertex.Y, zSteps[i]);
 						}
 
-						allPasses[i][j] = Machining.acvk(vertices) ? new ClosedPathPass(vertices) : new ClosedPolyline(vertices, true);
+						allPasses[i][j] = Machining.IsClosedExactly(vertices) ? new ClosedPathPass(vertices) : new ClosedPolyline(vertices, true);
 
 						// Progress is reported after every polyline within a depth, always using
 						// the depth index.
@@ -203,7 +203,7 @@ namespace devDept.Eyeshot.Milling
 				}
 			}
 
-			acuw(allPasses, log, OrderByDepth, 0, geometry.Flip);
+			ConcatenateToolpaths(allPasses, log, OrderByDepth, 0, geometry.Flip);
 		}
 
 		private static bool IsClosed(Point2D[] polyline)
@@ -236,7 +236,7 @@ namespace devDept.Eyeshot.Milling
 					var ep = (Point2D)entryPoint.Clone();
 					// Entry points are given in the work coordinate system and are transformed
 					// into the path frame before measuring.
-					ep.TransformBy(acut.adam);
+					ep.TransformBy(workTransformation.adam);
 
 					for (jCurve = 0; jCurve < vertices.Length - 1; jCurve++)
 					{

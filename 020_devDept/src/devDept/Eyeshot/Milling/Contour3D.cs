@@ -67,7 +67,7 @@ namespace devDept.Eyeshot.Milling
             {
                 Point2D[][] section = CutterCentreWaterlines
                     ? new MillingCutCounter().GetWaterlines(setup, geometry, cutter, heights[i], stepDown, tolerance).ToArray()
-                    : geometry.GetSection(heights[i], acut, tolerance);
+                    : geometry.GetSection(heights[i], workTransformation, tolerance);
                 if (section.Length > 0)
                     waterlines.Add((heights[i], section));
                 if (!UpdateProgressAndCheckCancelled(i, heights.Length, ComputingPassesText, progress, ct))

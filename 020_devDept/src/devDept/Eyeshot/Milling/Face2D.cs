@@ -13,7 +13,7 @@ namespace devDept.Eyeshot.Milling
         /// edge. Climb and conventional milling run every line the same way (towards -X and +X); mixed
         /// milling goes back and forth.
         /// </summary>
-        internal static MachiningPass[] actj(Point2D min, Point2D max, double start, double stepOver, double z, cutDirectionType direction, double boundaryOffset)
+        internal static MachiningPass[] GetLinePasses(Point2D min, Point2D max, double start, double stepOver, double z, cutDirectionType direction, double boundaryOffset)
         {
             double left = min.X + boundaryOffset, right = max.X - boundaryOffset;
             double bottom = min.Y + boundaryOffset, top = max.Y - boundaryOffset;

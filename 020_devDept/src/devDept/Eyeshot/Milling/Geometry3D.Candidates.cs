@@ -25,19 +25,19 @@ namespace devDept.Eyeshot.Milling
         private static bool Overlap(double low, double high, double min, double max) => low <= max && high >= min;
 
         /// <summary>The triangles whose box seen from above meets the search box (its X and Y bounds), for a drop of the tool at a point.</summary>
-        internal IEnumerable<CandidateTriangle> actr(Setup setup, BoundingBox box)
+        internal IEnumerable<CandidateTriangle> CandidatesUnder(Setup setup, BoundingBox box)
         {
             return GetCandidates(setup).Where(c => Overlap(c.pjr.Box.sfx.X, c.pjr.Box.sfw.X, box.MinX, box.MaxX) && Overlap(c.pjr.Box.sfx.Y, c.pjr.Box.sfw.Y, box.MinY, box.MaxY));
         }
 
         /// <summary>The triangles a sweep along X can meet: their Y within the search box's X bounds, their heights within its Y bounds.</summary>
-        internal IEnumerable<CandidateTriangle> acts(Setup setup, BoundingBox box)
+        internal IEnumerable<CandidateTriangle> CandidatesForXSweep(Setup setup, BoundingBox box)
         {
             return GetCandidates(setup).Where(c => Overlap(c.pjr.Box.sfx.Y, c.pjr.Box.sfw.Y, box.MinX, box.MaxX) && Overlap(c.pjr.Box.sfx.Z, c.pjr.Box.sfw.Z, box.MinY, box.MaxY));
         }
 
         /// <summary>The triangles a sweep along Y can meet: their X within the search box's X bounds, their heights within its Y bounds.</summary>
-        internal IEnumerable<CandidateTriangle> actt(Setup setup, BoundingBox box)
+        internal IEnumerable<CandidateTriangle> CandidatesForYSweep(Setup setup, BoundingBox box)
         {
             return GetCandidates(setup).Where(c => Overlap(c.pjr.Box.sfx.X, c.pjr.Box.sfw.X, box.MinX, box.MaxX) && Overlap(c.pjr.Box.sfx.Z, c.pjr.Box.sfw.Z, box.MinY, box.MaxY));
         }

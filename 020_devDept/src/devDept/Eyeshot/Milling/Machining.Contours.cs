@@ -16,13 +16,13 @@ namespace devDept.Eyeshot.Milling
         protected static double GetDefaultCircularLeadRadius(EndMill cutter) => cutter.Diameter / 2;
 
         /// <summary>True when the points close on themselves exactly: the last point equals the first.</summary>
-        internal static bool acvk(Point3D[] points)
+        internal static bool IsClosedExactly(Point3D[] points)
         {
             return points.Length > 1 && points[0].Equals(points[points.Length - 1]);
         }
 
         /// <summary>True when the points form a ring: at least four, the last on the first within <see cref="Utility.Epsilon"/>.</summary>
-        internal static bool acvj(Point3D[] points)
+        internal static bool IsRing(Point3D[] points)
         {
             if (points.Length < 4)
                 return false;
@@ -43,7 +43,7 @@ namespace devDept.Eyeshot.Milling
         internal static PolyRegion2D FromRegion(Region region) => new PolyRegion2D(region, 1e-3, Math.PI / 6);
 
         /// <summary>The parts of the regions inside the boundary.</summary>
-        internal static IEnumerable<PolyRegion2D> acvr(PolyRegion2D boundary, PolyRegion2D[] regions)
+        internal static IEnumerable<PolyRegion2D> ClipRegions(PolyRegion2D boundary, PolyRegion2D[] regions)
         {
             GeometryFactory factory = GeometryConverter.GetFactory();
             NetTopologySuite.Geometries.Geometry clip = GeometryConverter.ToGeometry(boundary.ContourList, factory);
@@ -58,13 +58,13 @@ namespace devDept.Eyeshot.Milling
         }
 
         /// <summary>As <see cref="GetContourNormalAngles"/>.</summary>
-        internal static double[] acvl(IList<ICurve> contours, double tolerance) => GetContourNormalAngles(contours, tolerance);
+        internal static double[] ContourNormalAngles(IList<ICurve> contours, double tolerance) => GetContourNormalAngles(contours, tolerance);
 
         /// <summary>Copies of the passes at the height <paramref name="z"/>, as <see cref="GetToolpathAt"/>.</summary>
-        internal static MachiningPass[] acvm(IEnumerable<MachiningPass> passes, double z) => GetToolpathAt(passes.ToArray(), z);
+        internal static MachiningPass[] ToolpathAt(IEnumerable<MachiningPass> passes, double z) => GetToolpathAt(passes.ToArray(), z);
 
         /// <summary>As <see cref="ConcatenateXYToolpath"/>: the ramp at each level's first pass, tool 0 and the passes as they run unless asked otherwise.</summary>
-        internal void acuw(MachiningPass[][] toolpaths, StringBuilder log, bool useRamp = true, int tool = 0, bool reverse = false)
+        internal void ConcatenateToolpaths(MachiningPass[][] toolpaths, StringBuilder log, bool useRamp = true, int tool = 0, bool reverse = false)
         {
             ConcatenateXYToolpath(toolpaths, log, useRamp, tool, reverse);
         }

@@ -58,7 +58,7 @@ namespace devDept.Eyeshot.Milling
             foreach (Entity entity in setup.Stock != null ? new Entity[] { setup.Stock } : Tessellation)
                 foreach (Point3D corner in new[] { entity.BoxMin, entity.BoxMax })
                     if (corner != null)
-                        corners.Add(acut * corner);
+                        corners.Add(workTransformation * corner);
             if (corners.Count == 0)
                 return null;
 
@@ -67,7 +67,7 @@ namespace devDept.Eyeshot.Milling
             double margin = 0.25 * System.Math.Max(maxX - minX, maxY - minY);
             var plane = new Quad(new Point3D(minX - margin, minY - margin, height), new Point3D(maxX + margin, minY - margin, height),
                 new Point3D(maxX + margin, maxY + margin, height), new Point3D(minX - margin, maxY + margin, height));
-            var toModel = (Transformation)acut.Clone();
+            var toModel = (Transformation)workTransformation.Clone();
             toModel.Invert();
             plane.TransformBy(toModel);
             return plane;

@@ -24,7 +24,7 @@ namespace devDept.Eyeshot.Milling
         protected double tolerance = 1e-3;
 
         /// <summary>The transformation from the model into the work coordinate system of the setup.</summary>
-        protected readonly Transformation acut;
+        protected readonly Transformation workTransformation;
 
         /// <summary>The descent into the material at the start of each level.</summary>
         protected Ramp pocketRamp;
@@ -38,7 +38,7 @@ namespace devDept.Eyeshot.Milling
             this.cutter = cutter;
             this.zRange = zRange;
             this.stepDown = stepDown;
-            acut = setup.Transformation;
+            workTransformation = setup.Transformation;
         }
 
         protected Machining(Setup setup, EndMill cutter, Geometry2D geometry, Interval zRange, double stepDown) : this(setup, cutter, zRange, stepDown)
@@ -209,7 +209,7 @@ namespace devDept.Eyeshot.Milling
                         continue;
                     Point3D start = points[0];
                     // the descent runs round a closed pass; an open one is entered straight down
-                    bool ramp = useRamp && p == 0 && Ramp != null && Ramp.Angle > 0 && acvk(points);
+                    bool ramp = useRamp && p == 0 && Ramp != null && Ramp.Angle > 0 && IsClosedExactly(points);
                     // otherwise a pass is entered and left along the leads, placed at its ends
                     MachiningPass pass = reverse ? new ClosedPathPass(points) : level[p];
                     Toolpath.Motion[] leadIn = !ramp && LeadIn != null && points.Length > 1 ? new LeadMotionGenerator(LeadIn, pass, 0, true, tolerance, start.Z, CutDirectionMode).fog : new Toolpath.Motion[0];

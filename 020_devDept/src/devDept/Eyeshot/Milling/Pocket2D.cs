@@ -141,8 +141,8 @@ namespace devDept.Eyeshot.Milling
 			// The stock boundary, when present, clips the raw passes; with no stock the passes
 			// come from the pocket outline alone. The last argument is an angle in radians, equal
 			// to 30 degrees.
-			var polyRegion = stock == null ? null : new PolyRegion2D(GetTransformedBoundary(stock, acut), tolerance, 0.5235987755982988);
-			(Double, Point2D[][])[] waterlines = new[] { ((Double, Point2D[][]))(0, ((Geometry2D)geometry).GetPolylines(acut)) };
+			var polyRegion = stock == null ? null : new PolyRegion2D(GetTransformedBoundary(stock, workTransformation), tolerance, 0.5235987755982988);
+			(Double, Point2D[][])[] waterlines = new[] { ((Double, Point2D[][]))(0, ((Geometry2D)geometry).GetPolylines(workTransformation)) };
 			var rawPasses = GetRawPasses(waterlines, polyRegion, progress, ct);
 			// Only one waterline at z = 0 is supplied, so only the first result is read.
 			return rawPasses[0].Item2;

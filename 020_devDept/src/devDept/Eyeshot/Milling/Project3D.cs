@@ -32,16 +32,16 @@ namespace devDept.Eyeshot.Milling
         }
 
         /// <summary>True when the path's points are given in the work coordinate system already, false when in the model's.</summary>
-        internal bool acus;
+        internal bool InWorkCoordinates;
 
         public override void DoWork(IProgress<ProgressChangedEventArgs> progress, CancellationToken ct)
         {
-            List<Point3D[]> triangles = geometry.GetTriangles(acut).ToList();
+            List<Point3D[]> triangles = geometry.GetTriangles(workTransformation).ToList();
             double radius = cutter.Diameter / 2 + RadialStockToLeave;
             var dropped = new Point3D[points.Length];
             for (int i = 0; i < points.Length; i++)
             {
-                Point3D point = acus ? points[i] : acut * points[i];
+                Point3D point = InWorkCoordinates ? points[i] : workTransformation * points[i];
                 double z = zRange.Min;
                 foreach (Point3D[] triangle in triangles)
                     z = Math.Max(z, Contact(triangle, point.X, point.Y, radius) + AxialStockToLeave);
