@@ -7,19 +7,19 @@ internal static class MeshingRun
     internal sealed class StateRecord
     {
         /// <summary>The indices of the nodes the run must keep.</summary>
-        public ElementCollector tks = new ElementCollector();
+        public ElementCollector KeptNodes = new ElementCollector();
 
         /// <summary>The edges the run must keep, two indices each.</summary>
-        public MatrixView tkq = new MatrixView();
+        public MatrixView KeptEdges = new MatrixView();
 
         /// <summary>The values given per node.</summary>
-        public CopyMode tkx = new CopyMode();
+        public CopyMode NodeValues = new CopyMode();
 
         /// <summary>The nodes and edges marked at the start and at the end.</summary>
-        public uint tlk;
-        public uint tll;
-        public uint tln;
-        public uint tlo;
+        public uint PrimaryMarkedNodes;
+        public uint PrimaryMarkedPairs;
+        public uint SecondaryMarkedNodes;
+        public uint SecondaryMarkedPairs;
         public uint tlm;
         public uint tlp;
 
@@ -40,9 +40,9 @@ internal static class MeshingRun
         public double tme = double.MaxValue;
 
         /// <summary>The error and warning codes (0 for none), with the name and text reported.</summary>
-        public int tmf;
-        public int tmg;
-        public string tmh = string.Empty;
-        public string tmi = string.Empty;
+        public int ErrorCode;
+        public int WarningCode;
+        public string CodeName = string.Empty;
+        public string CodeText = string.Empty;
     }
 }

@@ -32,7 +32,7 @@ internal class PairSelection : EdgeSelections.SelectionBase
 
     public virtual void Fill(MeshingRun.StateRecord treeRoot, bool bCandidateList)
     {
-        Fill(treeRoot.tks, treeRoot.tkq, bCandidateList);
+        Fill(treeRoot.KeptNodes, treeRoot.KeptEdges, bCandidateList);
     }
 
     public void Fill(ElementCollector firstEdge, MatrixView secondaryLayer, bool bCandidateList)
@@ -314,13 +314,13 @@ internal class PairSelection : EdgeSelections.SelectionBase
 
     public virtual void WritePrimaryCounts(MeshingRun.StateRecord treeRoot)
     {
-        treeRoot.tlk = setCount;
-        treeRoot.tll = Convert.ToUInt32(primaryPairs.Count);
+        treeRoot.PrimaryMarkedNodes = setCount;
+        treeRoot.PrimaryMarkedPairs = Convert.ToUInt32(primaryPairs.Count);
     }
 
     public virtual void WriteSecondaryCounts(MeshingRun.StateRecord treeRoot)
     {
-        treeRoot.tln = setCount;
-        treeRoot.tlo = Convert.ToUInt32(primaryPairs.Count);
+        treeRoot.SecondaryMarkedNodes = setCount;
+        treeRoot.SecondaryMarkedPairs = Convert.ToUInt32(primaryPairs.Count);
     }
 }

@@ -34,12 +34,12 @@ internal static class ReportWriter2
     {
         string line = new string(new char[256]);
         ReportHeader.qvg(writer, StringTable.GetString(-1373575042), CollectionUtil.tcu(), 40);
-        System.Console.Write(StringTable.GetString(-1373575081) + record.tln.ToString() + StringTable.GetString(-1373310908) + record.tlk.ToString() + StringTable.GetString(-1373575108));
-        System.Console.Write(StringTable.GetString(-1373575120) + record.tlo.ToString() + StringTable.GetString(-1373310908) + record.tll.ToString() + StringTable.GetString(-1373575108));
+        System.Console.Write(StringTable.GetString(-1373575081) + record.SecondaryMarkedNodes.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedNodes.ToString() + StringTable.GetString(-1373575108));
+        System.Console.Write(StringTable.GetString(-1373575120) + record.SecondaryMarkedPairs.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedPairs.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373575143) + record.tlp.ToString() + StringTable.GetString(-1373310908) + record.tlm.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373574658) + record.tli.ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373574681) + record.tlh.ToString() + StringTable.GetString(-1373331775));
-        System.Console.Write(StringTable.GetString(-1373574708) + record.tkx.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
+        System.Console.Write(StringTable.GetString(-1373574708) + record.NodeValues.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
         // Cast to uint, so a negative value prints as a large number: -1 shows as 4294967295.
         System.Console.Write(StringTable.GetString(-1373574731) + ((uint)record.tlx).ToString() + StringTable.GetString(-1373331775));
         line = string.Format(StringTable.GetString(-1373574781), record.tlr.ToString(StringTable.GetString(-1373248628)));
@@ -53,12 +53,12 @@ internal static class ReportWriter2
         System.Console.Write(StringTable.GetString(-1373573119) + ((float)record.tlz).ToString() + StringTable.GetString(-1373574416));
         System.Console.Write(StringTable.GetString(-1373572634) + ((float)record.tma).ToString() + StringTable.GetString(-1373574416));
         System.Console.Write(StringTable.GetString(-1373572657) + ((float)record.tmb).ToString() + StringTable.GetString(-1373574416));
-        writer.Write(StringTable.GetString(-1373575081) + record.tln.ToString() + StringTable.GetString(-1373310908) + record.tlk.ToString() + StringTable.GetString(-1373575108));
-        writer.Write(StringTable.GetString(-1373575120) + record.tlo.ToString() + StringTable.GetString(-1373310908) + record.tll.ToString() + StringTable.GetString(-1373575108));
+        writer.Write(StringTable.GetString(-1373575081) + record.SecondaryMarkedNodes.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedNodes.ToString() + StringTable.GetString(-1373575108));
+        writer.Write(StringTable.GetString(-1373575120) + record.SecondaryMarkedPairs.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedPairs.ToString() + StringTable.GetString(-1373575108));
         writer.Write(StringTable.GetString(-1373575143) + record.tlp.ToString() + StringTable.GetString(-1373310908) + record.tlm.ToString() + StringTable.GetString(-1373575108));
         writer.Write(StringTable.GetString(-1373574658) + record.tli.ToString() + StringTable.GetString(-1373331775));
         writer.Write(StringTable.GetString(-1373574681) + record.tlh.ToString() + StringTable.GetString(-1373331775));
-        writer.Write(StringTable.GetString(-1373574708) + record.tkx.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
+        writer.Write(StringTable.GetString(-1373574708) + record.NodeValues.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
         writer.Write(StringTable.GetString(-1373574731) + ((uint)record.tlx).ToString() + StringTable.GetString(-1373331775));
         line = string.Format(StringTable.GetString(-1373574781), record.tlr.ToString(StringTable.GetString(-1373248628)));
         // The file ends these two lines with WriteLine, while the console ends them with the
@@ -83,23 +83,23 @@ internal static class ReportWriter2
             System.Console.Write(StringTable.GetString(-1373572684) + ((float)record.tmc).ToString() + StringTable.GetString(-1373574537));
             writer.Write(StringTable.GetString(-1373572684) + ((float)record.tmc).ToString() + StringTable.GetString(-1373574537));
         }
-        // Only one code is reported. tmf takes precedence over tmg, and nothing is printed when
+        // Only one code is reported. ErrorCode takes precedence over WarningCode, and nothing is printed when
         // both are zero.
-        if ((int)record.tmf != 0)
+        if ((int)record.ErrorCode != 0)
         {
-            int code = (int)record.tmf;
-            System.Console.Write(StringTable.GetString(-1373248863) + code.ToString() + StringTable.GetString(-1373310908) + record.tmh + StringTable.GetString(-1373574562));
-            System.Console.Write(record.tmi + StringTable.GetString(-1373331775));
-            writer.Write(StringTable.GetString(-1373248863) + code.ToString() + StringTable.GetString(-1373310908) + record.tmh + StringTable.GetString(-1373574562));
-            writer.Write(record.tmi + StringTable.GetString(-1373331775));
+            int code = (int)record.ErrorCode;
+            System.Console.Write(StringTable.GetString(-1373248863) + code.ToString() + StringTable.GetString(-1373310908) + record.CodeName + StringTable.GetString(-1373574562));
+            System.Console.Write(record.CodeText + StringTable.GetString(-1373331775));
+            writer.Write(StringTable.GetString(-1373248863) + code.ToString() + StringTable.GetString(-1373310908) + record.CodeName + StringTable.GetString(-1373574562));
+            writer.Write(record.CodeText + StringTable.GetString(-1373331775));
         }
-        else if ((int)record.tmg != 0)
+        else if ((int)record.WarningCode != 0)
         {
-            int code2 = (int)record.tmg;
-            System.Console.Write(StringTable.GetString(-1373248877) + code2.ToString() + StringTable.GetString(-1373310908) + record.tmh + StringTable.GetString(-1373574562));
-            System.Console.Write(record.tmi + StringTable.GetString(-1373331775));
-            writer.Write(StringTable.GetString(-1373248877) + code2.ToString() + StringTable.GetString(-1373310908) + record.tmh + StringTable.GetString(-1373574562));
-            writer.Write(record.tmi + StringTable.GetString(-1373331775));
+            int code2 = (int)record.WarningCode;
+            System.Console.Write(StringTable.GetString(-1373248877) + code2.ToString() + StringTable.GetString(-1373310908) + record.CodeName + StringTable.GetString(-1373574562));
+            System.Console.Write(record.CodeText + StringTable.GetString(-1373331775));
+            writer.Write(StringTable.GetString(-1373248877) + code2.ToString() + StringTable.GetString(-1373310908) + record.CodeName + StringTable.GetString(-1373574562));
+            writer.Write(record.CodeText + StringTable.GetString(-1373331775));
         }
     }
 
@@ -110,12 +110,12 @@ internal static class ReportWriter2
     public static void WriteReport(MeshingRun.StateRecord record)
     {
         ReportHeader.qvg(StringTable.GetString(-1373575042), CollectionUtil.tcu(), 40);
-        System.Console.Write(StringTable.GetString(-1373572707) + record.tln.ToString() + StringTable.GetString(-1373310908) + record.tlk.ToString() + StringTable.GetString(-1373575108));
-        System.Console.Write(StringTable.GetString(-1373572738) + record.tlo.ToString() + StringTable.GetString(-1373310908) + record.tll.ToString() + StringTable.GetString(-1373575108));
+        System.Console.Write(StringTable.GetString(-1373572707) + record.SecondaryMarkedNodes.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedNodes.ToString() + StringTable.GetString(-1373575108));
+        System.Console.Write(StringTable.GetString(-1373572738) + record.SecondaryMarkedPairs.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedPairs.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373572765) + record.tlp.ToString() + StringTable.GetString(-1373310908) + record.tlm.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373572796) + record.tli.ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373572823) + record.tlh.ToString() + StringTable.GetString(-1373331775));
-        System.Console.Write(StringTable.GetString(-1373572854) + record.tkx.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
+        System.Console.Write(StringTable.GetString(-1373572854) + record.NodeValues.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373572369) + ((uint)record.tlx).ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373572400) + record.tlr.ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373572427) + record.tlt.ToString() + StringTable.GetString(-1373572458) + record.tlu.ToString() + StringTable.GetString(-1373331775));
@@ -131,17 +131,17 @@ internal static class ReportWriter2
         {
             System.Console.Write(StringTable.GetString(-1373572591) + ((float)record.tmc).ToString() + StringTable.GetString(-1373574537));
         }
-        if ((int)record.tmf != 0)
+        if ((int)record.ErrorCode != 0)
         {
-            int code = (int)record.tmf;
-            System.Console.Write(StringTable.GetString(-1373248863) + code.ToString() + StringTable.GetString(-1373310908) + record.tmh + StringTable.GetString(-1373574562));
-            System.Console.Write(record.tmi + StringTable.GetString(-1373331775));
+            int code = (int)record.ErrorCode;
+            System.Console.Write(StringTable.GetString(-1373248863) + code.ToString() + StringTable.GetString(-1373310908) + record.CodeName + StringTable.GetString(-1373574562));
+            System.Console.Write(record.CodeText + StringTable.GetString(-1373331775));
         }
-        else if ((int)record.tmg != 0)
+        else if ((int)record.WarningCode != 0)
         {
-            int code2 = (int)record.tmg;
-            System.Console.Write(StringTable.GetString(-1373248877) + code2.ToString() + StringTable.GetString(-1373310908) + record.tmh + StringTable.GetString(-1373574562));
-            System.Console.Write(record.tmi + StringTable.GetString(-1373331775));
+            int code2 = (int)record.WarningCode;
+            System.Console.Write(StringTable.GetString(-1373248877) + code2.ToString() + StringTable.GetString(-1373310908) + record.CodeName + StringTable.GetString(-1373574562));
+            System.Console.Write(record.CodeText + StringTable.GetString(-1373331775));
         }
     }
 }
