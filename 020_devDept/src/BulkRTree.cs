@@ -968,7 +968,7 @@ internal static class GeometryMath
 		{
 			// The reversed form measures the angle from the flipped second vector. Its result is
 			// pi minus atan2(cross, -dot), and it ignores z.
-			return (Scalar)3.141592653589793 - Scalar.Atan2(cross, -dot);
+			return (Scalar)System.Math.PI - Scalar.Atan2(cross, -dot);
 		}
 		return Scalar.Atan2(cross, dot);
 	}
@@ -984,7 +984,7 @@ internal static class GeometryMath
 		double x = first.X * second.Y - first.Y * second.X;
 		if (reversed)
 		{
-			return 3.141592653589793 - System.Math.Atan2(x, -y);
+			return System.Math.PI - System.Math.Atan2(x, -y);
 		}
 		return System.Math.Atan2(x, y);
 	}

@@ -327,7 +327,7 @@ namespace devDept.Eyeshot.Translators
             var num = tolerance * tolerance;
             // Angular tolerance, taken as the fraction aicj of a full turn (2π radians). It is
             // used both for axis coincidence and for comparing arc and ellipse parameter domains.
-            var num2 = (double)devDept.Geometry.Utility.aicj * 6.2831853071795862;
+            var num2 = devDept.Geometry.Utility.aicj * 6.2831853071795862;
             if (first is devDept.Eyeshot.Entities.CompositeCurve compositeCurve)
             {
                 if (second is devDept.Eyeshot.Entities.CompositeCurve compositeCurve2)
