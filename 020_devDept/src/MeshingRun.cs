@@ -15,7 +15,7 @@ internal static class MeshingRun
         /// <summary>The values given per node.</summary>
         public CopyMode NodeValues = new CopyMode();
 
-        /// <summary>The nodes and edges marked at the start and at the end.</summary>
+        /// <summary>The nodes and pairs marked by the primary and by the secondary marking of PairSelection, and two more counts.</summary>
         public uint PrimaryMarkedNodes;
         public uint PrimaryMarkedPairs;
         public uint SecondaryMarkedNodes;
