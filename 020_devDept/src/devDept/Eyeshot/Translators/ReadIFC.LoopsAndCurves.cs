@@ -18,50 +18,50 @@ namespace devDept.Eyeshot.Translators
 	{
 		/// <summary>
 		/// Returns the cached (index, point) for this IFC point label, adding it with the next
-		/// dense index c.Count when absent, so points shared by several loops keep one index.
+		/// dense index vertices.Count when absent, so points shared by several loops keep one index.
 		/// </summary>
-		private (int, Geometry.Point3D) GetOrAddVertex(IIfcCartesianPoint a, IDictionary<int, (int, Geometry.Point3D)> c)
+		private (int, Geometry.Point3D) GetOrAddVertex(IIfcCartesianPoint point, IDictionary<int, (int, Geometry.Point3D)> vertices)
 		{
-			if (!c.TryGetValue(a.EntityLabel, out var l0050))
+			if (!vertices.TryGetValue(point.EntityLabel, out var vertex))
 			{
-				l0050 = (c.Count, new Entities.Brep.Vertex(ToPoint3D(a).ToArray()));
-				c[a.EntityLabel] = l0050;
+				vertex = (vertices.Count, new Entities.Brep.Vertex(ToPoint3D(point).ToArray()));
+				vertices[point.EntityLabel] = vertex;
 			}
-			return l0050;
+			return vertex;
 		}
 
 		/// <summary>
 		/// An oriented edge is first unwrapped, so the Brep edge is built from its underlying
 		/// EdgeElement and cached under that element's label.
 		/// </summary>
-		private (int, Entities.Brep.Edge) GetOrAddEdge(IIfcEdge a, IDictionary<int, (int, Entities.Brep.Edge)> e, ref int f, IDictionary<int, (int, Geometry.Point3D)> g)
+		private (int, Entities.Brep.Edge) GetOrAddEdge(IIfcEdge edge, IDictionary<int, (int, Entities.Brep.Edge)> edges, ref int edgeIndex, IDictionary<int, (int, Geometry.Point3D)> vertices)
 		{
-			var h = a as IIfcOrientedEdge;
-			if (h != null)
+			var orientedEdge = edge as IIfcOrientedEdge;
+			if (orientedEdge != null)
 			{
-				a = h.EdgeElement;
+				edge = orientedEdge.EdgeElement;
 			}
-			if (e.TryGetValue(a.EntityLabel, out var l0095))
+			if (edges.TryGetValue(edge.EntityLabel, out var entry))
 			{
-				return l0095;
+				return entry;
 			}
-			// f is the running edge index; it only advances when a new edge is created.
-			l0095 = e[a.EntityLabel] = (f++, CreateBrepEdge(a, g));
-			return l0095;
+			// edgeIndex is the running edge index; it only advances when a new edge is created.
+			entry = edges[edge.EntityLabel] = (edgeIndex++, CreateBrepEdge(edge, vertices));
+			return entry;
 		}
 
 		/// <summary>
 		/// Rebuilds an array ordered by the stored indices; assumes those indices are exactly
 		/// 0..Count-1, as GetOrAddVertex and GetOrAddEdge produce.
 		/// </summary>
-		private static T[] ToIndexedArray<T>(Dictionary<int, (int, T)> b)
+		private static T[] ToIndexedArray<T>(Dictionary<int, (int, T)> items)
 		{
-			T[] l0190 = new T[b.Count];
-			foreach (var l0194 in b.Values)
+			T[] array = new T[items.Count];
+			foreach (var entry in items.Values)
 			{
-				l0190[l0194.Item1] = l0194.Item2;
+				array[entry.Item1] = entry.Item2;
 			}
-			return l0190;
+			return array;
 		}
 
 		/// <summary>
