@@ -8,7 +8,7 @@ namespace devDept.Eyeshot.Entities
         /// For each edge of the chain (in the chain's order), true when it runs opposite to the picked
         /// edge along the chain: its blend's two sides are then the picked edge's sides exchanged.
         /// </summary>
-        private bool[] wwr(int edgeIndex, List<int> chain)
+        private bool[] GetChainReversals(int edgeIndex, List<int> chain)
         {
             var swap = new bool[chain.Count];
             if (chain.Count < 2)

@@ -216,7 +216,7 @@ namespace devDept.Eyeshot.Entities
                     CopyFaceParametric(this.Inners[shell][m], copy.Inners[shell][m]);
                 }
             }
-            bool[] swap = this.wwr(edgeIndex, chain);
+            bool[] swap = this.GetChainReversals(edgeIndex, chain);
             // Only the first and last edges of an open or corner-closed chain are extended at
             // their free ends; the reversed flag decides which end of the edge that is.
             for (int i = 0; i < chain.Count; i++)
@@ -501,7 +501,7 @@ namespace devDept.Eyeshot.Entities
             Surface.aanu(patchesA, patchesB, out System.Collections.Generic.List<Surface> startCuts, out System.Collections.Generic.List<Surface> endCuts);
             bool mergeFirst, mergeSecond;
             Surface.SurfaceEndInfo endInfo;
-            System.Collections.Generic.List<SurfaceBlendData> blendData = this.wxk(edge, startCuts, endCuts, chainingTolerance, flipped, sameSense, distance1, chamfer, out startCurveIndex, out endCurveIndex, out endInfo);
+            System.Collections.Generic.List<SurfaceBlendData> blendData = this.SampleBlendEdge(edge, startCuts, endCuts, chainingTolerance, flipped, sameSense, distance1, chamfer, out startCurveIndex, out endCurveIndex, out endInfo);
             result = Surface.aada(patchesA, patchesB, blendData, distance1, distance2, distance1, default(Surface.BlendOptions), chamfer, trimTolerance, optionA, optionB, optionC, optionD, extendStart, extendEnd, startCurveIndex, endCurveIndex, out Surface[] blendSurfaces, out _, out _, out mergeFirst, out mergeSecond);
             if (result != ssiFailureType.Success && result != ssiFailureType.BoundaryProcessingFailed || blendSurfaces.Length == 0)
             {

@@ -15,7 +15,7 @@ namespace devDept.Eyeshot.Entities
             /// plane (which <see cref="IsPlanar"/> already turns to the face's side), triangulated within the tolerance;
             /// the loops trim the face's plane into its parametric surfaces.
             /// </summary>
-            internal void xpf(Edge[] edges, double tolerance)
+            internal void TessellatePlanar(Edge[] edges, double tolerance)
             {
                 ICurve[] loops = GetOrientedTrimLoops(edges, true);
                 Plane plane = IsPlanar();
@@ -33,7 +33,7 @@ namespace devDept.Eyeshot.Entities
             /// Tessellates a face of a swung or spun surface (a revolved or cylindrical one) at the size: its
             /// untrimmed surface trimmed by its loops.
             /// </summary>
-            internal void xpc(Edge[] edgeStore, double tolerance, Edge[] edges, double tessellationSize)
+            internal void TessellateRevolved(Edge[] edgeStore, double tolerance, Edge[] edges, double tessellationSize)
             {
                 ICurve[] loops = GetOrientedTrimLoops(edgeStore, true);
                 if (loops.Length == 0)
@@ -41,26 +41,26 @@ namespace devDept.Eyeshot.Entities
                     Tessellation = new FastMesh(new float[0], new int[0], new float[0], false);
                     return;
                 }
-                xpb(edgeStore, out Surface untrimmed, loops, out Surface alternate);
-                xpe(edgeStore, Math.Max(tessellationSize, tolerance), RegenParams.MaxSectionViewSlope, untrimmed, alternate);
+                PrepareUntrimmedSurfaces(edgeStore, out Surface untrimmed, loops, out Surface alternate);
+                TessellateTrimmed(edgeStore, Math.Max(tessellationSize, tolerance), RegenParams.MaxSectionViewSlope, untrimmed, alternate);
             }
 
             /// <summary>The surface the face is trimmed from and its alternate form (its seam moved), for the trim loops.</summary>
-            internal void xpb(Edge[] edges, out Surface untrimmed, ICurve[] trimLoops, out Surface alternate)
+            internal void PrepareUntrimmedSurfaces(Edge[] edges, out Surface untrimmed, ICurve[] trimLoops, out Surface alternate)
             {
                 untrimmed = Surface.GetUntrimmed(trimLoops, Sense, out alternate);
                 untrimmedLoops = trimLoops;
             }
 
-            /// <summary>The trim loops <see cref="xpb"/> prepared the surfaces for.</summary>
+            /// <summary>The trim loops <see cref="PrepareUntrimmedSurfaces"/> prepared the surfaces for.</summary>
             private ICurve[] untrimmedLoops;
 
             /// <summary>
-            /// Tessellates the face from the surfaces <see cref="xpb"/> gave: the untrimmed surface trimmed by the
+            /// Tessellates the face from the surfaces <see cref="PrepareUntrimmedSurfaces"/> gave: the untrimmed surface trimmed by the
             /// loops (the alternate one where the pieces split badly on a seam), each piece tessellated within the
             /// deviation and angle, the pieces joined.
             /// </summary>
-            internal void xpe(Edge[] edges, double deviation, double angle, Surface untrimmed, Surface alternate)
+            internal void TessellateTrimmed(Edge[] edges, double deviation, double angle, Surface untrimmed, Surface alternate)
             {
                 ICurve[] loops = untrimmedLoops ?? GetOrientedTrimLoops(edges, true);
                 Surface[] pieces = Entities.Surface.TrimSurface(untrimmed, loops, deviation, angle, null, null);

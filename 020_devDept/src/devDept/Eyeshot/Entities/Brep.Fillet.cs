@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Entities
         /// on the first faces (its trimming side 0, the start curve) and end on the second (side 2,
         /// the end curve).
         /// </summary>
-        private List<SurfaceBlendData> wxk(Edge edge, List<Surface> startCuts, List<Surface> endCuts, double chainingTolerance, bool flipped, bool sameSense, double distance, bool chamfer, out int startCurveIndex, out int endCurveIndex, out Surface.SurfaceEndInfo endInfo)
+        private List<SurfaceBlendData> SampleBlendEdge(Edge edge, List<Surface> startCuts, List<Surface> endCuts, double chainingTolerance, bool flipped, bool sameSense, double distance, bool chamfer, out int startCurveIndex, out int endCurveIndex, out Surface.SurfaceEndInfo endInfo)
         {
             startCurveIndex = 0;
             endCurveIndex = 2;

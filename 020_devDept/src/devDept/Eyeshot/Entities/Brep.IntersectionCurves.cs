@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
         /// Drops from the common curves those that run along one kept before them (the same curve found from
         /// both faces), with their trims at the same places, so that the three lists keep matching.
         /// </summary>
-        private static void wvb(ref List<ICurve> curves, ref List<ICurve> trims, ref List<ICurve> oppositeTrims, double tolerance)
+        private static void RemoveDuplicateCurves(ref List<ICurve> curves, ref List<ICurve> trims, ref List<ICurve> oppositeTrims, double tolerance)
         {
             for (int i = curves.Count - 1; i > 0; i--)
             {
@@ -38,7 +38,7 @@ namespace devDept.Eyeshot.Entities
                 if (curves[i].Length() <= tolerance)
                     RemoveCurveAt(curves, trimsA, trimsB, i);
             }
-            wvb(ref curves, ref trimsA, ref trimsB, tolerance);
+            RemoveDuplicateCurves(ref curves, ref trimsA, ref trimsB, tolerance);
             return true;
         }
 

@@ -144,17 +144,17 @@ namespace devDept.Eyeshot.Entities
             {
                 Face face = faces[faceIndex];
                 // The face's curve list is built lazily and cached on its OrientedEdge.
-                if (face.OrientedEdge.oms == null)
+                if (face.OrientedEdge.LoopCurves == null)
                 {
-                    face.OrientedEdge.oms = GetFaceCurves(face);
+                    face.OrientedEdge.LoopCurves = GetFaceCurves(face);
                 }
                 if (face.IsPlanar() != null)
                 {
-                    face.xpf(edgeStore, RebuildTolerance);
+                    face.TessellatePlanar(edgeStore, RebuildTolerance);
                 }
                 else if (face.Surface.Type == Surface.surfaceType.Swung || face.Surface.Type == Surface.surfaceType.Spun && !(face.Surface is SphericalSurf) && !(face.Surface is ToroidalSurf))
                 {
-                    face.xpc(edgeStore, RebuildTolerance, Edges, tessellationSize);
+                    face.TessellateRevolved(edgeStore, RebuildTolerance, Edges, tessellationSize);
                 }
                 else
                 {
@@ -162,8 +162,8 @@ namespace devDept.Eyeshot.Entities
                     // A face with no trim loops gets no new tessellation here.
                     if (trimLoops.Length != 0)
                     {
-                        face.xpb(edgeStore, out var trimData, trimLoops, out var trimBounds);
-                        face.xpe(edgeStore, tessellationSize, RegenParams.MaxSectionViewSlope, trimData, trimBounds);
+                        face.PrepareUntrimmedSurfaces(edgeStore, out var trimData, trimLoops, out var trimBounds);
+                        face.TessellateTrimmed(edgeStore, tessellationSize, RegenParams.MaxSectionViewSlope, trimData, trimBounds);
                     }
                 }
             });

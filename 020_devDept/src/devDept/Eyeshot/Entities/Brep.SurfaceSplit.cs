@@ -417,7 +417,7 @@ namespace devDept.Eyeshot.Entities
             {
                 // The trim lists are passed by ref because this step can reorder or replace them
                 // together with the common curves.
-                wvb(ref commonCurves, ref trimmingCurves, ref trimmingCurvesNeg, distanceTolerance);
+                RemoveDuplicateCurves(ref commonCurves, ref trimmingCurves, ref trimmingCurvesNeg, distanceTolerance);
                 // Curves are grouped into connected chains within distanceTolerance. Each chain
                 // becomes one result, so the output is never longer than the input.
                 var lists = Utility.aigd(commonCurves, distanceTolerance, false, false);
