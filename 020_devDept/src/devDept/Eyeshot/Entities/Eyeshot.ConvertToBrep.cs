@@ -21,7 +21,7 @@ namespace devDept.Eyeshot.Entities
             SortTriangles();
 
             if (EdgeAdjacency == null)
-                yqp();
+                BuildEdgeTable();
 
             int edgeCount = EdgeAdjacency.GetLength(0);
 
@@ -227,12 +227,12 @@ namespace devDept.Eyeshot.Entities
                     // Each outer pass traces one closed loop, starting at any vertex that still
                     // has outgoing edges.
                     int start = outgoing.Keys.First();
-                    yvn(outgoing, start, out int next);
+                    TakeOutgoingEdge(outgoing, start, out int next);
                     var edge = (start, next);
                     Point3D startPoint = _vertices[start];
                     Point3D endPoint = _vertices[next];
-                    Point3D projectedStart = yvm(plane, startPoint);
-                    Point3D projectedEnd = yvm(plane, endPoint);
+                    Point3D projectedStart = DropOntoPlane(plane, startPoint);
+                    Point3D projectedEnd = DropOntoPlane(plane, endPoint);
                     // Projected points map back to the original vertices so that the final faces
                     // use the mesh's real coordinates. The lookup at the face-building step needs
                     // the detected curves to return these exact projected points.
@@ -250,7 +250,7 @@ namespace devDept.Eyeshot.Entities
                         // A vertex with no way on means the outline does not close. The whole
                         // region then falls back to per-triangle faces, and the contours gathered
                         // so far are dropped.
-                        if (!yvn(outgoing, cur, out next))
+                        if (!TakeOutgoingEdge(outgoing, cur, out next))
                         {
                             brokenLoop = true;
                             break;
@@ -258,8 +258,8 @@ namespace devDept.Eyeshot.Entities
                         edge = (cur, next);
                         startPoint = _vertices[cur];
                         endPoint = _vertices[next];
-                        projectedStart = yvm(plane, startPoint);
-                        projectedEnd = yvm(plane, endPoint);
+                        projectedStart = DropOntoPlane(plane, startPoint);
+                        projectedEnd = DropOntoPlane(plane, endPoint);
                         projectedToOriginal[projectedStart] = startPoint;
                         projectedToOriginal[projectedEnd] = endPoint;
                         segments.Add(new Line(projectedStart, projectedEnd));
@@ -411,7 +411,7 @@ namespace devDept.Eyeshot.Entities
                 brepVertices[i] = new Brep.Vertex(_vertices[i].X, _vertices[i].Y, _vertices[i].Z);
 
             if (EdgeAdjacency == null)
-                yqp();
+                BuildEdgeTable();
 
             var edges = new Brep.Edge[EdgeAdjacency.GetLength(0)];
             EdgeLookup lookup;

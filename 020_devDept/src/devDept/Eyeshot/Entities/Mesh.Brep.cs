@@ -138,7 +138,7 @@ namespace devDept.Eyeshot.Entities
         /// Takes one of the outline edges that leave the vertex (removing it, and the vertex once
         /// none is left): next is where it goes; false when none leaves it.
         /// </summary>
-        private static bool yvn(Dictionary<int, List<int>> outgoing, int vertex, out int next)
+        private static bool TakeOutgoingEdge(Dictionary<int, List<int>> outgoing, int vertex, out int next)
         {
             next = -1;
             if (!outgoing.TryGetValue(vertex, out List<int> targets) || targets.Count == 0)
@@ -151,6 +151,6 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The point dropped onto the plane.</summary>
-        private static Point3D yvm(Plane plane, Point3D point) => plane.PointAt(plane.Project(point));
+        private static Point3D DropOntoPlane(Plane plane, Point3D point) => plane.PointAt(plane.Project(point));
     }
 }

@@ -29,7 +29,7 @@ namespace devDept.Eyeshot.Entities
         internal Octree ActiveOctree => octree;
 
         /// <summary>The spatial index, dropped when the triangles change.</summary>
-        private Octree ydw
+        private Octree TriangleOctree
         {
             get => octree;
             set => octree = value;
@@ -303,7 +303,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Recomputes the edges after the triangles changed.</summary>
-        private void yqu()
+        private void RecomputeEdges()
         {
             ComputeEdges();
         }
@@ -356,7 +356,7 @@ namespace devDept.Eyeshot.Entities
         #region Building triangles
 
         /// <summary>Adds a triangle of the owner's nature.</summary>
-        private static void yqo(Mesh owner, int v1, int v2, int v3, List<IndexTriangle> triangles)
+        private static void AddTriangle(Mesh owner, int v1, int v2, int v3, List<IndexTriangle> triangles)
         {
             var t = Utility.CreateTriangle(owner.Nature, v1, v2, v3);
             ApplyDefaultColor(owner.Nature, t);
@@ -364,7 +364,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Adds a triangle of the owner's nature with the given texture and normal indices.</summary>
-        private static void yqo(Mesh owner, int v1, int v2, int v3, List<IndexTriangle> triangles, int t1, int t2, int t3, int n1, int n2, int n3)
+        private static void AddTriangle(Mesh owner, int v1, int v2, int v3, List<IndexTriangle> triangles, int t1, int t2, int t3, int n1, int n2, int n3)
         {
             var t = Utility.CreateTriangle(owner.Nature, v1, v2, v3, n1, n2, n3);
             if (t is ITriangleSupportsTextureCoords r)
@@ -378,7 +378,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Adds a copy of <paramref name="source"/> on the given vertices.</summary>
-        private static void yqo(Mesh owner, int v1, int v2, int v3, List<IndexTriangle> triangles, IndexTriangle source)
+        private static void AddTriangle(Mesh owner, int v1, int v2, int v3, List<IndexTriangle> triangles, IndexTriangle source)
         {
             var t = (IndexTriangle)source.Clone();
             t.V1 = v1;
@@ -526,12 +526,12 @@ namespace devDept.Eyeshot.Entities
         public Solid ConvertToSolid() => new Solid(this);
 
         /// <summary>Builds the edge table (<see cref="EdgeAdjacency"/>) of the triangles.</summary>
-        internal void yqp() => RebuildEdgeList(true);
+        internal void BuildEdgeTable() => RebuildEdgeList(true);
 
         /// <summary>For each triangle, the triangles that share an edge with it (from the edge table, built when missing).</summary>
         internal int[][] BuildEdgeAdjacency()
         {
-            if (EdgeAdjacency == null) yqp();
+            if (EdgeAdjacency == null) BuildEdgeTable();
             var lists = new List<int>[TriangleBuffer.Length];
             for (int i = 0; i < lists.Length; i++) lists[i] = new List<int>(3);
             for (int r = 0; r < EdgeAdjacency.GetLength(0); r++)

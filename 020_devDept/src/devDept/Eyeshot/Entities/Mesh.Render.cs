@@ -1750,7 +1750,7 @@ namespace devDept.Eyeshot.Entities
 			
 			int nE = Triangles.Length;
 			if (EdgeAdjacency == null)
-				yqp();
+				BuildEdgeTable();
 
 			int[][] adjacency = BuildEdgeAdjacency();
 

@@ -177,11 +177,11 @@ namespace devDept.Eyeshot.Entities
                             break;
                     }
 
-                    yqo(this, v1, v2, v3, newTriangles, T1, T2, T3, 0, 0, 0);
+                    AddTriangle(this, v1, v2, v3, newTriangles, T1, T2, T3, 0, 0, 0);
                 }
                 else
                 {
-                    yqo(this, v1, v2, v3, newTriangles);
+                    AddTriangle(this, v1, v2, v3, newTriangles);
                 }
             }
 
@@ -346,7 +346,7 @@ namespace devDept.Eyeshot.Entities
 				vertexCount++;
 			}
 
-			yqo(this, vertexFlags[triangle.V1], vertexFlags[triangle.V2], vertexFlags[triangle.V3], triangles, triangle);
+			AddTriangle(this, vertexFlags[triangle.V1], vertexFlags[triangle.V2], vertexFlags[triangle.V3], triangles, triangle);
 		}
 
 		static Point3D Centroid(Point3D[] pts)
@@ -444,8 +444,8 @@ namespace devDept.Eyeshot.Entities
 			NormalCache = normals.ToArray();
 			EdgeAdjacency = Utility.GetUniqueEdges(edges.ToArray(), nEdges);
 
-			yqu();
-			ydw = null;
+			RecomputeEdges();
+			TriangleOctree = null;
 
 			RegenMode = regenType.CompileOnly;
 
