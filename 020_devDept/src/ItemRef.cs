@@ -24,8 +24,8 @@ internal sealed class ItemRef : Surface
     /// <summary>A patch on the given data; the arrays are copied, the control points shared.</summary>
     public ItemRef(int degreeU, double[] knotsU, int degreeV, double[] knotsV, Point4D[,] controlPoints)
     {
-        yym = degreeU;
-        yyn = (double[])knotsU.Clone();
+        _degree = degreeU;
+        _knots = (double[])knotsU.Clone();
         this.degreeV = degreeV;
         this.knotsV = (double[])knotsV.Clone();
         this.controlPoints = (Point4D[,])controlPoints.Clone();

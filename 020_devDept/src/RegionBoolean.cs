@@ -759,7 +759,7 @@ internal static class RegionBoolean
 
 	private static Contour3 ToChain(Curve curve)
 	{
-		curve.__nae05c4ecdd1020bfb621b93c();
+		curve.UpdateGeometricalAttributes();
 		Contour3 chain = new Contour3();
 		if (curve.IsClosed)
 		{

@@ -1111,7 +1111,7 @@ internal sealed class SurfaceTrimmer
         // ends and duplicate removal only run for three or more points.
         if (count == 2) {
             // a line on a closed free form surface gets two inner points
-            if (Utility.IsLine(curve) && surface.GetType() == typeof(Surface) && surface.yym > 2 && surface.zxp > 2 && (surface.IsClosedU || surface.IsClosedV)) {
+            if (Utility.IsLine(curve) && surface.GetType() == typeof(Surface) && surface._degree > 2 && surface.zxp > 2 && (surface.IsClosedU || surface.IsClosedV)) {
                 Point3D firstInner = curve.PointAt(curve.Domain.ParameterAt(0.333));
                 Point3D secondInner = curve.PointAt(curve.Domain.ParameterAt(0.666));
                 if (!TryInvertPoint(firstInner, tolerance, out PointTangent firstUv) || !TryInvertPoint(secondInner, tolerance, out PointTangent secondUv)) {
@@ -1427,7 +1427,7 @@ internal sealed class SurfaceTrimmer
             straightCandidate = true;
         }
         else {
-            straightCandidate = (surface.IsClosedU || surface.IsClosedV) && Utility.IsLine(curve) && (surface.yym == 1 || surface.zxp == 1);
+            straightCandidate = (surface.IsClosedU || surface.IsClosedV) && Utility.IsLine(curve) && (surface._degree == 1 || surface.zxp == 1);
         }
 
         bool circular;

@@ -22,9 +22,9 @@ namespace devDept.Eyeshot.Entities
             max = new Point3D(start.X, start.Y, start.Z);
             Include(Evaluate(domain.High), min, max);
             const int samples = 16;
-            for (int span = yym; span < ControlPoints2.Length; span++)
+            for (int span = _degree; span < ControlPoints2.Length; span++)
             {
-                double a = Math.Max(yyn[span], domain.Low), b = Math.Min(yyn[span + 1], domain.High);
+                double a = Math.Max(_knots[span], domain.Low), b = Math.Min(_knots[span + 1], domain.High);
                 if (b <= a)
                     continue;
                 Include(Evaluate(a), min, max);

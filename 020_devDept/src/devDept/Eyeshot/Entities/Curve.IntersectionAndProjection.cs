@@ -175,7 +175,7 @@ namespace devDept.Eyeshot.Entities
 				// A singular or failing solve ends the search without an intersection.
 				try
 				{
-					solution = NurbsBase.yzp(d, e);
+					solution = NurbsBase.SolveLeastSquares(d, e);
 				}
 				catch (Exception)
 				{
@@ -408,7 +408,7 @@ namespace devDept.Eyeshot.Entities
 
 				try
 				{
-					solution = NurbsBase.yzp(d, c);
+					solution = NurbsBase.SolveLeastSquares(d, c);
 				}
 				catch (Exception)
 				{
@@ -753,7 +753,7 @@ namespace devDept.Eyeshot.Entities
 		{
 			// The bounding cone is taken around the derivative control vectors. A null hodograph
 			// yields a null cone.
-			var hodograph = ComputeHodograph(yym, ControlPoints2);
+			var hodograph = ComputeHodograph(_degree, ControlPoints2);
 
 			if (hodograph == null)
 				return null;
@@ -774,10 +774,10 @@ namespace devDept.Eyeshot.Entities
 
 			// The quadrature weight table (55 entries) is filled lazily once and reused.
 			// IntegrateAdaptive overwrites the low entries as scratch space during each call.
-			if (yyo == null)
+			if (arcLengthWeights == null)
 			{
-				yyo = new double[size];
-				yyz(yyo);
+				arcLengthWeights = new double[size];
+				FillQuadratureWeights(arcLengthWeights);
 			}
 
 			var state = new ArcLengthState(this);
@@ -786,14 +786,14 @@ namespace devDept.Eyeshot.Entities
 
 			// Integrates the speed |C'(t)| separately over each non-empty knot span. Zero-length
 			// spans from repeated knots are skipped, and each span is smooth inside.
-			for (i = yym; i < ControlPoints2.Length; i++)
+			for (i = _degree; i < ControlPoints2.Length; i++)
 			{
-				if (yyn[i] >= yyn[i + 1]) continue;
+				if (_knots[i] >= _knots[i + 1]) continue;
 
 				state.xut = i;
 				double quadErr;
 
-				sum += IntegrateAdaptive(InvokeLengthDerivative, state, yyn[i], yyn[i + 1], tolerance, yyo, out quadErr);
+				sum += IntegrateAdaptive(InvokeLengthDerivative, state, _knots[i], _knots[i + 1], tolerance, arcLengthWeights, out quadErr);
 			}
 
 			return sum;
@@ -1089,7 +1089,7 @@ namespace devDept.Eyeshot.Entities
 			return Project(P, coincTol, allowOutside, out u);
 		}
 
-		internal override void __nae05c4ecdd1020bfb621b93c()
+		internal override void UpdateGeometricalAttributes()
 		{
 			geometricalAttributesDirty = false;
 
@@ -1147,7 +1147,7 @@ namespace devDept.Eyeshot.Entities
 		internal bool ProjectPointCore(Point3D point, double coincTol, bool allowOutside, bool validate, out double u)
 		{
 			// Curve classification is computed lazily before projecting.
-			if (yys == bxj.cca70715ec2c2e4a106f0ea9125e7e131)
+			if (projectionKind == ProjectionKind.Unclassified)
 				xuf();
 
 			u = Domain.Low;
@@ -1155,9 +1155,9 @@ namespace devDept.Eyeshot.Entities
 			Vector3D? f = null, derU = null;
 			var success = false;
 
-			switch (yys)
+			switch (projectionKind)
 			{
-				case bxj.cad49dbc1ec2b44015e7249b6f730e7f7:
+				case ProjectionKind.SingleSpan:
 					// Single Newton start at mid-domain. Success is set only when validate is
 					// true, so without validation this branch reports false.
 					u = Domain.Low + (Domain.Length / 2);
@@ -1175,8 +1175,8 @@ namespace devDept.Eyeshot.Entities
 					}
 
 					break;
-				case bxj.ca880222be8dbc42117bf147d0c2d072b:
-				case bxj.cb6dd82507d1a399a57e9ce95ad3ff1a8:
+				case ProjectionKind.MultiSpan:
+				case ProjectionKind.Rational:
 				{
 					// 5 Newton starting points in each sub curve
 					if (bezierSegments == null)

@@ -24,7 +24,7 @@ namespace devDept.Eyeshot.Entities
         public static Curve Merge(ICurve first, ICurve second)
         {
             Curve a = first.GetNurbsForm(), b = second.GetNurbsForm();
-            int p = Math.Max(a.yym, b.yym);
+            int p = Math.Max(a._degree, b._degree);
             a = a.ElevatedTo(p);
             b = b.ElevatedTo(p);
             // The second's homogeneous points are scaled so that the shared point has one weight
@@ -41,9 +41,9 @@ namespace devDept.Eyeshot.Entities
             }
             double shift = a.Domain.High - b.Domain.Low;
             var knots = new double[points.Length + p + 1];
-            Array.Copy(a.yyn, knots, n1 + p);
+            Array.Copy(a._knots, knots, n1 + p);
             for (int i = 0; i < n2; i++)
-                knots[n1 + p + i] = b.yyn[p + 1 + i] + shift;
+                knots[n1 + p + i] = b._knots[p + 1 + i] + shift;
             var merged = new Curve(p, knots, points, false);
             merged.CopyAttributes((Entity)first);
             return merged;
@@ -55,7 +55,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         private Curve ElevatedTo(int degree)
         {
-            if (degree <= yym)
+            if (degree <= _degree)
                 return this;
             Curve[] pieces = Decompose();
             var points = new List<Point4D>();
@@ -63,7 +63,7 @@ namespace devDept.Eyeshot.Entities
             foreach (Curve piece in pieces)
             {
                 Point4D[] raised = piece.ControlPoints2;
-                for (int p = piece.yym; p < degree; p++)
+                for (int p = piece._degree; p < degree; p++)
                 {
                     // One step of Bézier degree elevation, on the homogeneous points.
                     var next = new Point4D[p + 2];

@@ -39,8 +39,8 @@ namespace devDept.Eyeshot.Entities
         public Curve(int degree, double[] knotVector, Point4D[] controlPoints, bool copyData)
         {
             Check(degree, knotVector, controlPoints?.Length ?? 0);
-            yym = degree;
-            yyn = copyData ? (double[])knotVector.Clone() : knotVector;
+            _degree = degree;
+            _knots = copyData ? (double[])knotVector.Clone() : knotVector;
             if (copyData)
             {
                 ControlPoints2 = new Point4D[controlPoints.Length];
@@ -61,8 +61,8 @@ namespace devDept.Eyeshot.Entities
         protected Curve(Curve another)
             : base(another)
         {
-            yym = another.yym;
-            yyn = another.yyn == null ? null : (double[])another.yyn.Clone();
+            _degree = another._degree;
+            _knots = another._knots == null ? null : (double[])another._knots.Clone();
             if (another.ControlPoints2 != null)
             {
                 ControlPoints2 = new Point4D[another.ControlPoints2.Length];
@@ -115,15 +115,15 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        public int Degree => yym;
+        public int Degree => _degree;
 
-        public double[] KnotVector => yyn;
+        public double[] KnotVector => _knots;
 
         /// <summary>The number of control points.</summary>
         internal int xuj() => ControlPoints2.Length;
 
         /// <summary>The parameter range: from the knot at the degree to the knot at the number of control points.</summary>
-        public Interval Domain => new Interval(yyn[yym], yyn[ControlPoints2.Length]);
+        public Interval Domain => new Interval(_knots[_degree], _knots[ControlPoints2.Length]);
 
         /// <summary>The index of the solid's edge that the curve stands for (-1: none).</summary>
         public int EdgeIndex { get; set; } = -1;
@@ -163,7 +163,7 @@ namespace devDept.Eyeshot.Entities
             get
             {
                 if (geometricalAttributesDirty)
-                    __nae05c4ecdd1020bfb621b93c();
+                    UpdateGeometricalAttributes();
                 return isSeamClosed;
             }
             set => isSeamClosed = value;
@@ -175,7 +175,7 @@ namespace devDept.Eyeshot.Entities
             get
             {
                 if (geometricalAttributesDirty)
-                    __nae05c4ecdd1020bfb621b93c();
+                    UpdateGeometricalAttributes();
                 return hasNonUnitWeights;
             }
             set => hasNonUnitWeights = value;
@@ -185,14 +185,14 @@ namespace devDept.Eyeshot.Entities
         public bool IsRational => HasNonUnitWeights;
 
         /// <summary>True for a straight segment: degree 1 with two control points.</summary>
-        internal bool IsLine => yym == 1 && ControlPoints2.Length == 2;
+        internal bool IsLine => _degree == 1 && ControlPoints2.Length == 2;
 
         /// <summary>Resizes the control points and knots for the given count and degree, keeping those that fit.</summary>
         internal void Resize(int count, int degree)
         {
-            yym = degree;
+            _degree = degree;
             Array.Resize(ref ControlPoints2, count);
-            Array.Resize(ref yyn, count + degree + 1);
+            Array.Resize(ref _knots, count + degree + 1);
             ResetCachedCurves();
         }
 
@@ -204,12 +204,12 @@ namespace devDept.Eyeshot.Entities
         public Point3D Evaluate(double u)
         {
             int n = ControlPoints2.Length - 1;
-            int span = KnotVectorExtender.FindSpan(yyn, n, yym, u);
-            double[] basis = KnotVectorExtender.BasisFuns(yyn, span, u, yym);
+            int span = KnotVectorExtender.FindSpan(_knots, n, _degree, u);
+            double[] basis = KnotVectorExtender.BasisFuns(_knots, span, u, _degree);
             double x = 0, y = 0, z = 0, w = 0;
-            for (int j = 0; j <= yym; j++)
+            for (int j = 0; j <= _degree; j++)
             {
-                Point4D p = ControlPoints2[span - yym + j];
+                Point4D p = ControlPoints2[span - _degree + j];
                 x += basis[j] * p.X;
                 y += basis[j] * p.Y;
                 z += basis[j] * p.Z;
@@ -225,16 +225,16 @@ namespace devDept.Eyeshot.Entities
         public Vector3D[] Evaluate(double u, int d)
         {
             int n = ControlPoints2.Length - 1;
-            int span = KnotVectorExtender.FindSpan(yyn, n, yym, u);
-            double[,] ders = KnotVectorExtender.DersBasisFuns(yyn, span, u, yym, d);
+            int span = KnotVectorExtender.FindSpan(_knots, n, _degree, u);
+            double[,] ders = KnotVectorExtender.DersBasisFuns(_knots, span, u, _degree, d);
             var a = new Vector3D[d + 1];
             var w = new double[d + 1];
             for (int k = 0; k <= d; k++)
             {
                 double x = 0, y = 0, z = 0, ww = 0;
-                for (int j = 0; j <= yym; j++)
+                for (int j = 0; j <= _degree; j++)
                 {
-                    Point4D p = ControlPoints2[span - yym + j];
+                    Point4D p = ControlPoints2[span - _degree + j];
                     x += ders[k, j] * p.X;
                     y += ders[k, j] * p.Y;
                     z += ders[k, j] * p.Z;
@@ -375,15 +375,15 @@ namespace devDept.Eyeshot.Entities
         internal void xuf()
         {
             int spans = 0;
-            for (int i = yym; i < ControlPoints2.Length; i++)
+            for (int i = _degree; i < ControlPoints2.Length; i++)
             {
-                if (yyn[i + 1] > yyn[i])
+                if (_knots[i + 1] > _knots[i])
                     spans++;
             }
             if (HasNonUnitWeights)
-                yys = bxj.cb6dd82507d1a399a57e9ce95ad3ff1a8;
+                projectionKind = ProjectionKind.Rational;
             else
-                yys = spans <= 1 ? bxj.cad49dbc1ec2b44015e7249b6f730e7f7 : bxj.ca880222be8dbc42117bf147d0c2d072b;
+                projectionKind = spans <= 1 ? ProjectionKind.SingleSpan : ProjectionKind.MultiSpan;
         }
 
         #endregion
@@ -396,30 +396,30 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         internal void InsertKnot(double u, int times)
         {
-            int p = yym;
+            int p = _degree;
             int n = ControlPoints2.Length - 1;
             // The span is the last knot not above u (for a knot that is there already, its last
             // copy), also past the domain's end of an unclamped curve.
-            int span = yyn.Length - 2;
-            while (span > p && yyn[span] > u)
+            int span = _knots.Length - 2;
+            while (span > p && _knots[span] > u)
                 span--;
             int s = 0;
-            for (int i = 0; i < yyn.Length; i++)
+            for (int i = 0; i < _knots.Length; i++)
             {
-                if (yyn[i] == u)
+                if (_knots[i] == u)
                     s++;
             }
             int r = Math.Min(times, p - s);
             if (r <= 0)
                 return;
 
-            var knots = new double[yyn.Length + r];
+            var knots = new double[_knots.Length + r];
             for (int i = 0; i <= span; i++)
-                knots[i] = yyn[i];
+                knots[i] = _knots[i];
             for (int i = 1; i <= r; i++)
                 knots[span + i] = u;
-            for (int i = span + 1; i < yyn.Length; i++)
-                knots[i + r] = yyn[i];
+            for (int i = span + 1; i < _knots.Length; i++)
+                knots[i + r] = _knots[i];
 
             var points = new Point4D[ControlPoints2.Length + r];
             for (int i = 0; i <= span - p; i++)
@@ -435,7 +435,7 @@ namespace devDept.Eyeshot.Entities
                 l = span - p + j;
                 for (int i = 0; i <= p - j - s; i++)
                 {
-                    double alpha = (u - yyn[l + i]) / (yyn[i + span + 1] - yyn[l + i]);
+                    double alpha = (u - _knots[l + i]) / (_knots[i + span + 1] - _knots[l + i]);
                     temp[i] = alpha * temp[i + 1] + (1.0 - alpha) * temp[i];
                 }
                 points[l] = temp[0];
@@ -444,7 +444,7 @@ namespace devDept.Eyeshot.Entities
             for (int i = l + 1; i < span - s; i++)
                 points[i] = temp[i - l];
 
-            yyn = knots;
+            _knots = knots;
             ControlPoints2 = points;
             ResetCachedCurves();
         }
@@ -455,21 +455,21 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         internal void xpu()
         {
-            double u = yyn[yym];
-            int first = Array.IndexOf(yyn, u);
+            double u = _knots[_degree];
+            int first = Array.IndexOf(_knots, u);
             int count = 0;
-            while (first + count < yyn.Length && yyn[first + count] == u)
+            while (first + count < _knots.Length && _knots[first + count] == u)
                 count++;
-            int remove = first + count - yym - 1;
+            int remove = first + count - _degree - 1;
             if (remove <= 0)
                 return;
             var points = new Point4D[ControlPoints2.Length - remove];
             Array.Copy(ControlPoints2, remove, points, 0, points.Length);
-            var knots = new double[yyn.Length - remove];
-            Array.Copy(yyn, remove, knots, 0, knots.Length);
+            var knots = new double[_knots.Length - remove];
+            Array.Copy(_knots, remove, knots, 0, knots.Length);
             knots[0] = u;
             ControlPoints2 = points;
-            yyn = knots;
+            _knots = knots;
             ResetCachedCurves();
         }
 
@@ -479,19 +479,19 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         internal void xpv()
         {
-            double u = yyn[ControlPoints2.Length];
-            int first = Array.IndexOf(yyn, u);
+            double u = _knots[ControlPoints2.Length];
+            int first = Array.IndexOf(_knots, u);
             int keep = first;
             if (keep >= ControlPoints2.Length)
                 return;
             var points = new Point4D[keep];
             Array.Copy(ControlPoints2, points, keep);
-            var knots = new double[keep + yym + 1];
-            Array.Copy(yyn, knots, first);
+            var knots = new double[keep + _degree + 1];
+            Array.Copy(_knots, knots, first);
             for (int i = first; i < knots.Length; i++)
                 knots[i] = u;
             ControlPoints2 = points;
-            yyn = knots;
+            _knots = knots;
             ResetCachedCurves();
         }
 
@@ -503,13 +503,13 @@ namespace devDept.Eyeshot.Entities
         {
             double tol = tolerance * Math.Abs(Domain.Length);
             int last = ControlPoints2.Length;
-            int k = yym + 1;
+            int k = _degree + 1;
             while (k < last)
             {
                 int count = 1;
-                while (k + count < last && yyn[k + count] - yyn[k] <= tol)
+                while (k + count < last && _knots[k + count] - _knots[k] <= tol)
                     count++;
-                if (count >= yym && yyn[k] > yyn[yym] && yyn[k + count - 1] < yyn[last])
+                if (count >= _degree && _knots[k] > _knots[_degree] && _knots[k + count - 1] < _knots[last])
                 {
                     index = k + count - 1;
                     multiplicity = count;
@@ -528,33 +528,33 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         public Curve[] Decompose()
         {
-            var copy = new Curve(yym, (double[])yyn.Clone(), ControlPoints2, true);
+            var copy = new Curve(_degree, (double[])_knots.Clone(), ControlPoints2, true);
             Interval domain = Domain;
             var interior = new List<double>();
-            for (int i = yym + 1; i < ControlPoints2.Length; i++)
+            for (int i = _degree + 1; i < ControlPoints2.Length; i++)
             {
-                if (yyn[i] > domain.Low && yyn[i] < domain.High && (interior.Count == 0 || interior[interior.Count - 1] != yyn[i]))
-                    interior.Add(yyn[i]);
+                if (_knots[i] > domain.Low && _knots[i] < domain.High && (interior.Count == 0 || interior[interior.Count - 1] != _knots[i]))
+                    interior.Add(_knots[i]);
             }
             foreach (double u in interior)
-                copy.InsertKnot(u, yym);
+                copy.InsertKnot(u, _degree);
 
             var pieces = new List<Curve>();
-            for (int i = yym; i < copy.ControlPoints2.Length; i++)
+            for (int i = _degree; i < copy.ControlPoints2.Length; i++)
             {
-                double a = copy.yyn[i], b = copy.yyn[i + 1];
+                double a = copy._knots[i], b = copy._knots[i + 1];
                 if (b <= a)
                     continue;
-                var knots = new double[2 * (yym + 1)];
-                for (int j = 0; j <= yym; j++)
+                var knots = new double[2 * (_degree + 1)];
+                for (int j = 0; j <= _degree; j++)
                 {
                     knots[j] = a;
-                    knots[yym + 1 + j] = b;
+                    knots[_degree + 1 + j] = b;
                 }
-                var points = new Point4D[yym + 1];
-                for (int j = 0; j <= yym; j++)
-                    points[j] = (Point4D)copy.ControlPoints2[i - yym + j].Clone();
-                var piece = new Curve(yym, knots, points, false);
+                var points = new Point4D[_degree + 1];
+                for (int j = 0; j <= _degree; j++)
+                    points[j] = (Point4D)copy.ControlPoints2[i - _degree + j].Clone();
+                var piece = new Curve(_degree, knots, points, false);
                 piece.CopyAttributes(this);
                 pieces.Add(piece);
             }

@@ -43,7 +43,7 @@ namespace devDept.Eyeshot.Entities
             for (int i = 0; i < n; i++)
                 normalized[i] = range != 0 ? (parameters[i] - t0) / range : (double)i / (n - 1);
             double[] knots = null;
-            yyy(normalized, p, ref knots);
+            ComputeAveragedKnots(normalized, p, ref knots);
 
             var a = new double[n, n];
             for (int i = 0; i < n; i++)
@@ -60,7 +60,7 @@ namespace devDept.Eyeshot.Entities
                 b[i, 1] = points[i].Y;
                 b[i, 2] = points[i].Z;
             }
-            if (!yzl(a, ref b))
+            if (!SolveSquareSystem(a, ref b))
                 throw new EyeshotException("The interpolation system is singular.");
 
             var controlPoints = new Point4D[n];
@@ -82,13 +82,13 @@ namespace devDept.Eyeshot.Entities
             {
                 removed = false;
                 int last = ControlPoints2.Length;
-                for (int r = yym + 1; r < last; r++)
+                for (int r = _degree + 1; r < last; r++)
                 {
-                    double u = yyn[r];
-                    if (u <= yyn[yym] || u >= yyn[last] || yyn[r + 1] == u)
+                    double u = _knots[r];
+                    if (u <= _knots[_degree] || u >= _knots[last] || _knots[r + 1] == u)
                         continue;
                     int s = 0;
-                    while (r - s >= 0 && yyn[r - s] == u)
+                    while (r - s >= 0 && _knots[r - s] == u)
                         s++;
                     if (RemoveKnot(r, s, tolerance) > 0)
                     {
@@ -100,14 +100,14 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>
-        /// Removes the knot yyn[r] (its last copy, of multiplicity s) once if the curve moves by no
+        /// Removes the knot _knots[r] (its last copy, of multiplicity s) once if the curve moves by no
         /// more than the tolerance; returns the number of copies removed (0 or 1).
         /// </summary>
         private int RemoveKnot(int r, int s, double tolerance)
         {
-            int p = yym;
+            int p = _degree;
             int n = ControlPoints2.Length - 1;
-            double u = yyn[r];
+            double u = _knots[r];
             int ord = p + 1;
             int first = r - p;
             int last = r - s;
@@ -129,8 +129,8 @@ namespace devDept.Eyeshot.Entities
             int i = first, j = last, ii = 1, jj = last - off;
             while (j - i > 0)
             {
-                double alfi = (u - yyn[i]) / (yyn[i + ord] - yyn[i]);
-                double alfj = (u - yyn[j]) / (yyn[j + ord] - yyn[j]);
+                double alfi = (u - _knots[i]) / (_knots[i + ord] - _knots[i]);
+                double alfj = (u - _knots[j]) / (_knots[j + ord] - _knots[j]);
                 temp[ii] = (ControlPoints2[i] - (1 - alfi) * temp[ii - 1]) / alfi;
                 temp[jj] = (ControlPoints2[j] - alfj * temp[jj + 1]) / (1 - alfj);
                 i++;
@@ -143,7 +143,7 @@ namespace devDept.Eyeshot.Entities
                 removable = Distance4D(temp[ii - 1], temp[jj + 1]) <= tol;
             else
             {
-                double alfi = (u - yyn[i]) / (yyn[i + ord] - yyn[i]);
+                double alfi = (u - _knots[i]) / (_knots[i + ord] - _knots[i]);
                 removable = Distance4D(ControlPoints2[i], alfi * temp[ii + 1] + (1 - alfi) * temp[ii - 1]) <= tol;
             }
             if (!removable)
@@ -159,15 +159,15 @@ namespace devDept.Eyeshot.Entities
                 i++;
                 j--;
             }
-            var knots = new double[yyn.Length - 1];
-            Array.Copy(yyn, 0, knots, 0, r);
-            Array.Copy(yyn, r + 1, knots, r, yyn.Length - r - 1);
+            var knots = new double[_knots.Length - 1];
+            Array.Copy(_knots, 0, knots, 0, r);
+            Array.Copy(_knots, r + 1, knots, r, _knots.Length - r - 1);
             // The control point at (2r - s - p) / 2 goes.
             int fout = (2 * r - s - p) / 2;
             var kept = new Point4D[points.Length - 1];
             Array.Copy(points, 0, kept, 0, fout);
             Array.Copy(points, fout + 1, kept, fout, points.Length - fout - 1);
-            yyn = knots;
+            _knots = knots;
             ControlPoints2 = kept;
             ResetCachedCurves();
             return 1;

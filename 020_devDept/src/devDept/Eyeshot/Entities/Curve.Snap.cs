@@ -20,9 +20,9 @@ namespace devDept.Eyeshot.Entities
         internal void xtb(double maxTurn)
         {
             // Neither call changes an end that is clamped already.
-            InsertKnot(yyn[yym], yym);
+            InsertKnot(_knots[_degree], _degree);
             xpu();
-            InsertKnot(yyn[xuj()], yym);
+            InsertKnot(_knots[xuj()], _degree);
             xpv();
 
             int n = ControlPoints2.Length;

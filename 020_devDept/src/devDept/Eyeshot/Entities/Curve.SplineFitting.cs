@@ -24,12 +24,12 @@ namespace devDept.Eyeshot.Entities
 		{
 			// Knots are laid out so every interior point gets two rows, a position row and a
 			// first-derivative row, giving a square system of 2 * points.Count unknowns.
-			yym = degree;
+			_degree = degree;
 			int i;
 
 			int n = 2 * points.Count;
 			double[,] A;
-			Resize(n, yym);
+			Resize(n, _degree);
 
 			double[] parU = new double[points.Count];
 			double sum = ChordLengthParametrization(points, out parU);
@@ -38,26 +38,26 @@ namespace devDept.Eyeshot.Entities
 				sum *= unitizationLength;
 
 			double[] vettoreKnot;
-			switch (yym)
+			switch (_degree)
 			{
 				#region
 				// Quadratic case: clamped ends (three zeros, three ones) plus each parameter and
-				// the midpoint to the next one; yyn[3] is then replaced by half of the first
+				// the midpoint to the next one; _knots[3] is then replaced by half of the first
 				// interior parameter.
 				case 2:
-					for (i = 0; i <= yym; ++i)
+					for (i = 0; i <= _degree; ++i)
 					{
-						yyn[i] = 0.0;
-						yyn[yyn.Length - 1 - i] = 1.0;
+						_knots[i] = 0.0;
+						_knots[_knots.Length - 1 - i] = 1.0;
 					}
 
 					for (i = 0; i < parU.Length - 1; ++i)
 					{
-						yyn[2 * i + yym] = parU[i];
-						yyn[2 * i + yym + 1] = (parU[i] + parU[i + 1]) / 2.0;
+						_knots[2 * i + _degree] = parU[i];
+						_knots[2 * i + _degree + 1] = (parU[i] + parU[i + 1]) / 2.0;
 					}
-					yyn[3] = parU[1] / 2.0;
-					yyn[yyn.Length - yym - 2] = (parU[parU.Length - 2] + 1.0) / 2.0;
+					_knots[3] = parU[1] / 2.0;
+					_knots[_knots.Length - _degree - 2] = (parU[parU.Length - 2] + 1.0) / 2.0;
 					break;
 				#endregion
 
@@ -65,19 +65,19 @@ namespace devDept.Eyeshot.Entities
 				// Cubic case: the interior knots split each span in thirds; for example, with
 				// parameters 0.2 and 0.5 the knots are 0.3 and 0.4.
 				case 3:
-					for (i = 0; i <= yym; ++i)
+					for (i = 0; i <= _degree; ++i)
 					{
-						yyn[i] = 0.0;
-						yyn[yyn.Length - 1 - i] = 1.0;
+						_knots[i] = 0.0;
+						_knots[_knots.Length - 1 - i] = 1.0;
 					}
 					for (i = 1; i < parU.Length - 1; ++i)
 					{
-						yyn[yym + 2 * i - 1] = (2 * parU[i] + parU[i + 1]) / 3.0;
-						yyn[yym + 2 * i] = (parU[i] + 2 * parU[i + 1]) / 3.0;
+						_knots[_degree + 2 * i - 1] = (2 * parU[i] + parU[i + 1]) / 3.0;
+						_knots[_degree + 2 * i] = (parU[i] + 2 * parU[i + 1]) / 3.0;
 					}
 
-					yyn[4] = parU[1] / 2.0;
-					yyn[yyn.Length - yym - 2] = (parU[parU.Length - 2] + 1.0) / 2.0;
+					_knots[4] = parU[1] / 2.0;
+					_knots[_knots.Length - _degree - 2] = (parU[parU.Length - 2] + 1.0) / 2.0;
 					break;
 				#endregion
 
@@ -96,7 +96,7 @@ namespace devDept.Eyeshot.Entities
 					vettoreKnot[vettoreKnot.Length - 2] =
 						(vettoreKnot[vettoreKnot.Length - 1] + vettoreKnot[vettoreKnot.Length - 3]) / 2.0;
 
-					yyy(vettoreKnot, yym, ref yyn);
+					ComputeAveragedKnots(vettoreKnot, _degree, ref _knots);
 					break;
 				#endregion
 			}
@@ -106,15 +106,15 @@ namespace devDept.Eyeshot.Entities
 			int numBeg;
 			for (i = 1; i < (points.Count - 1); ++i)
 			{
-				numBeg = KnotVectorExtender.FindSpan(yyn, n, yym, parU[i]);
+				numBeg = KnotVectorExtender.FindSpan(_knots, n, _degree, parU[i]);
 
-				basisFunctionsOfTanget = KnotVectorExtender.BasisFuns(yyn, numBeg, parU[i], yym);
-				var derivBasisFunct = KnotVectorExtender.DersBasisFuns(yyn, numBeg, parU[i], yym, 1);
-				for (int j = 0; j <= yym; j++)
+				basisFunctionsOfTanget = KnotVectorExtender.BasisFuns(_knots, numBeg, parU[i], _degree);
+				var derivBasisFunct = KnotVectorExtender.DersBasisFuns(_knots, numBeg, parU[i], _degree, 1);
+				for (int j = 0; j <= _degree; j++)
 				{
-					basisFunctions[2 * i, numBeg - yym + j]
+					basisFunctions[2 * i, numBeg - _degree + j]
 						= basisFunctionsOfTanget[j];
-					basisFunctions[2 * i + 1, numBeg - yym + j]
+					basisFunctions[2 * i + 1, numBeg - _degree + j]
 						= derivBasisFunct[1, j];
 				}
 			}
@@ -147,8 +147,8 @@ namespace devDept.Eyeshot.Entities
 			}
 			// Scales the end tangents by (knot span / degree) so that the control-point difference
 			// from rows 1 and n-2 matches the derivative of a clamped B-spline.
-			double delta1 = yyn[yym + 1] / yym;
-			double deltaNp2 = (1.0 - yyn[yyn.Length - yym - 2]) / yym;
+			double delta1 = _knots[_degree + 1] / _degree;
+			double deltaNp2 = (1.0 - _knots[_knots.Length - _degree - 2]) / _degree;
 
 			A[1, 0] = delta1 * tangents[0].X;
 			A[1, 1] = delta1 * tangents[0].Y;
@@ -174,7 +174,7 @@ namespace devDept.Eyeshot.Entities
 
 			// The basis matrix is solved in place; A holds the control points afterwards. A failed
 			// solve leaves the curve's control points unchanged.
-			if (!yzl(basisFunctions, ref A)) return false;
+			if (!SolveSquareSystem(basisFunctions, ref A)) return false;
 
 			for (i = 0; i < n; ++i)
 			{
@@ -846,7 +846,7 @@ namespace devDept.Eyeshot.Entities
 				ma[lbM - 1, lbM - 1] = -(2 - vk[ubound - p - 2] - vk[ubound - p - 3]) /
 									   ((1 - vk[ubound - p - 2]) * (1 - vk[ubound - p - 3]));
 			}
-			yzl(ma, ref QExt);
+			SolveSquareSystem(ma, ref QExt);
 
 			return QExt;
 		}
@@ -900,12 +900,12 @@ namespace devDept.Eyeshot.Entities
 		/// </summary>
 		private static double AdvanceParameters(Curve first, Curve second, double t1, ref double t2, ref int i1, ref int i2)
 		{
-			t1 = first.Domain.ParameterAt(yyp[i1]);
+			t1 = first.Domain.ParameterAt(sampleFractions[i1]);
 			i1 = i1 + 1;
 
 			if (i1 > i2 + 2)
 			{
-				t2 = second.Domain.ParameterAt(yyp[i2]);
+				t2 = second.Domain.ParameterAt(sampleFractions[i2]);
 				i2 = i2 + 1;
 			}
 

@@ -16,10 +16,10 @@ namespace devDept.Eyeshot.Entities
             Interval domain = Domain;
             if (t <= domain.Low || t >= domain.High || Utility.aiel(t, domain.Low, domain.Length) || Utility.aiel(t, domain.High, domain.Length))
                 return false;
-            var copy = new Curve(yym, (double[])yyn.Clone(), ControlPoints2, true);
-            copy.InsertKnot(t, yym);
+            var copy = new Curve(_degree, (double[])_knots.Clone(), ControlPoints2, true);
+            copy.InsertKnot(t, _degree);
             // The knot's last copy: the span that ends at t.
-            int index = Array.LastIndexOf(copy.yyn, t);
+            int index = Array.LastIndexOf(copy._knots, t);
             copy.SplitAtKnot(index, out Curve head, out Curve tail);
             head.CopyAttributes(this);
             tail.CopyAttributes(this);

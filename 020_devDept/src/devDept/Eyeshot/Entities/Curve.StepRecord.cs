@@ -24,12 +24,12 @@ namespace devDept.Eyeshot.Entities
                     weights.Add(p.W.ToStringStep());
                 }
                 string points = "(" + string.Join(",", table.Keys.Select(id => "#" + id)) + ")";
-                WrittenRecord.Knots(yyn, out string multiplicities, out string values);
+                WrittenRecord.Knots(_knots, out string multiplicities, out string values);
                 string knots = multiplicities + "," + values;
                 if (ControlPoints2.All(p => p.W == 1.0))
-                    return new WrittenRecord(0, "B_SPLINE_CURVE_WITH_KNOTS", "''," + yym + "," + points + ",.UNSPECIFIED.,.F.,.F.," + knots + ",.UNSPECIFIED.", table);
+                    return new WrittenRecord(0, "B_SPLINE_CURVE_WITH_KNOTS", "''," + _degree + "," + points + ",.UNSPECIFIED.,.F.,.F.," + knots + ",.UNSPECIFIED.", table);
                 // A complex record: no type name, its parts in the text.
-                return new WrittenRecord(0, string.Empty, "BOUNDED_CURVE() B_SPLINE_CURVE(" + yym + "," + points + ",.UNSPECIFIED.,.F.,.F.) B_SPLINE_CURVE_WITH_KNOTS(" + knots + ",.UNSPECIFIED.) CURVE() GEOMETRIC_REPRESENTATION_ITEM() RATIONAL_B_SPLINE_CURVE((" + string.Join(",", weights) + ")) REPRESENTATION_ITEM('')", table);
+                return new WrittenRecord(0, string.Empty, "BOUNDED_CURVE() B_SPLINE_CURVE(" + _degree + "," + points + ",.UNSPECIFIED.,.F.,.F.) B_SPLINE_CURVE_WITH_KNOTS(" + knots + ",.UNSPECIFIED.) CURVE() GEOMETRIC_REPRESENTATION_ITEM() RATIONAL_B_SPLINE_CURVE((" + string.Join(",", weights) + ")) REPRESENTATION_ITEM('')", table);
             }
         }
     }

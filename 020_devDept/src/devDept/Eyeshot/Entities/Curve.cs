@@ -101,16 +101,16 @@ namespace devDept.Eyeshot.Entities
 			Curve tail = null;
 			List<Curve> points = new List<Curve>();
 
-			for (int i = 1; i < current.yyn.Length; i++)
+			for (int i = 1; i < current._knots.Length; i++)
 			{
-				if (current.yyn[i - 1] != current.yyn[i])
+				if (current._knots[i - 1] != current._knots[i])
 				{
 					int s, m;
-					KnotVectorExtender.FindSpanMult(current.yyn, current.yyn[i], current.yym, out s, out m);
+					KnotVectorExtender.FindSpanMult(current._knots, current._knots[i], current._degree, out s, out m);
 
 					// Only full-multiplicity knots are tested, since only there can the tangent
 					// break.
-					if (m == current.yym && HasKnotDiscontinuity(s, current, speedChange, 1.1))
+					if (m == current._degree && HasKnotDiscontinuity(s, current, speedChange, 1.1))
 					{
 						// split curve
 						current.SplitAtKnot(s, out Curve head, out tail);
@@ -118,8 +118,8 @@ namespace devDept.Eyeshot.Entities
 						head.CopyAttributes(this);
 						tail.CopyAttributes(this);
 
-						head.__nae05c4ecdd1020bfb621b93c();
-						tail.__nae05c4ecdd1020bfb621b93c();
+						head.UpdateGeometricalAttributes();
+						tail.UpdateGeometricalAttributes();
 
 						if (this is TrimCurve)
 						{
@@ -142,7 +142,7 @@ namespace devDept.Eyeshot.Entities
 
 			if (tail != null)
 			{
-				tail.__nae05c4ecdd1020bfb621b93c();
+				tail.UpdateGeometricalAttributes();
 
 				if (this is TrimCurve)
 				{
@@ -171,8 +171,8 @@ namespace devDept.Eyeshot.Entities
 		/// </summary>
 		static bool HasKnotDiscontinuity(int spanIndex, Curve curve, bool speedChange, double maxRatio)
 		{
-			Interval leftI = new Interval(curve.yyn[spanIndex - curve.yym], curve.yyn[spanIndex]);
-			Interval rightI = new Interval(curve.yyn[spanIndex], curve.yyn[spanIndex + curve.yym]);
+			Interval leftI = new Interval(curve._knots[spanIndex - curve._degree], curve._knots[spanIndex]);
+			Interval rightI = new Interval(curve._knots[spanIndex], curve._knots[spanIndex + curve._degree]);
 
 			// The left tangent is taken a hair before the knot (1e-9 of the span) so evaluation
 			// uses the left span rather than the right one.
@@ -203,32 +203,32 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
 		internal void CollectSmoothSegments(List<Curve> points, int smoothness, double minAngle)
 		{
-			// Smoothness can't exceed the degree, because a knot multiplicity of yym - smoothness
+			// Smoothness can't exceed the degree, because a knot multiplicity of _degree - smoothness
 			// + 1 must be at least 1.
-			if (smoothness > yym) throw new ArgumentException($"Continuity {smoothness} is out of bounds [0, {yym}]");
+			if (smoothness > _degree) throw new ArgumentException($"Continuity {smoothness} is out of bounds [0, {_degree}]");
 
 			double cosAngle = Math.Cos(minAngle);
 
-			bool hasMultKnots = KnotVectorExtender.FindMultipleKnots(yyn, yym, yym - smoothness + 1, out int index, out int mult);
+			bool hasMultKnots = KnotVectorExtender.FindMultipleKnots(_knots, _degree, _degree - smoothness + 1, out int index, out int mult);
 			// When no knot has enough multiplicity, a second search with a tiny tolerance is tried
 			// before the segment is taken as smooth.
 			if (!hasMultKnots) hasMultKnots = xpy(1e-18, out index, out mult);
 			if (hasMultKnots)
 			{
-				if (mult < yym)
+				if (mult < _degree)
 				{
 					// Raising the multiplicity to the full degree makes the curve pass through a
 					// control point at that knot, so the split is exact; afterwards the
-					// full-multiplicity run ends yym - mult positions further on, hence the index
+					// full-multiplicity run ends _degree - mult positions further on, hence the index
 					// shift.
-					InsertKnot(yyn[index], yym);
-					index += (yym - mult);
+					InsertKnot(_knots[index], _degree);
+					index += (_degree - mult);
 				}
 
 				// A zero or negative angle splits at every multiple knot found; otherwise it
 				// splits only where the angle at the shared control point exceeds minAngle, a
 				// cosine below cos(minAngle).
-				if (minAngle <= 0 || xqa(ControlPoints2, index - yym) < cosAngle)
+				if (minAngle <= 0 || xqa(ControlPoints2, index - _degree) < cosAngle)
 				{
 					SplitAtKnot(index, out Curve a, out Curve b);
 					a.CollectSmoothSegments(points, smoothness, minAngle);
@@ -266,36 +266,36 @@ namespace devDept.Eyeshot.Entities
 		internal void SplitAtKnot(int index, out Curve point, out Curve end)
 		{
 			// Values to insert
-			double uValue = yyn[index];
+			double uValue = _knots[index];
 
 			point = new Curve();
 			end = new Curve();
 
 			// Resize controlpoints
-			point.Resize(index - yym + 1, yym);
+			point.Resize(index - _degree + 1, _degree);
 			// Each piece must keep (control points + degree + 1) knots: the head takes the first
-			// index - yym + 1 points, the tail the rest from index - yym onward, so the two pieces
+			// index - _degree + 1 points, the tail the rest from index - _degree onward, so the two pieces
 			// share one control point at the split.
-			end.Resize(xuj() - index + yym, yym);
+			end.Resize(xuj() - index + _degree, _degree);
 
 			// Set up controlpoints
 			for (int i = 0; i < point.xuj(); i++)
 				point.ControlPoints2[i] = (Point4D)ControlPoints2[i].Clone();
 
 			for (int i = 0; i < end.xuj(); i++)
-				end.ControlPoints2[i] = (Point4D)ControlPoints2[i + index - yym].Clone();
+				end.ControlPoints2[i] = (Point4D)ControlPoints2[i + index - _degree].Clone();
 
 			// Copy current knot to new knot
-			Array.Copy(yyn, 0, point.yyn, 0, point.xuj());
-			// The tail keeps the knots after index shifted right by yym + 1, leaving slots 0..yym
+			Array.Copy(_knots, 0, point._knots, 0, point.xuj());
+			// The tail keeps the knots after index shifted right by _degree + 1, leaving slots 0.._degree
 			// for the split value written below.
-			Array.Copy(yyn, index + 1, end.yyn, yym + 1, end.xuj());
+			Array.Copy(_knots, index + 1, end._knots, _degree + 1, end.xuj());
 
 			// Set up the knot values at the current curve intersection point
-			for (int i = 0; i <= yym; i++)
+			for (int i = 0; i <= _degree; i++)
 			{
-				point.yyn[point.xuj() + i] = uValue;
-				end.yyn[i] = uValue;
+				point._knots[point.xuj() + i] = uValue;
+				end._knots[i] = uValue;
 			}
 		}
 
@@ -306,18 +306,18 @@ namespace devDept.Eyeshot.Entities
 		{
 			// Clamping both ends needs distinct first and last interior knots; if they coincide
 			// within a tolerance relative to the knot span, the curve would collapse.
-			if (checkStart & checkEnd && Utility.AreEqual(yyn[yym], yyn[xuj()], yyn[yyn.Length - 1] - yyn[0]))
+			if (checkStart & checkEnd && Utility.AreEqual(_knots[_degree], _knots[xuj()], _knots[_knots.Length - 1] - _knots[0]))
 				throw new EyeshotException("Start and end knots are the same");
 
 			if (checkStart)
 			{
-				InsertKnot(yyn[yym], yym);
+				InsertKnot(_knots[_degree], _degree);
 				xpu();
 
 			}
 			if (checkEnd)
 			{
-				InsertKnot(yyn[xuj()], yym);
+				InsertKnot(_knots[xuj()], _degree);
 				xpv();
 			}
 		}
@@ -328,7 +328,7 @@ namespace devDept.Eyeshot.Entities
 			Point3D[] thisVertices = null;
 			int i = 0;
 
-			if (yym > 1)
+			if (_degree > 1)
 			{
                 bool allOffsetsAreZero = true;
 				for (i = 0; i < ControlPoints2.Length - 1; i++)
@@ -364,12 +364,12 @@ namespace devDept.Eyeshot.Entities
 						tangent.Normalize();
 
 						Point3D pi = ControlPoints2[i].Euclid;
-						thisVertices[i] = new PointTangentU(pi.X, pi.Y, pi.Z, tangent.X, tangent.Y, tangent.Z, yyn[yym + i]);
+						thisVertices[i] = new PointTangentU(pi.X, pi.Y, pi.Z, tangent.X, tangent.Y, tangent.Z, _knots[_degree + i]);
 					}
 
 					Vector3D tan = ((PointTangent)thisVertices[ControlPoints2.Length - 2]).Tangent;
 					Point3D pfinal = ControlPoints2[ControlPoints2.Length - 1].Euclid;
-					thisVertices[ControlPoints2.Length - 1] = new PointTangentU(pfinal.X, pfinal.Y, pfinal.Z, tan.X, tan.Y, tan.Z, yyn.Last());
+					thisVertices[ControlPoints2.Length - 1] = new PointTangentU(pfinal.X, pfinal.Y, pfinal.Z, tan.X, tan.Y, tan.Z, _knots.Last());
 				}
 				else
 				{
@@ -468,7 +468,7 @@ namespace devDept.Eyeshot.Entities
 			for (int i = 0; i < xuj(); i++)
 				ControlPoints2[i] = reverseCps[i];
 
-			KnotVectorExtender.Reverse(yyn);
+			KnotVectorExtender.Reverse(_knots);
             (StartInitialPoint, EndInitialPoint) = (EndInitialPoint, StartInitialPoint);
 
             ResetCachedCurves();
@@ -515,19 +515,19 @@ namespace devDept.Eyeshot.Entities
 				}
 			}
 
-			if (yyn == null)
+			if (_knots == null)
 			{
-				if (log != null) log.AppendLine("Curve is not valid because yyn is null");
+				if (log != null) log.AppendLine("Curve is not valid because _knots is null");
 				return false;
 			}
 			else
 			{
-				if (!KnotVectorExtender.IsValid(yyn, yym, xuj(), log)) return false;
+				if (!KnotVectorExtender.IsValid(_knots, _degree, xuj(), log)) return false;
 			}
 
-			if ((xuj() + yym + 1) != yyn.Length)
+			if ((xuj() + _degree + 1) != _knots.Length)
 			{
-				if (log != null) log.AppendLine("Curve is not valid because XziNbCpts + yym + 1 != yyn.Length");
+				if (log != null) log.AppendLine("Curve is not valid because XziNbCpts + _degree + 1 != _knots.Length");
 				return false;
 			}
 
@@ -536,7 +536,7 @@ namespace devDept.Eyeshot.Entities
 		
 		private bool CheckStructure()
 		{
-			if ((ControlPoints2 == null) || (yyn == null) || (!KnotVectorExtender.IsValid(yyn, yym, (StringBuilder)null)) || (xuj() + yym + 1 != yyn.Length))
+			if ((ControlPoints2 == null) || (_knots == null) || (!KnotVectorExtender.IsValid(_knots, _degree, (StringBuilder)null)) || (xuj() + _degree + 1 != _knots.Length))
                 return false;
 
             return true;
@@ -791,7 +791,7 @@ namespace devDept.Eyeshot.Entities
 		public double Length()
 		{
 			// A two-point degree-1 curve is a line, so its length is the control point distance.
-			if (xuj() == 2 && yym == 1)
+			if (xuj() == 2 && _degree == 1)
 				return ControlPoints2[0].DistanceTo((Point3D)ControlPoints2[1]);
 			else
 			{
@@ -822,7 +822,7 @@ namespace devDept.Eyeshot.Entities
 			strBuilder.AppendLine($"Utility.epsilonDistinctPoints = {Utility.aick.ToString(CultureInfo.InvariantCulture)} isPlanar: {(IsPlanar(Utility.aick, out _) ? "true" : "false")}");
 			strBuilder.AppendLine($"Start point: {StartPoint?.ToString()}");
 			strBuilder.AppendLine($"End point: {EndPoint?.ToString()}");
-			strBuilder.AppendLine($"Degree: {yym.ToString()}");
+			strBuilder.AppendLine($"Degree: {_degree.ToString()}");
 			strBuilder.AppendLine($"Number of control points: {xuj().ToString()}");
 			strBuilder.AppendLine($"Domain: [{Domain.Low.ToString("f3")}, {Domain.High.ToString("f3")}]");
 			strBuilder.AppendLine();

@@ -15,10 +15,10 @@ namespace devDept.Eyeshot.Entities
     public abstract partial class NurbsBase : Entity
     {
         /// <summary>The degree.</summary>
-        protected internal int yym;
+        protected internal int _degree;
 
         /// <summary>The knot vector (control points + degree + 1 knots).</summary>
-        protected internal double[] yyn;
+        protected internal double[] _knots;
 
         /// <summary>
         /// True while the attributes derived from the geometry (the seam and the weights of a curve)
@@ -27,19 +27,19 @@ namespace devDept.Eyeshot.Entities
         internal bool geometricalAttributesDirty = true;
 
         /// <summary>How points are projected on the entity (worked out when first needed).</summary>
-        internal bxj yys = bxj.cca70715ec2c2e4a106f0ea9125e7e131;
+        internal ProjectionKind projectionKind = ProjectionKind.Unclassified;
 
         /// <summary>The kind of the entity as point projection sees it.</summary>
-        internal enum bxj
+        internal enum ProjectionKind
         {
             /// <summary>Not classified yet.</summary>
-            cca70715ec2c2e4a106f0ea9125e7e131,
+            Unclassified,
             /// <summary>One polynomial span (a single Bézier piece): one Newton start in the middle suffices.</summary>
-            cad49dbc1ec2b44015e7249b6f730e7f7,
+            SingleSpan,
             /// <summary>Several polynomial spans.</summary>
-            ca880222be8dbc42117bf147d0c2d072b,
+            MultiSpan,
             /// <summary>Rational (weights other than 1), one span or more.</summary>
-            cb6dd82507d1a399a57e9ce95ad3ff1a8,
+            Rational,
         }
 
         /// <summary>How a piece of a curve was converted into lines and arcs.</summary>
@@ -51,14 +51,14 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>
-        /// The weights and nodes of the nested quadrature of the arc length (filled once by <see cref="yyz"/>), one per
+        /// The weights and nodes of the nested quadrature of the arc length (filled once by <see cref="FillQuadratureWeights"/>), one per
         /// thread: the quadrature writes its sums into the table's low entries, and a solid's faces are tessellated in parallel.
         /// </summary>
         [System.ThreadStatic]
-        internal static double[] yyo;
+        internal static double[] arcLengthWeights;
 
         /// <summary>Normalized sample parameters, coarse to fine: the ends, the middle, then the quarters and eighths.</summary>
-        internal static readonly double[] yyp = { 0, 1, 0.5, 0.25, 0.75, 0.125, 0.375, 0.625, 0.875 };
+        internal static readonly double[] sampleFractions = { 0, 1, 0.5, 0.25, 0.75, 0.125, 0.375, 0.625, 0.875 };
 
         protected NurbsBase()
         {
@@ -70,20 +70,20 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The degree as the first commit's helpers name it.</summary>
-        protected int degree => yym;
+        protected int degree => _degree;
 
         /// <summary>The knot vector as the first commit's helpers name it.</summary>
-        protected double[] knotVector => yyn;
+        protected double[] knotVector => _knots;
 
         /// <summary>Forgets what was derived from the geometry, after it changed.</summary>
         private protected virtual void ResetCachedCurves()
         {
             geometricalAttributesDirty = true;
-            yys = bxj.cca70715ec2c2e4a106f0ea9125e7e131;
+            projectionKind = ProjectionKind.Unclassified;
         }
 
         /// <summary>Works out again the attributes derived from the geometry.</summary>
-        internal virtual void __nae05c4ecdd1020bfb621b93c()
+        internal virtual void UpdateGeometricalAttributes()
         {
             geometricalAttributesDirty = false;
         }
@@ -153,7 +153,7 @@ namespace devDept.Eyeshot.Entities
         /// The knot vector of an interpolation through points of the given parameters, by averaging
         /// (each interior knot is the mean of degree consecutive parameters), clamped on [0, 1].
         /// </summary>
-        internal static void yyy(double[] parameters, int degree, ref double[] knots)
+        internal static void ComputeAveragedKnots(double[] parameters, int degree, ref double[] knots)
         {
             int n = parameters.Length;
             if (knots == null || knots.Length != n + degree + 1)
@@ -180,7 +180,7 @@ namespace devDept.Eyeshot.Entities
         /// Solves the square system a · x = b for every column of b; b holds the solution afterwards.
         /// False (b unchanged) when the matrix is singular.
         /// </summary>
-        internal static bool yzl(double[,] a, ref double[,] b)
+        internal static bool SolveSquareSystem(double[,] a, ref double[,] b)
         {
             var matrix = Matrix<double>.Build.DenseOfArray(a);
             var lu = matrix.LU();
@@ -203,7 +203,7 @@ namespace devDept.Eyeshot.Entities
         /// The least-squares solution of a · x = b (a has at least as many rows as columns).
         /// Throws when the columns of a are dependent.
         /// </summary>
-        internal static double[] yzp(double[,] a, double[] b)
+        internal static double[] SolveLeastSquares(double[,] a, double[] b)
         {
             var matrix = Matrix<double>.Build.DenseOfArray(a);
             var qr = matrix.QR(MathNet.Numerics.LinearAlgebra.Factorization.QRMethod.Thin);
@@ -259,7 +259,7 @@ namespace devDept.Eyeshot.Entities
         /// and for the middle, so that the rule times the interval length is the integral. The
         /// entries below are left for the integration's sums.
         /// </summary>
-        internal static void yyz(double[] weights)
+        internal static void FillQuadratureWeights(double[] weights)
         {
             int km = weights.Length - 1;
             weights[km] = 1 - Math.Cos(Math.PI / 4);

@@ -42,8 +42,8 @@ namespace devDept.Eyeshot.Entities
             Vector3D seam = SeamDirection(points);
             SeamPlane = new Plane(Center, seam, Axis);
             Point4D[,] net = RevolveNet(points, Center, Axis, seam, Angle.Low, Angle.High, out double[] knotsU);
-            yym = 2;
-            yyn = knotsU;
+            _degree = 2;
+            _knots = knotsU;
             degreeV = degree;
             knotsV = knots;
             controlPoints = net;

@@ -101,7 +101,7 @@ namespace devDept.Eyeshot.Entities
                 return new CylindricalSurf(origin, axis, Perpendicular(axis), radius);
             }
             Surface generic = GetGeneric();
-            return new NurbsSurf(generic.yym, generic.yyn, generic.degreeV, generic.knotsV, generic.controlPoints, 0);
+            return new NurbsSurf(generic._degree, generic._knots, generic.degreeV, generic.knotsV, generic.controlPoints, 0);
         }
 
         /// <summary>The exact geometry of the surface (the name the booleans use).</summary>

@@ -13,13 +13,13 @@ namespace devDept.Eyeshot.Entities
         internal Surface[,] aadn()
         {
             var copy = new Surface(this);
-            foreach (double knot in InnerKnots(copy.yyn, copy.yym))
-                copy.InsertKnotU(knot, copy.yym - Multiplicity(copy.yyn, knot));
+            foreach (double knot in InnerKnots(copy._knots, copy._degree))
+                copy.InsertKnotU(knot, copy._degree - Multiplicity(copy._knots, knot));
             foreach (double knot in InnerKnots(copy.knotsV, copy.degreeV))
                 copy.InsertKnotV(knot, copy.degreeV - Multiplicity(copy.knotsV, knot));
 
-            int p = copy.yym, q = copy.degreeV;
-            List<double> breaksU = Breaks(copy.yyn, p), breaksV = Breaks(copy.knotsV, q);
+            int p = copy._degree, q = copy.degreeV;
+            List<double> breaksU = Breaks(copy._knots, p), breaksV = Breaks(copy.knotsV, q);
             var patches = new Surface[breaksU.Count - 1, breaksV.Count - 1];
             for (int i = 0; i < breaksU.Count - 1; i++)
             {

@@ -228,9 +228,9 @@ namespace devDept.Eyeshot.Entities
             Point4D[][] rows = new Point4D[countV][];
             for (int v = 0; v < countV; v++)
             {
-                double[] rowKnots = (double[])yyn.Clone();
+                double[] rowKnots = (double[])_knots.Clone();
                 Point4D[] row = Enumerable.Range(0, CountU()).Select(i => (Point4D)controlPoints[i, v].Clone()).ToArray();
-                BSplineTools.Extend(yym, ref rowKnots, ref row, u);
+                BSplineTools.Extend(_degree, ref rowKnots, ref row, u);
                 rows[v] = row;
                 knots = rowKnots;
             }
@@ -243,7 +243,7 @@ namespace devDept.Eyeshot.Entities
                 }
             }
             controlPoints = net;
-            yyn = knots;
+            _knots = knots;
             UpdateStructure();
             if (natural)
                 Trimming = CreateTrimming(TrimmingMode.Natural);
@@ -333,7 +333,7 @@ namespace devDept.Eyeshot.Entities
                     points[i, j] = (Point4D)controlPoints[i, j].Clone();
                 }
             }
-            return new Surface(yym, (double[])yyn.Clone(), degreeV, (double[])knotsV.Clone(), points);
+            return new Surface(_degree, (double[])_knots.Clone(), degreeV, (double[])knotsV.Clone(), points);
         }
 
         #endregion

@@ -30,8 +30,8 @@ namespace devDept.Eyeshot.Entities
                 return;
             }
             Curve nurbs = curve as Curve ?? curve.GetNurbsForm();
-            degree = nurbs.yym;
-            knots = (double[])nurbs.yyn.Clone();
+            degree = nurbs._degree;
+            knots = (double[])nurbs._knots.Clone();
             points = new Point4D[nurbs.ControlPoints2.Length];
             for (int i = 0; i < points.Length; i++)
             {

@@ -16,7 +16,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The box of points of the surface sampled on each knot span (tighter than the control box).</summary>
         public void GetTightBBox(out Point3D min, out Point3D max)
         {
-            double[] samplesU = Samples(yyn, yym, DomainU);
+            double[] samplesU = Samples(_knots, _degree, DomainU);
             double[] samplesV = Samples(knotsV, degreeV, DomainV);
             min = new Point3D(double.MaxValue, double.MaxValue, double.MaxValue);
             max = new Point3D(double.MinValue, double.MinValue, double.MinValue);

@@ -152,17 +152,17 @@ namespace devDept.Eyeshot.Entities
         {
             u = Math.Max(DomainU.Low, Math.Min(DomainU.High, u));
             v = Math.Max(DomainV.Low, Math.Min(DomainV.High, v));
-            int spanU = KnotVectorExtender.FindSpan(yyn, LastIndexU(), yym, u);
+            int spanU = KnotVectorExtender.FindSpan(_knots, LastIndexU(), _degree, u);
             int spanV = KnotVectorExtender.FindSpan(knotsV, LastIndexV(), degreeV, v);
-            double[] basisU = KnotVectorExtender.BasisFuns(yyn, spanU, u, yym);
+            double[] basisU = KnotVectorExtender.BasisFuns(_knots, spanU, u, _degree);
             double[] basisV = KnotVectorExtender.BasisFuns(knotsV, spanV, v, degreeV);
             double x = 0, y = 0, z = 0, w = 0;
             for (int l = 0; l <= degreeV; l++)
             {
                 double tx = 0, ty = 0, tz = 0, tw = 0;
-                for (int k = 0; k <= yym; k++)
+                for (int k = 0; k <= _degree; k++)
                 {
-                    Point4D p = controlPoints[spanU - yym + k, spanV - degreeV + l];
+                    Point4D p = controlPoints[spanU - _degree + k, spanV - degreeV + l];
                     tx += basisU[k] * p.X;
                     ty += basisU[k] * p.Y;
                     tz += basisU[k] * p.Z;
@@ -181,9 +181,9 @@ namespace devDept.Eyeshot.Entities
         {
             u = Math.Max(DomainU.Low, Math.Min(DomainU.High, u));
             v = Math.Max(DomainV.Low, Math.Min(DomainV.High, v));
-            int spanU = KnotVectorExtender.FindSpan(yyn, LastIndexU(), yym, u);
+            int spanU = KnotVectorExtender.FindSpan(_knots, LastIndexU(), _degree, u);
             int spanV = KnotVectorExtender.FindSpan(knotsV, LastIndexV(), degreeV, v);
-            double[,] dersU = KnotVectorExtender.DersBasisFuns(yyn, spanU, u, yym, order);
+            double[,] dersU = KnotVectorExtender.DersBasisFuns(_knots, spanU, u, _degree, order);
             double[,] dersV = KnotVectorExtender.DersBasisFuns(knotsV, spanV, v, degreeV, order);
             var result = new Point4D[order + 1, order + 1];
             for (int k = 0; k <= order; k++)
@@ -193,15 +193,15 @@ namespace devDept.Eyeshot.Entities
                     result[k, l] = new Point4D(0, 0, 0, 0);
                 }
             }
-            for (int k = 0; k <= Math.Min(order, yym); k++)
+            for (int k = 0; k <= Math.Min(order, _degree); k++)
             {
                 var temp = new Point4D[degreeV + 1];
                 for (int s = 0; s <= degreeV; s++)
                 {
                     double x = 0, y = 0, z = 0, w = 0;
-                    for (int r = 0; r <= yym; r++)
+                    for (int r = 0; r <= _degree; r++)
                     {
-                        Point4D p = controlPoints[spanU - yym + r, spanV - degreeV + s];
+                        Point4D p = controlPoints[spanU - _degree + r, spanV - degreeV + s];
                         x += dersU[k, r] * p.X;
                         y += dersU[k, r] * p.Y;
                         z += dersU[k, r] * p.Z;
@@ -416,7 +416,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         private Point3D Closest(Point3D point, out double u, out double v, out Vector2D tangent, bool extend = false)
         {
-            double[] samplesU = Samples(yyn, yym, DomainU);
+            double[] samplesU = Samples(_knots, _degree, DomainU);
             double[] samplesV = Samples(knotsV, degreeV, DomainV);
             double best = double.MaxValue;
             u = samplesU[0];
@@ -502,22 +502,22 @@ namespace devDept.Eyeshot.Entities
                 }
                 points[i] = new Point4D(x, y, z, w);
             }
-            return new Curve(yym, (double[])yyn.Clone(), points, false);
+            return new Curve(_degree, (double[])_knots.Clone(), points, false);
         }
 
         /// <summary>The curve of the surface along V at the given u (exact, as a NURBS curve).</summary>
         public Curve IsocurveV(double u)
         {
             u = Math.Max(DomainU.Low, Math.Min(DomainU.High, u));
-            int span = KnotVectorExtender.FindSpan(yyn, LastIndexU(), yym, u);
-            double[] basis = KnotVectorExtender.BasisFuns(yyn, span, u, yym);
+            int span = KnotVectorExtender.FindSpan(_knots, LastIndexU(), _degree, u);
+            double[] basis = KnotVectorExtender.BasisFuns(_knots, span, u, _degree);
             var points = new Point4D[CountV()];
             for (int j = 0; j < points.Length; j++)
             {
                 double x = 0, y = 0, z = 0, w = 0;
-                for (int k = 0; k <= yym; k++)
+                for (int k = 0; k <= _degree; k++)
                 {
-                    Point4D p = controlPoints[span - yym + k, j];
+                    Point4D p = controlPoints[span - _degree + k, j];
                     x += basis[k] * p.X;
                     y += basis[k] * p.Y;
                     z += basis[k] * p.Z;

@@ -337,7 +337,7 @@ namespace devDept.Eyeshot.Entities
                 double w = surface.controlPoints[i, 0].W;
                 points[i] = new Point4D(q.X * w, q.Y * w, q.Z * w, w);
             }
-            var cut = new Curve(surface.yym, (double[])surface.yyn.Clone(), points, false);
+            var cut = new Curve(surface._degree, (double[])surface._knots.Clone(), points, false);
             if (!cut.SubCurve(Math.Min(u0, u1), Math.Max(u0, u1), out ICurve piece))
                 return null;
             if (u0 > u1)

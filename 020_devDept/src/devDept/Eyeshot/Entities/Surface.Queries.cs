@@ -86,8 +86,8 @@ namespace devDept.Eyeshot.Entities
         {
             int count = alongU ? surface.CountU() : surface.CountV();
             int rows = alongU ? surface.CountV() : surface.CountU();
-            int degree = alongU ? surface.yym : surface.degreeV;
-            double[] knots = alongU ? surface.yyn : surface.knotsV;
+            int degree = alongU ? surface._degree : surface.degreeV;
+            double[] knots = alongU ? surface._knots : surface.knotsV;
             for (int r = 0; r < rows; r++)
             {
                 double total = 0;

@@ -17,19 +17,19 @@ namespace devDept.Eyeshot.Entities
             double v0 = Math.Max(dv.Low, Math.Min(v.Low, v.High)), v1 = Math.Min(dv.High, Math.Max(v.Low, v.High));
             foreach (double value in new[] { u0, u1 })
                 if (value > du.Low && value < du.High)
-                    copy.InsertKnotU(value, Math.Max(0, copy.yym - Multiplicity(copy.yyn, value)));
+                    copy.InsertKnotU(value, Math.Max(0, copy._degree - Multiplicity(copy._knots, value)));
             foreach (double value in new[] { v0, v1 })
                 if (value > dv.Low && value < dv.High)
                     copy.InsertKnotV(value, Math.Max(0, copy.degreeV - Multiplicity(copy.knotsV, value)));
 
-            int p = copy.yym, q = copy.degreeV;
-            SpanOf(copy.yyn, p, u0, u1, out int su, out int eu);
+            int p = copy._degree, q = copy.degreeV;
+            SpanOf(copy._knots, p, u0, u1, out int su, out int eu);
             SpanOf(copy.knotsV, q, v0, v1, out int sv, out int ev);
             var net = new Point4D[eu - su + 1, ev - sv + 1];
             for (int i = su; i <= eu; i++)
                 for (int j = sv; j <= ev; j++)
                     net[i - su, j - sv] = (Point4D)copy.controlPoints[i, j].Clone();
-            var sub = new Surface(p, SubKnots(copy.yyn, p, u0, u1), q, SubKnots(copy.knotsV, q, v0, v1), net);
+            var sub = new Surface(p, SubKnots(copy._knots, p, u0, u1), q, SubKnots(copy.knotsV, q, v0, v1), net);
             sub.Trimming = Trimming == null ? null : (Region)Trimming.Clone();
             return sub;
         }
@@ -75,8 +75,8 @@ namespace devDept.Eyeshot.Entities
             }
             double growU = (maxU - minU) * margin, growV = (maxV - minV) * margin;
             Surface sub = SubSurface(new Interval(minU - growU, maxU + growU), new Interval(minV - growV, maxV + growV));
-            yym = sub.yym;
-            yyn = sub.yyn;
+            _degree = sub._degree;
+            _knots = sub._knots;
             degreeV = sub.degreeV;
             knotsV = sub.knotsV;
             controlPoints = sub.controlPoints;

@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Entities
         /// True when the surface is curved across both its parameter directions (both degrees above one), so that
         /// it can touch another at a single point, which the walk along the edges' seeds does not find.
         /// </summary>
-        internal bool CanTouchAtPoint() => yym > 1 && degreeV > 1;
+        internal bool CanTouchAtPoint() => _degree > 1 && degreeV > 1;
 
         /// <summary>
         /// The places on the first surface where it may touch the second at single points: on a grid over its

@@ -153,9 +153,9 @@ namespace devDept.Eyeshot.Entities
             lengthU = domainU.Length;
             lengthV = domainV.Length;
             reparametrized = (Surface)original.Clone();
-            for (int k = 0; k < reparametrized.yyn.Length; k++)
+            for (int k = 0; k < reparametrized._knots.Length; k++)
             {
-                reparametrized.yyn[k] -= domainU.Low;
+                reparametrized._knots[k] -= domainU.Low;
             }
             for (int k = 0; k < reparametrized.knotsV.Length; k++)
             {

@@ -42,8 +42,8 @@ namespace devDept.Eyeshot.Entities
         public Surface(int degreeU, double[] knotVectorU, int degreeV, double[] knotVectorV, Point4D[,] controlPoints)
             : this()
         {
-            yym = degreeU;
-            yyn = (double[])knotVectorU.Clone();
+            _degree = degreeU;
+            _knots = (double[])knotVectorU.Clone();
             this.degreeV = degreeV;
             knotsV = (double[])knotVectorV.Clone();
             this.controlPoints = controlPoints;
@@ -55,8 +55,8 @@ namespace devDept.Eyeshot.Entities
         public Surface(Surface another)
             : base(another)
         {
-            yym = another.yym;
-            yyn = another.yyn == null ? null : (double[])another.yyn.Clone();
+            _degree = another._degree;
+            _knots = another._knots == null ? null : (double[])another._knots.Clone();
             degreeV = another.degreeV;
             knotsV = another.knotsV == null ? null : (double[])another.knotsV.Clone();
             if (another.controlPoints != null)
@@ -118,14 +118,14 @@ namespace devDept.Eyeshot.Entities
 
         internal int degreeU
         {
-            get => yym;
-            set => yym = value;
+            get => _degree;
+            set => _degree = value;
         }
 
         internal double[] knotsU
         {
-            get => yyn;
-            set => yyn = value;
+            get => _knots;
+            set => _knots = value;
         }
 
         /// <summary>The V degree (alias of <see cref="degreeV"/>).</summary>
@@ -143,8 +143,8 @@ namespace devDept.Eyeshot.Entities
 
         public int DegreeU
         {
-            get => yym;
-            set => yym = value;
+            get => _degree;
+            set => _degree = value;
         }
 
         public int DegreeV
@@ -155,8 +155,8 @@ namespace devDept.Eyeshot.Entities
 
         public double[] KnotVectorU
         {
-            get => yyn;
-            set => yyn = value;
+            get => _knots;
+            set => _knots = value;
         }
 
         public double[] KnotVectorV
@@ -185,7 +185,7 @@ namespace devDept.Eyeshot.Entities
 
         internal int LastIndexV() => controlPoints.GetLength(1) - 1;
 
-        public Interval DomainU => new Interval(yyn[yym], yyn[yyn.Length - yym - 1]);
+        public Interval DomainU => new Interval(_knots[_degree], _knots[_knots.Length - _degree - 1]);
 
         public Interval DomainV => new Interval(knotsV[degreeV], knotsV[knotsV.Length - degreeV - 1]);
 
@@ -208,10 +208,10 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         internal void Resize(int countU, int countV, int degreeU, int degreeV)
         {
-            yym = degreeU;
+            _degree = degreeU;
             this.degreeV = degreeV;
             controlPoints = new Point4D[countU, countV];
-            yyn = new double[countU + degreeU + 1];
+            _knots = new double[countU + degreeU + 1];
             knotsV = new double[countV + degreeV + 1];
         }
 
@@ -221,7 +221,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         internal void UpdateStructure()
         {
-            if (controlPoints == null || yyn == null || knotsV == null)
+            if (controlPoints == null || _knots == null || knotsV == null)
             {
                 return;
             }
@@ -300,7 +300,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The light copy of the NURBS data the tessellator splits.</summary>
         internal virtual ItemRef ToNurbsPatch()
         {
-            return new ItemRef(yym, yyn, degreeV, knotsV, controlPoints)
+            return new ItemRef(_degree, _knots, degreeV, knotsV, controlPoints)
             {
                 closedU = closedU,
                 closedV = closedV,
@@ -327,8 +327,8 @@ namespace devDept.Eyeshot.Entities
             {
                 return;
             }
-            double[] knots = alongU ? yyn : knotsV;
-            int degree = alongU ? yym : degreeV;
+            double[] knots = alongU ? _knots : knotsV;
+            int degree = alongU ? _degree : degreeV;
             int countAlong = alongU ? CountU() : CountV();
             int countAcross = alongU ? CountV() : CountU();
             KnotVectorExtender.FindSpanMult(knots, value, degree, out int span, out int multiplicity);
@@ -373,7 +373,7 @@ namespace devDept.Eyeshot.Entities
             }
             if (alongU)
             {
-                yyn = newKnots;
+                _knots = newKnots;
             }
             else
             {
@@ -442,7 +442,7 @@ namespace devDept.Eyeshot.Entities
                 }
             }
             controlPoints = reversed;
-            KnotVectorExtender.Reverse(yyn);
+            KnotVectorExtender.Reverse(_knots);
             Interval domain = DomainU;
             // A plane's parameters stay its coordinates: its X axis turns round, its origin to where u was 0.
             if (this is PlanarSurface planar)
@@ -489,8 +489,8 @@ namespace devDept.Eyeshot.Entities
                 }
             }
             controlPoints = swapped;
-            (yym, degreeV) = (degreeV, yym);
-            (yyn, knotsV) = (knotsV, yyn);
+            (_degree, degreeV) = (degreeV, _degree);
+            (_knots, knotsV) = (knotsV, _knots);
             (closedU, closedV) = (closedV, closedU);
             (bottomEdge, leftEdge) = (leftEdge, bottomEdge);
             (topEdge, rightEdge) = (rightEdge, topEdge);
@@ -621,7 +621,7 @@ namespace devDept.Eyeshot.Entities
                 log?.AppendLine("No control points.");
                 return false;
             }
-            if (!KnotVectorExtender.IsValid(yyn, yym, CountU(), log) || !KnotVectorExtender.IsValid(knotsV, degreeV, CountV(), log))
+            if (!KnotVectorExtender.IsValid(_knots, _degree, CountU(), log) || !KnotVectorExtender.IsValid(knotsV, degreeV, CountV(), log))
             {
                 return false;
             }

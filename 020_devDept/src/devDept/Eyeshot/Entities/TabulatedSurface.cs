@@ -22,8 +22,8 @@ namespace devDept.Eyeshot.Entities
                 net[i, 0] = (Point4D)p.Clone();
                 net[i, 1] = new Point4D(p.X + generatrix.X * p.W, p.Y + generatrix.Y * p.W, p.Z + generatrix.Z * p.W, p.W);
             }
-            yym = degree;
-            yyn = knots;
+            _degree = degree;
+            _knots = knots;
             degreeV = 1;
             knotsV = new[] { 0d, 0d, length, length };
             controlPoints = net;

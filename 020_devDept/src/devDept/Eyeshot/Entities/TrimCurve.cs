@@ -14,13 +14,13 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>A trim curve with the NURBS data of the parameter-space curve, along edge.</summary>
         public TrimCurve(Curve uvCurve, ICurve edge)
-            : base(uvCurve.yym, (double[])uvCurve.yyn.Clone(), ClonePoints(uvCurve.ControlPoints2), false)
+            : base(uvCurve._degree, (double[])uvCurve._knots.Clone(), ClonePoints(uvCurve.ControlPoints2), false)
         {
             Edge = edge;
         }
 
         protected TrimCurve(TrimCurve another)
-            : base(another.yym, (double[])another.yyn.Clone(), ClonePoints(another.ControlPoints2), false)
+            : base(another._degree, (double[])another._knots.Clone(), ClonePoints(another.ControlPoints2), false)
         {
             Edge = another.Edge;
             BoundaryEdge = another.BoundaryEdge;
