@@ -83,7 +83,7 @@ internal sealed class MateIndex
                 if (!proccesedBlockRefList.Contains(connected) && !connected.IsFixed)
                 {
                     proccesedBlockRefList.Add(connected);
-                    connected.wov().mkx(actionProgress, dragType.Free);
+                    connected.GetTransform().mkx(actionProgress, dragType.Free);
                     this.CollectConnected(actionProgress, proccesedBlockRefList, proccesedMateList, connected);
                 }
             }

@@ -64,7 +64,7 @@ internal sealed class ParallelTrimCapture
             }
             if (!keep)
                 continue;
-            trimA.aavf = address;
+            trimA.Address = address;
             ResultCurveLists[index].Add(edge);
             FirstCurveLists[index].Add(trimA);
             SecondCurveLists[index].Add(trimB);

@@ -917,7 +917,7 @@ internal static class RegionBoolean
 			if (Point3D.DistanceSquared(ToPoint3D(start), ToPoint3D(end)) >= tolerance || start.htt() == 2)
 			{
 				AppendSegment(start, end, curves, ref current, previousBulge, ref radius, forceLines, arcProps != null, ignoreSources);
-				ICurve source = current?.ydz()?.Item1;
+				ICurve source = current?.GetSourceCurve()?.Item1;
 				AddSegment(curves, (ICurve)current, source, ignoreSources);
 			}
 			else if (curves.Count == 0)
@@ -926,13 +926,13 @@ internal static class RegionBoolean
 				{
 					throw new EyeshotException(StringTable.GetString(-1373368527));
 				}
-				ICurve source = current.ydz()?.Item1;
+				ICurve source = current.GetSourceCurve()?.Item1;
 				AddSegment(curves, (ICurve)current, source, ignoreSources);
 			}
 		}
 		else if (current != null)
 		{
-			ICurve source = current.ydz()?.Item1;
+			ICurve source = current.GetSourceCurve()?.Item1;
 			AddSegment(curves, (ICurve)current, source, ignoreSources);
 		}
 		List<ICurve> list = curves.Where((ICurve c) => c.Length() > 0.0).ToList();
@@ -943,8 +943,8 @@ internal static class RegionBoolean
 			// source, which keeps the original trimmed edge.
 			if (list.Count == 2)
 			{
-				ICurve firstSource = ((Entity)list[0]).ydz()?.Item1;
-				ICurve secondSource = ((Entity)list[1]).ydz()?.Item1;
+				ICurve firstSource = ((Entity)list[0]).GetSourceCurve()?.Item1;
+				ICurve secondSource = ((Entity)list[1]).GetSourceCurve()?.Item1;
 				if (firstSource != null && firstSource == secondSource)
 				{
 					list.Clear();
@@ -990,7 +990,7 @@ internal static class RegionBoolean
 			if (segment is Line line)
 			{
 				ICurve edge = trimCurve.Edge;
-				TrimCurve trimmed = line.GetNurbsForm().xqn((ICurve)edge.Clone());
+				TrimCurve trimmed = line.GetNurbsForm().CreateTrimCurve((ICurve)edge.Clone());
 				trimmed.EdgeIndex = source.EdgeIndex;
 				trimmed.FromBooleanIntersection = source.FromBooleanIntersection;
 				trimmed.EntityData = source;
@@ -1061,18 +1061,18 @@ internal static class RegionBoolean
 		{
 			if (first != null)
 			{
-				((Entity)segment).yea(segment != first ? ((ICurve, bool)?)(first, false) : null);
+				((Entity)segment).SetSourceCurve(segment != first ? ((ICurve, bool)?)(first, false) : null);
 				return;
 			}
 			if (second != null)
 			{
-				((Entity)segment).yea(segment != first ? ((ICurve, bool)?)(second, false) : null);
+				((Entity)segment).SetSourceCurve(segment != first ? ((ICurve, bool)?)(second, false) : null);
 			}
 			return;
 		}
 		if (preferFirst)
 		{
-			((Entity)segment).yea(segment != first ? ((ICurve, bool)?)(first, false) : null);
+			((Entity)segment).SetSourceCurve(segment != first ? ((ICurve, bool)?)(first, false) : null);
 			return;
 		}
 		// The segment is sampled at its midpoint and 0.1% of the domain on each side. When the
@@ -1104,13 +1104,13 @@ internal static class RegionBoolean
 		if (!first.Domain.Includes(firstParams[0], 1E-08))
 		{
 			reversed = MostlyReversed(second, points, tangents, secondParams);
-			((Entity)segment).yea(segment != second ? ((ICurve, bool)?)(second, reversed) : null);
+			((Entity)segment).SetSourceCurve(segment != second ? ((ICurve, bool)?)(second, reversed) : null);
 			return;
 		}
 		if (!second.Domain.Includes(secondParams[0], 1E-08))
 		{
 			reversed = MostlyReversed(first, points, tangents, firstParams);
-			((Entity)segment).yea(segment != first ? ((ICurve, bool)?)(first, reversed) : null);
+			((Entity)segment).SetSourceCurve(segment != first ? ((ICurve, bool)?)(first, reversed) : null);
 			return;
 		}
 		double firstDistance = Point3D.DistanceSquared(first.PointAt(firstParams[0]), points[0]);
@@ -1118,11 +1118,11 @@ internal static class RegionBoolean
 		if (firstDistance <= secondDistance || Math.Abs(firstDistance - secondDistance) < 1E-08)
 		{
 			reversed = MostlyReversed(first, points, tangents, firstParams);
-			((Entity)segment).yea(segment != first ? ((ICurve, bool)?)(first, reversed) : null);
+			((Entity)segment).SetSourceCurve(segment != first ? ((ICurve, bool)?)(first, reversed) : null);
 			return;
 		}
 		reversed = MostlyReversed(second, points, tangents, secondParams);
-		((Entity)segment).yea(segment != second ? ((ICurve, bool)?)(second, reversed) : null);
+		((Entity)segment).SetSourceCurve(segment != second ? ((ICurve, bool)?)(second, reversed) : null);
 	}
 
 	private static bool MostlyReversed(ICurve curve, Point3D[] points, Vector3D[] tangents, double[] parameters)
@@ -1167,7 +1167,7 @@ internal static class RegionBoolean
 			bool sameArc;
 			// An arc continues the current arc only when the centre matches, the radius or the
 			// source matches, and the bulge keeps the same sign.
-			if (current is Arc && (Math.Abs(radius - circle.kib) < 1E-08 || current.ydz().HasValue && current.ydz().Value.Item1 == start.hsy()))
+			if (current is Arc && (Math.Abs(radius - circle.kib) < 1E-08 || current.GetSourceCurve().HasValue && current.GetSourceCurve().Value.Item1 == start.hsy()))
 			{
 				sameArc = Math.Sign(start.hti()) == Math.Sign(previousBulge);
 			}
@@ -1183,7 +1183,7 @@ internal static class RegionBoolean
 			radius = 0.0;
 			extend &= start.htp() == null && previousBulge == start.hti() && previousBulge == 0.0;
 		}
-		ICurve source = current?.ydz()?.Item1;
+		ICurve source = current?.GetSourceCurve()?.Item1;
 		// A segment is only extended while it stays sourceless or keeps the same source, and not
 		// when it starts at that source's end point. Otherwise the pending curve is flushed to the
 		// list first.
@@ -1225,7 +1225,7 @@ internal static class RegionBoolean
 			{
 				result = new Arc(arc.StartPoint, arc.EndPoint, endPoint, false);
 			}
-			result.yea(arc.ydz());
+			result.SetSourceCurve(arc.GetSourceCurve());
 		}
 		else
 		{
@@ -1233,14 +1233,14 @@ internal static class RegionBoolean
 			AssignSource(newArc, (ICurve)start.hsy(), (ICurve)start.hta(), hasArcProps, ignoreSources);
 			if (!start.htc() & ignoreSources)
 			{
-				(ICurve, bool)? source = newArc.ydz();
+				(ICurve, bool)? source = newArc.GetSourceCurve();
 				if (source.HasValue && source.Value.Item1 != null)
 				{
 					if (source.Value.Item1 is Circle circle)
 					{
 						Plane plane = circle.Plane;
 						Arc projected = new Arc(plane, plane.Project(newArc.StartPoint), plane.Project(newArc.MidPoint), plane.Project(newArc.EndPoint), false);
-						projected.yea(source);
+						projected.SetSourceCurve(source);
 						newArc = projected;
 						Utility.aikd(newArc);
 						if (circle is Arc sourceArc)
@@ -1310,7 +1310,7 @@ internal static class RegionBoolean
 			if (current is Line line)
 			{
 				LinearPath path = new LinearPath(new Point3D[] { line.StartPoint, line.EndPoint });
-				path.yea(current.ydz());
+				path.SetSourceCurve(current.GetSourceCurve());
 				current = path;
 			}
 			Point3D[] vertices = ((LinearPath)current).Vertices;
@@ -1338,8 +1338,8 @@ internal static class RegionBoolean
 		}
 		Curve result = (Curve)start.htp().Clone();
 		Curve source = (Curve)start.htp().Clone();
-		source.yea(null);
-		result.yea(((ICurve)source, false));
+		source.SetSourceCurve(null);
+		result.SetSourceCurve(((ICurve)source, false));
 		return result;
 	}
 

@@ -65,7 +65,7 @@ internal sealed class SurfaceTrimmer
 
                         if (!onBottom && !onTop) {
                             uvCurve.TranslationID = ((Entity)original).TranslationID;
-                            var trimCurve = uvCurve.xqn(original, index);
+                            var trimCurve = uvCurve.CreateTrimCurve(original, index);
                             trimCurve.EdgeIndex = original.EdgeIndex;
                             result.Add(trimCurve);
                             // index is shared with the caller and grows by one per emitted trim
@@ -118,7 +118,7 @@ internal sealed class SurfaceTrimmer
             srf.Project(path_start_point, Double.MaxValue, false, out double u, out double v);
             points.Add(new Point2D(u, v));
 
-            Point3D path_end_point = nurbs.ControlPoints2[nurbs.xuk() - 1].Euclid;
+            Point3D path_end_point = nurbs.ControlPoints2[nurbs.ControlPointCount() - 1].Euclid;
             srf.Project(path_end_point, Double.MaxValue, false, out u, out v);
             points.Add(new Point2D(u, v));
         }
@@ -188,8 +188,8 @@ internal sealed class SurfaceTrimmer
             }
 
             uvCurve = new LinearPath(linearPoints).GetNurbsForm();
-            // A linear fit with a single xuj count is rejected as degenerate.
-            if (uvCurve.xuj() == 1) {
+            // A linear fit with a single ControlPointCount count is rejected as degenerate.
+            if (uvCurve.ControlPointCount() == 1) {
                 return false;
             }
             uvCurve.Regen(0.0);
@@ -311,7 +311,7 @@ internal sealed class SurfaceTrimmer
 
         Segment2D startSegment = new Segment2D((Point2D)first.ControlPoints2[0], (Point2D)first.ControlPoints2[1]);
         Vector2D startDirection = startSegment.Tan();
-        Segment2D endSegment = new Segment2D((Point2D)last.ControlPoints2[last.xuk() - 1], (Point2D)last.ControlPoints2[last.xuk()]);
+        Segment2D endSegment = new Segment2D((Point2D)last.ControlPoints2[last.ControlPointCount() - 1], (Point2D)last.ControlPoints2[last.ControlPointCount()]);
         Vector2D endDirection = endSegment.Tan();
 
         // The first gap is the plain end-to-start distance. Extra gaps measured to the corner of
@@ -400,7 +400,7 @@ internal sealed class SurfaceTrimmer
         // both lines: meet at their intersection
         Vector2D nextDirection = Vector2D.Subtract(next.ControlPoints2[1], next.ControlPoints2[0]);
         nextDirection.Normalize();
-        Vector2D previousDirection = Vector2D.Subtract(previous.ControlPoints2[previous.xuk()], previous.ControlPoints2[previous.xuk() - 1]);
+        Vector2D previousDirection = Vector2D.Subtract(previous.ControlPoints2[previous.ControlPointCount()], previous.ControlPoints2[previous.ControlPointCount() - 1]);
         previousDirection.Normalize();
 
         if (!Vector2D.AreParallel(nextDirection, previousDirection, Utility.aici)) {
@@ -584,7 +584,7 @@ internal sealed class SurfaceTrimmer
                 for (int j = i + 1; j < loops.Count; j++) {
                     foreach (ICurve other in loops[j]) {
                         Curve otherNurbs = other.GetNurbsForm();
-                        if (Curve.xoo(nurbs, otherNurbs, out Point3D _, out Point3D _, out bool _, 1) != default) {
+                        if (Curve.CompareCurves(nurbs, otherNurbs, out Point3D _, out Point3D _, out bool _, 1) != default) {
                             return true;
                         }
                     }
@@ -2143,10 +2143,10 @@ internal sealed class SurfaceTrimmer
                 }
             }
             else {
-                // Without vertices, the square root of xuj control points are sampled, at least 1
-                // for degree 1, 2 for open curves and 3 for closed ones. For example, xuj 16
+                // Without vertices, the square root of ControlPointCount control points are sampled, at least 1
+                // for degree 1, 2 for open curves and 3 for closed ones. For example, ControlPointCount 16
                 // samples indices 0, 4, 8 and 12.
-                nPoints = (int)Math.Sqrt(c.xuj());
+                nPoints = (int)Math.Sqrt(c.ControlPointCount());
 
                 if (c.Degree == 1 && nPoints < 1) {
                     nPoints = 1;
@@ -2159,7 +2159,7 @@ internal sealed class SurfaceTrimmer
                 }
 
                 for (int i = 0; i < nPoints; i++) {
-                    int index = (int)((double)i * (double)c.xuj()) / nPoints;
+                    int index = (int)((double)i * (double)c.ControlPointCount()) / nPoints;
                     points.Add(c.ControlPoints2[index].Euclid);
                 }
             }
@@ -2639,7 +2639,7 @@ internal sealed class SurfaceTrimmer
         ICurve ic = edge;
         int edgeIndex = edge.EdgeIndex;
 
-        TrimCurve tc = uvCurve.xqn(ic);
+        TrimCurve tc = uvCurve.CreateTrimCurve(ic);
         tc.Index = index++;
         tc.EdgeIndex = edgeIndex;
 

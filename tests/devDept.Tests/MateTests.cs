@@ -22,7 +22,7 @@ namespace devDept.Tests
             var solver = new SketchSolver();
             new MateIndex(mates).CollectConnected(solver, new List<BlockReference>(), new List<Mate>(), shaft);
             Assert.Equal(solveFailureType.Success, solver.Solve());
-            bush.wov().Write();
+            bush.GetTransform().Write();
 
             // The bush's axis is the shaft's: its origin on Z, its Z along Z.
             var center = bush.Transformation * Point3D.Origin;

@@ -511,7 +511,7 @@ namespace devDept.Eyeshot
 
 				// Math.Max keeps the last argument at 1 or more. For example, a tolerance of
 				// 0.0001 gives 1, and a tolerance of 0.01 gives 10.
-				Curve.CurveIntersectionResult result = Curve.xoo(cur1, cur2, out _, out _, out _, Math.Max(tol * 1000, 1));//I put max here in case of(tol==0)
+				Curve.CurveIntersectionResult result = Curve.CompareCurves(cur1, cur2, out _, out _, out _, Math.Max(tol * 1000, 1));//I put max here in case of(tol==0)
 
 				return result == Curve.CurveIntersectionResult.e || result == Curve.CurveIntersectionResult.n ||
 					result == Curve.CurveIntersectionResult.r || result == Curve.CurveIntersectionResult.o;
@@ -632,7 +632,7 @@ namespace devDept.Eyeshot
 				var cur1 = (Curve)c1;
 				var cur2 = (Curve)c2;
 
-				Curve.CurveIntersectionResult result = Curve.xoo(cur1, cur2, out _, out _, out _, Math.Max(tol * 1000, 1));//I put max here in case of(tol==0)
+				Curve.CurveIntersectionResult result = Curve.CompareCurves(cur1, cur2, out _, out _, out _, Math.Max(tol * 1000, 1));//I put max here in case of(tol==0)
 
 				if (result == Curve.CurveIntersectionResult.e || result == Curve.CurveIntersectionResult.n) // identical
 				{

@@ -16,7 +16,7 @@ namespace devDept.Eyeshot.Entities
         /// The component's placement as the mates' solver unknowns, read again from
         /// <see cref="Transformation"/> when that changed.
         /// </summary>
-        internal ComponentTransform wov()
+        internal ComponentTransform GetTransform()
         {
             if (componentTransform == null)
                 componentTransform = new ComponentTransform(this);
@@ -25,12 +25,5 @@ namespace devDept.Eyeshot.Entities
             return componentTransform;
         }
 
-        /// <summary>
-        /// The same as <see cref="wov"/>.
-        /// </summary>
-        internal ComponentTransform GetTransform()
-        {
-            return wov();
-        }
     }
 }

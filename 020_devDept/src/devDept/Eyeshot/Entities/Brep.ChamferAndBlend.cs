@@ -772,7 +772,7 @@ namespace devDept.Eyeshot.Entities
                                     for (int i = 0; i < entities.Length; i++)
                                     {
                                         entities[i]._vertices = savedVertices[i];
-                                        entities[i].ydt = savedModes[i];
+                                        entities[i].RegenMode = savedModes[i];
                                     }
 
                                     found = true;

@@ -441,7 +441,7 @@ namespace devDept.Eyeshot.Entities
                 // with reversed, candidates are taken from the end. Otherwise every piece keeps
                 // the trim curve's own edge index.
                 int pieceEdgeIndex = useCandidateIndices ? reversed ? candidates[candidates.Count - i - 1] : candidates[i] : trimCurve.EdgeIndex;
-                trimPieces[i] = (ICurve)((Curve)trimPieces[i]).xqn(edgePieces[i]);
+                trimPieces[i] = (ICurve)((Curve)trimPieces[i]).CreateTrimCurve(edgePieces[i]);
                 edgePieces[i].EdgeIndex = pieceEdgeIndex;
                 trimPieces[i].EdgeIndex = pieceEdgeIndex;
                 if (i == 0)

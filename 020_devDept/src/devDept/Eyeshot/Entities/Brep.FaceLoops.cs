@@ -60,7 +60,7 @@ namespace devDept.Eyeshot.Entities
 
 						for (int j = 0; j < tl2.Count; j++)
 						{
-							var ip = Curve.xoo(tl1[i].Edge.GetNurbsForm(), tl2[j].Edge.GetNurbsForm(), out _, out _, out _, 1.0);
+							var ip = Curve.CompareCurves(tl1[i].Edge.GetNurbsForm(), tl2[j].Edge.GetNurbsForm(), out _, out _, out _, 1.0);
 
 							var bol = false;
 							switch (ip)
@@ -565,7 +565,7 @@ namespace devDept.Eyeshot.Entities
 							{
 								if (nc != null)
 								{
-									var trim = nc.xqn((ICurve)parts[j].Clone());
+									var trim = nc.CreateTrimCurve((ICurve)parts[j].Clone());
 
 									var coin = false;
 									var pl = IsPlanar();

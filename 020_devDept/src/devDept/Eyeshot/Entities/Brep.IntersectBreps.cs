@@ -309,8 +309,8 @@ namespace devDept.Eyeshot.Entities
                                                         // this check, so it never filters anything.
                                                         if (_trimCurve0 != null && _trimCurve1 != null)
                                                         {
-                                                            _trimCurve0.aavf = new FaceAddress() { FaceIndex = j, LoopIndex = k, ShellIndex2 = i };
-                                                            _trimCurve1.aavf = new FaceAddress() { FaceIndex = n, LoopIndex = o, ShellIndex2 = m };
+                                                            _trimCurve0.Address = new FaceAddress() { FaceIndex = j, LoopIndex = k, ShellIndex2 = i };
+                                                            _trimCurve1.Address = new FaceAddress() { FaceIndex = n, LoopIndex = o, ShellIndex2 = m };
 
                                                             var ip0 = _wireEdgesCurve.StartPoint;
                                                             var p00 = _trimCurve0.StartPoint;
@@ -348,14 +348,14 @@ namespace devDept.Eyeshot.Entities
                                                             if (_b.Faces[n].ContainedEdgeIndices != null && _a.PropagateTrimAcrossEdge(_baSrf, j, n, _trimCurve0, _trimCurve1, _bbSrf, _bHasInner, false))
                                                             {
                                                                 _mustFlipDirection = true;
-                                                                _trimCurve1.Relation = _trimCurve1.xof == Face.FaceRelation.CoincidentOpposite ? Face.FaceRelation.IntersectOpOverlapFlipped : Face.FaceRelation.InSplit;
+                                                                _trimCurve1.Relation = _trimCurve1.intersectionFaceRelation == Face.FaceRelation.CoincidentOpposite ? Face.FaceRelation.IntersectOpOverlapFlipped : Face.FaceRelation.InSplit;
                                                             }
 
                                                             // second face has hole.
                                                             if (!_mustFlipDirection && _a.Faces[j].ContainedEdgeIndices != null && _b.PropagateTrimAcrossEdge(_bbSrf, n, j, _trimCurve1, _trimCurve0, _baSrf, _bHasInner, false))
                                                             {
-                                                                Array.Reverse(_trimCurve0.xog);
-                                                                Array.Reverse(_trimCurve1.xog);
+                                                                Array.Reverse(_trimCurve0.intersectionFaceIndices);
+                                                                Array.Reverse(_trimCurve1.intersectionFaceIndices);
                                                             }
 
                                                             ((Entity)_wireEdgesCurve).EntityData = new ValueTuple<int, int>(j, n);
@@ -498,7 +498,7 @@ namespace devDept.Eyeshot.Entities
                             TrimCurve _trim = (TrimCurve)_trimSource.Clone();
 
                             // Adjust InitialPoint tangents on common edge.
-                            if (_trim.aavf.ShellIndex2 == _tag.ShellIndex2 && _trim.aavf.FaceIndex == _tag.FaceIndex && _trim.aavf.LoopIndex == _tag.LoopIndex)
+                            if (_trim.Address.ShellIndex2 == _tag.ShellIndex2 && _trim.Address.FaceIndex == _tag.FaceIndex && _trim.Address.LoopIndex == _tag.LoopIndex)
                             {
                                 for (int l2 = 0; l2 < key.Value.Count; l2++)
                                 {
@@ -566,10 +566,10 @@ namespace devDept.Eyeshot.Entities
                                             if (_res >= 0)
                                             {
                                                 // Lets keep track of which two faces the curve is in common.
-                                                ((TrimCurve)_trimsAcurves[j9]).xof = _fa.CompareResults[i9];
+                                                ((TrimCurve)_trimsAcurves[j9]).intersectionFaceRelation = _fa.CompareResults[i9];
                                                 _onCommonEdgeRes = _fa.CompareResults[i9];
 
-                                                ((TrimCurve)_trimsAcurves[j9]).xog = new int[] { interKey.First.FaceIndex, _edge };
+                                                ((TrimCurve)_trimsAcurves[j9]).intersectionFaceIndices = new int[] { interKey.First.FaceIndex, _edge };
                                                 break;
                                             }
                                         }
@@ -597,8 +597,8 @@ namespace devDept.Eyeshot.Entities
 
                                                 if (_res >= 0)
                                                 {
-                                                    ((TrimCurve)_trimsBcurves[j9]).xof = _fb.CompareResults[i9];
-                                                    ((TrimCurve)_trimsBcurves[j9]).xog = new int[] { _edge, interKey.Second.FaceIndex };
+                                                    ((TrimCurve)_trimsBcurves[j9]).intersectionFaceRelation = _fb.CompareResults[i9];
+                                                    ((TrimCurve)_trimsBcurves[j9]).intersectionFaceIndices = new int[] { _edge, interKey.Second.FaceIndex };
                                                     _onCommonEdgeRes = _fb.CompareResults[i9];
 
                                                     break;
@@ -617,14 +617,14 @@ namespace devDept.Eyeshot.Entities
                                 if (_onCommonEdgeRes != default)
                                 {
                                     // Lets keep track of which two faces the curve is in common.
-                                    (itc[m][itc[m].Count - 1] as Curve).xof = _onCommonEdgeRes;
-                                    (itc[m][itc[m].Count - 1] as Curve).xog =
-                                        ((TrimCurve)_trimsBcurves[j9]).xog ?? ((TrimCurve)_trimsAcurves[j9]).xog;
+                                    (itc[m][itc[m].Count - 1] as Curve).intersectionFaceRelation = _onCommonEdgeRes;
+                                    (itc[m][itc[m].Count - 1] as Curve).intersectionFaceIndices =
+                                        ((TrimCurve)_trimsBcurves[j9]).intersectionFaceIndices ?? ((TrimCurve)_trimsAcurves[j9]).intersectionFaceIndices;
                                 }
                             }
 
-                            ((TrimCurve)_trimsAcurves[j9]).aavf = interKey.First;
-                            ((TrimCurve)_trimsBcurves[j9]).aavf = interKey.Second;
+                            ((TrimCurve)_trimsAcurves[j9]).Address = interKey.First;
+                            ((TrimCurve)_trimsBcurves[j9]).Address = interKey.Second;
 
                             trctc0[m].Add(_trimsAcurves[j9]);
                             trctc1[m].Add(_trimsBcurves[j9]);
@@ -658,10 +658,10 @@ namespace devDept.Eyeshot.Entities
                 _edge.TransformBy(_inverseTranslation);
 
                 // XY on trimcurves0
-                ((TrimCurve)_trimCurves0[i]).aavb.TransformBy(_inverseTranslation);
+                ((TrimCurve)_trimCurves0[i]).BoundaryEdge.TransformBy(_inverseTranslation);
 
                 // XY on trimcurves1
-                ((TrimCurve)_trimCurves1[i]).aavb.TransformBy(_inverseTranslation);
+                ((TrimCurve)_trimCurves1[i]).BoundaryEdge.TransformBy(_inverseTranslation);
             }
 
             _curves.AddRange(_wireEdges);
@@ -684,10 +684,10 @@ namespace devDept.Eyeshot.Entities
                             ((Entity)(trctc1[i][j] as TrimCurve).Edge).TransformBy(new Translation(_translation));
 
                             // XY on trimcurves0
-                            (trctc0[i][j] as TrimCurve).aavb.TransformBy(new Translation(_translation));
+                            (trctc0[i][j] as TrimCurve).BoundaryEdge.TransformBy(new Translation(_translation));
 
                             // XY on trimcurves1
-                            (trctc1[i][j] as TrimCurve).aavb.TransformBy(new Translation(_translation));
+                            (trctc1[i][j] as TrimCurve).BoundaryEdge.TransformBy(new Translation(_translation));
                         }
 
                         _curves.Add(itc[i][j]);
@@ -763,11 +763,11 @@ namespace devDept.Eyeshot.Entities
                                     // ensure hole belongs to the other face.
                                     if (_aface.ContainedEdgeIndices[j] == otherFaceIndex)
                                     {
-                                        trim.xof = _aface.CompareResults[j];
-                                        trim.xog = new int[] { _peer[i], otherFaceIndex };
+                                        trim.intersectionFaceRelation = _aface.CompareResults[j];
+                                        trim.intersectionFaceIndices = new int[] { _peer[i], otherFaceIndex };
 
-                                        otherTrim.xof = _aface.CompareResults[j];
-                                        otherTrim.xog = new int[] { _peer[i], otherFaceIndex };
+                                        otherTrim.intersectionFaceRelation = _aface.CompareResults[j];
+                                        otherTrim.intersectionFaceIndices = new int[] { _peer[i], otherFaceIndex };
 
                                         // mark as inner curve.
                                         return true;
@@ -849,7 +849,7 @@ namespace devDept.Eyeshot.Entities
                                 {
                                     double _sDiagonal = _intersectionBox.Diagonal;
 
-                                    var iso = new Line(item2.U, _surfa.DomainV.Low, item2.U, _surfa.DomainV.High).GetNurbsForm().xqn(_surfa.IsocurveV(item2.U));
+                                    var iso = new Line(item2.U, _surfa.DomainV.Low, item2.U, _surfa.DomainV.High).GetNurbsForm().CreateTrimCurve(_surfa.IsocurveV(item2.U));
 
                                     _islands = _native.IntersectCurveWithTrimmedSurface(iso.Edge, _surfb, null, _sDiagonal, iso, _surfa, null, null, null);
 
@@ -857,7 +857,7 @@ namespace devDept.Eyeshot.Entities
                                     // one.
                                     if (_islands.Length != 2 || Point3D.DistanceSquared(_islands[0], _islands[1]) < first.RebuildTolerance * second.RebuildTolerance)
                                     {
-                                        iso = new Line(_surfa.DomainU.Low, item2.V, _surfa.DomainU.High, item2.V).GetNurbsForm().xqn(_surfa.IsocurveU(item2.V));
+                                        iso = new Line(_surfa.DomainU.Low, item2.V, _surfa.DomainU.High, item2.V).GetNurbsForm().CreateTrimCurve(_surfa.IsocurveU(item2.V));
 
                                         _islands = _native.IntersectCurveWithTrimmedSurface(iso.Edge, _surfb, null, _sDiagonal, iso, _surfa, null, null, null);
                                     }

@@ -278,9 +278,9 @@ namespace devDept.Eyeshot.Entities
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        internal override bool __ndee586d1164d19d1b5c8623c()
+        internal override bool HasGeometryData()
         {
-            return base.__ndee586d1164d19d1b5c8623c() && this.Edges != null && this.Edges.Length > 0 && this.Faces != null && this.Faces.Length > 0 && this.Faces[0].Tessellation != null;
+            return base.HasGeometryData() && this.Edges != null && this.Edges.Length > 0 && this.Faces != null && this.Faces.Length > 0 && this.Faces[0].Tessellation != null;
         }
 
         #region Serialization

@@ -174,7 +174,7 @@ namespace devDept.Eyeshot.Entities
             {
                 Entity curve = (Entity)edgeStore[i].Curve;
                 curve._vertices = savedVertices[i];
-                curve.ydt = savedModes[i];
+                curve.RegenMode = savedModes[i];
             }
         }
 
@@ -704,12 +704,12 @@ namespace devDept.Eyeshot.Entities
                                             {
                                                 if (edgeCurve.GetType() == typeof(Circle))
                                                 {
-                                                    ((Circle)edgeCurve).xme(data, divisionSegmentCount - 1);
+                                                    ((Circle)edgeCurve).TessellateEvenly(data, divisionSegmentCount - 1);
                                                     distanceInvalidatedLoop.Add(orientedVertex.CurveIndex);
                                                 }
                                                 else if (edgeCurve.GetType() == typeof(Arc))
                                                 {
-                                                    ((Arc)edgeCurve).wll(data, divisionSegmentCount - 1);
+                                                    ((Arc)edgeCurve).TessellateEvenly(data, divisionSegmentCount - 1);
                                                     distanceInvalidatedLoop.Add(orientedVertex.CurveIndex);
                                                 }
                                                 // A polyline (an intersection's) keeps its corners: points between them lie on its
@@ -764,12 +764,12 @@ namespace devDept.Eyeshot.Entities
                                             {
                                                 if (edgeCurve.GetType() == typeof(Circle))
                                                 {
-                                                    ((Circle)edgeCurve).xmf(data, list, rangeStart, rangeEnd);
+                                                    ((Circle)edgeCurve).TessellateAtParameters(data, list, rangeStart, rangeEnd);
                                                     distanceInvalidatedLoop.Add(orientedVertex.CurveIndex);
                                                 }
                                                 else if (edgeCurve.GetType() == typeof(Arc))
                                                 {
-                                                    ((Arc)edgeCurve).wlm(data, list, rangeStart, rangeEnd);
+                                                    ((Arc)edgeCurve).TessellateAtParameters(data, list, rangeStart, rangeEnd);
                                                     distanceInvalidatedLoop.Add(orientedVertex.CurveIndex);
                                                 }
                                                 else if (edgeCurve is Curve curve4)

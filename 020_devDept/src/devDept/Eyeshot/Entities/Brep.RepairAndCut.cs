@@ -401,7 +401,7 @@ namespace devDept.Eyeshot.Entities
 						// The curve is moved toward its vertices by translating the end control
 						// points. With more than three points the neighboring point moves too,
 						// which keeps the end tangent direction.
-						la.xtb(3.1101767270538954);
+						la.PrepareEndsForSnap(3.1101767270538954);
 						Translation tan = new Translation(new Vector3D(la.ControlPoints2[0].Euclid, sEnt0));
 
 						if (la.ControlPoints.Length > 3)

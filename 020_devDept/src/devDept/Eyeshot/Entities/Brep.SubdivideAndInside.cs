@@ -27,7 +27,7 @@ namespace devDept.Eyeshot.Entities
             Point3D boxMax = null;
             // The bounding box is cached in localMin/localMax. It is recomputed only when missing
             // or when a regeneration is pending, because the cutter is sized from it.
-            if (this.localMin == null || ydt == regenType.RegenAndCompile)
+            if (this.localMin == null || RegenMode == regenType.RegenAndCompile)
             {
                 Rebuild(0, true);
                 GetBoundingBox(out boxMin, out boxMax, true);
@@ -102,7 +102,7 @@ namespace devDept.Eyeshot.Entities
                 // get curves with its face indices
                 sectionCurve = (TrimCurve)sectionTrimCurves[curveIndex];
                 trimCurve = (TrimCurve)faceCurves[curveIndex];
-                faceSurface = Faces[trimCurve.aavf.FaceIndex].Parametric[trimCurve.aavf.LoopIndex];
+                faceSurface = Faces[trimCurve.Address.FaceIndex].Parametric[trimCurve.Address.LoopIndex];
                 var faceData = new Surface.PatchGrid();
                 faceData.aaoy = faceSurface;
                 Surface.Reparametrize(faceData.aaoy, out faceData.aapa, out faceData.aapb, out faceData.aaoz);
@@ -111,13 +111,13 @@ namespace devDept.Eyeshot.Entities
                 // The CoincidentSame flag is passed on so the on-face test can treat faces that
                 // lie in the cutter as a special case. isOnFace and inside are used just below to
                 // drop such curves.
-                isOnFace = faceSurface.aagh(faceCurves[curveIndex], out bool inside, out int sideIndex, false, surface, sectionCurve.xof == Face.FaceRelation.CoincidentSame, true);
+                isOnFace = faceSurface.aagh(faceCurves[curveIndex], out bool inside, out int sideIndex, false, surface, sectionCurve.intersectionFaceRelation == Face.FaceRelation.CoincidentSame, true);
 
                 // A face lying in the cutter with the same orientation keeps its curve only when
                 // it is inside. One with the opposite orientation keeps it only when it is not
                 // inside. A dropped curve adds neither a section boundary nor a face split, but
                 // its edge is still registered.
-                if (sectionCurve.xof == Face.FaceRelation.CoincidentSame || sectionCurve.xof == Face.FaceRelation.TouchSame || sectionCurve.xof == Face.FaceRelation.OverlapSame)
+                if (sectionCurve.intersectionFaceRelation == Face.FaceRelation.CoincidentSame || sectionCurve.intersectionFaceRelation == Face.FaceRelation.TouchSame || sectionCurve.intersectionFaceRelation == Face.FaceRelation.OverlapSame)
                 {
                     if (isOnFace && !inside)
                     {
@@ -125,7 +125,7 @@ namespace devDept.Eyeshot.Entities
                         addSection = false;
                     }
                 }
-                else if (sectionCurve.xof == Face.FaceRelation.CoincidentOpposite || sectionCurve.xof == Face.FaceRelation.OverlapOpposite)
+                else if (sectionCurve.intersectionFaceRelation == Face.FaceRelation.CoincidentOpposite || sectionCurve.intersectionFaceRelation == Face.FaceRelation.OverlapOpposite)
                 {
                     if (isOnFace & inside)
                     {
@@ -176,7 +176,7 @@ namespace devDept.Eyeshot.Entities
 
                 if (addToFace)
                 {
-                    faceIndex = trimCurve.aavf.FaceIndex;
+                    faceIndex = trimCurve.Address.FaceIndex;
                     if (!curvesByFace.ContainsKey(faceIndex))
                     {
                         curvesByFace.Add(faceIndex, new List<ICurve>());
@@ -327,10 +327,10 @@ namespace devDept.Eyeshot.Entities
 			// Curves are grouped per face index so each face is split once with all of its curves.
 			for (index = 0; index < iCurves.Length; index++)
 			{
-				if (!curvesByFace.ContainsKey(((TrimCurve)iCurves[index]).aavf.FaceIndex))
-					curvesByFace.Add(((TrimCurve)iCurves[index]).aavf.FaceIndex, new List<ICurve> { iCurves[index] });
+				if (!curvesByFace.ContainsKey(((TrimCurve)iCurves[index]).Address.FaceIndex))
+					curvesByFace.Add(((TrimCurve)iCurves[index]).Address.FaceIndex, new List<ICurve> { iCurves[index] });
 				else
-					curvesByFace[((TrimCurve)iCurves[index]).aavf.FaceIndex].Add(iCurves[index]);
+					curvesByFace[((TrimCurve)iCurves[index]).Address.FaceIndex].Add(iCurves[index]);
 			}
 			face2edgeMap = new Dictionary<int, List<int>>();
             lfaces = new List<int>();

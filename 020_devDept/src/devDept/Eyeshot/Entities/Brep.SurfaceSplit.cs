@@ -212,23 +212,23 @@ namespace devDept.Eyeshot.Entities
                                                     tTempCurveA.TransformBy(tA);
                                                 }
 
-                                                tTempCurveA.aavb = facePartSurface;
+                                                tTempCurveA.BoundaryEdge = facePartSurface;
 
                                                 if (tB != null)
                                                 {
                                                     tTempCurveB.TransformBy(tB);
                                                 }
-                                                tTempCurveB.aavb = capture.Surface2;
+                                                tTempCurveB.BoundaryEdge = capture.Surface2;
 
-                                                tTempCurveA.aavf = new FaceAddress { FaceIndex = iFaceA, LoopIndex = iFacePartA, ShellIndex2 = iTempCurve };
+                                                tTempCurveA.Address = new FaceAddress { FaceIndex = iFaceA, LoopIndex = iFacePartA, ShellIndex2 = iTempCurve };
                                                 // The seed points on both trims hold the same 3D
                                                 // point and both sets of 2D parameters, so either
                                                 // side can be refined from one record.
-                                                tTempCurveA.xod = new InitialPoint(tiTempCurveA.StartPoint.X, tiTempCurveA.StartPoint.Y, tiTempCurveA.StartPoint.Z, tTempCurveA.StartPoint.X, tTempCurveA.StartPoint.Y, tTempCurveB.StartPoint.X, tTempCurveB.StartPoint.Y);
-                                                tTempCurveA.xoe = new InitialPoint(tiTempCurveA.EndPoint.X, tiTempCurveA.EndPoint.Y, tiTempCurveA.EndPoint.Z, tTempCurveA.EndPoint.X, tTempCurveA.EndPoint.Y, tTempCurveB.EndPoint.X, tTempCurveB.EndPoint.Y);
+                                                tTempCurveA.StartInitialPoint = new InitialPoint(tiTempCurveA.StartPoint.X, tiTempCurveA.StartPoint.Y, tiTempCurveA.StartPoint.Z, tTempCurveA.StartPoint.X, tTempCurveA.StartPoint.Y, tTempCurveB.StartPoint.X, tTempCurveB.StartPoint.Y);
+                                                tTempCurveA.EndInitialPoint = new InitialPoint(tiTempCurveA.EndPoint.X, tiTempCurveA.EndPoint.Y, tiTempCurveA.EndPoint.Z, tTempCurveA.EndPoint.X, tTempCurveA.EndPoint.Y, tTempCurveB.EndPoint.X, tTempCurveB.EndPoint.Y);
 
-                                                tTempCurveB.xod = new InitialPoint(tiTempCurveA.StartPoint.X, tiTempCurveA.StartPoint.Y, tiTempCurveA.StartPoint.Z, tTempCurveA.StartPoint.X, tTempCurveA.StartPoint.Y, tTempCurveB.StartPoint.X, tTempCurveB.StartPoint.Y);
-                                                tTempCurveB.xoe = new InitialPoint(tiTempCurveA.EndPoint.X, tiTempCurveA.EndPoint.Y, tiTempCurveA.EndPoint.Z, tTempCurveA.EndPoint.X, tTempCurveA.EndPoint.Y, tTempCurveB.EndPoint.X, tTempCurveB.EndPoint.Y);
+                                                tTempCurveB.StartInitialPoint = new InitialPoint(tiTempCurveA.StartPoint.X, tiTempCurveA.StartPoint.Y, tiTempCurveA.StartPoint.Z, tTempCurveA.StartPoint.X, tTempCurveA.StartPoint.Y, tTempCurveB.StartPoint.X, tTempCurveB.StartPoint.Y);
+                                                tTempCurveB.EndInitialPoint = new InitialPoint(tiTempCurveA.EndPoint.X, tiTempCurveA.EndPoint.Y, tiTempCurveA.EndPoint.Z, tTempCurveA.EndPoint.X, tTempCurveA.EndPoint.Y, tTempCurveB.EndPoint.X, tTempCurveB.EndPoint.Y);
 
                                                 PropagateTrimAcrossEdge(facePartSurface, iFaceA, -1, tTempCurveA, tTempCurveB, capture.Surface2, false, true);
 
@@ -346,8 +346,8 @@ namespace devDept.Eyeshot.Entities
                 {
                     ((Entity)((TrimCurve)curveB_Copy_List[ii]).Edge).TransformBy(transform);
                     ((Entity)((TrimCurve)curveB_Copy_Neg_List[ii]).Edge).TransformBy(transform);
-                    ((TrimCurve)curveB_Copy_Neg_List[ii]).aavb.TransformBy(transform);
-                    ((TrimCurve)curveB_Copy_List[ii]).aavb.TransformBy(transform);
+                    ((TrimCurve)curveB_Copy_Neg_List[ii]).BoundaryEdge.TransformBy(transform);
+                    ((TrimCurve)curveB_Copy_List[ii]).BoundaryEdge.TransformBy(transform);
                 }
 
                 allCurves.AddRange(curveA);
@@ -385,8 +385,8 @@ namespace devDept.Eyeshot.Entities
                                 ((Entity)newString.Edge).TransformBy(transform);
 
                                 // Updating pointers...
-                                tChecking.aavb.TransformBy(transform);
-                                newString.aavb.TransformBy(transform);
+                                tChecking.BoundaryEdge.TransformBy(transform);
+                                newString.BoundaryEdge.TransformBy(transform);
 
                                 allTrims.Add(tChecking);
                                 allTrimsNeg.Add(newString);

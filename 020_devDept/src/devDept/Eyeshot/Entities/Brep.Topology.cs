@@ -585,7 +585,7 @@ namespace devDept.Eyeshot.Entities
 			return new Brep(this, RegenMode != regenType.RegenAndCompile);
 		}
 
-		private protected override void __nf8bd17fb82263dbfed2d6f34(Entity ent)
+		private protected override void CopyCloneState(Entity ent)
 		{
 
 		}

@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
         /// Tessellates the circle (or arc) at evenly spaced angles, nrChord chords, so that a
         /// solid's edge matches the grid of its face.
         /// </summary>
-        internal void xme(RegenParams data, int nrChord)
+        internal void TessellateEvenly(RegenParams data, int nrChord)
         {
             var points = new List<Geometry.Point3D>(nrChord + 1);
             for (int i = 0; i <= nrChord; i++)
@@ -22,7 +22,7 @@ namespace devDept.Eyeshot.Entities
         /// inside (startParam, endParam); a parameter p of that range is taken at the same
         /// fraction of the circle's angles (the range runs backwards when startParam > endParam).
         /// </summary>
-        internal void xmf(RegenParams data, List<double> parameters, double startParam, double endParam)
+        internal void TessellateAtParameters(RegenParams data, List<double> parameters, double startParam, double endParam)
         {
             double length = Math.Abs(endParam - startParam);
             double low = Math.Min(startParam, endParam);

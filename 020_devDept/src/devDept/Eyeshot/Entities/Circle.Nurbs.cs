@@ -9,7 +9,7 @@ namespace devDept.Eyeshot.Entities
         /// curve the ends wrap round by whole lengths (the end after the start), on an open one
         /// they are clamped. False when no range of positive length is left.
         /// </summary>
-        internal static bool xmi(bool isClosed, double low, double high, double length, ref double uStart, ref double uEnd)
+        internal static bool FitRangeToDomain(bool isClosed, double low, double high, double length, ref double uStart, ref double uEnd)
         {
             double tolerance = length * Utility.aick;
             if (isClosed && length > 0)

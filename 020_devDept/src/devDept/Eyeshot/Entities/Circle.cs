@@ -200,10 +200,10 @@ namespace devDept.Eyeshot.Entities
         {
             // The points carry the tangent, as a solid's edges do for the trimmer that fits a face's
             // trims to them (SurfaceTrimmer.InvertPoints): the even angles of GetPointsByChordalError,
-            // made as a solid's edge makes them (xme), from the start round to it again: the faces that
+            // made as a solid's edge makes them (TessellateEvenly), from the start round to it again: the faces that
             // share the edge take these points between its two ends (SurfaceTessellator.AddTrimBoundaryPoints).
             _chordalErr = data.ChordalErr;
-            xme(data, SegmentCount(Domain.Length, _chordalErr));
+            TessellateEvenly(data, SegmentCount(Domain.Length, _chordalErr));
             base.Regen(data);
         }
 

@@ -6,9 +6,6 @@ namespace devDept.Eyeshot.Entities
     /// <summary>The curve's measures that the solid's, the trimmer's and the sweeps' code read: its tight box, its offset from an axis.</summary>
     public partial class Curve
     {
-        /// <summary>The number of control points, as the trimmer's code names it.</summary>
-        internal int xuk() => ControlPoints2.Length;
-
         /// <summary>
         /// The smallest box that holds the curve: its ends and, in each coordinate, the points of
         /// every span where the derivative of that coordinate vanishes (found by sampling, the

@@ -97,10 +97,10 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The relation of the two faces a boolean's intersection curve lies on.</summary>
-        internal Brep.Face.FaceRelation xof;
+        internal Brep.Face.FaceRelation intersectionFaceRelation;
 
         /// <summary>The indices of the two faces a boolean's intersection curve lies on.</summary>
-        internal int[] xog;
+        internal int[] intersectionFaceIndices;
 
         /// <summary>The intersection point the curve starts at, when it comes from a boolean's face intersection.</summary>
         internal InitialPoint StartInitialPoint;
@@ -200,9 +200,6 @@ namespace devDept.Eyeshot.Entities
             reversed = Vector3D.Dot(first.TangentAt(t), TangentNear(second, first.PointAt(t))) < 0;
             return reversed ? opposite : same;
         }
-
-        /// <summary>As <see cref="CompareCurves"/> (an obfuscated caller's name).</summary>
-        internal static CurveIntersectionResult xoo(ICurve first, ICurve second, out Point3D firstPoint, out Point3D secondPoint, out bool reversed, double tol) => CompareCurves(first, second, out firstPoint, out secondPoint, out reversed, tol);
 
         /// <summary>As <see cref="CompareCurves"/> (two edges of coplanar faces).</summary>
         internal static CurveIntersectionResult AreCoincident(ICurve first, ICurve second, out Point3D firstPoint, out Point3D secondPoint, out bool reversed, double tol) => CompareCurves(first, second, out firstPoint, out secondPoint, out reversed, tol);

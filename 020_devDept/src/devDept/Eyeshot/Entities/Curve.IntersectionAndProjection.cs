@@ -540,7 +540,7 @@ namespace devDept.Eyeshot.Entities
 				{
 					Curve nurbsForm = currCurve.GetNurbsForm();
 
-					for (int i = 0; i < nurbsForm.xuj(); i++)
+					for (int i = 0; i < nurbsForm.ControlPointCount(); i++)
 					{
 						var controlPoint = nurbsForm.ControlPoints2[i];
 
@@ -581,7 +581,7 @@ namespace devDept.Eyeshot.Entities
 				{
 					Curve nurbsForm = iCurve.GetNurbsForm();
 
-					for (int i = 0; i < nurbsForm.xuj(); i++)
+					for (int i = 0; i < nurbsForm.ControlPointCount(); i++)
 					{
 						var pnt = nurbsForm.ControlPoints2[i];
 						// Control points are mapped into plane coordinates before taking extremes,
@@ -761,7 +761,7 @@ namespace devDept.Eyeshot.Entities
 			return NurbsBase.ComputeConeFromVectors(hodograph);
 		}
 
-		static double InvokeLengthDerivative(double t, Curve.ArcLengthState state) => state.xuu.GetSpeedAt(t);
+		static double InvokeLengthDerivative(double t, Curve.ArcLengthState state) => state.Target.GetSpeedAt(t);
 
 		double GetSpeedAt(double t) => Evaluate(t, 1)[1].Length;
 
@@ -790,7 +790,7 @@ namespace devDept.Eyeshot.Entities
 			{
 				if (_knots[i] >= _knots[i + 1]) continue;
 
-				state.xut = i;
+				state.SpanIndex = i;
 				double quadErr;
 
 				sum += IntegrateAdaptive(InvokeLengthDerivative, state, _knots[i], _knots[i + 1], tolerance, arcLengthWeights, out quadErr);
@@ -1109,7 +1109,7 @@ namespace devDept.Eyeshot.Entities
 				// are virtually the same. All control points are used here because a NurbsCurve may also be created
 				// from a collection of points (through interpolation or approximation).
 
-				if (Point3D.Distance(ControlPoints2[0].Euclid, ControlPoints2[xuj() - 1].Euclid) > tolerance)
+				if (Point3D.Distance(ControlPoints2[0].Euclid, ControlPoints2[ControlPointCount() - 1].Euclid) > tolerance)
 					IsSeamClosed = false;
 
 				if (IsSeamClosed)
@@ -1119,7 +1119,7 @@ namespace devDept.Eyeshot.Entities
 			HasNonUnitWeights = false;
 
 			// determine if rational
-			for (int q = 0; q < xuj(); q++)
+			for (int q = 0; q < ControlPointCount(); q++)
 			{
 				if (Math.Abs(ControlPoints2[q].W - 1) > Utility.aick)
 				{
@@ -1148,7 +1148,7 @@ namespace devDept.Eyeshot.Entities
 		{
 			// Curve classification is computed lazily before projecting.
 			if (projectionKind == ProjectionKind.Unclassified)
-				xuf();
+				ClassifyForProjection();
 
 			u = Domain.Low;
 
@@ -1333,7 +1333,7 @@ namespace devDept.Eyeshot.Entities
 		{
 			var projected = (Curve)Clone();
 
-			for (int r = 0; r < xuj(); r++)
+			for (int r = 0; r < ControlPointCount(); r++)
 			{
 				var cpW = ControlPoints2[r];
 
@@ -1359,7 +1359,7 @@ namespace devDept.Eyeshot.Entities
 		{
 			var projected = (Curve)Clone();
 
-			for (int r = 0; r < xuj(); r++)
+			for (int r = 0; r < ControlPointCount(); r++)
 			{
 				var cpW = ControlPoints2[r];
 

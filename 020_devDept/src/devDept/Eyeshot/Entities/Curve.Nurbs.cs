@@ -120,7 +120,7 @@ namespace devDept.Eyeshot.Entities
         public double[] KnotVector => _knots;
 
         /// <summary>The number of control points.</summary>
-        internal int xuj() => ControlPoints2.Length;
+        internal int ControlPointCount() => ControlPoints2.Length;
 
         /// <summary>The parameter range: from the knot at the degree to the knot at the number of control points.</summary>
         public Interval Domain => new Interval(_knots[_degree], _knots[ControlPoints2.Length]);
@@ -360,7 +360,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The cosine of the angle by which the control polygon turns at control point i.</summary>
-        internal static double xqa(Point4D[] controlPoints, int i)
+        internal static double ControlPolygonTurnCosine(Point4D[] controlPoints, int i)
         {
             if (i <= 0 || i >= controlPoints.Length - 1)
                 return 1;
@@ -372,7 +372,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Classifies the curve for point projection: one span, several, or rational.</summary>
-        internal void xuf()
+        internal void ClassifyForProjection()
         {
             int spans = 0;
             for (int i = _degree; i < ControlPoints2.Length; i++)
@@ -453,7 +453,7 @@ namespace devDept.Eyeshot.Entities
         /// Drops the control points and knots before the domain's start once its knot has the
         /// full multiplicity, so that the knot vector starts with degree + 1 copies of it.
         /// </summary>
-        internal void xpu()
+        internal void ClampStart()
         {
             double u = _knots[_degree];
             int first = Array.IndexOf(_knots, u);
@@ -477,7 +477,7 @@ namespace devDept.Eyeshot.Entities
         /// Drops the control points and knots after the domain's end once its knot has the full
         /// multiplicity, so that the knot vector ends with degree + 1 copies of it.
         /// </summary>
-        internal void xpv()
+        internal void ClampEnd()
         {
             double u = _knots[ControlPoints2.Length];
             int first = Array.IndexOf(_knots, u);
@@ -499,7 +499,7 @@ namespace devDept.Eyeshot.Entities
         /// Finds the first interior run of degree knots that are equal within tolerance times the
         /// domain's length; index is the last knot of the run.
         /// </summary>
-        internal bool xpy(double tolerance, out int index, out int multiplicity)
+        internal bool FindCoincidentKnotRun(double tolerance, out int index, out int multiplicity)
         {
             double tol = tolerance * Math.Abs(Domain.Length);
             int last = ControlPoints2.Length;

@@ -15,14 +15,14 @@ namespace devDept.Eyeshot.Entities
         internal sealed class ArcLengthState
         {
             /// <summary>The knot span integrated.</summary>
-            internal int xut;
+            internal int SpanIndex;
 
             /// <summary>The curve.</summary>
-            internal readonly Curve xuu;
+            internal readonly Curve Target;
 
             internal ArcLengthState(Curve curve)
             {
-                xuu = curve;
+                Target = curve;
             }
         }
 

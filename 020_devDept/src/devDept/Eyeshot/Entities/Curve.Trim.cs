@@ -17,7 +17,7 @@ namespace devDept.Eyeshot.Entities
         /// This curve (in a surface's parameter space) as the trim curve of the given edge, with its
         /// vertices (the edge's points there); the index is the trim curve's place in its loop (-1: not given).
         /// </summary>
-        internal TrimCurve xqn(ICurve edge, int index = -1)
+        internal TrimCurve CreateTrimCurve(ICurve edge, int index = -1)
         {
             var trim = new TrimCurve(this, edge);
             trim.CopyAttributes(this);

@@ -30,7 +30,7 @@ namespace devDept.Eyeshot.Entities
             Interval domain = Domain;
             // Adjusts the parameters into the domain; for closed curves this can wrap them, and
             // failure means no valid range.
-            if (!Circle.xmi(isClosedCurve, domain.Low, domain.High, domain.Length, ref uStart, ref uEnd))
+            if (!Circle.FitRangeToDomain(isClosedCurve, domain.Low, domain.High, domain.Length, ref uStart, ref uEnd))
                 return false;
 
             ICurve originalCurve;
@@ -212,7 +212,7 @@ namespace devDept.Eyeshot.Entities
 			bool hasMultKnots = KnotVectorExtender.FindMultipleKnots(_knots, _degree, _degree - smoothness + 1, out int index, out int mult);
 			// When no knot has enough multiplicity, a second search with a tiny tolerance is tried
 			// before the segment is taken as smooth.
-			if (!hasMultKnots) hasMultKnots = xpy(1e-18, out index, out mult);
+			if (!hasMultKnots) hasMultKnots = FindCoincidentKnotRun(1e-18, out index, out mult);
 			if (hasMultKnots)
 			{
 				if (mult < _degree)
@@ -228,7 +228,7 @@ namespace devDept.Eyeshot.Entities
 				// A zero or negative angle splits at every multiple knot found; otherwise it
 				// splits only where the angle at the shared control point exceeds minAngle, a
 				// cosine below cos(minAngle).
-				if (minAngle <= 0 || xqa(ControlPoints2, index - _degree) < cosAngle)
+				if (minAngle <= 0 || ControlPolygonTurnCosine(ControlPoints2, index - _degree) < cosAngle)
 				{
 					SplitAtKnot(index, out Curve a, out Curve b);
 					a.CollectSmoothSegments(points, smoothness, minAngle);
@@ -276,25 +276,25 @@ namespace devDept.Eyeshot.Entities
 			// Each piece must keep (control points + degree + 1) knots: the head takes the first
 			// index - _degree + 1 points, the tail the rest from index - _degree onward, so the two pieces
 			// share one control point at the split.
-			end.Resize(xuj() - index + _degree, _degree);
+			end.Resize(ControlPointCount() - index + _degree, _degree);
 
 			// Set up controlpoints
-			for (int i = 0; i < point.xuj(); i++)
+			for (int i = 0; i < point.ControlPointCount(); i++)
 				point.ControlPoints2[i] = (Point4D)ControlPoints2[i].Clone();
 
-			for (int i = 0; i < end.xuj(); i++)
+			for (int i = 0; i < end.ControlPointCount(); i++)
 				end.ControlPoints2[i] = (Point4D)ControlPoints2[i + index - _degree].Clone();
 
 			// Copy current knot to new knot
-			Array.Copy(_knots, 0, point._knots, 0, point.xuj());
+			Array.Copy(_knots, 0, point._knots, 0, point.ControlPointCount());
 			// The tail keeps the knots after index shifted right by _degree + 1, leaving slots 0.._degree
 			// for the split value written below.
-			Array.Copy(_knots, index + 1, end._knots, _degree + 1, end.xuj());
+			Array.Copy(_knots, index + 1, end._knots, _degree + 1, end.ControlPointCount());
 
 			// Set up the knot values at the current curve intersection point
 			for (int i = 0; i <= _degree; i++)
 			{
-				point._knots[point.xuj() + i] = uValue;
+				point._knots[point.ControlPointCount() + i] = uValue;
 				end._knots[i] = uValue;
 			}
 		}
@@ -306,19 +306,19 @@ namespace devDept.Eyeshot.Entities
 		{
 			// Clamping both ends needs distinct first and last interior knots; if they coincide
 			// within a tolerance relative to the knot span, the curve would collapse.
-			if (checkStart & checkEnd && Utility.AreEqual(_knots[_degree], _knots[xuj()], _knots[_knots.Length - 1] - _knots[0]))
+			if (checkStart & checkEnd && Utility.AreEqual(_knots[_degree], _knots[ControlPointCount()], _knots[_knots.Length - 1] - _knots[0]))
 				throw new EyeshotException("Start and end knots are the same");
 
 			if (checkStart)
 			{
 				InsertKnot(_knots[_degree], _degree);
-				xpu();
+				ClampStart();
 
 			}
 			if (checkEnd)
 			{
-				InsertKnot(_knots[xuj()], _degree);
-				xpv();
+				InsertKnot(_knots[ControlPointCount()], _degree);
+				ClampEnd();
 			}
 		}
 
@@ -355,7 +355,7 @@ namespace devDept.Eyeshot.Entities
 			{
 				// With degree 1 the control points are the vertices themselves; each tangent
 				// points to the next point and the last repeats the previous tangent.
-				if (xuj() > 2)
+				if (ControlPointCount() > 2)
 				{
 					thisVertices = new Point3D[ControlPoints2.Length];
 					for (i = 0; i < ControlPoints2.Length - 1; i++)
@@ -461,11 +461,11 @@ namespace devDept.Eyeshot.Entities
 		/// </summary>
 		public virtual void Reverse()
 		{
-            var reverseCps = new Point4D[xuj()];
-			for (int i = 0; i < xuj(); i++)
-				reverseCps[i] = (Point4D)ControlPoints2[xuj() - 1 - i].Clone();
+            var reverseCps = new Point4D[ControlPointCount()];
+			for (int i = 0; i < ControlPointCount(); i++)
+				reverseCps[i] = (Point4D)ControlPoints2[ControlPointCount() - 1 - i].Clone();
 
-			for (int i = 0; i < xuj(); i++)
+			for (int i = 0; i < ControlPointCount(); i++)
 				ControlPoints2[i] = reverseCps[i];
 
 			KnotVectorExtender.Reverse(_knots);
@@ -487,7 +487,7 @@ namespace devDept.Eyeshot.Entities
 			base.TransformBy(xform);
 
 			ResetCachedCurves();
-			for (int i = 0; i < xuj(); i++)
+			for (int i = 0; i < ControlPointCount(); i++)
                 ControlPoints2[i].TransformBy(xform);
 		}
 
@@ -522,10 +522,10 @@ namespace devDept.Eyeshot.Entities
 			}
 			else
 			{
-				if (!KnotVectorExtender.IsValid(_knots, _degree, xuj(), log)) return false;
+				if (!KnotVectorExtender.IsValid(_knots, _degree, ControlPointCount(), log)) return false;
 			}
 
-			if ((xuj() + _degree + 1) != _knots.Length)
+			if ((ControlPointCount() + _degree + 1) != _knots.Length)
 			{
 				if (log != null) log.AppendLine("Curve is not valid because XziNbCpts + _degree + 1 != _knots.Length");
 				return false;
@@ -536,7 +536,7 @@ namespace devDept.Eyeshot.Entities
 		
 		private bool CheckStructure()
 		{
-			if ((ControlPoints2 == null) || (_knots == null) || (!KnotVectorExtender.IsValid(_knots, _degree, (StringBuilder)null)) || (xuj() + _degree + 1 != _knots.Length))
+			if ((ControlPoints2 == null) || (_knots == null) || (!KnotVectorExtender.IsValid(_knots, _degree, (StringBuilder)null)) || (ControlPointCount() + _degree + 1 != _knots.Length))
                 return false;
 
             return true;
@@ -791,7 +791,7 @@ namespace devDept.Eyeshot.Entities
 		public double Length()
 		{
 			// A two-point degree-1 curve is a line, so its length is the control point distance.
-			if (xuj() == 2 && _degree == 1)
+			if (ControlPointCount() == 2 && _degree == 1)
 				return ControlPoints2[0].DistanceTo((Point3D)ControlPoints2[1]);
 			else
 			{
@@ -823,7 +823,7 @@ namespace devDept.Eyeshot.Entities
 			strBuilder.AppendLine($"Start point: {StartPoint?.ToString()}");
 			strBuilder.AppendLine($"End point: {EndPoint?.ToString()}");
 			strBuilder.AppendLine($"Degree: {_degree.ToString()}");
-			strBuilder.AppendLine($"Number of control points: {xuj().ToString()}");
+			strBuilder.AppendLine($"Number of control points: {ControlPointCount().ToString()}");
 			strBuilder.AppendLine($"Domain: [{Domain.Low.ToString("f3")}, {Domain.High.ToString("f3")}]");
 			strBuilder.AppendLine();
 			strBuilder.AppendLine($"Length: {Length().ToString("f3")}{' '}{linearUnits.ToString().ToLower()}");

@@ -5,13 +5,6 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Entity
     {
-        /// <summary>The regeneration mode under the name the solid code saves and restores it by.</summary>
-        internal regenType ydt
-        {
-            get => RegenMode;
-            set => RegenMode = value;
-        }
-
         /// <summary>Set when the entity's selected sub-items change, so that the flattened tree of selected items is built again.</summary>
         internal bool isDirtyForFlattenTree;
 
@@ -43,13 +36,13 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>True when the entity holds the geometry it is drawn from (its vertices); a solid adds its edges, faces and tessellation.</summary>
         [System.Runtime.CompilerServices.SpecialName]
-        internal virtual bool __ndee586d1164d19d1b5c8623c()
+        internal virtual bool HasGeometryData()
         {
             return Vertices != null;
         }
 
         /// <summary>Takes over what a copy needs from the entity it is copied from; nothing at this level.</summary>
-        private protected virtual void __nf8bd17fb82263dbfed2d6f34(Entity ent)
+        private protected virtual void CopyCloneState(Entity ent)
         {
         }
 

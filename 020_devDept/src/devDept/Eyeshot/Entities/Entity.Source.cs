@@ -6,9 +6,9 @@ namespace devDept.Eyeshot.Entities
         private (ICurve, bool)? sourceCurve;
 
         /// <summary>Records the curve the entity was cut from (null forgets it).</summary>
-        internal void yea((ICurve, bool)? source) => sourceCurve = source;
+        internal void SetSourceCurve((ICurve, bool)? source) => sourceCurve = source;
 
         /// <summary>The curve the entity was cut from, with the flag of a reversed piece; null when none was recorded.</summary>
-        internal (ICurve, bool)? ydz() => sourceCurve;
+        internal (ICurve, bool)? GetSourceCurve() => sourceCurve;
     }
 }

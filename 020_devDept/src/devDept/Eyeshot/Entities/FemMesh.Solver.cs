@@ -7,7 +7,5 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The elements, as the elements refining themselves read them.</summary>
         internal Element[] elements => _elements;
 
-        /// <summary>The elements, as the elements refining themselves read them.</summary>
-        internal Element[] yhp => _elements;
     }
 }

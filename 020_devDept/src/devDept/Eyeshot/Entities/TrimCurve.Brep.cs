@@ -23,24 +23,18 @@ namespace devDept.Eyeshot.Entities
             set => Address = value;
         }
 
-        internal Brep.FaceAddress aavf
-        {
-            get => Address;
-            set => Address = value;
-        }
-
-        /// <summary>How the faces on the two sides of an intersection trim meet (the boolean writes it as <see cref="Curve.xof"/>).</summary>
+        /// <summary>How the faces on the two sides of an intersection trim meet (the boolean writes it as <see cref="Curve.intersectionFaceRelation"/>).</summary>
         internal Brep.Face.FaceRelation Relation
         {
-            get => xof;
-            set => xof = value;
+            get => intersectionFaceRelation;
+            set => intersectionFaceRelation = value;
         }
 
         partial void CopyBrepData(TrimCurve another)
         {
             Address = another.Address;
-            xof = another.xof;
-            xog = another.xog == null ? null : (int[])another.xog.Clone();
+            intersectionFaceRelation = another.intersectionFaceRelation;
+            intersectionFaceIndices = another.intersectionFaceIndices == null ? null : (int[])another.intersectionFaceIndices.Clone();
         }
     }
 }

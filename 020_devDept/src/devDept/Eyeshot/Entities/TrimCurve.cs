@@ -52,24 +52,17 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The surface the curve is a trim of.</summary>
         public Surface BoundaryEdge { get; set; }
 
-        /// <summary>The surface the curve is a trim of (alias of <see cref="BoundaryEdge"/>).</summary>
-        internal Surface aavb
-        {
-            get => BoundaryEdge;
-            set => BoundaryEdge = value;
-        }
-
         /// <summary>The same trim on the enlarged copy of the surface.</summary>
         public Surface EnlargedBoundaryEdge { get; set; }
 
         /// <summary>Copies the trim's place in a solid (its face address and face relation).</summary>
         partial void CopyBrepData(TrimCurve another);
 
-        /// <summary>The indices of the faces on the two sides of an intersection trim (the boolean writes them as <see cref="Curve.xog"/>).</summary>
+        /// <summary>The indices of the faces on the two sides of an intersection trim (the boolean writes them as <see cref="Curve.intersectionFaceIndices"/>).</summary>
         internal int[] FaceIndices
         {
-            get => xog;
-            set => xog = value;
+            get => intersectionFaceIndices;
+            set => intersectionFaceIndices = value;
         }
 
         /// <summary>The position of the curve in the loops of its surface, -1 when unknown.</summary>
@@ -86,20 +79,6 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>Set once the curve was used by the intersection loops.</summary>
         internal bool aavg;
-
-        /// <summary>The intersection point the trim starts at (the curve's StartInitialPoint).</summary>
-        internal InitialPoint xod
-        {
-            get => StartInitialPoint;
-            set => StartInitialPoint = value;
-        }
-
-        /// <summary>The intersection point the trim ends at (the curve's EndInitialPoint).</summary>
-        internal InitialPoint xoe
-        {
-            get => EndInitialPoint;
-            set => EndInitialPoint = value;
-        }
 
         /// <summary>The NURBS form of a curve, as a new curve over its own domain.</summary>
         internal static Curve GetTrimmedCurve(ICurve curve)

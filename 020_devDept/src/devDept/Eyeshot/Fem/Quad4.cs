@@ -1455,8 +1455,8 @@ namespace devDept.Eyeshot.Fem
 			}
 
 			var newElements = new List<Element>();
-			// New elements are based on fm.yhp rather than fm.Elements.
-			newElements.AddRange(fm.yhp);
+			// New elements are based on fm.elements rather than fm.Elements.
+			newElements.AddRange(fm.elements);
 
 			// Row stride is r + 1 nodes. For example, with r = 2 the cell (i = 0, j = 0) uses
 			// offsets 0, 1, 4, 3.

@@ -43,8 +43,8 @@ namespace devDept.Geometry.ConstraintSolver
 			// side's kind and then the second's; a and b scale the two sides' transformed
 			// positions.
 			ahkd(out property, out relationSide, out a, out b);
-			ComponentTransform _component = property.Component.wov();
-			ComponentTransform _component1 = relationSide.Component.wov();
+			ComponentTransform _component = property.Component.GetTransform();
+			ComponentTransform _component1 = relationSide.Component.GetTransform();
 			plane = property as PlanarConstraintData;
 			// Revolved planar data is excluded here so that it falls through to the other surface
 			// kinds instead of being treated as a flat plane.
@@ -81,8 +81,8 @@ namespace devDept.Geometry.ConstraintSolver
 					// normal; this adds one residual and no flip option, which matches IsFlippable
 					// returning false for plane-line pairs.
 					ahjv.Add(ExpVector.ahhr(expVector5, expVector4));
-					ExpVector expVector6 = Component1.wov().mkw(plane.Origin) / (Scalar)a;
-					ExpVector expVector7 = Component2.wov().mkw(linearConstraintDatum.End) / (Scalar)b;
+					ExpVector expVector6 = Component1.GetTransform().mkw(plane.Origin) / (Scalar)a;
+					ExpVector expVector7 = Component2.GetTransform().mkw(linearConstraintDatum.End) / (Scalar)b;
 					ahjv.Add(ExpVector.ahhr(expVector6 - expVector7, expVector4) * (Scalar)(a + b));
 					return;
 				}
@@ -110,9 +110,9 @@ namespace devDept.Geometry.ConstraintSolver
 					// Here the transforms come from Component1 and Component2 directly rather than
 					// from the sides returned above, so the order of the two sides matters in this
 					// branch.
-					ExpVector expVector12 = Component1.wov().mkw(plane.AxisZ);
-					ExpVector expVector13 = Component1.wov().mkw(plane.Origin);
-					ExpVector expVector14 = Component2.wov().mkw(pointConstraintDatum.Position);
+					ExpVector expVector12 = Component1.GetTransform().mkw(plane.AxisZ);
+					ExpVector expVector13 = Component1.GetTransform().mkw(plane.Origin);
+					ExpVector expVector14 = Component2.GetTransform().mkw(pointConstraintDatum.Position);
 					ahjv.Add(ExpVector.ahhr(expVector13 / (Scalar)a - expVector14 / (Scalar)b, expVector12) * (Scalar)(a + b));
 					return;
 				}
@@ -212,8 +212,8 @@ namespace devDept.Geometry.ConstraintSolver
 								{
 									ahju.Add(expVector28 - expVector29);
 								}
-								ExpVector expVector30 = Component1.wov().mkw(conical.Tip) / (Scalar)a;
-								ExpVector expVector31 = Component2.wov().mkw(time.Tip) / (Scalar)b;
+								ExpVector expVector30 = Component1.GetTransform().mkw(conical.Tip) / (Scalar)a;
+								ExpVector expVector31 = Component2.GetTransform().mkw(time.Tip) / (Scalar)b;
 								// Making the tips coincide adds a full vector residual to ahju,
 								// not a scalar one.
 								ahju.Add((expVector30 - expVector31) * (Scalar)(a + b));
