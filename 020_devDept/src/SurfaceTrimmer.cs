@@ -911,7 +911,7 @@ internal sealed class SurfaceTrimmer
                 return false;
             }
         }
-        else if (surface.zyc || surface.zyd || surface is RevolvedSurface) {
+        else if (surface.closedU || surface.closedV || surface is RevolvedSurface) {
             if (!ProjectOnClosed(curve, tolerance, out points)) {
                 return false;
             }
@@ -1111,7 +1111,7 @@ internal sealed class SurfaceTrimmer
         // ends and duplicate removal only run for three or more points.
         if (count == 2) {
             // a line on a closed free form surface gets two inner points
-            if (Utility.IsLine(curve) && surface.GetType() == typeof(Surface) && surface._degree > 2 && surface.zxp > 2 && (surface.IsClosedU || surface.IsClosedV)) {
+            if (Utility.IsLine(curve) && surface.GetType() == typeof(Surface) && surface._degree > 2 && surface.degreeV > 2 && (surface.IsClosedU || surface.IsClosedV)) {
                 Point3D firstInner = curve.PointAt(curve.Domain.ParameterAt(0.333));
                 Point3D secondInner = curve.PointAt(curve.Domain.ParameterAt(0.666));
                 if (!TryInvertPoint(firstInner, tolerance, out PointTangent firstUv) || !TryInvertPoint(secondInner, tolerance, out PointTangent secondUv)) {
@@ -1285,11 +1285,11 @@ internal sealed class SurfaceTrimmer
                     }
                     direction = new Vector2D((Point2D)previous, new Point2D(u, v));
                     direction.Normalize();
-                    // The reversal test is skipped for the first steps. On surfaces where zyc or
-                    // zyd is set, it is also skipped for the last two steps, because seam snapping
+                    // The reversal test is skipped for the first steps. On surfaces where closedU or
+                    // closedV is set, it is also skipped for the last two steps, because seam snapping
                     // there can turn the direction around legitimately. A dot product below 0.6,
                     // roughly a turn of more than 53 degrees, or a zero step counts as a reversal.
-                    if (i > 1 && !surface.zyc && !surface.zyd || i > 2 && i < count - 2 && (surface.zyc || surface.zyd)) {
+                    if (i > 1 && !surface.closedU && !surface.closedV || i > 2 && i < count - 2 && (surface.closedU || surface.closedV)) {
                         if (direction.IsZero || Vector2D.Dot(previousDirection, direction) < 0.6) {
                             reversed = true;
                         }
@@ -1360,12 +1360,12 @@ internal sealed class SurfaceTrimmer
             }
 
             // points on the seam go to the side of the reference point
-            if (surface.zyd) {
+            if (surface.closedV) {
                 if (surface.aaku(v, surface.DomainV.Low) && reference.Y > surface.DomainV.Mid) {
                     points[i].Y = surface.DomainV.High;
                 }
             }
-            if (surface.zyc) {
+            if (surface.closedU) {
                 if (surface.aakt(u, surface.DomainU.Low) && reference.X > surface.DomainU.Mid) {
                     points[i].X = surface.DomainU.High;
                 }
@@ -1375,7 +1375,7 @@ internal sealed class SurfaceTrimmer
         // A two-point iso-U line whose tangents run against its U order has crossed the seam. The
         // end sitting on the seam is moved to the other side of the domain so the line runs the
         // short way.
-        if (points.Length == 2 && surface.zyc && Math.Abs(points[0].Y - points[1].Y) < 1e-12) {
+        if (points.Length == 2 && surface.closedU && Math.Abs(points[0].Y - points[1].Y) < 1e-12) {
             if (points[0].Tx < 0 && points[1].Tx < 0 && points[0].X < points[1].X) {
                 if (surface.aakt(points[0].X, surface.DomainU.Low)) {
                     points[0].X = surface.DomainU.High;
@@ -1427,7 +1427,7 @@ internal sealed class SurfaceTrimmer
             straightCandidate = true;
         }
         else {
-            straightCandidate = (surface.IsClosedU || surface.IsClosedV) && Utility.IsLine(curve) && (surface._degree == 1 || surface.zxp == 1);
+            straightCandidate = (surface.IsClosedU || surface.IsClosedV) && Utility.IsLine(curve) && (surface._degree == 1 || surface.degreeV == 1);
         }
 
         bool circular;
@@ -1461,7 +1461,7 @@ internal sealed class SurfaceTrimmer
                 surface.PointInversion(curve.StartPoint, tolerance, out u1, out v1); //Computing again the uv points now that they can have got swapped.
                 surface.PointInversion(curve.EndPoint, tolerance, out u2, out v2); //Computing again the uv points now that they can have got swapped.
 
-                CorrectSeam(surface.zyd, increasing, ref v1, ref v2, surface.DomainV);
+                CorrectSeam(surface.closedV, increasing, ref v1, ref v2, surface.DomainV);
 
                 // Line on V
                 points = new PointTangent[]{
@@ -1476,7 +1476,7 @@ internal sealed class SurfaceTrimmer
                 surface.PointInversion(curve.StartPoint, tolerance, out u1, out v1); //Computing again the uv points now that they can have got swapped.
                 surface.PointInversion(curve.EndPoint, tolerance, out u2, out v2); //Computing again the uv points now that they can have got swapped.
 
-                CorrectSeam(surface.zyc, increasing, ref u1, ref u2, surface.DomainU);
+                CorrectSeam(surface.closedU, increasing, ref u1, ref u2, surface.DomainU);
 
                 // Line on U
                 points = new PointTangent[]{
@@ -1537,7 +1537,7 @@ internal sealed class SurfaceTrimmer
                 surface.PointInversion(curve.StartPoint, tolerance, out u1, out v1); //Computing again the uv points now that they can have got swapped.
                 surface.PointInversion(curve.EndPoint, tolerance, out u2, out v2); //Computing again the uv points now that they can have got swapped.
 
-                CorrectSeam(surface.zyd, increasing, ref v1, ref v2, surface.DomainV);
+                CorrectSeam(surface.closedV, increasing, ref v1, ref v2, surface.DomainV);
 
                 // Line on V
                 points = new PointTangent[]{
@@ -1552,7 +1552,7 @@ internal sealed class SurfaceTrimmer
                 surface.PointInversion(curve.StartPoint, tolerance, out u1, out v1); //Computing again the uv points now that they can have got swapped.
                 surface.PointInversion(curve.EndPoint, tolerance, out u2, out v2); //Computing again the uv points now that they can have got swapped.
 
-                CorrectSeam(surface.zyc, increasing, ref u1, ref u2, surface.DomainU);
+                CorrectSeam(surface.closedU, increasing, ref u1, ref u2, surface.DomainU);
 
                 // Line on U
                 points = new PointTangent[]{
@@ -1671,10 +1671,10 @@ internal sealed class SurfaceTrimmer
     }
     private void CorrectSeamEnds(PointTangent[] points, int count)
     {
-        if (surface.zyd) {
+        if (surface.closedV) {
             CorrectSeamEndsV(points, count);
         }
-        if (surface.zyc) {
+        if (surface.closedU) {
             CorrectSeamEndsU(points, count);
         }
     }

@@ -249,8 +249,8 @@ namespace devDept.Eyeshot.Entities
                                             // ones then get a second try.
                                             if (_intersected)
                                             {
-                                                _isSrfaAPlanarIntersection = _baSrf is TabulatedSurface aTabulated && aTabulated.__nab4923766cedbda272d5ad93(out _srfPlanarIntersecA, out _surfTransShiftA);
-                                                _isSrfbAPlanarIntersection = _bbSrf is TabulatedSurface bTabulated && bTabulated.__nab4923766cedbda272d5ad93(out _srfPlanarIntersecB, out _surfTransShiftB);
+                                                _isSrfaAPlanarIntersection = _baSrf is TabulatedSurface aTabulated && aTabulated.TryAffinePlanar(out _srfPlanarIntersecA, out _surfTransShiftA);
+                                                _isSrfbAPlanarIntersection = _bbSrf is TabulatedSurface bTabulated && bTabulated.TryAffinePlanar(out _srfPlanarIntersecB, out _surfTransShiftB);
 
                                                 bool _intersection2D = _isSrfaAPlanarIntersection && _isSrfbAPlanarIntersection;
                                                 bool _intersection2DArule1 = _isSrfaAPlanarIntersection && !_isSrfbAPlanarIntersection;

@@ -612,7 +612,7 @@ namespace devDept.Eyeshot.Entities
 
                 // create face
                 face = new Face(
-                    surf.__n4e2fefa271fb99dbf694785c(),
+                    surf.ToAnalyticSurf(),
                     loops,
                     true);
                     

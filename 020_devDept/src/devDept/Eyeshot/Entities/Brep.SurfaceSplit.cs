@@ -70,7 +70,7 @@ namespace devDept.Eyeshot.Entities
 
             Plane plane_Transformed = planeB == null ? null : (Plane)planeB.Clone();
 
-            AnalyticSurf surfB = capture.Surface2.__n4e2fefa271fb99dbf694785c();
+            AnalyticSurf surfB = capture.Surface2.ToAnalyticSurf();
             patch.aape = surfB;
             patch.aaoy = (Surface)capture.Surface2.Clone();
 
@@ -94,7 +94,7 @@ namespace devDept.Eyeshot.Entities
             capture.SurfacePatchGrid = BuildParametricSurfaces(capture.Normal2, true, true);
 
             this.ComputeConvexHull();
-            capture.Surface2.__nb0717094421169db11f55485();
+            capture.Surface2.EnsureConvexHull();
 
             // Checks AABB intersection of B/A
             if (!Utility.DoOverlapOrTouch(min, max, capture.MinCorner, capture.MaxCorner, lengths.Diagonal)
@@ -170,8 +170,8 @@ namespace devDept.Eyeshot.Entities
                                 // found nothing or was not applicable.
                                 if (isEmpty)
                                 {
-                                    isTablulatedA = facePartSurface is TabulatedSurface && facePartSurface.__nab4923766cedbda272d5ad93(out planarSurfA, out tA);
-                                    isTabulatedB = capture.Surface2 is TabulatedSurface && capture.Surface2.__nab4923766cedbda272d5ad93(out planarSurfB, out tB);
+                                    isTablulatedA = facePartSurface is TabulatedSurface && facePartSurface.TryAffinePlanar(out planarSurfA, out tA);
+                                    isTabulatedB = capture.Surface2 is TabulatedSurface && capture.Surface2.TryAffinePlanar(out planarSurfB, out tB);
                                     if (isTablulatedA & isTabulatedB)
                                     {
                                         isEmpty = Surface.aafa(planarSurfB, planarSurfA, planarSurfA.Plane, true, toll, out trimmingCurveB, out trimmingCurveA);
@@ -847,7 +847,7 @@ namespace devDept.Eyeshot.Entities
                         // the curve's own diagonal is used.
                         double distanceTolerance = boolIntersectionsBox.Diagonal > tolerance ? boolIntersectionsBox.Diagonal : diag;
 
-                        surfaceA.zxl.__nb0717094421169db11f55485();
+                        surfaceA.zxl.EnsureConvexHull();
 
                         // Edges whose mesh misses the hull are skipped, as are circles coaxial
                         // with the surface.

@@ -112,8 +112,5 @@ namespace devDept.Eyeshot.Entities
 
         /// <summary>The exact geometry of the surface (the name the lofts use).</summary>
         internal AnalyticSurf ConvertToAnalytic() => ToAnalyticSurf();
-
-        /// <summary>The exact geometry of the surface (the name the plane cut and the face split use).</summary>
-        internal AnalyticSurf __n4e2fefa271fb99dbf694785c() => ToAnalyticSurf();
     }
 }

@@ -5,11 +5,11 @@ namespace devDept.Eyeshot.Entities
 {
     public partial class Surface
     {
-        /// <summary>The convex hull of the control points (it holds the surface), made by <see cref="__nb0717094421169db11f55485"/>.</summary>
+        /// <summary>The convex hull of the control points (it holds the surface), made by <see cref="EnsureConvexHull"/>.</summary>
         internal Mesh ConvexHull;
 
         /// <summary>Makes <see cref="ConvexHull"/> when it is missing.</summary>
-        internal void __nb0717094421169db11f55485()
+        internal void EnsureConvexHull()
         {
             if (ConvexHull == null)
                 ConvexHull = Utility.ConvexHull(ControlPointsEuclid(), 0d, false, true);

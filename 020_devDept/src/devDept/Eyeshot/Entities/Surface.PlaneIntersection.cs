@@ -561,12 +561,7 @@ namespace devDept.Eyeshot.Entities
         /// True, with its planar copy and the map from its parameters to the copy's, for a surface that is a
         /// plane parametrized affinely (a tabulated surface whose directrix is a straight line).
         /// </summary>
-        internal bool __nab4923766cedbda272d5ad93(out PlanarSurface planar, out Transformation parameterMap)
-        {
-            return TryAffinePlanar(out planar, out parameterMap);
-        }
-
-        private bool TryAffinePlanar(out PlanarSurface planar, out Transformation parameterMap)
+        internal bool TryAffinePlanar(out PlanarSurface planar, out Transformation parameterMap)
         {
             planar = null;
             parameterMap = null;

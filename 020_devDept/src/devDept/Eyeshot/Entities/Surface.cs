@@ -128,19 +128,6 @@ namespace devDept.Eyeshot.Entities
             set => _knots = value;
         }
 
-        /// <summary>The V degree (alias of <see cref="degreeV"/>).</summary>
-        internal int zxp
-        {
-            get => degreeV;
-            set => degreeV = value;
-        }
-
-        /// <summary>Closed in U (alias of <see cref="closedU"/>).</summary>
-        internal bool zyc => closedU;
-
-        /// <summary>Closed in V (alias of <see cref="closedV"/>).</summary>
-        internal bool zyd => closedV;
-
         public int DegreeU
         {
             get => _degree;
