@@ -1529,8 +1529,8 @@ internal sealed class SurfaceTrimmer
             // Checking whether a line is parallel to an edge
             IsAlongV(curve, tolerance, out double u1, out double v1, out double u2, out double v2);
             // A line counts as iso-parametric when one coordinate changes by less than aick times
-            // the diagonal of aalr.
-            double limit = surface.aalr().Diagonal * Utility.aick;
+            // the diagonal of DomainSize.
+            double limit = surface.DomainSize().Diagonal * Utility.aick;
             if (Math.Abs(u1 - u2) < limit) {
                 double u = u1;
                 bool increasing = v1 < v2;
@@ -2415,10 +2415,10 @@ internal sealed class SurfaceTrimmer
         Vector2D a2v = end.Tangent;
 
         bool checkTurn = true;
-        // On surfaces that are not spheres, fail aalj and are not closed in both directions, the
+        // On surfaces that are not spheres, fail HasPoles and are not closed in both directions, the
         // closing line must leave a non-tangent start and arrive at a tangent end. Otherwise it is
         // reported as flipped and the caller retries reversed.
-        if (checkOrientation && !(surface is SphericalSurface) && !surface.aalj() && (!surface.IsClosedU || !surface.IsClosedV)) {
+        if (checkOrientation && !(surface is SphericalSurface) && !surface.HasPoles() && (!surface.IsClosedU || !surface.IsClosedV)) {
             if (!((start.Tangent.IsZero || !start.IsTangentEnd) && (end.Tangent.IsZero || end.IsTangentEnd))) {
                 flipped = true;
                 return;

@@ -626,7 +626,7 @@ namespace devDept.Eyeshot.Entities
 
 					// The cutting plane becomes a finite surface sized from the face's control
 					// bounding box, so the surface-surface intersection has bounded input.
-					var pln2 = devDept.Eyeshot.Entities.Surface.aaad(pln, min, max);
+					var pln2 = devDept.Eyeshot.Entities.Surface.CreatePlaneCutter(pln, min, max);
 
 					var planePatch = default(Surface.PatchGrid);
 					planePatch.aaoy = pln2;

@@ -838,7 +838,7 @@ namespace devDept.Eyeshot.Entities
                             addSrf.ControlBoundingBox(out lower, out upper);
                             if (lower.X < boxMin.X || upper.X > boxMax.X || lower.Y < boxMin.Y || upper.Y > boxMax.Y || lower.Z < boxMin.Z || upper.Z > boxMax.Z)
                             {
-                                var asrf = addSrf.aadn();
+                                var asrf = addSrf.ToBezierPatches();
                                 int rows = asrf.GetUpperBound(0);
                                 int cols = asrf.GetUpperBound(1);
                                 for (int ii = asrf.GetLowerBound(0); ii <= rows; ii++)

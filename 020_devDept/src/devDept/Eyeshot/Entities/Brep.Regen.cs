@@ -386,11 +386,11 @@ namespace devDept.Eyeshot.Entities
                             double environmentMajorRadius = 0.0, environmentMinorRadius = 0.0;
                             int segmentCountU = 0, segmentCountV = 0;
 
-                            var sizeTrim = Surface.aann(surface2);
+                            var sizeTrim = Surface.TrimmingSize(surface2);
                             // orbitExtreme is used below as a relative tolerance, as a fraction of
                             // the parameter domain.
-                            orbitExtremeU = sizeTrim.X / surface2.aalr().X;
-                            orbitExtremeV = sizeTrim.Y / surface2.aalr().Y;
+                            orbitExtremeU = sizeTrim.X / surface2.DomainSize().X;
+                            orbitExtremeV = sizeTrim.Y / surface2.DomainSize().Y;
 
                             double arg_estimatedHostU = double.MaxValue, arg_estimatedHostV = double.MaxValue;
                             double arg_approximateMarginU = double.MinValue, arg_approximateMarginV = double.MinValue;

@@ -43,7 +43,7 @@ namespace devDept.Eyeshot.Entities
             Surface cutter;
             // A supplied surface is used as is. Only a plane is turned into a cutter, and it is
             // bounded by the solid's box.
-            if (surface == null) cutter = Surface.aaad(plane, boxMin, boxMax);
+            if (surface == null) cutter = Surface.CreatePlaneCutter(plane, boxMin, boxMax);
             else cutter = surface;
 
             Dictionary<int, int> vertexMap;
@@ -620,7 +620,7 @@ namespace devDept.Eyeshot.Entities
                 // clone of the original cutter (aaoy) with the stored aapa/aapb/aapc/aapd values
                 // before it becomes the face's parametric.
                 Surface original = (Surface)patch.aaoy.Clone();
-                Surface.aafv(original, patch.aapa, patch.aapb, patch.aapd, surfaces[surfaceIndex], patch.aapc);
+                Surface.MapTrimmingBack(original, patch.aapa, patch.aapb, patch.aapd, surfaces[surfaceIndex], patch.aapc);
                 surfaces[surfaceIndex] = original;
                 face.SetParametric(new Surface[] { surfaces[surfaceIndex] });
 
@@ -813,7 +813,7 @@ namespace devDept.Eyeshot.Entities
                     // A hit within 1/1000 of the parameter box diagonal from a trimming contour
                     // may lie on a face boundary, so the ray is marked ambiguous. With a diagonal
                     // of 2 the band is 0.002.
-                    if (surface.Trimming.IsPointOnContour(new Point3D(initialPoint.s, initialPoint.t, 0.0), surface.aalr().Diagonal * 1E-3))
+                    if (surface.Trimming.IsPointOnContour(new Point3D(initialPoint.s, initialPoint.t, 0.0), surface.DomainSize().Diagonal * 1E-3))
                     {
                         error = true;
                         break;

@@ -42,7 +42,7 @@ namespace devDept.Eyeshot.Entities
             if (surfaceB == null)
             {
                 // Building the resulting intersection surface
-                capture.Surface2 = Surface.aaad(planeB, min, max);
+                capture.Surface2 = Surface.CreatePlaneCutter(planeB, min, max);
             }
             else
             {
@@ -84,7 +84,7 @@ namespace devDept.Eyeshot.Entities
             // intersection runs near the origin. Every output is later moved back by the same
             // capture.Normal2. If min is (10,20,30), a point at (12,20,30) becomes (2,0,0) and is
             // returned as (12,20,30).
-            Surface.aaft(surfaceB_Copy, -1 * capture.Normal2);
+            Surface.TranslateSurface(surfaceB_Copy, -1 * capture.Normal2);
 
             capture.Surface2 = surfaceB_Copy;
             // The cutters made for each face below give their trims in their plane's parameters, which the trims keep on
@@ -120,13 +120,13 @@ namespace devDept.Eyeshot.Entities
 
                         Face faceAToBeEvaluated = shell == 0 ? baseFaces[iFaceA] : innerFaces[shell - 1][iFaceA];
 
-                        if (facePartSurface.zxl == null)
-                            facePartSurface.aabv();
-                        facePartSurface.zxl.ControlBoundingBox(out facePartSurfaceBoxMin, out facePartSurfaceBoxMax); // Box used to decrease some intersections calculations
+                        if (facePartSurface.boundingCopy == null)
+                            facePartSurface.MakeBoundingCopy();
+                        facePartSurface.boundingCopy.ControlBoundingBox(out facePartSurfaceBoxMin, out facePartSurfaceBoxMax); // Box used to decrease some intersections calculations
 
                         Surface surfaceAux;
                         if (surfaceB == null && plane_Transformed != null)
-                            surfaceAux = Surface.aaad(plane_Transformed, facePartSurfaceBoxMin, facePartSurfaceBoxMax); // Designed to speed up the intersection algorithm
+                            surfaceAux = Surface.CreatePlaneCutter(plane_Transformed, facePartSurfaceBoxMin, facePartSurfaceBoxMax); // Designed to speed up the intersection algorithm
                         else
                             surfaceAux = capture.Surface2;
 
@@ -617,22 +617,22 @@ namespace devDept.Eyeshot.Entities
             bool checkContained = false;
             Plane planarSurfCandidate = null;
 
-            if (surfaceA.zxl == null)
-                surfaceA.aabv();
+            if (surfaceA.boundingCopy == null)
+                surfaceA.MakeBoundingCopy();
 
             Point3D surfaceAMin, surfaceAMax;
             // The box is cached in localMin and localMax on the first call, and reused later
             // through BoxMin and BoxMax.
-            if (surfaceA.zxl.BoxMin != null)
+            if (surfaceA.boundingCopy.BoxMin != null)
             {
-                surfaceAMin = surfaceA.zxl.BoxMin;
-                surfaceAMax = surfaceA.zxl.BoxMax;
+                surfaceAMin = surfaceA.boundingCopy.BoxMin;
+                surfaceAMax = surfaceA.boundingCopy.BoxMax;
             }
             else
             {
-                surfaceA.zxl.ControlBoundingBox(out surfaceAMin, out surfaceAMax);
-                surfaceA.zxl.localMin = surfaceAMin;
-                surfaceA.zxl.localMax = surfaceAMax;
+                surfaceA.boundingCopy.ControlBoundingBox(out surfaceAMin, out surfaceAMax);
+                surfaceA.boundingCopy.localMin = surfaceAMin;
+                surfaceA.boundingCopy.localMax = surfaceAMax;
             }
 
             Size3D sizeA = new Size3D(surfaceAMin, surfaceAMax);
@@ -847,11 +847,11 @@ namespace devDept.Eyeshot.Entities
                         // the curve's own diagonal is used.
                         double distanceTolerance = boolIntersectionsBox.Diagonal > tolerance ? boolIntersectionsBox.Diagonal : diag;
 
-                        surfaceA.zxl.EnsureConvexHull();
+                        surfaceA.boundingCopy.EnsureConvexHull();
 
                         // Edges whose mesh misses the hull are skipped, as are circles coaxial
                         // with the surface.
-                        if (!Utility.DoOverlapOrTouch(Edge.CreateCurveMesh(commCurveTemp, diag), surfaceA.zxl.ConvexHull) ||
+                        if (!Utility.DoOverlapOrTouch(Edge.CreateCurveMesh(commCurveTemp, diag), surfaceA.boundingCopy.ConvexHull) ||
                             IsCircleCoaxialWithSurface(surfaceA, commCurveTemp, distanceTolerance * tolerance))
                             continue;
 

@@ -10,7 +10,7 @@ namespace devDept.Eyeshot.Entities
         /// degree, and each block of control points between two full knots makes one patch. The patches' control
         /// boxes bound the surface more tightly than its own.
         /// </summary>
-        internal Surface[,] aadn()
+        internal Surface[,] ToBezierPatches()
         {
             var copy = new Surface(this);
             foreach (double knot in InnerKnots(copy._knots, copy._degree))

@@ -9,13 +9,13 @@ namespace devDept.Eyeshot.Entities
     {
         #region Boxes and sizes
 
-        /// <summary>The light NURBS copy whose control box bounds the intersections (made by <see cref="aabv"/>).</summary>
-        internal ItemRef zxl;
+        /// <summary>The light NURBS copy whose control box bounds the intersections (made by <see cref="MakeBoundingCopy"/>).</summary>
+        internal ItemRef boundingCopy;
 
-        /// <summary>Makes <see cref="zxl"/>, the light NURBS copy of the surface.</summary>
-        internal void aabv()
+        /// <summary>Makes <see cref="boundingCopy"/>, the light NURBS copy of the surface.</summary>
+        internal void MakeBoundingCopy()
         {
-            zxl = ToNurbsPatch();
+            boundingCopy = ToNurbsPatch();
         }
 
         /// <summary>The light NURBS copy whose control box (localMin, localMax) the solid's box gathers.</summary>
@@ -28,14 +28,11 @@ namespace devDept.Eyeshot.Entities
             boundingBoxData.ControlBoundingBox(out boundingBoxData.localMin, out boundingBoxData.localMax);
         }
 
-        /// <summary>The lengths of the two parameter domains.</summary>
-        internal Size2D aalr() => DomainSize();
-
         /// <summary>
         /// The size in parameter space of the surface's trimming: the box of its trim curves'
         /// points, or the whole domain when the surface is untrimmed.
         /// </summary>
-        internal static Size2D aann(Surface surface)
+        internal static Size2D TrimmingSize(Surface surface)
         {
             List<Polygon2D> polygons = surface.TrimmingPolygons(0);
             if (polygons.Count == 0)
@@ -84,7 +81,7 @@ namespace devDept.Eyeshot.Entities
         /// A rectangle of the plane that covers the box (its corners projected on the plane, with
         /// a tenth of the box's diagonal as margin): the cutter made of a plane.
         /// </summary>
-        internal static PlanarSurface aaad(Plane plane, Point3D boxMin, Point3D boxMax)
+        internal static PlanarSurface CreatePlaneCutter(Plane plane, Point3D boxMin, Point3D boxMax)
         {
             double minX = double.MaxValue, minY = double.MaxValue, maxX = double.MinValue, maxY = double.MinValue;
             for (int corner = 0; corner < 8; corner++)
@@ -178,9 +175,6 @@ namespace devDept.Eyeshot.Entities
 
         public double TextureRotationAngle { get; set; }
 
-        /// <summary>True when a side of the domain collapses to a pole (the trimmer then leaves the closing lines' turn unchecked).</summary>
-        internal bool aalj() => HasPoles();
-
         /// <summary>The point lies on the trimmed surface (the name the booleans use).</summary>
         internal bool IsPointOn(Point3D point, double tolerance) => IsPointOnSurface(point, tolerance);
 
@@ -207,9 +201,6 @@ namespace devDept.Eyeshot.Entities
                         ((Entity)trim.Edge).TransformBy(new Translation(offset));
                     }
         }
-
-        /// <summary>Moves the surface by the vector (the name the plane intersection uses).</summary>
-        internal static void aaft(Surface surface, Vector3D offset) => TranslateSurface(surface, offset);
 
         /// <summary>
         /// Extends the surface in U to the parameter (below or above its domain), continuing the
@@ -317,7 +308,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Maps a piece's trimming back onto the original surface (the name the splits by a surface use).</summary>
-        internal static void aafv(Surface target, double lengthU, double lengthV, int degeneratedIsoCurve, Surface piece, bool degenerate)
+        internal static void MapTrimmingBack(Surface target, double lengthU, double lengthV, int degeneratedIsoCurve, Surface piece, bool degenerate)
         {
             CoonsPatch(target, lengthU, lengthV, degeneratedIsoCurve, piece, degenerate);
         }

@@ -259,7 +259,7 @@ namespace devDept.Eyeshot.Entities
         internal static void aaek(Surface surface, Surface other, Plane plane, double tolerance, out ICurve[] curves)
         {
             surface.ControlBoundingBox(out Point3D min, out Point3D max);
-            aafa(surface, aaad(plane, min, max), plane, false, tolerance, out ICurve[] trims, out _);
+            aafa(surface, CreatePlaneCutter(plane, min, max), plane, false, tolerance, out ICurve[] trims, out _);
             curves = Edges(trims);
         }
 
