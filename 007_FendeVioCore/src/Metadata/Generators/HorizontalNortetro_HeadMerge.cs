@@ -60,7 +60,7 @@ public partial class HorizontalNortetro
                         headHorizontalsInCommand.AddRange(otherPotentialEffectiveHeads);
                     }
 
-                    //Force HorizontalGroupId to match so BackFromgentCreator sees them as continuous
+                    //Force HorizontalGroupId to match so CreateBackMemberRuns sees them as continuous
                     var sharedGroupId = ObjectId.GenerateNewId().ToString();
                     // A new shared id makes later grouping treat every member as one continuous
                     // line without joining groups from panels outside the command.
