@@ -1180,7 +1180,7 @@ internal sealed class SurfaceTrimmer
 
             // an almost complete turn back at an end on the seam moves that end to the other side
             if (firstValid & secondValid && Vector2D.AngleBetween(first, second) > 3.0915926535897933) {
-                if (i == 0 && srf.aalh(vertices[i], tolerance, out Point2D _)) {
+                if (i == 0 && srf.IsPole(vertices[i], tolerance, out Point2D _)) {
                     if (Utility.aiei(points[0].X, srf.DomainU.Low, srf.DomainU.Length)) {
                         points[0].X = srf.DomainU.High;
                     }
@@ -1188,7 +1188,7 @@ internal sealed class SurfaceTrimmer
                         points[0].X = srf.DomainU.Low;
                     }
                 }
-                else if (i == count - 3 && srf.aalh(vertices[count - 1], tolerance, out Point2D _)) {
+                else if (i == count - 3 && srf.IsPole(vertices[count - 1], tolerance, out Point2D _)) {
                     if (Utility.aiei(points[count - 1].X, srf.DomainU.Low, srf.DomainU.Length)) {
                         points[count - 1].X = srf.DomainU.High;
                     }
@@ -1207,7 +1207,7 @@ internal sealed class SurfaceTrimmer
         Vector3D distance = null;
         List<PointTangent> startCandidates = new List<PointTangent>();
 
-        if (surface.aalh(vertices[0], tolerance, out uv)) {
+        if (surface.IsPole(vertices[0], tolerance, out uv)) {
             points[0] = new PointTangent(uv.X, uv.Y, 0);
             startCandidates.Add(points[0]);
         }
@@ -1236,7 +1236,7 @@ internal sealed class SurfaceTrimmer
         Vector2D previousDirection = null;
         int count = vertices.Length;
         for (int i = 1; i < count; i++) {
-            if (i == count - 1 && surface.aalh(vertices[i], tolerance, out uv)) {
+            if (i == count - 1 && surface.IsPole(vertices[i], tolerance, out uv)) {
                 points[i] = new PointTangent(uv.X, uv.Y, 0);
             }
             else {
@@ -1361,12 +1361,12 @@ internal sealed class SurfaceTrimmer
 
             // points on the seam go to the side of the reference point
             if (surface.closedV) {
-                if (surface.aaku(v, surface.DomainV.Low) && reference.Y > surface.DomainV.Mid) {
+                if (surface.IsAtBoundV(v, surface.DomainV.Low) && reference.Y > surface.DomainV.Mid) {
                     points[i].Y = surface.DomainV.High;
                 }
             }
             if (surface.closedU) {
-                if (surface.aakt(u, surface.DomainU.Low) && reference.X > surface.DomainU.Mid) {
+                if (surface.IsAtBoundU(u, surface.DomainU.Low) && reference.X > surface.DomainU.Mid) {
                     points[i].X = surface.DomainU.High;
                 }
             }
@@ -1377,12 +1377,12 @@ internal sealed class SurfaceTrimmer
         // short way.
         if (points.Length == 2 && surface.closedU && Math.Abs(points[0].Y - points[1].Y) < 1e-12) {
             if (points[0].Tx < 0 && points[1].Tx < 0 && points[0].X < points[1].X) {
-                if (surface.aakt(points[0].X, surface.DomainU.Low)) {
+                if (surface.IsAtBoundU(points[0].X, surface.DomainU.Low)) {
                     points[0].X = surface.DomainU.High;
                 }
             }
             else if (points[0].Tx > 0 && points[1].Tx > 0 && points[0].X > points[1].X) {
-                if (surface.aakt(points[1].X, surface.DomainU.Low)) {
+                if (surface.IsAtBoundU(points[1].X, surface.DomainU.Low)) {
                     points[1].X = surface.DomainU.High;
                 }
             }
@@ -1830,7 +1830,7 @@ internal sealed class SurfaceTrimmer
                     // The default boundary contour is used when there are no inner loops, or when
                     // aien holds for the leftmost inner loop against the XY plane.
                     if (innerLoops.Count == 0 || (innerLoops.Count > 0 && IsLeftmostCurveOriented(innerLoops))) {
-                        var contours = surface.aafx(chordalError, angularTolerance).ContourList.ToArray();
+                        var contours = surface.NaturalTrimming(chordalError, angularTolerance).ContourList.ToArray();
                         outCurveArray = ((CompositeCurve)contours.First()).CurveList.ToArray();
                         if (autoSizes != null) {
                             if (surface.bottomEdge == null) {
@@ -1984,7 +1984,7 @@ internal sealed class SurfaceTrimmer
         // points.
         Utility.ComputeBoundingRect(controlPoints, out Point2D c1, out Point2D c2);
 
-        _curveArray = surface.aafx(c1, c2, chordalError, angularTolerance).ContourList.ToArray();
+        _curveArray = surface.NaturalTrimming(c1, c2, chordalError, angularTolerance).ContourList.ToArray();
         outCurveArray = new ICurve[0];
         succeeded = true;
         return _curveArray;
@@ -2688,7 +2688,7 @@ internal sealed class SurfaceTrimmer
 
         // Closed when the gap measure from izt is under 0.01% of the bounding diagonal. For
         // example, a diagonal of 10 allows 0.001.
-        return CurvatureHelper.izt(gaps) < Surface.aakx(curves, out double _).Diagonal * 0.0001;
+        return CurvatureHelper.izt(gaps) < Surface.CurvesBoxSize(curves, out double _).Diagonal * 0.0001;
     }
 
     private bool IsUntrimmed()

@@ -528,7 +528,7 @@ namespace devDept.Eyeshot.Entities
                         }
 
                         _intersectionResults[m] =
-                            Surface.aafw(key.Value.ToArray(), _surfak, _surfbk, _translation, _intersectionDiagonal,
+                            Surface.WalkIntersectionFromSeeds(key.Value.ToArray(), _surfak, _surfbk, _translation, _intersectionDiagonal,
                                 _smallTolerance, _trimsAcurves, _trimsBcurves, false, 0, 0, 0, null, default(Surface.BlendOptions), out _, out _);
 
                         for (int j9 = 0; j9 < _trimsAcurves.Count; j9++)

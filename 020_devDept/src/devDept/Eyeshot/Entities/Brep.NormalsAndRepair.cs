@@ -849,15 +849,15 @@ namespace devDept.Eyeshot.Entities
                                         tsrf.ControlBoundingBox(out lower, out upper);
                                         if (lower.X < boxMin.X || upper.X > boxMax.X || lower.Y < boxMin.Y || upper.Y > boxMax.Y || lower.Z < boxMin.Z || upper.Z > boxMax.Z)
                                         {
-                                            tsrf.aahd();
+                                            tsrf.ComputeNormalCone();
 
-                                            var singularities = tsrf.zxy;
+                                            var singularities = tsrf.normalCone;
                                             var axisSingularity = new[] { true, true, true };
-                                            // When tsrf.zxy is null all three flags stay true.
+                                            // When tsrf.normalCone is null all three flags stay true.
                                             // Otherwise an axis counts only if a singular
                                             // direction lies within .01 of it, either way along
                                             // it.
-                                            if (tsrf.zxy != null)
+                                            if (tsrf.normalCone != null)
                                             {
                                                 axisSingularity[0] = singularities.Contains(Vector3D.AxisX, .01) || singularities.Contains(Vector3D.AxisMinusX, .01);
                                                 axisSingularity[1] = singularities.Contains(Vector3D.AxisY, .01) || singularities.Contains(Vector3D.AxisMinusY, .01);
@@ -868,7 +868,7 @@ namespace devDept.Eyeshot.Entities
                                             {
                                                 // Only when one of the coordinate axis is a singularity
                                                 // Evaluate the axis components of the outer trim
-                                                tsrf.aaca(addSrf.Trimming, axisSingularity, ref boxMin, ref boxMax);
+                                                tsrf.ExpandBoxInsideTrimming(addSrf.Trimming, axisSingularity, ref boxMin, ref boxMax);
                                             }
                                         }
                                     }

@@ -645,8 +645,8 @@ namespace devDept.Eyeshot.Entities
                                         // At a singular point the inversion is unreliable, so the
                                         // endpoint's U is replaced by a sample at 0.1% or 99.9%
                                         // along the curve. Only that U is replaced.
-                                        bool startSingular = surface2.aalh(edgeCurve.StartPoint, 1e-05, out Point2D singularPoint);
-                                        bool endSingular = surface2.aalh(edgeCurve.EndPoint, 1e-05, out singularPoint);
+                                        bool startSingular = surface2.IsPole(edgeCurve.StartPoint, 1e-05, out Point2D singularPoint);
+                                        bool endSingular = surface2.IsPole(edgeCurve.EndPoint, 1e-05, out singularPoint);
                                         if (startSingular)
                                         {
                                             surface2.PointInversion(edgeCurve.PointAt(edgeCurve.Domain.ParameterAt(0.001)), data.Deviation, out var offsetStartU, out _);

@@ -492,8 +492,8 @@ namespace devDept.Eyeshot.Entities
             Surface surf = (Surface)patch.aaoz.Clone();
 
             // A surface closed in U or V is not split into regions. The whole clone is added as
-            // one more surface when aanc reports success or has already filled the list.
-            if ((surf.IsClosedU || surf.IsClosedV) && (surf.aanc(curves, true, surfaces) || surfaces.Count > 0))
+            // one more surface when Separate reports success or has already filled the list.
+            if ((surf.IsClosedU || surf.IsClosedV) && (surf.Separate(curves, true, surfaces) || surfaces.Count > 0))
             {
                 surfaces.Add(surf);
             }
@@ -513,7 +513,7 @@ namespace devDept.Eyeshot.Entities
                     Surface surface = (Surface)surf.Clone();
                     surface.Trimming = regions[regionIndex];
 
-                    Surface.aani(surface, surface.zxm);
+                    Surface.AlignTrimming(surface, surface.TrimmingTolerance);
 
                     surfaces.Add(surface);
                 }

@@ -13,18 +13,18 @@ namespace devDept.Eyeshot.Entities
         private const int ExtremeRefinements = 8;
 
         /// <summary>
-        /// The cone holding the surface's normals (set by <see cref="aahd"/>); null when the net has no
+        /// The cone holding the surface's normals (set by <see cref="ComputeNormalCone"/>); null when the net has no
         /// spread to take it from. A coordinate of the surface can have an extreme inside it only where
         /// the normal runs along that axis.
         /// </summary>
-        internal BoundingCone zxy;
+        internal BoundingCone normalCone;
 
         /// <summary>
-        /// Sets <see cref="zxy"/>, as the curve's bounding cone of its tangents: the cone around the cross
+        /// Sets <see cref="normalCone"/>, as the curve's bounding cone of its tangents: the cone around the cross
         /// products of the net's differences along U with those along V, which the polynomial patch's
         /// normals are positive combinations of.
         /// </summary>
-        internal void aahd()
+        internal void ComputeNormalCone()
         {
             int rows = controlPoints.GetLength(0), cols = controlPoints.GetLength(1);
             var alongU = new List<Vector3D>();
@@ -44,7 +44,7 @@ namespace devDept.Eyeshot.Entities
             foreach (Vector3D du in alongU)
                 foreach (Vector3D dv in alongV)
                     normals.Add(Vector3D.Cross(du, dv));
-            zxy = NurbsBase.ComputeConeFromVectors(normals.ToArray());
+            normalCone = NurbsBase.ComputeConeFromVectors(normals.ToArray());
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace devDept.Eyeshot.Entities
         /// flagged axes (X, Y, Z): each coordinate's least and greatest value, looked for on a grid over the
         /// domain and then on finer grids around the best point.
         /// </summary>
-        internal void aaca(Region trimming, bool[] axes, ref Point3D boxMin, ref Point3D boxMax)
+        internal void ExpandBoxInsideTrimming(Region trimming, bool[] axes, ref Point3D boxMin, ref Point3D boxMax)
         {
             Interval du = DomainU, dv = DomainV;
             for (int axis = 0; axis < 3; axis++)

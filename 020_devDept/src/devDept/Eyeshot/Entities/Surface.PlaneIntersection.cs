@@ -81,10 +81,10 @@ namespace devDept.Eyeshot.Entities
                         // it comes onto the trimming or leaves it, at the trimming's point there.
                         // A point on a collapsed side (a pole) takes any u there (v on a side of constant u), so a step from it to a
                         // point on the trimming runs along it whatever its middle, and a run's end there takes its neighbour's u.
-                        Func<Point2D, bool> atPole = uv2 => surface.aalh(surface.PointAt(uv2), tol, out _);
+                        Func<Point2D, bool> atPole = uv2 => surface.IsPole(surface.PointAt(uv2), tol, out _);
                         Action<List<Point2D>, int, int> ontoPole = (r, end, step) =>
                         {
-                            if (!surface.aalh(surface.PointAt(r[end]), tol, out Point2D pole))
+                            if (!surface.IsPole(surface.PointAt(r[end]), tol, out Point2D pole))
                                 return;
                             int next = end + step;
                             while (next + step >= 0 && next + step < r.Count && atPole(r[next]))

@@ -154,7 +154,7 @@ namespace devDept.Eyeshot.Entities
         /// True when the point is (within tolerance) a pole of the surface; uv are then the pole's
         /// parameters, at the middle of the collapsed side.
         /// </summary>
-        internal bool aalh(Point3D point, double tolerance, out Point2D uv)
+        internal bool IsPole(Point3D point, double tolerance, out Point2D uv)
         {
             uv = null;
             Interval u = DomainU;
@@ -266,13 +266,13 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>True when the U parameter is at the given bound (within a millionth of the U domain).</summary>
-        internal bool aakt(double u, double bound) => Math.Abs(u - bound) <= DomainU.Length * 1e-6;
+        internal bool IsAtBoundU(double u, double bound) => Math.Abs(u - bound) <= DomainU.Length * 1e-6;
 
         /// <summary>True when the V parameter is at the given bound (within a millionth of the V domain).</summary>
-        internal bool aaku(double v, double bound) => Math.Abs(v - bound) <= DomainV.Length * 1e-6;
+        internal bool IsAtBoundV(double v, double bound) => Math.Abs(v - bound) <= DomainV.Length * 1e-6;
 
         /// <summary>The box of the curves' points (their parameter-space points for trim curves), and its largest side.</summary>
-        internal static Size3D aakx(IEnumerable<ICurve> curves, out double largestSide)
+        internal static Size3D CurvesBoxSize(IEnumerable<ICurve> curves, out double largestSide)
         {
             Size3D box = BoundingBoxOf(curves);
             largestSide = Math.Max(box.X, Math.Max(box.Y, box.Z));

@@ -28,13 +28,13 @@ namespace devDept.Eyeshot.Entities
         /// <summary>The trimming made by <paramref name="mode"/>: for Natural, the boundary of the whole domain.</summary>
         public Region CreateTrimming(TrimmingMode mode)
         {
-            return aafx(new Point2D(DomainU.Low, DomainV.Low), new Point2D(DomainU.High, DomainV.High), 0, 0);
+            return NaturalTrimming(new Point2D(DomainU.Low, DomainV.Low), new Point2D(DomainU.High, DomainV.High), 0, 0);
         }
 
         /// <summary>The natural trimming, its curves tessellated with the given chordal error.</summary>
-        internal Region aafx(double chordalError, double angularTolerance)
+        internal Region NaturalTrimming(double chordalError, double angularTolerance)
         {
-            return aafx(new Point2D(DomainU.Low, DomainV.Low), new Point2D(DomainU.High, DomainV.High), chordalError, angularTolerance);
+            return NaturalTrimming(new Point2D(DomainU.Low, DomainV.Low), new Point2D(DomainU.High, DomainV.High), chordalError, angularTolerance);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace devDept.Eyeshot.Entities
         /// its sides (indices 0 to 3: V low, U high, V high, U low) run along the surface's
         /// isocurves, which become their edges; a side on a pole is singular.
         /// </summary>
-        internal Region aafx(Point2D low, Point2D high, double chordalError, double angularTolerance)
+        internal Region NaturalTrimming(Point2D low, Point2D high, double chordalError, double angularTolerance)
         {
             var corners = new[] { new Point2D(low.X, low.Y), new Point2D(high.X, low.Y), new Point2D(high.X, high.Y), new Point2D(low.X, high.Y) };
             var sides = new List<ICurve>(4);

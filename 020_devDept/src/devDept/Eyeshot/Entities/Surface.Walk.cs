@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Entities
         /// and the blend surface are those of a blend's walk; an intersection has none (zero and null), and only
         /// that is walked here: false for a blend, as when no seed gives a curve.
         /// </summary>
-        internal static bool aafw(Point3D[] seeds, Surface first, Surface second, Vector3D translation, double size, double tolerance, List<ICurve> trimsA, List<ICurve> trimsB, bool offset, double distanceA, double distanceB, double radius, Surface blendSurface, BlendOptions options, out int count, out double residual)
+        internal static bool WalkIntersectionFromSeeds(Point3D[] seeds, Surface first, Surface second, Vector3D translation, double size, double tolerance, List<ICurve> trimsA, List<ICurve> trimsB, bool offset, double distanceA, double distanceB, double radius, Surface blendSurface, BlendOptions options, out int count, out double residual)
         {
             count = 0;
             residual = 0;
