@@ -68,104 +68,104 @@ namespace devDept.Eyeshot.Translators
 		/// Returns null when the item is not a connected face set; otherwise one planar mesh per
 		/// outer loop of each face.
 		/// </summary>
-		List<Entities.Mesh> ConvertFaceSetToMeshes(IIfcTopologicalRepresentationItem a)
+		List<Entities.Mesh> ConvertFaceSetToMeshes(IIfcTopologicalRepresentationItem item)
 		{
-			if (a is IIfcConnectedFaceSet l0137)
+			if (item is IIfcConnectedFaceSet faceSet)
 			{
-				var l0501 = l0137.CfsFaces;
-				var l0414 = new List<Entities.Mesh>(l0501.Count);
-				foreach (var l0505 in l0501)
+				var faces = faceSet.CfsFaces;
+				var meshes = new List<Entities.Mesh>(faces.Count);
+				foreach (var face in faces)
 				{
-					var l0449 = new List<IList<Geometry.Point3D>>(); // holes
-					var l0450 = new List<Geometry.Point3D[]>(); // outer loops
+					var holes = new List<IList<Geometry.Point3D>>();
+					var outerLoops = new List<Geometry.Point3D[]>();
 					// With a single bound the kind of bound is not checked and it is always taken
 					// as the outer loop.
-					if (l0505.Bounds.Count == 1)
+					if (face.Bounds.Count == 1)
 					{
-						var l0452 = ConvertLoopToPoints(l0505.Bounds.First().Bound);
-						if (l0452 != null)
+						var points = ConvertLoopToPoints(face.Bounds.First().Bound);
+						if (points != null)
 						{
 							// A false orientation means the loop runs opposite to the face, so its
 							// points are reversed before use.
-							if (!l0505.Bounds.First().Orientation)
-								Array.Reverse(l0452);
-							l0450.Add(l0452);
+							if (!face.Bounds.First().Orientation)
+								Array.Reverse(points);
+							outerLoops.Add(points);
 						}
 					}
 					else
 					{
-						foreach (var l0509 in l0505.Bounds)
+						foreach (var bound in face.Bounds)
 						{
-							if (l0509 is IIfcFaceOuterBound)
+							if (bound is IIfcFaceOuterBound)
 							{
-								var l0453 = ConvertLoopToPoints(l0509.Bound);
-								if (l0453 != null)
+								var outer = ConvertLoopToPoints(bound.Bound);
+								if (outer != null)
 								{
-									if (!l0509.Orientation)
-										Array.Reverse(l0453);
-									l0450.Add(l0453);
+									if (!bound.Orientation)
+										Array.Reverse(outer);
+									outerLoops.Add(outer);
 								}
 							}
 							else
 							{
-								var l0455 = ConvertLoopToPoints(l0509.Bound);
-								if (l0455 != null)
+								var hole = ConvertLoopToPoints(bound.Bound);
+								if (hole != null)
 								{
-									if (!l0509.Orientation)
-										Array.Reverse(l0455);
-									l0449.Add(l0455.ToList());
+									if (!bound.Orientation)
+										Array.Reverse(hole);
+									holes.Add(hole.ToList());
 								}
 							}
 						}
 					}
 					// Every hole is tested against each outer loop; a hole that fails is removed
 					// from the shared list, so later outer loops never see it.
-					for (int l0520 = 0; l0520 < l0450.Count; l0520++)
+					for (int i = 0; i < outerLoops.Count; i++)
 					{
-						var l0526 = l0450[l0520];
-						var l0527 = Geometry.Utility.GetContourPlane(l0526);
-						Geometry.Point2D[] l0530 = new Geometry.Point2D[l0526.Length];
-						for (int l0531 = 0; l0531 < l0526.Length; l0531++)
+						var outerLoop = outerLoops[i];
+						var plane = Geometry.Utility.GetContourPlane(outerLoop);
+						Geometry.Point2D[] projected = new Geometry.Point2D[outerLoop.Length];
+						for (int j = 0; j < outerLoop.Length; j++)
 						{
-							l0530[l0531] = l0527.Project(l0526[l0531]);
+							projected[j] = plane.Project(outerLoop[j]);
 						}
 						// Deviation from the outer contour serves as tolerance for both the
 						// parallelism and the coplanarity test below.
-						var l0534 = ComputeDeviation(l0526);
-						for (int l0535 = l0449.Count - 1; l0535 >= 0; l0535--)
+						var deviation = ComputeDeviation(outerLoop);
+						for (int k = holes.Count - 1; k >= 0; k--)
 						{
 							// The hole plane is flipped because a hole winds opposite to its outer
 							// loop; after the flip matching normals give a near-zero cross
 							// product.
-							var l0536 = Geometry.Utility.GetContourPlane(l0449[l0535]);
-							l0536.Flip();
-							var l0537 = Geometry.Vector3D.Cross(l0527.AxisZ, l0536.AxisZ);
+							var holePlane = Geometry.Utility.GetContourPlane(holes[k]);
+							holePlane.Flip();
+							var cross = Geometry.Vector3D.Cross(plane.AxisZ, holePlane.AxisZ);
 							// Sum of absolute cross components, e.g. (0.001, 0, 0.002) gives
 							// 0.003; below the deviation the planes count as parallel.
-							var l0538 = Math.Abs(l0537.X) + Math.Abs(l0537.Y) + Math.Abs(l0537.Z);
-							if (l0538 < l0534)
+							var crossSum = Math.Abs(cross.X) + Math.Abs(cross.Y) + Math.Abs(cross.Z);
+							if (crossSum < deviation)
 							{
-								var l0539 = Geometry.Vector3D.Subtract(l0536.Origin, l0527.Origin);
+								var offset = Geometry.Vector3D.Subtract(holePlane.Origin, plane.Origin);
 								// Dropped if the offset along the outer normal does not compare
 								// equal to the deviation under Utility.Compare.
-								if (Geometry.Utility.Compare(l0534, l0527.AxisZ * l0539) == 0)
+								if (Geometry.Utility.Compare(deviation, plane.AxisZ * offset) == 0)
 								{
-									Geometry.Point2D[] l0541 = new Geometry.Point2D[l0449[l0535].Count];
-									for (int l0542 = 0; l0542 < l0449[l0535].Count; l0542++)
-										l0541[l0542] = l0527.Project(l0449[l0535][l0542]);
+									Geometry.Point2D[] projectedHole = new Geometry.Point2D[holes[k].Count];
+									for (int m = 0; m < holes[k].Count; m++)
+										projectedHole[m] = plane.Project(holes[k][m]);
 									// A hole is kept only if its projection onto the outer plane
 									// is not self-intersecting; otherwise it falls through and is
 									// removed.
-									if (!Geometry.Utility.PolygonHasCrossIntersections(l0541))
+									if (!Geometry.Utility.PolygonHasCrossIntersections(projectedHole))
 										continue;
 								}
 							}
-							l0449.RemoveAt(l0535);
+							holes.RemoveAt(k);
 						}
-						l0414.Add(Eyeshot.Entities.Mesh.CreatePlanar(l0526, l0449, Eyeshot.Entities.Mesh.natureType.Smooth));
+						meshes.Add(Eyeshot.Entities.Mesh.CreatePlanar(outerLoop, holes, Eyeshot.Entities.Mesh.natureType.Smooth));
 					}
 				}
-				return l0414;
+				return meshes;
 			}
 			return null;
 		}
@@ -174,32 +174,32 @@ namespace devDept.Eyeshot.Translators
 		/// Only poly loops are handled; any other loop kind fails the cast. Returns null under
 		/// three points or when fewer than three distinct points remain after closing.
 		/// </summary>
-		private Geometry.Point3D[]? ConvertLoopToPoints(IIfcLoop a)
+		private Geometry.Point3D[]? ConvertLoopToPoints(IIfcLoop loop)
 		{
-			var l0229 = ((IIfcPolyLoop)a).Polygon;
-			var l0611 = l0229.Count;
-			if (l0611 < 3)
+			var polygon = ((IIfcPolyLoop)loop).Polygon;
+			var count = polygon.Count;
+			if (count < 3)
 			{
 				return null;
 			}
-			var l0230 = new List<Geometry.Point3D>(l0611);
-			l0230.Add(ToPoint3D(l0229[0]));
-			for (int l0612 = 1; l0612 < l0611; l0612++)
+			var points = new List<Geometry.Point3D>(count);
+			points.Add(ToPoint3D(polygon[0]));
+			for (int i = 1; i < count; i++)
 			{
-				var l0539 = ToPoint3D(l0229[l0612]);
+				var point = ToPoint3D(polygon[i]);
 				// Consecutive duplicate points are skipped; only neighbouring repeats are removed.
-				if (!l0539.Equals(l0230.Last()))
+				if (!point.Equals(points.Last()))
 				{
-					l0230.Add(l0539);
+					points.Add(point);
 				}
 			}
-			var lastIndex = l0230.Count - 1;
+			var lastIndex = points.Count - 1;
 			// If the first and last segments almost meet, the last point is snapped onto the
 			// first, so the closing step below adds no extra tiny edge.
-			if (!l0230[0].Equals(l0230[lastIndex]) && l0230.Count > 3)
+			if (!points[0].Equals(points[lastIndex]) && points.Count > 3)
 			{
-				var seg1 = new Geometry.Segment3D(l0230[0], l0230[1]);
-				var seg2 = new Geometry.Segment3D(l0230[lastIndex], l0230[lastIndex - 1]);
+				var seg1 = new Geometry.Segment3D(points[0], points[1]);
+				var seg2 = new Geometry.Segment3D(points[lastIndex], points[lastIndex - 1]);
 				if (Geometry.Segment3D.Intersection(seg1, seg2, false, out Geometry.Point3D iPoint, out Geometry.Point3D iPoint2))
 				{
 					double minSegLength = seg1.Length < seg2.Length ? seg1.Length : seg2.Length;
@@ -207,21 +207,21 @@ namespace devDept.Eyeshot.Translators
 					// tighter near-miss.
 					if (Geometry.Point3D.Distance(iPoint, iPoint2) < minSegLength * Geometry.Utility.IntersectionTolerance)
 					{
-						l0230[lastIndex] = (Geometry.Point3D)l0230[0].Clone();
+						points[lastIndex] = (Geometry.Point3D)points[0].Clone();
 					}
 				}
 			}
-			if (!l0230[0].Equals(l0230[lastIndex]))
+			if (!points[0].Equals(points[lastIndex]))
 			{
-				l0230.Add((Geometry.Point3D)l0230[0].Clone());
+				points.Add((Geometry.Point3D)points[0].Clone());
 			}
 			// A closed list of three points is only two distinct points plus the repeat, so it is
 			// rejected.
-			if (l0230.Count <= 3)
+			if (points.Count <= 3)
 			{
 				return null;
 			}
-			return l0230.ToArray();
+			return points.ToArray();
 		}
 
 		/// <summary>
