@@ -1081,19 +1081,19 @@ internal sealed partial class SurfaceTessellator : CurveValidator
                 if (surface.degreeU > 1 && surface.degreeV > 1 && surface.GetType() == typeof(Surface))
                 {
                     var plane = new Plane(n1, n2, n3);
-                    if (Vector3D.AngleBetween(plane.AxisZ, n1.Normal) > 1.5707963267948966)
+                    if (Vector3D.AngleBetween(plane.AxisZ, n1.Normal) > Utility.HalfPI)
                     {
                         n1.Nx = -1d * n1.Nx;
                         n1.Ny = -1d * n1.Ny;
                         n1.Nz = -1d * n1.Nz;
                     }
-                    if (Vector3D.AngleBetween(plane.AxisZ, n2.Normal) > 1.5707963267948966)
+                    if (Vector3D.AngleBetween(plane.AxisZ, n2.Normal) > Utility.HalfPI)
                     {
                         n2.Nx = -1d * n2.Nx;
                         n2.Ny = -1d * n2.Ny;
                         n2.Nz = -1d * n2.Nz;
                     }
-                    if (Vector3D.AngleBetween(plane.AxisZ, n3.Normal) > 1.5707963267948966)
+                    if (Vector3D.AngleBetween(plane.AxisZ, n3.Normal) > Utility.HalfPI)
                     {
                         n3.Nx = -1d * n3.Nx;
                         n3.Ny = -1d * n3.Ny;
@@ -1877,7 +1877,7 @@ internal sealed partial class SurfaceTessellator : CurveValidator
                     if (m != k)
                     {
                         var other = (PointNormalUv)points[indices[m]];
-                        if (Vector3D.AngleBetween(vertex.Normal, other.Normal) > 1.5707963267948966)
+                        if (Vector3D.AngleBetween(vertex.Normal, other.Normal) > Utility.HalfPI)
                         {
                             vertex.Nx = -vertex.Nx;
                             vertex.Ny = -vertex.Ny;
