@@ -35,7 +35,7 @@ internal static partial class ArrayValidator
     /// <summary>The largest index of the elements, sentinels aside; 0 when there is none.</summary>
     public static uint MaxIndex(MatrixView elements)
     {
-        return elements.IsEmpty() ? 0u : ValueUtil.qqd(elements);
+        return elements.IsEmpty() ? 0u : ValueUtil.MaxIndex(elements);
     }
 
     /// <summary>Whether the values never decrease.</summary>

@@ -17,7 +17,7 @@ internal static partial class ConnectivityOps
             items.Clear();
         }
         uint rowCount = rowStarts.Length() == 0u ? 0u : rowStarts.Length() - 1u;
-        uint columnCount = values.IsEmpty() ? 0u : ValueUtil.qqd(values) + 1u;
+        uint columnCount = values.IsEmpty() ? 0u : ValueUtil.MaxIndex(values) + 1u;
         if (!offsets.ResizeWithFill(columnCount + 1u, 0u))
             return -199;
         for (uint column = 0u; column <= columnCount; column++)

@@ -17,7 +17,7 @@ internal static partial class ConnectivityOps
         }
         // The map covers every value up to the largest index; -199 means it could not be
         // allocated.
-        uint mapSize = ValueUtil.qqd(indices) + 1;
+        uint mapSize = ValueUtil.MaxIndex(indices) + 1;
         if (!map.Resize(mapSize))
         {
             return -199;

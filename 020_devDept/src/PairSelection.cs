@@ -205,7 +205,7 @@ internal class PairSelection : EdgeSelections.SelectionBase
         for (int index = 0; index < count; ++index)
         {
             if (flags[index])
-                target.qqv((uint) index);
+                target.Visit((uint) index);
         }
     }
 

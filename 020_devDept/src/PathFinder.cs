@@ -115,7 +115,7 @@ internal sealed class PathFinder
 			uint length = verticesList.Length();
 			ElementsAroundVertex.AppendVertices(boundary, scratch, v2);
 			ArrayOps2.pmp(scratch.StartOffset() + length, scratch.EndOffset() - length, scratch);
-			uint end = ValueUtil.qqq(scratch.StartOffset(), scratch.StartOffset() + length, scratch, scratch.StartOffset() + length, scratch.EndOffset(), scratch);
+			uint end = ValueUtil.MergeSorted(scratch.StartOffset(), scratch.StartOffset() + length, scratch, scratch.StartOffset() + length, scratch.EndOffset(), scratch);
 			scratch.Resize(end - scratch.StartOffset());
 		}
 		for (uint position = scratch.StartOffset(); position != scratch.EndOffset(); position++)

@@ -9,11 +9,11 @@ internal static class ValueUtil
     /// </summary>
     public abstract class IndexVisitor
     {
-        public abstract void qqv(uint index);
+        public abstract void Visit(uint index);
     }
 
     /// <summary>The largest index of a non-empty collector, sentinels aside.</summary>
-    public static uint qqd(ElementCollector items)
+    public static uint MaxIndex(ElementCollector items)
     {
         uint largest = 0u;
         for (uint index = 0u; index < items.Length(); index++)
@@ -30,7 +30,7 @@ internal static class ValueUtil
     /// from firstStart on, each value once, and gives the new end. The second range lies behind
     /// the first in the same store, as the callers append it, so the merge goes through a copy.
     /// </summary>
-    public static uint qqq(uint firstStart, uint firstEnd, ElementCollector first, uint secondStart, uint secondEnd, ElementCollector second)
+    public static uint MergeSorted(uint firstStart, uint firstEnd, ElementCollector first, uint secondStart, uint secondEnd, ElementCollector second)
     {
         System.Collections.Generic.List<uint> merged = new System.Collections.Generic.List<uint>();
         uint a = firstStart;
