@@ -24,12 +24,12 @@ namespace devDept.Eyeshot.Translators
 		/// <summary>
 		/// Keeps the regions whose bounding rectangles overlap in plane coordinates.
 		/// </summary>
-		/// <param name="a">Regions to check.</param>
+		/// <param name="regions">Regions to check.</param>
 		/// <param name="hasOverlap">used to detect if any overlapping items existed in order to perform a refinement pass</param>
-		private static Queue<devDept.Eyeshot.Entities.Region> GetOverlappingRegions(Queue<devDept.Eyeshot.Entities.Region> a, out bool hasOverlap)
+		private static Queue<devDept.Eyeshot.Entities.Region> GetOverlappingRegions(Queue<devDept.Eyeshot.Entities.Region> regions, out bool hasOverlap)
 		{
 			//Filter overlapping regions
-			(devDept.Eyeshot.Entities.Region r, double[] overlapArea)[] intersects = a.Select(q =>
+			(devDept.Eyeshot.Entities.Region r, double[] overlapArea)[] intersects = regions.Select(q =>
 			{
 				// Regen fills BoxMin/BoxMax. Each corner is projected onto that region's own
 				// plane, so the four numbers are 2D extents in the region's plane coordinates.
@@ -56,7 +56,7 @@ namespace devDept.Eyeshot.Translators
 					}
 				}
 			}
-			var result = new Queue<devDept.Eyeshot.Entities.Region>(a.Count);
+			var result = new Queue<devDept.Eyeshot.Entities.Region>(regions.Count);
 			// Walking backwards enqueues the overlapping regions in the reverse of their input
 			// order. Regions that overlap nothing are left out of the result.
 			for (var i = intersects.Length - 1; i >= 0; i--)
@@ -69,42 +69,42 @@ namespace devDept.Eyeshot.Translators
 		/// LinearPath will only overwrite the last vertex overlapping the first one
 		/// Other entities type needs to be recreated as a linear path.
 		/// </summary>
-		private static void CloseCurve(ref ICurve a, double b)
+		private static void CloseCurve(ref ICurve curve, double deviation)
 		{
 			// A LinearPath is closed in place, so the caller keeps the same object.
-			if (a is LinearPath asLinearPath)
+			if (curve is LinearPath asLinearPath)
 				asLinearPath.Vertices[asLinearPath.Vertices.Length - 1] = (Point3D)asLinearPath.Vertices[0].Clone();
 			else
 			{
-				var asEntity = (Entity)a;
-				asEntity.Regen(b);
+				var asEntity = (Entity)curve;
+				asEntity.Regen(deviation);
 				asEntity.Vertices[asEntity.Vertices.Length - 1] = (Point3D)asEntity.Vertices[0].Clone(); //making sure ends actually match
 				// Other curve types are replaced by a polyline of their regenerated vertices, so
 				// the caller's reference changes, which is why the parameter is ref.
-				a = new LinearPath(asEntity.Vertices);
+				curve = new LinearPath(asEntity.Vertices);
 			}
 		}
-		private Transformation Create2DTransform(IIfcCartesianTransformationOperator2D a)
+		private Transformation Create2DTransform(IIfcCartesianTransformationOperator2D transformOperator)
 		{
-			var mo = ToPoint3D(a.LocalOrigin);
-			var a1 = a.Axis1 == null ? new Vector3D(1, 0, 0) : DirectionConverter.ToVector3D(a.Axis1);
-			var a2 = a.Axis2 == null ? new Vector3D(0, 1, 0) : DirectionConverter.ToVector3D(a.Axis2);
+			var mo = ToPoint3D(transformOperator.LocalOrigin);
+			var a1 = transformOperator.Axis1 == null ? new Vector3D(1, 0, 0) : DirectionConverter.ToVector3D(transformOperator.Axis1);
+			var a2 = transformOperator.Axis2 == null ? new Vector3D(0, 1, 0) : DirectionConverter.ToVector3D(transformOperator.Axis2);
 			Transformation ret;
 			// In the non-uniform case each axis carries its own factor, and no further scaling is
 			// applied.
-			if (a is IIfcCartesianTransformationOperator2DnonUniform asNU)
+			if (transformOperator is IIfcCartesianTransformationOperator2DnonUniform asNU)
 			{
 				a1 *= (double)asNU.Scl;
 				a2 *= (double)asNU.Scl2;
 				ret = new Transformation(mo, a1, a2, Vector3D.AxisZ);
 			}
 			else
-				ret = new Transformation(mo, a1, a2, Vector3D.AxisZ) * new Scaling((double)a.Scl);
+				ret = new Transformation(mo, a1, a2, Vector3D.AxisZ) * new Scaling((double)transformOperator.Scl);
 			return ret;
 		}
-		private Transformation GetMappedItemTransform(IIfcMappedItem a)
+		private Transformation GetMappedItemTransform(IIfcMappedItem mappedItem)
 		{
-			var to = (IIfcCartesianTransformationOperator3D)a.MappingTarget;
+			var to = (IIfcCartesianTransformationOperator3D)mappedItem.MappingTarget;
 			var mo = ToPoint3D(to.LocalOrigin);
 			Vector3D a1;
 			if (to.Axis1 != null)
@@ -143,10 +143,10 @@ namespace devDept.Eyeshot.Translators
 				ret = new Transformation(mo, a1, a2, a3) * new Scaling((double)to.Scl);
 			return ret;
 		}
-		private Point3D ToPoint3D(IIfcCartesianPoint a)
+		private Point3D ToPoint3D(IIfcCartesianPoint point)
 		{
 			// A missing Y or Z reads as NaN and becomes 0, which places 2D points on the XY plane.
-			return new Point3D(a.X, double.IsNaN(a.Y) ? 0 : a.Y, double.IsNaN(a.Z) ? 0 : a.Z);
+			return new Point3D(point.X, double.IsNaN(point.Y) ? 0 : point.Y, double.IsNaN(point.Z) ? 0 : point.Z);
 		}
 		private double ParameterToLength(ICurve a, double length)
 		{
