@@ -539,7 +539,7 @@ namespace devDept.Eyeshot.Entities
             int ind_vc = -1;
             for (int j = 0; j < item.Parametric.Length; j++)
             {
-                if (Surface.aahs(v, item.Parametric[j], 0, out TrimCurve _))
+                if (Surface.FindTrimCurve(v, item.Parametric[j], 0, out TrimCurve _))
                 {
                     ind_vc = j;
                     break;

@@ -495,14 +495,14 @@ namespace devDept.Eyeshot.Entities
             {
                 endExtended = this.ComputeEdgeSenses(endFaces, endParents, shellFaces, sameSense, stepTolerance, endFlags);
             }
-            // Computes the blend surfaces with Surface.aada; a BoundaryProcessingFailed result
+            // Computes the blend surfaces with Surface.BuildBlendSurfaces; a BoundaryProcessingFailed result
             // still continues when at least one surface exists, and is turned into Success below.
-            Surface.aaei(firstSurfaces, secondSurfaces, sameSense, sameSense, out var patchesA, out var patchesB);
-            Surface.aanu(patchesA, patchesB, out System.Collections.Generic.List<Surface> startCuts, out System.Collections.Generic.List<Surface> endCuts);
+            Surface.BlendFacePatches(firstSurfaces, secondSurfaces, sameSense, sameSense, out var patchesA, out var patchesB);
+            Surface.BlendRailSurfaces(patchesA, patchesB, out System.Collections.Generic.List<Surface> startCuts, out System.Collections.Generic.List<Surface> endCuts);
             bool mergeFirst, mergeSecond;
             Surface.SurfaceEndInfo endInfo;
             System.Collections.Generic.List<SurfaceBlendData> blendData = this.SampleBlendEdge(edge, startCuts, endCuts, chainingTolerance, flipped, sameSense, distance1, chamfer, out startCurveIndex, out endCurveIndex, out endInfo);
-            result = Surface.aada(patchesA, patchesB, blendData, distance1, distance2, distance1, default(Surface.BlendOptions), chamfer, trimTolerance, optionA, optionB, optionC, optionD, extendStart, extendEnd, startCurveIndex, endCurveIndex, out Surface[] blendSurfaces, out _, out _, out mergeFirst, out mergeSecond);
+            result = Surface.BuildBlendSurfaces(patchesA, patchesB, blendData, distance1, distance2, distance1, default(Surface.BlendOptions), chamfer, trimTolerance, optionA, optionB, optionC, optionD, extendStart, extendEnd, startCurveIndex, endCurveIndex, out Surface[] blendSurfaces, out _, out _, out mergeFirst, out mergeSecond);
             if (result != ssiFailureType.Success && result != ssiFailureType.BoundaryProcessingFailed || blendSurfaces.Length == 0)
             {
                 return result;

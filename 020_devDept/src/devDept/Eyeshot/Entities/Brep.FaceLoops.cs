@@ -635,7 +635,7 @@ namespace devDept.Eyeshot.Entities
 
 					List<ICurve> intersections = new(), otherCurves = new();
 
-					devDept.Eyeshot.Entities.Surface.aaey(patch.aaoz, planePatch.aaoz, intersections, otherCurves, ctol, false, out _, out double res, out _, true);
+					devDept.Eyeshot.Entities.Surface.IntersectPatches(patch.aaoz, planePatch.aaoz, intersections, otherCurves, ctol, false, out _, out double res, out _, true);
 
 					if (intersections.Count == 0)
 						return booleanFailureType.NotIntersecting;

@@ -7,7 +7,7 @@ namespace devDept.Eyeshot.Entities
     public partial class Brep
     {
         /// <summary>
-        /// The samples of a blended edge for <see cref="Surface.aada"/>: points along the edge with
+        /// The samples of a blended edge for <see cref="Surface.BuildBlendSurfaces"/>: points along the edge with
         /// their tangents (reversed when the edge runs against its first face, flipped), about
         /// one for each chainingTolerance (radians) the tangent turns through and no fewer than 17
         /// nor more than 257, between the faces of the two sides. The blend's sections then start

@@ -195,9 +195,9 @@ namespace devDept.Eyeshot.Entities
                                             // boxes. For example, a diagonal of 100 gives 1e-5.
                                             double _smallIntersectionTolerance = _bbBoxDiagonal * _intersectionToleranceScale;
 
-                                            Surface _bbSrfAligned = _bbSrf.aaas(out Transformation _bbSrfTrans);
+                                            Surface _bbSrfAligned = _bbSrf.AffinePlanarOrSelf(out Transformation _bbSrfTrans);
 
-                                            Surface _baSrfAligned = _baSrf.aaas(out Transformation _baSrfTrans);
+                                            Surface _baSrfAligned = _baSrf.AffinePlanarOrSelf(out Transformation _baSrfTrans);
 
                                             // Only one planar case runs, in the order B planar, A
                                             // planar, aligned B planar, aligned A planar. In the
@@ -205,42 +205,42 @@ namespace devDept.Eyeshot.Entities
                                             // always belongs to A.
                                             if (_bbSrf is PlanarSurface _srfPlanarIntersectB)
                                             {
-                                                _intersected = Surface.aafa(_baSrf, _bbSrf, _srfPlanarIntersectB.Plane,
+                                                _intersected = Surface.IntersectPlanarCopy(_baSrf, _bbSrf, _srfPlanarIntersectB.Plane,
                                                     false, _smallIntersectionTolerance, out ICurve[] c0, out ICurve[] c1);
 
                                                 if (!_intersected)
                                                 {
-                                                    Surface.aaez(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
+                                                    Surface.AddTrimsFromPlaneCopies(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
                                                 }
                                             }
                                             else if (_baSrf is PlanarSurface _srfPlanarIntersectA)
                                             {
-                                                _intersected = Surface.aafa(_bbSrf, _baSrf, _srfPlanarIntersectA.Plane, true,
+                                                _intersected = Surface.IntersectPlanarCopy(_bbSrf, _baSrf, _srfPlanarIntersectA.Plane, true,
                                                     _smallIntersectionTolerance, out ICurve[] c1, out ICurve[] c0);
 
                                                 if (!_intersected)
                                                 {
-                                                    Surface.aaez(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
+                                                    Surface.AddTrimsFromPlaneCopies(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
                                                 }
                                             }
                                             else if (_bbSrfAligned is PlanarSurface _srfPlanarIntersectB0)
                                             {
-                                                _intersected = Surface.aafa(_baSrf, _srfPlanarIntersectB0, _srfPlanarIntersectB0.Plane, false,
+                                                _intersected = Surface.IntersectPlanarCopy(_baSrf, _srfPlanarIntersectB0, _srfPlanarIntersectB0.Plane, false,
                                                     _smallIntersectionTolerance, out ICurve[] c0, out ICurve[] c1);
 
                                                 if (!_intersected)
                                                 {
-                                                    Surface.aaez(_baSrf, _srfPlanarIntersectB0, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _bbSrfTrans, c0, c1);
+                                                    Surface.AddTrimsFromPlaneCopies(_baSrf, _srfPlanarIntersectB0, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _bbSrfTrans, c0, c1);
                                                 }
                                             }
                                             else if (_baSrfAligned is PlanarSurface _srfPlanarIntersecA0)
                                             {
-                                                _intersected = Surface.aafa(_bbSrf, _srfPlanarIntersecA0, _srfPlanarIntersecA0.Plane, true,
+                                                _intersected = Surface.IntersectPlanarCopy(_bbSrf, _srfPlanarIntersecA0, _srfPlanarIntersecA0.Plane, true,
                                                     _smallIntersectionTolerance, out ICurve[] c1, out ICurve[] c0);
 
                                                 if (!_intersected)
                                                 {
-                                                    Surface.aaez(_srfPlanarIntersecA0, _bbSrf, _subTrimCurves0, _subTrimCurves1, _baSrfTrans, _surfTransShiftB, c0, c1);
+                                                    Surface.AddTrimsFromPlaneCopies(_srfPlanarIntersecA0, _bbSrf, _subTrimCurves0, _subTrimCurves1, _baSrfTrans, _surfTransShiftB, c0, c1);
                                                 }
                                             }
 
@@ -259,37 +259,37 @@ namespace devDept.Eyeshot.Entities
                                                 // 2D intersection
                                                 if (_intersection2D)
                                                 {
-                                                    _intersected = Surface.aafa(_srfPlanarIntersecB, _srfPlanarIntersecA, _srfPlanarIntersecA.Plane, true,
+                                                    _intersected = Surface.IntersectPlanarCopy(_srfPlanarIntersecB, _srfPlanarIntersecA, _srfPlanarIntersecA.Plane, true,
                                                         _smallIntersectionTolerance, out ICurve[] c1, out ICurve[] c0);
 
                                                     if (!_intersected)
                                                     {
-                                                        Surface.aaez(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
+                                                        Surface.AddTrimsFromPlaneCopies(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
                                                     }
                                                 }
                                                 else if (_intersection2DArule1)
                                                 {
-                                                    _intersected = Surface.aafa(_bbSrf, _srfPlanarIntersecA, _srfPlanarIntersecA.Plane, true,
+                                                    _intersected = Surface.IntersectPlanarCopy(_bbSrf, _srfPlanarIntersecA, _srfPlanarIntersecA.Plane, true,
                                                         _smallIntersectionTolerance, out ICurve[] c1, out ICurve[] c0);
 
                                                     if (!_intersected)
                                                     {
-                                                        Surface.aaez(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
+                                                        Surface.AddTrimsFromPlaneCopies(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
                                                     }
                                                 }
                                                 else if (_intersection2DArule2)
                                                 {
-                                                    _intersected = Surface.aafa(_baSrf, _srfPlanarIntersecB, _srfPlanarIntersecB.Plane, false,
+                                                    _intersected = Surface.IntersectPlanarCopy(_baSrf, _srfPlanarIntersecB, _srfPlanarIntersecB.Plane, false,
                                                         _smallIntersectionTolerance, out ICurve[] c0, out ICurve[] c1);
 
                                                     if (!_intersected)
                                                     {
-                                                        Surface.aaez(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
+                                                        Surface.AddTrimsFromPlaneCopies(_baSrf, _bbSrf, _subTrimCurves0, _subTrimCurves1, _surfTransShiftA, _surfTransShiftB, c0, c1);
                                                     }
                                                 }
                                             }
 
-                                            // A false result from aafa marks a pair that was
+                                            // A false result from IntersectPlanarCopy marks a pair that was
                                             // handled here. Its curves become wire edges, and the
                                             // pair is kept out of the point-marching stage.
                                             if (!_intersected)

@@ -159,9 +159,9 @@ namespace devDept.Eyeshot.Entities
                                 // the out parameters are swapped too, keeping A on the face and B
                                 // on the cut.
                                 if (surfaceAux is PlanarSurface)
-                                    isEmpty = Surface.aafa(facePartSurface, surfaceAux, plane_Transformed, false, toll, out trimmingCurveA, out trimmingCurveB);
+                                    isEmpty = Surface.IntersectPlanarCopy(facePartSurface, surfaceAux, plane_Transformed, false, toll, out trimmingCurveA, out trimmingCurveB);
                                 else if (facePartSurface is PlanarSurface)
-                                    isEmpty = Surface.aafa(surfaceAux, facePartSurface, ((PlanarSurface)facePartSurface).Plane, true, toll, out trimmingCurveB, out trimmingCurveA);
+                                    isEmpty = Surface.IntersectPlanarCopy(surfaceAux, facePartSurface, ((PlanarSurface)facePartSurface).Plane, true, toll, out trimmingCurveB, out trimmingCurveA);
 
                                 PlanarSurface planarSurfA = null, planarSurfB = null;
                                 bool isTablulatedA = false, isTabulatedB = false;
@@ -174,15 +174,15 @@ namespace devDept.Eyeshot.Entities
                                     isTabulatedB = capture.Surface2 is TabulatedSurface && capture.Surface2.TryAffinePlanar(out planarSurfB, out tB);
                                     if (isTablulatedA & isTabulatedB)
                                     {
-                                        isEmpty = Surface.aafa(planarSurfB, planarSurfA, planarSurfA.Plane, true, toll, out trimmingCurveB, out trimmingCurveA);
+                                        isEmpty = Surface.IntersectPlanarCopy(planarSurfB, planarSurfA, planarSurfA.Plane, true, toll, out trimmingCurveB, out trimmingCurveA);
                                     }
                                     else if (isTablulatedA)
                                     {
-                                        isEmpty = Surface.aafa(capture.Surface2, planarSurfA, planarSurfA.Plane, true, toll, out trimmingCurveB, out trimmingCurveA);
+                                        isEmpty = Surface.IntersectPlanarCopy(capture.Surface2, planarSurfA, planarSurfA.Plane, true, toll, out trimmingCurveB, out trimmingCurveA);
                                     }
                                     else if (isTabulatedB)
                                     {
-                                        isEmpty = Surface.aafa(facePartSurface, planarSurfB, planarSurfB.Plane, false, toll, out trimmingCurveA, out trimmingCurveB);
+                                        isEmpty = Surface.IntersectPlanarCopy(facePartSurface, planarSurfB, planarSurfB.Plane, false, toll, out trimmingCurveA, out trimmingCurveB);
                                     }
                                 }
                                 if (!isEmpty)
@@ -310,7 +310,7 @@ namespace devDept.Eyeshot.Entities
 
                         // This must run before ResolveInitialPoints, because it works on the same
                         // listPoints that are resolved just below.
-                        Surface.aahn(surfaceInvolvedA, capture.Surface2, planarSurfaceCandidate, tolerance, listPoints, toll, bs, faceSurface, capture.Normal2);
+                        Surface.AddInnerLoopSeeds(surfaceInvolvedA, capture.Surface2, planarSurfaceCandidate, tolerance, listPoints, toll, bs, faceSurface, capture.Normal2);
 
                         if (listPoints.Count > 0)
                         {
@@ -509,12 +509,12 @@ namespace devDept.Eyeshot.Entities
                     bool isTransversal = normalDirection
                         ? Surface.aaii(point, surfaceA, surfaceB, distanceTolerance) == Surface.SurfaceRelation.Transversal
                         : Surface.aaic(point, surfaceA, surfaceB, distanceTolerance) == Surface.SurfaceRelation.Transversal;
-                    Surface.aahi(point, surfaceA, surfaceB, processedPoints, distanceTolerance, normalDirection, isTransversal, isSeam);
+                    Surface.AddSeedPoint(point, surfaceA, surfaceB, processedPoints, distanceTolerance, normalDirection, isTransversal, isSeam);
                     point.ahyh = true;
                 }
                 else
                 {
-                    Surface.aahi(point, surfaceA, surfaceB, processedPoints, distanceTolerance, normalDirection, true, isSeam);
+                    Surface.AddSeedPoint(point, surfaceA, surfaceB, processedPoints, distanceTolerance, normalDirection, true, isSeam);
                 }
 
                 Surface.aahg(point, surfaceA, true, distanceTolerance);
@@ -523,7 +523,7 @@ namespace devDept.Eyeshot.Entities
 
             // The points gathered above are resolved as a set against both surfaces, and the
             // output is written to result.
-            Surface.aahh(surfaceA, surfaceB, distanceTolerance, processedPoints, translation, true, ref result);
+            Surface.ResolveSeedPoints(surfaceA, surfaceB, distanceTolerance, processedPoints, translation, true, ref result);
         }
 
         /// <summary>
@@ -594,7 +594,7 @@ namespace devDept.Eyeshot.Entities
                     var tangVectorUT = valuesSurfA[1, 0];
                     var tangVectorVT = valuesSurfA[0, 1];
 
-                    Surface.aahy(modifiedPoint, point.u, point.v, s, t, null, 1.0, point, tangVectorUT, tangVectorVT, tangVectorUPS, tangVectorVPS); // In this case we want to modify the seed point regarding A
+                    Surface.SetSeedParameters(modifiedPoint, point.u, point.v, s, t, null, 1.0, point, tangVectorUT, tangVectorVT, tangVectorUPS, tangVectorVPS); // In this case we want to modify the seed point regarding A
                 }
                 else // Reverse action: the only seed point modified is the one mapped with seed point B
                 {
@@ -602,7 +602,7 @@ namespace devDept.Eyeshot.Entities
                     var tangVectorUT = valuesSurfA[1, 0];
                     var tangVectorVT = valuesSurfA[0, 1];
 
-                    Surface.aahy(modifiedPoint, s, t, point.s, point.t, null, 1.0, point, tangVectorUPS, tangVectorVPS, tangVectorUT, tangVectorVT);
+                    Surface.SetSeedParameters(modifiedPoint, s, t, point.s, point.t, null, 1.0, point, tangVectorUPS, tangVectorVPS, tangVectorUT, tangVectorVT);
                 }
             }
         }

@@ -13,7 +13,7 @@ namespace devDept.Eyeshot.Entities
         /// are already copies (the caller clones them), so the patches are the surfaces themselves;
         /// their normals are taken as they stand (the blend assumes they point out of the solid).
         /// </summary>
-        internal static void aaei(Surface[] firstSurfaces, Surface[] secondSurfaces, bool firstSense, bool secondSense, out Surface[] patchesA, out Surface[] patchesB)
+        internal static void BlendFacePatches(Surface[] firstSurfaces, Surface[] secondSurfaces, bool firstSense, bool secondSense, out Surface[] patchesA, out Surface[] patchesB)
         {
             patchesA = Array.FindAll(firstSurfaces ?? new Surface[0], s => s != null);
             patchesB = Array.FindAll(secondSurfaces ?? new Surface[0], s => s != null);
@@ -23,7 +23,7 @@ namespace devDept.Eyeshot.Entities
         /// The surfaces the blend's two rails run on, as lists: those of the first side (the rail at
         /// the start of the blend's sections) and those of the second side (the rail at their end).
         /// </summary>
-        internal static void aanu(Surface[] patchesA, Surface[] patchesB, out List<Surface> startCuts, out List<Surface> endCuts)
+        internal static void BlendRailSurfaces(Surface[] patchesA, Surface[] patchesB, out List<Surface> startCuts, out List<Surface> endCuts)
         {
             startCuts = new List<Surface>(patchesA);
             endCuts = new List<Surface>(patchesB);
@@ -38,7 +38,7 @@ namespace devDept.Eyeshot.Entities
         /// trimmed, whose side startCurveIndex runs on the first faces and endCurveIndex on the
         /// second, both tagged as intersection curves. Each rail comes out in first/secondRails.
         /// </summary>
-        internal static ssiFailureType aada(Surface[] patchesA, Surface[] patchesB, List<SurfaceBlendData> blendData, double distance1, double distance2, double radius, BlendOptions options, bool chamfer, double tolerance, bool optionA, bool optionB, bool optionC, bool optionD, bool extendStart, bool extendEnd, int startCurveIndex, int endCurveIndex, out Surface[] blendSurfaces, out ICurve[] firstRails, out ICurve[] secondRails, out bool mergeFirst, out bool mergeSecond)
+        internal static ssiFailureType BuildBlendSurfaces(Surface[] patchesA, Surface[] patchesB, List<SurfaceBlendData> blendData, double distance1, double distance2, double radius, BlendOptions options, bool chamfer, double tolerance, bool optionA, bool optionB, bool optionC, bool optionD, bool extendStart, bool extendEnd, int startCurveIndex, int endCurveIndex, out Surface[] blendSurfaces, out ICurve[] firstRails, out ICurve[] secondRails, out bool mergeFirst, out bool mergeSecond)
         {
             var surfaces = new List<Surface>();
             var railsA = new List<ICurve>();

@@ -26,7 +26,7 @@ namespace devDept.Eyeshot.Entities
         /// not already there (within a millionth of the tolerance, the size of the surfaces). It gets the direction of the intersection curve through it,
         /// the cross product of the normals, turned over for the walk against them.
         /// </summary>
-        internal static void aahi(InitialPoint point, Surface first, Surface second, List<Point3D> processed, double tolerance, bool normalDirection, bool transversal, bool seam)
+        internal static void AddSeedPoint(InitialPoint point, Surface first, Surface second, List<Point3D> processed, double tolerance, bool normalDirection, bool transversal, bool seam)
         {
             if (!transversal && !seam)
                 return;
@@ -64,7 +64,7 @@ namespace devDept.Eyeshot.Entities
         /// projections) with its parameters on both, and the points that then fall together (within a millionth of the
         /// tolerance, the size of the surfaces) are kept once.
         /// </summary>
-        internal static void aahh(Surface first, Surface second, double tolerance, List<Point3D> processed, Vector3D translation, bool keepDirections, ref List<Point3D> result)
+        internal static void ResolveSeedPoints(Surface first, Surface second, double tolerance, List<Point3D> processed, Vector3D translation, bool keepDirections, ref List<Point3D> result)
         {
             if (result == null)
                 result = new List<Point3D>();
@@ -95,7 +95,7 @@ namespace devDept.Eyeshot.Entities
         /// the point it was matched with, and the direction of the curve through it: the tangent given, or the
         /// cross product of the two surfaces' normals (from their derivatives), scaled.
         /// </summary>
-        internal static void aahy(InitialPoint target, double s, double t, double u, double v, Vector3D tangent, double scale, InitialPoint source, Vector3D firstU, Vector3D firstV, Vector3D secondU, Vector3D secondV)
+        internal static void SetSeedParameters(InitialPoint target, double s, double t, double u, double v, Vector3D tangent, double scale, InitialPoint source, Vector3D firstU, Vector3D firstV, Vector3D secondU, Vector3D secondV)
         {
             target.s = s;
             target.t = t;
@@ -115,7 +115,7 @@ namespace devDept.Eyeshot.Entities
         /// for every curve where the face's surface meets the other that passes near none of the points found on
         /// the edges, its first point with its parameters on both surfaces.
         /// </summary>
-        internal static void aahn(Surface face, Surface other, Plane facePlane, double tolerance, List<Point3D> points, double size, Surface original, AnalyticSurf faceSurface, Vector3D translation)
+        internal static void AddInnerLoopSeeds(Surface face, Surface other, Plane facePlane, double tolerance, List<Point3D> points, double size, Surface original, AnalyticSurf faceSurface, Vector3D translation)
         {
             double tol = Math.Max(size * Utility.aicj, tolerance * 1e-3);
             if (!IntersectSurfaces(face, other, tol, out ICurve[] trimsA, out ICurve[] trimsB))

@@ -17,7 +17,7 @@ namespace devDept.Eyeshot.Entities
         /// planar one's first when <paramref name="swapped"/> (the caller swaps the out parameters then).
         /// Returns true when there is no intersection.
         /// </summary>
-        internal static bool aafa(Surface surface, Surface planarSurface, Plane plane, bool swapped, double tolerance, out ICurve[] surfaceTrims, out ICurve[] planeTrims)
+        internal static bool IntersectPlanarCopy(Surface surface, Surface planarSurface, Plane plane, bool swapped, double tolerance, out ICurve[] surfaceTrims, out ICurve[] planeTrims)
         {
             var first = new List<ICurve>();
             var second = new List<ICurve>();
@@ -517,7 +517,7 @@ namespace devDept.Eyeshot.Entities
         /// brought back from the parameters of the planar copy it was computed on (the inverse of the copy's
         /// parameter map, when there is one) and tied to its surface.
         /// </summary>
-        internal static void aaez(Surface surfaceA, Surface surfaceB, List<ICurve> trimsA, List<ICurve> trimsB, Transformation mapA, Transformation mapB, ICurve[] curvesA, ICurve[] curvesB)
+        internal static void AddTrimsFromPlaneCopies(Surface surfaceA, Surface surfaceB, List<ICurve> trimsA, List<ICurve> trimsB, Transformation mapA, Transformation mapB, ICurve[] curvesA, ICurve[] curvesB)
         {
             AddMappedTrims(surfaceA, trimsA, mapA, curvesA);
             AddMappedTrims(surfaceB, trimsB, mapB, curvesB);
@@ -552,7 +552,7 @@ namespace devDept.Eyeshot.Entities
         /// coordinates by an affine map (which comes out, from the surface's parameters to the copy's);
         /// otherwise the surface itself with no map.
         /// </summary>
-        internal Surface aaas(out Transformation parameterMap)
+        internal Surface AffinePlanarOrSelf(out Transformation parameterMap)
         {
             return TryAffinePlanar(out PlanarSurface planar, out parameterMap) ? planar : this;
         }

@@ -55,10 +55,6 @@ namespace devDept.Eyeshot.Entities
             return true;
         }
 
-        /// <summary>The trim curve of the edge on the surface (<see cref="FindTrimCurve"/>), by the name the edge projection gives it.</summary>
-        internal static bool aahs(int edgeIndex, Surface surface, int side, out TrimCurve trimCurve)
-            => FindTrimCurve(edgeIndex, surface, side, out trimCurve);
-
         /// <summary>The points where the curve (a ray) crosses the surface within its trimming, as initial points with their parameters on the surface as (s, t).</summary>
         internal Point3D[] IntersectWith(ICurve curve)
         {

@@ -11,7 +11,7 @@ namespace devDept.Eyeshot.Entities
         /// <summary>
         /// Intersects two surfaces: the signed distance from the second one (along its normal) is contoured
         /// over the first one's parameters and each point is brought onto both by alternate projections. A
-        /// planar second surface is cut exactly (<see cref="aafa"/>). The curves come as pairs of trims along
+        /// planar second surface is cut exactly (<see cref="IntersectPlanarCopy"/>). The curves come as pairs of trims along
         /// one 3D edge (each trim its own copy, which the callers move back from their local frame one by one),
         /// on the first surface and on the second, running along the cross product of their normals. False
         /// when they do not meet.
@@ -23,7 +23,7 @@ namespace devDept.Eyeshot.Entities
             if (plane == null && second.TryGetPlanar(out PlanarSurface flat))
                 plane = flat.Plane;
             if (plane != null)
-                return !aafa(first, second, plane, false, tolerance, out firstTrims, out secondTrims);
+                return !IntersectPlanarCopy(first, second, plane, false, tolerance, out firstTrims, out secondTrims);
 
             var trimsA = new List<ICurve>();
             var trimsB = new List<ICurve>();
@@ -259,7 +259,7 @@ namespace devDept.Eyeshot.Entities
         internal static void aaek(Surface surface, Surface other, Plane plane, double tolerance, out ICurve[] curves)
         {
             surface.ControlBoundingBox(out Point3D min, out Point3D max);
-            aafa(surface, CreatePlaneCutter(plane, min, max), plane, false, tolerance, out ICurve[] trims, out _);
+            IntersectPlanarCopy(surface, CreatePlaneCutter(plane, min, max), plane, false, tolerance, out ICurve[] trims, out _);
             curves = Edges(trims);
         }
 
@@ -268,7 +268,7 @@ namespace devDept.Eyeshot.Entities
         /// trims on the second patch in otherCurves, the largest distance of the curves' points from the two
         /// surfaces as residual; DontTouch when nothing was found.
         /// </summary>
-        internal static void aaey(Surface first, Surface second, List<ICurve> intersections, List<ICurve> otherCurves, double tolerance, bool swapped, out ssiFailureType failure, out double residual, out int count, bool trimmed)
+        internal static void IntersectPatches(Surface first, Surface second, List<ICurve> intersections, List<ICurve> otherCurves, double tolerance, bool swapped, out ssiFailureType failure, out double residual, out int count, bool trimmed)
         {
             IntersectSurfaces(first, second, tolerance, out ICurve[] trimsA, out ICurve[] trimsB);
             residual = 0;
