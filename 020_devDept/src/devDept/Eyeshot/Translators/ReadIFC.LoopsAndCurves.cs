@@ -519,15 +519,15 @@ namespace devDept.Eyeshot.Translators
 			return l0097;
 		}
 
-		private static void SplitCurvePoints(Entities.ICurve c, out IList<Geometry.Point3D> spts, out List<double> v)
+		private static void SplitCurvePoints(Entities.ICurve curve, out IList<Geometry.Point3D> samplePoints, out List<double> cumulativeLengths)
 		{
-			var l05990 = new List<double>();
-			spts = new List<Geometry.Point3D>();
-			v = new List<double>();
-			var l06000 = c.GetIndividualCurves();
-			for (int l06020 = 0; l06020 < l06000.Length; l06020++)
+			var totalLength = new List<double>();
+			samplePoints = new List<Geometry.Point3D>();
+			cumulativeLengths = new List<double>();
+			var curves = curve.GetIndividualCurves();
+			for (int i = 0; i < curves.Length; i++)
 			{
-				SampleCurvePoints(spts, v, l06020, l05990, l06000[l06020]);
+				SampleCurvePoints(samplePoints, cumulativeLengths, i, totalLength, curves[i]);
 			}
 		}
 	}
