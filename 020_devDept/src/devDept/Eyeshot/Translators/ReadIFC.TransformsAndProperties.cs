@@ -148,9 +148,9 @@ namespace devDept.Eyeshot.Translators
 			// A missing Y or Z reads as NaN and becomes 0, which places 2D points on the XY plane.
 			return new Point3D(point.X, double.IsNaN(point.Y) ? 0 : point.Y, double.IsNaN(point.Z) ? 0 : point.Z);
 		}
-		private double ParameterToLength(ICurve a, double length)
+		private double ParameterToLength(ICurve curve, double length)
 		{
-			switch (a)
+			switch (curve)
 			{
 				case Circle _:
 				case Ellipse _:
@@ -180,7 +180,7 @@ namespace devDept.Eyeshot.Translators
 					}
 				case Line _:
 					{
-						var l = a.Domain;
+						var l = curve.Domain;
 						// A line's parameter is scaled by its domain length.
 						return l.Length * length;
 					}
@@ -213,9 +213,9 @@ namespace devDept.Eyeshot.Translators
 					return length;
 			}
 		}
-		private double LengthToParameter(ICurve a, double length)
+		private double LengthToParameter(ICurve curve, double length)
 		{
-			switch (a)
+			switch (curve)
 			{
 				case Circle _:
 				case Ellipse _:
@@ -264,10 +264,10 @@ namespace devDept.Eyeshot.Translators
 			log.AppendLine(StringTable.GetString(-1373300507));
 			return length;
 		}
-		private bool TryGetItemColor(IIfcRepresentationItem a, out Color b)
+		private bool TryGetItemColor(IIfcRepresentationItem item, out Color color)
 		{
-			b = Color.Black;
-			var si = a.StyledByItem.ToArray();
+			color = Color.Black;
+			var si = item.StyledByItem.ToArray();
 			if (si.Length > 0)
 			{
 				// Only the first styled-item relation and its first style are considered.
@@ -277,22 +277,22 @@ namespace devDept.Eyeshot.Translators
 					case IIfcPresentationStyleAssignment asAsignment:
 						{
 							foreach (var sty in asAsignment.Styles)
-								if (TryGetStyleColor((IIfcPresentationStyle)sty, out b))
+								if (TryGetStyleColor((IIfcPresentationStyle)sty, out color))
 									return true;
 							break;
 						}
 					case IIfcPresentationStyle asStyle:
 						{
-							return TryGetStyleColor(asStyle, out b);
+							return TryGetStyleColor(asStyle, out color);
 						}
 				}
 			}
 			return false;
 		}
-		private bool TryGetStyleColor(IIfcPresentationStyle a, out Color b)
+		private bool TryGetStyleColor(IIfcPresentationStyle presentationStyle, out Color color)
 		{
-			b = Color.Black;
-			if (a is IIfcSurfaceStyle ss && ss.Styles.Count > 0)
+			color = Color.Black;
+			if (presentationStyle is IIfcSurfaceStyle ss && ss.Styles.Count > 0)
 			{
 				var style = ss.Styles.First();
 				var alpha = 255;
@@ -302,35 +302,35 @@ namespace devDept.Eyeshot.Translators
 						{
 							if (sr.Transparency != null)
 								alpha = Convert.ToInt32((1d - (double)sr.Transparency.Value) * 255);
-							b = Color.FromArgb(alpha, Utility.DoubleArrayToColor(new double[] { (double)sr.SurfaceColour.Red, (double)sr.SurfaceColour.Green, (double)sr.SurfaceColour.Blue }));
+							color = Color.FromArgb(alpha, Utility.DoubleArrayToColor(new double[] { (double)sr.SurfaceColour.Red, (double)sr.SurfaceColour.Green, (double)sr.SurfaceColour.Blue }));
 							return true;
 						}
 					case IIfcSurfaceStyleShading ssh:
 						{
 							// Shading has no transparency, so alpha stays opaque at 255.
-							b = Color.FromArgb(alpha, Utility.DoubleArrayToColor(new double[] { (double)ssh.SurfaceColour.Red, (double)ssh.SurfaceColour.Green, (double)ssh.SurfaceColour.Blue }));
+							color = Color.FromArgb(alpha, Utility.DoubleArrayToColor(new double[] { (double)ssh.SurfaceColour.Red, (double)ssh.SurfaceColour.Green, (double)ssh.SurfaceColour.Blue }));
 							return true;
 						}
 				}
 			}
 			return false;
 		}
-		private void SetTranslationProperties(Entity a, IIfcRepresentationItem b, BooleanContext c)
+		private void SetTranslationProperties(Entity entity, IIfcRepresentationItem item, BooleanContext context)
 		{
-			a.TranslationID = new TranslationIdentifier(b.EntityLabel);
+			entity.TranslationID = new TranslationIdentifier(item.EntityLabel);
 			var properties = new IfcProperties();
-			properties.Identification.Add(StringTable.GetString(-1373300614), b.ExpressType.ExpressName);
-			properties.Identification.Add(StringTable.GetString(-1373300868), StringTable.GetString(-1373322663) + b.EntityLabel.ToString());
-			if (c != null)
+			properties.Identification.Add(StringTable.GetString(-1373300614), item.ExpressType.ExpressName);
+			properties.Identification.Add(StringTable.GetString(-1373300868), StringTable.GetString(-1373322663) + item.EntityLabel.ToString());
+			if (context != null)
 			{
-				properties.ProfileDef = c.region;
-				properties.ExtrusionAmount = c.direction;
+				properties.ProfileDef = context.region;
+				properties.ExtrusionAmount = context.direction;
 				// Region and direction are moved to the properties and cleared on the context, so
 				// a later item cannot pick them up again.
-				c.region = null;
-				c.direction = null;
+				context.region = null;
+				context.direction = null;
 			}
-			a.IfcProperties = properties;
+			entity.IfcProperties = properties;
 		}
 
 		private void ApplyEntityProperties(Entity a, IIfcObjectDefinition b, Transformation c, Transformation d, BooleanContext e)
