@@ -1255,7 +1255,7 @@ internal sealed class SurfaceTrimmer
                     foreach (PointTangent candidate in startCandidates) {
                         double candidateU = candidate.X;
                         double candidateV = candidate.Y;
-                        found = surface.aajl(vertices[i], ref candidateU, ref candidateV, false, out Vector3D candidateDistance, out Vector3D _, out Vector3D _, out Vector2D candidateTangent);
+                        found = surface.LocalInversion(vertices[i], ref candidateU, ref candidateV, false, out Vector3D candidateDistance, out Vector3D _, out Vector3D _, out Vector2D candidateTangent);
                         double pointDistance = Point3D.Distance(surface.PointAt(candidateU, candidateV), vertices[1]);
                         if (pointDistance < bestDistance) {
                             bestDistance = pointDistance;
@@ -1273,7 +1273,7 @@ internal sealed class SurfaceTrimmer
                 else {
                     u = previous.X;
                     v = previous.Y;
-                    found = surface.aajl(vertices[i], ref u, ref v, false, out distance, out Vector3D _, out Vector3D _, out tangent);
+                    found = surface.LocalInversion(vertices[i], ref u, ref v, false, out distance, out Vector3D _, out Vector3D _, out tangent);
                 }
 
                 uv = new Point2D(u, v);

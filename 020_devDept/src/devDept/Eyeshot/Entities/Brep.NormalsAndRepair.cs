@@ -677,7 +677,7 @@ namespace devDept.Eyeshot.Entities
                     if (Utility.IsPointInside(p, lower, upper))
                     {
                         var cp = s.ClosestPointTo(p, out double u, out double v);
-                        s.aaci(u, v, out var surfPoint, out _, out _, out var normal);
+                        s.EvaluateDerivatives(u, v, out var surfPoint, out _, out _, out var normal);
 
                         double dist = surfPoint.DistanceTo(p);
                         if (dist < minDist)

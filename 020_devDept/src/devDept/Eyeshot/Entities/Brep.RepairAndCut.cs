@@ -491,7 +491,7 @@ namespace devDept.Eyeshot.Entities
 			}
 			else
 			{
-				Surface.aaek(unt0, null, pln.Plane, tol, out ICurve[] result);
+				Surface.PlaneSectionCurves(unt0, null, pln.Plane, tol, out ICurve[] result);
 				if (result != null)
 				{
 					if (result.Length > 0)

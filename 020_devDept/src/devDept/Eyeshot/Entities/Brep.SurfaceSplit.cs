@@ -507,8 +507,8 @@ namespace devDept.Eyeshot.Entities
                 if (!point.ahyh)
                 {
                     bool isTransversal = normalDirection
-                        ? Surface.aaii(point, surfaceA, surfaceB, distanceTolerance) == Surface.SurfaceRelation.Transversal
-                        : Surface.aaic(point, surfaceA, surfaceB, distanceTolerance) == Surface.SurfaceRelation.Transversal;
+                        ? Surface.RelationAt(point, surfaceA, surfaceB, distanceTolerance) == Surface.SurfaceRelation.Transversal
+                        : Surface.RelationAt(point, surfaceA, surfaceB, distanceTolerance) == Surface.SurfaceRelation.Transversal;
                     Surface.AddSeedPoint(point, surfaceA, surfaceB, processedPoints, distanceTolerance, normalDirection, isTransversal, isSeam);
                     point.ahyh = true;
                 }
@@ -858,7 +858,7 @@ namespace devDept.Eyeshot.Entities
                         double toll2 = tolerance / 10;
                         // When the edge lies on surfaceA, within a tenth of the tolerance, its
                         // trims are added directly and point intersection is skipped.
-                        if (commonCurves != null && surfaceA.aabr(commCurveTemp, toll2, 5) &&
+                        if (commonCurves != null && surfaceA.ContainsCurve(commCurveTemp, toll2, 5) &&
                             AddMatchingTrimCurves(surfaceA, faceA, surfacesB, computeNormalDirection, surfaceBcurve_Face, face_FaceOppositeFromCurve, commonCurves, trimCurves, trimCurvesNeg, iSSPTrimsAlreadyGenerated, iSSPTrimsAlreadyGeneratedHS, commCurveTemp, altEdge, iEdge, toll2, facesAlreadyIntersectedCurveSurface))
                             continue;
 

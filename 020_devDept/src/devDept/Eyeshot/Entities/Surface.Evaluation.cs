@@ -95,11 +95,6 @@ namespace devDept.Eyeshot.Entities
             }
         }
 
-        internal void aaci(double u, double v, out Point3D point, out Vector3D derivativeU, out Vector3D derivativeV, out Vector3D normal)
-        {
-            EvaluateDerivatives(u, v, out point, out derivativeU, out derivativeV, out normal);
-        }
-
         /// <summary>The unit normal at (u, v): the cross product of the U and V derivatives.</summary>
         public Vector3D NormalAt(double u, double v)
         {
@@ -320,11 +315,6 @@ namespace devDept.Eyeshot.Entities
                 TangentVectorInversion(withTangent, derivativeU, derivativeV, out tangent);
             }
             return converged;
-        }
-
-        internal bool aajl(Point3D point, ref double u, ref double v, bool extend, out Vector3D distance, out Vector3D derivativeU, out Vector3D derivativeV, out Vector2D tangent)
-        {
-            return LocalInversion(point, ref u, ref v, extend, out distance, out derivativeU, out derivativeV, out tangent);
         }
 
         private static double Confine(double value, Interval domain, bool closed)

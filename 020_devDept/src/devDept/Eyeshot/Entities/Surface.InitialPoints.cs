@@ -9,16 +9,10 @@ namespace devDept.Eyeshot.Entities
         #region Seed points of the intersection of two surfaces
 
         /// <summary>How the surfaces meet at the point (its parameters (s, t) on the first, (u, v) on the second): across, or touching with parallel normals.</summary>
-        internal static SurfaceRelation aaii(InitialPoint point, Surface first, Surface second, double tolerance)
+        internal static SurfaceRelation RelationAt(InitialPoint point, Surface first, Surface second, double tolerance)
         {
             Vector3D normalA = first.NormalAt(point.s, point.t), normalB = second.NormalAt(point.u, point.v);
             return Vector3D.Cross(normalA, normalB).Length > Utility.aicj ? SurfaceRelation.Transversal : SurfaceRelation.Tangent;
-        }
-
-        /// <summary>As <see cref="aaii"/>, with the second surface's normal turned over (the walk against the normals): the relation is the same.</summary>
-        internal static SurfaceRelation aaic(InitialPoint point, Surface first, Surface second, double tolerance)
-        {
-            return aaii(point, first, second, tolerance);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>True when the curve lies on the surface: it and count points between its ends are within the tolerance of it.</summary>
-        internal bool aabr(ICurve curve, double tolerance, int count)
+        internal bool ContainsCurve(ICurve curve, double tolerance, int count)
         {
             Interval domain = curve.Domain;
             for (int i = 0; i <= count + 1; i++)

@@ -256,7 +256,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>The 3D curves where the surface meets the plane (the second surface, when given, is not needed: the plane is).</summary>
-        internal static void aaek(Surface surface, Surface other, Plane plane, double tolerance, out ICurve[] curves)
+        internal static void PlaneSectionCurves(Surface surface, Surface other, Plane plane, double tolerance, out ICurve[] curves)
         {
             surface.ControlBoundingBox(out Point3D min, out Point3D max);
             IntersectPlanarCopy(surface, CreatePlaneCutter(plane, min, max), plane, false, tolerance, out ICurve[] trims, out _);
