@@ -333,18 +333,18 @@ namespace devDept.Eyeshot.Translators
 			entity.IfcProperties = properties;
 		}
 
-		private void ApplyEntityProperties(Entity a, IIfcObjectDefinition b, Transformation c, Transformation d, BooleanContext e)
+		private void ApplyEntityProperties(Entity entity, IIfcObjectDefinition definition, Transformation localPlacement, Transformation placement, BooleanContext context)
 		{
-			if (aert && a is Mesh asMesh)
+			if (aert && entity is Mesh asMesh)
 			{
 				asMesh.SmoothingAngle = 0.8;
 			}
-			a.TranslationID = new TranslationIdentifier(b.EntityLabel);
-			if (a.IfcProperties == null)
-				a.IfcProperties = new IfcProperties();
-			var properties = a.IfcProperties;
-			ApplyObjectIdentification(properties, b, c, d);
-			if (b is IIfcElement asElem)
+			entity.TranslationID = new TranslationIdentifier(definition.EntityLabel);
+			if (entity.IfcProperties == null)
+				entity.IfcProperties = new IfcProperties();
+			var properties = entity.IfcProperties;
+			ApplyObjectIdentification(properties, definition, localPlacement, placement);
+			if (definition is IIfcElement asElem)
 			{
 				properties.Identification.Add(StringTable.GetString(-1373300628), asElem.Tag.ToString());
 				var mat = asElem.Material;
@@ -364,7 +364,7 @@ namespace devDept.Eyeshot.Translators
 										// name, so the same material used in several layers keeps
 										// one entry per layer.
 										properties.Materials.Add(i.ToString() + StringTable.GetString(-1373336038) + (string)matLay.Name, (double)layerList[i].LayerThickness);
-										ApplyMaterial(a, matLay.HasRepresentation.ToArray());
+										ApplyMaterial(entity, matLay.HasRepresentation.ToArray());
 									}
 								}
 								break;
@@ -375,13 +375,13 @@ namespace devDept.Eyeshot.Translators
 								// because a list carries no thickness.
 								var fMat = asList.Materials[0];
 								properties.Materials.Add(fMat.Name.ToString(), double.NaN);
-								ApplyMaterial(a, fMat.HasRepresentation.ToArray());
+								ApplyMaterial(entity, fMat.HasRepresentation.ToArray());
 								break;
 							}
 						case IIfcMaterial asMaterial:
 							{
 								properties.Materials.Add(asMaterial.Name.ToString(), double.NaN);
-								ApplyMaterial(a, asMaterial.HasRepresentation.ToArray());
+								ApplyMaterial(entity, asMaterial.HasRepresentation.ToArray());
 								break;
 							}
 					}
@@ -389,37 +389,37 @@ namespace devDept.Eyeshot.Translators
 			}
 			// Entities coloured by layer keep that method. All others get a per-type default
 			// colour or DEFAULT_COLOR.
-			if (a.ColorMethod != colorMethodType.byLayer)
+			if (entity.ColorMethod != colorMethodType.byLayer)
 			{
-				a.ColorMethod = colorMethodType.byEntity;
-				if (DefaultColors.TryGetValue(b.ExpressType.ExpressName, out var defaultColor))
-					a.Color = defaultColor;
+				entity.ColorMethod = colorMethodType.byEntity;
+				if (DefaultColors.TryGetValue(definition.ExpressType.ExpressName, out var defaultColor))
+					entity.Color = defaultColor;
 				else
-					a.Color = ReadFileAsync.DEFAULT_COLOR;
+					entity.Color = ReadFileAsync.DEFAULT_COLOR;
 			}
-			if(e != null)
+			if(context != null)
 			{
-				if (e.curves?.Count > 0)
-					properties.Axes = e.curves;
+				if (context.curves?.Count > 0)
+					properties.Axes = context.curves;
 				//And relax
-				properties.ProfileDef?.TransformBy(d);
-				properties.ExtrusionAmount?.TransformBy(d);
+				properties.ProfileDef?.TransformBy(placement);
+				properties.ExtrusionAmount?.TransformBy(placement);
 			}
 		}
-		private void ApplyObjectIdentification(IEyeIfcObject a, IIfcObjectDefinition b, Transformation c, Transformation d)
+		private void ApplyObjectIdentification(IEyeIfcObject target, IIfcObjectDefinition definition, Transformation localTransformation, Transformation globalTransformation)
 		{
-			a.LocalTransformation = c;
-			a.GlobalTransformation = d;
-			a.GUID = (string)b.GlobalId;
-			a.Identification[StringTable.GetString(-1373357797)] = b.Name.HasValue ? (string)b.Name.Value : null;
-			a.Identification[StringTable.GetString(-1373300614)] = b.ExpressType.ExpressName;
-			a.Identification[StringTable.GetString(-1373300868)] = StringTable.GetString(-1373322663) + b.EntityLabel.ToString();
-			a.Identification[StringTable.GetString(-1373357355)] = b.Description.HasValue ? (string)b.Description.Value : null;
+			target.LocalTransformation = localTransformation;
+			target.GlobalTransformation = globalTransformation;
+			target.GUID = (string)definition.GlobalId;
+			target.Identification[StringTable.GetString(-1373357797)] = definition.Name.HasValue ? (string)definition.Name.Value : null;
+			target.Identification[StringTable.GetString(-1373300614)] = definition.ExpressType.ExpressName;
+			target.Identification[StringTable.GetString(-1373300868)] = StringTable.GetString(-1373322663) + definition.EntityLabel.ToString();
+			target.Identification[StringTable.GetString(-1373357355)] = definition.Description.HasValue ? (string)definition.Description.Value : null;
 			//Enum parse
-			if (a is IfcProperties asProp)
-				asProp.ElementType = Enum.TryParse<ifcElementType>(b.ExpressType.ExpressName, out var resEnum) ? resEnum : default(ifcElementType);
+			if (target is IfcProperties asProp)
+				asProp.ElementType = Enum.TryParse<ifcElementType>(definition.ExpressType.ExpressName, out var resEnum) ? resEnum : default(ifcElementType);
 			IEnumerable<IIfcRelDefinesByProperties> definesProps = null;
-			switch (b)
+			switch (definition)
 			{
 				case IIfcProject asProj:
 					definesProps = asProj.IsDefinedBy;
@@ -434,9 +434,9 @@ namespace devDept.Eyeshot.Translators
 			}
 			foreach (var defines in definesProps)
 				foreach (var pd in defines.RelatingPropertyDefinition.PropertySetDefinitions)
-					AddPropertySets(pd, a.Properties, (string)b.GlobalId);
+					AddPropertySets(pd, target.Properties, (string)definition.GlobalId);
 			//Only for IfcObject
-			if (b is IIfcObject asObject)
+			if (definition is IIfcObject asObject)
 			{
 				// Only the first type relation is used. Its property sets are merged into the same
 				// dictionaries after the instance's own sets.
@@ -444,19 +444,19 @@ namespace devDept.Eyeshot.Translators
 				if (typeHages.Length > 0 && typeHages[0].RelatingType != null)
 					foreach (var pd in typeHages[0].RelatingType.HasPropertySets)
 						if (pd != null)
-							AddPropertySets(pd, a.Properties, (string)b.GlobalId);
+							AddPropertySets(pd, target.Properties, (string)definition.GlobalId);
 			}
 		}
-		private void AddPropertySets(IIfcPropertySetDefinition a, Dictionary<string, Dictionary<string, object>> b, string c)
+		private void AddPropertySets(IIfcPropertySetDefinition propertySet, Dictionary<string, Dictionary<string, object>> propertySets, string ownerGlobalId)
 		{
 			// Unnamed sets are keyed by the empty string. Sets sharing a name are merged into one
 			// inner dictionary.
-			if (!b.TryGetValue(a.Name?.ToString() ?? String.Empty, out var childDict))
+			if (!propertySets.TryGetValue(propertySet.Name?.ToString() ?? String.Empty, out var childDict))
 			{
 				childDict = new Dictionary<string, object>();
-				b.Add(a.Name?.ToString() ?? String.Empty, childDict);
+				propertySets.Add(propertySet.Name?.ToString() ?? String.Empty, childDict);
 			}
-			switch (a)
+			switch (propertySet)
 			{
 				case IIfcPropertySet asProp:
 					{
