@@ -740,7 +740,7 @@ namespace devDept.Eyeshot.Entities
             // Success needs a matched trim index, then a neighbouring face (not faceIndex) that
             // lists otherFaceIndex among its contained edges. Both trims then receive that face's
             // comparison result and the pair [neighbour, otherFaceIndex].
-            if (surface.aagh(trim, false, out _, out int _trimCurveIndex, false, otherSurface, hasInners, option))
+            if (surface.IsOnTrimBoundary(trim, false, out _, out int _trimCurveIndex, false, otherSurface, hasInners, option))
             {
                 // got trimming curve index.
                 if (_trimCurveIndex != -1)

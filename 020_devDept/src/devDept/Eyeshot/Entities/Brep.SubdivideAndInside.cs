@@ -111,7 +111,7 @@ namespace devDept.Eyeshot.Entities
                 // The CoincidentSame flag is passed on so the on-face test can treat faces that
                 // lie in the cutter as a special case. isOnFace and inside are used just below to
                 // drop such curves.
-                isOnFace = faceSurface.aagh(faceCurves[curveIndex], out bool inside, out int sideIndex, false, surface, sectionCurve.intersectionFaceRelation == Face.FaceRelation.CoincidentSame, true);
+                isOnFace = faceSurface.IsOnTrimBoundary(faceCurves[curveIndex], out bool inside, out int sideIndex, false, surface, sectionCurve.intersectionFaceRelation == Face.FaceRelation.CoincidentSame, true);
 
                 // A face lying in the cutter with the same orientation keeps its curve only when
                 // it is inside. One with the opposite orientation keeps it only when it is not
@@ -450,7 +450,7 @@ namespace devDept.Eyeshot.Entities
                 {
                     // Faces without a parametric surface are skipped. A relation of None records
                     // nothing.
-                    Face.FaceRelation spans = Surface.aafk(curBrep.Faces[f].Parametric[0],
+                    Face.FaceRelation spans = Surface.GetPosition2(curBrep.Faces[f].Parametric[0],
                         surf,
                         curBrep.Faces[f].CachedPlane,
                         curvePlane);

@@ -46,9 +46,5 @@ namespace devDept.Eyeshot.Entities
             }
             return Brep.Face.FaceRelation.None;
         }
-
-        /// <summary>How a face's surface lies against the cutting surface (<see cref="GetPosition2"/>), by the name the plane section gives it.</summary>
-        internal static Brep.Face.FaceRelation aafk(Surface face, Surface cutter, Plane facePlane, Plane cutterPlane)
-            => GetPosition2(face, cutter, facePlane, cutterPlane);
     }
 }

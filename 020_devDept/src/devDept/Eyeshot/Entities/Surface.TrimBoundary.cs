@@ -53,12 +53,8 @@ namespace devDept.Eyeshot.Entities
         internal bool AddTrimCurveOrFindMatchingEdgeInEdgesOfProximity(ICurve curve, out bool reversed, out int edgeIndex, bool extend, Surface other, bool hasInners, bool option)
             => IsOnTrimBoundary(curve, out reversed, out edgeIndex, extend, other, hasInners, option);
 
-        /// <summary>The trim-boundary test (<see cref="IsOnTrimBoundary"/>) as the plane section calls it.</summary>
-        internal bool aagh(ICurve curve, out bool reversed, out int edgeIndex, bool extend, Surface other, bool hasInners, bool option)
-            => IsOnTrimBoundary(curve, out reversed, out edgeIndex, extend, other, hasInners, option);
-
         /// <summary>The trim-boundary test (<see cref="IsOnTrimBoundary"/>) as the boolean's hole propagation calls it, with one flag more first.</summary>
-        internal bool aagh(ICurve curve, bool flag, out bool reversed, out int edgeIndex, bool extend, Surface other, bool hasInners, bool option)
+        internal bool IsOnTrimBoundary(ICurve curve, bool flag, out bool reversed, out int edgeIndex, bool extend, Surface other, bool hasInners, bool option)
             => IsOnTrimBoundary(curve, out reversed, out edgeIndex, extend, other, hasInners, option);
 
         /// <summary>True when two curves run along each other within the tolerance: their ends meet (opposite tells in which order, or a closed curve's tangent) and three inner points of the first lie on the second.</summary>
