@@ -229,38 +229,38 @@ namespace devDept.Eyeshot.Translators
 		/// result without changing the cached copy. A null result is logged with the type name and
 		/// label and is never cached.
 		/// </summary>
-		private Entities.ICurve? ConvertCurve(IIfcCurve a, bool b, IList<Geometry.Point3D> c, List<double> d)
+		private Entities.ICurve? ConvertCurve(IIfcCurve ifcCurve, bool closed, IList<Geometry.Point3D> c, List<double> d)
 		{
-			Entities.ICurve? l0097 = null;
-			if (!entityCache.TryGetValue(a.EntityLabel, out var l0400))
+			Entities.ICurve? result = null;
+			if (!entityCache.TryGetValue(ifcCurve.EntityLabel, out var cached))
 			{
-				if (a is IfcClothoid l0402)
+				if (ifcCurve is IfcClothoid l0402)
 				{
-					l0097 = new ClothoidCurve(ReadPlacementPlane((IIfcPlacement)l0402.Position), l0402.ClothoidConstant);
+					result = new ClothoidCurve(ReadPlacementPlane((IIfcPlacement)l0402.Position), l0402.ClothoidConstant);
 				}
-				else if (a is IIfcConic l0575)
+				else if (ifcCurve is IIfcConic l0575)
 				{
 					var l0576 = ReadPlacementPlane((IIfcPlacement)l0575.Position);
 					if (l0575 is IIfcCircle l05760)
-						l0097 = new Entities.Circle(l0576, l05760.Radius);
+						result = new Entities.Circle(l0576, l05760.Radius);
 					else
 					{
 						var l05764 = (IIfcEllipse)l0575;
-						l0097 = new Entities.Ellipse(l0576, l0576.Origin, l05764.SemiAxis1, l05764.SemiAxis2);
+						result = new Entities.Ellipse(l0576, l0576.Origin, l05764.SemiAxis1, l05764.SemiAxis2);
 					}
 				}
-				else if (a is IIfcLine l0404)
+				else if (ifcCurve is IIfcLine l0404)
 				{
 					var l0578 = ToPoint3D(l0404.Pnt);
 					var l0579 = DirectionConverter.ToVector3D(l0404.Dir);
 					var l0580 = l0578 + l0579;
-					l0097 = new Entities.Line(l0578, l0580);
+					result = new Entities.Line(l0578, l0580);
 				}
-				else if (a is IIfcPolyline l0407)
+				else if (ifcCurve is IIfcPolyline l0407)
 				{
-					l0097 = CreatePolylineCurve(l0407.Points, b);
+					result = CreatePolylineCurve(l0407.Points, closed);
 				}
-				else if (a is IfcCompositeCurve l0848)
+				else if (ifcCurve is IfcCompositeCurve l0848)
 				{
 					// The segment type of the first segment decides how the whole composite is
 					// read.
@@ -298,18 +298,18 @@ namespace devDept.Eyeshot.Translators
 								l0850.CurveList.Add(l0857);
 							}
 						}
-						l0097 = l0850;
+						result = l0850;
 					}
 					else
 					{
-						l0097 = ConvertCompositeCurve(l0848);
+						result = ConvertCompositeCurve(l0848);
 					}
 					// For a gradient curve the converted segments give the height profile, with
 					// height in Y; base curve sample points are lifted by the profile height at
 					// the proportional length.
 					if (l0848 is IfcGradientCurve l0860)
 					{
-						var l0861 = l0097;
+						var l0861 = result;
 						var l0862 = ConvertCurve(l0860.BaseCurve, false, null, null);
 						SplitCurvePoints(l0862, out IList<Geometry.Point3D> l0864, out var l0865);
 						double l0866 = l0862.Length();
@@ -330,15 +330,15 @@ namespace devDept.Eyeshot.Translators
 						// curve raised by the end height of the profile is added before
 						// interpolating a degree 3 curve.
 						l0864.Add(l0875.PointAt(l0875.Domain.High) + new Geometry.Point3D(0, 0, l0874.PointAt(l0874.Domain.High).Y));
-						l0097 = Eyeshot.Entities.Curve.GlobalInterpolation(l0864, 3);
+						result = Eyeshot.Entities.Curve.GlobalInterpolation(l0864, 3);
 					}
 
 				}
-				else if (a is IIfcCompositeCurve l0582)
+				else if (ifcCurve is IIfcCompositeCurve l0582)
 				{
-					l0097 = ConvertCompositeCurve(l0582);
+					result = ConvertCompositeCurve(l0582);
 				}
-				else if (a is IIfcTrimmedCurve l0409)
+				else if (ifcCurve is IIfcTrimmedCurve l0409)
 				{
 					var l0584 = ConvertCurve(l0409.BasisCurve, false, null, null);
 					if (l0584 != null)
@@ -354,28 +354,28 @@ namespace devDept.Eyeshot.Translators
 							double l0588 = ParameterToLength(l0584, l05842);
 							if (l0409.SenseAgreement.Value)
 							{
-								l0584.SubCurve(l0587, l0588, out l0097);
+								l0584.SubCurve(l0587, l0588, out result);
 								// When start exceeds end on a closed conic, a full turn (2π) is
 								// subtracted from the start to retry the span across the seam.
-								if (l0097 == null && l0587 > l0588 && (l0584 is Entities.Circle || l0584 is Entities.Ellipse))
+								if (result == null && l0587 > l0588 && (l0584 is Entities.Circle || l0584 is Entities.Ellipse))
 								{
 									l0587 -= Math.PI * 2;
-									l0584.SubCurve(l0587, l0588, out l0097);
+									l0584.SubCurve(l0587, l0588, out result);
 								}
 							}
 							else
 							{
-								l0584.SubCurve(l0588, l0587, out l0097);
-								if (l0097 == null && l0588 > l0587)
+								l0584.SubCurve(l0588, l0587, out result);
+								if (result == null && l0588 > l0587)
 								{
 									if (l0584 is Entities.Circle || l0584 is Entities.Ellipse)
 									{
 										l0588 -= Math.PI * 2;
-										l0584.SubCurve(l0588, l0587, out l0097);
+										l0584.SubCurve(l0588, l0587, out result);
 									}
 								}
-								if (l0097 != null)
-									l0097.Reverse();
+								if (result != null)
+									result.Reverse();
 							}
 						}
 						else
@@ -383,29 +383,29 @@ namespace devDept.Eyeshot.Translators
 							var l0841 = ToPoint3D(l05841);
 							var l0842 = ToPoint3D(l05843);
 							if (l0409.SenseAgreement.Value)
-								l0584.SubCurve(l0841, l0842, out l0097);
+								l0584.SubCurve(l0841, l0842, out result);
 							else
 							{
 								// On an open curve the points are taken in forward order and the
 								// result is reversed instead.
 								if (l0584.IsClosed)
-									l0584.SubCurve(l0842, l0841, out l0097);
+									l0584.SubCurve(l0842, l0841, out result);
 								else
-									l0584.SubCurve(l0841, l0842, out l0097);
-								l0097.Reverse();
+									l0584.SubCurve(l0841, l0842, out result);
+								result.Reverse();
 							}
 							// A near-zero line result is rebuilt from the two trimming points
 							// projected onto the basis line.
-							if (l0584 is Entities.Line && l0097.Length() < 1e-12)
+							if (l0584 is Entities.Line && result.Length() < 1e-12)
 							{
 								l0584.Project(l0841, out double l0591);
 								l0584.Project(l0842, out double l0593);
-								l0097 = new Entities.Line(l0584.PointAt(l0591), l0584.PointAt(l0593));
+								result = new Entities.Line(l0584.PointAt(l0591), l0584.PointAt(l0593));
 							}
 						}
 					}
 				}
-				else if (a is IIfcIndexedPolyCurve l0411)
+				else if (ifcCurve is IIfcIndexedPolyCurve l0411)
 				{
 					Geometry.Point3D[] l0595;
 					if (l0411.Points is IIfcCartesianPointList2D l0596)
@@ -459,14 +459,14 @@ namespace devDept.Eyeshot.Translators
 						}
 						// A single segment is returned as is rather than wrapped in a composite
 						// curve.
-						l0097 = l0602.Count <= 1 ? l0602[0] : (Entities.ICurve)new Entities.CompositeCurve(l0602);
+						result = l0602.Count <= 1 ? l0602[0] : (Entities.ICurve)new Entities.CompositeCurve(l0602);
 					}
 					else if (l0595.Length > 1)
 					{
-						l0097 = new Entities.LinearPath(Geometry.Utility.RemoveDuplicates(l0595));
+						result = new Entities.LinearPath(Geometry.Utility.RemoveDuplicates(l0595));
 					}
 				}
-				else if (a is IIfcBSplineCurveWithKnots l0823)
+				else if (ifcCurve is IIfcBSplineCurveWithKnots l0823)
 				{
 					double[] l0824 = DirectionConverter.ToDoubleArray(l0823.Knots);
 					// Each knot is repeated by its multiplicity; files written before the writer gave
@@ -502,21 +502,21 @@ namespace devDept.Eyeshot.Translators
 						// control points + 1; otherwise a uniform knot vector is generated.
 						Entities.Curve l0831 = new Entities.Curve(l0826, l0824.Length == l0826 + l0825.Count + 1 ? l0824 : 
 							Eyeshot.Entities.NurbsBase.UniformKnotVector(l0826, l0825.Count), l0827, true);
-						l0097 = l0831;
+						result = l0831;
 					}
 				}
-				if (l0097 != null)
-					entityCache.Add(a.EntityLabel, ((Entities.Entity)l0097.Clone(), null));
+				if (result != null)
+					entityCache.Add(ifcCurve.EntityLabel, ((Entities.Entity)result.Clone(), null));
 			}
 			else
 			{
-				l0097 = (Entities.ICurve)l0400.Item1.Clone();
+				result = (Entities.ICurve)cached.Item1.Clone();
 			}
-			if (l0097 == null)
+			if (result == null)
 			{
-				log.AppendLine($"{StringTable.GetString(-1373302853)}{a.ExpressType.ExpressName}{StringTable.GetString(-1373253280)}{a.EntityLabel}");
+				log.AppendLine($"{StringTable.GetString(-1373302853)}{ifcCurve.ExpressType.ExpressName}{StringTable.GetString(-1373253280)}{ifcCurve.EntityLabel}");
 			}
-			return l0097;
+			return result;
 		}
 
 		private static void SplitCurvePoints(Entities.ICurve curve, out IList<Geometry.Point3D> samplePoints, out List<double> cumulativeLengths)
