@@ -9,7 +9,7 @@ internal class AscendingPositionComparer : IComparer<Point3D>
 {
     public int Compare(Point3D a, Point3D b)
     {
-        int byX = Utility.Compare(Utility.aick, a.X, b.X);
+        int byX = Utility.Compare(Utility.DistinctPointsTolerance, a.X, b.X);
         return byX != 0 ? byX : a.Y.CompareTo(b.Y);
     }
 }

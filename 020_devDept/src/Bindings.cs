@@ -764,7 +764,7 @@ internal sealed class PolyRegionBuilder
 					{
 						foreach (int key in contours[k].vertexIndices)
 						{
-							if (Point2D.Distance(polygon.Points[j], points[key]) < Utility.aick)
+							if (Point2D.Distance(polygon.Points[j], points[key]) < Utility.DistinctPointsTolerance)
 							{
 								contours[i].vertexIndices.Add(key);
 								discard = true;

@@ -246,7 +246,7 @@ internal static class BrepBuilder
         // and vertex (100,0,0), points more than 101·t away count as off.
         double diff = Math.Abs(vertex.X - position.X) + Math.Abs(vertex.Y - position.Y) + Math.Abs(vertex.Z - position.Z);
         double mag = 1.0 + Math.Abs(vertex.X) + Math.Abs(vertex.Y) + Math.Abs(vertex.Z);
-        return diff > Utility.aicj * mag;
+        return diff > Utility.ChainingTolerance * mag;
     }
     private static int GetVertexIndex(VertexData2 vertex, Point3D fallback, List<Point3D> vertices, Dictionary<VertexData2, int> vertexCache)
     {
@@ -283,7 +283,7 @@ internal static class BrepBuilder
             case SurfaceKind.Cone:
                 // Cones with a near-zero half-angle sine or radius are rejected as degenerate. The
                 // face is then reported as not created.
-                if (Math.Abs(Math.Sin(surface.HalfAngle)) < Utility.aicj || surface.Radius < Utility.aicj)
+                if (Math.Abs(Math.Sin(surface.HalfAngle)) < Utility.ChainingTolerance || surface.Radius < Utility.ChainingTolerance)
                     return null;
                 return new ConicalSurf(origin, normal, majorAxis, surface.Radius, surface.HalfAngle, sourceIndex);
             case SurfaceKind.Sphere:

@@ -854,7 +854,7 @@ internal sealed class Contour3 : ICloneable
 		// loop.
 		if (start.htt() == 2)
 		{
-			start.htr().Regen(Utility.aici);
+			start.htr().Regen(Utility.ParallelTolerance);
 			Vector2[] points = start.htr().Vertices.Select(p => new Vector2(p.X, p.Y)).ToArray();
 			for (int i = 1; i < points.Length; i++)
 			{

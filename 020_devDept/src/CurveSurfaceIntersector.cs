@@ -50,7 +50,7 @@ internal sealed class CurveSurfaceIntersector
 
     private Point3D[] Intersect(ICurve curve, Surface surface, Plane plane, double size, TrimCurve curveTrim, Surface curveSurface, bool withBorder, bool trimmed = true)
     {
-        double tolerance = Math.Max(size * Utility.aicj, 1e-10);
+        double tolerance = Math.Max(size * Utility.ChainingTolerance, 1e-10);
         Interval domain = curve.Domain;
         var seeds = new List<double>();
         var distances = new double[Samples + 1];
@@ -89,7 +89,7 @@ internal sealed class CurveSurfaceIntersector
             {
                 var uv = new Point3D(u, v, 0);
                 bool inside = surface.Trimming.IsPointInside(uv);
-                if (!inside && !(withBorder && surface.Trimming.IsPointOnContour(uv, Math.Max(surface.DomainU.Length, surface.DomainV.Length) * Utility.aicj)))
+                if (!inside && !(withBorder && surface.Trimming.IsPointOnContour(uv, Math.Max(surface.DomainU.Length, surface.DomainV.Length) * Utility.ChainingTolerance)))
                     continue;
             }
             bool duplicate = false;

@@ -13,7 +13,7 @@ internal class DescendingPositionComparer : IComparer<Point3D>
 {
     public int Compare(Point3D a, Point3D b)
     {
-        int byX = Utility.Compare(Utility.aick, a.X, b.X);
+        int byX = Utility.Compare(Utility.DistinctPointsTolerance, a.X, b.X);
         return byX != 0 ? byX : b.Y.CompareTo(a.Y);
     }
 }

@@ -43,7 +43,7 @@ internal sealed class ParallelTrimCapture
         Brep.FaceAddress address = entry.Key;
         Surface face = SurfacePatchGrid[address.ShellIndex2][address.FaceIndex][address.LoopIndex].aaoz;
         face.ControlBoundingBox(out Point3D min, out Point3D max);
-        double tolerance = Utility.IntersectionBox(min, max, MinCorner, MaxCorner, out _, out _).Diagonal * Utility.aicj;
+        double tolerance = Utility.IntersectionBox(min, max, MinCorner, MaxCorner, out _, out _).Diagonal * Utility.ChainingTolerance;
         if (!Surface.IntersectSurfaces(face, Surface2, tolerance, out ICurve[] trimsA, out ICurve[] trimsB))
             return;
 

@@ -522,7 +522,7 @@ internal static class RegionBoolean
 		// the tolerance and 10, everything is scaled up so that diagonal becomes 10; a diagonal of
 		// 2.5 gives a scale factor of 4. Larger or degenerate overlaps are left unscaled.
 		double diagonal = Utility.IntersectionBox(value, value2, value3, value4, out var _, out var _).Diagonal;
-		if (diagonal > Utility.aick && diagonal < 10.0)
+		if (diagonal > Utility.DistinctPointsTolerance && diagonal < 10.0)
 		{
 			return new Scaling(10.0 / diagonal);
 		}
@@ -687,7 +687,7 @@ internal static class RegionBoolean
 				BulgeVertex lastVertex = last.CopyVertices()[last.CopyVertices().Count - 1];
 				// The chain is closed when the first start point matches the last end point within
 				// tolerance on X and Y.
-				bool closed = Math.Abs(array[0][0].hte() - lastVertex.hte()) <= Utility.aicj && Math.Abs(array[0][0].htg() - lastVertex.htg()) <= Utility.aicj;
+				bool closed = Math.Abs(array[0][0].hte() - lastVertex.hte()) <= Utility.ChainingTolerance && Math.Abs(array[0][0].htg() - lastVertex.htg()) <= Utility.ChainingTolerance;
 				List<BulgeVertex> vertices = new List<BulgeVertex>(array.Length * 2);
 				for (int k = 0; k < array.Length; k++)
 				{
@@ -1161,7 +1161,7 @@ internal static class RegionBoolean
 			center = ToPoint3D(circle.kic);
 			if (current is Arc arc)
 			{
-				extend = Math.Abs(Point3D.DistanceSquared(arc.Center, center)) < Utility.aick;
+				extend = Math.Abs(Point3D.DistanceSquared(arc.Center, center)) < Utility.DistinctPointsTolerance;
 			}
 			bool sameCenter = extend;
 			bool sameArc;
@@ -1205,12 +1205,12 @@ internal static class RegionBoolean
 		{
 			// When extending reaches back to the arc's start, the loop is complete and becomes a
 			// full circle; the plane is rotated so the circle starts where the arc began.
-			if (Point3D.DistanceSquared(arc.StartPoint, endPoint) < Utility.aick)
+			if (Point3D.DistanceSquared(arc.StartPoint, endPoint) < Utility.DistinctPointsTolerance)
 			{
 				if (start.hsy() == null | ignoreSources)
 				{
 					Plane plane = (Plane)arc.Plane.Clone();
-					if (Math.Abs(arc.Domain.Low) > Utility.aick)
+					if (Math.Abs(arc.Domain.Low) > Utility.DistinctPointsTolerance)
 					{
 						plane.Rotate(arc.Domain.Low, arc.Plane.AxisZ, arc.Center);
 					}

@@ -327,9 +327,9 @@ internal sealed class SketchSolver {
         }
         // When the system is singular or the gradient vanishes while residuals remain, a small
         // alternating nudge of maxResidual/100 moves the solution off the stationary point.
-        if (singular || rightHandSide.AbsoluteMaximum() < Utility.aick) {
+        if (singular || rightHandSide.AbsoluteMaximum() < Utility.DistinctPointsTolerance) {
             var maximum = residualVector.AbsoluteMaximum();
-            if (maximum > Utility.aick) {
+            if (maximum > Utility.DistinctPointsTolerance) {
                 for (int index = 0; index < result.Length; index++) {
                     result[index] += (index % 2 == 0 ? +1 : -1) * maximum / 100;
                 }

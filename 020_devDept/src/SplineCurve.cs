@@ -216,7 +216,7 @@ internal sealed class SplineCurve : EntityBase
             totalLength += distances[i];
         }
         // Tolerance is relative to polyline length and never falls below 1e-12.
-        double threshold = totalLength * Utility.aick;
+        double threshold = totalLength * Utility.DistinctPointsTolerance;
         if (threshold < 1E-12)
         {
             threshold = 1E-12;

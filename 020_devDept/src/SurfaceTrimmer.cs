@@ -47,7 +47,7 @@ internal sealed class SurfaceTrimmer
                     // Discard small holes being collapsed in corners or seams
                     if (uvCurve.ControlLength() > maxGap * 0.0001) {
                         // Discard isocurves at edges
-                        bool isIsoLine = surface is SphericalSurface && (uvCurve.IsLine || uvCurve.IsLinear(Utility.aici, out Segment3D _)) && HasConstantVEnd(uvCurve, Utility.aici);
+                        bool isIsoLine = surface is SphericalSurface && (uvCurve.IsLine || uvCurve.IsLinear(Utility.ParallelTolerance, out Segment3D _)) && HasConstantVEnd(uvCurve, Utility.ParallelTolerance);
                         bool onTop;
                         if (isIsoLine && surface.topEdge != null) {
                             onTop = Utility.aiei(uvCurve.ControlPoints2[0].Y, surface.DomainV.High, surface.DomainV.Length);
@@ -232,11 +232,11 @@ internal sealed class SurfaceTrimmer
 
             // Two points with coincident end tangents are kept as an exact line. The same happens
             // for collinear longer runs in the next branch, so they are not fitted as splines.
-            if (points.Length == 2 && Vector2D.AreCoincident(startDirection, endDirection, Utility.aicj)) {
+            if (points.Length == 2 && Vector2D.AreCoincident(startDirection, endDirection, Utility.ChainingTolerance)) {
                 uvCurve = new Line(points[0], points[count - 1]).GetNurbsForm();
             }
             // Planar trimming curves are kept as straight lines.
-            else if (points.Length > 2 && new LinearPath(points).IsLinear(Utility.aicj, out Segment3D _)) {
+            else if (points.Length > 2 && new LinearPath(points).IsLinear(Utility.ChainingTolerance, out Segment3D _)) {
                 uvCurve = new Line(points[0], points[count - 1]).GetNurbsForm();
             }
             else {
@@ -319,7 +319,7 @@ internal sealed class SurfaceTrimmer
         List<double> gaps = new List<double>() { startPoint.DistanceTo((Point3D)endPoint) };
         bool closed = false;
 
-        if (Vector2D.AreCoincident(startDirection, endDirection, Utility.aici) && curves.Length > 1) {
+        if (Vector2D.AreCoincident(startDirection, endDirection, Utility.ParallelTolerance) && curves.Length > 1) {
             // start and end run along the same line: closed when they overlap
             Segment2D axis = new Segment2D((Point2D)startPoint, (Point2D)startPoint + startDirection);
             double startParam = axis.Project(startSegment.MidPoint);
@@ -403,7 +403,7 @@ internal sealed class SurfaceTrimmer
         Vector2D previousDirection = Vector2D.Subtract(previous.ControlPoints2[previous.ControlPointCount()], previous.ControlPoints2[previous.ControlPointCount() - 1]);
         previousDirection.Normalize();
 
-        if (!Vector2D.AreParallel(nextDirection, previousDirection, Utility.aici)) {
+        if (!Vector2D.AreParallel(nextDirection, previousDirection, Utility.ParallelTolerance)) {
             Segment2D.IntersectionLine(new Segment2D((Point2D)previous.ControlPoints2[0], (Point2D)previous.ControlPoints2[1]), new Segment2D((Point2D)next.ControlPoints2[0], (Point2D)next.ControlPoints2[1]), out Point2D corner);
 
             // Axis-aligned lines use AdjustEnd and AdjustStart, which only change the free
@@ -740,7 +740,7 @@ internal sealed class SurfaceTrimmer
                     return true;
                 }
             }
-            else if (curve.IsLinear(curve.Length() * Utility.aicj, out Segment3D _) && LiesOnBoundary(curve, bottom, right, top, left)) {
+            else if (curve.IsLinear(curve.Length() * Utility.ChainingTolerance, out Segment3D _) && LiesOnBoundary(curve, bottom, right, top, left)) {
                 seamCurves.Add(curve);
                 return true;
             }
@@ -759,7 +759,7 @@ internal sealed class SurfaceTrimmer
                     return true;
                 }
             }
-            else if (curve.IsLinear(curve.Length() * Utility.aicj, out Segment3D _) && LiesOnBoundary(curve, bottom, right, top, left)) {
+            else if (curve.IsLinear(curve.Length() * Utility.ChainingTolerance, out Segment3D _) && LiesOnBoundary(curve, bottom, right, top, left)) {
                 seamCurves.Add(curve);
                 return true;
             }
@@ -774,7 +774,7 @@ internal sealed class SurfaceTrimmer
 
     private static bool LiesOnBoundary(ICurve curve, Segment3D bottom, Segment3D right, Segment3D top, Segment3D left)
     {
-        double tolerance = curve.Length() * Utility.aici;
+        double tolerance = curve.Length() * Utility.ParallelTolerance;
         if (bottom != null && curve.StartPoint.DistanceTo(bottom) < tolerance && curve.EndPoint.DistanceTo(bottom) < tolerance) {
             return true;
         }
@@ -805,7 +805,7 @@ internal sealed class SurfaceTrimmer
         top = null;
         left = null;
 
-        double factor = Utility.aicj;
+        double factor = Utility.ChainingTolerance;
         Segment3D segment;
         if (bottomEdge.IsLinear(bottomEdge.Length() * factor, out segment)) {
             bottom = segment;
@@ -848,8 +848,8 @@ internal sealed class SurfaceTrimmer
             }
         }
         // On closed surfaces the grouping tolerance is capped at half the shortest control length,
-        // never below aici. This keeps grouping from bridging a whole curve.
-        minLength = Math.Max(minLength / 2, Utility.aici);
+        // never below ParallelTolerance. This keeps grouping from bridging a whole curve.
+        minLength = Math.Max(minLength / 2, Utility.ParallelTolerance);
         return GroupIntoLoops(curves, minLength, true);
     }
 
@@ -1036,9 +1036,9 @@ internal sealed class SurfaceTrimmer
             v2.Normalize();
 
             // The two radial directions from the axis to the line's ends must be parallel within
-            // aick. Otherwise the line winds around the cylinder. A zero radial vector, meaning an
+            // DistinctPointsTolerance. Otherwise the line winds around the cylinder. A zero radial vector, meaning an
             // end on the axis, counts as along the axis.
-            if (1 - Math.Abs(v1 * v2) > Utility.aick) {
+            if (1 - Math.Abs(v1 * v2) > Utility.DistinctPointsTolerance) {
                 return false;
             }
         }
@@ -1085,7 +1085,7 @@ internal sealed class SurfaceTrimmer
         // exactly on the axis gives 0, which also returns false.
         if (centerDistance > 0) {
             double majorRadius = ((Circle)revolved.Generatrix).Center.DistanceTo(axis);
-            double tolerance = majorRadius * Utility.aicj;
+            double tolerance = majorRadius * Utility.ChainingTolerance;
             return centerDistance < tolerance || Math.Abs(centerDistance - majorRadius) < tolerance;
         }
         return false;
@@ -1218,17 +1218,17 @@ internal sealed class SurfaceTrimmer
             startCandidates.Add(points[0]);
 
             // a start on the seam may also belong to the opposite side
-            if (surface.IsClosedU && points[0].X - surface.DomainU.Low < Utility.aick) {
+            if (surface.IsClosedU && points[0].X - surface.DomainU.Low < Utility.DistinctPointsTolerance) {
                 startCandidates.Add(new PointTangent(surface.DomainU.High, points[0].Y, 0));
             }
-            else if (surface.IsClosedU && surface.DomainU.High - points[0].X < Utility.aick) {
+            else if (surface.IsClosedU && surface.DomainU.High - points[0].X < Utility.DistinctPointsTolerance) {
                 startCandidates.Add(new PointTangent(surface.DomainU.Low, points[0].Y, 0));
             }
 
-            if (surface.IsClosedV && points[0].Y - surface.DomainV.Low < Utility.aick) {
+            if (surface.IsClosedV && points[0].Y - surface.DomainV.Low < Utility.DistinctPointsTolerance) {
                 startCandidates.Add(new PointTangent(points[0].X, surface.DomainV.High, 0));
             }
-            else if (surface.IsClosedV && surface.DomainV.High - points[0].Y < Utility.aick) {
+            else if (surface.IsClosedV && surface.DomainV.High - points[0].Y < Utility.DistinctPointsTolerance) {
                 startCandidates.Add(new PointTangent(points[0].X, surface.DomainV.Low, 0));
             }
         }
@@ -1441,7 +1441,7 @@ internal sealed class SurfaceTrimmer
         if (!circular && surface is SphericalSurface sphere) {
             if ((curve is Arc arc && !Utility.aiea(arc.Domain)) || (curve is EllipticalArc ellipticalArc && ellipticalArc.IsCircle && !Utility.aiea(ellipticalArc.Domain))) {
                 if (curve is Circle circle) {
-                    if (sphere.Center.DistanceTo(circle.Center) < tolerance * Utility.aici) {
+                    if (sphere.Center.DistanceTo(circle.Center) < tolerance * Utility.ParallelTolerance) {
                         if (Vector3D.AreParallel(circle.Plane.AxisZ, sphere.Axis) || Vector3D.AreOrthogonal(circle.Plane.AxisZ, sphere.Axis)) {
                             circular = true;
                         }
@@ -1528,9 +1528,9 @@ internal sealed class SurfaceTrimmer
         if (straightCandidate && (curve is Line || (curve is Curve lineCurve && lineCurve.IsLine))) {
             // Checking whether a line is parallel to an edge
             IsAlongV(curve, tolerance, out double u1, out double v1, out double u2, out double v2);
-            // A line counts as iso-parametric when one coordinate changes by less than aick times
+            // A line counts as iso-parametric when one coordinate changes by less than DistinctPointsTolerance times
             // the diagonal of DomainSize.
-            double limit = surface.DomainSize().Diagonal * Utility.aick;
+            double limit = surface.DomainSize().Diagonal * Utility.DistinctPointsTolerance;
             if (Math.Abs(u1 - u2) < limit) {
                 double u = u1;
                 bool increasing = v1 < v2;
@@ -2196,7 +2196,7 @@ internal sealed class SurfaceTrimmer
 
             isLineTrimCurve = (curves.Count == 1 && Utility.IsLine(cv));
 
-            limitU = surface.DomainU.Length * Utility.aici;
+            limitU = surface.DomainU.Length * Utility.ParallelTolerance;
             sensibility = 0;
 
             // A short single line is given a sign from its start tangent. Its ends are then added
@@ -2208,7 +2208,7 @@ internal sealed class SurfaceTrimmer
 
             // Ends whose tangent has almost no U part run along the side, not into it, and are not
             // singular ends.
-            if (Math.Abs(bv.X) > Utility.aici) {
+            if (Math.Abs(bv.X) > Utility.ParallelTolerance) {
                 min = new TrimPoint((Point3D)cv.ControlPoints2.First(), bv);
                 min.IsTangentEnd = true;
 
@@ -2226,7 +2226,7 @@ internal sealed class SurfaceTrimmer
             Interval bd = ec.Domain;
             Vector3D bb = ec.TangentAt(bd.ParameterAt(9 / 10.0));
 
-            if (Math.Abs(bb.X) > Utility.aici) {
+            if (Math.Abs(bb.X) > Utility.ParallelTolerance) {
                 max = new TrimPoint((Point3D)ec.ControlPoints2.Last(), bb);
 
                 if (Utility.Compare(limitU, max.X, surface.DomainU.High) == 0) {
@@ -2264,13 +2264,13 @@ internal sealed class SurfaceTrimmer
             a1v = cv.TangentAt(id.ParameterAt(1 / 10.0));
             isLineTrimCurve = (curves.Count == 1 && Utility.IsLine(cv));
 
-            limitV = surface.DomainV.Length * Utility.aici;
+            limitV = surface.DomainV.Length * Utility.ParallelTolerance;
 
             // short single lines are skipped
             if (!isLineTrimCurve || !(cv.Length() < limitV)) {
                 sensibility = 0;
 
-                if (Math.Abs(a1v.Y) > Utility.aici) {
+                if (Math.Abs(a1v.Y) > Utility.ParallelTolerance) {
                     min = new TrimPoint((Point3D)cv.ControlPoints2.First(), a1v);
                     min.IsTangentEnd = true;
 
@@ -2288,7 +2288,7 @@ internal sealed class SurfaceTrimmer
                 Interval id2 = tc2.Domain;
                 Vector3D a1v2 = tc2.TangentAt(id2.ParameterAt(9 / 10.0));
 
-                if (Math.Abs(a1v2.Y) > Utility.aici) {
+                if (Math.Abs(a1v2.Y) > Utility.ParallelTolerance) {
                     max = new TrimPoint((Point3D)tc2.ControlPoints2.Last(), a1v2);
 
                     if (Utility.Compare(limitV, max.Y, surface.DomainV.High) == 0) {
@@ -2389,7 +2389,7 @@ internal sealed class SurfaceTrimmer
     {
         bool found = false;
         foreach (double _prev in values) {
-            if (Utility.Compare(length * Utility.aici, _prev, value) == 0) {
+            if (Utility.Compare(length * Utility.ParallelTolerance, _prev, value) == 0) {
                 found = true;
                 break;
             }
@@ -2427,7 +2427,7 @@ internal sealed class SurfaceTrimmer
         }
 
         // Flip required
-        if (checkTurn && (Vector2D.PerpDotProduct(a1v, lineTangent) < -Utility.aici || Vector2D.PerpDotProduct(lineTangent, a2v) < -Utility.aici)) {
+        if (checkTurn && (Vector2D.PerpDotProduct(a1v, lineTangent) < -Utility.ParallelTolerance || Vector2D.PerpDotProduct(lineTangent, a2v) < -Utility.ParallelTolerance)) {
             flipped = true;
             return;
         }
@@ -2521,7 +2521,7 @@ internal sealed class SurfaceTrimmer
 
             // The original line is kept alongside the pieces unless it runs along the split
             // direction.
-            if (Utility.Compare(surface.DomainV.Length * Utility.aici, curve1.ControlPoints2[0].Y, curve1.ControlPoints2[1].Y) == 0) {
+            if (Utility.Compare(surface.DomainV.Length * Utility.ParallelTolerance, curve1.ControlPoints2[0].Y, curve1.ControlPoints2[1].Y) == 0) {
                 closingCurves.Clear();
             }
 
@@ -2540,7 +2540,7 @@ internal sealed class SurfaceTrimmer
                 closedVList.Reverse();
             }
 
-            if (Utility.Compare(surface.DomainU.Length * Utility.aici, curve1.ControlPoints2[0].X, curve1.ControlPoints2[1].X) == 0) {
+            if (Utility.Compare(surface.DomainU.Length * Utility.ParallelTolerance, curve1.ControlPoints2[0].X, curve1.ControlPoints2[1].X) == 0) {
                 closingCurves.Clear();
             }
 
@@ -2649,9 +2649,9 @@ internal sealed class SurfaceTrimmer
     {
         // Find max distance
         double max = Utility.GetMaxGap(curves, closed);
-        // The gap is never below aick, so later tolerances are never zero.
-        if (max < Utility.aick) {
-            max = Utility.aick;
+        // The gap is never below DistinctPointsTolerance, so later tolerances are never zero.
+        if (max < Utility.DistinctPointsTolerance) {
+            max = Utility.DistinctPointsTolerance;
         }
         return max;
     }

@@ -103,7 +103,7 @@ internal sealed class TransformationEntity : EntityBase
         // translation column is kept. A scale within tolerance of 1 changes nothing. Example: a
         // scale of 2 turns a diagonal of 2, 2, 2 into 1, 1, 1.
         scale = temp.ScaleFactorX;
-        if (devDept.Geometry.Utility.Compare(devDept.Geometry.Utility.aicj, scale, 1) != 0)
+        if (devDept.Geometry.Utility.Compare(devDept.Geometry.Utility.ChainingTolerance, scale, 1) != 0)
         {
             outTr[0, 0] /= scale;
             outTr[0, 1] /= scale;

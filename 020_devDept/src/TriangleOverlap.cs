@@ -16,9 +16,9 @@ internal sealed class TriangleOverlap
     }
 
     /// <summary>
-    /// Read once when the type initializes, so later changes to Utility.aicj are not seen here.
+    /// Read once when the type initializes, so later changes to Utility.ChainingTolerance are not seen here.
     /// </summary>
-    private static double tolerance = Utility.aicj;
+    private static double tolerance = Utility.ChainingTolerance;
 
     /// <summary>
     /// bFoundCoplanarTris is set both for coplanar input and when a vertex only touches the other

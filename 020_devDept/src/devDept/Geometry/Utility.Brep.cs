@@ -61,7 +61,7 @@ namespace devDept.Geometry
         internal const double CollapseToleranceFactor = 1e-9;
 
         /// <summary>The absolute tolerance of the box tests between faces' control boxes.</summary>
-        internal static double aicf = 1e-8;
+        internal static double BoxTolerance = 1e-8;
 
         /// <summary>True when value lies within a millionth of range of target (a parameter against a domain bound or another parameter).</summary>
         internal static bool aiek(double value, double target, double range) => Math.Abs(value - target) <= Math.Abs(range) * 1e-6;
@@ -138,13 +138,13 @@ namespace devDept.Geometry
         }
 
         /// <summary>
-        /// Adds the point to the list unless one there lies within aicj of maxDistance (a size); true when added.
+        /// Adds the point to the list unless one there lies within ChainingTolerance of maxDistance (a size); true when added.
         /// </summary>
         internal static bool aief(Point3D point, List<Point3D> points, double maxDistance)
         {
             foreach (Point3D p in points)
             {
-                if (p.DistanceTo(point) <= maxDistance * aicj)
+                if (p.DistanceTo(point) <= maxDistance * ChainingTolerance)
                     return false;
             }
             points.Add(point);

@@ -52,7 +52,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>The largest angle of the arc that fillets two lines: past a half turn it goes round the other way.</summary>
-        internal const double aicl = Math.PI;
+        internal const double MaxFilletArcAngle = Math.PI;
 
         /// <summary>
         /// Draws the direction mark of a curve on the view: an arrow at the point along the

@@ -231,7 +231,7 @@ namespace devDept.Eyeshot.Entities
                                 // A neighbour trimmed to below the geometry length tolerance is
                                 // removed entirely. It is detached from its vertices and from
                                 // every face loop, then set to null so a later pass can drop it.
-                                if (Edges[ci0].Curve.Length() < devDept.Geometry.Utility.aick)
+                                if (Edges[ci0].Curve.Length() < devDept.Geometry.Utility.DistinctPointsTolerance)
                                 {
                                     ((Vertex)Vertices[Edges[ci0].StartPointIndex])?.RemoveParent(ci0);
                                     ((Vertex)Vertices[Edges[ci0].EndPointIndex])?.RemoveParent(ci0);
@@ -249,7 +249,7 @@ namespace devDept.Eyeshot.Entities
                                         remVertex.Add(ci0);
                                 }
 
-                                if (Edges[ci1].Curve.Length() < devDept.Geometry.Utility.aick)
+                                if (Edges[ci1].Curve.Length() < devDept.Geometry.Utility.DistinctPointsTolerance)
                                 {
                                     ((Vertex)Vertices[Edges[ci1].StartPointIndex])?.RemoveParent(ci1);
                                     ((Vertex)Vertices[Edges[ci1].EndPointIndex])?.RemoveParent(ci1);
@@ -408,7 +408,7 @@ namespace devDept.Eyeshot.Entities
             // stands in for it. Otherwise the untouched original edge is returned.
             if (c == null)
             {
-                if (Math.Abs(param1 - param0) < devDept.Geometry.Utility.aick)
+                if (Math.Abs(param1 - param0) < devDept.Geometry.Utility.DistinctPointsTolerance)
                 {
                     edge.Curve = new Line(edge.Curve.PointAt(param0), edge.Curve.PointAt(param1));
                     return edge;

@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         /// <param name="edge">Edge to be chamfered. <see cref="Edge">Edge</see> objects are retrieved by brep.Edges[int edgeIndex].</param>
         /// <param name="dist">Distance along the edge that defines the cutting planes</param>
-        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.aicj is used for chaining.</param>
+        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.ChainingTolerance is used for chaining.</param>
         public ssiFailureType Chamfer(Edge edge, double dist, double chainingTolerance = 0.0)
         {
             return ApplyBlendAtEdge(edge.Curve.EdgeIndex, dist, dist, true, chainingTolerance);
@@ -23,7 +23,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         /// <param name="edgeIndex">Index of the edge in Edges array to be chamfered</param>
         /// <param name="dist">Distance along the edge that defines the cutting planes</param>
-        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.aicj is used for chaining.</param>
+        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.ChainingTolerance is used for chaining.</param>
         public ssiFailureType Chamfer(int edgeIndex, double dist, double chainingTolerance = 0.0)
         {
             return ApplyBlendAtEdge(edgeIndex, dist, dist, true, chainingTolerance);
@@ -35,7 +35,7 @@ namespace devDept.Eyeshot.Entities
         /// <param name="edgeIndex">Index of the edge in Edges array to be chamfered </param>
         /// <param name="dist1">Distance along the edge that defines the first cutting plane</param>
         /// <param name="dist2">Distance along the edge that defines the second cutting plane</param>
-        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.aicj is used for chaining.</param>
+        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.ChainingTolerance is used for chaining.</param>
         public ssiFailureType Chamfer(int edgeIndex, double dist1, double dist2, double chainingTolerance = 0.0)
         {
             return ApplyBlendAtEdge(edgeIndex, dist1, dist2, true, chainingTolerance);
@@ -46,7 +46,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         /// <param name="edge">Edge to be filleted. <see cref="Edge">Edge</see> objects are retrieved by brep.Edges[int edgeIndex].</param>
         /// <param name="radius">Radius of the fillet circle</param>
-        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.aicj is used for chaining.</param>
+        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.ChainingTolerance is used for chaining.</param>
         public ssiFailureType Fillet(Edge edge, double radius, double chainingTolerance = 0.0)
         {
             return ApplyBlendAtEdge(edge.Curve.EdgeIndex, radius, radius, false, chainingTolerance);
@@ -58,7 +58,7 @@ namespace devDept.Eyeshot.Entities
         /// <param name="edge">Edge to be filleted. <see cref="Edge">Edge</see> objects are retrieved by brep.Edges[int edgeIndex].</param>
         /// <param name="radius1">First radius of the fillet circle</param>
         /// <param name="radius2">Second radius of the fillet circle</param>
-        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.aicj is used for chaining.</param>
+        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.ChainingTolerance is used for chaining.</param>
         public ssiFailureType Fillet(Edge edge, double radius1, double radius2, double chainingTolerance = 0.0)
         {
             return ApplyBlendAtEdge(edge.Curve.EdgeIndex, radius1, radius2, false, chainingTolerance);
@@ -69,7 +69,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         /// <param name="edgeIndex">Index of the edge in Edges to be filleted</param>
         /// <param name="radius">Radius of the fillet circle</param>
-        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.aicj is used for chaining.</param>
+        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.ChainingTolerance is used for chaining.</param>
         public ssiFailureType Fillet(int edgeIndex, double radius, double chainingTolerance = 0.0)
         {
             return ApplyBlendAtEdge(edgeIndex, radius, radius, false, chainingTolerance);
@@ -81,7 +81,7 @@ namespace devDept.Eyeshot.Entities
         /// <param name="edgeIndex">Index of the edge in Edges to be filleted</param>
         /// <param name="radius1">First radius of the fillet circle</param>
         /// <param name="radius2">Second radius of the fillet circle</param>
-        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.aicj is used for chaining.</param>
+        /// <param name="chainingTolerance">The chaining tolerance used to detect adjacent boundaries. If 0.0 (default) is passed in, Utility.ChainingTolerance is used for chaining.</param>
         public ssiFailureType Fillet(int edgeIndex, double radius1, double radius2, double chainingTolerance = 0.0)
         {
             return ApplyBlendAtEdge(edgeIndex, radius1, radius2, false, chainingTolerance);
@@ -153,7 +153,7 @@ namespace devDept.Eyeshot.Entities
             }
             if (chainingTolerance == 0.0)
             {
-                chainingTolerance = Utility.aicj;
+                chainingTolerance = Utility.ChainingTolerance;
             }
             // 1. Build the chain of touching boundaries edges which will be filleted
             this.CollectTangentChain(edgeIndex, chain, reversed, chainingTolerance, true, true);

@@ -411,7 +411,7 @@ namespace devDept.Eyeshot.Entities
 
             internal static Mesh CreateCurveMesh(ICurve curve, double tol)
             {
-                double eps = tol * Utility.aicj;
+                double eps = tol * Utility.ChainingTolerance;
 
                 if (curve.IsLinear(eps, out var segment))
                 {

@@ -482,7 +482,7 @@ namespace devDept.Eyeshot.Entities
                 // The tolerance is scaled by the shorter curve length and clamped to at most 1.
                 // For example, tolerance 0.01 with a shorter length of 10 gives 0.01 / 0.01 = 1.
                 double curveTolerance = tolerance / (Math.Min(candidateEdge.Curve.Length(), trimCurve.Edge.Length()) * 1e-3);
-                curveTolerance = Math.Max(Utility.aicj, Math.Min(curveTolerance, 1));
+                curveTolerance = Math.Max(Utility.ChainingTolerance, Math.Min(curveTolerance, 1));
 
                 // Every candidate is tested with no early exit, so a later match overwrites
                 // newIndex. A match whose cache kind is not StartMoved, EndMoved or Copy leaves
@@ -783,7 +783,7 @@ namespace devDept.Eyeshot.Entities
                         // A registered edge may be an existing edge stored in the opposite
                         // direction. In that case the segment's sense is inverted so that the loop
                         // still runs the same way.
-                        bool sameSense = Vector3D.AreCoincident(edge.Curve.StartTangent, edges[newIndex].Curve.StartTangent) && Utility.PointCoincidence(edge.Curve.StartPoint.AsVector, edges[newIndex].Curve.StartPoint.AsVector, edge.Curve.Length(), out Vector3D offset, out double distance, Utility.aici);
+                        bool sameSense = Vector3D.AreCoincident(edge.Curve.StartTangent, edges[newIndex].Curve.StartTangent) && Utility.PointCoincidence(edge.Curve.StartPoint.AsVector, edges[newIndex].Curve.StartPoint.AsVector, edge.Curve.Length(), out Vector3D offset, out double distance, Utility.ParallelTolerance);
 
                         segments[s] = new OrientedEdge(newIndex, sameSense ? loop.Segments[s].Sense : !loop.Segments[s].Sense);
                     }

@@ -31,14 +31,14 @@ namespace devDept.Eyeshot.Entities
 			/// Decides whether every trimming curve of this face matches some curve of other
 			/// end-to-end or by overlap, in the same direction or, when reversed is true, in the
 			/// opposite direction. Control bounding boxes that do not overlap within 2 *
-			/// Utility.aicf reject the pair early. The tolerance argument is not used here.
+			/// Utility.BoxTolerance reject the pair early. The tolerance argument is not used here.
 			/// </summary>
 			internal bool TouchesFace(Face other, double tolerance, bool reversed)
 			{
 				Parametric[0].ControlBoundingBox(out Point3D min1, out Point3D max1);
 				other.Parametric[0].ControlBoundingBox(out Point3D min2, out Point3D max2);
 
-				var tol = Utility.aicf * 2;
+				var tol = Utility.BoxTolerance * 2;
 
 				if (Utility.DoOverlapOrTouch(min1.X, max1.X, min2.X, max2.X, tol) &&
 					Utility.DoOverlapOrTouch(min1.Y, max1.Y, min2.Y, max2.Y, tol) &&
@@ -259,10 +259,10 @@ namespace devDept.Eyeshot.Entities
 										TryAddEdgeSegment(edges, vertices, faces, segment, next, next, false, i3, ind3, tolerance, faceIndex, out addedEdgeIndex);
 								}
 
-								// A neighbour trimmed to below Utility.aick is dropped and its
+								// A neighbour trimmed to below Utility.DistinctPointsTolerance is dropped and its
 								// Parents cleared. This removal can shift indices, so the insert
 								// that follows uses next as it is after removal.
-								if (edges[segment[next].CurveIndex].Curve.Length() < Utility.aick)
+								if (edges[segment[next].CurveIndex].Curve.Length() < Utility.DistinctPointsTolerance)
 								{
 									edges[segment[next].CurveIndex].Parents = null;
 									segment.RemoveAt(next);
@@ -274,7 +274,7 @@ namespace devDept.Eyeshot.Entities
 								bool nside = ind2 == edges[edgeIndex].StartPointIndex;
 								segment.Insert(next, new OrientedEdge(edgeIndex, nside));
 
-								if (edges[segment[act].CurveIndex].Curve.Length() < Utility.aick)
+								if (edges[segment[act].CurveIndex].Curve.Length() < Utility.DistinctPointsTolerance)
 								{
 									edges[segment[act].CurveIndex].Parents = null;
 									segment.RemoveAt(act);
@@ -342,7 +342,7 @@ namespace devDept.Eyeshot.Entities
 										edges[segment[next].CurveIndex] = mn2;
 								}
 
-								if (edges[segment[next].CurveIndex].Curve.Length() < Utility.aick)
+								if (edges[segment[next].CurveIndex].Curve.Length() < Utility.DistinctPointsTolerance)
 								{
 									edges[segment[next].CurveIndex].Parents = null;
 									segment.RemoveAt(next);
@@ -354,7 +354,7 @@ namespace devDept.Eyeshot.Entities
 								// this segment's start.
 								segment.Insert(act, new OrientedEdge(edgeIndex, addEdgeJ));
 
-								if (edges[segment[act].CurveIndex].Curve.Length() < Utility.aick)
+								if (edges[segment[act].CurveIndex].Curve.Length() < Utility.DistinctPointsTolerance)
 								{
 									edges[segment[act].CurveIndex].Parents = null;
 									segment.RemoveAt(act);
@@ -610,7 +610,7 @@ namespace devDept.Eyeshot.Entities
 			{
 				// A flipped planar face is split only if the plane cuts it along a single line; a
 				// parallel or coincident plane counts as not intersecting.
-				if (Flipped && CachedPlane != (Plane)null && Plane.Intersection(pln, CachedPlane, Utility.aick, out _) != planeIntersectionType.UniqueLine)
+				if (Flipped && CachedPlane != (Plane)null && Plane.Intersection(pln, CachedPlane, Utility.DistinctPointsTolerance, out _) != planeIntersectionType.UniqueLine)
 					return booleanFailureType.NotIntersecting;
 
 				if (Parametric is not null)

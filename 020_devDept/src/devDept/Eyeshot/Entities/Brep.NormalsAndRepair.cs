@@ -432,7 +432,7 @@ namespace devDept.Eyeshot.Entities
 
             // The gap tolerance scales with the face's loop control box. A diagonal of 200 gives
             // twice the tolerance of a diagonal of 100.
-            double gapTol = ctrlBBoxSize.Diagonal * Utility.aicj;
+            double gapTol = ctrlBBoxSize.Diagonal * Utility.ChainingTolerance;
             for (int i = 0; i < face.Parametric.Length; i++)
             {
                 var s = face.Parametric[i];

@@ -294,7 +294,7 @@ namespace devDept.Eyeshot.Entities
                 Plane currPlane = currFace.IsPlanar();
                 // Only faces whose plane coincides with the given one are candidates. Without
                 // pointOnFace, the first coincident face in index order is returned.
-                if (currPlane != null && Plane.Intersection(currPlane, plane, Utility.aick, out Segment3D intersectionCurve) == planeIntersectionType.Coincide)
+                if (currPlane != null && Plane.Intersection(currPlane, plane, Utility.DistinctPointsTolerance, out Segment3D intersectionCurve) == planeIntersectionType.Coincide)
                 {
                     if (pointOnFace != null)
                     {
@@ -302,7 +302,7 @@ namespace devDept.Eyeshot.Entities
                         // The on-contour tolerance scales with the length of the region's first
                         // contour. Faces that don't contain the point are skipped, and the search
                         // goes on.
-                        if (!r.IsPointInside(pointOnFace) && !r.IsPointOnContour(pointOnFace, Utility.aick * r.zeb[0].Length()))
+                        if (!r.IsPointInside(pointOnFace) && !r.IsPointOnContour(pointOnFace, Utility.DistinctPointsTolerance * r.zeb[0].Length()))
                             continue;
                     }
                     return i;

@@ -911,9 +911,9 @@ internal static bool MergeCurveChains(ref List<ICurve> curves, ref List<ICurve> 
 	}
 	Point3D minAll, maxAll;
 	Utility.BoundingBox(corners, out minAll, out maxAll);
-	// The approximate bounding box of all curves, scaled by Utility.aicj, gives the distance limit
+	// The approximate bounding box of all curves, scaled by Utility.ChainingTolerance, gives the distance limit
 	// md passed to SplitIntersectingCurves.
-	double md = new Size3D(minAll, maxAll).Diagonal * Utility.aicj;
+	double md = new Size3D(minAll, maxAll).Diagonal * Utility.ChainingTolerance;
 
 	// Zero or one curve has nothing to merge, and the lists are returned unchanged.
 	if (curves.Count <= 1)

@@ -152,7 +152,7 @@ namespace devDept.Eyeshot.Entities
 
                                 // The tolerance scales with the overlap of the two boxes. A larger
                                 // overlap gives a looser tolerance.
-                                var toll = Utility.IntersectionBox(facePartSurfaceBoxMin, facePartSurfaceBoxMax, minB, maxB, out _, out _).Diagonal * Utility.aicj;
+                                var toll = Utility.IntersectionBox(facePartSurfaceBoxMin, facePartSurfaceBoxMax, minB, maxB, out _, out _).Diagonal * Utility.ChainingTolerance;
 
                                 // The planar routine takes the planar surface as its second
                                 // argument. The bool argument tells it the roles are swapped, so
@@ -301,7 +301,7 @@ namespace devDept.Eyeshot.Entities
                         }
                         else
                         {
-                            if (surfaceInvolvedA.IsPlanar(toll * Utility.aick, out planarSurfaceCandidate))
+                            if (surfaceInvolvedA.IsPlanar(toll * Utility.DistinctPointsTolerance, out planarSurfaceCandidate))
                             {
                                 faceBeingEvaluared.CachedPlane = planarSurfaceCandidate;
                             }
@@ -478,7 +478,7 @@ namespace devDept.Eyeshot.Entities
                 curve.StartTangent.Normalize();
 
                 // If the dot product is negative.... boundary point
-                result = Vector3D.Dot(tangVector, curve.StartTangent) < Utility.aick;
+                result = Vector3D.Dot(tangVector, curve.StartTangent) < Utility.DistinctPointsTolerance;
             }
 
             return result;
@@ -554,7 +554,7 @@ namespace devDept.Eyeshot.Entities
 
             // The tolerance scales with the curve's box, or with the surface's box when the point
             // has no curve.
-            distanceTolerance = lengthsLngExpressCurve.Diagonal * Utility.aick;
+            distanceTolerance = lengthsLngExpressCurve.Diagonal * Utility.DistinctPointsTolerance;
 
             // Getting initial point needed to operate
             InitialPoint modifiedPoint = null;
@@ -639,7 +639,7 @@ namespace devDept.Eyeshot.Entities
 
             #region Evaluate Planar surfaces
 
-            double toll = sizeA.Diagonal * Utility.aick; // For verifying planarity surface
+            double toll = sizeA.Diagonal * Utility.DistinctPointsTolerance; // For verifying planarity surface
 
             if (faceA > -1)
             {
@@ -886,7 +886,7 @@ namespace devDept.Eyeshot.Entities
                                 Vertex voidEndPointVertexPrev = (Vertex)this.Vertices[altEdge.EndPointIndex];
                                 // This tolerance is relative to the distance tolerance, so it
                                 // catches seeds that sit at the edge's vertices.
-                                double equalityTolerance = distanceTolerance * Utility.aicj;
+                                double equalityTolerance = distanceTolerance * Utility.ChainingTolerance;
 
                                 if (Point3D.AreEqual(startPointCurveISSP, voidStartPointVertexPrev, equalityTolerance))
                                 {

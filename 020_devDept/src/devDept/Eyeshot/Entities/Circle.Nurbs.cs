@@ -11,7 +11,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         internal static bool FitRangeToDomain(bool isClosed, double low, double high, double length, ref double uStart, ref double uEnd)
         {
-            double tolerance = length * Utility.aick;
+            double tolerance = length * Utility.DistinctPointsTolerance;
             if (isClosed && length > 0)
             {
                 while (uStart < low - tolerance) uStart += length;

@@ -125,7 +125,7 @@ namespace devDept.Eyeshot.Entities
 				// better parameter pair.
 				if (Utility.PointCoincidence(c0, c01, coincidenceTolerance, out Vector3D _, out dist, 1e-10))
 				{
-					if (Vector3D.AreParallel(derA, derB, Utility.aici))
+					if (Vector3D.AreParallel(derA, derB, Utility.ParallelTolerance))
 					{
 						// coincident points and curve tangents are parallel
 						InterPoint? fakeIntPoint;
@@ -506,7 +506,7 @@ namespace devDept.Eyeshot.Entities
 			var intPnt = (c01 + c02) / 2;
 			var ie = new InterPoint(intPnt.X, intPnt.Y, intPnt.Z, param1, 0.0, param2, 0.0);
 
-			if (Vector3D.AreParallel(derA, derB, Utility.aici))
+			if (Vector3D.AreParallel(derA, derB, Utility.ParallelTolerance))
 			{
 				ie.IsTangent = true;
 				ie.Tangent = (derA + derB) / 2;
@@ -996,7 +996,7 @@ namespace devDept.Eyeshot.Entities
 			t = domain.Low;
 
 			// coincidence tolerance >= 0
-			var coincTol = ControlBoundingBox().Diagonal * Utility.aicj;
+			var coincTol = ControlBoundingBox().Diagonal * Utility.ChainingTolerance;
 			if (coincTol < 1e-12)
 				coincTol = 1e-12;
 
@@ -1058,7 +1058,7 @@ namespace devDept.Eyeshot.Entities
 			var bb = ControlBoundingBox();
 
 			// coincidence tolerance >= 0
-			var coincidenceTol = bb.Diagonal * Utility.aicj;
+			var coincidenceTol = bb.Diagonal * Utility.ChainingTolerance;
 			if (coincidenceTol < 1e-12)
 				coincidenceTol = 1e-12;
 
@@ -1101,7 +1101,7 @@ namespace devDept.Eyeshot.Entities
 			}
 			else
 			{
-				var tolerance = ControlBoundingBox().Diagonal * Utility.aick;
+				var tolerance = ControlBoundingBox().Diagonal * Utility.DistinctPointsTolerance;
 
 				IsSeamClosed = true;
 
@@ -1121,7 +1121,7 @@ namespace devDept.Eyeshot.Entities
 			// determine if rational
 			for (int q = 0; q < ControlPointCount(); q++)
 			{
-				if (Math.Abs(ControlPoints2[q].W - 1) > Utility.aick)
+				if (Math.Abs(ControlPoints2[q].W - 1) > Utility.DistinctPointsTolerance)
 				{
 					HasNonUnitWeights = true;
 

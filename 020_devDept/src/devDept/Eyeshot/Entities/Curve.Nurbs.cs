@@ -137,7 +137,7 @@ namespace devDept.Eyeshot.Entities
             get
             {
                 Interval domain = Domain;
-                double tolerance = Math.Max(ControlBoundingBox().Diagonal * Utility.aick, 1e-12);
+                double tolerance = Math.Max(ControlBoundingBox().Diagonal * Utility.DistinctPointsTolerance, 1e-12);
                 return Evaluate(domain.Low).DistanceTo(Evaluate(domain.High)) <= tolerance;
             }
         }

@@ -194,7 +194,7 @@ namespace devDept.Eyeshot.Entities
         internal bool TryGetLine(out Line line)
         {
             line = null;
-            if (!IsLinear(ControlBoundingBox().Diagonal * Utility.aicj, out Segment3D segment))
+            if (!IsLinear(ControlBoundingBox().Diagonal * Utility.ChainingTolerance, out Segment3D segment))
                 return false;
             line = new Line(segment.P0, segment.P1);
             line.CopyAttributes(this);

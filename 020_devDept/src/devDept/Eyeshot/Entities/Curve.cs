@@ -184,7 +184,7 @@ namespace devDept.Eyeshot.Entities
 			double rightL = rightTangent.Length;
 			rightTangent.Normalize();
 
-			if (Math.Abs(Vector3D.Dot(leftTangent, rightTangent) - 1) > Utility.aici)
+			if (Math.Abs(Vector3D.Dot(leftTangent, rightTangent) - 1) > Utility.ParallelTolerance)
 				return true;
 
 			if (speedChange)
@@ -437,7 +437,7 @@ namespace devDept.Eyeshot.Entities
 				if (startParam > endParam)
 					normalizedParam = 1 - normalizedParam;
 
-				if (Math.Abs(normalizedParam - 1) < Utility.aick || Math.Abs(normalizedParam) < Utility.aick)
+				if (Math.Abs(normalizedParam - 1) < Utility.DistinctPointsTolerance || Math.Abs(normalizedParam) < Utility.DistinctPointsTolerance)
 					continue;
 				else
 				{
@@ -566,7 +566,7 @@ namespace devDept.Eyeshot.Entities
 
 		public ICurve[] ConvertToArcsAndLines()
 		{
-			double epsDs = Utility.aicj * ControlLength();
+			double epsDs = Utility.ChainingTolerance * ControlLength();
 			double epsLc = 1e-4 * ControlBoundingBox().Diagonal;
 			ICurve[] converted = ConvertToArcsAndLines(epsDs, epsLc, 0.01);
 
@@ -819,7 +819,7 @@ namespace devDept.Eyeshot.Entities
 			strBuilder.Append(";");
 			strBuilder.Append(Environment.NewLine);
 
-			strBuilder.AppendLine($"Utility.epsilonDistinctPoints = {Utility.aick.ToString(CultureInfo.InvariantCulture)} isPlanar: {(IsPlanar(Utility.aick, out _) ? "true" : "false")}");
+			strBuilder.AppendLine($"Utility.epsilonDistinctPoints = {Utility.DistinctPointsTolerance.ToString(CultureInfo.InvariantCulture)} isPlanar: {(IsPlanar(Utility.DistinctPointsTolerance, out _) ? "true" : "false")}");
 			strBuilder.AppendLine($"Start point: {StartPoint?.ToString()}");
 			strBuilder.AppendLine($"End point: {EndPoint?.ToString()}");
 			strBuilder.AppendLine($"Degree: {_degree.ToString()}");

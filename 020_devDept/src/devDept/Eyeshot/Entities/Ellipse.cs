@@ -70,7 +70,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>True when both radii are equal (within a millionth of them).</summary>
-        public bool IsCircle => Math.Abs(_radiusX - _radiusY) <= Utility.aicj * Math.Max(Math.Abs(_radiusX), Math.Abs(_radiusY));
+        public bool IsCircle => Math.Abs(_radiusX - _radiusY) <= Utility.ChainingTolerance * Math.Max(Math.Abs(_radiusX), Math.Abs(_radiusY));
 
         /// <summary>The parameter range; setting it makes the curve the arc over the new range.</summary>
         public Interval Domain

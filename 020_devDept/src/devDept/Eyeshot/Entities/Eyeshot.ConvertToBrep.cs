@@ -391,7 +391,7 @@ namespace devDept.Eyeshot.Entities
             }
 
             // Only the first solid produced is returned.
-            var solidifier = new Solidifier(surfaces, Utility.aick);
+            var solidifier = new Solidifier(surfaces, Utility.DistinctPointsTolerance);
             solidifier.DoWork();
             Brep brep = solidifier.Result[0];
             // The translation is applied to the finished solid, not to the mesh.

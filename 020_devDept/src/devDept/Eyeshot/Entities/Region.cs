@@ -256,13 +256,13 @@ namespace devDept.Eyeshot.Entities
         // IntersectRegions cuts the other away (IntersectRule), MergeRegions keeps the common part (MergeRule).
 
         /// <summary>The union of two coplanar regions (one region, or several when they do not touch).</summary>
-        public static Region[] Union(Region a, Region b) => RegionBoolean.SubtractRegions(a, b, Utility.aick, out _, out _);
+        public static Region[] Union(Region a, Region b) => RegionBoolean.SubtractRegions(a, b, Utility.DistinctPointsTolerance, out _, out _);
 
         /// <summary>The part of <paramref name="a"/> outside <paramref name="b"/> (none, one or several regions).</summary>
-        public static Region[] Difference(Region a, Region b) => RegionBoolean.IntersectRegions(a, b, Utility.aick, out _, out _);
+        public static Region[] Difference(Region a, Region b) => RegionBoolean.IntersectRegions(a, b, Utility.DistinctPointsTolerance, out _, out _);
 
         /// <summary>The common part of two coplanar regions (none, one or several regions).</summary>
-        public static Region[] Intersection(Region a, Region b) => RegionBoolean.MergeRegions(a, b, Utility.aick, out _, out _);
+        public static Region[] Intersection(Region a, Region b) => RegionBoolean.MergeRegions(a, b, Utility.DistinctPointsTolerance, out _, out _);
 
         /// <summary>The union of this region and another; this region is not changed.</summary>
         public Region[] Union(Region other) => Union(this, other);

@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Entities
         internal static SurfaceRelation RelationAt(InitialPoint point, Surface first, Surface second, double tolerance)
         {
             Vector3D normalA = first.NormalAt(point.s, point.t), normalB = second.NormalAt(point.u, point.v);
-            return Vector3D.Cross(normalA, normalB).Length > Utility.aicj ? SurfaceRelation.Transversal : SurfaceRelation.Tangent;
+            return Vector3D.Cross(normalA, normalB).Length > Utility.ChainingTolerance ? SurfaceRelation.Transversal : SurfaceRelation.Tangent;
         }
 
         /// <summary>
@@ -26,7 +26,7 @@ namespace devDept.Eyeshot.Entities
                 return;
             foreach (Point3D other in processed)
             {
-                if (other.DistanceTo(point) <= tolerance * Utility.aicj)
+                if (other.DistanceTo(point) <= tolerance * Utility.ChainingTolerance)
                     return;
             }
             Vector3D direction = Vector3D.Cross(first.NormalAt(point.s, point.t), second.NormalAt(point.u, point.v));
@@ -78,7 +78,7 @@ namespace devDept.Eyeshot.Entities
                     point.Tangent = null;
                 bool duplicate = false;
                 foreach (Point3D other in result)
-                    duplicate |= other.DistanceTo(point) <= tolerance * Utility.aicj;
+                    duplicate |= other.DistanceTo(point) <= tolerance * Utility.ChainingTolerance;
                 if (!duplicate)
                     result.Add(point);
             }
@@ -111,7 +111,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         internal static void AddInnerLoopSeeds(Surface face, Surface other, Plane facePlane, double tolerance, List<Point3D> points, double size, Surface original, AnalyticSurf faceSurface, Vector3D translation)
         {
-            double tol = Math.Max(size * Utility.aicj, tolerance * 1e-3);
+            double tol = Math.Max(size * Utility.ChainingTolerance, tolerance * 1e-3);
             if (!IntersectSurfaces(face, other, tol, out ICurve[] trimsA, out ICurve[] trimsB))
                 return;
             for (int i = 0; i < trimsA.Length; i++)

@@ -17,7 +17,7 @@ namespace devDept.Eyeshot.Entities
                 return secondPlane == null && !second.IsPlanar(tolerance, out _) ? GetCurvedPosition(first, second, tolerance) : Brep.Face.FaceRelation.None;
             if (secondPlane == null && !second.IsPlanar(tolerance, out secondPlane))
                 return Brep.Face.FaceRelation.None;
-            if (Vector3D.Cross(firstPlane.AxisZ, secondPlane.AxisZ).Length > Utility.aicj || Math.Abs(firstPlane.DistanceTo(secondPlane.Origin)) > tolerance)
+            if (Vector3D.Cross(firstPlane.AxisZ, secondPlane.AxisZ).Length > Utility.ChainingTolerance || Math.Abs(firstPlane.DistanceTo(secondPlane.Origin)) > tolerance)
                 return Brep.Face.FaceRelation.None;
             return Vector3D.Dot(firstPlane.AxisZ, secondPlane.AxisZ) > 0 ? Brep.Face.FaceRelation.CoincidentSame : Brep.Face.FaceRelation.CoincidentOpposite;
         }
@@ -39,7 +39,7 @@ namespace devDept.Eyeshot.Entities
                 {
                     double u = on.DomainU.ParameterAt((k % 3 + 1) / 4.0), v = on.DomainV.ParameterAt((k / 3 + 1) / 4.0);
                     double dot = other.Project(on.PointAt(u, v), tolerance, out Point2D uv) ? Vector3D.Dot(on.NormalAt(u, v), other.NormalAt(uv)) : 0;
-                    sense = Math.Abs(dot) > 1 - Utility.aicj && dot * sense >= 0 ? dot : double.NaN;
+                    sense = Math.Abs(dot) > 1 - Utility.ChainingTolerance && dot * sense >= 0 ? dot : double.NaN;
                 }
                 if (!double.IsNaN(sense))
                     return sense > 0 ? Brep.Face.FaceRelation.CoincidentSame : Brep.Face.FaceRelation.CoincidentOpposite;

@@ -12,7 +12,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         internal static void AddPoint3DData(Point3D point, List<Point3D> points, double size, Surface first, Surface second, bool replace)
         {
-            double tolerance = size * Utility.aicj;
+            double tolerance = size * Utility.ChainingTolerance;
             for (int i = 0; i < points.Count; i++)
             {
                 if (points[i].DistanceTo(point) <= tolerance)
@@ -33,7 +33,7 @@ namespace devDept.Eyeshot.Entities
         internal static void AddPointData(Point3D point, List<Point3D> points, double size, Surface first, Surface second)
         {
             var initial = (InitialPoint)point;
-            double tolerance = Math.Max(first.DomainU.Length, first.DomainV.Length) * Utility.aicj;
+            double tolerance = Math.Max(first.DomainU.Length, first.DomainV.Length) * Utility.ChainingTolerance;
             foreach (Point3D other in points)
             {
                 if (other is InitialPoint known && Math.Abs(known.s - initial.s) <= tolerance && Math.Abs(known.t - initial.t) <= tolerance)

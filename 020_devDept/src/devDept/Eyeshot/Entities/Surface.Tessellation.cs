@@ -120,7 +120,7 @@ namespace devDept.Eyeshot.Entities
             // trimmer closes it along the pole's side; taken as a rounding, it joined across the pole).
             double closeTolerance = 0;
             double tolerance = chordalError > 0 ? chordalError : untrimmed.EstimateTolerance();
-            Func<List<ICurve>, double> gapOffPoles = curves => Math.Max(Utility.aick, curves.Zip(curves.Skip(1), (a, b) => untrimmed.IsPole(untrimmed.PointAt(a.EndPoint.X, a.EndPoint.Y), tolerance, out _) ? 0 : a.EndPoint.DistanceTo(b.StartPoint)).DefaultIfEmpty(0).Max());
+            Func<List<ICurve>, double> gapOffPoles = curves => Math.Max(Utility.DistinctPointsTolerance, curves.Zip(curves.Skip(1), (a, b) => untrimmed.IsPole(untrimmed.PointAt(a.EndPoint.X, a.EndPoint.Y), tolerance, out _) ? 0 : a.EndPoint.DistanceTo(b.StartPoint)).DefaultIfEmpty(0).Max());
             foreach (ICurve loop in loops)
             {
                 ICurve[] curves = trimmer.TrimCurves(loop, ref index);

@@ -22,12 +22,12 @@ namespace devDept.Eyeshot.Entities
             double tolerance;
             if (inParameters)
             {
-                tolerance = Math.Max(DomainU.Length, DomainV.Length) * Utility.aicj;
+                tolerance = Math.Max(DomainU.Length, DomainV.Length) * Utility.ChainingTolerance;
             }
             else
             {
                 ControlBoundingBox(out Point3D min, out Point3D max);
-                tolerance = Math.Max(min.DistanceTo(max) * Utility.aicj, 1e-9);
+                tolerance = Math.Max(min.DistanceTo(max) * Utility.ChainingTolerance, 1e-9);
             }
 
             foreach (ICurve contour in Trimming.ContourList)

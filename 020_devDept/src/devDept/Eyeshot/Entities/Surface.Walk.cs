@@ -20,10 +20,10 @@ namespace devDept.Eyeshot.Entities
             residual = 0;
             if (offset || distanceA != 0 || distanceB != 0 || radius != 0 || blendSurface != null)
                 return false;
-            double curveTolerance = Math.Max(tolerance, size * Utility.aick);
+            double curveTolerance = Math.Max(tolerance, size * Utility.DistinctPointsTolerance);
             if (!IntersectSurfaces(first, second, curveTolerance, out ICurve[] curvesA, out ICurve[] curvesB))
                 return false;
-            double seedTolerance = Math.Max(tolerance, size * Utility.aicj) * 10;
+            double seedTolerance = Math.Max(tolerance, size * Utility.ChainingTolerance) * 10;
             for (int i = 0; i < curvesA.Length; i++)
             {
                 var trimA = (TrimCurve)curvesA[i];

@@ -256,7 +256,7 @@ namespace devDept.Eyeshot.Milling
 
 				// An interior parameter inserts a new vertex; a parameter at 0 or 1 reuses the
 				// existing segment start or end vertex.
-				if (Utility.Compare(Utility.aicj, bestParam, 0) != 0 && Utility.Compare(Utility.aicj, bestParam, 1) != 0)
+				if (Utility.Compare(Utility.ChainingTolerance, bestParam, 0) != 0 && Utility.Compare(Utility.ChainingTolerance, bestParam, 1) != 0)
 				{
 					// slicing segment
 					var verticesList = entities[i].Vertices.ToList();
@@ -266,7 +266,7 @@ namespace devDept.Eyeshot.Milling
 					iCurve++;
 				}
 				else
-					iCurve += Utility.Compare(Utility.aicj, bestParam, 0) == 0 ? 0 : 1;
+					iCurve += Utility.Compare(Utility.ChainingTolerance, bestParam, 0) == 0 ? 0 : 1;
 
 				// rotating vertices
 				var vertices2 = entities[i].Vertices.Take(entities[i].Vertices.Length - 1).ToArray();

@@ -325,9 +325,9 @@ namespace devDept.Eyeshot.Translators
             // Distances are compared squared to avoid square roots. For tolerance 0.01, points
             // match when DistanceSquared is at most 0.0001.
             var num = tolerance * tolerance;
-            // Angular tolerance, taken as the fraction aicj of a full turn (2π radians). It is
+            // Angular tolerance, taken as the fraction ChainingTolerance of a full turn (2π radians). It is
             // used both for axis coincidence and for comparing arc and ellipse parameter domains.
-            var num2 = devDept.Geometry.Utility.aicj * 6.2831853071795862;
+            var num2 = devDept.Geometry.Utility.ChainingTolerance * 6.2831853071795862;
             if (first is devDept.Eyeshot.Entities.CompositeCurve compositeCurve)
             {
                 if (second is devDept.Eyeshot.Entities.CompositeCurve compositeCurve2)
@@ -502,17 +502,17 @@ namespace devDept.Eyeshot.Translators
                 domain4 = curve2.Domain;
                 double num4;
                 // The domain tolerance scales with the shorter of the two domains. For lengths 10
-                // and 12 and aicj 0.001, the tolerance is 0.01, so the curves differ here by 2 and
+                // and 12 and ChainingTolerance 0.001, the tolerance is 0.01, so the curves differ here by 2 and
                 // fail.
                 if (num3 >= domain4.Length)
                 {
                     domain4 = curve2.Domain;
-                    num4 = domain4.Length * devDept.Geometry.Utility.aicj;
+                    num4 = domain4.Length * devDept.Geometry.Utility.ChainingTolerance;
                 }
                 else
                 {
                     domain4 = curve.Domain;
-                    num4 = domain4.Length * devDept.Geometry.Utility.aicj;
+                    num4 = domain4.Length * devDept.Geometry.Utility.ChainingTolerance;
                 }
 
                 var num5 = num4;

@@ -502,7 +502,7 @@ namespace devDept.Eyeshot.Translators
         {
             Utility.ComputeBoundingBox(mesh.Vertices, out var bbMin, out var bbMax);
             var bbd = new Size3D(bbMin, bbMax);
-            return bbd.Diagonal * Utility.aicj;
+            return bbd.Diagonal * Utility.ChainingTolerance;
         }
 
         private bool TryFilletLines(Line l1, Line l2, double radius, bool positiveFirstOffset, bool positiveSecondOffset, bool trimFirst, bool trimSecond, out Arc arc, out bool outOfBounds, out bool outOfBounds2)
@@ -553,9 +553,9 @@ namespace devDept.Eyeshot.Translators
                                     nextPointA,
                                     false);
 
-                            // If the first arc goes past the aicl threshold, it is rebuilt with
+                            // If the first arc goes past the MaxFilletArcAngle threshold, it is rebuilt with
                             // the last flag flipped.
-                            if (arc.AngleInRadians > Utility.aicl)
+                            if (arc.AngleInRadians > Utility.MaxFilletArcAngle)
                                 arc = new Arc(p, intersection, radius,
                                     previousPointA,
                                     nextPointA,
