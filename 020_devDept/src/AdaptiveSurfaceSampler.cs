@@ -187,7 +187,7 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
         ((SegmentRenderer)children[0]).Render(m, bounds);
 
         // Spacing is measured along Y, because U lines run along X at a fixed Y.
-        double yp = Math.Abs(p.sfh.Y - e.sfh.Y);
+        double yp = Math.Abs(p.Start.Y - e.Start.Y);
 
         // Lines farther apart than weight are always split, whatever their flatness.
         if (yp > weight)
@@ -233,7 +233,7 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
 
         // Mirrors SubdivideU with the axes swapped: spacing is measured along X, and lines sit at
         // a fixed X.
-        double xp = Math.Abs(p.sfh.X - e.sfh.X);
+        double xp = Math.Abs(p.Start.X - e.Start.X);
 
         if (xp > weight)
         {
@@ -262,36 +262,36 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
     }
 
     /// <summary>
-    /// Three lines count as flat only when they have the same element count. Unless p.sfr() holds,
-    /// every matching triple of sft and sfu points must also be nearly collinear.
+    /// Three lines count as flat only when they have the same element count. Unless p.HasNoPaths() holds,
+    /// every matching triple of PathUpperPoint and PathLowerPoint points must also be nearly collinear.
     /// </summary>
     protected bool IsFlat(CircleSweep p, CircleSweep c, CircleSweep e)
     {
-        if (p.sfs() != e.sfs())
+        if (p.PathCount() != e.PathCount())
         {
             return false;
         }
 
-        if (p.sfs() != c.sfs())
+        if (p.PathCount() != c.PathCount())
         {
             return false;
         }
 
-        if (c.sfs() != e.sfs())
+        if (c.PathCount() != e.PathCount())
         {
             return false;
         }
 
-        if (!p.sfr())
+        if (!p.HasNoPaths())
         {
-            for (ulong i = 0; i < p.sfs(); ++i)
+            for (ulong i = 0; i < p.PathCount(); ++i)
             {
-                if (!IsFlatTriangle(p.sft((int)i), c.sft((int)i), e.sft((int)i)))
+                if (!IsFlatTriangle(p.PathUpperPoint((int)i), c.PathUpperPoint((int)i), e.PathUpperPoint((int)i)))
                 {
                     return false;
                 }
 
-                if (!IsFlatTriangle(p.sfu((int)i), c.sfu((int)i), e.sfu((int)i)))
+                if (!IsFlatTriangle(p.PathLowerPoint((int)i), c.PathLowerPoint((int)i), e.PathLowerPoint((int)i)))
                 {
                     return false;
                 }

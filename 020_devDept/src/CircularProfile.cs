@@ -61,8 +61,8 @@ internal sealed class CircularProfile : CollisionTester
         {
             return result;
         }
-        // This is the line parameter where the edge reaches sweep.sfh.Z plus Radius2.
-        double parameter = (sweep.sfh.Z + Radius2 - start.Z) / direction.Z;
+        // This is the line parameter where the edge reaches sweep.Start.Z plus Radius2.
+        double parameter = (sweep.Start.Z + Radius2 - start.Z) / direction.Z;
         Vector33 origin = start + parameter * direction;
         Vector33 axis = new Vector33(direction);
         axis.Z = 0.0;
@@ -83,11 +83,11 @@ internal sealed class CircularProfile : CollisionTester
             Hit q = new Hit(secondPoint.ProjectOntoLine(start, direction));
             p.jpu = PickType.EDGE_POS;
             q.jpu = PickType.EDGE_POS;
-            // Margin equals Radius2, so both centers are lowered by one corner radius before sfo.
+            // Margin equals Radius2, so both centers are lowered by one corner radius before ParameterOf.
             Vector33 firstCenter = contact.udj() - new Vector33(0.0, 0.0, Margin);
             Vector33 secondCenter = contact.udk() - new Vector33(0.0, 0.0, Margin);
-            double firstParam = sweep.sfo(firstCenter);
-            double secondParam = sweep.sfo(secondCenter);
+            double firstParam = sweep.ParameterOf(firstCenter);
+            double secondParam = sweep.ParameterOf(secondCenter);
             // Separate ifs let the second hit reach path even when the first one was accepted.
             if (path.qaa(firstParam, p, start, direction, true))
             {
@@ -124,7 +124,7 @@ internal sealed class CircularProfile : CollisionTester
         {
             return result;
         }
-        double parameter = (sweep.sfh.Z + Radius2 - start.Z) / direction.Z;
+        double parameter = (sweep.Start.Z + Radius2 - start.Z) / direction.Z;
         Vector33 origin = start + parameter * direction;
         Vector33 axis = new Vector33(direction);
         axis.Z = 0.0;
@@ -144,8 +144,8 @@ internal sealed class CircularProfile : CollisionTester
             verline2.jpu = PickType.EDGE_POS;
             Vector33 firstCenter = contact.udj() - new Vector33(0.0, 0.0, Margin);
             Vector33 secondCenter = contact.udk() - new Vector33(0.0, 0.0, Margin);
-            double first = sweep.sfo(firstCenter);
-            double second = sweep.sfo(secondCenter);
+            double first = sweep.ParameterOf(firstCenter);
+            double second = sweep.ParameterOf(secondCenter);
             firstParam = first;
             firstHit = verline;
             firstFound = true;

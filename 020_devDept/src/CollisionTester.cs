@@ -293,7 +293,7 @@ internal class CollisionTester : IDisposable
 		return result;
 	}
 	/// <summary>
-	/// Swept test for a sweep that is treated as axis-aligned. When |sfj.X| is about 1, the sweep
+	/// Swept test for a sweep that is treated as axis-aligned. When |UnitDirection.X| is about 1, the sweep
 	/// runs along X and the triangle is filtered by its Y band widened by Clearance. Otherwise it
 	/// runs along Y and is filtered by its X band.
 	/// </summary>
@@ -308,13 +308,13 @@ internal class CollisionTester : IDisposable
 		facetHit = false;
 		edgeHit = false;
 		// A triangle whose top lies below the sweep's base Z can't be touched.
-		if (max.Z >= sweep.sfh.Z)
+		if (max.Z >= sweep.Start.Z)
 		{
-			if (MathUtil.IsNearZero(Math.Abs(Math.Abs(sweep.sfj.X) - 1.0)))
+			if (MathUtil.IsNearZero(Math.Abs(Math.Abs(sweep.UnitDirection.X) - 1.0)))
 			{
 				double low = min.Y - Clearance;
 				double high = max.Y + Clearance;
-				if (sweep.sfh.Y > low && sweep.sfh.Y < high)
+				if (sweep.Start.Y > low && sweep.Start.Y < high)
 				{
 					// All three tests run without short-circuiting, so vertex, facet and edge hits
 					// are all recorded on the path.
@@ -327,7 +327,7 @@ internal class CollisionTester : IDisposable
 			{
 				double low2 = min.X - Clearance;
 				double high2 = max.X + Clearance;
-				if (sweep.sfh.X > low2 && sweep.sfh.X < high2)
+				if (sweep.Start.X > low2 && sweep.Start.X < high2)
 				{
 					vertexHit = TestVertices(sweep, path, triangle, vertices);
 					facetHit = TestFacetPlaneHits(sweep, path, triangle, vertices);
@@ -392,7 +392,7 @@ internal class CollisionTester : IDisposable
 	/// <summary>
 	/// At a vertex's height above the sweep base, the tool section is a disc of radius
 	/// GetHalfChord(height). The vertex is hit when its XY distance to the sweep line is within
-	/// that radius. The two points along sfj at that distance bound the part of the path where the
+	/// that radius. The two points along UnitDirection at that distance bound the part of the path where the
 	/// tool covers it.
 	/// </summary>
 	public bool CheckCircleHit(CircleSweep sweep, CutPath path, Vector33 point, PickType type)
@@ -401,26 +401,26 @@ internal class CollisionTester : IDisposable
 		double halfChord;
 		bool result = false;
 		// Only vertices between the sweep base and one radius above it are considered.
-		if (point.Z >= sweep.sfh.Z && point.Z <= sweep.sfh.Z + GetRadius())
+		if (point.Z >= sweep.Start.Z && point.Z <= sweep.Start.Z + GetRadius())
 		{
-			projected = point.ProjectOntoLine2D(sweep.sfh, sweep.sfi - sweep.sfh);
+			projected = point.ProjectOntoLine2D(sweep.Start, sweep.End - sweep.Start);
 			double dx = point.X - projected.X;
 			double dy = point.Y - projected.Y;
 			double distance2 = dx * dx + dy * dy;
 			Vector33 offset;
 			Hit hit;
-			double height = point.Z - sweep.sfh.Z;
+			double height = point.Z - sweep.Start.Z;
 			halfChord = GetHalfChord(height);
 			if (distance2 <= halfChord * halfChord)
 			{
-				offset = Math.Sqrt(halfChord * halfChord - distance2) * sweep.sfj;
+				offset = Math.Sqrt(halfChord * halfChord - distance2) * sweep.UnitDirection;
 				Vector33 first = projected - offset;
 				Vector33 second = projected + offset;
 				hit = new Hit(point, type);
 				// The far point is sent through pzx and the near point through pzy. Swapping them
 				// would swap which path limit each one sets.
-				path.pzx(sweep.sfo(second), hit);
-				path.pzy(sweep.sfo(first), hit);
+				path.pzx(sweep.ParameterOf(second), hit);
+				path.pzy(sweep.ParameterOf(first), hit);
 				result = true;
 			}
 		}
@@ -435,17 +435,17 @@ internal class CollisionTester : IDisposable
 		horizLimitPoint1 = null;
 		horizLimitPoint2 = null;
 		intersection = null;
-		if (point.Z >= sweep.sfh.Z && point.Z <= sweep.sfh.Z + GetRadius())
+		if (point.Z >= sweep.Start.Z && point.Z <= sweep.Start.Z + GetRadius())
 		{
-			Vector33 projected = point.ProjectOntoLine2D(sweep.sfh, sweep.sfi - sweep.sfh);
+			Vector33 projected = point.ProjectOntoLine2D(sweep.Start, sweep.End - sweep.Start);
 			double distance = (point - projected).Length2D();
 			double halfChord;
 			Vector33 offset;
-			double height = point.Z - sweep.sfh.Z;
+			double height = point.Z - sweep.Start.Z;
 			halfChord = GetHalfChord(height);
 			if (distance <= halfChord)
 			{
-				offset = Math.Sqrt(halfChord * halfChord - distance * distance) * sweep.sfj;
+				offset = Math.Sqrt(halfChord * halfChord - distance * distance) * sweep.UnitDirection;
 				horizLimitPoint1 = projected - offset;
 				horizLimitPoint2 = projected + offset;
 				intersection = new Hit(point, type);
@@ -497,14 +497,14 @@ internal class CollisionTester : IDisposable
 			ux /= lengthXY;
 			uy /= lengthXY;
 		}
-		double rhsZ = 0.0 - z - skew * nz + sweep.sfh.Z + margin;
+		double rhsZ = 0.0 - z - skew * nz + sweep.Start.Z + margin;
 		s = 0.0;
 		t = 0.0;
 		// Only sweeps with exact equality in Y or in X are handled. Any other sweep direction
 		// returns false.
-		if (sweep.sfh.Y == sweep.sfi.Y)
+		if (sweep.Start.Y == sweep.End.Y)
 		{
-			double rhsY = 0.0 - y - skew * ny - slope * uy + sweep.sfh.Y;
+			double rhsY = 0.0 - y - skew * ny - slope * uy + sweep.Start.Y;
 			if (!MathUtil.SolveLinear2x2(edge1Y, edge2Y, edge1Z, edge2Z, rhsY, rhsZ, ref s, ref t))
 			{
 				return result;
@@ -515,15 +515,15 @@ internal class CollisionTester : IDisposable
 			{
 				return result;
 			}
-			// Converts the contact X into a parameter along the sweep, where 0 is sfh and 1 is
-			// sfi. This divides by a sweep length that would be zero if sfh equals sfi.
-			double intersect = 1.0 / (sweep.sfi.X - sweep.sfh.X) * (x + skew * nx + slope * ux - sweep.sfh.X + s * edge1X + t * edge2X);
+			// Converts the contact X into a parameter along the sweep, where 0 is Start and 1 is
+			// End. This divides by a sweep length that would be zero if Start equals End.
+			double intersect = 1.0 / (sweep.End.X - sweep.Start.X) * (x + skew * nx + slope * ux - sweep.Start.X + s * edge1X + t * edge2X);
 			path.pzz(intersect, hit);
 			result = true;
 		}
-		else if (sweep.sfh.X == sweep.sfi.X)
+		else if (sweep.Start.X == sweep.End.X)
 		{
-			double rhsX = 0.0 - x - skew * nx - slope * ux + sweep.sfh.X;
+			double rhsX = 0.0 - x - skew * nx - slope * ux + sweep.Start.X;
 			if (!MathUtil.SolveLinear2x2(edge1X, edge2X, edge1Z, edge2Z, rhsX, rhsZ, ref s, ref t))
 			{
 				return result;
@@ -534,7 +534,7 @@ internal class CollisionTester : IDisposable
 			{
 				return result;
 			}
-			double intersect2 = 1.0 / (sweep.sfi.Y - sweep.sfh.Y) * (y + skew * ny + slope * uy - sweep.sfh.Y + s * edge1Y + t * edge2Y);
+			double intersect2 = 1.0 / (sweep.End.Y - sweep.Start.Y) * (y + skew * ny + slope * uy - sweep.Start.Y + s * edge1Y + t * edge2Y);
 			path.pzz(intersect2, hit2);
 			result = true;
 		}
@@ -570,7 +570,7 @@ internal class CollisionTester : IDisposable
 	public bool TestEdgeSegment(CircleSweep sweep, CutPath path, Vector33 p1, Vector33 p2)
 	{
 		bool result = false;
-		if (Math.Max(p1.Z, p2.Z) >= sweep.sfh.Z)
+		if (Math.Max(p1.Z, p2.Z) >= sweep.Start.Z)
 		{
 			if (TestEdgeHorizontal(sweep, path, p1, p2))
 			{
@@ -578,11 +578,11 @@ internal class CollisionTester : IDisposable
 			}
 			else
 			{
-				if (sweep.sfh.Z + Margin <= Math.Max(p1.Z, p2.Z) && TestEdgeShaft(sweep, path, p1, p2))
+				if (sweep.Start.Z + Margin <= Math.Max(p1.Z, p2.Z) && TestEdgeShaft(sweep, path, p1, p2))
 				{
 					result = true;
 				}
-				if (sweep.sfh.Z + Margin > Math.Min(p1.Z, p2.Z) && TestEdgeWrap(sweep, path, p1, p2))
+				if (sweep.Start.Z + Margin > Math.Min(p1.Z, p2.Z) && TestEdgeWrap(sweep, path, p1, p2))
 				{
 					result = true;
 				}
@@ -600,7 +600,7 @@ internal class CollisionTester : IDisposable
 		intersec = new double[6];
 		Point3d = new Hit[6];
 		type = new bool[6];
-		if (Math.Max(p1.Z, p2.Z) >= sweep.sfh.Z)
+		if (Math.Max(p1.Z, p2.Z) >= sweep.Start.Z)
 		{
 			if (FindEdgeHorizontalHits(sweep, p1, p2, out intersec[0], out intersec[1], out Point3d[0], out Point3d[1], out type[0], out type[1]))
 			{
@@ -608,11 +608,11 @@ internal class CollisionTester : IDisposable
 			}
 			else
 			{
-				if (sweep.sfh.Z + Margin <= Math.Max(p1.Z, p2.Z) && FindEdgeShaftHits(sweep, p1, p2, out intersec[2], out intersec[3], out Point3d[2], out Point3d[3], out type[2], out type[3]))
+				if (sweep.Start.Z + Margin <= Math.Max(p1.Z, p2.Z) && FindEdgeShaftHits(sweep, p1, p2, out intersec[2], out intersec[3], out Point3d[2], out Point3d[3], out type[2], out type[3]))
 				{
 					result = true;
 				}
-				if (sweep.sfh.Z + Margin > Math.Min(p1.Z, p2.Z) && FindEdgeWrapHits(sweep, p1, p2, out intersec[4], out intersec[5], out Point3d[4], out Point3d[5], out type[4], out type[5]))
+				if (sweep.Start.Z + Margin > Math.Min(p1.Z, p2.Z) && FindEdgeWrapHits(sweep, p1, p2, out intersec[4], out intersec[5], out Point3d[4], out Point3d[5], out type[4], out type[5]))
 				{
 					result = true;
 				}
@@ -630,14 +630,14 @@ internal class CollisionTester : IDisposable
 		Vector33 direction;
 		bool result = false;
 		Vector33 crossing;
-		double height = p1.Z - sweep.sfh.Z;
+		double height = p1.Z - sweep.Start.Z;
 		if (height > 0.0 && MathUtil.IsNearZero(p2.Z - p1.Z))
 		{
 			double sweepParam;
 			double halfChord = GetHalfChord(height);
 			sweepParam = 0.0;
 			double edgeParam = 0.0;
-			if (MathUtil.IntersectSegments(p1, p2, ref edgeParam, sweep.sfh, sweep.sfi, ref sweepParam))
+			if (MathUtil.IntersectSegments(p1, p2, ref edgeParam, sweep.Start, sweep.End, ref sweepParam))
 			{
 				direction = p2 - p1;
 				crossing = p1 + edgeParam * direction;
@@ -651,17 +651,17 @@ internal class CollisionTester : IDisposable
 				Vector33 normal = flat.Perpendicular();
 				Vector33 offsetStart = crossing + halfChord * normal;
 				Vector33 offsetEnd = offsetStart + direction;
-				if (MathUtil.IntersectSegments(offsetStart, offsetEnd, ref t, sweep.sfh, sweep.sfi, ref t2))
+				if (MathUtil.IntersectSegments(offsetStart, offsetEnd, ref t, sweep.Start, sweep.End, ref t2))
 				{
 					double first = t2;
 					// Mirror of t2 about sweepParam. For example, sweepParam 0.5 and t2 0.3 give
 					// 0.7.
 					double second = sweepParam + (sweepParam - t2);
-					if (ReportEdgeHit(first, t, crossing, p1, direction, sweep, path, sweep.sfh.Z, PickType.EDGE_HORIZ))
+					if (ReportEdgeHit(first, t, crossing, p1, direction, sweep, path, sweep.Start.Z, PickType.EDGE_HORIZ))
 					{
 						result = true;
 					}
-					if (ReportEdgeHit(second, 0.0 - t, crossing, p1, direction, sweep, path, sweep.sfh.Z, PickType.EDGE_HORIZ))
+					if (ReportEdgeHit(second, 0.0 - t, crossing, p1, direction, sweep, path, sweep.Start.Z, PickType.EDGE_HORIZ))
 					{
 						result = true;
 					}
@@ -681,14 +681,14 @@ internal class CollisionTester : IDisposable
 		Point3d2 = null;
 		type = false;
 		type2 = false;
-		double height = p1.Z - sweep.sfh.Z;
+		double height = p1.Z - sweep.Start.Z;
 		if (height > 0.0 && MathUtil.IsNearZero(p2.Z - p1.Z))
 		{
 			double sweepParam;
 			double halfChord = GetHalfChord(height);
 			sweepParam = 0.0;
 			double edgeParam = 0.0;
-			if (MathUtil.IntersectSegments(p1, p2, ref edgeParam, sweep.sfh, sweep.sfi, ref sweepParam))
+			if (MathUtil.IntersectSegments(p1, p2, ref edgeParam, sweep.Start, sweep.End, ref sweepParam))
 			{
 				direction = p2 - p1;
 				crossing = p1 + edgeParam * direction;
@@ -702,13 +702,13 @@ internal class CollisionTester : IDisposable
 				Vector33 normal = flat.Perpendicular();
 				Vector33 offsetStart = crossing + halfChord * normal;
 				Vector33 offsetEnd = offsetStart + direction;
-				if (MathUtil.IntersectSegments(offsetStart, offsetEnd, ref t, sweep.sfh, sweep.sfi, ref t2))
+				if (MathUtil.IntersectSegments(offsetStart, offsetEnd, ref t, sweep.Start, sweep.End, ref t2))
 				{
 					double first = t2;
 					double second = sweepParam + (sweepParam - t2);
-					CollectEdgeHit(first, t, crossing, p1, direction, sweep.sfh.Z, PickType.EDGE_HORIZ, out intersec, out Point3d, out type);
+					CollectEdgeHit(first, t, crossing, p1, direction, sweep.Start.Z, PickType.EDGE_HORIZ, out intersec, out Point3d, out type);
 					result = true;
-					CollectEdgeHit(second, 0.0 - t, crossing, p1, direction, sweep.sfh.Z, PickType.EDGE_HORIZ, out intersec2, out Point3d2, out type2);
+					CollectEdgeHit(second, 0.0 - t, crossing, p1, direction, sweep.Start.Z, PickType.EDGE_HORIZ, out intersec2, out Point3d2, out type2);
 					result = true;
 				}
 			}
@@ -729,7 +729,7 @@ internal class CollisionTester : IDisposable
 		double t2;
 		double edgeParam = 0.0;
 		sweepParam = 0.0;
-		if (MathUtil.IntersectSegments(p1, p2, ref edgeParam, sweep.sfh, sweep.sfi, ref sweepParam))
+		if (MathUtil.IntersectSegments(p1, p2, ref edgeParam, sweep.Start, sweep.End, ref sweepParam))
 		{
 			direction = p2 - p1;
 			crossing = p1 + edgeParam * direction;
@@ -743,15 +743,15 @@ internal class CollisionTester : IDisposable
 			Vector33 offsetEnd = offsetStart + direction;
 			t = 0.0;
 			t2 = 0.0;
-			if (MathUtil.IntersectSegments(offsetStart, offsetEnd, ref t, sweep.sfh, sweep.sfi, ref t2))
+			if (MathUtil.IntersectSegments(offsetStart, offsetEnd, ref t, sweep.Start, sweep.End, ref t2))
 			{
 				double first = t2;
 				double second = sweepParam + (sweepParam - t2);
-				if (ReportEdgeHit(first, t, crossing, p1, direction, sweep, path, sweep.sfh.Z + Margin, PickType.EDGE_SHAFT))
+				if (ReportEdgeHit(first, t, crossing, p1, direction, sweep, path, sweep.Start.Z + Margin, PickType.EDGE_SHAFT))
 				{
 					result = true;
 				}
-				if (ReportEdgeHit(second, 0.0 - t, crossing, p1, direction, sweep, path, sweep.sfh.Z + Margin, PickType.EDGE_SHAFT))
+				if (ReportEdgeHit(second, 0.0 - t, crossing, p1, direction, sweep, path, sweep.Start.Z + Margin, PickType.EDGE_SHAFT))
 				{
 					result = true;
 				}
@@ -776,7 +776,7 @@ internal class CollisionTester : IDisposable
 		double edgeParam = 0.0;
 		sweepParam = 0.0;
 		result = false;
-		if (MathUtil.IntersectSegments(p1, p2, ref edgeParam, sweep.sfh, sweep.sfi, ref sweepParam))
+		if (MathUtil.IntersectSegments(p1, p2, ref edgeParam, sweep.Start, sweep.End, ref sweepParam))
 		{
 			direction = p2 - p1;
 			crossing = p1 + edgeParam * direction;
@@ -790,13 +790,13 @@ internal class CollisionTester : IDisposable
 			Vector33 offsetEnd = offsetStart + direction;
 			t = 0.0;
 			t2 = 0.0;
-			if (MathUtil.IntersectSegments(offsetStart, offsetEnd, ref t, sweep.sfh, sweep.sfi, ref t2))
+			if (MathUtil.IntersectSegments(offsetStart, offsetEnd, ref t, sweep.Start, sweep.End, ref t2))
 			{
 				double first = t2;
 				double second = sweepParam + (sweepParam - t2);
-				CollectEdgeHit(first, t, crossing, p1, direction, sweep.sfh.Z + Margin, PickType.EDGE_SHAFT, out intersec, out Point3d, out type);
+				CollectEdgeHit(first, t, crossing, p1, direction, sweep.Start.Z + Margin, PickType.EDGE_SHAFT, out intersec, out Point3d, out type);
 				result = true;
-				CollectEdgeHit(second, 0.0 - t, crossing, p1, direction, sweep.sfh.Z + Margin, PickType.EDGE_SHAFT, out intersec2, out Point3d2, out type2);
+				CollectEdgeHit(second, 0.0 - t, crossing, p1, direction, sweep.Start.Z + Margin, PickType.EDGE_SHAFT, out intersec2, out Point3d2, out type2);
 				result = true;
 			}
 		}

@@ -86,7 +86,7 @@ internal sealed class LineSegment : CollisionTester
         if (MathUtil.IsNearZero(planarLength) || MathUtil.IsNearZero(end.Z - start.Z))
             return false;
         // The edge's cylinder is cut at the height of the ball's centre.
-        double parameter = (sweep.sfh.Z + Tolerance - start.Z) / direction.Z;
+        double parameter = (sweep.Start.Z + Tolerance - start.Z) / direction.Z;
         Vector33 origin = start + parameter * direction;
         Vector33 axis = new Vector33(direction);
         axis.Z = 0.0;
@@ -97,8 +97,8 @@ internal sealed class LineSegment : CollisionTester
             return false;
         firstHit = new Hit(contact.udh().ProjectOntoLine(start, direction), PickType.EDGE_POS);
         secondHit = new Hit(contact.udi().ProjectOntoLine(start, direction), PickType.EDGE_POS);
-        firstParam = sweep.sfo(contact.udj() - new Vector33(0.0, 0.0, Margin));
-        secondParam = sweep.sfo(contact.udk() - new Vector33(0.0, 0.0, Margin));
+        firstParam = sweep.ParameterOf(contact.udj() - new Vector33(0.0, 0.0, Margin));
+        secondParam = sweep.ParameterOf(contact.udk() - new Vector33(0.0, 0.0, Margin));
         firstFound = true;
         secondFound = true;
         return true;

@@ -78,7 +78,7 @@ internal sealed partial class MillingCutCounter : MillingBase
     }
 
     /// <summary>
-    /// Returns the number of cut paths kept for this sweep and calls sweep.sfl on each one. When
+    /// Returns the number of cut paths kept for this sweep and calls sweep.AddPath on each one. When
     /// pmt is false and pmu is false, the range's X bounds keep their defaults.
     /// </summary>
     private int CollectCuts(CircleSweep sweep, double step, double depth, List<CandidateTriangle> visited)
@@ -87,7 +87,7 @@ internal sealed partial class MillingCutCounter : MillingBase
         BoundingBox range = new BoundingBox();
         if (pmt)
         {
-            double center = sweep.sfh.Y;
+            double center = sweep.Start.Y;
             range.MinX = center - tolerance;
             range.MaxX = center + tolerance;
             if (limits != null)
@@ -106,7 +106,7 @@ internal sealed partial class MillingCutCounter : MillingBase
         }
         else if (pmu)
         {
-            double center = sweep.sfh.X;
+            double center = sweep.Start.X;
             range.MinX = center - tolerance;
             range.MaxX = center + tolerance;
             if (limits != null)
@@ -122,10 +122,10 @@ internal sealed partial class MillingCutCounter : MillingBase
                 range.MaxX = interval2.High;
             }
         }
-        range.MinY = sweep.sfh.Z;
+        range.MinY = sweep.Start.Z;
         // The vertical range is depth + step when depth is positive, otherwise the tool radius.
-        // For example, sfh.Z = 5, depth = 2 and step = 0.5 give a range of 5 to 7.5.
-        range.MaxY = sweep.sfh.Z + ((depth > 0.0) ? (depth + step) : kue.GetRadius());
+        // For example, Start.Z = 5, depth = 2 and step = 0.5 give a range of 5 to 7.5.
+        range.MaxY = sweep.Start.Z + ((depth > 0.0) ? (depth + step) : kue.GetRadius());
         IEnumerable<CandidateTriangle> candidates = pmt ? this.workpiece.CandidatesForXSweep(this.setup, range) : this.workpiece.CandidatesForYSweep(this.setup, range);
         devDept.Geometry.Point3D[] vertices = this.workpiece.GetVertices(this.setup);
         List<CutPath> list = cutBuffer.Value;
@@ -140,14 +140,14 @@ internal sealed partial class MillingCutCounter : MillingBase
                     double low = triangle.pjr.Box.sfx.X - tolerance;
                     double high = triangle.pjr.Box.sfw.X + tolerance;
                     // Skip triangles whose widened extent along the sweep axis lies fully outside
-                    // the span from sfh to sfi.
-                    if (low > sweep.sfi.X || high < sweep.sfh.X)
+                    // the span from Start to End.
+                    if (low > sweep.End.X || high < sweep.Start.X)
                     {
                         continue;
                     }
-                    Vector33 lowPoint = sweep.sfo(low, sweep.sfh.Y, 0.0);
-                    Vector33 highPoint = sweep.sfo(high, sweep.sfh.Y, 0.0);
-                    if (sweep.sfm(lowPoint, highPoint))
+                    Vector33 lowPoint = sweep.NearestPoint(low, sweep.Start.Y, 0.0);
+                    Vector33 highPoint = sweep.NearestPoint(high, sweep.Start.Y, 0.0);
+                    if (sweep.CoversPart(lowPoint, highPoint))
                     {
                         continue;
                     }
@@ -156,20 +156,20 @@ internal sealed partial class MillingCutCounter : MillingBase
                 {
                     double low = triangle.pjr.Box.sfx.Y - tolerance;
                     double high = triangle.pjr.Box.sfw.Y + tolerance;
-                    if (low > sweep.sfi.Y || high < sweep.sfh.Y)
+                    if (low > sweep.End.Y || high < sweep.Start.Y)
                     {
                         continue;
                     }
-                    Vector33 lowPoint = sweep.sfo(sweep.sfh.X, low, 0.0);
-                    Vector33 highPoint = sweep.sfo(sweep.sfh.X, high, 0.0);
-                    if (sweep.sfm(lowPoint, highPoint))
+                    Vector33 lowPoint = sweep.NearestPoint(sweep.Start.X, low, 0.0);
+                    Vector33 highPoint = sweep.NearestPoint(sweep.Start.X, high, 0.0);
+                    if (sweep.CoversPart(lowPoint, highPoint))
                     {
                         continue;
                     }
                 }
                 // Skip triangles whose top Z lies within step/10 of the sweep height. With step =
                 // 1, that tolerance is 0.1.
-                if (Machining.AreEqualZ(triangle.pjr.Box.sfw.Z, sweep.sfh.Z, step / 10.0))
+                if (Machining.AreEqualZ(triangle.pjr.Box.sfw.Z, sweep.Start.Z, step / 10.0))
                 {
                     continue;
                 }
@@ -201,11 +201,11 @@ internal sealed partial class MillingCutCounter : MillingBase
                 {
                     Vector33 maxValue = new Vector33();
                     Vector33 maxValue2 = new Vector33();
-                    if (triangle.pjr.FindCrossings(ref maxValue, ref maxValue2, sweep.sfh.Z, vertices))
+                    if (triangle.pjr.FindCrossings(ref maxValue, ref maxValue2, sweep.Start.Z, vertices))
                     {
                         // The slice points are placed on the sweep plane before the hit test.
-                        maxValue.Z = sweep.sfh.Z;
-                        maxValue2.Z = sweep.sfh.Z;
+                        maxValue.Z = sweep.Start.Z;
+                        maxValue2.Z = sweep.Start.Z;
                         this.kue.CheckCircleHit(sweep, path, maxValue, PickType.VERTEX_CYL);
                         this.kue.CheckCircleHit(sweep, path, maxValue2, PickType.VERTEX_CYL);
                     }
@@ -218,17 +218,17 @@ internal sealed partial class MillingCutCounter : MillingBase
                 }
             }
         }
-        // Results go to the sweep only after enumeration ends, so sfl never runs while candidates
+        // Results go to the sweep only after enumeration ends, so AddPath never runs while candidates
         // are still being read.
         foreach (CutPath curveFigure in list)
         {
-            sweep.sfl(curveFigure);
+            sweep.AddPath(curveFigure);
         }
         return list.Count;
     }
 
     /// <summary>
-    /// Returns true when the path lies wholly outside the span from sfh to sfi along the sweep
+    /// Returns true when the path lies wholly outside the span from Start to End along the sweep
     /// axis. For a path that only partly overlaps, the start parameter is clamped to 0 or the end
     /// parameter to 1.
     /// </summary>
@@ -236,42 +236,42 @@ internal sealed partial class MillingCutCounter : MillingBase
     {
         if (pmt)
         {
-            Vector33 vertex = sweep.sfp(path.pzt);
-            if (vertex.X < sweep.sfh.X)
+            Vector33 vertex = sweep.Evaluate(path.pzt);
+            if (vertex.X < sweep.Start.X)
             {
                 path.pzt = 0.0;
             }
-            if (vertex.X >= sweep.sfi.X)
+            if (vertex.X >= sweep.End.X)
             {
                 return true;
             }
-            Vector33 vertex2 = sweep.sfp(path.pzs);
-            if (vertex2.X > sweep.sfi.X)
+            Vector33 vertex2 = sweep.Evaluate(path.pzs);
+            if (vertex2.X > sweep.End.X)
             {
                 path.pzs = 1.0;
             }
-            if (vertex2.X <= sweep.sfh.X)
+            if (vertex2.X <= sweep.Start.X)
             {
                 return true;
             }
         }
         else
         {
-            Vector33 vertex = sweep.sfp(path.pzt);
-            if (vertex.Y < sweep.sfh.Y)
+            Vector33 vertex = sweep.Evaluate(path.pzt);
+            if (vertex.Y < sweep.Start.Y)
             {
                 path.pzt = 0.0;
             }
-            if (vertex.Y >= sweep.sfi.Y)
+            if (vertex.Y >= sweep.End.Y)
             {
                 return true;
             }
-            Vector33 vertex2 = sweep.sfp(path.pzs);
-            if (vertex2.Y > sweep.sfi.Y)
+            Vector33 vertex2 = sweep.Evaluate(path.pzs);
+            if (vertex2.Y > sweep.End.Y)
             {
                 path.pzs = 1.0;
             }
-            if (vertex2.Y <= sweep.sfh.Y)
+            if (vertex2.Y <= sweep.Start.Y)
             {
                 return true;
             }

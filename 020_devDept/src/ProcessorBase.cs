@@ -29,15 +29,15 @@ internal abstract class ProcessorBase : IDisposable
     /// <summary>Adds a line with cut paths to its family; a line without paths is left out.</summary>
     public void AddSweep(CircleSweep sweep)
     {
-        if (sweep.sfr())
+        if (sweep.HasNoPaths())
         {
             return;
         }
-        if (Math.Abs(Math.Abs(sweep.sfj.X) - 1.0) < 1e-9)
+        if (Math.Abs(Math.Abs(sweep.UnitDirection.X) - 1.0) < 1e-9)
         {
             horizontalSweeps.Add(sweep);
         }
-        else if (Math.Abs(Math.Abs(sweep.sfj.Y) - 1.0) < 1e-9)
+        else if (Math.Abs(Math.Abs(sweep.UnitDirection.Y) - 1.0) < 1e-9)
         {
             verticalSweeps.Add(sweep);
         }

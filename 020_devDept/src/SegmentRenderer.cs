@@ -69,7 +69,7 @@ internal sealed class SegmentRenderer : NodeBase
             // As in CollisionTester.TestMesh, the triangle is tested on its own (no vertex array).
             if (device.TestSweptTriangle(sweep, path, triangle, null))
             {
-                sweep.sfl(path);
+                sweep.AddPath(path);
             }
         }
     }
