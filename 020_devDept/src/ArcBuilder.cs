@@ -20,20 +20,20 @@ internal static class ArcBuilder
     /// </summary>
     public static ArcCircle qrp(BulgeVertex start, BulgeVertex end)
     {
-        double bulge = Math.Abs(start.hti());
-        Vector2 chord = Vector2.Subtract(end.htn(), start.htn());
+        double bulge = Math.Abs(start.GetBulge());
+        Vector2 chord = Vector2.Subtract(end.GetPosition(), start.GetPosition());
         double length = Vector2.Length(chord);
         double radius = length * (bulge * bulge + 1.0) / (4.0 * bulge);
         double sagitta = bulge * length / 2.0;
         double apothem = radius - sagitta;
         double offsetX = -apothem * chord.Y() / length;
         double offsetY = apothem * chord.X() / length;
-        if (start.htl())
+        if (start.IsClockwise())
         {
             offsetX = -offsetX;
             offsetY = -offsetY;
         }
-        return new ArcCircle(radius, new Vector2(start.hte() + chord.X() / 2.0 + offsetX, start.htg() + chord.Y() / 2.0 + offsetY));
+        return new ArcCircle(radius, new Vector2(start.GetX() + chord.X() / 2.0 + offsetX, start.GetY() + chord.Y() / 2.0 + offsetY));
     }
 
     /// <summary>
@@ -46,40 +46,40 @@ internal static class ArcBuilder
     {
         DualBuffers result = new DualBuffers();
         if (curve == null)
-            curve = start.htp();
+            curve = start.GetCurve();
         if (curve != null)
         {
             SplitCurve(start, end, point, curve, result);
             return result;
         }
-        if (start.htk())
+        if (start.IsLine())
         {
             result.first = new BulgeVertex(start);
             result.second = new BulgeVertex(point, 0.0);
         }
-        else if (Vector2.AreClose(start.htn(), end.htn(), SplitTolerance) || Vector2.AreClose(start.htn(), point, SplitTolerance))
+        else if (Vector2.AreClose(start.GetPosition(), end.GetPosition(), SplitTolerance) || Vector2.AreClose(start.GetPosition(), point, SplitTolerance))
         {
             result.first = new BulgeVertex(point, 0.0);
-            result.second = new BulgeVertex(point, start.hti());
+            result.second = new BulgeVertex(point, start.GetBulge());
         }
-        else if (Vector2.AreClose(end.htn(), point, SplitTolerance))
+        else if (Vector2.AreClose(end.GetPosition(), point, SplitTolerance))
         {
             result.first = new BulgeVertex(start);
-            result.second = new BulgeVertex(end.htn(), 0.0);
+            result.second = new BulgeVertex(end.GetPosition(), 0.0);
         }
         else
         {
             ArcCircle arc = qrp(start, end);
             // The sweep up to the point is turned the arc's way, so that arcs of more than half a
             // turn split right too.
-            double sweep = 4.0 * Math.Atan(start.hti());
-            double firstSweep = (PointSide.hxv(arc.kic, point) - PointSide.hxv(arc.kic, start.htn())) % (2.0 * Math.PI);
+            double sweep = 4.0 * Math.Atan(start.GetBulge());
+            double firstSweep = (PointSide.hxv(arc.Center, point) - PointSide.hxv(arc.Center, start.GetPosition())) % (2.0 * Math.PI);
             if (sweep > 0.0 && firstSweep < 0.0)
                 firstSweep += 2.0 * Math.PI;
             else if (sweep < 0.0 && firstSweep > 0.0)
                 firstSweep -= 2.0 * Math.PI;
             double secondSweep = sweep - firstSweep;
-            result.first = new BulgeVertex(start.htn(), Math.Tan(firstSweep / 4.0));
+            result.first = new BulgeVertex(start.GetPosition(), Math.Tan(firstSweep / 4.0));
             result.second = new BulgeVertex(point, Math.Tan(secondSweep / 4.0));
         }
         return result;
@@ -89,36 +89,36 @@ internal static class ArcBuilder
     private static void SplitCurve(BulgeVertex start, BulgeVertex end, Vector2 point, Curve curve, DualBuffers result)
     {
         ICurve whole = curve;
-        if (Vector2.AreClose(start.htn(), point, SplitTolerance))
+        if (Vector2.AreClose(start.GetPosition(), point, SplitTolerance))
         {
             result.first = new BulgeVertex(point, 0.0);
             result.second = new BulgeVertex(point, 0.0);
-            result.second.htq(curve);
+            result.second.SetCurve(curve);
             return;
         }
-        if (Vector2.AreClose(end.htn(), point, SplitTolerance))
+        if (Vector2.AreClose(end.GetPosition(), point, SplitTolerance))
         {
             result.first = new BulgeVertex(start);
-            result.first.htq(curve);
-            result.second = new BulgeVertex(end.htn(), 0.0);
+            result.first.SetCurve(curve);
+            result.second = new BulgeVertex(end.GetPosition(), 0.0);
             return;
         }
         double t;
         whole.Project(new Point3D(point.X(), point.Y()), out t);
         ICurve head;
         ICurve tail;
-        result.first = new BulgeVertex(start.htn(), 0.0);
+        result.first = new BulgeVertex(start.GetPosition(), 0.0);
         result.second = new BulgeVertex(point, 0.0);
         if (whole.SubCurve(whole.Domain.Low, t, out head))
-            result.first.htq(head as Curve ?? head.GetNurbsForm());
+            result.first.SetCurve(head as Curve ?? head.GetNurbsForm());
         if (whole.SubCurve(t, whole.Domain.High, out tail))
-            result.second.htq(tail as Curve ?? tail.GetNurbsForm());
+            result.second.SetCurve(tail as Curve ?? tail.GetNurbsForm());
     }
 
     /// <summary>The point of the segment closest to <paramref name="point"/>.</summary>
     public static Vector2 qrt(BulgeVertex start, BulgeVertex end, Vector2 point)
     {
-        Curve curve = start.htp();
+        Curve curve = start.GetCurve();
         if (curve != null)
         {
             ICurve whole = curve;
@@ -127,19 +127,19 @@ internal static class ArcBuilder
             Point3D closest = whole.PointAt(t);
             return new Vector2(closest.X, closest.Y);
         }
-        if (start.htk())
-            return ClosestOnLine(start.htn(), end.htn(), point);
+        if (start.IsLine())
+            return ClosestOnLine(start.GetPosition(), end.GetPosition(), point);
 
         ArcCircle arc = qrp(start, end);
-        if (Vector2.AreClose(point, arc.kic))
-            return start.htn();
-        if (WithinSweep(arc.kic, start.htn(), end.htn(), start.hti(), point))
+        if (Vector2.AreClose(point, arc.Center))
+            return start.GetPosition();
+        if (WithinSweep(arc.Center, start.GetPosition(), end.GetPosition(), start.GetBulge(), point))
         {
-            Vector2 direction = Vector2.Subtract(point, arc.kic);
+            Vector2 direction = Vector2.Subtract(point, arc.Center);
             double length = Vector2.Length(direction);
-            return new Vector2(arc.kic.X() + arc.kib * direction.X() / length, arc.kic.Y() + arc.kib * direction.Y() / length);
+            return new Vector2(arc.Center.X() + arc.Radius * direction.X() / length, arc.Center.Y() + arc.Radius * direction.Y() / length);
         }
-        return PointSide.hxu(start.htn(), point) < PointSide.hxu(end.htn(), point) ? start.htn() : end.htn();
+        return PointSide.hxu(start.GetPosition(), point) < PointSide.hxu(end.GetPosition(), point) ? start.GetPosition() : end.GetPosition();
     }
 
     private static Vector2 ClosestOnLine(Vector2 p0, Vector2 p1, Vector2 point)
@@ -187,7 +187,7 @@ internal static class ArcBuilder
     /// </summary>
     public static Bounds4 qru(BulgeVertex start, BulgeVertex end)
     {
-        Curve curve = start.htp();
+        Curve curve = start.GetCurve();
         if (curve != null)
         {
             Point3D min;
@@ -195,49 +195,49 @@ internal static class ArcBuilder
             curve.ControlBoundingBox(out min, out max);
             return new Bounds4(min.X, min.Y, max.X, max.Y);
         }
-        if (start.htk())
-            return new Bounds4(Math.Min(start.hte(), end.hte()), Math.Min(start.htg(), end.htg()), Math.Max(start.hte(), end.hte()), Math.Max(start.htg(), end.htg()));
+        if (start.IsLine())
+            return new Bounds4(Math.Min(start.GetX(), end.GetX()), Math.Min(start.GetY(), end.GetY()), Math.Max(start.GetX(), end.GetX()), Math.Max(start.GetY(), end.GetY()));
 
-        double bulge = start.hti();
-        double offsetX = bulge * (end.htg() - start.htg()) / 2.0;
-        double offsetY = -bulge * (end.hte() - start.hte()) / 2.0;
-        double x1 = start.hte() + offsetX;
-        double x2 = end.hte() + offsetX;
-        double y1 = start.htg() + offsetY;
-        double y2 = end.htg() + offsetY;
+        double bulge = start.GetBulge();
+        double offsetX = bulge * (end.GetY() - start.GetY()) / 2.0;
+        double offsetY = -bulge * (end.GetX() - start.GetX()) / 2.0;
+        double x1 = start.GetX() + offsetX;
+        double x2 = end.GetX() + offsetX;
+        double y1 = start.GetY() + offsetY;
+        double y2 = end.GetY() + offsetY;
         return new Bounds4(
-            Math.Min(Math.Min(start.hte(), end.hte()), Math.Min(x1, x2)),
-            Math.Min(Math.Min(start.htg(), end.htg()), Math.Min(y1, y2)),
-            Math.Max(Math.Max(start.hte(), end.hte()), Math.Max(x1, x2)),
-            Math.Max(Math.Max(start.htg(), end.htg()), Math.Max(y1, y2)));
+            Math.Min(Math.Min(start.GetX(), end.GetX()), Math.Min(x1, x2)),
+            Math.Min(Math.Min(start.GetY(), end.GetY()), Math.Min(y1, y2)),
+            Math.Max(Math.Max(start.GetX(), end.GetX()), Math.Max(x1, x2)),
+            Math.Max(Math.Max(start.GetY(), end.GetY()), Math.Max(y1, y2)));
     }
 
     /// <summary>The length of the segment; an arc's is its radius times its sweep, 4·atan(|bulge|).</summary>
     public static double qrv(BulgeVertex start, BulgeVertex end)
     {
-        Curve curve = start.htp();
+        Curve curve = start.GetCurve();
         if (curve != null)
             return ((ICurve)curve).Length();
-        if (start.htk())
-            return Vector2.Length(Vector2.Subtract(end.htn(), start.htn()));
+        if (start.IsLine())
+            return Vector2.Length(Vector2.Subtract(end.GetPosition(), start.GetPosition()));
         ArcCircle arc = qrp(start, end);
-        return arc.kib * 4.0 * Math.Atan(Math.Abs(start.hti()));
+        return arc.Radius * 4.0 * Math.Atan(Math.Abs(start.GetBulge()));
     }
 
     /// <summary>The point halfway along the segment.</summary>
     public static Vector2 qrw(BulgeVertex start, BulgeVertex end)
     {
-        Curve curve = start.htp();
+        Curve curve = start.GetCurve();
         if (curve != null)
         {
             ICurve whole = curve;
             Point3D mid = whole.PointAt(whole.Domain.Mid);
             return new Vector2(mid.X, mid.Y);
         }
-        if (start.htk())
-            return new Vector2((start.hte() + end.hte()) / 2.0, (start.htg() + end.htg()) / 2.0);
+        if (start.IsLine())
+            return new Vector2((start.GetX() + end.GetX()) / 2.0, (start.GetY() + end.GetY()) / 2.0);
         ArcCircle arc = qrp(start, end);
-        double angle = PointSide.hxv(arc.kic, start.htn()) + 2.0 * Math.Atan(start.hti());
-        return new Vector2(arc.kic.X() + arc.kib * Math.Cos(angle), arc.kic.Y() + arc.kib * Math.Sin(angle));
+        double angle = PointSide.hxv(arc.Center, start.GetPosition()) + 2.0 * Math.Atan(start.GetBulge());
+        return new Vector2(arc.Center.X() + arc.Radius * Math.Cos(angle), arc.Center.Y() + arc.Radius * Math.Sin(angle));
     }
 }

@@ -1,16 +1,16 @@
 /// <summary>
-/// The circle an arc segment of a bulge polyline lies on: its radius <see cref="kib"/> and its
-/// centre <see cref="kic"/>.
+/// The circle an arc segment of a bulge polyline lies on: its radius <see cref="Radius"/> and its
+/// centre <see cref="Center"/>.
 /// </summary>
 internal sealed class ArcCircle
 {
-    public double kib;
+    public double Radius;
 
-    public Vector2 kic;
+    public Vector2 Center;
 
     public ArcCircle(double radius, Vector2 center)
     {
-        kib = radius;
-        kic = center;
+        Radius = radius;
+        Center = center;
     }
 }

@@ -299,7 +299,7 @@ internal sealed class AtomComparer : IComparer<BlockRecord>
 			else return 0;
 		}
 
-		Vector2 sortedOrigin = cmp[(int)a.Row].htn();
+		Vector2 sortedOrigin = cmp[(int)a.Row].GetPosition();
 
 		// Sort by distance from start point
 		double dist1 = SquaredDistance(sortedOrigin, a.Left);

@@ -166,9 +166,9 @@ internal static class BooleanOperator
         public Vector2 Middle;
         public Vector2 Normal;
 
-        public Vector2 Start => Contour[0].htn();
+        public Vector2 Start => Contour[0].GetPosition();
 
-        public Vector2 End => Contour.GetLastVertex().htn();
+        public Vector2 End => Contour.GetLastVertex().GetPosition();
     }
 
     /// <summary>The loops bounding the area where <paramref name="filled"/> holds for the windings of the loops.</summary>
@@ -184,7 +184,7 @@ internal static class BooleanOperator
             cuts[i] = new List<KeyValuePair<uint, Vector2>>();
             indices[i] = Contour3.BuildIndex(loops[i]);
             Bounds4 bounds = Contour3.GetBounds(loops[i]);
-            size = Math.Max(size, Math.Max(bounds.rim - bounds.rik, bounds.rin - bounds.ril));
+            size = Math.Max(size, Math.Max(bounds.MaxX - bounds.MinX, bounds.MaxY - bounds.MinY));
         }
         for (int i = 0; i < count; i++)
         {
@@ -286,23 +286,23 @@ internal static class BooleanOperator
                 points.Sort((a, b) => Along(start, end, a).CompareTo(Along(start, end, b)));
                 foreach (Vector2 point in points)
                 {
-                    if (Vector2.AreClose(point, current.htn(), Precision))
+                    if (Vector2.AreClose(point, current.GetPosition(), Precision))
                     {
                         currentIsCut = true;
                         continue;
                     }
-                    if (Vector2.AreClose(point, end.htn(), Precision))
+                    if (Vector2.AreClose(point, end.GetPosition(), Precision))
                     {
                         cutVertices.Add(next);
                         continue;
                     }
                     DualBuffers parts = ArcBuilder.qrq(current, end, point, null);
-                    parts.first.htd(start.htc());
-                    parts.first.hsz(start.hsy());
-                    parts.first.htb(start.hta());
-                    parts.second.htd(start.htc());
-                    parts.second.hsz(start.hsy());
-                    parts.second.htb(start.hsy());
+                    parts.first.SetLinked(start.IsLinked());
+                    parts.first.SetStartData(start.GetStartData());
+                    parts.first.SetEndData(start.GetEndData());
+                    parts.second.SetLinked(start.IsLinked());
+                    parts.second.SetStartData(start.GetStartData());
+                    parts.second.SetEndData(start.GetStartData());
                     vertices.Add(parts.first);
                     cutAt.Add(currentIsCut);
                     current = parts.second;
@@ -335,8 +335,8 @@ internal static class BooleanOperator
             while (index != to);
             piece.AddVertex(vertices[to]);
             // The last vertex ends the piece: no segment leaves it.
-            piece.GetLastVertex().htj(0.0);
-            piece.GetLastVertex().htq(null);
+            piece.GetLastVertex().SetBulge(0.0);
+            piece.GetLastVertex().SetCurve(null);
             if (Contour3.ComputeLength(piece) > Precision)
                 AddPiece(pieces, piece, loopIndex, false);
         }
@@ -346,17 +346,17 @@ internal static class BooleanOperator
     /// <summary>How far along the segment the point lies: the distance on a line, the turned angle on an arc, the parameter on a curve.</summary>
     private static double Along(BulgeVertex start, BulgeVertex end, Vector2 point)
     {
-        if (start.htt() == 2)
+        if (start.GetSegmentKind() == 2)
         {
             double t;
-            ((ICurve)start.htr()).Project(new devDept.Geometry.Point3D(point.X(), point.Y()), out t);
+            ((ICurve)start.GetFreeformCurve()).Project(new devDept.Geometry.Point3D(point.X(), point.Y()), out t);
             return t;
         }
-        if (start.htk())
-            return Vector2.Dot(Vector2.Subtract(point, start.htn()), Vector2.Subtract(end.htn(), start.htn()));
+        if (start.IsLine())
+            return Vector2.Dot(Vector2.Subtract(point, start.GetPosition()), Vector2.Subtract(end.GetPosition(), start.GetPosition()));
         ArcCircle arc = ArcBuilder.qrp(start, end);
-        double turned = PointSide.hxv(arc.kic, point) - PointSide.hxv(arc.kic, start.htn());
-        if (start.htl())
+        double turned = PointSide.hxv(arc.Center, point) - PointSide.hxv(arc.Center, start.GetPosition());
+        if (start.IsClockwise())
             turned = -turned;
         turned %= 2.0 * Math.PI;
         if (turned < -GeometryMath2.ggx)
@@ -440,8 +440,8 @@ internal static class BooleanOperator
     {
         foreach (BulgeVertex vertex in piece.Contour.GetVertices())
         {
-            if (vertex.htp() != null)
-                vertex.htq((Curve)vertex.htp().Clone());
+            if (vertex.GetCurve() != null)
+                vertex.SetCurve((Curve)vertex.GetCurve().Clone());
         }
         Contour3.Reverse2(piece.Contour);
         piece.Normal = new Vector2(-piece.Normal.X(), -piece.Normal.Y());

@@ -67,7 +67,7 @@ internal sealed partial class BooleanSolver
             if (this.pairingsByLoop[loopIndex].Count == 0)
             {
                 LoopRecord loop = this.GetLoop(loopIndex);
-                if (this.IsPointValid(loop.mwy, loop.mwz[0].htn(), offset))
+                if (this.IsPointValid(loop.mwy, loop.mwz[0].GetPosition(), offset))
                 {
                     // Loop indices are combined: 0 through outerLoops.Count - 1 are outer, and the
                     // rest are inner.
@@ -380,13 +380,13 @@ internal sealed partial class BooleanSolver
             BulgeVertex vertex = contour[(int)pair.Key];
             // Crossings on a segment are sorted along it: by curve parameter on an arc, otherwise
             // by distance from the segment start.
-            if (vertex.htt() == 2)
+            if (vertex.GetSegmentKind() == 2)
             {
-                pair.Value.Sort(0, pair.Value.Count, new BooleanSolver.CurveComparer(vertex.htr()));
+                pair.Value.Sort(0, pair.Value.Count, new BooleanSolver.CurveComparer(vertex.GetFreeformCurve()));
             }
             else
             {
-                Vector2 start = vertex.htn();
+                Vector2 start = vertex.GetPosition();
                 pair.Value.Sort(0, pair.Value.Count, new BooleanSolver.PointComparer(start));
             }
         }
@@ -402,12 +402,12 @@ internal sealed partial class BooleanSolver
             if (entries.Count != 1)
             {
                 DualBuffers split = ArcBuilder.qrq(startVertex, endVertex, entries[0].Point, null);
-                split.second.htd(startVertex.htc());
-                split.second.hsz(startVertex.hsy());
-                split.second.htb(startVertex.hsy());
-                split.first.htd(startVertex.htc());
-                split.first.hsz(startVertex.hsy());
-                split.first.htb(startVertex.hta());
+                split.second.SetLinked(startVertex.IsLinked());
+                split.second.SetStartData(startVertex.GetStartData());
+                split.second.SetEndData(startVertex.GetStartData());
+                split.first.SetLinked(startVertex.IsLinked());
+                split.first.SetStartData(startVertex.GetStartData());
+                split.first.SetEndData(startVertex.GetEndData());
                 BulgeVertex cursor = split.second;
                 for (uint k = 1U; k < entries.Count; k += 1U)
                 {
@@ -415,7 +415,7 @@ internal sealed partial class BooleanSolver
                     uint lastIndex = entries[(int)k].LoopIndex;
                     DualBuffers piece = ArcBuilder.qrq(cursor, endVertex, entries[(int)k].Point, null);
                     cursor = piece.second;
-                    if (!Vector2.AreClose(piece.first.htn(), piece.second.htn()))
+                    if (!Vector2.AreClose(piece.first.GetPosition(), piece.second.GetPosition()))
                     {
                         Vector2 midpoint = ArcBuilder.qrw(piece.first, piece.second);
                         if (this.IsPointValid(sourceIndex, midpoint, offset))
@@ -435,9 +435,9 @@ internal sealed partial class BooleanSolver
             DualBuffers tail = ArcBuilder.qrq(startVertex, endVertex, entries[entries.Count - 1].Point, null);
             BooleanSolver.ResultChain chain = new BooleanSolver.ResultChain();
             chain.Chain.AddVertex(tail.second);
-            chain.Chain.PeekLastVertex().htd(startVertex.htc());
-            chain.Chain.PeekLastVertex().hsz(startVertex.hsy());
-            chain.Chain.PeekLastVertex().htb(startVertex.hsy());
+            chain.Chain.PeekLastVertex().SetLinked(startVertex.IsLinked());
+            chain.Chain.PeekLastVertex().SetStartData(startVertex.GetStartData());
+            chain.Chain.PeekLastVertex().SetEndData(startVertex.GetStartData());
             chain.SourceLoop = loopIndex;
             chain.FirstIndex = entries[entries.Count - 1].LoopIndex;
             uint vertexIndex = nextIndex;
@@ -457,22 +457,22 @@ internal sealed partial class BooleanSolver
                     Vector2 point = found[0].Point;
                     BulgeVertex crossing = new BulgeVertex(point, 0.0);
                     uint following = GeometryMath2.ghc(vertexIndex, contour);
-                    if (Vector2.AreClose(crossing.htn(), contour[(int)following].htn()))
+                    if (Vector2.AreClose(crossing.GetPosition(), contour[(int)following].GetPosition()))
                     {
-                        crossing.htd(contour[(int)following].htc());
-                        crossing.hsz(contour[(int)following].hsy());
-                        crossing.htb(contour[(int)following].hta());
+                        crossing.SetLinked(contour[(int)following].IsLinked());
+                        crossing.SetStartData(contour[(int)following].GetStartData());
+                        crossing.SetEndData(contour[(int)following].GetEndData());
                     }
                     else
                     {
-                        crossing.htd(chain.Chain.PeekLastVertex().htc());
-                        crossing.hsz(chain.Chain.PeekLastVertex().hsy());
-                        crossing.htb(chain.Chain.PeekLastVertex().hta());
+                        crossing.SetLinked(chain.Chain.PeekLastVertex().IsLinked());
+                        crossing.SetStartData(chain.Chain.PeekLastVertex().GetStartData());
+                        crossing.SetEndData(chain.Chain.PeekLastVertex().GetEndData());
                     }
                     DualBuffers cut = ArcBuilder.qrq(chain.Chain.GetLastVertex(), contour[(int)following], point, null);
-                    cut.first.htd(chain.Chain.PeekLastVertex().htc());
-                    cut.first.hsz(chain.Chain.PeekLastVertex().hsy());
-                    cut.first.htb(chain.Chain.PeekLastVertex().hsy());
+                    cut.first.SetLinked(chain.Chain.PeekLastVertex().IsLinked());
+                    cut.first.SetStartData(chain.Chain.PeekLastVertex().GetStartData());
+                    cut.first.SetEndData(chain.Chain.PeekLastVertex().GetStartData());
                     chain.Chain.SetLastVertex(cut.first);
                     Contour3.AddOrMerge(chain.Chain, crossing);
                     chain.LastIndex = found[0].LoopIndex;

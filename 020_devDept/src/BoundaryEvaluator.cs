@@ -71,17 +71,17 @@ internal static class BoundaryEvaluator
         for (int i = 0; i < source.Count; i++)
         {
             BulgeVertex vertex = source[i];
-            Curve curve = vertex.htp();
+            Curve curve = vertex.GetCurve();
             if (curve == null)
             {
-                vertices.Add(new BulgeVertex(vertex.hte(), vertex.htg(), vertex.hti()));
+                vertices.Add(new BulgeVertex(vertex.GetX(), vertex.GetY(), vertex.GetBulge()));
                 continue;
             }
             Point3D[] points = Utility.GetPointsByChordalError(curve, Math.Max(1e-6, curve.Length() * 1e-3));
             for (int k = 0; k + 1 < points.Length; k++)
                 vertices.Add(new BulgeVertex(points[k].X, points[k].Y, 0.0));
             if (points.Length < 2)
-                vertices.Add(new BulgeVertex(vertex.hte(), vertex.htg(), 0.0));
+                vertices.Add(new BulgeVertex(vertex.GetX(), vertex.GetY(), 0.0));
         }
         return vertices;
     }
@@ -95,7 +95,7 @@ internal static class BoundaryEvaluator
         {
             BulgeVertex vertex = vertices[(count - k) % count];
             BulgeVertex segmentStart = vertices[(2 * count - k - 1) % count];
-            reversed.Add(new BulgeVertex(vertex.hte(), vertex.htg(), -segmentStart.hti()));
+            reversed.Add(new BulgeVertex(vertex.GetX(), vertex.GetY(), -segmentStart.GetBulge()));
         }
         return new Contour3(true, reversed);
     }
@@ -103,22 +103,22 @@ internal static class BoundaryEvaluator
     /// <summary>The band the distance sweeps around the segment, counter-clockwise: one capsule, or those of the chords of an arc no wider than the distance.</summary>
     private static void AddCapsules(BulgeVertex start, BulgeVertex end, double distance, List<Contour3> capsules)
     {
-        if (Vector2.AreClose(start.htn(), end.htn()))
+        if (Vector2.AreClose(start.GetPosition(), end.GetPosition()))
             return;
-        if (start.hti() == 0.0)
+        if (start.GetBulge() == 0.0)
         {
-            capsules.Add(LineCapsule(start.hte(), start.htg(), end.hte(), end.htg(), distance));
+            capsules.Add(LineCapsule(start.GetX(), start.GetY(), end.GetX(), end.GetY(), distance));
             return;
         }
         // Counter-clockwise from s to e.
-        BulgeVertex s = start.hti() > 0.0 ? start : end;
-        BulgeVertex e = start.hti() > 0.0 ? end : start;
-        double bulge = Math.Abs(start.hti());
+        BulgeVertex s = start.GetBulge() > 0.0 ? start : end;
+        BulgeVertex e = start.GetBulge() > 0.0 ? end : start;
+        double bulge = Math.Abs(start.GetBulge());
         ArcCircle circle = ArcBuilder.qrp(start, end);
-        double radius = circle.kib;
-        double cx = circle.kic.X();
-        double cy = circle.kic.Y();
-        double startAngle = Math.Atan2(s.htg() - cy, s.hte() - cx);
+        double radius = circle.Radius;
+        double cx = circle.Center.X();
+        double cy = circle.Center.Y();
+        double startAngle = Math.Atan2(s.GetY() - cy, s.GetX() - cx);
         double sweep = 4.0 * Math.Atan(bulge);
         if (distance < radius * (1.0 - 1e-9))
         {
@@ -170,37 +170,37 @@ internal static class BoundaryEvaluator
         {
             BulgeVertex start = vertices[i];
             BulgeVertex end = vertices[i + 1];
-            if (Vector2.AreClose(start.htn(), end.htn()))
+            if (Vector2.AreClose(start.GetPosition(), end.GetPosition()))
                 continue;
             double sx, sy, ex, ey;
-            if (start.hti() == 0.0)
+            if (start.GetBulge() == 0.0)
             {
-                double dx = end.hte() - start.hte();
-                double dy = end.htg() - start.htg();
+                double dx = end.GetX() - start.GetX();
+                double dy = end.GetY() - start.GetY();
                 double length = Math.Sqrt(dx * dx + dy * dy);
                 double nx = -dy / length * offset;
                 double ny = dx / length * offset;
-                sx = start.hte() + nx;
-                sy = start.htg() + ny;
-                ex = end.hte() + nx;
-                ey = end.htg() + ny;
+                sx = start.GetX() + nx;
+                sy = start.GetY() + ny;
+                ex = end.GetX() + nx;
+                ey = end.GetY() + ny;
             }
             else
             {
                 ArcCircle circle = ArcBuilder.qrp(start, end);
                 // The centre lies left of a counter-clockwise arc: a left offset comes nearer to it.
-                double radius = circle.kib - (start.hti() > 0.0 ? offset : -offset);
+                double radius = circle.Radius - (start.GetBulge() > 0.0 ? offset : -offset);
                 if (radius <= 0.0)
                     continue;
-                double scale = radius / circle.kib;
-                double cx = circle.kic.X();
-                double cy = circle.kic.Y();
-                sx = cx + (start.hte() - cx) * scale;
-                sy = cy + (start.htg() - cy) * scale;
-                ex = cx + (end.hte() - cx) * scale;
-                ey = cy + (end.htg() - cy) * scale;
+                double scale = radius / circle.Radius;
+                double cx = circle.Center.X();
+                double cy = circle.Center.Y();
+                sx = cx + (start.GetX() - cx) * scale;
+                sy = cy + (start.GetY() - cy) * scale;
+                ex = cx + (end.GetX() - cx) * scale;
+                ey = cy + (end.GetY() - cy) * scale;
             }
-            moved.Add(new BulgeVertex(sx, sy, start.hti()));
+            moved.Add(new BulgeVertex(sx, sy, start.GetBulge()));
             moved.Add(new BulgeVertex(ex, ey, 0.0));
         }
         return new Contour3(false, moved);

@@ -1,16 +1,16 @@
 /// <summary>
-/// An axis-aligned rectangle of the plane: the least x <see cref="rik"/> and y <see cref="ril"/>,
-/// the greatest x <see cref="rim"/> and y <see cref="rin"/>.
+/// An axis-aligned rectangle of the plane: the least x <see cref="MinX"/> and y <see cref="MinY"/>,
+/// the greatest x <see cref="MaxX"/> and y <see cref="MaxY"/>.
 /// </summary>
 internal sealed class Bounds4
 {
-    public double rik;
+    public double MinX;
 
-    public double ril;
+    public double MinY;
 
-    public double rim;
+    public double MaxX;
 
-    public double rin;
+    public double MaxY;
 
     public Bounds4()
     {
@@ -18,9 +18,9 @@ internal sealed class Bounds4
 
     public Bounds4(double minX, double minY, double maxX, double maxY)
     {
-        rik = minX;
-        ril = minY;
-        rim = maxX;
-        rin = maxY;
+        MinX = minX;
+        MinY = minY;
+        MaxX = maxX;
+        MaxY = maxY;
     }
 }

@@ -44,52 +44,52 @@ internal sealed class BulgeVertex
     }
 
     /// <summary>The bulge.</summary>
-    public double hsu => bulge;
+    public double Bulge => bulge;
 
     /// <summary>The position.</summary>
-    public Vector2 htn() => new Vector2(x, y);
+    public Vector2 GetPosition() => new Vector2(x, y);
 
-    public double hte() => x;
+    public double GetX() => x;
 
-    public double htg() => y;
+    public double GetY() => y;
 
-    public double hti() => bulge;
+    public double GetBulge() => bulge;
 
-    public void htj(double value) => bulge = value;
+    public void SetBulge(double value) => bulge = value;
 
     /// <summary>True when the segment is a line: no bulge and no freeform curve.</summary>
-    public bool htk() => curve == null && bulge == 0.0;
+    public bool IsLine() => curve == null && bulge == 0.0;
 
     /// <summary>True when the arc runs clockwise (negative bulge).</summary>
-    public bool htl() => bulge < 0.0;
+    public bool IsClockwise() => bulge < 0.0;
 
     /// <summary>True when the arc runs counter-clockwise (positive bulge).</summary>
-    public bool htm() => bulge > 0.0;
+    public bool IsCounterClockwise() => bulge > 0.0;
 
     /// <summary>The segment's kind: 0 a line, 1 an arc, 2 a freeform curve.</summary>
-    public int htt()
+    public int GetSegmentKind()
     {
         if (curve != null)
             return 2;
         return bulge == 0.0 ? 0 : 1;
     }
 
-    public devDept.Eyeshot.Entities.Curve htp() => curve;
+    public devDept.Eyeshot.Entities.Curve GetCurve() => curve;
 
-    public void htq(devDept.Eyeshot.Entities.Curve value) => curve = value;
+    public void SetCurve(devDept.Eyeshot.Entities.Curve value) => curve = value;
 
     /// <summary>The freeform curve of a segment of kind 2.</summary>
-    public devDept.Eyeshot.Entities.Curve htr() => curve;
+    public devDept.Eyeshot.Entities.Curve GetFreeformCurve() => curve;
 
-    public bool htc() => linked;
+    public bool IsLinked() => linked;
 
-    public void htd(bool value) => linked = value;
+    public void SetLinked(bool value) => linked = value;
 
-    public object hsy() => startData;
+    public object GetStartData() => startData;
 
-    public void hsz(object value) => startData = value;
+    public void SetStartData(object value) => startData = value;
 
-    public object hta() => endData;
+    public object GetEndData() => endData;
 
-    public void htb(object value) => endData = value;
+    public void SetEndData(object value) => endData = value;
 }

@@ -66,16 +66,16 @@ internal sealed class Contour3 : ICloneable
 	{
 		List<BulgeVertex> vertices = _vertices;
 		BulgeVertex vertex = new BulgeVertex(x, y, bulge);
-		vertex.htq(curve);
-		vertex.htd(linked);
-		vertex.hsz(startData);
-		vertex.htb(endData);
+		vertex.SetCurve(curve);
+		vertex.SetLinked(linked);
+		vertex.SetStartData(startData);
+		vertex.SetEndData(endData);
 		vertices.Add(vertex);
 	}
 
 	public void AddVertex(BulgeVertex vertex)
 	{
-		AddVertex(vertex.hte(), vertex.htg(), vertex.hti(), vertex.htp(), vertex.htc(), vertex.hsy(), vertex.hta());
+		AddVertex(vertex.GetX(), vertex.GetY(), vertex.GetBulge(), vertex.GetCurve(), vertex.IsLinked(), vertex.GetStartData(), vertex.GetEndData());
 	}
 
 	public uint VertexCount()
@@ -172,7 +172,7 @@ internal sealed class Contour3 : ICloneable
 	{
 		// Open contours, empty ones, and single vertices that are not a free curve have no area.
 		// The same guard appears in ComputeArea and ComputeWindingNumber.
-		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].htt() != 2)
+		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].GetSegmentKind() != 2)
 			return;
 
 		uint current, previous;
@@ -293,7 +293,7 @@ internal sealed class Contour3 : ICloneable
 		if (contour.VertexCount() == 0u)
 			return new Bounds4(double.PositiveInfinity, double.PositiveInfinity, double.NegativeInfinity, double.NegativeInfinity);
 
-		Bounds4 bounds = new Bounds4(contour._vertices[0].hte(), contour._vertices[0].htg(), contour._vertices[0].hte(), contour._vertices[0].htg());
+		Bounds4 bounds = new Bounds4(contour._vertices[0].GetX(), contour._vertices[0].GetY(), contour._vertices[0].GetX(), contour._vertices[0].GetY());
 		contour.ForEachSegment(contour, bounds);
 		return bounds;
 	}
@@ -305,118 +305,118 @@ internal sealed class Contour3 : ICloneable
 
 		// Kind 0 is a line. Only the end vertex is added, because the start was added by the
 		// previous edge or by GetBounds.
-		if (start.htt() == 0)
+		if (start.GetSegmentKind() == 0)
 		{
 			// An else-if is used, so a point that is below min cannot also raise max. This is
 			// correct as long as bounds already satisfies min <= max.
-			if (end.hte() < bounds.rik)
-				bounds.rik = end.hte();
-			else if (end.hte() > bounds.rim)
-				bounds.rim = end.hte();
+			if (end.GetX() < bounds.MinX)
+				bounds.MinX = end.GetX();
+			else if (end.GetX() > bounds.MaxX)
+				bounds.MaxX = end.GetX();
 
-			if (end.htg() < bounds.ril)
-				bounds.ril = end.htg();
-			else if (end.htg() > bounds.rin)
-				bounds.rin = end.htg();
+			if (end.GetY() < bounds.MinY)
+				bounds.MinY = end.GetY();
+			else if (end.GetY() > bounds.MaxY)
+				bounds.MaxY = end.GetY();
 		}
-		else if (start.htt() == 1)
+		else if (start.GetSegmentKind() == 1)
 		{
 			Bounds4 arcBounds = new Bounds4();
-			if (start.hte() < end.hte())
+			if (start.GetX() < end.GetX())
 			{
-				arcBounds.rik = start.hte();
-				arcBounds.rim = end.hte();
+				arcBounds.MinX = start.GetX();
+				arcBounds.MaxX = end.GetX();
 			}
 			else
 			{
-				arcBounds.rik = end.hte();
-				arcBounds.rim = start.hte();
+				arcBounds.MinX = end.GetX();
+				arcBounds.MaxX = start.GetX();
 			}
-			if (start.htg() < end.htg())
+			if (start.GetY() < end.GetY())
 			{
-				arcBounds.ril = start.htg();
-				arcBounds.rin = end.htg();
+				arcBounds.MinY = start.GetY();
+				arcBounds.MaxY = end.GetY();
 			}
 			else
 			{
-				arcBounds.ril = end.htg();
-				arcBounds.rin = start.htg();
+				arcBounds.MinY = end.GetY();
+				arcBounds.MaxY = start.GetY();
 			}
 
 			// The arc's bounds start from its chord's box. Each extreme of the circle (left,
 			// right, bottom, top) that the arc passes is then added. That is found from the
 			// quadrants of the endpoints and the arc direction.
 			ArcCircle arc = ArcBuilder.qrp(start, end);
-			Vector2 right = new Vector2(arc.kic.X() + arc.kib, arc.kic.Y());
-			Vector2 top = new Vector2(arc.kic.X(), arc.kic.Y() + arc.kib);
+			Vector2 right = new Vector2(arc.Center.X() + arc.Radius, arc.Center.Y());
+			Vector2 top = new Vector2(arc.Center.X(), arc.Center.Y() + arc.Radius);
 
 			// When the start shares the centre's x, the start is at the top or bottom of the
 			// circle. The direction then decides whether the arc sweeps to the left or right
 			// extreme.
-			if (GeometryMath2.gha(start.hte(), arc.kic.X()))
+			if (GeometryMath2.gha(start.GetX(), arc.Center.X()))
 			{
-				if (start.htg() > end.htg() ^ start.htl())
-					arcBounds.rik = arc.kic.X() - arc.kib;
+				if (start.GetY() > end.GetY() ^ start.IsClockwise())
+					arcBounds.MinX = arc.Center.X() - arc.Radius;
 				else
-					arcBounds.rim = right.X();
+					arcBounds.MaxX = right.X();
 			}
-			else if (GeometryMath2.gha(start.htg(), arc.kic.Y()))
+			else if (GeometryMath2.gha(start.GetY(), arc.Center.Y()))
 			{
-				if (start.hte() > end.hte() ^ start.htm())
-					arcBounds.ril = arc.kic.Y() - arc.kib;
+				if (start.GetX() > end.GetX() ^ start.IsCounterClockwise())
+					arcBounds.MinY = arc.Center.Y() - arc.Radius;
 				else
-					arcBounds.rin = top.Y();
+					arcBounds.MaxY = top.Y();
 			}
 			else
 			{
-				int startQuadrant = ClassifyEndpoint(start.htn(), arc, right, top);
-				int endQuadrant = ClassifyEndpoint(end.htn(), arc, right, top);
+				int startQuadrant = ClassifyEndpoint(start.GetPosition(), arc, right, top);
+				int endQuadrant = ClassifyEndpoint(end.GetPosition(), arc, right, top);
 
 				if (startQuadrant == 1)
 				{
 					if (endQuadrant == 2)
 					{
-						arcBounds.rin = top.Y();
+						arcBounds.MaxY = top.Y();
 					}
 					else if (endQuadrant == 3)
 					{
-						if (start.htl())
+						if (start.IsClockwise())
 						{
-							arcBounds.rim = right.X();
-							arcBounds.ril = arc.kic.Y() - arc.kib;
+							arcBounds.MaxX = right.X();
+							arcBounds.MinY = arc.Center.Y() - arc.Radius;
 						}
 						else
 						{
-							arcBounds.rin = top.Y();
-							arcBounds.rik = arc.kic.X() - arc.kib;
+							arcBounds.MaxY = top.Y();
+							arcBounds.MinX = arc.Center.X() - arc.Radius;
 						}
 					}
 					else if (endQuadrant == 4)
 					{
-						arcBounds.rim = right.X();
+						arcBounds.MaxX = right.X();
 					}
 				}
 				else if (startQuadrant == 2)
 				{
 					if (endQuadrant == 1)
 					{
-						arcBounds.rin = top.Y();
+						arcBounds.MaxY = top.Y();
 					}
 					else if (endQuadrant == 3)
 					{
-						arcBounds.rik = arc.kic.X() - arc.kib;
+						arcBounds.MinX = arc.Center.X() - arc.Radius;
 					}
 					else if (endQuadrant == 4)
 					{
-						if (start.htl())
+						if (start.IsClockwise())
 						{
-							arcBounds.rin = top.Y();
-							arcBounds.rim = right.X();
+							arcBounds.MaxY = top.Y();
+							arcBounds.MaxX = right.X();
 						}
 						else
 						{
-							arcBounds.rik = arc.kic.X() - arc.kib;
-							arcBounds.ril = arc.kic.Y() - arc.kib;
+							arcBounds.MinX = arc.Center.X() - arc.Radius;
+							arcBounds.MinY = arc.Center.Y() - arc.Radius;
 						}
 					}
 				}
@@ -424,62 +424,62 @@ internal sealed class Contour3 : ICloneable
 				{
 					if (endQuadrant == 1)
 					{
-						if (start.htl())
+						if (start.IsClockwise())
 						{
-							arcBounds.rik = arc.kic.X() - arc.kib;
-							arcBounds.rin = top.Y();
+							arcBounds.MinX = arc.Center.X() - arc.Radius;
+							arcBounds.MaxY = top.Y();
 						}
 						else
 						{
-							arcBounds.ril = arc.kic.Y() - arc.kib;
-							arcBounds.rim = right.X();
+							arcBounds.MinY = arc.Center.Y() - arc.Radius;
+							arcBounds.MaxX = right.X();
 						}
 					}
 					else if (endQuadrant == 2)
 					{
-						arcBounds.rik = arc.kic.X() - arc.kib;
+						arcBounds.MinX = arc.Center.X() - arc.Radius;
 					}
 					else if (endQuadrant == 4)
 					{
-						arcBounds.ril = arc.kic.Y() - arc.kib;
+						arcBounds.MinY = arc.Center.Y() - arc.Radius;
 					}
 				}
 				else if (endQuadrant == 1)
 				{
-					arcBounds.rim = right.X();
+					arcBounds.MaxX = right.X();
 				}
 				else if (endQuadrant == 2)
 				{
-					if (start.htl())
+					if (start.IsClockwise())
 					{
-						arcBounds.ril = arc.kic.Y() - arc.kib;
-						arcBounds.rik = arc.kic.X() - arc.kib;
+						arcBounds.MinY = arc.Center.Y() - arc.Radius;
+						arcBounds.MinX = arc.Center.X() - arc.Radius;
 					}
 					else
 					{
-						arcBounds.rim = right.X();
-						arcBounds.rin = top.Y();
+						arcBounds.MaxX = right.X();
+						arcBounds.MaxY = top.Y();
 					}
 				}
 				else if (endQuadrant == 3)
 				{
-					arcBounds.ril = arc.kic.Y() - arc.kib;
+					arcBounds.MinY = arc.Center.Y() - arc.Radius;
 				}
 			}
 
-			bounds.rik = Math.Min(bounds.rik, arcBounds.rik);
-			bounds.ril = Math.Min(bounds.ril, arcBounds.ril);
-			bounds.rim = Math.Max(bounds.rim, arcBounds.rim);
-			bounds.rin = Math.Max(bounds.rin, arcBounds.rin);
+			bounds.MinX = Math.Min(bounds.MinX, arcBounds.MinX);
+			bounds.MinY = Math.Min(bounds.MinY, arcBounds.MinY);
+			bounds.MaxX = Math.Max(bounds.MaxX, arcBounds.MaxX);
+			bounds.MaxY = Math.Max(bounds.MaxY, arcBounds.MaxY);
 		}
 		else
 		{
 			Point3D min, max;
-			start.htr().GetTightBBox(out min, out max);
-			bounds.rik = Math.Min(bounds.rik, min.X);
-			bounds.ril = Math.Min(bounds.ril, min.Y);
-			bounds.rim = Math.Max(bounds.rim, max.X);
-			bounds.rin = Math.Max(bounds.rin, max.Y);
+			start.GetFreeformCurve().GetTightBBox(out min, out max);
+			bounds.MinX = Math.Min(bounds.MinX, min.X);
+			bounds.MinY = Math.Min(bounds.MinY, min.Y);
+			bounds.MaxX = Math.Max(bounds.MaxX, max.X);
+			bounds.MaxY = Math.Max(bounds.MaxY, max.Y);
 		}
 		return true;
 	}
@@ -490,20 +490,20 @@ internal sealed class Contour3 : ICloneable
 	/// </summary>
 	internal static int ClassifyEndpoint(Vector2 point, ArcCircle arc, Vector2 right, Vector2 top)
 	{
-		if (PointSide.hya(arc.kic, right, point))
+		if (PointSide.hya(arc.Center, right, point))
 		{
-			if (PointSide.hya(arc.kic, top, point))
+			if (PointSide.hya(arc.Center, top, point))
 				return 2;
 			return 1;
 		}
-		if (PointSide.hya(arc.kic, top, point))
+		if (PointSide.hya(arc.Center, top, point))
 			return 3;
 		return 4;
 	}
 
 	public static int ComputeWindingNumber(Contour3 contour, Vector2 point)
 	{
-		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].htt() != 2)
+		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].GetSegmentKind() != 2)
 			return 0;
 
 		int winding = 0;
@@ -520,9 +520,9 @@ internal sealed class Contour3 : ICloneable
 		BulgeVertex start = contour._vertices[(int)startIndex];
 		BulgeVertex end = contour._vertices[(int)endIndex];
 
-		if (start.htt() == 0)
+		if (start.GetSegmentKind() == 0)
 			CountLineCrossings(point, start, end, ref winding);
-		else if (start.htt() == 1)
+		else if (start.GetSegmentKind() == 1)
 			CountArcCrossings(start, end, point, ref winding);
 		else
 			CountCurveCrossings(start, end, point, ref winding);
@@ -533,7 +533,7 @@ internal sealed class Contour3 : ICloneable
 	private static void CountCurveCrossings(BulgeVertex start, BulgeVertex end, Vector2 point, ref int winding)
 	{
 		double maxX = double.MinValue;
-		foreach (Point4D controlPoint in start.htr().ControlPoints2)
+		foreach (Point4D controlPoint in start.GetFreeformCurve().ControlPoints2)
 		{
 			Point3D euclid = controlPoint.Euclid;
 			if (euclid.X > maxX)
@@ -551,7 +551,7 @@ internal sealed class Contour3 : ICloneable
 			return;
 
 		Line ray = new Line(point.X(), point.Y(), rayEnd, point.Y());
-		Curve curve = start.htr();
+		Curve curve = start.GetFreeformCurve();
 
 		Circle arc;
 		if (curve.TryGetArc(out arc))
@@ -561,7 +561,7 @@ internal sealed class Contour3 : ICloneable
 			if (clockwise)
 				sweep = -sweep;
 
-			BulgeVertex last = new BulgeVertex(end.htn(), 0d);
+			BulgeVertex last = new BulgeVertex(end.GetPosition(), 0d);
 
 			// A sweep above π is split at the middle of the domain so that each half has a bulge
 			// below 1. Each half uses tan(sweep/8), for example sweep 3π/2 gives tan(3π/16).
@@ -569,7 +569,7 @@ internal sealed class Contour3 : ICloneable
 			{
 				double halfBulge = Math.Tan(sweep / 8d);
 				Point2D mid = arc.PointAt(arc.Domain.Mid);
-				BulgeVertex first = new BulgeVertex(start.htn(), halfBulge);
+				BulgeVertex first = new BulgeVertex(start.GetPosition(), halfBulge);
 				BulgeVertex middle = new BulgeVertex(mid.X, mid.Y, halfBulge);
 				CountArcCrossings(first, middle, point, ref winding);
 				CountArcCrossings(middle, last, point, ref winding);
@@ -577,7 +577,7 @@ internal sealed class Contour3 : ICloneable
 			}
 
 			double bulge = Math.Tan(sweep / 4d);
-			CountArcCrossings(new BulgeVertex(start.htn(), bulge), last, point, ref winding);
+			CountArcCrossings(new BulgeVertex(start.GetPosition(), bulge), last, point, ref winding);
 			return;
 		}
 
@@ -686,15 +686,15 @@ internal sealed class Contour3 : ICloneable
 	/// </summary>
 	public static void CountLineCrossings(Vector2 point, BulgeVertex start, BulgeVertex end, ref int winding)
 	{
-		if (start.htg() <= point.Y())
+		if (start.GetY() <= point.Y())
 		{
-			if (end.htg() > point.Y() && PointSide.hya(start.htn(), end.htn(), point))
+			if (end.GetY() > point.Y() && PointSide.hya(start.GetPosition(), end.GetPosition(), point))
 			{
 				winding = winding + 1;
 				return;
 			}
 		}
-		else if (end.htg() <= point.Y() && !PointSide.hya(start.htn(), end.htn(), point))
+		else if (end.GetY() <= point.Y() && !PointSide.hya(start.GetPosition(), end.GetPosition(), point))
 		{
 			winding = winding - 1;
 		}
@@ -703,7 +703,7 @@ internal sealed class Contour3 : ICloneable
 	public static bool IsWithinArcRadius(BulgeVertex start, BulgeVertex end, Vector2 point)
 	{
 		ArcCircle arc = ArcBuilder.qrp(start, end);
-		return PointSide.hxu(arc.kic, point) < arc.kib * arc.kib;
+		return PointSide.hxu(arc.Center, point) < arc.Radius * arc.Radius;
 	}
 
 	/// <summary>
@@ -712,12 +712,12 @@ internal sealed class Contour3 : ICloneable
 	/// </summary>
 	public static void CountArcCrossings(BulgeVertex start, BulgeVertex end, Vector2 point, ref int winding)
 	{
-		bool counterClockwise = start.htm();
-		bool side = counterClockwise ? PointSide.hya(start.htn(), end.htn(), point) : PointSide.hyb(start.htn(), end.htn(), point);
+		bool counterClockwise = start.IsCounterClockwise();
+		bool side = counterClockwise ? PointSide.hya(start.GetPosition(), end.GetPosition(), point) : PointSide.hyb(start.GetPosition(), end.GetPosition(), point);
 
-		if (start.htg() <= point.Y())
+		if (start.GetY() <= point.Y())
 		{
-			if (end.htg() > point.Y())
+			if (end.GetY() > point.Y())
 			{
 				if (counterClockwise)
 				{
@@ -742,19 +742,19 @@ internal sealed class Contour3 : ICloneable
 			{
 				// Both ends lie on or below the ray but the arc can still rise above point. It
 				// counts only when point lies between the ends in x and inside the circle.
-				if (end.hte() < point.X() && point.X() < start.hte() && IsWithinArcRadius(start, end, point))
+				if (end.GetX() < point.X() && point.X() < start.GetX() && IsWithinArcRadius(start, end, point))
 				{
 					winding = winding + 1;
 					return;
 				}
 			}
-			else if (!counterClockwise && side && start.hte() < point.X() && point.X() < end.hte() && IsWithinArcRadius(start, end, point))
+			else if (!counterClockwise && side && start.GetX() < point.X() && point.X() < end.GetX() && IsWithinArcRadius(start, end, point))
 			{
 				winding = winding - 1;
 				return;
 			}
 		}
-		else if (end.htg() <= point.Y())
+		else if (end.GetY() <= point.Y())
 		{
 			if (counterClockwise)
 			{
@@ -780,13 +780,13 @@ internal sealed class Contour3 : ICloneable
 		}
 		else if (counterClockwise && !side)
 		{
-			if (start.hte() < point.X() && point.X() < end.hte() && IsWithinArcRadius(start, end, point))
+			if (start.GetX() < point.X() && point.X() < end.GetX() && IsWithinArcRadius(start, end, point))
 			{
 				winding = winding + 1;
 				return;
 			}
 		}
-		else if (!counterClockwise && side && end.hte() < point.X() && point.X() < start.hte() && IsWithinArcRadius(start, end, point))
+		else if (!counterClockwise && side && end.GetX() < point.X() && point.X() < start.GetX() && IsWithinArcRadius(start, end, point))
 		{
 			winding = winding - 1;
 		}
@@ -816,13 +816,13 @@ internal sealed class Contour3 : ICloneable
 			for (uint i = 0u; i < contour.VertexCount() - 1u; i++)
 			{
 				Bounds4 segmentBounds = ArcBuilder.qru(contour._vertices[(int)i], contour._vertices[(int)i + 1]);
-				graphs[index].twx(segmentBounds.rik, segmentBounds.ril, segmentBounds.rim, segmentBounds.rin);
+				graphs[index].twx(segmentBounds.MinX, segmentBounds.MinY, segmentBounds.MaxX, segmentBounds.MaxY);
 			}
 
 			if (contour.IsLoop())
 			{
 				Bounds4 closingBounds = ArcBuilder.qru(contour.GetLastVertex(), contour._vertices[0]);
-				graphs[index].twx(closingBounds.rik, closingBounds.ril, closingBounds.rim, closingBounds.rin);
+				graphs[index].twx(closingBounds.MinX, closingBounds.MinY, closingBounds.MaxX, closingBounds.MaxY);
 			}
 
 			graphs[index].twy();
@@ -832,7 +832,7 @@ internal sealed class Contour3 : ICloneable
 
 	public static double ComputeArea(Contour3 contour)
 	{
-		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].htt() != 2)
+		if (!contour.IsLoop() || contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].GetSegmentKind() != 2)
 			return 0d;
 
 		double area = 0d;
@@ -852,10 +852,10 @@ internal sealed class Contour3 : ICloneable
 		// A free curve is regenerated into a polyline and its edges are summed. The edge to the
 		// next vertex is not added here; with one vertex of kind 2 the curve carries the whole
 		// loop.
-		if (start.htt() == 2)
+		if (start.GetSegmentKind() == 2)
 		{
-			start.htr().Regen(Utility.ParallelTolerance);
-			Vector2[] points = start.htr().Vertices.Select(p => new Vector2(p.X, p.Y)).ToArray();
+			start.GetFreeformCurve().Regen(Utility.ParallelTolerance);
+			Vector2[] points = start.GetFreeformCurve().Vertices.Select(p => new Vector2(p.X, p.Y)).ToArray();
 			for (int i = 1; i < points.Length; i++)
 			{
 				area = area + Cross(points[i - 1].X(), points[i - 1].Y(), points[i].X(), points[i].Y());
@@ -865,15 +865,15 @@ internal sealed class Contour3 : ICloneable
 
 		// Shoelace term for the chord. For (0,0) to (2,0) it is 0, so only the bulge correction
 		// below adds area.
-		double segmentArea = start.hte() * end.htg() - start.htg() * end.hte();
+		double segmentArea = start.GetX() * end.GetY() - start.GetY() * end.GetX();
 
-		if (!start.htk())
+		if (!start.IsLine())
 		{
 			// The bulge is the tangent of a quarter of the sweep, so the sweep is 4·atan(|bulge|).
 			// A bulge of 1 gives a half circle: angle π, radius equal to half the chord.
-			double bulge = Math.Abs(start.hti());
+			double bulge = Math.Abs(start.GetBulge());
 			double angle = 4d * Math.Atan(bulge);
-			double chord = Vector2.Length(Vector2.Subtract(end.htn(), start.htn()));
+			double chord = Vector2.Length(Vector2.Subtract(end.GetPosition(), start.GetPosition()));
 			// Radius from chord and bulge. With chord 2 and bulge 1 this gives 2·2/4 = 1.
 			double radius = chord * (bulge * bulge + 1d) / (4d * bulge);
 			double sagitta = bulge * chord / 2d;
@@ -885,7 +885,7 @@ internal sealed class Contour3 : ICloneable
 			double segment = sector - triangle;
 			// The sign of the circular segment follows the arc direction, so a clockwise arc
 			// removes area.
-			if (start.htl())
+			if (start.IsClockwise())
 				segment = -segment;
 			segmentArea += segment;
 		}
@@ -913,12 +913,12 @@ internal sealed class Contour3 : ICloneable
 			return;
 		}
 
-		if (Vector2.AreClose(contour.GetLastVertex().htn(), vertex.htn(), tolerance))
+		if (Vector2.AreClose(contour.GetLastVertex().GetPosition(), vertex.GetPosition(), tolerance))
 		{
-			contour.GetLastVertex().htj(vertex.hti());
-			contour.GetLastVertex().htd(vertex.htc());
-			contour.GetLastVertex().hsz(vertex.hsy());
-			contour.GetLastVertex().htb(vertex.hta());
+			contour.GetLastVertex().SetBulge(vertex.GetBulge());
+			contour.GetLastVertex().SetLinked(vertex.IsLinked());
+			contour.GetLastVertex().SetStartData(vertex.GetStartData());
+			contour.GetLastVertex().SetEndData(vertex.GetEndData());
 			return;
 		}
 
@@ -933,41 +933,41 @@ internal sealed class Contour3 : ICloneable
 	/// </summary>
 	public static void Reverse2(Contour3 contour)
 	{
-		if (contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].htt() != 2)
+		if (contour.VertexCount() == 0u || contour.VertexCount() == 1u && contour[0].GetSegmentKind() != 2)
 			return;
 
 		List<BulgeVertex> copy = contour.CopyVertices();
 		for (int index = 0; index < copy.Count; index++)
 		{
-			if (!copy[index].htc())
+			if (!copy[index].IsLinked())
 				continue;
 
 			int previous = (index + copy.Count - 1) % copy.Count;
-			copy[index].htd(false);
-			copy[index].htb(copy[previous].hsy());
+			copy[index].SetLinked(false);
+			copy[index].SetEndData(copy[previous].GetStartData());
 
 			do
 			{
 				index = (index + 1) % copy.Count;
 			}
-			while (copy[index].htc() && index != 0);
+			while (copy[index].IsLinked() && index != 0);
 
 			if (index == 0)
 			{
 				if (contour.IsClosed())
-					copy[index].htd(true);
+					copy[index].SetLinked(true);
 				break;
 			}
 
-			copy[index].htd(true);
+			copy[index].SetLinked(true);
 		}
 
 		List<BulgeVertex> vertices = contour.GetVertices();
 		ArrayHelper.qca(0, contour.CopyVertices().Count, vertices);
 		contour.SetVertices(vertices);
 
-		double firstBulge = contour._vertices[0].hti();
-		Curve firstCurve = contour._vertices[0].htp();
+		double firstBulge = contour._vertices[0].GetBulge();
+		Curve firstCurve = contour._vertices[0].GetCurve();
 
 		// This must run after the reversal. The edge that left vertex i now leaves vertex i-1,
 		// running the other way.
@@ -975,22 +975,22 @@ internal sealed class Contour3 : ICloneable
 		{
 			BulgeVertex previousVertex = contour._vertices[(int)i - 1];
 			BulgeVertex currentVertex = contour._vertices[(int)i];
-			previousVertex.htj(-currentVertex.hti());
-			previousVertex.htq(currentVertex.htp());
-			if (previousVertex.htp() != null)
-				previousVertex.htp().Reverse();
+			previousVertex.SetBulge(-currentVertex.GetBulge());
+			previousVertex.SetCurve(currentVertex.GetCurve());
+			if (previousVertex.GetCurve() != null)
+				previousVertex.GetCurve().Reverse();
 		}
 
-		contour.GetLastVertex().htj(-firstBulge);
-		contour.GetLastVertex().htq(firstCurve);
+		contour.GetLastVertex().SetBulge(-firstBulge);
+		contour.GetLastVertex().SetCurve(firstCurve);
 		if (firstCurve != null)
 			firstCurve.Reverse();
 
 		foreach (BulgeVertex vertex in contour._vertices)
 		{
-			object startData = vertex.hsy();
-			vertex.hsz(vertex.hta());
-			vertex.htb(startData);
+			object startData = vertex.GetStartData();
+			vertex.SetStartData(vertex.GetEndData());
+			vertex.SetEndData(startData);
 		}
 	}
 
@@ -1014,36 +1014,36 @@ internal sealed class Contour3 : ICloneable
 		BulgeVertex start = source._vertices[(int)startIndex];
 		BulgeVertex end = source._vertices[(int)endIndex];
 
-		if (start.htk())
+		if (start.IsLine())
 		{
 			target.AddVertex(start);
 			return true;
 		}
 
 		ArcCircle arc = ArcBuilder.qrp(start, end);
-		if (arc.kib < tolerance + 1e-08)
+		if (arc.Radius < tolerance + 1e-08)
 		{
 			target.AddVertex(start);
 			return true;
 		}
 
-		double startAngle = PointSide.hxv(arc.kic, start.htn());
-		double endAngle = PointSide.hxv(arc.kic, end.htn());
+		double startAngle = PointSide.hxv(arc.Center, start.GetPosition());
+		double endAngle = PointSide.hxv(arc.Center, end.GetPosition());
 		double sweep = Math.Abs(GeometryMath2.ghj(startAngle, endAngle));
 		tolerance = Math.Abs(tolerance);
 		// Step angle for a chord sagitta of at most tolerance: 2·acos(1 − tol/r). With r=10 and
 		// tol=0.1 this is about 0.283 rad, so a quarter arc gives 6 steps.
-		double step = Math.Abs(2d * Math.Acos(1d - tolerance / arc.kib));
+		double step = Math.Abs(2d * Math.Acos(1d - tolerance / arc.Radius));
 		uint count = (uint)Math.Ceiling(sweep / step);
 		step = sweep / count;
-		if (start.htl())
+		if (start.IsClockwise())
 			step = -step;
 
-		target.AddVertex(start.hte(), start.htg(), 0d, null, false, null, null);
+		target.AddVertex(start.GetX(), start.GetY(), 0d, null, false, null, null);
 		for (uint i = 1u; i < count; i++)
 		{
 			double angle = i * step + startAngle;
-			target.AddVertex(arc.kib * Math.Cos(angle) + arc.kic.X(), arc.kib * Math.Sin(angle) + arc.kic.Y(), 0d, null, false, null, null);
+			target.AddVertex(arc.Radius * Math.Cos(angle) + arc.Center.X(), arc.Radius * Math.Sin(angle) + arc.Center.Y(), 0d, null, false, null, null);
 		}
 		return true;
 	}
@@ -1061,15 +1061,15 @@ internal sealed class Contour3 : ICloneable
 
 		for (uint i = 1u; i < contour.VertexCount(); i++)
 		{
-			if (Vector2.AreClose(result.GetLastVertex().htn(), contour._vertices[(int)i].htn()))
-				result.GetLastVertex().htj(contour._vertices[(int)i].hti());
+			if (Vector2.AreClose(result.GetLastVertex().GetPosition(), contour._vertices[(int)i].GetPosition()))
+				result.GetLastVertex().SetBulge(contour._vertices[(int)i].GetBulge());
 			else
 				result.AddVertex(contour._vertices[(int)i]);
 		}
 
 		// For a loop, a last vertex equal to the first would form a zero-length closing edge, so
 		// it is removed.
-		if (result.IsLoop() && result.VertexCount() > 1u && Vector2.AreClose(result.GetLastVertex().htn(), result._vertices[0].htn()))
+		if (result.IsLoop() && result.VertexCount() > 1u && Vector2.AreClose(result.GetLastVertex().GetPosition(), result._vertices[0].GetPosition()))
 		{
 			List<BulgeVertex> vertices = result.CopyVertices();
 			vertices.RemoveAt(result.GetVertices().Count - 1);
@@ -1103,7 +1103,7 @@ internal sealed class Contour3 : ICloneable
 
 		foreach (BulgeVertex vertex in CopyVertices())
 		{
-			builder.AppendLine($"{StringTable.GetString(-1373338657)}{vertex.htn().X()}{StringTable.GetString(-1373325966)}{vertex.htn().Y()}{StringTable.GetString(-1373325966)}{vertex.hsu}{StringTable.GetString(-1373338665)}");
+			builder.AppendLine($"{StringTable.GetString(-1373338657)}{vertex.GetPosition().X()}{StringTable.GetString(-1373325966)}{vertex.GetPosition().Y()}{StringTable.GetString(-1373325966)}{vertex.Bulge}{StringTable.GetString(-1373338665)}");
 		}
 
 		return builder.ToString();

@@ -41,7 +41,7 @@ internal sealed class GeometryListWrapper
         for (uint count = contour.VertexCount(), i = 0; i < count; i++)
         {
             BulgeVertex vertex = contour[(int)(i)];
-            points[(int)(i)] = new GeometryListWrapper.Point3D2(vertex.hte(), vertex.htg(), vertex.hti());
+            points[(int)(i)] = new GeometryListWrapper.Point3D2(vertex.GetX(), vertex.GetY(), vertex.GetBulge());
         }
     }
 
@@ -376,10 +376,10 @@ internal sealed class GeometryListWrapper
         try
         {
             Bounds4 bounds = Contour3.GetBounds(wrapper.Geometry);
-            minX = bounds.rik;
-            minY = bounds.ril;
-            maxX = bounds.rim;
-            maxY = bounds.rin;
+            minX = bounds.MinX;
+            minY = bounds.MinY;
+            maxX = bounds.MaxX;
+            maxY = bounds.MaxY;
         }
         catch (System.Exception exception)
         {

@@ -66,7 +66,7 @@ internal sealed class IntersectionTester
         BulgeVertex u2 = second[(int)end];
         Bounds4 bounds = ArcBuilder.qru(u1, u2);
         results.Clear();
-        firstIndex.txb(bounds.rik - Precision, bounds.ril - Precision, bounds.rim + Precision, bounds.rin + Precision, results, stack);
+        firstIndex.txb(bounds.MinX - Precision, bounds.MinY - Precision, bounds.MaxX + Precision, bounds.MaxY + Precision, results, stack);
         bool secondEndsHere = !second.IsClosed() && end == second.VertexCount() - 1u;
         foreach (uint i1 in results)
         {
@@ -84,9 +84,9 @@ internal sealed class IntersectionTester
             }
             foreach (Vector2 point in points)
             {
-                if (!firstEndsHere && Vector2.AreClose(point, v2.htn(), Precision))
+                if (!firstEndsHere && Vector2.AreClose(point, v2.GetPosition(), Precision))
                     continue;
-                if (!secondEndsHere && Vector2.AreClose(point, u2.htn(), Precision))
+                if (!secondEndsHere && Vector2.AreClose(point, u2.GetPosition(), Precision))
                     continue;
                 intersects.Add(new IntersectionTester(i1, start, point));
             }
@@ -102,22 +102,22 @@ internal sealed class IntersectionTester
     internal static bool Intersect(BulgeVertex v1, BulgeVertex v2, BulgeVertex u1, BulgeVertex u2, out List<Vector2> points)
     {
         points = new List<Vector2>(2);
-        if (v1.htt() == 2 || u1.htt() == 2)
+        if (v1.GetSegmentKind() == 2 || u1.GetSegmentKind() == 2)
         {
             foreach (Point3D point in Utility.Intersection(ToCurve(v1, v2), ToCurve(u1, u2), 0.0, false))
                 AddDistinct(points, new Vector2(point.X, point.Y));
             return false;
         }
-        if (v1.htk() && u1.htk())
-            return IntersectLines(v1.htn(), v2.htn(), u1.htn(), u2.htn(), points);
-        if (v1.htk())
+        if (v1.IsLine() && u1.IsLine())
+            return IntersectLines(v1.GetPosition(), v2.GetPosition(), u1.GetPosition(), u2.GetPosition(), points);
+        if (v1.IsLine())
         {
-            IntersectLineArc(v1.htn(), v2.htn(), u1, u2, points);
+            IntersectLineArc(v1.GetPosition(), v2.GetPosition(), u1, u2, points);
             return false;
         }
-        if (u1.htk())
+        if (u1.IsLine())
         {
-            IntersectLineArc(u1.htn(), u2.htn(), v1, v2, points);
+            IntersectLineArc(u1.GetPosition(), u2.GetPosition(), v1, v2, points);
             return false;
         }
         return IntersectArcs(v1, v2, u1, u2, points);
@@ -136,18 +136,18 @@ internal sealed class IntersectionTester
     /// <summary>The segment as a curve entity of the XY plane.</summary>
     private static ICurve ToCurve(BulgeVertex start, BulgeVertex end)
     {
-        if (start.htt() == 2)
-            return start.htr();
-        Point3D from = new Point3D(start.hte(), start.htg(), 0.0);
-        Point3D to = new Point3D(end.hte(), end.htg(), 0.0);
-        if (start.htk())
+        if (start.GetSegmentKind() == 2)
+            return start.GetFreeformCurve();
+        Point3D from = new Point3D(start.GetX(), start.GetY(), 0.0);
+        Point3D to = new Point3D(end.GetX(), end.GetY(), 0.0);
+        if (start.IsLine())
             return new Line(from, to);
         ArcCircle arc = ArcBuilder.qrp(start, end);
-        double sweep = 4.0 * Math.Atan(Math.Abs(start.hti()));
+        double sweep = 4.0 * Math.Atan(Math.Abs(start.GetBulge()));
         // An arc entity runs counter-clockwise, so a clockwise segment starts at its end.
-        Vector2 first = start.htm() ? start.htn() : end.htn();
-        double startAngle = PointSide.hxv(arc.kic, first);
-        return new Arc(new Point3D(arc.kic.X(), arc.kic.Y(), 0.0), arc.kib, startAngle, startAngle + sweep);
+        Vector2 first = start.IsCounterClockwise() ? start.GetPosition() : end.GetPosition();
+        double startAngle = PointSide.hxv(arc.Center, first);
+        return new Arc(new Point3D(arc.Center.X(), arc.Center.Y(), 0.0), arc.Radius, startAngle, startAngle + sweep);
     }
 
     private static double Cross(Vector2 a, Vector2 b)
@@ -237,16 +237,16 @@ internal sealed class IntersectionTester
     {
         ArcCircle arc = ArcBuilder.qrp(a1, a2);
         Vector2 d = Vector2.Subtract(p1, p0);
-        Vector2 f = Vector2.Subtract(p0, arc.kic);
+        Vector2 f = Vector2.Subtract(p0, arc.Center);
         double a = Vector2.Dot(d, d);
         if (a < GeometryMath2.ggx * GeometryMath2.ggx)
         {
-            if (Math.Abs(Vector2.Length(f) - arc.kib) < Precision && InSweep(a1, a2, arc, p0))
+            if (Math.Abs(Vector2.Length(f) - arc.Radius) < Precision && InSweep(a1, a2, arc, p0))
                 points.Add(p0);
             return;
         }
         double b = 2.0 * Vector2.Dot(f, d);
-        double c = Vector2.Dot(f, f) - arc.kib * arc.kib;
+        double c = Vector2.Dot(f, f) - arc.Radius * arc.Radius;
         double discriminant = b * b - 4.0 * a * c;
         List<double> parameters = new List<double>(2);
         if (Math.Abs(discriminant) <= GeometryMath2.ggx * Math.Max(1.0, b * b))
@@ -272,10 +272,10 @@ internal sealed class IntersectionTester
     /// <summary>True when the point of the circle lies on the arc's sweep.</summary>
     private static bool InSweep(BulgeVertex a1, BulgeVertex a2, ArcCircle arc, Vector2 point)
     {
-        if (Vector2.AreClose(point, a1.htn(), Precision) || Vector2.AreClose(point, a2.htn(), Precision))
+        if (Vector2.AreClose(point, a1.GetPosition(), Precision) || Vector2.AreClose(point, a2.GetPosition(), Precision))
             return true;
-        double sweep = 4.0 * Math.Atan(a1.hti());
-        double angle = Normalize(PointSide.hxv(arc.kic, point) - PointSide.hxv(arc.kic, a1.htn()));
+        double sweep = 4.0 * Math.Atan(a1.GetBulge());
+        double angle = Normalize(PointSide.hxv(arc.Center, point) - PointSide.hxv(arc.Center, a1.GetPosition()));
         if (sweep >= 0.0)
             return angle <= sweep + GeometryMath2.ggx;
         return angle == 0.0 || angle - 2.0 * Math.PI >= sweep - GeometryMath2.ggx;
@@ -296,20 +296,20 @@ internal sealed class IntersectionTester
     {
         ArcCircle arc1 = ArcBuilder.qrp(v1, v2);
         ArcCircle arc2 = ArcBuilder.qrp(u1, u2);
-        Vector2 between = Vector2.Subtract(arc2.kic, arc1.kic);
+        Vector2 between = Vector2.Subtract(arc2.Center, arc1.Center);
         double distance = Vector2.Length(between);
-        if (distance < GeometryMath2.ggx && Math.Abs(arc1.kib - arc2.kib) < GeometryMath2.ggx)
+        if (distance < GeometryMath2.ggx && Math.Abs(arc1.Radius - arc2.Radius) < GeometryMath2.ggx)
             return IntersectCoincidentArcs(v1, v2, u1, u2, arc1, points);
-        if (distance > arc1.kib + arc2.kib + GeometryMath2.ggx || distance < Math.Abs(arc1.kib - arc2.kib) - GeometryMath2.ggx || distance < GeometryMath2.ggx)
+        if (distance > arc1.Radius + arc2.Radius + GeometryMath2.ggx || distance < Math.Abs(arc1.Radius - arc2.Radius) - GeometryMath2.ggx || distance < GeometryMath2.ggx)
             return false;
 
         // The foot of the common chord on the line of centres, and the half chord.
-        double along = (arc1.kib * arc1.kib - arc2.kib * arc2.kib + distance * distance) / (2.0 * distance);
-        double half = Math.Sqrt(Math.Max(0.0, arc1.kib * arc1.kib - along * along));
+        double along = (arc1.Radius * arc1.Radius - arc2.Radius * arc2.Radius + distance * distance) / (2.0 * distance);
+        double half = Math.Sqrt(Math.Max(0.0, arc1.Radius * arc1.Radius - along * along));
         double ux = between.X() / distance;
         double uy = between.Y() / distance;
-        double footX = arc1.kic.X() + along * ux;
-        double footY = arc1.kic.Y() + along * uy;
+        double footX = arc1.Center.X() + along * ux;
+        double footY = arc1.Center.Y() + along * uy;
         Vector2 first = new Vector2(footX - half * uy, footY + half * ux);
         Vector2 second = new Vector2(footX + half * uy, footY - half * ux);
         foreach (Vector2 point in half < GeometryMath2.ggx ? new[] { first } : new[] { first, second })
@@ -323,14 +323,14 @@ internal sealed class IntersectionTester
     private static bool IntersectCoincidentArcs(BulgeVertex v1, BulgeVertex v2, BulgeVertex u1, BulgeVertex u2, ArcCircle arc, List<Vector2> points)
     {
         // Both arcs are taken counter-clockwise: from the start angle over a positive sweep.
-        Vector2 firstStart = v1.htm() ? v1.htn() : v2.htn();
-        Vector2 firstEnd = v1.htm() ? v2.htn() : v1.htn();
-        Vector2 secondStart = u1.htm() ? u1.htn() : u2.htn();
-        Vector2 secondEnd = u1.htm() ? u2.htn() : u1.htn();
-        double firstAngle = Normalize(PointSide.hxv(arc.kic, firstStart));
-        double firstSweep = 4.0 * Math.Atan(Math.Abs(v1.hti()));
-        double secondAngle = Normalize(PointSide.hxv(arc.kic, secondStart));
-        double secondSweep = 4.0 * Math.Atan(Math.Abs(u1.hti()));
+        Vector2 firstStart = v1.IsCounterClockwise() ? v1.GetPosition() : v2.GetPosition();
+        Vector2 firstEnd = v1.IsCounterClockwise() ? v2.GetPosition() : v1.GetPosition();
+        Vector2 secondStart = u1.IsCounterClockwise() ? u1.GetPosition() : u2.GetPosition();
+        Vector2 secondEnd = u1.IsCounterClockwise() ? u2.GetPosition() : u1.GetPosition();
+        double firstAngle = Normalize(PointSide.hxv(arc.Center, firstStart));
+        double firstSweep = 4.0 * Math.Atan(Math.Abs(v1.GetBulge()));
+        double secondAngle = Normalize(PointSide.hxv(arc.Center, secondStart));
+        double secondSweep = 4.0 * Math.Atan(Math.Abs(u1.GetBulge()));
 
         bool secondStartsInFirst = Within(firstAngle, firstSweep, secondAngle);
         bool secondEndsInFirst = Within(firstAngle, firstSweep, secondAngle + secondSweep);
@@ -369,7 +369,7 @@ internal sealed class IntersectionTester
             return false;
         }
         // The stretch is reported in the direction of the second segment.
-        if (!u1.htm())
+        if (!u1.IsCounterClockwise())
         {
             Vector2 swap = from;
             from = to;
@@ -403,7 +403,7 @@ internal sealed class IntersectionTester
         // Each stretch is turned to run along the first polyline.
         foreach (BlockRecord record in coincident)
         {
-            Vector2 start = first[(int)record.Row].htn();
+            Vector2 start = first[(int)record.Row].GetPosition();
             if (PointSide.hxu(start, record.Left) > PointSide.hxu(start, record.Right))
             {
                 Vector2 swap = record.Left;
@@ -419,7 +419,7 @@ internal sealed class IntersectionTester
             BlockRecord record = coincident[i];
             BulgeVertex v1 = first[(int)record.Row];
             BulgeVertex v2 = first[(int)GeometryMath2.ghc(record.Row, first)];
-            if (i > 0 && Vector2.AreClose(record.Left, slice.GetLastVertex().htn(), Precision))
+            if (i > 0 && Vector2.AreClose(record.Left, slice.GetLastVertex().GetPosition(), Precision))
             {
                 // The stretch continues the slice.
                 slice.GetVertices().RemoveAt(slice.GetVertices().Count - 1);
@@ -440,7 +440,7 @@ internal sealed class IntersectionTester
         {
             Contour3 last = result.Items[result.Items.Count - 1];
             Contour3 head = result.Items[0];
-            if (Vector2.AreClose(last.GetLastVertex().htn(), head[0].htn(), Precision))
+            if (Vector2.AreClose(last.GetLastVertex().GetPosition(), head[0].GetPosition(), Precision))
             {
                 last.GetVertices().RemoveAt(last.GetVertices().Count - 1);
                 last.GetVertices().AddRange(head.GetVertices());
@@ -467,8 +467,8 @@ internal sealed class IntersectionTester
         // A slice that starts at a segment's start is reported on the segment before it.
         IntersectionTester start = new IntersectionTester();
         start.gec = record.Left;
-        start.gdy = Vector2.AreClose(v1.htn(), record.Left, Precision) ? Previous(record.Row, first) : record.Row;
-        start.gdz = Vector2.AreClose(u1.htn(), record.Left, Precision) ? Previous(record.Column, second) : record.Column;
+        start.gdy = Vector2.AreClose(v1.GetPosition(), record.Left, Precision) ? Previous(record.Row, first) : record.Row;
+        start.gdz = Vector2.AreClose(u1.GetPosition(), record.Left, Precision) ? Previous(record.Column, second) : record.Column;
         result.Leading.Add(start);
     }
 
@@ -479,7 +479,7 @@ internal sealed class IntersectionTester
         IntersectionTester end = new IntersectionTester();
         end.gec = record.Right;
         end.gdy = record.Row;
-        end.gdz = Vector2.AreClose(second[(int)record.Column].htn(), record.Right, Precision) ? Previous(record.Column, second) : record.Column;
+        end.gdz = Vector2.AreClose(second[(int)record.Column].GetPosition(), record.Right, Precision) ? Previous(record.Column, second) : record.Column;
         result.Trailing.Add(end);
     }
 
@@ -491,18 +491,18 @@ internal sealed class IntersectionTester
     /// <summary>The direction of the segment at the point: the chord of a line, the arc's tangent.</summary>
     internal static Vector2 Tangent(BulgeVertex start, BulgeVertex end, Vector2 point)
     {
-        if (start.htt() == 2)
+        if (start.GetSegmentKind() == 2)
         {
-            ICurve curve = start.htr();
+            ICurve curve = start.GetFreeformCurve();
             double t;
             curve.Project(new Point3D(point.X(), point.Y()), out t);
             Vector3D tangent = curve.TangentAt(t);
             return new Vector2(tangent.X, tangent.Y);
         }
-        if (start.htk())
-            return Vector2.Subtract(end.htn(), start.htn());
+        if (start.IsLine())
+            return Vector2.Subtract(end.GetPosition(), start.GetPosition());
         ArcCircle arc = ArcBuilder.qrp(start, end);
-        Vector2 radius = Vector2.Subtract(point, arc.kic);
-        return start.htm() ? new Vector2(-radius.Y(), radius.X()) : new Vector2(radius.Y(), -radius.X());
+        Vector2 radius = Vector2.Subtract(point, arc.Center);
+        return start.IsCounterClockwise() ? new Vector2(-radius.Y(), radius.X()) : new Vector2(radius.Y(), -radius.X());
     }
 }

@@ -16,8 +16,8 @@ internal sealed class NearestPointFinder {
     public void Search(Contour3 contour, Vector2 point) {
         if (contour.GetVertices().Count == 1) {
             bestIndex = 0;
-            bestDistance = Vector2.Length(Vector2.Subtract(point, contour[0].htn()));
-            bestPoint = contour[0].htn();
+            bestDistance = Vector2.Length(Vector2.Subtract(point, contour[0].GetPosition()));
+            bestPoint = contour[0].GetPosition();
             return;
         }
         // TestSegment compares squared distances; the square root is taken once at the end. The
@@ -25,7 +25,7 @@ internal sealed class NearestPointFinder {
         bestDistance = double.PositiveInfinity;
         contour.ForEachSegment(contour, point);
         uint candidate = GeometryMath2.ghc(bestIndex, contour);
-        if (Vector2.AreClose(bestPoint, contour[(int)candidate].htn()))
+        if (Vector2.AreClose(bestPoint, contour[(int)candidate].GetPosition()))
             bestIndex = candidate;
         // On an open contour the best index is kept as a segment start, so it never names the last
         // vertex.

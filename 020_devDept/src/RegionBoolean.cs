@@ -681,13 +681,13 @@ internal static class RegionBoolean
 					for (int j = 0; j < array[i].Length; j++)
 					{
 						array[i][j] = last.CopyVertices()[j];
-						array[i][j].htb(last.CopyVertices()[j + 1].hta());
+						array[i][j].SetEndData(last.CopyVertices()[j + 1].GetEndData());
 					}
 				}
 				BulgeVertex lastVertex = last.CopyVertices()[last.CopyVertices().Count - 1];
 				// The chain is closed when the first start point matches the last end point within
 				// tolerance on X and Y.
-				bool closed = Math.Abs(array[0][0].hte() - lastVertex.hte()) <= Utility.ChainingTolerance && Math.Abs(array[0][0].htg() - lastVertex.htg()) <= Utility.ChainingTolerance;
+				bool closed = Math.Abs(array[0][0].GetX() - lastVertex.GetX()) <= Utility.ChainingTolerance && Math.Abs(array[0][0].GetY() - lastVertex.GetY()) <= Utility.ChainingTolerance;
 				List<BulgeVertex> vertices = new List<BulgeVertex>(array.Length * 2);
 				for (int k = 0; k < array.Length; k++)
 				{
@@ -702,7 +702,7 @@ internal static class RegionBoolean
 					int index = vertices.Count - 1;
 					// The closing vertex is dropped when it coincides with the first one, because
 					// a closed chain already joins back to its start.
-					if (Vector2.AreClose(vertices[0].htn(), vertices[index].htn(), GeometryMath2.ggx))
+					if (Vector2.AreClose(vertices[0].GetPosition(), vertices[index].GetPosition(), GeometryMath2.ggx))
 					{
 						vertices.RemoveAt(index);
 					}
@@ -712,11 +712,11 @@ internal static class RegionBoolean
 				// closed chain vertex 0 wraps round to the last one.
 				for (int k = 1; k < chain.CopyVertices().Count; k++)
 				{
-					chain.CopyVertices()[k].htb(chain.CopyVertices()[k - 1].hsy());
+					chain.CopyVertices()[k].SetEndData(chain.CopyVertices()[k - 1].GetStartData());
 				}
 				if (chain.IsClosed())
 				{
-					chain.CopyVertices()[0].htb(chain.CopyVertices()[chain.CopyVertices().Count - 1].hsy());
+					chain.CopyVertices()[0].SetEndData(chain.CopyVertices()[chain.CopyVertices().Count - 1].GetStartData());
 				}
 			}
 		}
@@ -736,10 +736,10 @@ internal static class RegionBoolean
 		for (int i = 0; i < num; i++)
 		{
 			chain.AddVertex(linearPath.Vertices[i].X, linearPath.Vertices[i].Y, 0.0, null, false, null, null);
-			chain.CopyVertices()[i].htb(linearPath);
-			chain.CopyVertices()[i].hsz(linearPath);
-			chain.CopyVertices()[i].hsz(linearPath);
-			chain.CopyVertices()[i].hsz(linearPath);
+			chain.CopyVertices()[i].SetEndData(linearPath);
+			chain.CopyVertices()[i].SetStartData(linearPath);
+			chain.CopyVertices()[i].SetStartData(linearPath);
+			chain.CopyVertices()[i].SetStartData(linearPath);
 		}
 		return chain;
 	}
@@ -750,10 +750,10 @@ internal static class RegionBoolean
 		chain.AddVertex(line.StartPoint.X, line.StartPoint.Y, 0.0, null, false, null, null);
 		chain.AddVertex(line.EndPoint.X, line.EndPoint.Y, 0.0, null, false, null, null);
 		chain.SetClosed(false);
-		chain.CopyVertices()[0].htb(line);
-		chain.CopyVertices()[1].htb(line);
-		chain.CopyVertices()[0].hsz(line);
-		chain.CopyVertices()[1].hsz(line);
+		chain.CopyVertices()[0].SetEndData(line);
+		chain.CopyVertices()[1].SetEndData(line);
+		chain.CopyVertices()[0].SetStartData(line);
+		chain.CopyVertices()[1].SetStartData(line);
 		return chain;
 	}
 
@@ -765,18 +765,18 @@ internal static class RegionBoolean
 		{
 			chain.AddVertex(curve.ControlPoints[0].Euclid.X, curve.ControlPoints[0].Euclid.Y, 0.0, curve, false, null, null);
 			chain.SetClosed(curve.IsClosed);
-			chain.CopyVertices()[0].htb(curve);
-			chain.CopyVertices()[0].hsz(curve);
+			chain.CopyVertices()[0].SetEndData(curve);
+			chain.CopyVertices()[0].SetStartData(curve);
 		}
 		else
 		{
 			chain.AddVertex(curve.ControlPoints[0].Euclid.X, curve.ControlPoints[0].Euclid.Y, 0.0, curve, false, null, null);
 			chain.AddVertex(curve.ControlPoints.Last().Euclid.X, curve.ControlPoints.Last().Euclid.Y, 0.0, null, false, null, null);
 			chain.SetClosed(curve.IsClosed);
-			chain.CopyVertices()[0].htb(curve);
-			chain.CopyVertices()[1].htb(curve);
-			chain.CopyVertices()[0].hsz(curve);
-			chain.CopyVertices()[1].hsz(curve);
+			chain.CopyVertices()[0].SetEndData(curve);
+			chain.CopyVertices()[1].SetEndData(curve);
+			chain.CopyVertices()[0].SetStartData(curve);
+			chain.CopyVertices()[1].SetStartData(curve);
 		}
 		return chain;
 	}
@@ -791,10 +791,10 @@ internal static class RegionBoolean
 		chain.AddVertex(circle.StartPoint.X, circle.StartPoint.Y, num, null, false, null, null);
 		chain.AddVertex(mid.X, mid.Y, num, null, false, null, null);
 		chain.SetClosed(true);
-		chain.CopyVertices()[0].hsz(circle);
-		chain.CopyVertices()[0].htb(circle);
-		chain.CopyVertices()[1].hsz(circle);
-		chain.CopyVertices()[1].htb(circle);
+		chain.CopyVertices()[0].SetStartData(circle);
+		chain.CopyVertices()[0].SetEndData(circle);
+		chain.CopyVertices()[1].SetStartData(circle);
+		chain.CopyVertices()[1].SetEndData(circle);
 		return chain;
 	}
 
@@ -814,12 +814,12 @@ internal static class RegionBoolean
 			chain.AddVertex(second.CopyVertices()[1]);
 			foreach (BulgeVertex vertex in chain.CopyVertices())
 			{
-				vertex.hsz(arc);
-				vertex.htb(arc);
+				vertex.SetStartData(arc);
+				vertex.SetEndData(arc);
 			}
 			return chain;
 		}
-		Vector2 center = new ArcCircle(arc.Radius, ToVector2(arc.Center.AsVector)).kic;
+		Vector2 center = new ArcCircle(arc.Radius, ToVector2(arc.Center.AsVector)).Center;
 		double endAngle = PointSide.hxv(center, ToVector2(arc.EndPoint.AsVector));
 		// The bulge is the tangent of a quarter of the swept angle; a 90° arc gives tan(22.5°),
 		// about 0.414. Values below 1e-5 are snapped to zero, which makes the segment straight.
@@ -836,10 +836,10 @@ internal static class RegionBoolean
 		chain2.AddVertex(arc.StartPoint.X, arc.StartPoint.Y, num, null, false, null, null);
 		chain2.AddVertex(arc.EndPoint.X, arc.EndPoint.Y, 0.0, null, false, null, null);
 		chain2.SetClosed(false);
-		chain2.CopyVertices()[0].hsz(arc);
-		chain2.CopyVertices()[0].htb(arc);
-		chain2.CopyVertices()[1].hsz(arc);
-		chain2.CopyVertices()[1].htb(arc);
+		chain2.CopyVertices()[0].SetStartData(arc);
+		chain2.CopyVertices()[0].SetEndData(arc);
+		chain2.CopyVertices()[1].SetStartData(arc);
+		chain2.CopyVertices()[1].SetEndData(arc);
 		return chain2;
 	}
 
@@ -852,7 +852,7 @@ internal static class RegionBoolean
 	{
 		if (a is BulgeVertex vertex)
 		{
-			return new Point3D(vertex.hte(), vertex.htg());
+			return new Point3D(vertex.GetX(), vertex.GetY());
 		}
 		if (a is Vector2 vector)
 		{
@@ -878,7 +878,7 @@ internal static class RegionBoolean
 		double radius = 0.0;
 		// An empty contour, or one with a single vertex and no freeform curve, yields null rather
 		// than an empty array.
-		if (contour.CopyVertices().Count == 0 || contour.CopyVertices().Count == 1 && contour[0].htp() == null)
+		if (contour.CopyVertices().Count == 0 || contour.CopyVertices().Count == 1 && contour[0].GetCurve() == null)
 		{
 			return null;
 		}
@@ -894,17 +894,17 @@ internal static class RegionBoolean
 			// over their sources, so no zero-length segment is built.
 			if (distance < tolerance)
 			{
-				start.hsz(end.hsy());
-				start.htq(end.htp());
+				start.SetStartData(end.GetStartData());
+				start.SetCurve(end.GetCurve());
 			}
-			else if (distance < 1E-08 && start.htt() == 0 && start.hsy() is TrimCurve && start.hta() == end.hta())
+			else if (distance < 1E-08 && start.GetSegmentKind() == 0 && start.GetStartData() is TrimCurve && start.GetEndData() == end.GetEndData())
 			{
-				start.hsz(end.hsy());
+				start.SetStartData(end.GetStartData());
 			}
 			else
 			{
 				AppendSegment(start, end, curves, ref current, previousBulge, ref radius, forceLines, arcProps != null, ignoreSources);
-				previousBulge = start.hti();
+				previousBulge = start.GetBulge();
 				start = end;
 			}
 		}
@@ -914,7 +914,7 @@ internal static class RegionBoolean
 			end = contour.CopyVertices()[0];
 			// A flag value of 2 forces a closing segment even when the first and last points
 			// coincide.
-			if (Point3D.DistanceSquared(ToPoint3D(start), ToPoint3D(end)) >= tolerance || start.htt() == 2)
+			if (Point3D.DistanceSquared(ToPoint3D(start), ToPoint3D(end)) >= tolerance || start.GetSegmentKind() == 2)
 			{
 				AppendSegment(start, end, curves, ref current, previousBulge, ref radius, forceLines, arcProps != null, ignoreSources);
 				ICurve source = current?.GetSourceCurve()?.Item1;
@@ -1043,7 +1043,7 @@ internal static class RegionBoolean
 		Point3D center;
 		if (PrepareSegment(curves, forceLines, ref current, ignoreSources, start, end, previousBulge, ref radius, out extend, out startPoint, out endPoint, out center))
 		{
-			if (start.htp() != null)
+			if (start.GetCurve() != null)
 			{
 				current = BuildNurbs(ref current, startPoint, endPoint, start, end, extend, hasArcProps, curves);
 				return;
@@ -1051,7 +1051,7 @@ internal static class RegionBoolean
 			current = BuildLine(ref current, startPoint, endPoint, start, end, extend, hasArcProps, ignoreSources);
 			return;
 		}
-		current = BuildArc(current as Arc, startPoint, endPoint, center, extend, hasArcProps, start.hti(), start.htm(), start, end, ignoreSources);
+		current = BuildArc(current as Arc, startPoint, endPoint, center, extend, hasArcProps, start.GetBulge(), start.IsCounterClockwise(), start, end, ignoreSources);
 	}
 
 	private static void AssignSource(ICurve segment, ICurve first, ICurve second, bool preferFirst, bool ignoreSources)
@@ -1155,10 +1155,10 @@ internal static class RegionBoolean
 		startPoint = ToPoint3D(start);
 		endPoint = ToPoint3D(end);
 		center = null;
-		if (!start.htk())
+		if (!start.IsLine())
 		{
 			ArcCircle circle = ArcBuilder.qrp(start, end);
-			center = ToPoint3D(circle.kic);
+			center = ToPoint3D(circle.Center);
 			if (current is Arc arc)
 			{
 				extend = Math.Abs(Point3D.DistanceSquared(arc.Center, center)) < Utility.DistinctPointsTolerance;
@@ -1167,27 +1167,27 @@ internal static class RegionBoolean
 			bool sameArc;
 			// An arc continues the current arc only when the centre matches, the radius or the
 			// source matches, and the bulge keeps the same sign.
-			if (current is Arc && (Math.Abs(radius - circle.kib) < 1E-08 || current.GetSourceCurve().HasValue && current.GetSourceCurve().Value.Item1 == start.hsy()))
+			if (current is Arc && (Math.Abs(radius - circle.Radius) < 1E-08 || current.GetSourceCurve().HasValue && current.GetSourceCurve().Value.Item1 == start.GetStartData()))
 			{
-				sameArc = Math.Sign(start.hti()) == Math.Sign(previousBulge);
+				sameArc = Math.Sign(start.GetBulge()) == Math.Sign(previousBulge);
 			}
 			else
 			{
 				sameArc = false;
 			}
 			extend = sameCenter & sameArc;
-			radius = circle.kib;
+			radius = circle.Radius;
 		}
 		else
 		{
 			radius = 0.0;
-			extend &= start.htp() == null && previousBulge == start.hti() && previousBulge == 0.0;
+			extend &= start.GetCurve() == null && previousBulge == start.GetBulge() && previousBulge == 0.0;
 		}
 		ICurve source = current?.GetSourceCurve()?.Item1;
 		// A segment is only extended while it stays sourceless or keeps the same source, and not
 		// when it starts at that source's end point. Otherwise the pending curve is flushed to the
 		// list first.
-		extend &= (current != null && current is Arc && (source == null | ignoreSources)) || (!ignoreSources && source != null && source == start.hsy() && source.EndPoint != startPoint);
+		extend &= (current != null && current is Arc && (source == null | ignoreSources)) || (!ignoreSources && source != null && source == start.GetStartData() && source.EndPoint != startPoint);
 		if (!extend && current != null)
 		{
 			AddSegment(curves, (ICurve)current, source, ignoreSources);
@@ -1195,7 +1195,7 @@ internal static class RegionBoolean
 		}
 		extend &= current != null;
 		// True means a straight segment should be built; forcing lines skips arc building.
-		return start.htk() | forceLines;
+		return start.IsLine() | forceLines;
 	}
 
 	private static Entity BuildArc(Arc arc, Point3D startPoint, Point3D endPoint, Point3D center, bool extend, bool hasArcProps, double bulge, bool counterClockwise, BulgeVertex start, BulgeVertex end, bool ignoreSources)
@@ -1207,7 +1207,7 @@ internal static class RegionBoolean
 			// full circle; the plane is rotated so the circle starts where the arc began.
 			if (Point3D.DistanceSquared(arc.StartPoint, endPoint) < Utility.DistinctPointsTolerance)
 			{
-				if (start.hsy() == null | ignoreSources)
+				if (start.GetStartData() == null | ignoreSources)
 				{
 					Plane plane = (Plane)arc.Plane.Clone();
 					if (Math.Abs(arc.Domain.Low) > Utility.DistinctPointsTolerance)
@@ -1218,7 +1218,7 @@ internal static class RegionBoolean
 				}
 				else
 				{
-					result = (Entity)((Entity)start.hsy()).Clone();
+					result = (Entity)((Entity)start.GetStartData()).Clone();
 				}
 			}
 			else
@@ -1230,8 +1230,8 @@ internal static class RegionBoolean
 		else
 		{
 			Arc newArc = CreateArcThrough(ArcBuilder.qrp(start, end), startPoint, endPoint, start);
-			AssignSource(newArc, (ICurve)start.hsy(), (ICurve)start.hta(), hasArcProps, ignoreSources);
-			if (!start.htc() & ignoreSources)
+			AssignSource(newArc, (ICurve)start.GetStartData(), (ICurve)start.GetEndData(), hasArcProps, ignoreSources);
+			if (!start.IsLinked() & ignoreSources)
 			{
 				(ICurve, bool)? source = newArc.GetSourceCurve();
 				if (source.HasValue && source.Value.Item1 != null)
@@ -1269,15 +1269,15 @@ internal static class RegionBoolean
 
 	internal static Arc CreateArcThrough(ArcCircle circle, Point3D startPoint, Point3D endPoint, BulgeVertex vertex)
 	{
-		Point3D center = ToPoint3D(circle.kic);
+		Point3D center = ToPoint3D(circle.Center);
 		Plane plane = new Plane(center, startPoint, endPoint);
 		if (!plane.IsValid(null))
 		{
 			// Points that are collinear with the centre leave the plane undefined, so XY or its
 			// flip is used according to the winding flag.
-			plane = vertex.htm() ? Plane.XY : Plane.YX;
+			plane = vertex.IsCounterClockwise() ? Plane.XY : Plane.YX;
 		}
-		else if (vertex.htm())
+		else if (vertex.IsCounterClockwise())
 		{
 			if (plane.AxisZ.Z < 0.0)
 			{
@@ -1296,7 +1296,7 @@ internal static class RegionBoolean
 		localStart.TransformBy(transformation);
 		localEnd.TransformBy(transformation);
 		Arc arc = new Arc(plane, (Point2D)localCenter, (Point2D)localStart, (Point2D)localEnd);
-		if (vertex.htc())
+		if (vertex.IsLinked())
 		{
 			arc.EntityData = StringTable.GetString(-1373368066);
 		}
@@ -1320,8 +1320,8 @@ internal static class RegionBoolean
 			return current;
 		}
 		Line segment = new Line(startPoint, endPoint);
-		AssignSource(segment, (ICurve)start.hsy(), (ICurve)start.hta(), hasArcProps, ignoreSources);
-		if (start.htc())
+		AssignSource(segment, (ICurve)start.GetStartData(), (ICurve)start.GetEndData(), hasArcProps, ignoreSources);
+		if (start.IsLinked())
 		{
 			segment.EntityData = StringTable.GetString(-1373368066);
 		}
@@ -1336,8 +1336,8 @@ internal static class RegionBoolean
 			// is reported as an error.
 			throw new EyeshotException(StringTable.GetString(-1373368159));
 		}
-		Curve result = (Curve)start.htp().Clone();
-		Curve source = (Curve)start.htp().Clone();
+		Curve result = (Curve)start.GetCurve().Clone();
+		Curve source = (Curve)start.GetCurve().Clone();
 		source.SetSourceCurve(null);
 		result.SetSourceCurve(((ICurve)source, false));
 		return result;
