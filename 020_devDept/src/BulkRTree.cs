@@ -975,7 +975,7 @@ internal static class GeometryMath
 
 	public static Scalar GetAngle(devDept.Geometry.ConstraintSolver.ExpVector first, devDept.Geometry.ConstraintSolver.ExpVector second)
 	{
-		return Scalar.Atan2(devDept.Geometry.ConstraintSolver.ExpVector.ahhs(first, second).ahhv(), devDept.Geometry.ConstraintSolver.ExpVector.ahhr(first, second));
+		return Scalar.Atan2(devDept.Geometry.ConstraintSolver.ExpVector.Cross(first, second).Length(), devDept.Geometry.ConstraintSolver.ExpVector.Dot(first, second));
 	}
 
 	public static double GetAngleBetween(devDept.Geometry.Vector3D first, devDept.Geometry.Vector3D second, bool reversed)
@@ -1001,7 +1001,7 @@ internal static class GeometryMath
 		if (useCross)
 		{
 			devDept.Geometry.ConstraintSolver.ExpVector direction = lineStart - lineEnd;
-			return devDept.Geometry.ConstraintSolver.ExpVector.ahhs(direction, lineStart - point).ahhv() / direction.ahhv();
+			return devDept.Geometry.ConstraintSolver.ExpVector.Cross(direction, lineStart - point).Length() / direction.Length();
 		}
 		// This is the 2D implicit line form divided by the segment length. It divides by zero when
 		// lineStart equals lineEnd.

@@ -16,13 +16,13 @@ namespace devDept.Serialization
         protected override void CopyDataFromObject(SketchItem obj)
         {
             base.CopyDataFromObject(obj);
-            Value = ((ValueConstraint)obj).ahwk;
+            Value = ((ValueConstraint)obj).targetValue;
         }
 
         protected override void CopyDataToObject(SketchItem obj)
         {
             base.CopyDataToObject(obj);
-            ((ValueConstraint)obj).ahwk = Value;
+            ((ValueConstraint)obj).targetValue = Value;
         }
     }
 }

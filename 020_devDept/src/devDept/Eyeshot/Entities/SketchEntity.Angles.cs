@@ -13,7 +13,7 @@ namespace devDept.Eyeshot.Entities
         {
             if (!(Find(first) is SketchLine a) || !(Find(second) is SketchLine b) || a == b)
                 return null;
-            var constraint = new AngleConstraint(Inner, a, b) { ahwk = value };
+            var constraint = new AngleConstraint(Inner, a, b) { targetValue = value };
             var s1 = new Segment2D(a.Start.Position, a.End.Position);
             var s2 = new Segment2D(b.Start.Position, b.End.Position);
             if (!Segment2D.IntersectionLine(s1, s2, out Point2D corner))
@@ -32,7 +32,7 @@ namespace devDept.Eyeshot.Entities
         {
             if (!(Find(arc) is SketchArc a))
                 return null;
-            var constraint = new AngleConstraint(Inner, a) { ahwk = value };
+            var constraint = new AngleConstraint(Inner, a) { targetValue = value };
             var plane = (Plane)DrawingPlane.Clone();
             plane.Origin = DrawingPlane.PointAt(a.Center.Position);
             var dimension = new AngularDim(plane, DrawingPlane.PointAt(a.Start.Position), DrawingPlane.PointAt(a.End.Position), DrawingPlane.PointAt(dimensionPosition), DimensionTextHeight);

@@ -22,7 +22,7 @@ namespace devDept.Eyeshot.Entities
         {
             if (!(Find(line) is SketchLine sl))
                 return null;
-            var constraint = new LengthConstraint(Inner, sl) { ahwk = value };
+            var constraint = new LengthConstraint(Inner, sl) { targetValue = value };
             var dimension = new LinearDim(DrawingPlane, sl.Start.Position, sl.End.Position, dimensionPosition, DimensionTextHeight);
             return AddValue(new ValueVisualConstraint(null, null, constraint, dimension), reference);
         }
@@ -32,8 +32,8 @@ namespace devDept.Eyeshot.Entities
         {
             if (!(Find(circle) is SketchCircle sc))
                 return null;
-            var constraint = new DiameterConstraint(Inner) { ahwk = value };
-            constraint.aher(sc);
+            var constraint = new DiameterConstraint(Inner) { targetValue = value };
+            constraint.AddCurve(sc);
             // The dimension spans the circle through its centre, towards the place clicked.
             var center = sc.Center.Position;
             var direction = new Vector2D(dimensionPosition.X - center.X, dimensionPosition.Y - center.Y);
@@ -65,8 +65,8 @@ namespace devDept.Eyeshot.Entities
         {
             var constraint = new DistanceConstraint(Inner, from, to);
             // The residual is signed: the measure now tells the side, which the value keeps.
-            constraint.ahwp();
-            constraint.ahwk = constraint.ahwk < 0 ? -value : value;
+            constraint.TakeCurrentValue();
+            constraint.targetValue = constraint.targetValue < 0 ? -value : value;
             var start = to.Start.Position;
             var end = to.End.Position;
             var along = new Vector2D(end.X - start.X, end.Y - start.Y);

@@ -45,8 +45,8 @@ namespace devDept.Eyeshot.Entities
                 return null;
             var constraint = new PointsDistanceConstraint(Inner, a, b, axis);
             // The measure now tells the side along the axis, which the value keeps.
-            constraint.ahwp();
-            constraint.ahwk = constraint.ahwk < 0 ? -value : value;
+            constraint.TakeCurrentValue();
+            constraint.targetValue = constraint.targetValue < 0 ? -value : value;
             Plane plane = (Plane)DrawingPlane.Clone();
             Vector3D along = axis == AxisKind.OY ? DrawingPlane.AxisY : axis == AxisKind.OX ? DrawingPlane.AxisX : new Vector3D(first.Position, second.Position);
             if (along.Normalize())

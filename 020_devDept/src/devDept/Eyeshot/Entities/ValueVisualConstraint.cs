@@ -27,10 +27,10 @@ namespace devDept.Eyeshot.Entities
             get
             {
                 if (reference)
-                    ((ValueConstraint)Constraint).ahwp();
-                return ((ValueConstraint)Constraint).ahwk;
+                    ((ValueConstraint)Constraint).TakeCurrentValue();
+                return ((ValueConstraint)Constraint).targetValue;
             }
-            set { ((ValueConstraint)Constraint).ahwk = value; }
+            set { ((ValueConstraint)Constraint).targetValue = value; }
         }
 
         /// <summary>

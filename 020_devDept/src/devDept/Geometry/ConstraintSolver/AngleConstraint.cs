@@ -18,14 +18,14 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal AngleConstraint(ConstraintSketch sketch, SketchLine first, SketchLine second) : base(sketch)
         {
-            aher(first);
-            aher(second);
+            AddCurve(first);
+            AddCurve(second);
         }
 
         /// <summary>Holds an arc's sweep (counterclockwise from its start to its end).</summary>
         internal AngleConstraint(ConstraintSketch sketch, SketchArc arc) : base(sketch)
         {
-            aher(arc);
+            AddCurve(arc);
         }
 
         protected AngleConstraint(AngleConstraint another) : base(another)
@@ -39,7 +39,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal override IEnumerable<Scalar> GetResiduals()
         {
             ExpVector a, b;
-            if (ahet(0) is SketchArc arc)
+            if (GetCurve(0) is SketchArc arc)
             {
                 // An arc's sweep: from the radius to its start to the radius to its end.
                 a = arc.Start.GetVector() - arc.Center.GetVector();
@@ -47,16 +47,16 @@ namespace devDept.Geometry.ConstraintSolver
             }
             else
             {
-                var first = ahey<SketchLine>(0);
-                var second = ahey<SketchLine>(1);
+                var first = GetCurve<SketchLine>(0);
+                var second = GetCurve<SketchLine>(1);
                 a = first.GetPoint(1) - first.GetPoint(0);
                 b = second.GetPoint(1) - second.GetPoint(0);
             }
-            Scalar sine = ExpVector.ahhs(a, b).z;
-            Scalar cosine = ExpVector.ahhr(a, b);
+            Scalar sine = ExpVector.Cross(a, b).z;
+            Scalar cosine = ExpVector.Dot(a, b);
             // The turn less the value, brought within a half turn either way, so that the residual
             // is smooth where the angle holds.
-            double c = Math.Cos(ahwk), s = Math.Sin(ahwk);
+            double c = Math.Cos(targetValue), s = Math.Sin(targetValue);
             yield return Scalar.Atan2(sine * c - cosine * s, cosine * c + sine * s);
         }
 

@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal CoincidentConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected CoincidentConstraint(CoincidentConstraint another) : base(another)
@@ -30,8 +30,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var first = ahey<SketchPoint>(0).GetVector();
-            var second = ahey<SketchPoint>(1).GetVector();
+            var first = GetCurve<SketchPoint>(0).GetVector();
+            var second = GetCurve<SketchPoint>(1).GetVector();
             yield return first.x - second.x;
             yield return first.y - second.y;
         }

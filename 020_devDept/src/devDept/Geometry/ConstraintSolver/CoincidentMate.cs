@@ -69,7 +69,7 @@ namespace devDept.Geometry.ConstraintSolver
 					ExpVector expVector3 = _component1.mkw(planarConstraintDatum.Origin) / (Scalar)b;
 					// The offset between origins is taken against the first normal and rescaled by
 					// a + b, so a zero residual puts both origins in one plane.
-					ahjv.Add(ExpVector.ahhr(expVector2 - expVector3, expVector) * (Scalar)(a + b));
+					ahjv.Add(ExpVector.Dot(expVector2 - expVector3, expVector) * (Scalar)(a + b));
 					return;
 				}
 				LinearConstraintData linearConstraintDatum = relationSide as LinearConstraintData;
@@ -80,10 +80,10 @@ namespace devDept.Geometry.ConstraintSolver
 					// A line lying in a plane needs its direction to give zero against the plane
 					// normal; this adds one residual and no flip option, which matches IsFlippable
 					// returning false for plane-line pairs.
-					ahjv.Add(ExpVector.ahhr(expVector5, expVector4));
+					ahjv.Add(ExpVector.Dot(expVector5, expVector4));
 					ExpVector expVector6 = Component1.GetTransform().mkw(plane.Origin) / (Scalar)a;
 					ExpVector expVector7 = Component2.GetTransform().mkw(linearConstraintDatum.End) / (Scalar)b;
-					ahjv.Add(ExpVector.ahhr(expVector6 - expVector7, expVector4) * (Scalar)(a + b));
+					ahjv.Add(ExpVector.Dot(expVector6 - expVector7, expVector4) * (Scalar)(a + b));
 					return;
 				}
 				CircleConstraintData circleConstraintDatum = relationSide as CircleConstraintData;
@@ -101,7 +101,7 @@ namespace devDept.Geometry.ConstraintSolver
 					}
 					ExpVector expVector10 = _component.mkw(plane.Origin) / (Scalar)a;
 					ExpVector expVector11 = _component1.mkw(circleConstraintDatum.Center) / (Scalar)b;
-					ahjv.Add(ExpVector.ahhr(expVector10 - expVector11, expVector8) * (Scalar)(a + b));
+					ahjv.Add(ExpVector.Dot(expVector10 - expVector11, expVector8) * (Scalar)(a + b));
 					return;
 				}
 				PointConstraintData pointConstraintDatum = relationSide as PointConstraintData;
@@ -113,7 +113,7 @@ namespace devDept.Geometry.ConstraintSolver
 					ExpVector expVector12 = Component1.GetTransform().mkw(plane.AxisZ);
 					ExpVector expVector13 = Component1.GetTransform().mkw(plane.Origin);
 					ExpVector expVector14 = Component2.GetTransform().mkw(pointConstraintDatum.Position);
-					ahjv.Add(ExpVector.ahhr(expVector13 / (Scalar)a - expVector14 / (Scalar)b, expVector12) * (Scalar)(a + b));
+					ahjv.Add(ExpVector.Dot(expVector13 / (Scalar)a - expVector14 / (Scalar)b, expVector12) * (Scalar)(a + b));
 					return;
 				}
 			}
@@ -139,7 +139,7 @@ namespace devDept.Geometry.ConstraintSolver
 						}
 						ExpVector expVector17 = _component.mkw(cylindrical.Center) / (Scalar)a;
 						ExpVector expVector18 = _component1.mkw(linearConstraintDatum1.End) / (Scalar)b;
-						ahjv.Add((ExpVector.ahhs(expVector17 - expVector18, expVector15).ahhv() - (Scalar)cylindrical.Radius) * (Scalar)(a + b));
+						ahjv.Add((ExpVector.Cross(expVector17 - expVector18, expVector15).Length() - (Scalar)cylindrical.Radius) * (Scalar)(a + b));
 						return;
 					}
 					CircleConstraintData circleConstraintDatum1 = relationSide as CircleConstraintData;
@@ -162,7 +162,7 @@ namespace devDept.Geometry.ConstraintSolver
 						// The distance from the circle centre to the cylinder axis minus both
 						// radii is driven to zero; for example radii 5 and 2 need the centre 7
 						// away from the axis.
-						ahjv.Add((ExpVector.ahhs(expVector21 - expVector22, expVector19).ahhv() - (Scalar)cylindrical.Radius - (Scalar)circleConstraintDatum1.Radius) * (Scalar)(a + b));
+						ahjv.Add((ExpVector.Cross(expVector21 - expVector22, expVector19).Length() - (Scalar)cylindrical.Radius - (Scalar)circleConstraintDatum1.Radius) * (Scalar)(a + b));
 						return;
 					}
 					PointConstraintData pointConstraintDatum1 = relationSide as PointConstraintData;
@@ -171,7 +171,7 @@ namespace devDept.Geometry.ConstraintSolver
 						ExpVector expVector23 = _component.mkw(cylindrical.AxisZ);
 						ExpVector expVector24 = _component.mkw(cylindrical.Center) / (Scalar)a;
 						ExpVector expVector25 = _component1.mkw(pointConstraintDatum1.Position) / (Scalar)b;
-						ahjv.Add((ExpVector.ahhs(expVector24 - expVector25, expVector23).ahhv() - (Scalar)cylindrical.Radius) * (Scalar)(a + b));
+						ahjv.Add((ExpVector.Cross(expVector24 - expVector25, expVector23).Length() - (Scalar)cylindrical.Radius) * (Scalar)(a + b));
 						return;
 					}
 				}
@@ -187,7 +187,7 @@ namespace devDept.Geometry.ConstraintSolver
 							ExpVector expVector27 = _component1.mkw(pointConstraintDatum2.Position) / (Scalar)b;
 							// This branch scales by a * b while the others use a + b; with a = b =
 							// 1 that gives 1 instead of 2.
-							ahjv.Add(((expVector26 - expVector27).ahhv() - (Scalar)sphere.Radius) * (Scalar)(a * b));
+							ahjv.Add(((expVector26 - expVector27).Length() - (Scalar)sphere.Radius) * (Scalar)(a * b));
 							return;
 						}
 					}
@@ -227,7 +227,7 @@ namespace devDept.Geometry.ConstraintSolver
 								ExpVector expVector34 = _component1.mkw(pointConstraintDatum3.Position) / (Scalar)b;
 								// A point on the cone surface gives a combined projected term and
 								// distance term weighted by the cosine of the half angle.
-								ahjv.Add((ExpVector.ahhr(expVector33 - expVector34, expVector32) + (expVector33 - expVector34).ahhv() * (Scalar)System.Math.Cos(conical.HalfAngle)) * (Scalar)(a + b));
+								ahjv.Add((ExpVector.Dot(expVector33 - expVector34, expVector32) + (expVector33 - expVector34).Length() * (Scalar)System.Math.Cos(conical.HalfAngle)) * (Scalar)(a + b));
 								return;
 							}
 						}
@@ -253,7 +253,7 @@ namespace devDept.Geometry.ConstraintSolver
 									// by a and b, while the result is still scaled by a + b.
 									ExpVector expVector37 = _component.mkw(linear.End) / (Scalar)ahjz();
 									ExpVector expVector38 = _component1.mkw(linearConstraintDatum2.End) / (Scalar)ahka();
-									ahju.Add(ExpVector.ahhs(expVector37 - expVector38, expVector35) * (Scalar)(a + b));
+									ahju.Add(ExpVector.Cross(expVector37 - expVector38, expVector35) * (Scalar)(a + b));
 									return;
 								}
 								PointConstraintData pointConstraintDatum4 = relationSide as PointConstraintData;
@@ -262,7 +262,7 @@ namespace devDept.Geometry.ConstraintSolver
 									ExpVector expVector39 = _component.mkw(linear.Direction);
 									ExpVector expVector40 = _component.mkw(linear.End) / (Scalar)a;
 									ExpVector expVector41 = _component1.mkw(pointConstraintDatum4.Position) / (Scalar)b;
-									ahju.Add(ExpVector.ahhs(expVector40 - expVector41, expVector39) * (Scalar)(a + b));
+									ahju.Add(ExpVector.Cross(expVector40 - expVector41, expVector39) * (Scalar)(a + b));
 									return;
 								}
 							}
@@ -295,11 +295,11 @@ namespace devDept.Geometry.ConstraintSolver
 										ExpVector expVector46 = _component.mkw(circle.AxisZ);
 										ExpVector expVector47 = _component.mkw(circle.Center) / (Scalar)a;
 										ExpVector expVector48 = _component1.mkw(pointConstraintDatum5.Position) / (Scalar)b;
-										ahjv.Add(ExpVector.ahhr(expVector47 - expVector48, expVector46) * (Scalar)(a + b));
+										ahjv.Add(ExpVector.Dot(expVector47 - expVector48, expVector46) * (Scalar)(a + b));
 										// A point on a circle needs two residuals: one for the
 										// plane of the circle and one for the distance from the
 										// centre, which must equal the radius.
-										ahjv.Add(((expVector47 - expVector48).ahhv() - (Scalar)circle.Radius) * (Scalar)(a + b));
+										ahjv.Add(((expVector47 - expVector48).Length() - (Scalar)circle.Radius) * (Scalar)(a + b));
 										return;
 									}
 								}

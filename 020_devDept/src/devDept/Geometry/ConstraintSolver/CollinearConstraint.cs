@@ -20,8 +20,8 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal CollinearConstraint(ConstraintSketch a, SketchCurve b, SketchCurve c) : base(a)
 		{
-			this.aher<SketchCurve>(b);
-			this.aher<SketchCurve>(c);
+			this.AddCurve<SketchCurve>(b);
+			this.AddCurve<SketchCurve>(c);
 		}
 
 		protected CollinearConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -30,19 +30,19 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal override IEnumerable<Scalar> GetResiduals()
 		{
-			SketchCurve firstLine = this.ahey<SketchLine>(0);
-			SketchCurve secondLine = this.ahey<SketchLine>(1);
+			SketchCurve firstLine = this.GetCurve<SketchLine>(0);
+			SketchCurve secondLine = this.GetCurve<SketchLine>(1);
 			IVectorSource state = __n0ad47884d92ea4034accd86f().solverState;
 			// Each direction is endpoint 0 minus endpoint 1, so the order of the endpoints fixes
 			// the sign but cannot change where the residuals are zero.
-			ExpVector firstDirection = SketchGeometryMath.ler(firstLine, 0, state) - SketchGeometryMath.ler(firstLine, 1, state);
-			ExpVector secondDirection = SketchGeometryMath.ler(secondLine, 0, state) - SketchGeometryMath.ler(secondLine, 1, state);
-			ExpVector offset = SketchGeometryMath.ler(firstLine, 1, state) - SketchGeometryMath.ler(secondLine, 1, state);
+			ExpVector firstDirection = SketchGeometryMath.GetLineEndPoint(firstLine, 0, state) - SketchGeometryMath.GetLineEndPoint(firstLine, 1, state);
+			ExpVector secondDirection = SketchGeometryMath.GetLineEndPoint(secondLine, 0, state) - SketchGeometryMath.GetLineEndPoint(secondLine, 1, state);
+			ExpVector offset = SketchGeometryMath.GetLineEndPoint(firstLine, 1, state) - SketchGeometryMath.GetLineEndPoint(secondLine, 1, state);
 			// When the z component of the cross product is zero the directions are parallel; the
 			// second residual then puts both lines on one line by making the offset between them
 			// parallel as well.
-			yield return ExpVector.ahhs(firstDirection, secondDirection).z;
-			yield return ExpVector.ahhs(secondDirection, offset).z;
+			yield return ExpVector.Cross(firstDirection, secondDirection).z;
+			yield return ExpVector.Cross(secondDirection, offset).z;
 		}
 
 		public override devDept.Serialization.SketchItemSurrogate ConvertToSurrogate()

@@ -16,9 +16,9 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal CollinearPointsConstraint(ConstraintSketch a, SketchCurve b, SketchCurve c, SketchCurve d) : base(a)
 		{
-			this.aher<SketchCurve>(b);
-			this.aher<SketchCurve>(c);
-			this.aher<SketchCurve>(d);
+			this.AddCurve<SketchCurve>(b);
+			this.AddCurve<SketchCurve>(c);
+			this.AddCurve<SketchCurve>(d);
 		}
 
 		protected CollinearPointsConstraint(CollinearPointsConstraint another) : base(another)
@@ -36,9 +36,9 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal override IEnumerable<Scalar> GetResiduals()
 		{
-			ExpVector first = PointMath.nmr(ahfb(), ahic());
-			ExpVector second = PointMath.nmr(ahfb(), ahid());
-			ExpVector third = PointMath.nmr(ahfb(), GetThirdPointVector());
+			ExpVector first = PointMath.InFrame(GetFrame(), GetFirstPoint());
+			ExpVector second = PointMath.InFrame(GetFrame(), GetSecondPoint());
+			ExpVector third = PointMath.InFrame(GetFrame(), GetThirdPointVector());
 			// This is the 2D cross product of the steps first to second and second to third. For
 			// example (0,0),(1,1),(2,2) gives 1*1 - 1*1 = 0. When two of the points coincide it is
 			// always zero.
@@ -47,7 +47,7 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal override ExpVector GetPointVector(int a, IVectorSource b)
 		{
-			return SketchGeometryMath.lej(this.ahey<SketchPoint>(a), b);
+			return SketchGeometryMath.GetPosition(this.GetCurve<SketchPoint>(a), b);
 		}
 
 		public override object Clone()

@@ -25,10 +25,10 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal ConcentricCirclesDistanceConstraint(ConstraintSketch a, SketchCurve b, SketchCurve c) : base(a)
 		{
-			this.aher<SketchCurve>(b);
-			this.aher<SketchCurve>(c);
+			this.AddCurve<SketchCurve>(b);
+			this.AddCurve<SketchCurve>(c);
 			// Runs once both circles have been attached, so it can rely on both being present.
-			this.ahwp();
+			this.TakeCurrentValue();
 		}
 
 		protected ConcentricCirclesDistanceConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
@@ -39,11 +39,11 @@ namespace devDept.Geometry.ConstraintSolver
 		{
 			get
 			{
-				return this.ahet(0);
+				return this.GetCurve(0);
 			}
 			set
 			{
-				this.ahez(0, value);
+				this.SetCurve(0, value);
 			}
 		}
 
@@ -51,25 +51,25 @@ namespace devDept.Geometry.ConstraintSolver
 		{
 			get
 			{
-				return this.ahet(1);
+				return this.GetCurve(1);
 			}
 			set
 			{
-				this.ahez(1, value);
+				this.SetCurve(1, value);
 			}
 		}
 
 		internal ExpVector GetFirstCircleVector()
 		{
-			return SketchGeometryMath.lel(FirstCircle, __n0ad47884d92ea4034accd86f().solverState).ToArray<ExpVector>()[0];
+			return SketchGeometryMath.GetDefiningPoints(FirstCircle, __n0ad47884d92ea4034accd86f().solverState).ToArray<ExpVector>()[0];
 		}
 
 		internal override IEnumerable<Scalar> GetResiduals()
 		{
-			// This is signed: the first circle's value minus the second's minus ahwk. For example
-			// with radii 10 and 4 it is zero only when ahwk is 6, so swapping the circles changes
+			// This is signed: the first circle's value minus the second's minus targetValue. For example
+			// with radii 10 and 4 it is zero only when targetValue is 6, so swapping the circles changes
 			// the sign the value must have.
-			yield return FirstCircle.__nc7c9b2f3fcfa40f09f20edb5() - SecondCircle.__nc7c9b2f3fcfa40f09f20edb5() - (Scalar)ahwk;
+			yield return FirstCircle.__nc7c9b2f3fcfa40f09f20edb5() - SecondCircle.__nc7c9b2f3fcfa40f09f20edb5() - (Scalar)targetValue;
 		}
 
 		public override object Clone()

@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal ConcentricConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected ConcentricConstraint(ConcentricConstraint another) : base(another)
@@ -30,8 +30,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var first = ahey<SketchCircle>(0).Center.GetVector();
-            var second = ahey<SketchCircle>(1).Center.GetVector();
+            var first = GetCurve<SketchCircle>(0).Center.GetVector();
+            var second = GetCurve<SketchCircle>(1).Center.GetVector();
             yield return first.x - second.x;
             yield return first.y - second.y;
         }

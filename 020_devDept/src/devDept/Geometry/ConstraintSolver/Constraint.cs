@@ -45,7 +45,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// Adds a curve to the constraint, and the constraint to the curve.
         /// </summary>
-        internal void aher<T>(T curve) where T : SketchCurve
+        internal void AddCurve<T>(T curve) where T : SketchCurve
         {
             entities.Add(curve.GetItemId());
             curve.InternalConstraints.Add(this);
@@ -54,7 +54,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The constraint's curve at index.
         /// </summary>
-        internal SketchCurve ahet(int index)
+        internal SketchCurve GetCurve(int index)
         {
             return GetSketch().FindCurve(entities[index]);
         }
@@ -62,17 +62,17 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The constraint's curve at index, as the kind the constraint needs.
         /// </summary>
-        internal T ahey<T>(int index) where T : SketchCurve
+        internal T GetCurve<T>(int index) where T : SketchCurve
         {
-            return (T)ahet(index);
+            return (T)GetCurve(index);
         }
 
         /// <summary>
         /// Puts another curve at index.
         /// </summary>
-        internal void ahez(int index, SketchCurve curve)
+        internal void SetCurve(int index, SketchCurve curve)
         {
-            ahet(index)?.InternalConstraints.Remove(this);
+            GetCurve(index)?.InternalConstraints.Remove(this);
             entities[index] = curve.GetItemId();
             curve.InternalConstraints.Add(this);
         }
@@ -158,7 +158,7 @@ namespace devDept.Geometry.ConstraintSolver
             {
                 var curve = GetSketch().FindCurve(new Id(int.Parse(value)));
                 if (curve != null)
-                    aher(curve);
+                    AddCurve(curve);
             }
         }
 

@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal DistanceConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected DistanceConstraint(DistanceConstraint another) : base(another)
@@ -30,11 +30,11 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var first = ahet(0);
+            var first = GetCurve(0);
             var point = first is SketchLine from ? from.GetPoint(0) : ((SketchPoint)first).GetVector();
-            var line = ahey<SketchLine>(1);
+            var line = GetCurve<SketchLine>(1);
             var direction = line.GetPoint(1) - line.GetPoint(0);
-            yield return ExpVector.ahhs(direction, point - line.GetPoint(0)).z / direction.ahhv() - (Scalar)ahwk;
+            yield return ExpVector.Cross(direction, point - line.GetPoint(0)).z / direction.Length() - (Scalar)targetValue;
         }
 
         public override object Clone()

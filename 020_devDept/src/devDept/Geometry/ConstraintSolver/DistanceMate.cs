@@ -87,15 +87,15 @@ namespace devDept.Geometry.ConstraintSolver
                         ExpVector a1 = c1.Transform(cylinder.AxisZ);
                         ExpVector a2 = c2.Transform(other.AxisZ);
                         axes = Flipped ? a1 + a2 : a1 - a2;
-                        return ExpVector.CrossProduct(c2.Transform(other.Center) - c1.Transform(cylinder.Center), a1).ahhv();
+                        return ExpVector.CrossProduct(c2.Transform(other.Center) - c1.Transform(cylinder.Center), a1).Length();
                     }
                 case SphericalConstraintData round when second is SphericalConstraintData other:
                     {
                         if (round is CylindricalConstraintData cylinder)
-                            return ExpVector.CrossProduct(c2.Transform(other.Center) - c1.Transform(cylinder.Center), c1.Transform(cylinder.AxisZ)).ahhv();
+                            return ExpVector.CrossProduct(c2.Transform(other.Center) - c1.Transform(cylinder.Center), c1.Transform(cylinder.AxisZ)).Length();
                         if (other is CylindricalConstraintData axial)
-                            return ExpVector.CrossProduct(c1.Transform(round.Center) - c2.Transform(axial.Center), c2.Transform(axial.AxisZ)).ahhv();
-                        return (c2.Transform(other.Center) - c1.Transform(round.Center)).ahhv();
+                            return ExpVector.CrossProduct(c1.Transform(round.Center) - c2.Transform(axial.Center), c2.Transform(axial.AxisZ)).Length();
+                        return (c2.Transform(other.Center) - c1.Transform(round.Center)).Length();
                     }
                 default:
                     return null;

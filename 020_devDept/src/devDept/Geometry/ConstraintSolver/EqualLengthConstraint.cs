@@ -12,8 +12,8 @@ namespace devDept.Geometry.ConstraintSolver
     {
         internal EqualLengthConstraint(ConstraintSketch sketch, SketchCurve first, SketchCurve second) : base(sketch)
         {
-            aher(first);
-            aher(second);
+            AddCurve(first);
+            AddCurve(second);
         }
 
         protected EqualLengthConstraint(EqualLengthConstraint another) : base(another)
@@ -26,9 +26,9 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var first = ahey<SketchLine>(0);
-            var second = ahey<SketchLine>(1);
-            yield return (first.GetPoint(1) - first.GetPoint(0)).ahhv() - (second.GetPoint(1) - second.GetPoint(0)).ahhv();
+            var first = GetCurve<SketchLine>(0);
+            var second = GetCurve<SketchLine>(1);
+            yield return (first.GetPoint(1) - first.GetPoint(0)).Length() - (second.GetPoint(1) - second.GetPoint(0)).Length();
         }
 
         public override object Clone()

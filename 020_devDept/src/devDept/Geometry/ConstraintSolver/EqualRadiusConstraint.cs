@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal EqualRadiusConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected EqualRadiusConstraint(EqualRadiusConstraint another) : base(another)
@@ -30,7 +30,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            yield return ahet(0).__nc7c9b2f3fcfa40f09f20edb5() - ahet(1).__nc7c9b2f3fcfa40f09f20edb5();
+            yield return GetCurve(0).__nc7c9b2f3fcfa40f09f20edb5() - GetCurve(1).__nc7c9b2f3fcfa40f09f20edb5();
         }
 
         public override object Clone()

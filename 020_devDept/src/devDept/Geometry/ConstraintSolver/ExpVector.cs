@@ -43,39 +43,39 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// Dot product.
         /// </summary>
-        public static Scalar ahhr(ExpVector a, ExpVector b)
+        public static Scalar Dot(ExpVector a, ExpVector b)
         {
             return a.x * b.x + a.y * b.y + a.z * b.z;
         }
 
         /// <summary>
-        /// Dot product (the same as <see cref="ahhr"/>).
+        /// Dot product (the same as <see cref="Dot"/>).
         /// </summary>
         public static Scalar DotProduct(ExpVector a, ExpVector b)
         {
-            return ahhr(a, b);
+            return Dot(a, b);
         }
 
         /// <summary>
         /// Cross product.
         /// </summary>
-        public static ExpVector ahhs(ExpVector a, ExpVector b)
+        public static ExpVector Cross(ExpVector a, ExpVector b)
         {
             return new ExpVector(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
         }
 
         /// <summary>
-        /// Cross product (the same as <see cref="ahhs"/>).
+        /// Cross product (the same as <see cref="Cross"/>).
         /// </summary>
         public static ExpVector CrossProduct(ExpVector a, ExpVector b)
         {
-            return ahhs(a, b);
+            return Cross(a, b);
         }
 
         /// <summary>
         /// Length.
         /// </summary>
-        public Scalar ahhv()
+        public Scalar Length()
         {
             return Scalar.Sqrt(x * x + y * y + z * z);
         }

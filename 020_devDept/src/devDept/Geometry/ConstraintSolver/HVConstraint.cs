@@ -28,15 +28,15 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         internal virtual ExpVector GetPointVector(int index, IVectorSource state)
         {
-            if (ahet(0) is SketchLine line)
-                return SketchGeometryMath.ler(line, index, state);
-            return SketchGeometryMath.lej(ahey<SketchPoint>(index), state);
+            if (GetCurve(0) is SketchLine line)
+                return SketchGeometryMath.GetLineEndPoint(line, index, state);
+            return SketchGeometryMath.GetPosition(GetCurve<SketchPoint>(index), state);
         }
 
         /// <summary>
         /// The frame the points are read in.
         /// </summary>
-        internal IVectorSource ahfb()
+        internal IVectorSource GetFrame()
         {
             return __n0ad47884d92ea4034accd86f().solverState;
         }
@@ -44,17 +44,17 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The first point.
         /// </summary>
-        internal ExpVector ahic()
+        internal ExpVector GetFirstPoint()
         {
-            return GetPointVector(0, ahfb());
+            return GetPointVector(0, GetFrame());
         }
 
         /// <summary>
         /// The second point.
         /// </summary>
-        internal ExpVector ahid()
+        internal ExpVector GetSecondPoint()
         {
-            return GetPointVector(1, ahfb());
+            return GetPointVector(1, GetFrame());
         }
     }
 }

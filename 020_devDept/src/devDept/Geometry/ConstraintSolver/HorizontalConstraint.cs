@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal HorizontalConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected HorizontalConstraint(HorizontalConstraint another) : base(another)
@@ -30,7 +30,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            yield return PointMath.nmr(ahfb(), ahic()).y - PointMath.nmr(ahfb(), ahid()).y;
+            yield return PointMath.InFrame(GetFrame(), GetFirstPoint()).y - PointMath.InFrame(GetFrame(), GetSecondPoint()).y;
         }
 
         public override object Clone()

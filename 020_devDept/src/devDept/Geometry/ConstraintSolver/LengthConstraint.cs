@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal LengthConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected LengthConstraint(LengthConstraint another) : base(another)
@@ -30,8 +30,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var line = ahey<SketchLine>(0);
-            yield return (line.GetPoint(1) - line.GetPoint(0)).ahhv() - (Scalar)ahwk;
+            var line = GetCurve<SketchLine>(0);
+            yield return (line.GetPoint(1) - line.GetPoint(0)).Length() - (Scalar)targetValue;
         }
 
         public override object Clone()

@@ -16,8 +16,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal MidPointConstraint(ConstraintSketch sketch, SketchPoint point, SketchLine line) : base(sketch)
         {
-            aher(point);
-            aher(line);
+            AddCurve(point);
+            AddCurve(line);
         }
 
         protected MidPointConstraint(MidPointConstraint another) : base(another)
@@ -30,8 +30,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var point = ahey<SketchPoint>(0).GetVector();
-            var line = ahey<SketchLine>(1);
+            var point = GetCurve<SketchPoint>(0).GetVector();
+            var line = GetCurve<SketchLine>(1);
             // Zero on both axes when the point is halfway between the line's end points.
             var offset = point * 2.0 - (line.GetPoint(0) + line.GetPoint(1));
             yield return offset.x;

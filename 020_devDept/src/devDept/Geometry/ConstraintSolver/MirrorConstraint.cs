@@ -20,9 +20,9 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         internal MirrorConstraint(ConstraintSketch sketch, SketchPoint first, SketchPoint second, SketchLine axis) : base(sketch)
         {
-            aher(first);
-            aher(second);
-            aher(axis);
+            AddCurve(first);
+            AddCurve(second);
+            AddCurve(axis);
         }
 
         protected MirrorConstraint(MirrorConstraint another) : base(another)
@@ -38,19 +38,19 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         public SketchPoint[] AnchorPoints
         {
-            get { return new[] { ahey<SketchPoint>(0), ahey<SketchPoint>(1) }; }
+            get { return new[] { GetCurve<SketchPoint>(0), GetCurve<SketchPoint>(1) }; }
         }
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var first = ahey<SketchPoint>(0).GetVector();
-            var second = ahey<SketchPoint>(1).GetVector();
-            var axis = ahey<SketchLine>(2);
+            var first = GetCurve<SketchPoint>(0).GetVector();
+            var second = GetCurve<SketchPoint>(1).GetVector();
+            var axis = GetCurve<SketchLine>(2);
             var direction = axis.GetPoint(1) - axis.GetPoint(0);
             // Zero when the segment between the points is perpendicular to the axis.
-            yield return ExpVector.ahhr(second - first, direction);
+            yield return ExpVector.Dot(second - first, direction);
             // Zero when the midpoint is in a row with the axis' end points.
-            yield return ExpVector.ahhs(direction, (first + second) / 2.0 - axis.GetPoint(0)).z;
+            yield return ExpVector.Cross(direction, (first + second) / 2.0 - axis.GetPoint(0)).z;
         }
 
         public override object Clone()

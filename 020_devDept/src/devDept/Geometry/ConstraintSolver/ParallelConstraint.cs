@@ -16,8 +16,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal ParallelConstraint(ConstraintSketch sketch, SketchLine first, SketchLine second) : base(sketch)
         {
-            aher(first);
-            aher(second);
+            AddCurve(first);
+            AddCurve(second);
         }
 
         protected ParallelConstraint(ParallelConstraint another) : base(another)
@@ -30,10 +30,10 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var first = ahey<SketchLine>(0);
-            var second = ahey<SketchLine>(1);
+            var first = GetCurve<SketchLine>(0);
+            var second = GetCurve<SketchLine>(1);
             // Zero when the directions of the lines have no sine between them.
-            yield return ExpVector.ahhs(first.GetPoint(1) - first.GetPoint(0), second.GetPoint(1) - second.GetPoint(0)).z;
+            yield return ExpVector.Cross(first.GetPoint(1) - first.GetPoint(0), second.GetPoint(1) - second.GetPoint(0)).z;
         }
 
         public override object Clone()

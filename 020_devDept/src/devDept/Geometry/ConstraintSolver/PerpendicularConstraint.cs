@@ -12,8 +12,8 @@ namespace devDept.Geometry.ConstraintSolver
     {
         internal PerpendicularConstraint(ConstraintSketch sketch, SketchCurve first, SketchCurve second) : base(sketch)
         {
-            aher(first);
-            aher(second);
+            AddCurve(first);
+            AddCurve(second);
         }
 
         protected PerpendicularConstraint(PerpendicularConstraint another) : base(another)
@@ -26,8 +26,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var first = ahey<SketchLine>(0);
-            var second = ahey<SketchLine>(1);
+            var first = GetCurve<SketchLine>(0);
+            var second = GetCurve<SketchLine>(1);
             // Zero when the directions of the lines have no cosine between them.
             yield return ExpVector.DotProduct(first.GetPoint(1) - first.GetPoint(0), second.GetPoint(1) - second.GetPoint(0));
         }

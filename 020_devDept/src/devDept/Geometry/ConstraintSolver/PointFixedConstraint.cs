@@ -19,7 +19,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal PointFixedConstraint(ConstraintSketch sketch, SketchPoint point) : base(sketch)
         {
-            aher(point);
+            AddCurve(point);
             x = point.Position.X;
             y = point.Position.Y;
         }
@@ -38,7 +38,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var point = ahey<SketchPoint>(0).GetVector();
+            var point = GetCurve<SketchPoint>(0).GetVector();
             yield return point.x - x;
             yield return point.y - y;
         }

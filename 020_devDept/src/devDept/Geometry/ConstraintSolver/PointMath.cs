@@ -9,7 +9,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// The point in the frame's axes (its direction as x, its binormal as y), or as it is with
         /// no frame.
         /// </summary>
-        public static ExpVector nmr(IVectorSource frame, ExpVector point)
+        public static ExpVector InFrame(IVectorSource frame, ExpVector point)
         {
             if (frame == null)
                 return point;

@@ -15,8 +15,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal PointOnCircleConstraint(ConstraintSketch sketch, SketchPoint point, SketchCircle circle) : base(sketch)
         {
-            aher(point);
-            aher(circle);
+            AddCurve(point);
+            AddCurve(circle);
         }
 
         protected PointOnCircleConstraint(PointOnCircleConstraint another) : base(another)
@@ -29,9 +29,9 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var point = ahey<SketchPoint>(0);
-            var circle = ahey<SketchCircle>(1);
-            yield return (point.GetVector() - circle.Center.GetVector()).ahhv() - circle.Radius;
+            var point = GetCurve<SketchPoint>(0);
+            var circle = GetCurve<SketchCircle>(1);
+            yield return (point.GetVector() - circle.Center.GetVector()).Length() - circle.Radius;
         }
 
         public override object Clone()

@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal PointOnConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected PointOnConstraint(PointOnConstraint another) : base(another)
@@ -30,10 +30,10 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var point = ahey<SketchPoint>(0).GetVector();
-            var line = ahey<SketchLine>(1);
+            var point = GetCurve<SketchPoint>(0).GetVector();
+            var line = GetCurve<SketchLine>(1);
             // Zero when the point and the line's end points are in a row.
-            yield return ExpVector.ahhs(line.GetPoint(1) - line.GetPoint(0), point - line.GetPoint(0)).z;
+            yield return ExpVector.Cross(line.GetPoint(1) - line.GetPoint(0), point - line.GetPoint(0)).z;
         }
 
         public override object Clone()

@@ -20,8 +20,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal PointsDistanceConstraint(ConstraintSketch sketch, SketchPoint first, SketchPoint second, AxisKind? axis) : base(sketch)
         {
-            aher(first);
-            aher(second);
+            AddCurve(first);
+            AddCurve(second);
             axisKind = axis;
         }
 
@@ -36,17 +36,17 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            ExpVector gap = ahey<SketchPoint>(1).GetVector() - ahey<SketchPoint>(0).GetVector();
+            ExpVector gap = GetCurve<SketchPoint>(1).GetVector() - GetCurve<SketchPoint>(0).GetVector();
             switch (axisKind)
             {
                 case AxisKind.OX:
-                    yield return gap.x - (Scalar)ahwk;
+                    yield return gap.x - (Scalar)targetValue;
                     break;
                 case AxisKind.OY:
-                    yield return gap.y - (Scalar)ahwk;
+                    yield return gap.y - (Scalar)targetValue;
                     break;
                 default:
-                    yield return gap.ahhv() - (Scalar)ahwk;
+                    yield return gap.Length() - (Scalar)targetValue;
                     break;
             }
         }

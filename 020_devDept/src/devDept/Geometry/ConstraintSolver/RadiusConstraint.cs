@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal RadiusConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected RadiusConstraint(RadiusConstraint another) : base(another)
@@ -30,7 +30,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            yield return ahet(0).__nc7c9b2f3fcfa40f09f20edb5() - (Scalar)ahwk;
+            yield return GetCurve(0).__nc7c9b2f3fcfa40f09f20edb5() - (Scalar)targetValue;
         }
 
         public override object Clone()

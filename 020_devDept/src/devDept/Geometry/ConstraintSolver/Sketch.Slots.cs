@@ -37,8 +37,8 @@ namespace devDept.Geometry.ConstraintSolver
             AddConstraintEqualRadius(farEnd, nearEnd);
             if (dimension)
             {
-                new RadiusConstraint(InnerSketch, farEnd).ahwp();
-                new LengthConstraint(InnerSketch, side).ahwp();
+                new RadiusConstraint(InnerSketch, farEnd).TakeCurrentValue();
+                new LengthConstraint(InnerSketch, side).TakeCurrentValue();
             }
             return slot;
         }

@@ -123,7 +123,7 @@ namespace devDept.Geometry.ConstraintSolver
             var circle = new SketchCircle(InnerSketch, new Point2D(x, y), radius) { Construction = construction };
             AddCurve(circle);
             if (dimension)
-                new RadiusConstraint(InnerSketch, circle).ahwp();
+                new RadiusConstraint(InnerSketch, circle).TakeCurrentValue();
             return circle;
         }
 
@@ -147,7 +147,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         public void AddConstraintLength(SketchLine line)
         {
-            new LengthConstraint(InnerSketch, line).ahwp();
+            new LengthConstraint(InnerSketch, line).TakeCurrentValue();
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         public void AddConstraintDistance(SketchLine first, SketchLine second)
         {
-            new DistanceConstraint(InnerSketch, first, second).ahwp();
+            new DistanceConstraint(InnerSketch, first, second).TakeCurrentValue();
         }
 
         /// <summary>
@@ -164,8 +164,8 @@ namespace devDept.Geometry.ConstraintSolver
         public void AddConstraintDistance(SketchPoint point, SketchLine line, double distance)
         {
             var constraint = new DistanceConstraint(InnerSketch, point, line);
-            constraint.ahwp();
-            constraint.ahwk = constraint.ahwk < 0 ? -distance : distance;
+            constraint.TakeCurrentValue();
+            constraint.targetValue = constraint.targetValue < 0 ? -distance : distance;
         }
 
         public void AddConstraintPointOn(SketchPoint point, SketchLine line)

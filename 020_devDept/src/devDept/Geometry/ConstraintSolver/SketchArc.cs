@@ -51,8 +51,8 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>The start and end points lie on the circle.</summary>
         internal override IEnumerable<Scalar> GetEquations()
         {
-            yield return (Start.GetVector() - Center.GetVector()).ahhv() - Radius;
-            yield return (End.GetVector() - Center.GetVector()).ahhv() - Radius;
+            yield return (Start.GetVector() - Center.GetVector()).Length() - Radius;
+            yield return (End.GetVector() - Center.GetVector()).Length() - Radius;
         }
 
         /// <summary>The angles of the start and end points about the center, the end's above the start's.</summary>

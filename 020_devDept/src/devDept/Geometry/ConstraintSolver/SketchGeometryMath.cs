@@ -10,7 +10,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The end point index (0 start, 1 end) of a line.
         /// </summary>
-        public static ExpVector ler(SketchCurve line, int index, IVectorSource state)
+        public static ExpVector GetLineEndPoint(SketchCurve line, int index, IVectorSource state)
         {
             return ((SketchLine)line).GetPoint(index);
         }
@@ -18,7 +18,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The points that define a curve: a circle's center first.
         /// </summary>
-        public static IEnumerable<ExpVector> lel(SketchCurve curve, IVectorSource state)
+        public static IEnumerable<ExpVector> GetDefiningPoints(SketchCurve curve, IVectorSource state)
         {
             foreach (var point in curve.GetPoints())
                 yield return point.GetVector();
@@ -27,7 +27,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The position of a point.
         /// </summary>
-        public static ExpVector lej(SketchPoint point, IVectorSource state)
+        public static ExpVector GetPosition(SketchPoint point, IVectorSource state)
         {
             return point.GetVector();
         }

@@ -18,8 +18,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal TangentConstraint(ConstraintSketch sketch, SketchLine line, SketchCircle circle) : base(sketch)
         {
-            aher(line);
-            aher(circle);
+            AddCurve(line);
+            AddCurve(circle);
         }
 
         protected TangentConstraint(TangentConstraint another) : base(another)
@@ -32,8 +32,8 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            var line = ahey<SketchLine>(0);
-            var circle = ahey<SketchCircle>(1);
+            var line = GetCurve<SketchLine>(0);
+            var circle = GetCurve<SketchCircle>(1);
             var direction = line.GetPoint(1) - line.GetPoint(0);
             var center = circle.Center.Position;
             double radius = circle.Radius.ahlp();
@@ -51,7 +51,7 @@ namespace devDept.Geometry.ConstraintSolver
             {
                 // The distance of the center from the line, times the line's length, squared, is
                 // the radius times the length, squared: the same on either side of the line.
-                Scalar cross = ExpVector.ahhs(direction, circle.Center.GetVector() - line.GetPoint(0)).z;
+                Scalar cross = ExpVector.Cross(direction, circle.Center.GetVector() - line.GetPoint(0)).z;
                 Scalar r = circle.Radius;
                 yield return cross * cross - r * r * ExpVector.DotProduct(direction, direction);
             }

@@ -15,7 +15,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The value the measure is held at.
         /// </summary>
-        internal double ahwk;
+        internal double targetValue;
 
         internal ValueConstraint(ConstraintSketch sketch) : base(sketch)
         {
@@ -23,40 +23,40 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal ValueConstraint(ValueConstraint another) : base(another)
         {
-            ahwk = another.ahwk;
+            targetValue = another.targetValue;
         }
 
         internal ValueConstraint(SerializationInfo info, StreamingContext context) : base(info, context)
         {
-            ahwk = info.GetDouble("Value");
+            targetValue = info.GetDouble("Value");
         }
 
         /// <summary>
         /// Takes the value from the curves as they stand, so that the new constraint moves
         /// nothing: the residual is the measure less the value.
         /// </summary>
-        internal void ahwp()
+        internal void TakeCurrentValue()
         {
-            ahwk = 0;
-            ahwk = GetResiduals().First().Evaluate();
+            targetValue = 0;
+            targetValue = GetResiduals().First().Evaluate();
         }
 
         internal override void WriteXmlAttributes(XmlTextWriter writer)
         {
             base.WriteXmlAttributes(writer);
-            writer.WriteAttributeString("Value", ahwk.ToString("R", CultureInfo.InvariantCulture));
+            writer.WriteAttributeString("Value", targetValue.ToString("R", CultureInfo.InvariantCulture));
         }
 
         internal override void ReadXmlAttributes(XmlNode node)
         {
             base.ReadXmlAttributes(node);
-            ahwk = double.Parse(node.Attributes["Value"].Value, CultureInfo.InvariantCulture);
+            targetValue = double.Parse(node.Attributes["Value"].Value, CultureInfo.InvariantCulture);
         }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {
             base.GetObjectData(info, context);
-            info.AddValue("Value", ahwk);
+            info.AddValue("Value", targetValue);
         }
     }
 }

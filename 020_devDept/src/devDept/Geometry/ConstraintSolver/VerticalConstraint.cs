@@ -17,7 +17,7 @@ namespace devDept.Geometry.ConstraintSolver
         internal VerticalConstraint(ConstraintSketch sketch, params SketchCurve[] curves) : base(sketch)
         {
             foreach (var curve in curves)
-                aher(curve);
+                AddCurve(curve);
         }
 
         protected VerticalConstraint(VerticalConstraint another) : base(another)
@@ -30,7 +30,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            yield return PointMath.nmr(ahfb(), ahic()).x - PointMath.nmr(ahfb(), ahid()).x;
+            yield return PointMath.InFrame(GetFrame(), GetFirstPoint()).x - PointMath.InFrame(GetFrame(), GetSecondPoint()).x;
         }
 
         public override object Clone()
