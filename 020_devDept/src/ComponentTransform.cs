@@ -60,7 +60,7 @@ internal sealed class ComponentTransform
     /// <summary>
     /// The component's point, placed in the assembly.
     /// </summary>
-    public ExpVector mkw(Point3D point)
+    public ExpVector ToAssembly(Point3D point)
     {
         var r = Rotate(point);
         return new ExpVector(r.x + translation[0], r.y + translation[1], r.z + translation[2]);
@@ -69,31 +69,31 @@ internal sealed class ComponentTransform
     /// <summary>
     /// The component's direction, turned as the component is.
     /// </summary>
-    public ExpVector mkw(Vector3D direction)
+    public ExpVector ToAssembly(Vector3D direction)
     {
         return Rotate(direction);
     }
 
     /// <summary>
-    /// The same as <see cref="mkw(Point3D)"/>.
+    /// The same as <see cref="ToAssembly(Point3D)"/>.
     /// </summary>
     public ExpVector Transform(Point3D point)
     {
-        return mkw(point);
+        return ToAssembly(point);
     }
 
     /// <summary>
-    /// The same as <see cref="mkw(Vector3D)"/>.
+    /// The same as <see cref="ToAssembly(Vector3D)"/>.
     /// </summary>
     public ExpVector Transform(Vector3D direction)
     {
-        return mkw(direction);
+        return ToAssembly(direction);
     }
 
     /// <summary>
     /// Makes the component's placement unknowns of the solver.
     /// </summary>
-    public void mkx(SketchSolver solver, dragType type)
+    public void AddUnknowns(SketchSolver solver, dragType type)
     {
         solver.AddParameters(translation);
         solver.AddParameters(angles);

@@ -35,8 +35,8 @@ internal sealed class MateIndex
 
     internal void IndexMate(Mate mate)
     {
-        BlockReference component1 = mate.ahjs.Component;
-        BlockReference component2 = mate.ahjt.Component;
+        BlockReference component1 = mate.data1.Component;
+        BlockReference component2 = mate.data2.Component;
         if (!this.MatesByComponent.ContainsKey(component1))
             this.MatesByComponent[component1] = new LinkedList<Mate>();
         this.MatesByComponent[component1].AddFirst(mate);
@@ -67,9 +67,9 @@ internal sealed class MateIndex
         {
             // Takes the side of the mate that is not blockReference.
             BlockReference connected = ReferenceEquals(blockReference, mateList.ElementAt<Mate>(index)
-                .ahjt.Component)
-                ? mateList.ElementAt<Mate>(index).ahjs.Component
-                : mateList.ElementAt<Mate>(index).ahjt.Component;
+                .data2.Component)
+                ? mateList.ElementAt<Mate>(index).data1.Component
+                : mateList.ElementAt<Mate>(index).data2.Component;
             Mate m = mateList.ElementAt<Mate>(index);
             // Mates removed from Mates but still indexed here are skipped.
             if (this.Mates.Contains(m))
@@ -83,7 +83,7 @@ internal sealed class MateIndex
                 if (!proccesedBlockRefList.Contains(connected) && !connected.IsFixed)
                 {
                     proccesedBlockRefList.Add(connected);
-                    connected.GetTransform().mkx(actionProgress, dragType.Free);
+                    connected.GetTransform().AddUnknowns(actionProgress, dragType.Free);
                     this.CollectConnected(actionProgress, proccesedBlockRefList, proccesedMateList, connected);
                 }
             }

@@ -75,16 +75,16 @@ internal sealed class SketchSolver {
     /// change.
     /// </summary>
     public void AddMate(Mate mate) {
-        if (mate.ahju == null || mate.ahjv == null) {
-            mate.ahkb();
+        if (mate.VectorEquations == null || mate.ScalarEquations == null) {
+            mate.RebuildEquations();
         }
-        foreach (var vector in mate.ahju) {
+        foreach (var vector in mate.VectorEquations) {
             AddConstraint(vector);
         }
-        foreach (var scalar in mate.ahjv) {
+        foreach (var scalar in mate.ScalarEquations) {
             AddConstraint(scalar);
         }
-        foreach (var substitution in mate.ahjw) {
+        foreach (var substitution in mate.jacobianRows) {
             ParamSubstitutions.Add(substitution);
         }
     }

@@ -126,7 +126,7 @@ namespace devDept.Eyeshot
                     if (!component.IsFixed && !free.Contains(component))
                     {
                         free.Add(component);
-                        placement.mkx(solver, dragType.Free);
+                        placement.AddUnknowns(solver, dragType.Free);
                     }
                 }
             }

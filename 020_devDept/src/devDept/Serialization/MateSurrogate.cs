@@ -15,8 +15,8 @@ namespace devDept.Serialization
 
         protected MateSurrogate(Mate obj)
         {
-            Constraint1 = obj.ahjs.ConvertToSurrogate();
-            Constraint2 = obj.ahjt.ConvertToSurrogate();
+            Constraint1 = obj.data1.ConvertToSurrogate();
+            Constraint2 = obj.data2.ConvertToSurrogate();
             Flipped = obj.Flipped;
         }
 

@@ -19,10 +19,10 @@ namespace devDept.Geometry.ConstraintSolver
 		{
 			// The name is built from both component block names, with an extra suffix only when
 			// the mate is flipped.
-			ahjr = StringTable.GetString(-1373586614) + Component1.BlockName + StringTable.GetString(-1373306023) + Component2.BlockName;
+			DisplayName = StringTable.GetString(-1373586614) + Component1.BlockName + StringTable.GetString(-1373306023) + Component2.BlockName;
 			if (Flipped)
 			{
-				ahjr += StringTable.GetString(-1373586601);
+				DisplayName += StringTable.GetString(-1373586601);
 			}
 		}
 
@@ -42,7 +42,7 @@ namespace devDept.Geometry.ConstraintSolver
 			// The two sides come back in a fixed order, so each branch below only tests the first
 			// side's kind and then the second's; a and b scale the two sides' transformed
 			// positions.
-			ahkd(out property, out relationSide, out a, out b);
+			GetConstraintsInOrder(out property, out relationSide, out a, out b);
 			ComponentTransform _component = property.Component.GetTransform();
 			ComponentTransform _component1 = relationSide.Component.GetTransform();
 			plane = property as PlanarConstraintData;
@@ -53,55 +53,55 @@ namespace devDept.Geometry.ConstraintSolver
 				PlanarConstraintData planarConstraintDatum = relationSide as PlanarConstraintData;
 				if (planarConstraintDatum != null && !(planarConstraintDatum is RevolvedConstraintData))
 				{
-					ExpVector expVector = _component.mkw(plane.AxisZ);
-					ExpVector expVector1 = _component1.mkw(planarConstraintDatum.AxisZ);
+					ExpVector expVector = _component.ToAssembly(plane.AxisZ);
+					ExpVector expVector1 = _component1.ToAssembly(planarConstraintDatum.AxisZ);
 					// Flipped selects whether the normals must match or oppose: the sum is zero
 					// for opposite normals, the difference for equal ones.
 					if (Flipped)
 					{
-						ahju.Add(expVector + expVector1);
+						VectorEquations.Add(expVector + expVector1);
 					}
 					else
 					{
-						ahju.Add(expVector - expVector1);
+						VectorEquations.Add(expVector - expVector1);
 					}
-					ExpVector expVector2 = _component.mkw(plane.Origin) / (Scalar)a;
-					ExpVector expVector3 = _component1.mkw(planarConstraintDatum.Origin) / (Scalar)b;
+					ExpVector expVector2 = _component.ToAssembly(plane.Origin) / (Scalar)a;
+					ExpVector expVector3 = _component1.ToAssembly(planarConstraintDatum.Origin) / (Scalar)b;
 					// The offset between origins is taken against the first normal and rescaled by
 					// a + b, so a zero residual puts both origins in one plane.
-					ahjv.Add(ExpVector.Dot(expVector2 - expVector3, expVector) * (Scalar)(a + b));
+					ScalarEquations.Add(ExpVector.Dot(expVector2 - expVector3, expVector) * (Scalar)(a + b));
 					return;
 				}
 				LinearConstraintData linearConstraintDatum = relationSide as LinearConstraintData;
 				if (linearConstraintDatum != null)
 				{
-					ExpVector expVector4 = _component.mkw(plane.AxisZ);
-					ExpVector expVector5 = _component1.mkw(linearConstraintDatum.Direction);
+					ExpVector expVector4 = _component.ToAssembly(plane.AxisZ);
+					ExpVector expVector5 = _component1.ToAssembly(linearConstraintDatum.Direction);
 					// A line lying in a plane needs its direction to give zero against the plane
 					// normal; this adds one residual and no flip option, which matches IsFlippable
 					// returning false for plane-line pairs.
-					ahjv.Add(ExpVector.Dot(expVector5, expVector4));
-					ExpVector expVector6 = Component1.GetTransform().mkw(plane.Origin) / (Scalar)a;
-					ExpVector expVector7 = Component2.GetTransform().mkw(linearConstraintDatum.End) / (Scalar)b;
-					ahjv.Add(ExpVector.Dot(expVector6 - expVector7, expVector4) * (Scalar)(a + b));
+					ScalarEquations.Add(ExpVector.Dot(expVector5, expVector4));
+					ExpVector expVector6 = Component1.GetTransform().ToAssembly(plane.Origin) / (Scalar)a;
+					ExpVector expVector7 = Component2.GetTransform().ToAssembly(linearConstraintDatum.End) / (Scalar)b;
+					ScalarEquations.Add(ExpVector.Dot(expVector6 - expVector7, expVector4) * (Scalar)(a + b));
 					return;
 				}
 				CircleConstraintData circleConstraintDatum = relationSide as CircleConstraintData;
 				if (circleConstraintDatum != null)
 				{
-					ExpVector expVector8 = _component.mkw(plane.AxisZ);
-					ExpVector expVector9 = _component1.mkw(circleConstraintDatum.AxisZ);
+					ExpVector expVector8 = _component.ToAssembly(plane.AxisZ);
+					ExpVector expVector9 = _component1.ToAssembly(circleConstraintDatum.AxisZ);
 					if (Flipped)
 					{
-						ahju.Add(expVector8 + expVector9);
+						VectorEquations.Add(expVector8 + expVector9);
 					}
 					else
 					{
-						ahju.Add(expVector8 - expVector9);
+						VectorEquations.Add(expVector8 - expVector9);
 					}
-					ExpVector expVector10 = _component.mkw(plane.Origin) / (Scalar)a;
-					ExpVector expVector11 = _component1.mkw(circleConstraintDatum.Center) / (Scalar)b;
-					ahjv.Add(ExpVector.Dot(expVector10 - expVector11, expVector8) * (Scalar)(a + b));
+					ExpVector expVector10 = _component.ToAssembly(plane.Origin) / (Scalar)a;
+					ExpVector expVector11 = _component1.ToAssembly(circleConstraintDatum.Center) / (Scalar)b;
+					ScalarEquations.Add(ExpVector.Dot(expVector10 - expVector11, expVector8) * (Scalar)(a + b));
 					return;
 				}
 				PointConstraintData pointConstraintDatum = relationSide as PointConstraintData;
@@ -110,10 +110,10 @@ namespace devDept.Geometry.ConstraintSolver
 					// Here the transforms come from Component1 and Component2 directly rather than
 					// from the sides returned above, so the order of the two sides matters in this
 					// branch.
-					ExpVector expVector12 = Component1.GetTransform().mkw(plane.AxisZ);
-					ExpVector expVector13 = Component1.GetTransform().mkw(plane.Origin);
-					ExpVector expVector14 = Component2.GetTransform().mkw(pointConstraintDatum.Position);
-					ahjv.Add(ExpVector.Dot(expVector13 / (Scalar)a - expVector14 / (Scalar)b, expVector12) * (Scalar)(a + b));
+					ExpVector expVector12 = Component1.GetTransform().ToAssembly(plane.AxisZ);
+					ExpVector expVector13 = Component1.GetTransform().ToAssembly(plane.Origin);
+					ExpVector expVector14 = Component2.GetTransform().ToAssembly(pointConstraintDatum.Position);
+					ScalarEquations.Add(ExpVector.Dot(expVector13 / (Scalar)a - expVector14 / (Scalar)b, expVector12) * (Scalar)(a + b));
 					return;
 				}
 			}
@@ -127,51 +127,51 @@ namespace devDept.Geometry.ConstraintSolver
 					LinearConstraintData linearConstraintDatum1 = relationSide as LinearConstraintData;
 					if (linearConstraintDatum1 != null)
 					{
-						ExpVector expVector15 = _component.mkw(cylindrical.AxisZ);
-						ExpVector expVector16 = _component1.mkw(linearConstraintDatum1.Direction);
+						ExpVector expVector15 = _component.ToAssembly(cylindrical.AxisZ);
+						ExpVector expVector16 = _component1.ToAssembly(linearConstraintDatum1.Direction);
 						if (Flipped)
 						{
-							ahju.Add(expVector15 + expVector16);
+							VectorEquations.Add(expVector15 + expVector16);
 						}
 						else
 						{
-							ahju.Add(expVector15 - expVector16);
+							VectorEquations.Add(expVector15 - expVector16);
 						}
-						ExpVector expVector17 = _component.mkw(cylindrical.Center) / (Scalar)a;
-						ExpVector expVector18 = _component1.mkw(linearConstraintDatum1.End) / (Scalar)b;
-						ahjv.Add((ExpVector.Cross(expVector17 - expVector18, expVector15).Length() - (Scalar)cylindrical.Radius) * (Scalar)(a + b));
+						ExpVector expVector17 = _component.ToAssembly(cylindrical.Center) / (Scalar)a;
+						ExpVector expVector18 = _component1.ToAssembly(linearConstraintDatum1.End) / (Scalar)b;
+						ScalarEquations.Add((ExpVector.Cross(expVector17 - expVector18, expVector15).Length() - (Scalar)cylindrical.Radius) * (Scalar)(a + b));
 						return;
 					}
 					CircleConstraintData circleConstraintDatum1 = relationSide as CircleConstraintData;
 					if (circleConstraintDatum1 != null)
 					{
-						ExpVector expVector19 = _component.mkw(cylindrical.AxisZ);
-						ExpVector expVector20 = _component1.mkw(circleConstraintDatum1.AxisZ);
+						ExpVector expVector19 = _component.ToAssembly(cylindrical.AxisZ);
+						ExpVector expVector20 = _component1.ToAssembly(circleConstraintDatum1.AxisZ);
 						// For a cylinder and a circle the sign convention is reversed compared
 						// with the other pairs: the unflipped case adds the axes.
 						if (Flipped)
 						{
-							ahju.Add(expVector19 - expVector20);
+							VectorEquations.Add(expVector19 - expVector20);
 						}
 						else
 						{
-							ahju.Add(expVector19 + expVector20);
+							VectorEquations.Add(expVector19 + expVector20);
 						}
-						ExpVector expVector21 = _component.mkw(cylindrical.Center) / (Scalar)a;
-						ExpVector expVector22 = _component1.mkw(circleConstraintDatum1.Center) / (Scalar)b;
+						ExpVector expVector21 = _component.ToAssembly(cylindrical.Center) / (Scalar)a;
+						ExpVector expVector22 = _component1.ToAssembly(circleConstraintDatum1.Center) / (Scalar)b;
 						// The distance from the circle centre to the cylinder axis minus both
 						// radii is driven to zero; for example radii 5 and 2 need the centre 7
 						// away from the axis.
-						ahjv.Add((ExpVector.Cross(expVector21 - expVector22, expVector19).Length() - (Scalar)cylindrical.Radius - (Scalar)circleConstraintDatum1.Radius) * (Scalar)(a + b));
+						ScalarEquations.Add((ExpVector.Cross(expVector21 - expVector22, expVector19).Length() - (Scalar)cylindrical.Radius - (Scalar)circleConstraintDatum1.Radius) * (Scalar)(a + b));
 						return;
 					}
 					PointConstraintData pointConstraintDatum1 = relationSide as PointConstraintData;
 					if (pointConstraintDatum1 != null)
 					{
-						ExpVector expVector23 = _component.mkw(cylindrical.AxisZ);
-						ExpVector expVector24 = _component.mkw(cylindrical.Center) / (Scalar)a;
-						ExpVector expVector25 = _component1.mkw(pointConstraintDatum1.Position) / (Scalar)b;
-						ahjv.Add((ExpVector.Cross(expVector24 - expVector25, expVector23).Length() - (Scalar)cylindrical.Radius) * (Scalar)(a + b));
+						ExpVector expVector23 = _component.ToAssembly(cylindrical.AxisZ);
+						ExpVector expVector24 = _component.ToAssembly(cylindrical.Center) / (Scalar)a;
+						ExpVector expVector25 = _component1.ToAssembly(pointConstraintDatum1.Position) / (Scalar)b;
+						ScalarEquations.Add((ExpVector.Cross(expVector24 - expVector25, expVector23).Length() - (Scalar)cylindrical.Radius) * (Scalar)(a + b));
 						return;
 					}
 				}
@@ -183,11 +183,11 @@ namespace devDept.Geometry.ConstraintSolver
 						PointConstraintData pointConstraintDatum2 = relationSide as PointConstraintData;
 						if (pointConstraintDatum2 != null)
 						{
-							ExpVector expVector26 = _component.mkw(sphere.Center) / (Scalar)a;
-							ExpVector expVector27 = _component1.mkw(pointConstraintDatum2.Position) / (Scalar)b;
+							ExpVector expVector26 = _component.ToAssembly(sphere.Center) / (Scalar)a;
+							ExpVector expVector27 = _component1.ToAssembly(pointConstraintDatum2.Position) / (Scalar)b;
 							// This branch scales by a * b while the others use a + b; with a = b =
 							// 1 that gives 1 instead of 2.
-							ahjv.Add(((expVector26 - expVector27).Length() - (Scalar)sphere.Radius) * (Scalar)(a * b));
+							ScalarEquations.Add(((expVector26 - expVector27).Length() - (Scalar)sphere.Radius) * (Scalar)(a * b));
 							return;
 						}
 					}
@@ -202,32 +202,32 @@ namespace devDept.Geometry.ConstraintSolver
 							// nothing.
 							if (time != null && System.Math.Abs(conical.HalfAngle - time.HalfAngle) < 1E-12)
 							{
-								ExpVector expVector28 = _component.mkw(conical.AxisZ);
-								ExpVector expVector29 = _component1.mkw(time.AxisZ);
+								ExpVector expVector28 = _component.ToAssembly(conical.AxisZ);
+								ExpVector expVector29 = _component1.ToAssembly(time.AxisZ);
 								if (Flipped)
 								{
-									ahju.Add(expVector28 + expVector29);
+									VectorEquations.Add(expVector28 + expVector29);
 								}
 								else
 								{
-									ahju.Add(expVector28 - expVector29);
+									VectorEquations.Add(expVector28 - expVector29);
 								}
-								ExpVector expVector30 = Component1.GetTransform().mkw(conical.Tip) / (Scalar)a;
-								ExpVector expVector31 = Component2.GetTransform().mkw(time.Tip) / (Scalar)b;
-								// Making the tips coincide adds a full vector residual to ahju,
+								ExpVector expVector30 = Component1.GetTransform().ToAssembly(conical.Tip) / (Scalar)a;
+								ExpVector expVector31 = Component2.GetTransform().ToAssembly(time.Tip) / (Scalar)b;
+								// Making the tips coincide adds a full vector residual to VectorEquations,
 								// not a scalar one.
-								ahju.Add((expVector30 - expVector31) * (Scalar)(a + b));
+								VectorEquations.Add((expVector30 - expVector31) * (Scalar)(a + b));
 								return;
 							}
 							PointConstraintData pointConstraintDatum3 = relationSide as PointConstraintData;
 							if (pointConstraintDatum3 != null)
 							{
-								ExpVector expVector32 = _component.mkw(conical.AxisZ);
-								ExpVector expVector33 = _component.mkw(conical.Tip) / (Scalar)a;
-								ExpVector expVector34 = _component1.mkw(pointConstraintDatum3.Position) / (Scalar)b;
+								ExpVector expVector32 = _component.ToAssembly(conical.AxisZ);
+								ExpVector expVector33 = _component.ToAssembly(conical.Tip) / (Scalar)a;
+								ExpVector expVector34 = _component1.ToAssembly(pointConstraintDatum3.Position) / (Scalar)b;
 								// A point on the cone surface gives a combined projected term and
 								// distance term weighted by the cosine of the half angle.
-								ahjv.Add((ExpVector.Dot(expVector33 - expVector34, expVector32) + (expVector33 - expVector34).Length() * (Scalar)System.Math.Cos(conical.HalfAngle)) * (Scalar)(a + b));
+								ScalarEquations.Add((ExpVector.Dot(expVector33 - expVector34, expVector32) + (expVector33 - expVector34).Length() * (Scalar)System.Math.Cos(conical.HalfAngle)) * (Scalar)(a + b));
 								return;
 							}
 						}
@@ -239,30 +239,30 @@ namespace devDept.Geometry.ConstraintSolver
 								LinearConstraintData linearConstraintDatum2 = relationSide as LinearConstraintData;
 								if (linearConstraintDatum2 != null)
 								{
-									ExpVector expVector35 = _component.mkw(linear.Direction);
-									ExpVector expVector36 = _component1.mkw(linearConstraintDatum2.Direction);
+									ExpVector expVector35 = _component.ToAssembly(linear.Direction);
+									ExpVector expVector36 = _component1.ToAssembly(linearConstraintDatum2.Direction);
 									if (Flipped)
 									{
-										ahju.Add(expVector35 + expVector36);
+										VectorEquations.Add(expVector35 + expVector36);
 									}
 									else
 									{
-										ahju.Add(expVector35 - expVector36);
+										VectorEquations.Add(expVector35 - expVector36);
 									}
-									// Line ends here are divided by ahjz() and ahka() rather than
+									// Line ends here are divided by FirstScaling() and SecondScaling() rather than
 									// by a and b, while the result is still scaled by a + b.
-									ExpVector expVector37 = _component.mkw(linear.End) / (Scalar)ahjz();
-									ExpVector expVector38 = _component1.mkw(linearConstraintDatum2.End) / (Scalar)ahka();
-									ahju.Add(ExpVector.Cross(expVector37 - expVector38, expVector35) * (Scalar)(a + b));
+									ExpVector expVector37 = _component.ToAssembly(linear.End) / (Scalar)FirstScaling();
+									ExpVector expVector38 = _component1.ToAssembly(linearConstraintDatum2.End) / (Scalar)SecondScaling();
+									VectorEquations.Add(ExpVector.Cross(expVector37 - expVector38, expVector35) * (Scalar)(a + b));
 									return;
 								}
 								PointConstraintData pointConstraintDatum4 = relationSide as PointConstraintData;
 								if (pointConstraintDatum4 != null)
 								{
-									ExpVector expVector39 = _component.mkw(linear.Direction);
-									ExpVector expVector40 = _component.mkw(linear.End) / (Scalar)a;
-									ExpVector expVector41 = _component1.mkw(pointConstraintDatum4.Position) / (Scalar)b;
-									ahju.Add(ExpVector.Cross(expVector40 - expVector41, expVector39) * (Scalar)(a + b));
+									ExpVector expVector39 = _component.ToAssembly(linear.Direction);
+									ExpVector expVector40 = _component.ToAssembly(linear.End) / (Scalar)a;
+									ExpVector expVector41 = _component1.ToAssembly(pointConstraintDatum4.Position) / (Scalar)b;
+									VectorEquations.Add(ExpVector.Cross(expVector40 - expVector41, expVector39) * (Scalar)(a + b));
 									return;
 								}
 							}
@@ -274,32 +274,32 @@ namespace devDept.Geometry.ConstraintSolver
 									CircleConstraintData circleConstraintDatum2 = relationSide as CircleConstraintData;
 									if (circleConstraintDatum2 != null)
 									{
-										ExpVector expVector42 = _component.mkw(circle.AxisZ);
-										ExpVector expVector43 = _component1.mkw(circleConstraintDatum2.AxisZ);
+										ExpVector expVector42 = _component.ToAssembly(circle.AxisZ);
+										ExpVector expVector43 = _component1.ToAssembly(circleConstraintDatum2.AxisZ);
 										if (Flipped)
 										{
-											ahju.Add(expVector42 + expVector43);
+											VectorEquations.Add(expVector42 + expVector43);
 										}
 										else
 										{
-											ahju.Add(expVector42 - expVector43);
+											VectorEquations.Add(expVector42 - expVector43);
 										}
-										ExpVector expVector44 = _component.mkw(circle.Center) / (Scalar)ahjz();
-										ExpVector expVector45 = _component1.mkw(circleConstraintDatum2.Center) / (Scalar)ahka();
-										ahju.Add((expVector44 - expVector45) * (Scalar)(a + b));
+										ExpVector expVector44 = _component.ToAssembly(circle.Center) / (Scalar)FirstScaling();
+										ExpVector expVector45 = _component1.ToAssembly(circleConstraintDatum2.Center) / (Scalar)SecondScaling();
+										VectorEquations.Add((expVector44 - expVector45) * (Scalar)(a + b));
 										return;
 									}
 									PointConstraintData pointConstraintDatum5 = relationSide as PointConstraintData;
 									if (pointConstraintDatum5 != null)
 									{
-										ExpVector expVector46 = _component.mkw(circle.AxisZ);
-										ExpVector expVector47 = _component.mkw(circle.Center) / (Scalar)a;
-										ExpVector expVector48 = _component1.mkw(pointConstraintDatum5.Position) / (Scalar)b;
-										ahjv.Add(ExpVector.Dot(expVector47 - expVector48, expVector46) * (Scalar)(a + b));
+										ExpVector expVector46 = _component.ToAssembly(circle.AxisZ);
+										ExpVector expVector47 = _component.ToAssembly(circle.Center) / (Scalar)a;
+										ExpVector expVector48 = _component1.ToAssembly(pointConstraintDatum5.Position) / (Scalar)b;
+										ScalarEquations.Add(ExpVector.Dot(expVector47 - expVector48, expVector46) * (Scalar)(a + b));
 										// A point on a circle needs two residuals: one for the
 										// plane of the circle and one for the distance from the
 										// centre, which must equal the radius.
-										ahjv.Add(((expVector47 - expVector48).Length() - (Scalar)circle.Radius) * (Scalar)(a + b));
+										ScalarEquations.Add(((expVector47 - expVector48).Length() - (Scalar)circle.Radius) * (Scalar)(a + b));
 										return;
 									}
 								}
@@ -311,9 +311,9 @@ namespace devDept.Geometry.ConstraintSolver
 										PointConstraintData pointConstraintDatum7 = relationSide as PointConstraintData;
 										if (pointConstraintDatum7 != null)
 										{
-											ExpVector expVector49 = _component.mkw(pointConstraintDatum6.Position) / (Scalar)a;
-											ExpVector expVector50 = _component1.mkw(pointConstraintDatum7.Position) / (Scalar)b;
-											ahju.Add((expVector49 - expVector50) * (Scalar)(a + b));
+											ExpVector expVector49 = _component.ToAssembly(pointConstraintDatum6.Position) / (Scalar)a;
+											ExpVector expVector50 = _component1.ToAssembly(pointConstraintDatum7.Position) / (Scalar)b;
+											VectorEquations.Add((expVector49 - expVector50) * (Scalar)(a + b));
 										}
 									}
 								}
@@ -326,10 +326,10 @@ namespace devDept.Geometry.ConstraintSolver
 
 		public override bool IsFlippable()
 		{
-			PlanarConstraintData a = ahjs as PlanarConstraintData;
+			PlanarConstraintData a = data1 as PlanarConstraintData;
 			// A mate can be flipped unless it is a plane-line pair in either order, or either side
 			// is a point.
-			if ((a == null || a is RevolvedConstraintData || !(ahjt is LinearConstraintData)) && (!(ahjs is LinearConstraintData) || !((a = ahjt as PlanarConstraintData) != null) || a is RevolvedConstraintData) && !(ahjs is PointConstraintData) && !(ahjt is PointConstraintData))
+			if ((a == null || a is RevolvedConstraintData || !(data2 is LinearConstraintData)) && (!(data1 is LinearConstraintData) || !((a = data2 as PlanarConstraintData) != null) || a is RevolvedConstraintData) && !(data1 is PointConstraintData) && !(data2 is PointConstraintData))
 			{
 				return true;
 			}

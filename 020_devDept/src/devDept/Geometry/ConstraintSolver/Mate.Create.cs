@@ -67,7 +67,7 @@ namespace devDept.Geometry.ConstraintSolver
             if (a?.Component == null || b?.Component == null || ReferenceEquals(a.Component, b.Component))
                 return null;
             Mate mate = make(a, b);
-            mate.ahkb();
+            mate.RebuildEquations();
             if (mate.equations1.Count + mate.equations2.Count == 0)
                 return null;
             if (mate.IsFlippable())
@@ -84,18 +84,18 @@ namespace devDept.Geometry.ConstraintSolver
         internal Mate CopyFor(IDictionary<BlockReference, BlockReference> components)
         {
             var copy = (Mate)MemberwiseClone();
-            copy.ahjs = ahjs.CopyFor(components.TryGetValue(ahjs.Component, out var first) ? first : ahjs.Component);
-            copy.ahjt = ahjt.CopyFor(components.TryGetValue(ahjt.Component, out var second) ? second : ahjt.Component);
+            copy.data1 = data1.CopyFor(components.TryGetValue(data1.Component, out var first) ? first : data1.Component);
+            copy.data2 = data2.CopyFor(components.TryGetValue(data2.Component, out var second) ? second : data2.Component);
             copy.equations1 = null;
             copy.equations2 = null;
-            copy.ahjw = new List<Dictionary<Param, Scalar>>();
+            copy.jacobianRows = new List<Dictionary<Param, Scalar>>();
             return copy;
         }
 
         /// <summary>The sum of the squared residuals of the equations at the components' placements now.</summary>
         internal double Residual()
         {
-            ahkb();
+            RebuildEquations();
             return equations1.Sum(v => Square(v.x.Evaluate()) + Square(v.y.Evaluate()) + Square(v.z.Evaluate())) + equations2.Sum(s => Square(s.Evaluate()));
         }
 

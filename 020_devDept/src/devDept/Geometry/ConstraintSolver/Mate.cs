@@ -15,12 +15,12 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The first side.
         /// </summary>
-        internal ConstraintData ahjs;
+        internal ConstraintData data1;
 
         /// <summary>
         /// The second side.
         /// </summary>
-        internal ConstraintData ahjt;
+        internal ConstraintData data2;
 
         private bool flipped;
 
@@ -37,7 +37,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// Rows of the Jacobian a mate gives itself, by unknown; none of the mates here does.
         /// </summary>
-        internal List<Dictionary<Param, Scalar>> ahjw = new List<Dictionary<Param, Scalar>>();
+        internal List<Dictionary<Param, Scalar>> jacobianRows = new List<Dictionary<Param, Scalar>>();
 
         /// <summary>
         /// The display name.
@@ -46,26 +46,26 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal Mate(ConstraintData a, ConstraintData b, bool flipped)
         {
-            ahjs = a;
-            ahjt = b;
+            data1 = a;
+            data2 = b;
             this.flipped = flipped;
             UpdateName();
         }
 
         protected internal Mate(devDept.Serialization.MateSurrogate surrogate)
         {
-            ahjs = surrogate.GetConstraint1();
-            ahjt = surrogate.GetConstraint2();
+            data1 = surrogate.GetConstraint1();
+            data2 = surrogate.GetConstraint2();
             flipped = surrogate.Flipped;
         }
 
-        internal ConstraintData constraint1 { get { return ahjs; } }
+        internal ConstraintData constraint1 { get { return data1; } }
 
-        internal ConstraintData constraint2 { get { return ahjt; } }
+        internal ConstraintData constraint2 { get { return data2; } }
 
-        public BlockReference Component1 { get { return ahjs.Component; } }
+        public BlockReference Component1 { get { return data1.Component; } }
 
-        public BlockReference Component2 { get { return ahjt.Component; } }
+        public BlockReference Component2 { get { return data2.Component; } }
 
         /// <summary>
         /// Whether the sides face opposite ways. Changing it renames the mate and rebuilds its
@@ -83,11 +83,11 @@ namespace devDept.Geometry.ConstraintSolver
             }
         }
 
-        internal List<ExpVector> ahju { get { return equations1; } }
+        internal List<ExpVector> VectorEquations { get { return equations1; } }
 
-        internal List<Scalar> ahjv { get { return equations2; } }
+        internal List<Scalar> ScalarEquations { get { return equations2; } }
 
-        internal string ahjr
+        internal string DisplayName
         {
             get { return name; }
             set { name = value; }
@@ -96,7 +96,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// Builds the equations afresh.
         /// </summary>
-        internal void ahkb()
+        internal void RebuildEquations()
         {
             equations1 = new List<ExpVector>();
             equations2 = new List<Scalar>();
@@ -129,26 +129,26 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         internal void GetOrderedConstraints(out ConstraintData first, out ConstraintData second, out double firstScaling, out double secondScaling)
         {
-            if (ahjt.Order < ahjs.Order)
+            if (data2.Order < data1.Order)
             {
-                first = ahjt;
-                second = ahjs;
-                firstScaling = ahka();
-                secondScaling = ahjz();
+                first = data2;
+                second = data1;
+                firstScaling = SecondScaling();
+                secondScaling = FirstScaling();
             }
             else
             {
-                first = ahjs;
-                second = ahjt;
-                firstScaling = ahjz();
-                secondScaling = ahka();
+                first = data1;
+                second = data2;
+                firstScaling = FirstScaling();
+                secondScaling = SecondScaling();
             }
         }
 
         /// <summary>
         /// The same as <see cref="GetOrderedConstraints"/>.
         /// </summary>
-        internal void ahkd(out ConstraintData first, out ConstraintData second, out double firstScaling, out double secondScaling)
+        internal void GetConstraintsInOrder(out ConstraintData first, out ConstraintData second, out double firstScaling, out double secondScaling)
         {
             GetOrderedConstraints(out first, out second, out firstScaling, out secondScaling);
         }
@@ -157,7 +157,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// The scale of the first side's positions. Both sides share one scale, so a position
         /// residual is the gap itself times the sum of the scales over each.
         /// </summary>
-        internal double ahjz()
+        internal double FirstScaling()
         {
             return 1.0;
         }
@@ -165,25 +165,25 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The scale of the second side's positions.
         /// </summary>
-        internal double ahka()
+        internal double SecondScaling()
         {
-            return ahjz();
+            return FirstScaling();
         }
 
         /// <summary>
-        /// The scale of the inner side's positions, the same as <see cref="ahjz"/>.
+        /// The scale of the inner side's positions, the same as <see cref="FirstScaling"/>.
         /// </summary>
         internal double InternalRadiusScaling()
         {
-            return ahjz();
+            return FirstScaling();
         }
 
         /// <summary>
-        /// The scale of the outer side's positions, the same as <see cref="ahka"/>.
+        /// The scale of the outer side's positions, the same as <see cref="SecondScaling"/>.
         /// </summary>
         internal double OutsideRadiusScaling()
         {
-            return ahka();
+            return SecondScaling();
         }
 
         public override string ToString()

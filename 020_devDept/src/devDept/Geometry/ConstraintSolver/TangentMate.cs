@@ -30,7 +30,7 @@ namespace devDept.Geometry.ConstraintSolver
             if (DistanceMate.Unsupported(first) || DistanceMate.Unsupported(second) || !(second is SphericalConstraintData round))
                 return;
             // The distance mate's measure between the same sides, held at the radii.
-            var gap = new DistanceMate(ahjs, ahjt).Gap(out _, out Scalar across);
+            var gap = new DistanceMate(data1, data2).Gap(out _, out Scalar across);
             if (gap is null)
                 return;
             if (first is PlanarConstraintData)
