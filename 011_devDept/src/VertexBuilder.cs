@@ -235,7 +235,7 @@ internal abstract class VertexBuilder
 		int offset = 0;
 		// The transform is built once per call. Each (U, V, 1) is multiplied by it and only the
 		// first two results are kept as the UV.
-		float[,] transform = UtilityEx.jvh(offsetU, offsetV, angle, scaleU, scaleV);
+		float[,] transform = UtilityEx.TextureMatrix(offsetU, offsetV, angle, scaleU, scaleV);
 		for (int i = 0; i < count; i++)
 		{
 			IndexTriangle triangle = triangles[i];
@@ -276,7 +276,7 @@ internal abstract class VertexBuilder
 		if (triangles.Count > 0)
 		{
 			result = new float[triangles.Count * 3 * 8];
-			float[,] transform = UtilityEx.jvh(offsetU, offsetV, angle, scaleU, scaleV);
+			float[,] transform = UtilityEx.TextureMatrix(offsetU, offsetV, angle, scaleU, scaleV);
 			for (int i = 0; i < triangles.Count; i++)
 			{
 				IndexTriangle triangle = triangles[i];

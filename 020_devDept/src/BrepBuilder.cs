@@ -123,7 +123,7 @@ internal static class BrepBuilder
         var fixLog = new StringBuilder();
         // Repairs run before the placement transform, so geometry is fixed in local coordinates.
         // Repair output is forwarded line by line to messages.
-        Utility.aifu(brep);
+        Utility.RefitEdgeCurves(brep);
         brep.FixFaces(fixLog);
         Utility.SplitEdgeOnSurfaceSeams(brep, fixLog);
         foreach (string fixLine in fixLog.ToString().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))

@@ -556,7 +556,7 @@ internal sealed class Contour3 : ICloneable
 		Circle arc;
 		if (curve.TryGetArc(out arc))
 		{
-			bool clockwise = Utility.aien((ICurve)arc, Plane.XY);
+			bool clockwise = Utility.IsClockwise((ICurve)arc, Plane.XY);
 			double sweep = arc.Domain.Length;
 			if (clockwise)
 				sweep = -sweep;
@@ -590,7 +590,7 @@ internal sealed class Contour3 : ICloneable
 		double rayDiagonal = new Size3D(rayMin, rayMax).Diagonal;
 		double minDiagonal = Math.Min(curveDiagonal, rayDiagonal);
 
-		Point3D[] hits = Utility.aidv(curve, ray.GetNurbsForm(), 1e-08, minDiagonal, true, 0d, null);
+		Point3D[] hits = Utility.IntersectionPoints(curve, ray.GetNurbsForm(), 1e-08, minDiagonal, true, 0d, null);
 		double tolerance = 1e-06;
 		Vector3D[] tangents = new Vector3D[hits.Length];
 		bool[] skipped = new bool[hits.Length];

@@ -1242,7 +1242,7 @@ internal static class RegionBoolean
 						Arc projected = new Arc(plane, plane.Project(newArc.StartPoint), plane.Project(newArc.MidPoint), plane.Project(newArc.EndPoint), false);
 						projected.SetSourceCurve(source);
 						newArc = projected;
-						Utility.aikd(newArc);
+						Utility.NormalizeAngles(newArc);
 						if (circle is Arc sourceArc)
 						{
 							double low = newArc.Domain.Low;

@@ -50,14 +50,14 @@ internal sealed class SurfaceTrimmer
                         bool isIsoLine = surface is SphericalSurface && (uvCurve.IsLine || uvCurve.IsLinear(Utility.ParallelTolerance, out Segment3D _)) && HasConstantVEnd(uvCurve, Utility.ParallelTolerance);
                         bool onTop;
                         if (isIsoLine && surface.topEdge != null) {
-                            onTop = Utility.aiei(uvCurve.ControlPoints2[0].Y, surface.DomainV.High, surface.DomainV.Length);
+                            onTop = Utility.IsAtDomainBound(uvCurve.ControlPoints2[0].Y, surface.DomainV.High, surface.DomainV.Length);
                         }
                         else {
                             onTop = false;
                         }
                         bool onBottom;
                         if (isIsoLine && surface.bottomEdge != null) {
-                            onBottom = Utility.aiei(uvCurve.ControlPoints2[0].Y, surface.DomainV.Low, surface.DomainV.Length);
+                            onBottom = Utility.IsAtDomainBound(uvCurve.ControlPoints2[0].Y, surface.DomainV.Low, surface.DomainV.Length);
                         }
                         else {
                             onBottom = false;
@@ -602,7 +602,7 @@ internal sealed class SurfaceTrimmer
 
         foreach (ICurve contour in contours) {
             ICurve[] curves = contour.GetIndividualCurves();
-            curves = Utility.aihs(curves, seamCurves);
+            curves = Utility.RemoveSeamCurves(curves, seamCurves);
 
             // A fine 0.0001 count first finds any endpoint shared by more than two curve ends.
             // Only then is the coarser 0.1 count used to locate the junctions that split the
@@ -661,7 +661,7 @@ internal sealed class SurfaceTrimmer
             }
 
             if (openCurves.Count > 0) {
-                foreach (List<ICurve> group in Utility.aigd(openCurves, gap * 1.1, true, false)) {
+                foreach (List<ICurve> group in Utility.GroupConnectedCurves(openCurves, gap * 1.1, true, false)) {
                     result.Add(Utility.SmartAdd(group, false));
                 }
             }
@@ -876,7 +876,7 @@ internal sealed class SurfaceTrimmer
                 break;
             }
 
-            List<List<ICurve>> groups = Utility.aigd(curves, tolerance, true, onClosedSurface);
+            List<List<ICurve>> groups = Utility.GroupConnectedCurves(curves, tolerance, true, onClosedSurface);
             int closed = 0;
             foreach (List<ICurve> group in groups) {
                 if (IsClosedWithin(group, tolerance)) {
@@ -1181,7 +1181,7 @@ internal sealed class SurfaceTrimmer
             // an almost complete turn back at an end on the seam moves that end to the other side
             if (firstValid & secondValid && Vector2D.AngleBetween(first, second) > 3.0915926535897933) {
                 if (i == 0 && srf.IsPole(vertices[i], tolerance, out Point2D _)) {
-                    if (Utility.aiei(points[0].X, srf.DomainU.Low, srf.DomainU.Length)) {
+                    if (Utility.IsAtDomainBound(points[0].X, srf.DomainU.Low, srf.DomainU.Length)) {
                         points[0].X = srf.DomainU.High;
                     }
                     else {
@@ -1189,7 +1189,7 @@ internal sealed class SurfaceTrimmer
                     }
                 }
                 else if (i == count - 3 && srf.IsPole(vertices[count - 1], tolerance, out Point2D _)) {
-                    if (Utility.aiei(points[count - 1].X, srf.DomainU.Low, srf.DomainU.Length)) {
+                    if (Utility.IsAtDomainBound(points[count - 1].X, srf.DomainU.Low, srf.DomainU.Length)) {
                         points[count - 1].X = srf.DomainU.High;
                     }
                     else {
@@ -1439,7 +1439,7 @@ internal sealed class SurfaceTrimmer
         }
 
         if (!circular && surface is SphericalSurface sphere) {
-            if ((curve is Arc arc && !Utility.aiea(arc.Domain)) || (curve is EllipticalArc ellipticalArc && ellipticalArc.IsCircle && !Utility.aiea(ellipticalArc.Domain))) {
+            if ((curve is Arc arc && !Utility.IsFullTurn(arc.Domain)) || (curve is EllipticalArc ellipticalArc && ellipticalArc.IsCircle && !Utility.IsFullTurn(ellipticalArc.Domain))) {
                 if (curve is Circle circle) {
                     if (sphere.Center.DistanceTo(circle.Center) < tolerance * Utility.ParallelTolerance) {
                         if (Vector3D.AreParallel(circle.Plane.AxisZ, sphere.Axis) || Vector3D.AreOrthogonal(circle.Plane.AxisZ, sphere.Axis)) {
@@ -1453,7 +1453,7 @@ internal sealed class SurfaceTrimmer
         // Partial arcs become straight two-point iso-lines at the first sample's constant
         // coordinate. Their ends are re-inverted and then corrected across the seam according to
         // the direction of travel.
-        if (circular && ((curve is Arc partialArc && !Utility.aiea(partialArc.Domain)) || (curve is EllipticalArc partialEllipse && !Utility.aiea(partialEllipse.Domain)))) {
+        if (circular && ((curve is Arc partialArc && !Utility.IsFullTurn(partialArc.Domain)) || (curve is EllipticalArc partialEllipse && !Utility.IsFullTurn(partialEllipse.Domain)))) {
             if (IsAlongV(curve, tolerance, out double u1, out double v1, out double u2, out double v2)) {
                 double u = u1;
                 bool increasing = v1 < v2;
@@ -1490,7 +1490,7 @@ internal sealed class SurfaceTrimmer
 
         // Full circles and ellipses span the whole closed direction, from Low to High or reversed,
         // based on the order of the two samples.
-        if (circular && (curve is Circle || (curve is Ellipse fullEllipse && Utility.aiea(fullEllipse.Domain)))) {
+        if (circular && (curve is Circle || (curve is Ellipse fullEllipse && Utility.IsFullTurn(fullEllipse.Domain)))) {
             if (IsAlongV(curve, tolerance, out double u1, out double v1, out double u2, out double v2)) {
                 double u = u1;
                 if (v1 < v2) {
@@ -1583,21 +1583,21 @@ internal sealed class SurfaceTrimmer
 
         if (increasing) {
             if (Math.Abs(end - domain.Low) < Math.Abs(start - domain.High)) {
-                if (Utility.aiej(end, domain.Low, domain.Length) && start > end) {
+                if (Utility.IsSeamAtDomainBound(end, domain.Low, domain.Length) && start > end) {
                     end = domain.High;
                 }
             }
-            else if (Utility.aiej(start, domain.High, domain.Length) && start > end) {
+            else if (Utility.IsSeamAtDomainBound(start, domain.High, domain.Length) && start > end) {
                 start = domain.Low;
             }
         }
         else {
             if (Math.Abs(start - domain.Low) < Math.Abs(end - domain.High)) {
-                if (Utility.aiej(start, domain.Low, domain.Length) && end > start) {
+                if (Utility.IsSeamAtDomainBound(start, domain.Low, domain.Length) && end > start) {
                     start = domain.High;
                 }
             }
-            else if (Utility.aiej(end, domain.High, domain.Length) && end > start) {
+            else if (Utility.IsSeamAtDomainBound(end, domain.High, domain.Length) && end > start) {
                 end = domain.Low;
             }
         }
@@ -1688,25 +1688,25 @@ internal sealed class SurfaceTrimmer
         var u = surface.DomainU;
         double halfLength = u.Length / 2;
 
-        if (Utility.aiei(points[0].X, (u = surface.DomainU).Low, u.Length)) {
+        if (Utility.IsAtDomainBound(points[0].X, (u = surface.DomainU).Low, u.Length)) {
             Point2D k = new Point2D(surface.DomainU.High, points[0].Y);
             if (Vector2D.Subtract(points[1], k).Length < halfLength) {
                 points[0].X = surface.DomainU.High;
             }
         }
-        if (Utility.aiei(points[0].X, (u = surface.DomainU).High, u.Length)) {
+        if (Utility.IsAtDomainBound(points[0].X, (u = surface.DomainU).High, u.Length)) {
             Point2D k = new Point2D(surface.DomainU.Low, points[0].Y);
             if (Vector2D.Subtract(points[1], k).Length < halfLength) {
                 points[0].X = surface.DomainU.Low;
             }
         }
-        if (Utility.aiei(points[count - 1].X, (u = surface.DomainU).Low, u.Length)) {
+        if (Utility.IsAtDomainBound(points[count - 1].X, (u = surface.DomainU).Low, u.Length)) {
             Point2D k = new Point2D(surface.DomainU.High, points[count - 1].Y);
             if (Vector2D.Subtract(points[count - 2], k).Length < halfLength) {
                 points[count - 1].X = surface.DomainU.High;
             }
         }
-        if (Utility.aiei(points[count - 1].X, (u = surface.DomainU).High, u.Length)) {
+        if (Utility.IsAtDomainBound(points[count - 1].X, (u = surface.DomainU).High, u.Length)) {
             Point2D k = new Point2D(surface.DomainU.Low, points[count - 1].Y);
             if (Vector2D.Subtract(points[count - 2], k).Length < halfLength) {
                 points[count - 1].X = surface.DomainU.Low;
@@ -1719,25 +1719,25 @@ internal sealed class SurfaceTrimmer
         var v = surface.DomainV;
         double halfLength = v.Length / 2;
 
-        if (Utility.aiei(points[0].Y, (v = surface.DomainV).Low, v.Length)) {
+        if (Utility.IsAtDomainBound(points[0].Y, (v = surface.DomainV).Low, v.Length)) {
             Point2D k = new Point2D(points[0].X, surface.DomainV.High);
             if (Vector2D.Subtract(points[1], k).Length < halfLength) {
                 points[0].Y = surface.DomainV.High;
             }
         }
-        if (Utility.aiei(points[0].Y, (v = surface.DomainV).High, v.Length)) {
+        if (Utility.IsAtDomainBound(points[0].Y, (v = surface.DomainV).High, v.Length)) {
             Point2D k = new Point2D(points[0].X, surface.DomainV.Low);
             if (Vector2D.Subtract(points[1], k).Length < halfLength) {
                 points[0].Y = surface.DomainV.Low;
             }
         }
-        if (Utility.aiei(points[count - 1].Y, (v = surface.DomainV).Low, v.Length)) {
+        if (Utility.IsAtDomainBound(points[count - 1].Y, (v = surface.DomainV).Low, v.Length)) {
             Point2D k = new Point2D(points[count - 1].X, surface.DomainV.High);
             if (Vector2D.Subtract(points[count - 2], k).Length < halfLength) {
                 points[count - 1].Y = surface.DomainV.High;
             }
         }
-        if (Utility.aiei(points[count - 1].Y, (v = surface.DomainV).High, v.Length)) {
+        if (Utility.IsAtDomainBound(points[count - 1].Y, (v = surface.DomainV).High, v.Length)) {
             Point2D k = new Point2D(points[count - 1].X, surface.DomainV.Low);
             if (Vector2D.Subtract(points[count - 2], k).Length < halfLength) {
                 points[count - 1].Y = surface.DomainV.Low;
@@ -1828,7 +1828,7 @@ internal sealed class SurfaceTrimmer
                 if (!(surface is ToroidalSurface torus) || torus.Type != torusType.Lemon) // for lemon torus we don't need trimming curves
                 {
                     // The default boundary contour is used when there are no inner loops, or when
-                    // aien holds for the leftmost inner loop against the XY plane.
+                    // IsClockwise holds for the leftmost inner loop against the XY plane.
                     if (innerLoops.Count == 0 || (innerLoops.Count > 0 && IsLeftmostCurveOriented(innerLoops))) {
                         var contours = surface.NaturalTrimming(chordalError, angularTolerance).ContourList.ToArray();
                         outCurveArray = ((CompositeCurve)contours.First()).CurveList.ToArray();
@@ -2124,7 +2124,7 @@ internal sealed class SurfaceTrimmer
                 leftmost = d;
             }
         }
-        return Utility.aien(curves[leftmost], Plane.XY);
+        return Utility.IsClockwise(curves[leftmost], Plane.XY);
     }
 
     /// <summary>
@@ -2375,7 +2375,7 @@ internal sealed class SurfaceTrimmer
 
     private ICurve[] JoinIntoContours(IList<ICurve> curves, double tolerance)
     {
-        List<List<ICurve>> groups = Utility.aigd(curves, tolerance, true, false);
+        List<List<ICurve>> groups = Utility.GroupConnectedCurves(curves, tolerance, true, false);
 
         List<ICurve> contours = new List<ICurve>();
         foreach (List<ICurve> group in groups) {

@@ -15,7 +15,7 @@ namespace devDept.Geometry
         /// untrimmed surface), so that it is not built again for each point: the unit normal at the surface
         /// point nearest to the given one, with the partial derivatives there.
         /// </summary>
-        internal Vector3D ahzh(Point3D point, Surface surface, out Vector3D derivativeU, out Vector3D derivativeV)
+        internal Vector3D NormalOnSurface(Point3D point, Surface surface, out Vector3D derivativeU, out Vector3D derivativeV)
         {
             surface.ClosestPointTo(point, out double u, out double v);
             surface.EvaluateDerivatives(u, v, out _, out derivativeU, out derivativeV, out Vector3D normal);
@@ -28,7 +28,7 @@ namespace devDept.Geometry
         /// within the domain, exactly (knots inserted at its ends). The net keeps its own orientation; the
         /// face's sense applies on top of it as before. The whole surface when the loops have no points.
         /// </summary>
-        internal NurbsSurf ahzm(ICurve[] loops, bool sense)
+        internal NurbsSurf TrimToLoops(ICurve[] loops, bool sense)
         {
             Surface surface = Build(null, true, false);
             double minU = double.MaxValue, minV = double.MaxValue, maxU = double.MinValue, maxV = double.MinValue;

@@ -3,7 +3,7 @@ namespace devDept.Geometry
     public partial class Transformation
     {
         /// <summary>The inverse transformation, as a new one (this one is left as it is).</summary>
-        internal Transformation adam
+        internal Transformation Inverse
         {
             get
             {

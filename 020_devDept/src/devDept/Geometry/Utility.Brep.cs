@@ -64,7 +64,7 @@ namespace devDept.Geometry
         internal static double BoxTolerance = 1e-8;
 
         /// <summary>True when value lies within a millionth of range of target (a parameter against a domain bound or another parameter).</summary>
-        internal static bool aiek(double value, double target, double range) => Math.Abs(value - target) <= Math.Abs(range) * 1e-6;
+        internal static bool IsNearParameter(double value, double target, double range) => Math.Abs(value - target) <= Math.Abs(range) * 1e-6;
 
         /// <summary>True when the intervals [min1, max1] and [min2, max2] overlap or are at most tol apart.</summary>
         internal static bool DoOverlapOrTouch(double min1, double max1, double min2, double max2, double tol)
@@ -140,7 +140,7 @@ namespace devDept.Geometry
         /// <summary>
         /// Adds the point to the list unless one there lies within ChainingTolerance of maxDistance (a size); true when added.
         /// </summary>
-        internal static bool aief(Point3D point, List<Point3D> points, double maxDistance)
+        internal static bool AddDistinctPoint(Point3D point, List<Point3D> points, double maxDistance)
         {
             foreach (Point3D p in points)
             {
@@ -155,9 +155,9 @@ namespace devDept.Geometry
         /// The line through point along the axis direction, turned by angle about an axis at right
         /// angle to it, clipped by the box (slightly enlarged): P0 where it enters, P1 where it leaves.
         /// </summary>
-        internal static Segment3D aifc(Point3D point, cnn direction, Point3D boxMin, Point3D boxMax, double angle)
+        internal static Segment3D ClipLineToBox(Point3D point, AxisDirection direction, Point3D boxMin, Point3D boxMax, double angle)
         {
-            Vector3D dir = direction == cnn.X ? Vector3D.AxisX : direction == cnn.Y ? Vector3D.AxisY : Vector3D.AxisZ;
+            Vector3D dir = direction == AxisDirection.X ? Vector3D.AxisX : direction == AxisDirection.Y ? Vector3D.AxisY : Vector3D.AxisZ;
             if (angle != 0)
             {
                 Vector3D axis = Vector3D.Cross(dir, Math.Abs(dir.X) < 0.9 ? Vector3D.AxisX : Vector3D.AxisY);
@@ -185,13 +185,13 @@ namespace devDept.Geometry
         }
 
         /// <summary>The plane through three points.</summary>
-        internal static void aiit(Point3D p1, Point3D p2, Point3D p3, out Plane plane)
+        internal static void PlaneThrough(Point3D p1, Point3D p2, Point3D p3, out Plane plane)
         {
             plane = new Plane(p1, p2, p3);
         }
 
         /// <summary>The points of a closed contour: its tessellation, the closing point left out.</summary>
-        internal static Point3D[] aigx(ICurve curve)
+        internal static Point3D[] GetContourPoints(ICurve curve)
         {
             Point3D[] points = curve.GetPointsByChordalError(1e-3 * Math.Max(1e-9, curve.Length()));
             if (points.Length > 1 && points[0].DistanceTo(points[points.Length - 1]) <= 1e-6 * Math.Max(1, curve.Length()))
@@ -200,7 +200,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>The centroid of the points.</summary>
-        internal static Point3D aigu(IList<Point3D> points)
+        internal static Point3D CentroidOf(IList<Point3D> points)
         {
             double x = 0, y = 0, z = 0;
             foreach (Point3D p in points)
@@ -284,7 +284,7 @@ namespace devDept.Geometry
             if (normal.Length <= Epsilon)
                 return null;
             normal.Normalize();
-            return new Plane(aigu(points), normal);
+            return new Plane(CentroidOf(points), normal);
         }
 
         /// <summary>Reverses the curve; with keepVertices its tessellation is reversed with it.</summary>
@@ -301,7 +301,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>As <see cref="ReverseCurve"/> (a loop's curve walked the other way).</summary>
-        internal static void aifk(ICurve curve, bool keepVertices) => ReverseCurve(curve, keepVertices);
+        internal static void ReverseLoopCurve(ICurve curve, bool keepVertices) => ReverseCurve(curve, keepVertices);
 
         /// <summary>A copy of the curve that keeps its tessellation and its edge.</summary>
         internal static Entity CopyAndInheritSettings(Entity entity)
@@ -335,7 +335,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>As <see cref="CoincidenceType"/> (an edge's curve against a trim curve).</summary>
-        internal static int aihz(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
+        internal static int EdgeCoincidenceType(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
 
         private const int CoincidenceSamples = 5;
 
@@ -378,7 +378,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>The axis a ray is cast along.</summary>
-        internal enum cnn
+        internal enum AxisDirection
         {
             X,
             Y,
@@ -401,7 +401,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>How the first curve lies on the second (see <see cref="CurveBoundaryType"/>).</summary>
-        internal static CurveBoundaryType aihy(ICurve first, ICurve second)
+        internal static CurveBoundaryType GetCurveBoundaryType(ICurve first, ICurve second)
         {
             double d = Math.Max(Math.Max(first.Length(), second.Length()) * 1e-6, 1e-9);
             bool fs = EndOn(first.StartPoint, second, d, out bool fsInner), fe = EndOn(first.EndPoint, second, d, out bool feInner);
@@ -487,7 +487,7 @@ namespace devDept.Geometry
             var faces = new List<int[]>();
             if (points.Count >= 3 && InitialTetrahedron(points, tolerance, out int[] start))
             {
-                Point3D inside = aigu(start.Select(i => points[i]).ToList());
+                Point3D inside = CentroidOf(start.Select(i => points[i]).ToList());
                 foreach (int[] f in new[] { new[] { start[0], start[1], start[2] }, new[] { start[0], start[1], start[3] }, new[] { start[0], start[2], start[3] }, new[] { start[1], start[2], start[3] } })
                     faces.Add(Distance(points, f, inside) > 0 ? new[] { f[0], f[2], f[1] } : f);
 
@@ -593,7 +593,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>The piece of the curve between the points nearest p0 and p1.</summary>
-        internal static ICurve aihx(ICurve curve, Point3D p0, Point3D p1)
+        internal static ICurve SubCurveBetween(ICurve curve, Point3D p0, Point3D p1)
         {
             return curve.SubCurve(p0, p1, out ICurve piece) ? piece : null;
         }
@@ -605,13 +605,13 @@ namespace devDept.Geometry
         /// </summary>
         internal static bool ProfileNeedsReversal(ICurve contour, Vector3D normal, Vector3D axis, Point3D center)
         {
-            Point3D centroid = aigu(aigx(contour));
+            Point3D centroid = CentroidOf(GetContourPoints(contour));
             Vector3D motion = Vector3D.Cross(axis, centroid - center);
             return Vector3D.Dot(normal, motion) > 0 == IsCounterClockwise(contour, new Plane(centroid, normal));
         }
 
         /// <summary>As <see cref="ProfileNeedsReversal"/>.</summary>
-        internal static bool aigt(ICurve contour, Vector3D normal, Vector3D axis, Point3D center) => ProfileNeedsReversal(contour, normal, axis, center);
+        internal static bool NeedsReversal(ICurve contour, Vector3D normal, Vector3D axis, Point3D center) => ProfileNeedsReversal(contour, normal, axis, center);
 
         /// <summary>As <see cref="CoincidenceType"/>: 0 or more when the curves lie on each other, -1 when not.</summary>
         internal static int CompareCurves(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);

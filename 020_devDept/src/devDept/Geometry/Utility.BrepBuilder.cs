@@ -9,6 +9,6 @@ namespace devDept.Geometry
         /// its stored vertices (straight edges on cylinders become their exact intersection curves),
         /// as the solid's validating constructor does before its faces are fixed.
         /// </summary>
-        internal static void aifu(Brep brep) => brep.RefitEdgeCurves();
+        internal static void RefitEdgeCurves(Brep brep) => brep.RefitEdgeCurves();
     }
 }

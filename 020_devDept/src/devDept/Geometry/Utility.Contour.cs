@@ -13,7 +13,7 @@ namespace devDept.Geometry
         /// once; when <paramref name="parameters"/> is given it receives each point's parameter on
         /// the first curve.
         /// </summary>
-        internal static Point3D[] aidv(ICurve first, ICurve second, double tolerance, double size, bool ignoreZ, double gap, IList<double> parameters)
+        internal static Point3D[] IntersectionPoints(ICurve first, ICurve second, double tolerance, double size, bool ignoreZ, double gap, IList<double> parameters)
         {
             double absolute = size > 0 ? tolerance * size : tolerance;
             Point3D[] found = CurveGeometry.Intersect(first, second, absolute, ignoreZ);

@@ -321,7 +321,7 @@ namespace devDept.Geometry
         /// True when the closed triangle list encloses a negative volume, so its triangles face
         /// inwards. <paramref name="amount"/> is the extrusion that made the list.
         /// </summary>
-        public static bool aigr(IndexTriangle[] triangles, Point3D[] vertices, Vector3D amount)
+        public static bool FacesInward(IndexTriangle[] triangles, Point3D[] vertices, Vector3D amount)
         {
             return SignedVolume(triangles, vertices) < 0;
         }

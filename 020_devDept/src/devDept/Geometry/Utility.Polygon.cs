@@ -7,7 +7,7 @@ namespace devDept.Geometry
         /// <paramref name="end"/>: its squared distance from the nearest point of the segment is at
         /// most <paramref name="toleranceSquared"/> (the polygon point test's on-boundary check).
         /// </summary>
-        internal static bool aikk(Coordinate2 point, Coordinate2 start, Coordinate2 end, double toleranceSquared)
+        internal static bool IsOnSegment(Coordinate2 point, Coordinate2 start, Coordinate2 end, double toleranceSquared)
         {
             double dx = end.knx - start.knx;
             double dy = end.kny - start.kny;

@@ -46,19 +46,19 @@ namespace devDept.Geometry
         }
 
         /// <summary>As <see cref="IsNearValue"/> (a parameter at a domain bound).</summary>
-        internal static bool aiei(double value, double target, double range) => IsNearValue(value, target, range);
+        internal static bool IsAtDomainBound(double value, double target, double range) => IsNearValue(value, target, range);
 
         /// <summary>As <see cref="IsNearValue"/> (a seam parameter at a domain bound).</summary>
-        internal static bool aiej(double value, double target, double range) => IsNearValue(value, target, range);
+        internal static bool IsSeamAtDomainBound(double value, double target, double range) => IsNearValue(value, target, range);
 
         /// <summary>True when an angular domain covers a whole turn.</summary>
-        internal static bool aiea(Interval domain)
+        internal static bool IsFullTurn(Interval domain)
         {
             return Math.Abs(Math.Abs(domain.Length) - 2 * Math.PI) <= 1e-9;
         }
 
         /// <summary>True when the closed curve runs clockwise seen from the plane's normal.</summary>
-        internal static bool aien(ICurve curve, Plane plane)
+        internal static bool IsClockwise(ICurve curve, Plane plane)
         {
             Point3D[] points = curve.GetPointsByChordalError(1e-3 * Math.Max(1e-9, curve.Length()));
             return PolygonArea(points.Select(p => plane.Project(p)).ToList()) < 0;
@@ -154,7 +154,7 @@ namespace devDept.Geometry
         /// The curves without those lying on a seam of the parameter domain (a trim curve whose
         /// ends sit on the same domain side in U or V, along it); those go to seamCurves.
         /// </summary>
-        internal static ICurve[] aihs(ICurve[] curves, List<ICurve> seamCurves)
+        internal static ICurve[] RemoveSeamCurves(ICurve[] curves, List<ICurve> seamCurves)
         {
             var kept = new List<ICurve>();
             foreach (ICurve curve in curves)
@@ -188,7 +188,7 @@ namespace devDept.Geometry
         }
 
         /// <summary>As <see cref="TriangulatePlanar"/>.</summary>
-        internal static IDocumentContent aihk(PlanarMeshBuilder builder, MesherOptions options, IList<BoundaryVertex> extra)
+        internal static IDocumentContent TriangulatePlanarMesh(PlanarMeshBuilder builder, MesherOptions options, IList<BoundaryVertex> extra)
         {
             return TriangulatePlanar(builder, options, extra);
         }

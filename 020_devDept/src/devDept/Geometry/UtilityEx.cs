@@ -29,7 +29,7 @@ namespace devDept.Geometry
         /// The transformation of texture coordinates (u, v, 1) for a texture scaled, then rotated by an angle
         /// in radians, then moved by an offset: a 3x3 matrix applied to the column (u, v, 1).
         /// </summary>
-        public static float[,] jvh(float offsetU, float offsetV, float angle, float scaleU, float scaleV)
+        public static float[,] TextureMatrix(float offsetU, float offsetV, float angle, float scaleU, float scaleV)
         {
             float cos = (float)System.Math.Cos(angle), sin = (float)System.Math.Sin(angle);
             return new float[,]

@@ -282,8 +282,8 @@ namespace devDept.Eyeshot.Control
             {
                 case displayType.Rendered:
                     // In Rendered mode, the material decides transparency only for entities
-                    // accepted by jvd. Other entities fall back to the alpha of their color.
-                    if (UtilityEx.jvd(entity))
+                    // accepted by HasFaces. Other entities fall back to the alpha of their color.
+                    if (UtilityEx.HasFaces(entity))
                     {
                         flag = GfxAttributesColor.GetMaterial(ActiveMaterials, text, color, DefaultMaterial, entity is NestedEntity && ((NestedEntity)entity).ForceGray, (IWorkspace)this, entity, true).IsTransparent();
                         break;

@@ -320,9 +320,9 @@ namespace devDept.Eyeshot.Entities
             Edge edge = (Edge)prevEdge.Clone();
 
             if (edge.Curve is Arc)
-                devDept.Geometry.Utility.aikd((Arc)edge.Curve);
+                devDept.Geometry.Utility.NormalizeAngles((Arc)edge.Curve);
             else if (edge.Curve is EllipticalArc)
-                devDept.Geometry.Utility.aikd((EllipticalArc)edge.Curve);
+                devDept.Geometry.Utility.NormalizeAngles((EllipticalArc)edge.Curve);
 
 
             edge.Curve.Project(p1, out double param1);
@@ -378,7 +378,7 @@ namespace devDept.Eyeshot.Entities
                 }
                 else
                 {
-                    c = devDept.Geometry.Utility.aihx(edge.Curve, p0, p1);
+                    c = devDept.Geometry.Utility.SubCurveBetween(edge.Curve, p0, p1);
                 }
             }
             else
@@ -849,7 +849,7 @@ namespace devDept.Eyeshot.Entities
                 // The plane goes through both crossings and the far end of er. It is flipped so
                 // its normal matches tangentInvert with respect to er's direction away from the
                 // vertex.
-                devDept.Geometry.Utility.aiit(p[0].Item2, p[1].Item2, Vertices[edge2.EndPointIndex], out plnFace);
+                devDept.Geometry.Utility.PlaneThrough(p[0].Item2, p[1].Item2, Vertices[edge2.EndPointIndex], out plnFace);
                 bool sense = AreDirectionsOpposed(plnFace.AxisZ, -1 * edge2.Curve.StartTangent);
 
                 if ((!tangentInvert ^ sense))
@@ -857,7 +857,7 @@ namespace devDept.Eyeshot.Entities
             }
             else
             {
-                devDept.Geometry.Utility.aiit(p[0].Item2, p[1].Item2, Vertices[edge2.StartPointIndex], out plnFace);
+                devDept.Geometry.Utility.PlaneThrough(p[0].Item2, p[1].Item2, Vertices[edge2.StartPointIndex], out plnFace);
                 bool sense = AreDirectionsOpposed(plnFace.AxisZ, edge2.Curve.EndTangent);
 
                 if ((!tangentInvert ^ sense))

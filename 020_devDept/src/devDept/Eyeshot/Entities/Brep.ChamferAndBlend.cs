@@ -637,7 +637,7 @@ namespace devDept.Eyeshot.Entities
                     if (faceList[faceIndex].Surface.GetType() == typeof(NurbsSurf))
                     {
                         var loops = faceList[faceIndex].GetOrientedTrimLoops(edgeList, true);
-                        faceList[faceIndex].Surface = ((NurbsSurf)faceList[faceIndex].Surface).ahzm(loops, faceList[faceIndex].Sense);
+                        faceList[faceIndex].Surface = ((NurbsSurf)faceList[faceIndex].Surface).TrimToLoops(loops, faceList[faceIndex].Sense);
                     }
                 }
                 // The rebuilt lists replace this brep's arrays; only the shell that owns the edge

@@ -474,9 +474,9 @@ namespace devDept.Eyeshot.Entities
                 Plane plane;
                 if (curve.IsPlanar(eps, out plane))
                 {
-                    var contour3D = Utility.aigx(curve);
+                    var contour3D = Utility.GetContourPoints(curve);
                     var projectedPoints = new Point2D[contour3D.Length];
-                    var projContou3D = plane.Project(Utility.aigu(contour3D));
+                    var projContou3D = plane.Project(Utility.CentroidOf(contour3D));
                     for (int i = 0; i < projectedPoints.Length; i++)
                     {
                         projectedPoints[i] = plane.Project(contour3D[i]);
@@ -496,8 +496,8 @@ namespace devDept.Eyeshot.Entities
                     return new Mesh((IList<Point3D>)contour3DTmp, (IList<IndexTriangle>)triangles);
                 }
 
-                var contour3DOriginal = Utility.aigx(curve);
-                var orig = Utility.aigu(contour3DOriginal);
+                var contour3DOriginal = Utility.GetContourPoints(curve);
+                var orig = Utility.CentroidOf(contour3DOriginal);
 
                 for (int i = 0; i < contour3DOriginal.Length; i++)
                 {

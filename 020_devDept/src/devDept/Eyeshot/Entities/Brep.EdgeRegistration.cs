@@ -428,8 +428,8 @@ namespace devDept.Eyeshot.Entities
 
             List<ICurve> edgePieces = new List<ICurve>();
             List<ICurve> trimPieces = new List<ICurve>();
-            Utility.aigq(trimCurve.Edge, edgeParams, edgePieces);
-            Utility.aigq(trimCurve, trimParams, trimPieces);
+            Utility.SplitAtParameters(trimCurve.Edge, edgeParams, edgePieces);
+            Utility.SplitAtParameters(trimCurve, trimParams, trimPieces);
             // This may fail because some tolerances have not been honored
             if (trimPieces.Count != edgePieces.Count)
                 return false;
@@ -487,7 +487,7 @@ namespace devDept.Eyeshot.Entities
                 // Every candidate is tested with no early exit, so a later match overwrites
                 // newIndex. A match whose cache kind is not StartMoved, EndMoved or Copy leaves
                 // newIndex unchanged.
-                if (Utility.aihz(candidateEdge.Curve, trimCurve.Edge, out bool _, curveTolerance) == 0)
+                if (Utility.EdgeCoincidenceType(candidateEdge.Curve, trimCurve.Edge, out bool _, curveTolerance) == 0)
                 {
                     edge = candidateEdge;
                     edgeIndex = candidate;

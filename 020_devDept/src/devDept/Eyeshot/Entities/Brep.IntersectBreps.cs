@@ -560,7 +560,7 @@ namespace devDept.Eyeshot.Entities
 
                                         foreach (ICurve _cItem1 in _c1)
                                         {
-                                            var _res = Utility.aihz(((TrimCurve)_trimsAcurves[j9]).Edge, _cItem1, out bool _reversed, 1d);
+                                            var _res = Utility.EdgeCoincidenceType(((TrimCurve)_trimsAcurves[j9]).Edge, _cItem1, out bool _reversed, 1d);
 
                                             // if the two edges are at least partially overlapped at least at one point.
                                             if (_res >= 0)
@@ -593,7 +593,7 @@ namespace devDept.Eyeshot.Entities
 
                                             foreach (ICurve _cItem1 in _c1)
                                             {
-                                                var _res = Utility.aihz(((TrimCurve)_trimsBcurves[j9]).Edge, _cItem1, out bool _reversed, 1d);
+                                                var _res = Utility.EdgeCoincidenceType(((TrimCurve)_trimsBcurves[j9]).Edge, _cItem1, out bool _reversed, 1d);
 
                                                 if (_res >= 0)
                                                 {
@@ -828,7 +828,7 @@ namespace devDept.Eyeshot.Entities
                         continue;
                     }
 
-                    if (Utility.aigz(_surfa) || Utility.aigz(_surfb))
+                    if (Utility.CanTouchAtPoint(_surfa) || Utility.CanTouchAtPoint(_surfb))
                     {
                         var intsParams = Surface.aaee(_surfa, _surfb, Math.Min(first.RebuildTolerance, second.RebuildTolerance));
 
@@ -886,9 +886,9 @@ namespace devDept.Eyeshot.Entities
 
                                         foreach (Point3D p1 in _pts)
                                         {
-                                            // aief merges near-duplicate points within the
+                                            // AddDistinctPoint merges near-duplicate points within the
                                             // diagonal, and any addition counts as found.
-                                            _status |= Utility.aief(p1, intersections[key], _sDiagonal);
+                                            _status |= Utility.AddDistinctPoint(p1, intersections[key], _sDiagonal);
                                         }
                                     }
                                 }

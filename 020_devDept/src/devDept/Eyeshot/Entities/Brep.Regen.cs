@@ -481,11 +481,11 @@ namespace devDept.Eyeshot.Entities
                                     // domain.
                                     if (surface2.IsClosedU && curve.IsClosed)
                                     {
-                                        if (Utility.aiek(area_min_u, surface2.DomainU.Low, surface2.DomainU.Length * orbitExtremeU))
+                                        if (Utility.IsNearParameter(area_min_u, surface2.DomainU.Low, surface2.DomainU.Length * orbitExtremeU))
                                         {
                                             area_max_u = surface2.DomainU.High;
                                         }
-                                        else if (Utility.aiek(area_max_u, surface2.DomainU.High, surface2.DomainU.Length * orbitExtremeU))
+                                        else if (Utility.IsNearParameter(area_max_u, surface2.DomainU.High, surface2.DomainU.Length * orbitExtremeU))
                                         {
                                             area_min_u = surface2.DomainU.Low;
                                         }
@@ -493,11 +493,11 @@ namespace devDept.Eyeshot.Entities
 
                                     if (surface2.IsClosedV && curve.IsClosed)
                                     {
-                                        if (Utility.aiek(area_min_v, surface2.DomainV.Low, surface2.DomainV.Length * orbitExtremeV))
+                                        if (Utility.IsNearParameter(area_min_v, surface2.DomainV.Low, surface2.DomainV.Length * orbitExtremeV))
                                         {
                                             area_max_v = surface2.DomainV.High;
                                         }
-                                        else if (Utility.aiek(area_max_v, surface2.DomainV.High, surface2.DomainV.Length * orbitExtremeV))
+                                        else if (Utility.IsNearParameter(area_max_v, surface2.DomainV.High, surface2.DomainV.Length * orbitExtremeV))
                                         {
                                             area_min_v = surface2.DomainV.Low;
                                         }
@@ -588,16 +588,16 @@ namespace devDept.Eyeshot.Entities
                                     // spans the full period, so one end is moved to the opposite
                                     // domain bound. The 1e-12 length floor excludes degenerate
                                     // edges.
-                                    if (surface2.IsClosedU && Utility.aiek(startU, endU, surface2.DomainU.Length) && Utility.aiek(endU, surface2.DomainU.Low, surface2.DomainU.Length) && edgeCurve.IsClosed && edgeCurve.Length() > 1e-12 * orbitExtremeU)
+                                    if (surface2.IsClosedU && Utility.IsNearParameter(startU, endU, surface2.DomainU.Length) && Utility.IsNearParameter(endU, surface2.DomainU.Low, surface2.DomainU.Length) && edgeCurve.IsClosed && edgeCurve.Length() > 1e-12 * orbitExtremeU)
                                         endU = surface2.DomainU.High;
-                                    else if (surface2.IsClosedU && Utility.aiek(startU, endU, surface2.DomainU.Length) && Utility.aiek(startU, surface2.DomainU.High, surface2.DomainU.Length) && edgeCurve.IsClosed && edgeCurve.Length() > 1e-12 * orbitExtremeU)
+                                    else if (surface2.IsClosedU && Utility.IsNearParameter(startU, endU, surface2.DomainU.Length) && Utility.IsNearParameter(startU, surface2.DomainU.High, surface2.DomainU.Length) && edgeCurve.IsClosed && edgeCurve.Length() > 1e-12 * orbitExtremeU)
                                         startU = surface2.DomainU.Low;
 
                                     // The start-end comparison here uses the U domain length as
                                     // its tolerance.
-                                    if (surface2.IsClosedV && Utility.aiek(startV, endV, surface2.DomainU.Length) && Utility.aiek(endV, surface2.DomainV.Low, surface2.DomainV.Length) && edgeCurve.IsClosed && edgeCurve.Length() > 1e-12 * orbitExtremeV)
+                                    if (surface2.IsClosedV && Utility.IsNearParameter(startV, endV, surface2.DomainU.Length) && Utility.IsNearParameter(endV, surface2.DomainV.Low, surface2.DomainV.Length) && edgeCurve.IsClosed && edgeCurve.Length() > 1e-12 * orbitExtremeV)
                                         endV = surface2.DomainV.High;
-                                    else if (surface2.IsClosedV && Utility.aiek(startV, endV, surface2.DomainU.Length) && Utility.aiek(startV, surface2.DomainV.High, surface2.DomainV.Length) && edgeCurve.IsClosed && edgeCurve.Length() > 1e-12 * orbitExtremeV)
+                                    else if (surface2.IsClosedV && Utility.IsNearParameter(startV, endV, surface2.DomainU.Length) && Utility.IsNearParameter(startV, surface2.DomainV.High, surface2.DomainV.Length) && edgeCurve.IsClosed && edgeCurve.Length() > 1e-12 * orbitExtremeV)
                                         startV = surface2.DomainV.Low;
 
                                     if (startFound && endFound)
@@ -613,27 +613,27 @@ namespace devDept.Eyeshot.Entities
                                             // period from its neighbouring sample is flipped to
                                             // the other bound. For example, on a domain of [0,
                                             // 2π], start 0 next to 6.2 becomes 2π.
-                                            if (Utility.aiek(startU, surface2.DomainU.Low, surface2.DomainU.Length) && Math.Abs(nearStartU - startU) > surface2.DomainU.Length / 2.0)
+                                            if (Utility.IsNearParameter(startU, surface2.DomainU.Low, surface2.DomainU.Length) && Math.Abs(nearStartU - startU) > surface2.DomainU.Length / 2.0)
                                                 startU = surface2.DomainU.High;
-                                            else if (Utility.aiek(startU, surface2.DomainU.High, surface2.DomainU.Length) && Math.Abs(nearStartU - startU) > surface2.DomainU.Length / 2.0)
+                                            else if (Utility.IsNearParameter(startU, surface2.DomainU.High, surface2.DomainU.Length) && Math.Abs(nearStartU - startU) > surface2.DomainU.Length / 2.0)
                                                 startU = surface2.DomainU.Low;
 
-                                            if (Utility.aiek(endU, surface2.DomainU.Low, surface2.DomainU.Length) && Math.Abs(nearEndU - endU) > surface2.DomainU.Length / 2.0)
+                                            if (Utility.IsNearParameter(endU, surface2.DomainU.Low, surface2.DomainU.Length) && Math.Abs(nearEndU - endU) > surface2.DomainU.Length / 2.0)
                                                 endU = surface2.DomainU.High;
-                                            else if (Utility.aiek(endU, surface2.DomainU.High, surface2.DomainU.Length) && Math.Abs(nearEndU - endU) > surface2.DomainU.Length / 2.0)
+                                            else if (Utility.IsNearParameter(endU, surface2.DomainU.High, surface2.DomainU.Length) && Math.Abs(nearEndU - endU) > surface2.DomainU.Length / 2.0)
                                                 endU = surface2.DomainU.Low;
                                         }
 
                                         if (surface2.IsClosedV)
                                         {
-                                            if (Utility.aiek(startV, surface2.DomainV.Low, surface2.DomainV.Length) && Math.Abs(nearStartV - startV) > surface2.DomainV.Length / 2.0)
+                                            if (Utility.IsNearParameter(startV, surface2.DomainV.Low, surface2.DomainV.Length) && Math.Abs(nearStartV - startV) > surface2.DomainV.Length / 2.0)
                                                 startV = surface2.DomainV.High;
-                                            else if (Utility.aiek(startV, surface2.DomainV.High, surface2.DomainV.Length) && Math.Abs(nearStartV - startV) > surface2.DomainV.Length / 2.0)
+                                            else if (Utility.IsNearParameter(startV, surface2.DomainV.High, surface2.DomainV.Length) && Math.Abs(nearStartV - startV) > surface2.DomainV.Length / 2.0)
                                                 startV = surface2.DomainV.Low;
 
-                                            if (Utility.aiek(endV, surface2.DomainV.Low, surface2.DomainV.Length) && Math.Abs(nearEndV - endV) > surface2.DomainV.Length / 2.0)
+                                            if (Utility.IsNearParameter(endV, surface2.DomainV.Low, surface2.DomainV.Length) && Math.Abs(nearEndV - endV) > surface2.DomainV.Length / 2.0)
                                                 endV = surface2.DomainV.High;
-                                            else if (Utility.aiek(endV, surface2.DomainV.High, surface2.DomainV.Length) && Math.Abs(nearEndV - endV) > surface2.DomainV.Length / 2.0)
+                                            else if (Utility.IsNearParameter(endV, surface2.DomainV.High, surface2.DomainV.Length) && Math.Abs(nearEndV - endV) > surface2.DomainV.Length / 2.0)
                                                 endV = surface2.DomainV.Low;
                                         }
 
@@ -667,8 +667,8 @@ namespace devDept.Eyeshot.Entities
                                         // parameter and both end directions are parallel to the
                                         // other axis. A singular end relaxes this for constant-U
                                         // edges.
-                                        runsAlongV = (Utility.aiek(startU, endU, surface2.DomainU.Length) || startSingular || endSingular) && Vector2D.AreParallel(startDirection, Vector2D.AxisY) && Vector2D.AreParallel(endDirection, Vector2D.AxisY);
-                                        runsAlongU = Utility.aiek(startV, endV, surface2.DomainV.Length) && Vector2D.AreParallel(startDirection, Vector2D.AxisX) && Vector2D.AreParallel(endDirection, Vector2D.AxisX);
+                                        runsAlongV = (Utility.IsNearParameter(startU, endU, surface2.DomainU.Length) || startSingular || endSingular) && Vector2D.AreParallel(startDirection, Vector2D.AxisY) && Vector2D.AreParallel(endDirection, Vector2D.AxisY);
+                                        runsAlongU = Utility.IsNearParameter(startV, endV, surface2.DomainV.Length) && Vector2D.AreParallel(startDirection, Vector2D.AxisX) && Vector2D.AreParallel(endDirection, Vector2D.AxisX);
                                     }
 
                                     // Edges that qualify in both directions or in neither are left
@@ -685,14 +685,14 @@ namespace devDept.Eyeshot.Entities
                                             divisionSegmentCount = segmentCountU;
                                             // An edge spanning the whole box in its running
                                             // direction is divided uniformly.
-                                            closedEdge = Utility.aiek(Math.Abs(startU - endU), orbitIntervalU.Length, orbitIntervalU.Length * orbitExtremeU);
+                                            closedEdge = Utility.IsNearParameter(Math.Abs(startU - endU), orbitIntervalU.Length, orbitIntervalU.Length * orbitExtremeU);
                                         }
                                         else
                                         {
                                             if (segmentCountV > 1024)
                                                 segmentCountV = 1024;
                                             divisionSegmentCount = segmentCountV;
-                                            closedEdge = Utility.aiek(Math.Abs(startV - endV), orbitIntervalV.Length, orbitIntervalV.Length * orbitExtremeV);
+                                            closedEdge = Utility.IsNearParameter(Math.Abs(startV - endV), orbitIntervalV.Length, orbitIntervalV.Length * orbitExtremeV);
                                         }
 
                                         if (closedEdge)
@@ -753,7 +753,7 @@ namespace devDept.Eyeshot.Entities
                                                     double parameter = arg_estimatedHostV + ((double)step / (double)(divisionSegmentCount - 1)) * (arg_approximateMarginV - arg_estimatedHostV);
                                                     // In V, grid values that coincide with an endpoint
                                                     // are dropped to avoid duplicate points.
-                                                    if (interval2.Includes(parameter, true) && !Utility.aiek(parameter, rangeStart, interval2.Length) && !Utility.aiek(parameter, rangeEnd, interval2.Length))
+                                                    if (interval2.Includes(parameter, true) && !Utility.IsNearParameter(parameter, rangeStart, interval2.Length) && !Utility.IsNearParameter(parameter, rangeEnd, interval2.Length))
                                                         list.Add(parameter);
                                                 }
                                             }

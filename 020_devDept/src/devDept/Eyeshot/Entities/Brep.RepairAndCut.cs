@@ -44,7 +44,7 @@ namespace devDept.Eyeshot.Entities
 							{
 								Array.Reverse(crv);
 								foreach (ICurve ic in crv)
-									Utility.aifk(ic, false);
+									Utility.ReverseLoopCurve(ic, false);
 							}
 							cvs[ef3] = crv;
 						}
@@ -695,7 +695,7 @@ namespace devDept.Eyeshot.Entities
 
 		private static Vector3D GetNormalAt(Point3D p, AnalyticSurf surf, Surface u1, out Vector3D a, out Vector3D b)
 		{
-			return u1 == null ? surf.Normal(p, out a, out b) : ((NurbsSurf)surf).ahzh(p, u1, out a, out b);
+			return u1 == null ? surf.Normal(p, out a, out b) : ((NurbsSurf)surf).NormalOnSurface(p, u1, out a, out b);
 		}
 
 		/// <summary>

@@ -648,7 +648,7 @@ namespace devDept.Eyeshot.Entities
                 return pointStatusType.Outside;
 
             // -1 means the rays along this axis were ambiguous. Z and then Y are tried next.
-            int cmp = CountCrossings(point, Utility.cnn.X);
+            int cmp = CountCrossings(point, Utility.AxisDirection.X);
             if (cmp != -1)
             {
                 if (cmp == 1)
@@ -657,7 +657,7 @@ namespace devDept.Eyeshot.Entities
                     return pointStatusType.Outside;
             }
 
-            cmp = CountCrossings(point, Utility.cnn.Z);
+            cmp = CountCrossings(point, Utility.AxisDirection.Z);
             if (cmp != -1)
             {
                 if (cmp == 1)
@@ -666,7 +666,7 @@ namespace devDept.Eyeshot.Entities
                     return pointStatusType.Outside;
             }
 
-            cmp = CountCrossings(point, Utility.cnn.Y);
+            cmp = CountCrossings(point, Utility.AxisDirection.Y);
             if (cmp != -1)
             {
                 if (cmp == 1)
@@ -683,7 +683,7 @@ namespace devDept.Eyeshot.Entities
             return pointStatusType.Undetermined;
         }
 
-        private int CountCrossings(Point3D point, Utility.cnn direction)
+        private int CountCrossings(Point3D point, Utility.AxisDirection direction)
         {
             Line[] rays;
             ToroidalSurface torus;
@@ -722,8 +722,8 @@ namespace devDept.Eyeshot.Entities
             // point, first along the axis and then tilted by 10 degrees. The first unambiguous
             // parity wins, and -1 is returned only if all four are ambiguous.
             rays = new Line[4];
-            Segment3D straight = Utility.aifc(point, direction, BoxMin, BoxMax, 0.0);
-            Segment3D tilted = Utility.aifc(point, direction, BoxMin, BoxMax, Utility.DegToRad(10));
+            Segment3D straight = Utility.ClipLineToBox(point, direction, BoxMin, BoxMax, 0.0);
+            Segment3D tilted = Utility.ClipLineToBox(point, direction, BoxMin, BoxMax, Utility.DegToRad(10));
             rays[0] = new Line(point, straight.P1);
             rays[1] = new Line(straight.P0, point);
             rays[2] = new Line(point, tilted.P1);
@@ -757,7 +757,7 @@ namespace devDept.Eyeshot.Entities
                     if (CanRayHitSurface(surfaces[surfaceIndex], ray.StartTangent, origin))
                     {
                         // All faces add to one shared hit list, and each candidate is checked by
-                        // Utility.aief against it and BoxSize.Diagonal.
+                        // Utility.AddDistinctPoint against it and BoxSize.Diagonal.
                         CollectRayHits(ray, BoxSize.Diagonal, surfaces[surfaceIndex], ref points, ref flagError);
                     }
                 }
@@ -798,7 +798,7 @@ namespace devDept.Eyeshot.Entities
         {
             foreach (InitialPoint initialPoint in surface.IntersectWith(ray))
             {
-                if (Utility.aief(initialPoint, hits, maxDistance))
+                if (Utility.AddDistinctPoint(initialPoint, hits, maxDistance))
                 {
                     Vector3D normalAt = surface.NormalAt(initialPoint.s, initialPoint.t);
                     ray.StartTangent.Normalize();
@@ -947,7 +947,7 @@ internal static bool MergeCurveChains(ref List<ICurve> curves, ref List<ICurve> 
 		ICurve i1 = firstCurves[iIndex];
 		ICurve i2 = secondCurves[iIndex];
 
-		Utility.CurveBoundaryType cmp = Utility.aihy(current, ii);
+		Utility.CurveBoundaryType cmp = Utility.GetCurveBoundaryType(current, ii);
 		// A curve coincident with current is removed so only current goes on, and the scan
 		// restarts at index 0.
 		if (cmp == Utility.CurveBoundaryType.Coincident)

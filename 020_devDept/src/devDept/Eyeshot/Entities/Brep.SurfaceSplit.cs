@@ -420,7 +420,7 @@ namespace devDept.Eyeshot.Entities
                 RemoveDuplicateCurves(ref commonCurves, ref trimmingCurves, ref trimmingCurvesNeg, distanceTolerance);
                 // Curves are grouped into connected chains within distanceTolerance. Each chain
                 // becomes one result, so the output is never longer than the input.
-                var lists = Utility.aigd(commonCurves, distanceTolerance, false, false);
+                var lists = Utility.GroupConnectedCurves(commonCurves, distanceTolerance, false, false);
                 ICurve[] result = new ICurve[lists.Count];
                 for (int i = 0; i < lists.Count; i++)
                 {

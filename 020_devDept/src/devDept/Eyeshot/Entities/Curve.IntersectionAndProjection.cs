@@ -1193,7 +1193,7 @@ namespace devDept.Eyeshot.Entities
 					{
 						sortedSegments[i] = bezierSegments[i];
 						sortedSegments[i].ControlBoundingBox(out Point3D min, out Point3D max);
-						distSq[i] = Utility.aijk(point, min, max);
+						distSq[i] = Utility.DistanceSquaredToBox(point, min, max);
 					}
 
 					// sorts pieces according to min distance

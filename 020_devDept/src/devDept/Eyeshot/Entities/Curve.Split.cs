@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Entities
         {
             first = second = null;
             Interval domain = Domain;
-            if (t <= domain.Low || t >= domain.High || Utility.aiel(t, domain.Low, domain.Length) || Utility.aiel(t, domain.High, domain.Length))
+            if (t <= domain.Low || t >= domain.High || Utility.IsAtParameter(t, domain.Low, domain.Length) || Utility.IsAtParameter(t, domain.High, domain.Length))
                 return false;
             var copy = new Curve(_degree, (double[])_knots.Clone(), ControlPoints2, true);
             copy.InsertKnot(t, _degree);

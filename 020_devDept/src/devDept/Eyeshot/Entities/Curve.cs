@@ -37,7 +37,7 @@ namespace devDept.Eyeshot.Entities
 
             // Splitting at a parameter equal to the domain end within tolerance would give an
             // empty piece, so those ends reuse the curve as it is.
-            if ((uStart > domain.Low) && (!Utility.aiel(uStart, domain.Low, domain.Length)))
+            if ((uStart > domain.Low) && (!Utility.IsAtParameter(uStart, domain.Low, domain.Length)))
             {
                 if (!SplitAt(uStart, out _, out originalCurve))
                     return false;
@@ -45,7 +45,7 @@ namespace devDept.Eyeshot.Entities
             else
                 originalCurve = this;
 
-            if ((uEnd < domain.High) && (!Utility.aiel(uEnd, domain.High, domain.Length)))
+            if ((uEnd < domain.High) && (!Utility.IsAtParameter(uEnd, domain.High, domain.Length)))
             {
                 // uEnd is still valid on the right piece because splitting keeps the original
                 // parameter values.
@@ -599,7 +599,7 @@ namespace devDept.Eyeshot.Entities
 			}
 
 			List<ICurve> curvesToConvert = new List<ICurve>();
-			bool successfullyTrimmed = Utility.aigq(this, parameters, curvesToConvert);
+			bool successfullyTrimmed = Utility.SplitAtParameters(this, parameters, curvesToConvert);
 
 			if (!successfullyTrimmed) curvesToConvert.Add(this);
 

@@ -692,7 +692,7 @@ namespace devDept.Eyeshot.Entities
 				}
 			}
 
-			if (flipOutward && Utility.aigr(TriangleBuffer, _vertices, amount)) FlipNormal();
+			if (flipOutward && Utility.FacesInward(TriangleBuffer, _vertices, amount)) FlipNormal();
 
 			// Normals and edges refer to the old topology, so they are cleared and regenerated.
 			NormalCache = null;

@@ -236,7 +236,7 @@ namespace devDept.Eyeshot.Milling
 					var ep = (Point2D)entryPoint.Clone();
 					// Entry points are given in the work coordinate system and are transformed
 					// into the path frame before measuring.
-					ep.TransformBy(workTransformation.adam);
+					ep.TransformBy(workTransformation.Inverse);
 
 					for (jCurve = 0; jCurve < vertices.Length - 1; jCurve++)
 					{
