@@ -97,13 +97,13 @@ internal sealed class CircleSweep
             CutPath existing = Paths[i];
             if (!merged.IsOutside(existing))
             {
-                merged.pzy(existing.pzt, existing.LowerHit);
-                merged.pzx(existing.pzs, existing.UpperHit);
+                merged.ExtendLower(existing.Lower, existing.LowerHit);
+                merged.ExtendUpper(existing.Upper, existing.UpperHit);
                 Paths.RemoveAt(i);
             }
         }
         int index = 0;
-        while (index < Paths.Count && Paths[index].pzt < merged.pzt)
+        while (index < Paths.Count && Paths[index].Lower < merged.Lower)
         {
             index++;
         }
@@ -132,8 +132,8 @@ internal sealed class CircleSweep
     public bool HasNoPaths() => Paths.Count == 0;
 
     /// <summary>The point at the upper end of path i.</summary>
-    public Vector33 PathUpperPoint(int i) => Evaluate(Paths[i].pzs);
+    public Vector33 PathUpperPoint(int i) => Evaluate(Paths[i].Upper);
 
     /// <summary>The point at the lower end of path i.</summary>
-    public Vector33 PathLowerPoint(int i) => Evaluate(Paths[i].pzt);
+    public Vector33 PathLowerPoint(int i) => Evaluate(Paths[i].Lower);
 }

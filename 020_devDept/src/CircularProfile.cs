@@ -89,11 +89,11 @@ internal sealed class CircularProfile : CollisionTester
             double firstParam = sweep.ParameterOf(firstCenter);
             double secondParam = sweep.ParameterOf(secondCenter);
             // Separate ifs let the second hit reach path even when the first one was accepted.
-            if (path.qaa(firstParam, p, start, direction, true))
+            if (path.WidenAlongEdge(firstParam, p, start, direction, true))
             {
                 result = true;
             }
-            if (path.qaa(secondParam, q, start, direction, true))
+            if (path.WidenAlongEdge(secondParam, q, start, direction, true))
             {
                 result = true;
             }

@@ -417,10 +417,10 @@ internal class CollisionTester : IDisposable
 				Vector33 first = projected - offset;
 				Vector33 second = projected + offset;
 				hit = new Hit(point, type);
-				// The far point is sent through pzx and the near point through pzy. Swapping them
+				// The far point is sent through ExtendUpper and the near point through ExtendLower. Swapping them
 				// would swap which path limit each one sets.
-				path.pzx(sweep.ParameterOf(second), hit);
-				path.pzy(sweep.ParameterOf(first), hit);
+				path.ExtendUpper(sweep.ParameterOf(second), hit);
+				path.ExtendLower(sweep.ParameterOf(first), hit);
 				result = true;
 			}
 		}
@@ -459,7 +459,7 @@ internal class CollisionTester : IDisposable
 	/// <summary>
 	/// Solves for the barycentric s and t where the offset tool contact lies in the triangle's
 	/// plane. The solve uses the coordinate fixed along the sweep together with Z. The remaining
-	/// coordinate gives the sweep parameter that is passed to pzz.
+	/// coordinate gives the sweep parameter that is passed to Widen.
 	/// </summary>
 	protected bool IntersectFacetPlane(double skew, double margin, double slope, CircleSweep sweep, CutPath path, SpatialItem triangle, Point3D[] vertices)
 	{
@@ -518,7 +518,7 @@ internal class CollisionTester : IDisposable
 			// Converts the contact X into a parameter along the sweep, where 0 is Start and 1 is
 			// End. This divides by a sweep length that would be zero if Start equals End.
 			double intersect = 1.0 / (sweep.End.X - sweep.Start.X) * (x + skew * nx + slope * ux - sweep.Start.X + s * edge1X + t * edge2X);
-			path.pzz(intersect, hit);
+			path.Widen(intersect, hit);
 			result = true;
 		}
 		else if (sweep.Start.X == sweep.End.X)
@@ -535,7 +535,7 @@ internal class CollisionTester : IDisposable
 				return result;
 			}
 			double intersect2 = 1.0 / (sweep.End.Y - sweep.Start.Y) * (y + skew * ny + slope * uy - sweep.Start.Y + s * edge1Y + t * edge2Y);
-			path.pzz(intersect2, hit2);
+			path.Widen(intersect2, hit2);
 			result = true;
 		}
 		return result;
@@ -822,7 +822,7 @@ internal class CollisionTester : IDisposable
 		hit.jpu = type;
 		// The final flag tells the path whether the contact lies at or above the given limit
 		// height.
-		return path.qaa(intersec, hit, p1, direction, hit.Z >= condition);
+		return path.WidenAlongEdge(intersec, hit, p1, direction, hit.Z >= condition);
 	}
 	protected void CollectEdgeHit(double intersec, double param, Vector33 p, Vector33 p1, Vector33 direction, double lim, PickType type, out double intersection, out Hit Point3d, out bool ptype)
 	{

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// The part of a sweep line where the tool touches the model: from parameter <see cref="pzt"/>
-/// (lower) to <see cref="pzs"/> (upper), 0 at the sweep's start and 1 at its end, with the contact
+/// The part of a sweep line where the tool touches the model: from parameter <see cref="Lower"/>
+/// (lower) to <see cref="Upper"/> (upper), 0 at the sweep's start and 1 at its end, with the contact
 /// that set each limit. Once the paths of both sweep families are joined into a graph, the path
 /// keeps the graph nodes lying on it, ordered by their coordinate along the sweep
 /// (<see cref="Markers"/>), and the sweeps of the other family that cross it (<see cref="Crossings"/>).
@@ -11,9 +11,9 @@ using System.Collections.Generic;
 internal sealed class CutPath
 {
     /// <summary>The upper parameter.</summary>
-    public double pzs;
+    public double Upper;
     /// <summary>The lower parameter.</summary>
-    public double pzt;
+    public double Lower;
     /// <summary>The contact at the upper and at the lower parameter (null until one is recorded).</summary>
     public Hit UpperHit;
     public Hit LowerHit;
@@ -30,62 +30,62 @@ internal sealed class CutPath
 
     public CutPath(double lower, double upper)
     {
-        pzt = lower;
-        pzs = upper;
+        Lower = lower;
+        Upper = upper;
     }
 
     /// <summary>A copy of the limits and contacts (not of the graph data).</summary>
     public CutPath(CutPath other)
     {
-        pzs = other.pzs;
-        pzt = other.pzt;
+        Upper = other.Upper;
+        Lower = other.Lower;
         UpperHit = other.UpperHit;
         LowerHit = other.LowerHit;
     }
 
-    public double Start => pzt;
+    public double Start => Lower;
 
-    public double End => pzs;
+    public double End => Upper;
 
-    public double StartParameter => pzt;
+    public double StartParameter => Lower;
 
-    public double EndParameter => pzs;
+    public double EndParameter => Upper;
 
     /// <summary>No contact has been recorded.</summary>
     public bool IsEmpty => UpperHit == null && LowerHit == null;
 
     /// <summary>Raises the upper limit to t (or sets it, at the first contact).</summary>
-    public void pzx(double t, Hit hit)
+    public void ExtendUpper(double t, Hit hit)
     {
-        if (UpperHit == null || t > pzs)
+        if (UpperHit == null || t > Upper)
         {
-            pzs = t;
+            Upper = t;
             UpperHit = hit;
         }
     }
 
     /// <summary>Lowers the lower limit to t (or sets it, at the first contact).</summary>
-    public void pzy(double t, Hit hit)
+    public void ExtendLower(double t, Hit hit)
     {
-        if (LowerHit == null || t < pzt)
+        if (LowerHit == null || t < Lower)
         {
-            pzt = t;
+            Lower = t;
             LowerHit = hit;
         }
     }
 
     /// <summary>Widens the path to hold t.</summary>
-    public void pzz(double t, Hit hit)
+    public void Widen(double t, Hit hit)
     {
-        pzx(t, hit);
-        pzy(t, hit);
+        ExtendUpper(t, hit);
+        ExtendLower(t, hit);
     }
 
     /// <summary>
     /// Widens the path to hold t when the contact lies on the edge from start along direction
     /// (within its length) and condition holds; true when it did.
     /// </summary>
-    public bool qaa(double t, Hit hit, Vector33 start, Vector33 direction, bool condition)
+    public bool WidenAlongEdge(double t, Hit hit, Vector33 start, Vector33 direction, bool condition)
     {
         double dx = hit.X - start.X, dy = hit.Y - start.Y, dz = hit.Z - start.Z;
         double lengthSquared = direction.X * direction.X + direction.Y * direction.Y + direction.Z * direction.Z;
@@ -98,15 +98,15 @@ internal sealed class CutPath
         {
             return false;
         }
-        pzz(t, hit);
+        Widen(t, hit);
         return true;
     }
 
     /// <summary>True when the other path lies within this one.</summary>
-    public bool Contains(CutPath other) => pzt <= other.pzt && other.pzs <= pzs;
+    public bool Contains(CutPath other) => Lower <= other.Lower && other.Upper <= Upper;
 
     /// <summary>True when the two paths share no parameter.</summary>
-    public bool IsOutside(CutPath other) => other.pzs < pzt || other.pzt > pzs;
+    public bool IsOutside(CutPath other) => other.Upper < Lower || other.Lower > Upper;
 
     /// <summary>Orders graph markers by their coordinate along the path; equal coordinates by node.</summary>
     private sealed class CoordinateComparer : IComparer<(GraphNode, double)>

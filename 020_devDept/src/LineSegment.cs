@@ -65,9 +65,9 @@ internal sealed class LineSegment : CollisionTester
         if (FindEdgeWrapHits(sweep, start, end, out double firstParam, out double secondParam, out Hit first, out Hit second, out bool firstFound, out bool secondFound))
         {
             Vector33 direction = end - start;
-            if (path.qaa(firstParam, first, start, direction, true))
+            if (path.WidenAlongEdge(firstParam, first, start, direction, true))
                 result = true;
-            if (path.qaa(secondParam, second, start, direction, true))
+            if (path.WidenAlongEdge(secondParam, second, start, direction, true))
                 result = true;
         }
         return result;

@@ -210,7 +210,7 @@ internal sealed partial class MillingCutCounter : MillingBase
                         this.kue.CheckCircleHit(sweep, path, maxValue2, PickType.VERTEX_CYL);
                     }
                 }
-                // IsOutOfRange can also clamp path.pzt or path.pzs, so paths are added only after
+                // IsOutOfRange can also clamp path.Lower or path.Upper, so paths are added only after
                 // that check.
                 if (!this.IsOutOfRange(sweep, path))
                 {
@@ -236,19 +236,19 @@ internal sealed partial class MillingCutCounter : MillingBase
     {
         if (pmt)
         {
-            Vector33 vertex = sweep.Evaluate(path.pzt);
+            Vector33 vertex = sweep.Evaluate(path.Lower);
             if (vertex.X < sweep.Start.X)
             {
-                path.pzt = 0.0;
+                path.Lower = 0.0;
             }
             if (vertex.X >= sweep.End.X)
             {
                 return true;
             }
-            Vector33 vertex2 = sweep.Evaluate(path.pzs);
+            Vector33 vertex2 = sweep.Evaluate(path.Upper);
             if (vertex2.X > sweep.End.X)
             {
-                path.pzs = 1.0;
+                path.Upper = 1.0;
             }
             if (vertex2.X <= sweep.Start.X)
             {
@@ -257,19 +257,19 @@ internal sealed partial class MillingCutCounter : MillingBase
         }
         else
         {
-            Vector33 vertex = sweep.Evaluate(path.pzt);
+            Vector33 vertex = sweep.Evaluate(path.Lower);
             if (vertex.Y < sweep.Start.Y)
             {
-                path.pzt = 0.0;
+                path.Lower = 0.0;
             }
             if (vertex.Y >= sweep.End.Y)
             {
                 return true;
             }
-            Vector33 vertex2 = sweep.Evaluate(path.pzs);
+            Vector33 vertex2 = sweep.Evaluate(path.Upper);
             if (vertex2.Y > sweep.End.Y)
             {
-                path.pzs = 1.0;
+                path.Upper = 1.0;
             }
             if (vertex2.Y <= sweep.Start.Y)
             {
