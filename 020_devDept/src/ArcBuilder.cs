@@ -18,7 +18,7 @@ internal static class ArcBuilder
     /// radius follows from the chord and the bulge; the centre lies off the chord's middle, left
     /// of it for a counter-clockwise arc and right for a clockwise one.
     /// </summary>
-    public static ArcCircle qrp(BulgeVertex start, BulgeVertex end)
+    public static ArcCircle GetArcCircle(BulgeVertex start, BulgeVertex end)
     {
         double bulge = Math.Abs(start.GetBulge());
         Vector2 chord = Vector2.Subtract(end.GetPosition(), start.GetPosition());
@@ -42,7 +42,7 @@ internal static class ArcBuilder
     /// the point with that of the piece after it. <paramref name="curve"/> is the freeform curve
     /// of the segment; null takes the start vertex's.
     /// </summary>
-    public static DualBuffers qrq(BulgeVertex start, BulgeVertex end, Vector2 point, Curve curve)
+    public static DualBuffers SplitAt(BulgeVertex start, BulgeVertex end, Vector2 point, Curve curve)
     {
         DualBuffers result = new DualBuffers();
         if (curve == null)
@@ -69,7 +69,7 @@ internal static class ArcBuilder
         }
         else
         {
-            ArcCircle arc = qrp(start, end);
+            ArcCircle arc = GetArcCircle(start, end);
             // The sweep up to the point is turned the arc's way, so that arcs of more than half a
             // turn split right too.
             double sweep = 4.0 * Math.Atan(start.GetBulge());
@@ -116,7 +116,7 @@ internal static class ArcBuilder
     }
 
     /// <summary>The point of the segment closest to <paramref name="point"/>.</summary>
-    public static Vector2 qrt(BulgeVertex start, BulgeVertex end, Vector2 point)
+    public static Vector2 ClosestPoint(BulgeVertex start, BulgeVertex end, Vector2 point)
     {
         Curve curve = start.GetCurve();
         if (curve != null)
@@ -130,7 +130,7 @@ internal static class ArcBuilder
         if (start.IsLine())
             return ClosestOnLine(start.GetPosition(), end.GetPosition(), point);
 
-        ArcCircle arc = qrp(start, end);
+        ArcCircle arc = GetArcCircle(start, end);
         if (Vector2.AreClose(point, arc.Center))
             return start.GetPosition();
         if (WithinSweep(arc.Center, start.GetPosition(), end.GetPosition(), start.GetBulge(), point))
@@ -185,7 +185,7 @@ internal static class ArcBuilder
     /// Bounds that hold the segment, quickly found: a line's ends; for an arc the rectangle of the
     /// chord pushed out by the sagitta; for a curve the box of its control points.
     /// </summary>
-    public static Bounds4 qru(BulgeVertex start, BulgeVertex end)
+    public static Bounds4 GetQuickBounds(BulgeVertex start, BulgeVertex end)
     {
         Curve curve = start.GetCurve();
         if (curve != null)
@@ -213,19 +213,19 @@ internal static class ArcBuilder
     }
 
     /// <summary>The length of the segment; an arc's is its radius times its sweep, 4·atan(|bulge|).</summary>
-    public static double qrv(BulgeVertex start, BulgeVertex end)
+    public static double GetLength(BulgeVertex start, BulgeVertex end)
     {
         Curve curve = start.GetCurve();
         if (curve != null)
             return ((ICurve)curve).Length();
         if (start.IsLine())
             return Vector2.Length(Vector2.Subtract(end.GetPosition(), start.GetPosition()));
-        ArcCircle arc = qrp(start, end);
+        ArcCircle arc = GetArcCircle(start, end);
         return arc.Radius * 4.0 * Math.Atan(Math.Abs(start.GetBulge()));
     }
 
     /// <summary>The point halfway along the segment.</summary>
-    public static Vector2 qrw(BulgeVertex start, BulgeVertex end)
+    public static Vector2 GetMidPoint(BulgeVertex start, BulgeVertex end)
     {
         Curve curve = start.GetCurve();
         if (curve != null)
@@ -236,7 +236,7 @@ internal static class ArcBuilder
         }
         if (start.IsLine())
             return new Vector2((start.GetX() + end.GetX()) / 2.0, (start.GetY() + end.GetY()) / 2.0);
-        ArcCircle arc = qrp(start, end);
+        ArcCircle arc = GetArcCircle(start, end);
         double angle = PointSide.hxv(arc.Center, start.GetPosition()) + 2.0 * Math.Atan(start.GetBulge());
         return new Vector2(arc.Center.X() + arc.Radius * Math.Cos(angle), arc.Center.Y() + arc.Radius * Math.Sin(angle));
     }

@@ -18,14 +18,14 @@ internal static class BooleanOperator
     /// The boolean of the areas inside two closed polylines (by the non-zero winding rule, so
     /// either may turn either way). Xor is the two differences together.
     /// </summary>
-    public static BoolResult vhc(Contour3 first, Contour3 second, AxisMode mode)
+    public static BoolResult ApplyBoolean(Contour3 first, Contour3 second, AxisMode mode)
     {
         if (mode == AxisMode.Xor)
         {
-            BoolResult result = vhc(first, second, AxisMode.Difference);
-            BoolResult other = vhc(second, first, AxisMode.Difference);
-            result.mgk.AddRange(other.mgk);
-            result.mgl.AddRange(other.mgl);
+            BoolResult result = ApplyBoolean(first, second, AxisMode.Difference);
+            BoolResult other = ApplyBoolean(second, first, AxisMode.Difference);
+            result.Outers.AddRange(other.Outers);
+            result.Holes.AddRange(other.Holes);
             return result;
         }
         Func<int[], bool> filled;
@@ -54,7 +54,7 @@ internal static class BooleanOperator
     /// positive. <paramref name="othersSplit"/> tells whether a loop of the second set was cut by
     /// another loop.
     /// </summary>
-    public static List<BoolResult> vhc(List<Contour3> first, List<Contour3> second, AxisMode mode, out bool othersSplit)
+    public static List<BoolResult> ApplyBoolean(List<Contour3> first, List<Contour3> second, AxisMode mode, out bool othersSplit)
     {
         List<Contour3> loops = new List<Contour3>(first);
         loops.AddRange(second);
@@ -150,9 +150,9 @@ internal static class BooleanOperator
             if (Math.Abs(area) < Precision * Precision)
                 continue;
             if (area > 0.0)
-                result.mgk.Add(loop);
+                result.Outers.Add(loop);
             else
-                result.mgl.Add(loop);
+                result.Holes.Add(loop);
         }
         return result;
     }
@@ -296,7 +296,7 @@ internal static class BooleanOperator
                         cutVertices.Add(next);
                         continue;
                     }
-                    DualBuffers parts = ArcBuilder.qrq(current, end, point, null);
+                    DualBuffers parts = ArcBuilder.SplitAt(current, end, point, null);
                     parts.first.SetLinked(start.IsLinked());
                     parts.first.SetStartData(start.GetStartData());
                     parts.first.SetEndData(start.GetEndData());
@@ -354,7 +354,7 @@ internal static class BooleanOperator
         }
         if (start.IsLine())
             return Vector2.Dot(Vector2.Subtract(point, start.GetPosition()), Vector2.Subtract(end.GetPosition(), start.GetPosition()));
-        ArcCircle arc = ArcBuilder.qrp(start, end);
+        ArcCircle arc = ArcBuilder.GetArcCircle(start, end);
         double turned = PointSide.hxv(arc.Center, point) - PointSide.hxv(arc.Center, start.GetPosition());
         if (start.IsClockwise())
             turned = -turned;
@@ -373,7 +373,7 @@ internal static class BooleanOperator
         double longestLength = 0.0;
         for (int i = 0; i < segments; i++)
         {
-            double length = ArcBuilder.qrv(contour[i], contour[(i + 1) % n]);
+            double length = ArcBuilder.GetLength(contour[i], contour[(i + 1) % n]);
             if (length > longestLength)
             {
                 longestLength = length;
@@ -384,7 +384,7 @@ internal static class BooleanOperator
             return;
         BulgeVertex start = contour[longest];
         BulgeVertex end = contour[(longest + 1) % n];
-        Vector2 middle = ArcBuilder.qrw(start, end);
+        Vector2 middle = ArcBuilder.GetMidPoint(start, end);
         Vector2 tangent = IntersectionTester.Tangent(start, end, middle);
         double norm = Vector2.Length(tangent);
         if (norm == 0.0)
@@ -429,7 +429,7 @@ internal static class BooleanOperator
         double best = double.PositiveInfinity;
         for (int i = 0; i < (closed ? n : n - 1); i++)
         {
-            Vector2 closest = ArcBuilder.qrt(contour[i], contour[(i + 1) % n], point);
+            Vector2 closest = ArcBuilder.ClosestPoint(contour[i], contour[(i + 1) % n], point);
             best = Math.Min(best, Math.Sqrt(PointSide.hxu(closest, point)));
         }
         return best;

@@ -73,11 +73,11 @@ internal sealed partial class BooleanSolver
                     // rest are inner.
                     if (loopIndex < this.outerLoops.Count)
                     {
-                        result.mww.Add(loop);
+                        result.Outers.Add(loop);
                     }
                     else
                     {
-                        result.mwx.Add(loop);
+                        result.Inners.Add(loop);
                     }
                 }
             }
@@ -110,11 +110,11 @@ internal sealed partial class BooleanSolver
                 Graph bounds = Contour3.BuildIndex(merged);
                 if (area < 0.0)
                 {
-                    result.mwx.Add(new LoopRecord(0U, merged, bounds));
+                    result.Inners.Add(new LoopRecord(0U, merged, bounds));
                 }
                 else
                 {
-                    result.mww.Add(new LoopRecord(0U, merged, bounds));
+                    result.Outers.Add(new LoopRecord(0U, merged, bounds));
                 }
             }
         }
@@ -132,11 +132,11 @@ internal sealed partial class BooleanSolver
 
     private LoopRecord GetSourceLoop(uint loopIndex)
     {
-        if (loopIndex >= this.source.mww.Count)
+        if (loopIndex >= this.source.Outers.Count)
         {
-            return this.source.mwx[(int)loopIndex - this.source.mww.Count];
+            return this.source.Inners[(int)loopIndex - this.source.Outers.Count];
         }
-        return this.source.mww[(int)loopIndex];
+        return this.source.Outers[(int)loopIndex];
     }
 
     private void ClearLoops()
@@ -153,7 +153,7 @@ internal sealed partial class BooleanSolver
     {
         this.outerLoops.Clear();
         uint loopId = 0U;
-        foreach (LoopRecord loop in contour.mww)
+        foreach (LoopRecord loop in contour.Outers)
         {
             OffsetStatus status;
             List<Contour3> offsets = BoundaryEvaluator.uwz(loop.mwz, offset, out status, this.option, false);
@@ -177,7 +177,7 @@ internal sealed partial class BooleanSolver
             loopId += 1U;
         }
         this.innerLoops.Clear();
-        foreach (LoopRecord loop2 in contour.mwx)
+        foreach (LoopRecord loop2 in contour.Inners)
         {
             OffsetStatus status2;
             List<Contour3> offsets2 = BoundaryEvaluator.uwz(loop2.mwz, offset, out status2, this.option, false);
@@ -293,7 +293,7 @@ internal sealed partial class BooleanSolver
     /// </summary>
     private bool IsPointValid(uint skipIndex, Vector2 point, double offset)
     {
-        uint count = (uint)(this.source.mww.Count + this.source.mwx.Count);
+        uint count = (uint)(this.source.Outers.Count + this.source.Inners.Count);
         for (uint i = 0U; i < count; i += 1U)
         {
             if (i != skipIndex)
@@ -401,7 +401,7 @@ internal sealed partial class BooleanSolver
             // short piece. Pieces of zero length are skipped.
             if (entries.Count != 1)
             {
-                DualBuffers split = ArcBuilder.qrq(startVertex, endVertex, entries[0].Point, null);
+                DualBuffers split = ArcBuilder.SplitAt(startVertex, endVertex, entries[0].Point, null);
                 split.second.SetLinked(startVertex.IsLinked());
                 split.second.SetStartData(startVertex.GetStartData());
                 split.second.SetEndData(startVertex.GetStartData());
@@ -413,11 +413,11 @@ internal sealed partial class BooleanSolver
                 {
                     uint firstIndex = entries[(int)k - 1].LoopIndex;
                     uint lastIndex = entries[(int)k].LoopIndex;
-                    DualBuffers piece = ArcBuilder.qrq(cursor, endVertex, entries[(int)k].Point, null);
+                    DualBuffers piece = ArcBuilder.SplitAt(cursor, endVertex, entries[(int)k].Point, null);
                     cursor = piece.second;
                     if (!Vector2.AreClose(piece.first.GetPosition(), piece.second.GetPosition()))
                     {
-                        Vector2 midpoint = ArcBuilder.qrw(piece.first, piece.second);
+                        Vector2 midpoint = ArcBuilder.GetMidPoint(piece.first, piece.second);
                         if (this.IsPointValid(sourceIndex, midpoint, offset))
                         {
                             chains.Add(new BooleanSolver.ResultChain());
@@ -432,7 +432,7 @@ internal sealed partial class BooleanSolver
             }
             // The piece after the last crossing follows the loop forward until it meets the next
             // crossing.
-            DualBuffers tail = ArcBuilder.qrq(startVertex, endVertex, entries[entries.Count - 1].Point, null);
+            DualBuffers tail = ArcBuilder.SplitAt(startVertex, endVertex, entries[entries.Count - 1].Point, null);
             BooleanSolver.ResultChain chain = new BooleanSolver.ResultChain();
             chain.Chain.AddVertex(tail.second);
             chain.Chain.PeekLastVertex().SetLinked(startVertex.IsLinked());
@@ -469,7 +469,7 @@ internal sealed partial class BooleanSolver
                         crossing.SetStartData(chain.Chain.PeekLastVertex().GetStartData());
                         crossing.SetEndData(chain.Chain.PeekLastVertex().GetEndData());
                     }
-                    DualBuffers cut = ArcBuilder.qrq(chain.Chain.GetLastVertex(), contour[(int)following], point, null);
+                    DualBuffers cut = ArcBuilder.SplitAt(chain.Chain.GetLastVertex(), contour[(int)following], point, null);
                     cut.first.SetLinked(chain.Chain.PeekLastVertex().IsLinked());
                     cut.first.SetStartData(chain.Chain.PeekLastVertex().GetStartData());
                     cut.first.SetEndData(chain.Chain.PeekLastVertex().GetStartData());
@@ -483,7 +483,7 @@ internal sealed partial class BooleanSolver
             // Validity is tested on the midpoint of the chain's last segment.
             if (chain.Chain.VertexCount() > 1U)
             {
-                Vector2 closing = ArcBuilder.qrw(chain.Chain[(int)chain.Chain.VertexCount() - 2], chain.Chain.GetLastVertex());
+                Vector2 closing = ArcBuilder.GetMidPoint(chain.Chain[(int)chain.Chain.VertexCount() - 2], chain.Chain.GetLastVertex());
                 if (this.IsPointValid(sourceIndex, closing, offset))
                 {
                     chains.Add(chain);

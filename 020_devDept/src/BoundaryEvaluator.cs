@@ -114,7 +114,7 @@ internal static class BoundaryEvaluator
         BulgeVertex s = start.GetBulge() > 0.0 ? start : end;
         BulgeVertex e = start.GetBulge() > 0.0 ? end : start;
         double bulge = Math.Abs(start.GetBulge());
-        ArcCircle circle = ArcBuilder.qrp(start, end);
+        ArcCircle circle = ArcBuilder.GetArcCircle(start, end);
         double radius = circle.Radius;
         double cx = circle.Center.X();
         double cy = circle.Center.Y();
@@ -187,7 +187,7 @@ internal static class BoundaryEvaluator
             }
             else
             {
-                ArcCircle circle = ArcBuilder.qrp(start, end);
+                ArcCircle circle = ArcBuilder.GetArcCircle(start, end);
                 // The centre lies left of a counter-clockwise arc: a left offset comes nearer to it.
                 double radius = circle.Radius - (start.GetBulge() > 0.0 ? offset : -offset);
                 if (radius <= 0.0)
@@ -222,7 +222,7 @@ internal static class BoundaryEvaluator
         {
             BulgeVertex start = contour[(int)segment];
             BulgeVertex end = contour[((int)segment + 1) % count];
-            Vector2 closest = ArcBuilder.qrt(start, end, point);
+            Vector2 closest = ArcBuilder.ClosestPoint(start, end, point);
             if (Vector2.Length(Vector2.Subtract(point, closest)) < reach)
                 return false;
         }

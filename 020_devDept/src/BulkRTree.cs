@@ -651,7 +651,7 @@ internal readonly struct PolygonRegion
 		double toleranceSquared = tolerance * tolerance;
 		// A fast reject using the cached bounds grown by the tolerance. The bounds must be current
 		// through UpdateBounds.
-		if (point.knx - minCorner.X + tolerance < 0.0 || point.knx - maxCorner.X - tolerance > 0.0 || point.kny - minCorner.Y + tolerance < 0.0 || point.kny - maxCorner.Y - tolerance > 0.0)
+		if (point.X - minCorner.X + tolerance < 0.0 || point.X - maxCorner.X - tolerance > 0.0 || point.Y - minCorner.Y + tolerance < 0.0 || point.Y - maxCorner.Y - tolerance > 0.0)
 		{
 			return devDept.Geometry.pointStatusType.Outside;
 		}
@@ -672,9 +672,9 @@ internal readonly struct PolygonRegion
 		{
 			// A crossing-number test. The half-open comparison counts a vertex exactly on the ray
 			// once, and the condition excludes horizontal edges before the division.
-			if ((points[vertexIndices[j]].Y <= point.kny && point.kny < points[vertexIndices[previous]].Y) || (points[vertexIndices[previous]].Y <= point.kny && point.kny < points[vertexIndices[j]].Y))
+			if ((points[vertexIndices[j]].Y <= point.Y && point.Y < points[vertexIndices[previous]].Y) || (points[vertexIndices[previous]].Y <= point.Y && point.Y < points[vertexIndices[j]].Y))
 			{
-				if (point.knx < (points[vertexIndices[previous]].X - points[vertexIndices[j]].X) * (point.kny - points[vertexIndices[j]].Y) / (points[vertexIndices[previous]].Y - points[vertexIndices[j]].Y) + points[vertexIndices[j]].X)
+				if (point.X < (points[vertexIndices[previous]].X - points[vertexIndices[j]].X) * (point.Y - points[vertexIndices[j]].Y) / (points[vertexIndices[previous]].Y - points[vertexIndices[j]].Y) + points[vertexIndices[j]].X)
 				{
 					crossings++;
 				}

@@ -346,7 +346,7 @@ internal sealed class Contour3 : ICloneable
 			// The arc's bounds start from its chord's box. Each extreme of the circle (left,
 			// right, bottom, top) that the arc passes is then added. That is found from the
 			// quadrants of the endpoints and the arc direction.
-			ArcCircle arc = ArcBuilder.qrp(start, end);
+			ArcCircle arc = ArcBuilder.GetArcCircle(start, end);
 			Vector2 right = new Vector2(arc.Center.X() + arc.Radius, arc.Center.Y());
 			Vector2 top = new Vector2(arc.Center.X(), arc.Center.Y() + arc.Radius);
 
@@ -702,7 +702,7 @@ internal sealed class Contour3 : ICloneable
 
 	public static bool IsWithinArcRadius(BulgeVertex start, BulgeVertex end, Vector2 point)
 	{
-		ArcCircle arc = ArcBuilder.qrp(start, end);
+		ArcCircle arc = ArcBuilder.GetArcCircle(start, end);
 		return PointSide.hxu(arc.Center, point) < arc.Radius * arc.Radius;
 	}
 
@@ -815,13 +815,13 @@ internal sealed class Contour3 : ICloneable
 			// contours that have vertices.
 			for (uint i = 0u; i < contour.VertexCount() - 1u; i++)
 			{
-				Bounds4 segmentBounds = ArcBuilder.qru(contour._vertices[(int)i], contour._vertices[(int)i + 1]);
+				Bounds4 segmentBounds = ArcBuilder.GetQuickBounds(contour._vertices[(int)i], contour._vertices[(int)i + 1]);
 				graphs[index].twx(segmentBounds.MinX, segmentBounds.MinY, segmentBounds.MaxX, segmentBounds.MaxY);
 			}
 
 			if (contour.IsLoop())
 			{
-				Bounds4 closingBounds = ArcBuilder.qru(contour.GetLastVertex(), contour._vertices[0]);
+				Bounds4 closingBounds = ArcBuilder.GetQuickBounds(contour.GetLastVertex(), contour._vertices[0]);
 				graphs[index].twx(closingBounds.MinX, closingBounds.MinY, closingBounds.MaxX, closingBounds.MaxY);
 			}
 
@@ -1020,7 +1020,7 @@ internal sealed class Contour3 : ICloneable
 			return true;
 		}
 
-		ArcCircle arc = ArcBuilder.qrp(start, end);
+		ArcCircle arc = ArcBuilder.GetArcCircle(start, end);
 		if (arc.Radius < tolerance + 1e-08)
 		{
 			target.AddVertex(start);
@@ -1091,7 +1091,7 @@ internal sealed class Contour3 : ICloneable
 
 	public static bool AddSegmentLength(uint startIndex, uint endIndex, ref double length, Contour3 contour)
 	{
-		length = length + ArcBuilder.qrv(contour._vertices[(int)startIndex], contour._vertices[(int)endIndex]);
+		length = length + ArcBuilder.GetLength(contour._vertices[(int)startIndex], contour._vertices[(int)endIndex]);
 		return true;
 	}
 

@@ -5,8 +5,8 @@ using devDept.Eyeshot.Entities;
 internal sealed class ContourNode
 {
     /// <summary>The indices of the contours that hold this one's start point.</summary>
-    public List<int> sry;
+    public List<int> ContainingIndices;
 
     /// <summary>The contour.</summary>
-    public LinearPath srz;
+    public LinearPath Path;
 }

@@ -316,13 +316,13 @@ internal sealed class GeometryListWrapper
                         break;
                     }
             }
-            BoolResult result = BooleanOperator.vhc(first.Geometry, second.Geometry, axisMode);
+            BoolResult result = BooleanOperator.ApplyBoolean(first.Geometry, second.Geometry, axisMode);
             // Both result holders are always replaced with new ones, discarding what the caller
             // passed in.
             firstResult = new GeometryListWrapper.EntityListHolder();
             secondResult = new GeometryListWrapper.EntityListHolder();
-            GeometryListWrapper.WrapCurves(result.mgk, firstResult);
-            GeometryListWrapper.WrapCurves(result.mgl, secondResult);
+            GeometryListWrapper.WrapCurves(result.Outers, firstResult);
+            GeometryListWrapper.WrapCurves(result.Holes, secondResult);
         }
         catch (System.Exception exception)
         {

@@ -64,7 +64,7 @@ internal sealed class IntersectionTester
     {
         BulgeVertex u1 = second[(int)start];
         BulgeVertex u2 = second[(int)end];
-        Bounds4 bounds = ArcBuilder.qru(u1, u2);
+        Bounds4 bounds = ArcBuilder.GetQuickBounds(u1, u2);
         results.Clear();
         firstIndex.txb(bounds.MinX - Precision, bounds.MinY - Precision, bounds.MaxX + Precision, bounds.MaxY + Precision, results, stack);
         bool secondEndsHere = !second.IsClosed() && end == second.VertexCount() - 1u;
@@ -142,7 +142,7 @@ internal sealed class IntersectionTester
         Point3D to = new Point3D(end.GetX(), end.GetY(), 0.0);
         if (start.IsLine())
             return new Line(from, to);
-        ArcCircle arc = ArcBuilder.qrp(start, end);
+        ArcCircle arc = ArcBuilder.GetArcCircle(start, end);
         double sweep = 4.0 * Math.Atan(Math.Abs(start.GetBulge()));
         // An arc entity runs counter-clockwise, so a clockwise segment starts at its end.
         Vector2 first = start.IsCounterClockwise() ? start.GetPosition() : end.GetPosition();
@@ -228,14 +228,14 @@ internal sealed class IntersectionTester
 
     private static bool OnSegment(Vector2 a, Vector2 b, Vector2 point)
     {
-        Vector2 closest = ArcBuilder.qrt(new BulgeVertex(a, 0.0), new BulgeVertex(b, 0.0), point);
+        Vector2 closest = ArcBuilder.ClosestPoint(new BulgeVertex(a, 0.0), new BulgeVertex(b, 0.0), point);
         return Vector2.AreClose(closest, point, Precision);
     }
 
     /// <summary>The crossings of the line segment p0→p1 with the arc segment a1→a2.</summary>
     private static void IntersectLineArc(Vector2 p0, Vector2 p1, BulgeVertex a1, BulgeVertex a2, List<Vector2> points)
     {
-        ArcCircle arc = ArcBuilder.qrp(a1, a2);
+        ArcCircle arc = ArcBuilder.GetArcCircle(a1, a2);
         Vector2 d = Vector2.Subtract(p1, p0);
         Vector2 f = Vector2.Subtract(p0, arc.Center);
         double a = Vector2.Dot(d, d);
@@ -294,8 +294,8 @@ internal sealed class IntersectionTester
     /// </summary>
     private static bool IntersectArcs(BulgeVertex v1, BulgeVertex v2, BulgeVertex u1, BulgeVertex u2, List<Vector2> points)
     {
-        ArcCircle arc1 = ArcBuilder.qrp(v1, v2);
-        ArcCircle arc2 = ArcBuilder.qrp(u1, u2);
+        ArcCircle arc1 = ArcBuilder.GetArcCircle(v1, v2);
+        ArcCircle arc2 = ArcBuilder.GetArcCircle(u1, u2);
         Vector2 between = Vector2.Subtract(arc2.Center, arc1.Center);
         double distance = Vector2.Length(between);
         if (distance < GeometryMath2.ggx && Math.Abs(arc1.Radius - arc2.Radius) < GeometryMath2.ggx)
@@ -430,8 +430,8 @@ internal sealed class IntersectionTester
                     EndSlice(coincident[i - 1], second, ref slice, result);
                 StartSlice(record, first, second, result);
             }
-            slice.AddVertex(ArcBuilder.qrq(v1, v2, record.Left, null).second);
-            slice.AddVertex(ArcBuilder.qrq(v1, v2, record.Right, null).second);
+            slice.AddVertex(ArcBuilder.SplitAt(v1, v2, record.Left, null).second);
+            slice.AddVertex(ArcBuilder.SplitAt(v1, v2, record.Right, null).second);
         }
         EndSlice(coincident[coincident.Count - 1], second, ref slice, result);
 
@@ -501,7 +501,7 @@ internal sealed class IntersectionTester
         }
         if (start.IsLine())
             return Vector2.Subtract(end.GetPosition(), start.GetPosition());
-        ArcCircle arc = ArcBuilder.qrp(start, end);
+        ArcCircle arc = ArcBuilder.GetArcCircle(start, end);
         Vector2 radius = Vector2.Subtract(point, arc.Center);
         return start.IsCounterClockwise() ? new Vector2(-radius.Y(), radius.X()) : new Vector2(radius.Y(), -radius.X());
     }

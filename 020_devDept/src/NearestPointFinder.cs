@@ -35,7 +35,7 @@ internal sealed class NearestPointFinder {
     }
 
     public static bool TestSegment(uint start, uint end, Contour3 contour, Vector2 point) {
-        var closest = ArcBuilder.qrt(contour[(int)start], contour[(int)end], point);
+        var closest = ArcBuilder.ClosestPoint(contour[(int)start], contour[(int)end], point);
         var offset = Vector2.Subtract(point, closest);
         var squaredDistance = Vector2.Dot(offset, offset);
         if (squaredDistance < bestDistance) {

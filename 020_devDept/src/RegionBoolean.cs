@@ -22,9 +22,9 @@ internal static class RegionBoolean
 		contourSplit = false;
 		for (int i = 0; i < cutters.Count; i++)
 		{
-			BoolResult result = BooleanOperator.vhc(cutters[i], contour, AxisMode.Difference);
-			list.AddRange(result.mgk);
-			contourSplit |= result.mgl.Count > 0;
+			BoolResult result = BooleanOperator.ApplyBoolean(cutters[i], contour, AxisMode.Difference);
+			list.AddRange(result.Outers);
+			contourSplit |= result.Holes.Count > 0;
 		}
 		return list;
 	}
@@ -35,7 +35,7 @@ internal static class RegionBoolean
 		List<Contour3> list2 = new List<Contour3>(1 + othersOpposite.Count);
 		PocketRuleFillList(list, contour, others, orientHoles: true);
 		PocketRuleFillList(list2, cutter, othersOpposite, orientHoles: false);
-		return BooleanOperator.vhc(list, list2, AxisMode.Combine, out othersSplit);
+		return BooleanOperator.ApplyBoolean(list, list2, AxisMode.Combine, out othersSplit);
 	}
 
 	private static void PocketRuleFillList(List<Contour3> list, Contour3 edge, IList<Contour3> lines, bool orientHoles)
@@ -66,23 +66,23 @@ internal static class RegionBoolean
 	{
 		othersSplit = true;
 		List<BoolResult> list = new List<BoolResult>();
-		BoolResult union = BooleanOperator.vhc(contour, cutter, AxisMode.Union);
-		List<Contour3> outers = new List<Contour3>(union.mgk);
+		BoolResult union = BooleanOperator.ApplyBoolean(contour, cutter, AxisMode.Union);
+		List<Contour3> outers = new List<Contour3>(union.Outers);
 		// More than one outer after the union means the two outers are apart, so each region is
 		// returned unchanged with its own holes.
 		if (outers.Count > 1)
 		{
 			BoolResult first = new BoolResult();
-			first.mgk.Add(contour);
-			first.mgl.AddRange(others);
+			first.Outers.Add(contour);
+			first.Holes.AddRange(others);
 			list.Add(first);
 			BoolResult second = new BoolResult();
-			second.mgk.Add(cutter);
-			second.mgl.AddRange(othersOpposite);
+			second.Outers.Add(cutter);
+			second.Holes.AddRange(othersOpposite);
 			list.Add(second);
 			return list;
 		}
-		List<Contour3> unionHoles = new List<Contour3>(union.mgl);
+		List<Contour3> unionHoles = new List<Contour3>(union.Holes);
 		bool split;
 		// Holes of the region are trimmed by the cutter outer. A reported split means the cutter
 		// sits wholly inside a hole and comes back as its own island with its holes.
@@ -90,16 +90,16 @@ internal static class RegionBoolean
 		if (split)
 		{
 			BoolResult island = new BoolResult();
-			island.mgk.Add(cutter);
-			island.mgl.AddRange(othersOpposite);
+			island.Outers.Add(cutter);
+			island.Holes.AddRange(othersOpposite);
 			list.Add(island);
 		}
 		holes.AddRange(OppositeSet(othersOpposite, contour, out split));
 		if (split)
 		{
 			BoolResult island = new BoolResult();
-			island.mgk.Add(contour);
-			island.mgl.AddRange(others);
+			island.Outers.Add(contour);
+			island.Holes.AddRange(others);
 			list.Add(island);
 		}
 		for (int i = 0; i < outers.Count; i++)
@@ -116,17 +116,17 @@ internal static class RegionBoolean
 				for (int k = 0; k < othersOpposite.Count; k++)
 				{
 					Contour3 oppositeHole = othersOpposite[k];
-					List<Contour3> pieces = BooleanOperator.vhc(hole, oppositeHole, AxisMode.Intersection).mgk;
+					List<Contour3> pieces = BooleanOperator.ApplyBoolean(hole, oppositeHole, AxisMode.Intersection).Outers;
 					if (pieces.Count > 0)
 					{
 						common.AddRange(pieces);
 					}
 				}
 			}
-			result.mgl.AddRange(holes);
-			result.mgl.AddRange(common);
-			result.mgl.AddRange(unionHoles);
-			result.mgk.Add(outer);
+			result.Holes.AddRange(holes);
+			result.Holes.AddRange(common);
+			result.Holes.AddRange(unionHoles);
+			result.Outers.Add(outer);
 			list.Add(result);
 		}
 		return list;
@@ -142,7 +142,7 @@ internal static class RegionBoolean
 		List<Contour3> list = new List<Contour3>();
 		foreach (Contour3 other in others)
 		{
-			list.AddRange(BooleanOperator.vhc(contour, other, AxisMode.Intersection).mgk);
+			list.AddRange(BooleanOperator.ApplyBoolean(contour, other, AxisMode.Intersection).Outers);
 		}
 		return list;
 	}
@@ -165,7 +165,7 @@ internal static class RegionBoolean
 			for (int j = pieces.Count - 1; j >= 0; j--)
 			{
 				Contour3 piece = pieces[j];
-				IList<Contour3> union = BooleanOperator.vhc(hole, piece, AxisMode.Union).mgk;
+				IList<Contour3> union = BooleanOperator.ApplyBoolean(hole, piece, AxisMode.Union).Outers;
 				if (union.Count == 1)
 				{
 					merged = true;
@@ -186,7 +186,7 @@ internal static class RegionBoolean
 				if (g != f)
 				{
 					Contour3 other = pieces[f];
-					if (BooleanOperator.vhc(piece, other, AxisMode.Difference).mgl.Count > 0)
+					if (BooleanOperator.ApplyBoolean(piece, other, AxisMode.Difference).Holes.Count > 0)
 					{
 						fromHoles[other] = true;
 						outers.Add(other);
@@ -226,9 +226,9 @@ internal static class RegionBoolean
 		for (int i = start; i >= 0; i--)
 		{
 			Contour3 hole = holes[i];
-			if (BooleanOperator.vhc(outers[index], hole, AxisMode.Intersection).mgk.Count > 0)
+			if (BooleanOperator.ApplyBoolean(outers[index], hole, AxisMode.Intersection).Outers.Count > 0)
 			{
-				List<Contour3> pieces = BooleanOperator.vhc(outers[index], hole, AxisMode.Difference).mgk;
+				List<Contour3> pieces = BooleanOperator.ApplyBoolean(outers[index], hole, AxisMode.Difference).Outers;
 				foreach (Contour3 piece in pieces)
 				{
 					bool flag;
@@ -260,7 +260,7 @@ internal static class RegionBoolean
 		for (int j = holes.Count - 1; j >= 0; j--)
 		{
 			Contour3 hole = holes[j];
-			if (BooleanOperator.vhc(outers[index], hole, AxisMode.Difference).mgl.Count > 0)
+			if (BooleanOperator.ApplyBoolean(outers[index], hole, AxisMode.Difference).Holes.Count > 0)
 			{
 				list.Add(hole);
 			}
@@ -286,11 +286,11 @@ internal static class RegionBoolean
 			fromHoles[outer] = true;
 		}
 		IList<Contour3> holes = others;
-		BoolResult difference = BooleanOperator.vhc(contour, cutter, AxisMode.Difference);
-		outers.AddRange(difference.mgk);
+		BoolResult difference = BooleanOperator.ApplyBoolean(contour, cutter, AxisMode.Difference);
+		outers.AddRange(difference.Outers);
 		// A hole in the difference means the cutter lies inside the region outer, so the region's
 		// holes are fused into the cutter first.
-		if (difference.mgl.Count > 0)
+		if (difference.Holes.Count > 0)
 		{
 			holes = MergeHolesIntoCutter(cutter, others, outers, fromHoles);
 		}
@@ -319,8 +319,8 @@ internal static class RegionBoolean
 			else
 			{
 				Contour3 outer = outers[i];
-				result.mgl.AddRange(innerHoles);
-				result.mgk.Add(outer);
+				result.Holes.AddRange(innerHoles);
+				result.Outers.Add(outer);
 				list.Add(result);
 			}
 		}
@@ -340,7 +340,7 @@ internal static class RegionBoolean
 	{
 		othersSplit = true;
 		List<BoolResult> list = new List<BoolResult>();
-		List<Contour3> outers = new List<Contour3>(BooleanOperator.vhc(contour, cutter, AxisMode.Intersection).mgk);
+		List<Contour3> outers = new List<Contour3>(BooleanOperator.ApplyBoolean(contour, cutter, AxisMode.Intersection).Outers);
 		List<Contour3> holes = new List<Contour3>(others);
 		holes.AddRange(othersOpposite);
 		for (int i = 0; i < holes.Count; i++)
@@ -351,9 +351,9 @@ internal static class RegionBoolean
 				if (i != j)
 				{
 					Contour3 other = holes[j];
-					if (BooleanOperator.vhc(hole, other, AxisMode.Intersection).mgk.Count > 0)
+					if (BooleanOperator.ApplyBoolean(hole, other, AxisMode.Intersection).Outers.Count > 0)
 					{
-						IList<Contour3> union = BooleanOperator.vhc(hole, other, AxisMode.Union).mgk;
+						IList<Contour3> union = BooleanOperator.ApplyBoolean(hole, other, AxisMode.Union).Outers;
 						for (int k = 0; k < union.Count; k++)
 						{
 							for (int l = 0; l < union.Count; l++)
@@ -361,10 +361,10 @@ internal static class RegionBoolean
 								// A union loop that has another loop inside it is split off as a
 								// separate island region, and the index steps back to the slot the
 								// removal freed.
-								if (k != l && BooleanOperator.vhc(union[l], union[k], AxisMode.Difference).mgl.Count > 0)
+								if (k != l && BooleanOperator.ApplyBoolean(union[l], union[k], AxisMode.Difference).Holes.Count > 0)
 								{
 									BoolResult island = new BoolResult();
-									island.mgk.Add(union[k]);
+									island.Outers.Add(union[k]);
 									list.Add(island);
 									union.RemoveAt(k);
 									k--;
@@ -409,8 +409,8 @@ internal static class RegionBoolean
 			else
 			{
 				BoolResult result = new BoolResult();
-				result.mgl.AddRange(innerHoles);
-				result.mgk.Add(outers[k]);
+				result.Holes.AddRange(innerHoles);
+				result.Outers.Add(outers[k]);
 				list.Add(result);
 			}
 		}
@@ -458,8 +458,8 @@ internal static class RegionBoolean
 		List<Region> list = new List<Region>();
 		foreach (BoolResult result in results)
 		{
-			ICurve[] curves = CleanLoop(result.mgk, arcProps);
-			ICurve[] holes = CleanLoop(result.mgl, arcProps);
+			ICurve[] curves = CleanLoop(result.Outers, arcProps);
+			ICurve[] holes = CleanLoop(result.Holes, arcProps);
 			int count = curves.Length;
 			Array.Resize(ref curves, curves.Length + holes.Length);
 			Array.Copy(holes, 0, curves, count, holes.Length);
@@ -1157,7 +1157,7 @@ internal static class RegionBoolean
 		center = null;
 		if (!start.IsLine())
 		{
-			ArcCircle circle = ArcBuilder.qrp(start, end);
+			ArcCircle circle = ArcBuilder.GetArcCircle(start, end);
 			center = ToPoint3D(circle.Center);
 			if (current is Arc arc)
 			{
@@ -1229,7 +1229,7 @@ internal static class RegionBoolean
 		}
 		else
 		{
-			Arc newArc = CreateArcThrough(ArcBuilder.qrp(start, end), startPoint, endPoint, start);
+			Arc newArc = CreateArcThrough(ArcBuilder.GetArcCircle(start, end), startPoint, endPoint, start);
 			AssignSource(newArc, (ICurve)start.GetStartData(), (ICurve)start.GetEndData(), hasArcProps, ignoreSources);
 			if (!start.IsLinked() & ignoreSources)
 			{

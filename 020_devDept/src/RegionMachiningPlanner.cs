@@ -61,14 +61,14 @@ internal sealed class RegionMachiningPlanner
         for (int k = 0; k < count; k++)
         {
             devDept.Eyeshot.Entities.LinearPath linearPath = new devDept.Eyeshot.Entities.LinearPath(devDept.Geometry.Plane.XY, section.contours[k]);
-            nodes[k] = new ContourNode { sry = new List<int>(), srz = linearPath };
+            nodes[k] = new ContourNode { ContainingIndices = new List<int>(), Path = linearPath };
             // A contour whose start point lies inside any other contour is treated as nested; only
             // contours with no container are offset. The test is quadratic in the contour count.
             for (int l = 0; l < count; l++)
             {
                 if (l != k && devDept.Geometry.Utility.PointInPolygon(linearPath.StartPoint, section.contours[l]))
                 {
-                    nodes[k].sry.Add(l);
+                    nodes[k].ContainingIndices.Add(l);
                 }
             }
         }
@@ -80,11 +80,11 @@ internal sealed class RegionMachiningPlanner
         {
             // Top-level contour: optionally emitted as its own first level, and always added to
             // the shape that gets buffered.
-            if (node.sry.Count == 0)
+            if (node.ContainingIndices.Count == 0)
             {
                 if (includeContours)
                 {
-                    devDept.Geometry.Point3D[] vertices = node.srz.Vertices;
+                    devDept.Geometry.Point3D[] vertices = node.Path.Vertices;
                     if (reverse)
                     {
                         // Reverses the vertex array obtained from the path in place, so the same
@@ -93,16 +93,16 @@ internal sealed class RegionMachiningPlanner
                     }
                     levels.Add(new devDept.Geometry.Point3D[1][] { vertices });
                 }
-                devDept.Geometry.Point2D[] points = new devDept.Geometry.Point2D[node.srz.Vertices.Length];
-                for (int p = 0; p < node.srz.Vertices.Length; p++)
+                devDept.Geometry.Point2D[] points = new devDept.Geometry.Point2D[node.Path.Vertices.Length];
+                for (int p = 0; p < node.Path.Vertices.Length; p++)
                 {
-                    points[p] = new devDept.Geometry.Point2D(node.srz.Vertices[p].X, node.srz.Vertices[p].Y);
+                    points[p] = new devDept.Geometry.Point2D(node.Path.Vertices[p].X, node.Path.Vertices[p].Y);
                 }
                 outerPolygons.Add(new NetTopologySuite.Geometries.Polygon(new NetTopologySuite.Geometries.LinearRing(GeometryConverter.ToRingCoordinates(points))));
             }
             else
             {
-                innerCurves.Add(node.srz);
+                innerCurves.Add(node.Path);
             }
         }
         // With no top-level contours outerShape stays null and is passed to the buffer operation

@@ -9,10 +9,10 @@ namespace devDept.Geometry
         /// </summary>
         internal static bool IsOnSegment(Coordinate2 point, Coordinate2 start, Coordinate2 end, double toleranceSquared)
         {
-            double dx = end.knx - start.knx;
-            double dy = end.kny - start.kny;
-            double px = point.knx - start.knx;
-            double py = point.kny - start.kny;
+            double dx = end.X - start.X;
+            double dy = end.Y - start.Y;
+            double px = point.X - start.X;
+            double py = point.Y - start.Y;
             double lengthSquared = dx * dx + dy * dy;
             double t = lengthSquared > 0.0 ? (px * dx + py * dy) / lengthSquared : 0.0;
             if (t < 0.0)
