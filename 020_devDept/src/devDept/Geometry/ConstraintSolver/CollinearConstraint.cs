@@ -32,7 +32,7 @@ namespace devDept.Geometry.ConstraintSolver
 		{
 			SketchCurve firstLine = this.GetCurve<SketchLine>(0);
 			SketchCurve secondLine = this.GetCurve<SketchLine>(1);
-			IVectorSource state = __n0ad47884d92ea4034accd86f().solverState;
+			IVectorSource state = GetOwnerSketch().solverState;
 			// Each direction is endpoint 0 minus endpoint 1, so the order of the endpoints fixes
 			// the sign but cannot change where the residuals are zero.
 			ExpVector firstDirection = SketchGeometryMath.GetLineEndPoint(firstLine, 0, state) - SketchGeometryMath.GetLineEndPoint(firstLine, 1, state);
@@ -52,7 +52,7 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal override Constraint CreateInstance(SketchCurve a, SketchCurve b)
 		{
-			return new CollinearConstraint(__n0ad47884d92ea4034accd86f(), a, b);
+			return new CollinearConstraint(GetOwnerSketch(), a, b);
 		}
 
 		public override object Clone()

@@ -31,7 +31,7 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal ExpVector GetThirdPointVector()
 		{
-			return GetPointVector(2, __n0ad47884d92ea4034accd86f().solverState);
+			return GetPointVector(2, GetOwnerSketch().solverState);
 		}
 
 		internal override IEnumerable<Scalar> GetResiduals()

@@ -61,7 +61,7 @@ namespace devDept.Geometry.ConstraintSolver
 
 		internal ExpVector GetFirstCircleVector()
 		{
-			return SketchGeometryMath.GetDefiningPoints(FirstCircle, __n0ad47884d92ea4034accd86f().solverState).ToArray<ExpVector>()[0];
+			return SketchGeometryMath.GetDefiningPoints(FirstCircle, GetOwnerSketch().solverState).ToArray<ExpVector>()[0];
 		}
 
 		internal override IEnumerable<Scalar> GetResiduals()
@@ -69,7 +69,7 @@ namespace devDept.Geometry.ConstraintSolver
 			// This is signed: the first circle's value minus the second's minus targetValue. For example
 			// with radii 10 and 4 it is zero only when targetValue is 6, so swapping the circles changes
 			// the sign the value must have.
-			yield return FirstCircle.__nc7c9b2f3fcfa40f09f20edb5() - SecondCircle.__nc7c9b2f3fcfa40f09f20edb5() - (Scalar)targetValue;
+			yield return FirstCircle.GetRadius() - SecondCircle.GetRadius() - (Scalar)targetValue;
 		}
 
 		public override object Clone()
@@ -83,7 +83,7 @@ namespace devDept.Geometry.ConstraintSolver
 		/// </summary>
 		internal override Constraint CreateInstance(SketchCurve a, SketchCurve b = null)
 		{
-			return new ConcentricCirclesDistanceConstraint(__n0ad47884d92ea4034accd86f(), a, b);
+			return new ConcentricCirclesDistanceConstraint(GetOwnerSketch(), a, b);
 		}
 
 		public override devDept.Serialization.SketchItemSurrogate ConvertToSurrogate()

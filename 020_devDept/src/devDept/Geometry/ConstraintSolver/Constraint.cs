@@ -37,7 +37,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The sketch of the constraint.
         /// </summary>
-        internal ConstraintSketch __n0ad47884d92ea4034accd86f()
+        internal ConstraintSketch GetOwnerSketch()
         {
             return GetSketch();
         }

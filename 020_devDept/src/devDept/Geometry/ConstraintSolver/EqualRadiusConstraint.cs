@@ -30,7 +30,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            yield return GetCurve(0).__nc7c9b2f3fcfa40f09f20edb5() - GetCurve(1).__nc7c9b2f3fcfa40f09f20edb5();
+            yield return GetCurve(0).GetRadius() - GetCurve(1).GetRadius();
         }
 
         public override object Clone()

@@ -38,7 +38,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         internal IVectorSource GetFrame()
         {
-            return __n0ad47884d92ea4034accd86f().solverState;
+            return GetOwnerSketch().solverState;
         }
 
         /// <summary>

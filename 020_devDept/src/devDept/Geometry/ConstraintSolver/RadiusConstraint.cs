@@ -30,7 +30,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         internal override IEnumerable<Scalar> GetResiduals()
         {
-            yield return GetCurve(0).__nc7c9b2f3fcfa40f09f20edb5() - (Scalar)targetValue;
+            yield return GetCurve(0).GetRadius() - (Scalar)targetValue;
         }
 
         public override object Clone()

@@ -47,7 +47,7 @@ namespace devDept.Geometry.ConstraintSolver
             yield return Radius;
         }
 
-        internal override Scalar __nc7c9b2f3fcfa40f09f20edb5()
+        internal override Scalar GetRadius()
         {
             return Radius;
         }

@@ -97,7 +97,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// <summary>
         /// The radius of a circular curve.
         /// </summary>
-        internal virtual Scalar __nc7c9b2f3fcfa40f09f20edb5()
+        internal virtual Scalar GetRadius()
         {
             throw new NotSupportedException(GetType().Name);
         }
