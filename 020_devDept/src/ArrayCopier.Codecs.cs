@@ -7,7 +7,7 @@ using SharpCompress.Compressors.LZMA;
 internal static partial class ArrayCopier
 {
     /// <summary>The 32-bit real whose bits are <paramref name="bits"/> (a raw coordinate stored as an integer).</summary>
-    internal static double mak(int bits)
+    internal static double FloatFromBits(int bits)
     {
         return BitConverter.ToSingle(BitConverter.GetBytes(bits), 0);
     }
@@ -16,7 +16,7 @@ internal static partial class ArrayCopier
     /// The values of quantized <paramref name="codes"/> of <paramref name="bits"/> bits over the
     /// range (minimum, maximum): code 0 is the minimum and the largest code the maximum.
     /// </summary>
-    internal static IList<double> maj(IList<int> codes, float[] range, int bits)
+    internal static IList<double> Dequantize(IList<int> codes, float[] range, int bits)
     {
         double minimum = range[0];
         double maximum = range[1];
@@ -28,7 +28,7 @@ internal static partial class ArrayCopier
     }
 
     /// <summary>The bytes of a zlib stream (a two-byte header, then deflate data) unpacked.</summary>
-    internal static byte[] maf(byte[] packed)
+    internal static byte[] InflateZlib(byte[] packed)
     {
         using (var input = new MemoryStream(packed, 2, packed.Length - 2))
         using (var inflater = new DeflateStream(input, CompressionMode.Decompress))

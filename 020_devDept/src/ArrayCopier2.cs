@@ -34,14 +34,14 @@ internal static class ArrayCopier2
     }
 
     /// <summary>Multiplies every index of the collector by factor.</summary>
-    public static void orf(uint factor, ElementCollector items)
+    public static void MultiplyBy(uint factor, ElementCollector items)
     {
         for (uint index = items.StartOffset(); index != items.EndOffset(); index++)
             items[index] *= factor;
     }
 
     /// <summary>The largest index of a non-empty collector.</summary>
-    public static uint osc(ElementCollector items)
+    public static uint LargestIndex(ElementCollector items)
     {
         uint largest = 0u;
         for (uint index = items.StartOffset(); index != items.EndOffset(); index++)
@@ -50,7 +50,7 @@ internal static class ArrayCopier2
     }
 
     /// <summary>Whether every index of the collector equals value.</summary>
-    public static bool ose(ElementCollector items, uint value)
+    public static bool AllEqual(ElementCollector items, uint value)
     {
         for (uint index = items.StartOffset(); index != items.EndOffset(); index++)
         {
@@ -61,7 +61,7 @@ internal static class ArrayCopier2
     }
 
     /// <summary>The least of the values; double.MaxValue for none.</summary>
-    public static double osd(CopyMode values)
+    public static double LeastValue(CopyMode values)
     {
         double least = double.MaxValue;
         for (uint index = values.StartOffset(); index != values.EndOffset(); index++)
@@ -81,7 +81,7 @@ internal static class ArrayCopier2
     /// <summary>
     /// Scales the vector to unit length and gives the length it had; a zero vector stays.
     /// </summary>
-    public static double osj(double[] vector)
+    public static double Normalize(double[] vector)
     {
         double sum = 0.0;
         for (int index = 0; index < vector.Length; index++)
@@ -95,9 +95,9 @@ internal static class ArrayCopier2
         return length;
     }
 
-    /// <summary>The same as osj.</summary>
+    /// <summary>The same as Normalize.</summary>
     public static double Norm(double[] vector)
     {
-        return osj(vector);
+        return Normalize(vector);
     }
 }

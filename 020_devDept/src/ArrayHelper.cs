@@ -4,13 +4,13 @@ using System.Collections.Generic;
 internal static class ArrayHelper
 {
     /// <summary>Reverses the items from <paramref name="start"/> up to (not including) <paramref name="end"/> in place.</summary>
-    public static void qca<T>(int start, int end, List<T> items)
+    public static void ReverseRange<T>(int start, int end, List<T> items)
     {
         items.Reverse(start, end - start);
     }
 
     /// <summary>Pads the list with <paramref name="value"/> up to <paramref name="count"/> items (a longer list is cut to it).</summary>
-    public static void qcj<T>(List<T> items, int count, T value)
+    public static void Resize<T>(List<T> items, int count, T value)
     {
         if (items.Count > count)
             items.RemoveRange(count, items.Count - count);

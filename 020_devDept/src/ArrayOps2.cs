@@ -43,7 +43,7 @@ internal static class ArrayOps2
     }
 
     /// <summary>The same as FillSequence.</summary>
-    public static void pmq(ElementCollector items, uint first, uint count)
+    public static void FillAscending(ElementCollector items, uint first, uint count)
     {
         FillSequence(items, first, count);
     }
@@ -60,7 +60,7 @@ internal static class ArrayOps2
     /// <summary>
     /// Copies the source range to the target from target on, leaving target past the last copied.
     /// </summary>
-    public static void plx(uint start, uint end, ElementCollector source, ref uint target, ElementCollector destination)
+    public static void CopyRangeAdvancing(uint start, uint end, ElementCollector source, ref uint target, ElementCollector destination)
     {
         for (uint position = start; position < end; position++, target++)
             destination[target] = source[position];
@@ -69,17 +69,17 @@ internal static class ArrayOps2
     /// <summary>Sorts the count values from start on, ascending.</summary>
     public static void SortRange(uint start, uint count, ElementCollector items)
     {
-        pmp(start, start + count, items, Comparer<uint>.Default);
+        SortBetween(start, start + count, items, Comparer<uint>.Default);
     }
 
     /// <summary>Sorts the range ascending.</summary>
-    public static void pmp(uint start, uint end, ElementCollector items)
+    public static void SortBetween(uint start, uint end, ElementCollector items)
     {
-        pmp(start, end, items, Comparer<uint>.Default);
+        SortBetween(start, end, items, Comparer<uint>.Default);
     }
 
     /// <summary>Sorts the range by the comparer.</summary>
-    public static void pmp(uint start, uint end, ElementCollector items, IComparer<uint> comparer)
+    public static void SortBetween(uint start, uint end, ElementCollector items, IComparer<uint> comparer)
     {
         if (end <= start)
             return;
@@ -114,7 +114,7 @@ internal static class ArrayOps2
     /// <summary>
     /// The position of the first value in [start, end) equal to value, or end.
     /// </summary>
-    public static int pme(ElementCollector items, int start, int end, uint value)
+    public static int IndexOf(ElementCollector items, int start, int end, uint value)
     {
         for (int position = start; position < end; position++)
         {
@@ -127,7 +127,7 @@ internal static class ArrayOps2
     /// <summary>
     /// Appends the range's values other than excluded to the target.
     /// </summary>
-    public static void pmd(uint start, uint end, ElementCollector source, ElementCollector target, uint excluded)
+    public static void AppendExcept(uint start, uint end, ElementCollector source, ElementCollector target, uint excluded)
     {
         for (uint position = start; position < end; position++)
         {
@@ -139,7 +139,7 @@ internal static class ArrayOps2
     /// <summary>
     /// Closes up runs of equal values in the range, keeping one of each; gives the new end.
     /// </summary>
-    public static uint pmk(uint start, uint end, ElementCollector items)
+    public static uint RemoveAdjacentDuplicates(uint start, uint end, ElementCollector items)
     {
         if (end <= start)
             return end;

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 internal static class ArrayRangeRemover
 {
     /// <summary>Removes <paramref name="count"/> items of the array from <paramref name="index"/> on.</summary>
-    internal static void jtm<T>(ref T[] array, int index, int count)
+    internal static void RemoveRange<T>(ref T[] array, int index, int count)
     {
         var result = new T[array.Length - count];
         Array.Copy(array, 0, result, 0, index);

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 internal static class ArrayReader
 {
     /// <summary>Reads an array of the element type as integers.</summary>
-    internal static IList<int> ncp(BitReader reader, ElementType type)
+    internal static IList<int> ReadIntArray(BitReader reader, ElementType type)
     {
         ValueReader values = reader.GetReader();
         int count = values.ReadInt32();
@@ -31,8 +31,8 @@ internal static class ArrayReader
     }
 
     /// <summary>Reads an array of bytes (the quantized codes) as integers.</summary>
-    internal static IList<int> ncq(BitReader reader, ElementType type) => ncp(reader, type);
+    internal static IList<int> ReadIndexArray(BitReader reader, ElementType type) => ReadIntArray(reader, type);
 
     /// <summary>Reads a list of indices.</summary>
-    internal static IList<int> ReadIntList(BitReader reader, ElementType type) => ncp(reader, type);
+    internal static IList<int> ReadIntList(BitReader reader, ElementType type) => ReadIntArray(reader, type);
 }

@@ -27,7 +27,7 @@ internal static partial class ArrayValidator
     }
 
     /// <summary>The same as IndicesInRange.</summary>
-    public static bool tua(ElementCollector indices, uint count)
+    public static bool AllBelow(ElementCollector indices, uint count)
     {
         return IndicesInRange(indices, count);
     }
@@ -50,7 +50,7 @@ internal static partial class ArrayValidator
     }
 
     /// <summary>Whether the indices never decrease, as the starts of a compressed list do.</summary>
-    public static bool ttx(ElementCollector indices)
+    public static bool IsNonDecreasing(ElementCollector indices)
     {
         for (uint index = 1u; index < indices.Length(); index++)
         {

@@ -497,9 +497,9 @@ internal class TriangleAngleSolver : AngleEvaluator
 		BitPatcher.etp(first, frame, origin, frame, 0u, firstVector);
 		BitPatcher.etp(second, frame, origin, frame, 0u, secondVector);
 		BitPatcher.etp(third, frame, origin, frame, 0u, thirdVector);
-		ArrayCopier2.osj(firstVector);
-		ArrayCopier2.osj(secondVector);
-		ArrayCopier2.osj(thirdVector);
+		ArrayCopier2.Normalize(firstVector);
+		ArrayCopier2.Normalize(secondVector);
+		ArrayCopier2.Normalize(thirdVector);
 		double numerator = BitPatcher.evh(0u, firstVector, 0u, secondVector, 0u, thirdVector);
 		BitPatcher.etc(secondVector, thirdVector);
 		BitPatcher.etc(firstVector, secondVector);

@@ -30,7 +30,7 @@ internal sealed class ChannelData
 
     public static ChannelData Read(BitReader reader)
     {
-        IList<int> stripOffsets = ArrayReader.ncp(reader, ElementType.Int32);
+        IList<int> stripOffsets = ArrayReader.ReadIntArray(reader, ElementType.Int32);
         IList<double> positions = ReadReals(reader.GetReader());
         IList<double> normals = ReadReals(reader.GetReader());
         var colors = new List<float>();

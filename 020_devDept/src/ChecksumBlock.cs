@@ -10,5 +10,5 @@ internal sealed class ChecksumBlock
         this.flags = flags;
     }
 
-    public static ChecksumBlock Read(BitReader reader) => new ChecksumBlock(ArrayReader.ncp(reader, ElementType.Int32));
+    public static ChecksumBlock Read(BitReader reader) => new ChecksumBlock(ArrayReader.ReadIntArray(reader, ElementType.Int32));
 }

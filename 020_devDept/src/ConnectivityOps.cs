@@ -80,9 +80,9 @@ internal static partial class ConnectivityOps
         }
         if (second.IsEmpty())
         {
-            return ArrayCopier2.ose(first, 0u);
+            return ArrayCopier2.AllEqual(first, 0u);
         }
-        if (!ArrayValidator.ttx(first))
+        if (!ArrayValidator.IsNonDecreasing(first))
         {
             return false;
         }
@@ -126,14 +126,14 @@ internal static partial class ConnectivityOps
             uint row = 0u;
             while (row < matrix.ElementCount())
             {
-                ArrayOps2.plx(start, start + columns, (ElementCollector)matrix, ref target, values);
+                ArrayOps2.CopyRangeAdvancing(start, start + columns, (ElementCollector)matrix, ref target, values);
                 row++;
                 start += matrix.ElementStride();
             }
         }
         // Row starts for fixed-width rows are 0, c, 2c, and so on.
-        ArrayOps2.pmq(rowOffsets, 0u, rowOffsets.Length());
-        ArrayCopier2.orf(columns, rowOffsets);
+        ArrayOps2.FillAscending(rowOffsets, 0u, rowOffsets.Length());
+        ArrayCopier2.MultiplyBy(columns, rowOffsets);
         return TransposeCore(rowOffsets, values, offsets, items, reset);
     }
 
@@ -253,13 +253,13 @@ internal static partial class ConnectivityOps
             uint row = 0u;
             while (row < matrix.ElementCount())
             {
-                ArrayOps2.plx(start, start + columns, (ElementCollector)matrix, ref target, values);
+                ArrayOps2.CopyRangeAdvancing(start, start + columns, (ElementCollector)matrix, ref target, values);
                 row++;
                 start += matrix.ElementStride();
             }
         }
-        ArrayOps2.pmq(rowOffsets, 0u, rowOffsets.Length());
-        ArrayCopier2.orf(columns, rowOffsets);
+        ArrayOps2.FillAscending(rowOffsets, 0u, rowOffsets.Length());
+        ArrayCopier2.MultiplyBy(columns, rowOffsets);
         return BuildAdjacency(rowOffsets, values, columnStarts, columnValues, offsets, neighbours);
     }
 

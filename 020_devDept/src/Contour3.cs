@@ -963,7 +963,7 @@ internal sealed class Contour3 : ICloneable
 		}
 
 		List<BulgeVertex> vertices = contour.GetVertices();
-		ArrayHelper.qca(0, contour.CopyVertices().Count, vertices);
+		ArrayHelper.ReverseRange(0, contour.CopyVertices().Count, vertices);
 		contour.SetVertices(vertices);
 
 		double firstBulge = contour._vertices[0].GetBulge();

@@ -46,7 +46,7 @@ internal sealed class ElementIntegrator
 			buffers.jts(startVertex, first);
 			buffers.jts(endVertex, second);
 			BitPatcher.ett(frame.oam(startVertex), frame.oam(endVertex), edge);
-			double length = ArrayCopier2.osj(edge);
+			double length = ArrayCopier2.Normalize(edge);
 			sum += length * (options.ulr() + first.ulr() + second.ulr());
 			if (factor < 1.0)
 			{

@@ -32,7 +32,7 @@ internal sealed class ElementSolver
 		if (xyzTolNew.__n9e934420c4a5796183e6a002() != narr) {
 			return -5;
 		}
-		if (!ArrayValidator.tua(_arrayIndOnTargetSkin, narr)) {
+		if (!ArrayValidator.AllBelow(_arrayIndOnTargetSkin, narr)) {
 			return -6;
 		}
 		// Each tolerance is viewed with a stride of three values per point.

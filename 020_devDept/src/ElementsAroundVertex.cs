@@ -13,7 +13,7 @@ internal static class ElementsAroundVertex
         for (uint row = 0u; row < elements.ElementCount(); row++)
         {
             uint start = elements.RowOffset(row);
-            if (ArrayOps2.pme(elements, (int)start, (int)(start + width), vertex) == (int)(start + width))
+            if (ArrayOps2.IndexOf(elements, (int)start, (int)(start + width), vertex) == (int)(start + width))
                 continue;
             for (uint position = start; position < start + width; position++)
                 target.Append(elements[position]);

@@ -102,7 +102,7 @@ internal sealed class GeometryListWrapper
             if (wrapper.Geometry.CopyVertices().Capacity < capacity)
             {
                 var list = wrapper.Geometry.CopyVertices();
-                ArrayHelper.qcj(list, (int)(capacity), (BulgeVertex)(null));
+                ArrayHelper.Resize(list, (int)(capacity), (BulgeVertex)(null));
                 wrapper.Geometry.SetVertices(list);
             }
         }

@@ -9,7 +9,7 @@ internal static class IndexReader
     /// <summary>Reads a list of indices of the type.</summary>
     public static IList<int> mot(BitReader reader, ElementType type)
     {
-        return ArrayReader.ncp(reader, type);
+        return ArrayReader.ReadIntArray(reader, type);
     }
 
     /// <summary>The same as mot.</summary>

@@ -35,11 +35,11 @@ internal sealed class MeshData {
             // into two Int16 arrays.
             if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0) {
                 for (int component = 0; component < componentCount; component++)
-                    components.Add(ArrayReader.ncp(reader, ElementType.Int32));
+                    components.Add(ArrayReader.ReadIntArray(reader, ElementType.Int32));
             } else {
                 for (int component = 0; component < componentCount; component++) {
-                    var high = ArrayReader.ncp(reader, ElementType.Int16);
-                    var low = ArrayReader.ncp(reader, ElementType.Int16);
+                    var high = ArrayReader.ReadIntArray(reader, ElementType.Int16);
+                    var low = ArrayReader.ReadIntArray(reader, ElementType.Int16);
                     var combined = new List<int>();
                     for (int index = 0; index < high.Count; index++) {
                         // The high part is shifted by 23 bits and ORed with the low part. Example:
@@ -59,26 +59,26 @@ internal sealed class MeshData {
             var zs = components[2];
             // The y and z arrays are assumed to be at least as long as x.
             for (int index = 0; index < xs.Count; index++) {
-                values.Add(ArrayCopier.mak(xs[index]));
-                values.Add(ArrayCopier.mak(ys[index]));
-                values.Add(ArrayCopier.mak(zs[index]));
+                values.Add(ArrayCopier.FloatFromBits(xs[index]));
+                values.Add(ArrayCopier.FloatFromBits(ys[index]));
+                values.Add(ArrayCopier.FloatFromBits(zs[index]));
             }
         } else if (quantizationBits > 0) {
             quantization = SubdivisionInfo.Read(reader);
             if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0) {
                 // In this branch the Int32 array is read to advance the reader, but no vertices
                 // are produced from it, so values stays empty.
-                ArrayReader.ncp(reader, ElementType.Int32);
+                ArrayReader.ReadIntArray(reader, ElementType.Int32);
             } else {
-                xCodes = ArrayReader.ncp(reader, ElementType.Int16);
-                yCodes = ArrayReader.ncp(reader, ElementType.Int16);
-                zCodes = ArrayReader.ncp(reader, ElementType.Int16);
+                xCodes = ArrayReader.ReadIntArray(reader, ElementType.Int16);
+                yCodes = ArrayReader.ReadIntArray(reader, ElementType.Int16);
+                zCodes = ArrayReader.ReadIntArray(reader, ElementType.Int16);
                 // extraCodes is read to keep the stream position but is not turned into
                 // coordinates.
-                extraCodes = ArrayReader.ncp(reader, ElementType.Int16);
-                var xs = ArrayCopier.maj(xCodes, quantization.GetXRange(), quantizationBits);
-                var ys = ArrayCopier.maj(yCodes, quantization.GetYRange(), quantizationBits);
-                var zs = ArrayCopier.maj(zCodes, quantization.GetZRange(), quantizationBits);
+                extraCodes = ArrayReader.ReadIntArray(reader, ElementType.Int16);
+                var xs = ArrayCopier.Dequantize(xCodes, quantization.GetXRange(), quantizationBits);
+                var ys = ArrayCopier.Dequantize(yCodes, quantization.GetYRange(), quantizationBits);
+                var zs = ArrayCopier.Dequantize(zCodes, quantization.GetZRange(), quantizationBits);
                 for (int index = 0; index < xs.Count; index++) {
                     values.Add(xs[index]);
                     values.Add(ys[index]);

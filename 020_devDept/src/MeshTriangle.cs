@@ -49,7 +49,7 @@ internal sealed class MeshTriangle
         normal[0] = u[1] * v[2] - u[2] * v[1];
         normal[1] = u[2] * v[0] - u[0] * v[2];
         normal[2] = u[0] * v[1] - u[1] * v[0];
-        ArrayCopier2.osj(normal);
+        ArrayCopier2.Normalize(normal);
     }
 
     private static double[] Point3(CoordinateFrame frame, uint vertex)

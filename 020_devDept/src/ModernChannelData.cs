@@ -25,7 +25,7 @@ internal sealed class ModernChannelData
         int count = reader.GetReader().ReadInt32();
         var indexLists = new List<IList<int>>(count);
         for (int i = 0; i < count; i++)
-            indexLists.Add(ArrayReader.ncp(reader, ElementType.Int32));
+            indexLists.Add(ArrayReader.ReadIntArray(reader, ElementType.Int32));
         return new ModernChannelData(indexLists, MeshData.Read(reader).GetVertices());
     }
 }

@@ -41,7 +41,7 @@ internal class PairSelection : EdgeSelections.SelectionBase
         uint layerMax = 0u;
         ResetAll();
         if (!firstEdge.IsEmpty())
-            edgeMax = ArrayCopier2.osc(firstEdge);
+            edgeMax = ArrayCopier2.LargestIndex(firstEdge);
         if (!secondaryLayer.IsEmpty())
             layerMax = RangeMath.hzp(secondaryLayer);
         uint maxIndex = Math.Max(edgeMax, layerMax);

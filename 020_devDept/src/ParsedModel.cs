@@ -42,15 +42,15 @@ internal sealed class ParsedModel
             {
                 for (int i = 0; i < num2; i++)
                 {
-                    list3.Add(ArrayReader.ncp(a, ElementType.U32));
+                    list3.Add(ArrayReader.ReadIntArray(a, ElementType.U32));
                 }
             }
             else
             {
                 for (int j = 0; j < num2; j++)
                 {
-                    IList<int> list6 = ArrayReader.ncp(a, ElementType.U32);
-                    IList<int> list7 = ArrayReader.ncp(a, ElementType.U32);
+                    IList<int> list6 = ArrayReader.ReadIntArray(a, ElementType.U32);
+                    IList<int> list7 = ArrayReader.ReadIntArray(a, ElementType.U32);
                     IList<int> list8 = new List<int>();
                     for (int k = 0; k < list6.Count; k++)
                     {
@@ -67,8 +67,8 @@ internal sealed class ParsedModel
             IList<int> list11 = list3[1];
             for (int l = 0; l < list9.Count; l++)
             {
-                list5.Add(ArrayCopier.mak(list9[l]));
-                list5.Add(ArrayCopier.mak(list11[l]));
+                list5.Add(ArrayCopier.FloatFromBits(list9[l]));
+                list5.Add(ArrayCopier.FloatFromBits(list11[l]));
             }
         }
         else
@@ -81,10 +81,10 @@ internal sealed class ParsedModel
             bounds = BoundSet.lfk(a, num2);
             for (int m = 0; m < num2; m++)
             {
-                list4.Add(ArrayReader.ncq(a, ElementType.U8));
+                list4.Add(ArrayReader.ReadIndexArray(a, ElementType.U8));
             }
-            IList<double> list10 = ArrayCopier.maj(list4[0], bounds.__n884db40526d7d161b28364aa(), num3);
-            IList<double> list12 = ArrayCopier.maj(list4[1], bounds.__n9d40e6ffcd94672ff945923f(), num3);
+            IList<double> list10 = ArrayCopier.Dequantize(list4[0], bounds.__n884db40526d7d161b28364aa(), num3);
+            IList<double> list12 = ArrayCopier.Dequantize(list4[1], bounds.__n9d40e6ffcd94672ff945923f(), num3);
             for (int n = 0; n < list10.Count; n++)
             {
                 list5.Add(list10[n]);

@@ -93,7 +93,7 @@ internal sealed class PathFinder
 		{
 			return;
 		}
-		double triangleValue = ArrayCopier2.osd(triangles);
+		double triangleValue = ArrayCopier2.LeastValue(triangles);
 		// Length refinement runs only for at least three boundary rows and when the distance
 		// evaluator reports compressed.
 		if (vertexOrder2.ElementCount() >= Convert.ToUInt32(DimensionKind.Dimensions) && distance.IsCompressed())
@@ -114,7 +114,7 @@ internal sealed class PathFinder
 		{
 			uint length = verticesList.Length();
 			ElementsAroundVertex.AppendVertices(boundary, scratch, v2);
-			ArrayOps2.pmp(scratch.StartOffset() + length, scratch.EndOffset() - length, scratch);
+			ArrayOps2.SortBetween(scratch.StartOffset() + length, scratch.EndOffset() - length, scratch);
 			uint end = ValueUtil.MergeSorted(scratch.StartOffset(), scratch.StartOffset() + length, scratch, scratch.StartOffset() + length, scratch.EndOffset(), scratch);
 			scratch.Resize(end - scratch.StartOffset());
 		}
@@ -148,8 +148,8 @@ internal sealed class PathFinder
 			{
 				rowStart = rowEnd;
 				rowEnd += rowLength;
-				uint position1 = (uint)ArrayOps2.pme(boundary, (int)rowStart, (int)rowEnd, v1);
-				uint position2 = (uint)ArrayOps2.pme(boundary, (int)rowStart, (int)rowEnd, v2);
+				uint position1 = (uint)ArrayOps2.IndexOf(boundary, (int)rowStart, (int)rowEnd, v1);
+				uint position2 = (uint)ArrayOps2.IndexOf(boundary, (int)rowStart, (int)rowEnd, v2);
 				if (position1 == rowEnd || position2 == rowEnd)
 				{
 					if (position1 != rowEnd)
@@ -171,9 +171,9 @@ internal sealed class PathFinder
 			{
 				rowStart = rowEnd;
 				rowEnd += rowLength;
-				uint position1 = (uint)ArrayOps2.pme(boundary, (int)rowStart, (int)rowEnd, v1);
-				uint position2 = (uint)ArrayOps2.pme(boundary, (int)rowStart, (int)rowEnd, v2);
-				uint position3 = (uint)ArrayOps2.pme(boundary, (int)rowStart, (int)rowEnd, v3);
+				uint position1 = (uint)ArrayOps2.IndexOf(boundary, (int)rowStart, (int)rowEnd, v1);
+				uint position2 = (uint)ArrayOps2.IndexOf(boundary, (int)rowStart, (int)rowEnd, v2);
+				uint position3 = (uint)ArrayOps2.IndexOf(boundary, (int)rowStart, (int)rowEnd, v3);
 				if (position1 == rowEnd || position2 == rowEnd)
 				{
 					if (position1 == rowEnd || position3 == rowEnd)
@@ -222,10 +222,10 @@ internal sealed class PathFinder
 		pathA.Clear();
 		graph.kzc(verticesList, pathA);
 		frontier.Clear();
-		ArrayOps2.pmd(pathA.StartOffset(), pathA.EndOffset(), pathA, frontier, numPoints);
-		ArrayOps2.pmp(frontier.StartOffset(), frontier.EndOffset(), frontier);
+		ArrayOps2.AppendExcept(pathA.StartOffset(), pathA.EndOffset(), pathA, frontier, numPoints);
+		ArrayOps2.SortBetween(frontier.StartOffset(), frontier.EndOffset(), frontier);
 		// Frontier is sorted and deduplicated before use as the candidate set.
-		frontier.Resize(ArrayOps2.pmk(frontier.StartOffset(), frontier.EndOffset(), frontier) - frontier.StartOffset());
+		frontier.Resize(ArrayOps2.RemoveAdjacentDuplicates(frontier.StartOffset(), frontier.EndOffset(), frontier) - frontier.StartOffset());
 		if (FindBest(numPoints, frontier, nbrOfVertices, angle, pathA, pathB, markers, ref num, ref index) && graph.lam(verticesList, pathB, markers, triangles))
 		{
 			return true;

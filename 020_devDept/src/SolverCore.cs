@@ -36,7 +36,7 @@ internal static class SolverCore
         double[] origin = frame.PointAt(node);
         double angle = Math.Sqrt(rotation[0] * rotation[0] + rotation[1] * rotation[1] + rotation[2] * rotation[2]);
         double[] axisDirection = new double[] { rotation[0], rotation[1], rotation[2] };
-        ArrayCopier2.osj(axisDirection);
+        ArrayCopier2.Normalize(axisDirection);
         double[] offset = new double[3];
         for (int axis = 0; axis < 3; axis++)
             offset[axis] = origin[axis] - center[centerStart + axis];

@@ -30,7 +30,7 @@ internal sealed class SolverHelpers2
 			if (values.__na9dd4144a4380c236ab0451d() || indices.IsEmpty()) {
 				return true;
 			}
-			uint required = ArrayCopier2.osc(indices) + 1u;
+			uint required = ArrayCopier2.LargestIndex(indices) + 1u;
 			if (!values.gvv(System.Math.Max(values.__n9e934420c4a5796183e6a002(), required), 0d)) {
 				return false;
 			}

@@ -1,7 +1,7 @@
 /// <summary>
 /// The ranges the three quantized coordinates of a stored mesh were written in: for each of x, y
 /// and z its minimum and maximum (two 32-bit reals) and its bits (one byte). The codes are turned
-/// back into values by <see cref="ArrayCopier.maj"/>.
+/// back into values by <see cref="ArrayCopier.Dequantize"/>.
 /// </summary>
 internal sealed class SubdivisionInfo
 {

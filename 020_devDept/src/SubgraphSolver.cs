@@ -68,11 +68,11 @@ internal sealed class SubgraphSolver
         c = System.Math.Min(c, d.Length());
         if (4u * c < d.Length() && d.Length() > 64u)
         {
-            ArrayOps2.pmp(d.StartOffset(), d.EndOffset(), d, marks.Comparer);
+            ArrayOps2.SortBetween(d.StartOffset(), d.EndOffset(), d, marks.Comparer);
         }
         else
         {
-            ArrayOps2.pmp(d.StartOffset(), d.EndOffset(), d, marks.Comparer);
+            ArrayOps2.SortBetween(d.StartOffset(), d.EndOffset(), d, marks.Comparer);
         }
         d.Resize(c);
     }
@@ -209,6 +209,6 @@ internal sealed class SubgraphSolver
     public void SortElements(ElementCollector a)
     {
         VisitedMarks marks = new VisitedMarks(this.source.kzr());
-        ArrayOps2.pmp(a.StartOffset(), a.EndOffset(), a, marks.Comparer);
+        ArrayOps2.SortBetween(a.StartOffset(), a.EndOffset(), a, marks.Comparer);
     }
 }

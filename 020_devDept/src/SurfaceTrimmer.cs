@@ -1153,8 +1153,8 @@ internal sealed class SurfaceTrimmer
                 // kept. Otherwise the earlier point goes. The i-- then re-tests the same position
                 // against its new neighbour.
                 int removeAt = i < 1 ? i + 1 : i;
-                ArrayRangeRemover.jtm(ref points, removeAt, 1);
-                ArrayRangeRemover.jtm(ref vertices, removeAt, 1);
+                ArrayRangeRemover.RemoveRange(ref points, removeAt, 1);
+                ArrayRangeRemover.RemoveRange(ref vertices, removeAt, 1);
                 i--;
             }
         }
