@@ -73,7 +73,7 @@ internal sealed class MeshBlock : BlockBase
 	/// </summary>
 	public override System.ValueTuple<Point3D[],List<IndexTriangle>> ReadGeometry(Dictionary<int,EntryBase> links)
 	{
-		ClutchItem link = (ClutchItem)EntryBase.Lookup(hlo, links);
+		ClutchItem link = (ClutchItem)EntryBase.Lookup(coordinatesId, links);
 
 		List<IndexTriangle> triangleList = new List<IndexTriangle>();
 

@@ -95,7 +95,7 @@ internal static class BitPatcher
     }
 
     /// <summary>Copies the source's values over the front of the target.</summary>
-    public static void etn(CopyMode source, CopyMode target)
+    public static void CopyOver(CopyMode source, CopyMode target)
     {
         uint length = Math.Min(source.Length(), target.Length());
         for (uint index = 0u; index < length; index++)
@@ -103,7 +103,7 @@ internal static class BitPatcher
     }
 
     /// <summary>Copies the vector over the front of the target.</summary>
-    public static void etn(double[] source, double[] target)
+    public static void CopyOver(double[] source, double[] target)
     {
         Array.Copy(source, target, Math.Min(source.Length, target.Length));
     }
@@ -111,7 +111,7 @@ internal static class BitPatcher
     /// <summary>
     /// The vector from point origin to point end of the frames, into target from targetStart.
     /// </summary>
-    public static void etp(uint end, CoordinateFrame endFrame, uint origin, CoordinateFrame originFrame, uint targetStart, double[] target)
+    public static void VectorBetween(uint end, CoordinateFrame endFrame, uint origin, CoordinateFrame originFrame, uint targetStart, double[] target)
     {
         uint dimension = Math.Min(endFrame.Dimension(), (uint)target.Length - targetStart);
         uint endStart = endFrame.PointOffset(end);
@@ -153,7 +153,7 @@ internal static class BitPatcher
     /// target = source + weight * target, the vectors read from their start positions: the point
     /// at weight along the direction target from the point source.
     /// </summary>
-    public static void eua(double weight, uint sourceStart, double[] source, uint targetStart, double[] target)
+    public static void AddScaled(double weight, uint sourceStart, double[] source, uint targetStart, double[] target)
     {
         for (int index = 0; sourceStart + index < source.Length && targetStart + index < target.Length; index++)
             target[targetStart + index] = source[sourceStart + index] + weight * target[targetStart + index];
@@ -176,7 +176,7 @@ internal static class BitPatcher
     }
 
     /// <summary>The triple product a . (b x c) of three 3-vectors.</summary>
-    public static double evh(uint aStart, double[] a, uint bStart, double[] b, uint cStart, double[] c)
+    public static double TripleProduct(uint aStart, double[] a, uint bStart, double[] b, uint cStart, double[] c)
     {
         double x = b[bStart + 1] * c[cStart + 2] - b[bStart + 2] * c[cStart + 1];
         double y = b[bStart + 2] * c[cStart] - b[bStart] * c[cStart + 2];
@@ -199,7 +199,7 @@ internal static class BitPatcher
     /// <summary>
     /// Copies the point at the frame's position into target from targetStart.
     /// </summary>
-    public static void etl(uint sourceStart, CoordinateFrame source, uint targetStart, double[] target)
+    public static void CopyPoint(uint sourceStart, CoordinateFrame source, uint targetStart, double[] target)
     {
         uint dimension = Math.Min(source.Dimension(), (uint)target.Length - targetStart);
         for (uint index = 0u; index < dimension; index++)

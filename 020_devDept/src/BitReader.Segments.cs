@@ -27,7 +27,7 @@ internal sealed class SegmentType
     }
 
     /// <summary>Whether the segment's elements start with a compression header.</summary>
-    internal bool rar()
+    internal bool HasCompressionHeader()
     {
         return (type >= 1 && type <= 4) || (type >= 17 && type <= 20) || type == 24;
     }

@@ -10,7 +10,7 @@ internal sealed partial class Bits
     public static double Measure(CoordinateFrame frame, uint offset, MatrixView elements, uint corner)
     {
         uint[] face = new uint[3];
-        sdj(corner, offset, elements, 0u, face);
+        GetOppositeFace(corner, offset, elements, 0u, face);
         return System.Math.Abs(TriangleAngleSolver.ComputeTriangleAngle(elements[offset + corner], face[0], face[1], face[2], frame));
     }
 }

@@ -61,13 +61,13 @@ internal sealed partial class Bits
     }
 
     /// <summary>The number of edges of the element at offset.</summary>
-    public static uint sdc(uint offset)
+    public static uint EdgeCount(uint offset)
     {
         return (uint)BoundaryDefaults.NBR_EDGES;
     }
 
     /// <summary>The number of vertices of the element at offset.</summary>
-    public static uint sdu(uint offset)
+    public static uint VertexCount(uint offset)
     {
         return (uint)BoundaryDefaults.NBR_BOUNDARIES;
     }
@@ -75,7 +75,7 @@ internal sealed partial class Bits
     /// <summary>
     /// Writes the two vertices of the element's edge into target from targetStart.
     /// </summary>
-    public static void sdg(uint edge, uint offset, MatrixView elements, uint targetStart, uint[] target)
+    public static void GetEdgeVertices(uint edge, uint offset, MatrixView elements, uint targetStart, uint[] target)
     {
         target[targetStart] = elements[offset + edgeCorners[edge, 0]];
         target[targetStart + 1] = elements[offset + edgeCorners[edge, 1]];
@@ -84,7 +84,7 @@ internal sealed partial class Bits
     /// <summary>
     /// Writes the three vertices of the face opposite the corner into target from targetStart.
     /// </summary>
-    public static void sdj(uint corner, uint offset, MatrixView elements, uint targetStart, uint[] target)
+    public static void GetOppositeFace(uint corner, uint offset, MatrixView elements, uint targetStart, uint[] target)
     {
         for (uint index = 0u; index < 3u; index++)
             target[targetStart + index] = elements[offset + faceCorners[corner, index]];

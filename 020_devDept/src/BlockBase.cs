@@ -3,21 +3,21 @@ using System.Globalization;
 using devDept.Geometry;
 
 /// <summary>
-/// A tessellated face: its name and its coordinates list (hlo, the reference that the constructor
+/// A tessellated face: its name and its coordinates list (coordinatesId, the reference that the constructor
 /// takes off the text), then its triangles. This kind lists the triangles by their three indices
 /// (1-based, through the index map when the face has one); the face of strips and fans
 /// (MeshBlock) reads its own.
 /// </summary>
 internal class BlockBase : EntryBase
 {
-    protected int hlo = -1;
+    protected int coordinatesId = -1;
 
     internal BlockBase(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(id, name, text, entries, ref position, flag)
     {
         ClutchItem.sgv(ref ParameterText);
         string coordinates = ClutchItem.sgv(ref ParameterText).TrimStart('#');
-        int.TryParse(coordinates, NumberStyles.Integer, CultureInfo.InvariantCulture, out hlo);
+        int.TryParse(coordinates, NumberStyles.Integer, CultureInfo.InvariantCulture, out coordinatesId);
         Finished = true;
     }
 
@@ -28,7 +28,7 @@ internal class BlockBase : EntryBase
     /// </summary>
     public virtual System.ValueTuple<Point3D[], List<IndexTriangle>> ReadGeometry(Dictionary<int, EntryBase> links)
     {
-        ClutchItem list = EntryBase.Lookup(hlo, links) as ClutchItem;
+        ClutchItem list = EntryBase.Lookup(coordinatesId, links) as ClutchItem;
         Point3D[] points = list != null ? list.sgs() : new Point3D[0];
         ClutchItem.sgv(ref ParameterText);
         ClutchItem.sgw(ref ParameterText);

@@ -156,7 +156,7 @@ internal sealed partial class BooleanSolver
         foreach (LoopRecord loop in contour.Outers)
         {
             OffsetStatus status;
-            List<Contour3> offsets = BoundaryEvaluator.uwz(loop.mwz, offset, out status, this.option, false);
+            List<Contour3> offsets = BoundaryEvaluator.Offset(loop.mwz, offset, out status, this.option, false);
             if (status != OffsetStatus.Success)
             {
                 // A single failed offset discards every loop, so ComputeOffset returns an empty
@@ -180,7 +180,7 @@ internal sealed partial class BooleanSolver
         foreach (LoopRecord loop2 in contour.Inners)
         {
             OffsetStatus status2;
-            List<Contour3> offsets2 = BoundaryEvaluator.uwz(loop2.mwz, offset, out status2, this.option, false);
+            List<Contour3> offsets2 = BoundaryEvaluator.Offset(loop2.mwz, offset, out status2, this.option, false);
             if (status2 != OffsetStatus.Success)
             {
                 this.ClearLoops();
@@ -299,7 +299,7 @@ internal sealed partial class BooleanSolver
             if (i != skipIndex)
             {
                 LoopRecord loop = this.GetSourceLoop(i);
-                if (!BoundaryEvaluator.uwq(loop.mwz, offset, loop.mxa, point, this.scratch))
+                if (!BoundaryEvaluator.IsFarFromContour(loop.mwz, offset, loop.mxa, point, this.scratch))
                 {
                     return false;
                 }

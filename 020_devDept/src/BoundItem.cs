@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 /// <summary>
 /// A shell, closed or open (the flag the loader gives by its name): the references of its faces
-/// (qpw), and what the readers build from it: its solids' data (Results) and its datums.
+/// (GetFaceIds), and what the readers build from it: its solids' data (Results) and its datums.
 /// </summary>
 internal sealed class BoundItem : EntryBase
 {
@@ -23,5 +23,5 @@ internal sealed class BoundItem : EntryBase
     }
 
     /// <summary>The references of the shell's faces, in the order written.</summary>
-    internal List<int> qpw() => faceIds;
+    internal List<int> GetFaceIds() => faceIds;
 }

@@ -18,7 +18,7 @@ internal sealed class BoundSet
     public float[] __n9d40e6ffcd94672ff945923f() => ranges[1];
 
     /// <summary>Reads <paramref name="count"/> ranges.</summary>
-    public static BoundSet lfk(BitReader reader, int count)
+    public static BoundSet Read(BitReader reader, int count)
     {
         return new BoundSet(SubdivisionInfo.ReadRanges(reader, count));
     }

@@ -25,7 +25,7 @@ internal static class BoundaryEvaluator
     /// options, with which the result is the same: the corners are always round and the parts
     /// too near the contour always dropped.
     /// </summary>
-    public static List<Contour3> uwz(Contour3 contour, double offset, out OffsetStatus status, bool option, bool selfIntersecting)
+    public static List<Contour3> Offset(Contour3 contour, double offset, out OffsetStatus status, bool option, bool selfIntersecting)
     {
         status = OffsetStatus.Success;
         List<Contour3> result = new List<Contour3>();
@@ -212,7 +212,7 @@ internal static class BoundaryEvaluator
     /// the spatial index <paramref name="index"/> finds within the offset of the point are measured,
     /// <paramref name="scratch"/> serving as the search's stack.
     /// </summary>
-    public static bool uwq(Contour3 contour, double offset, Graph index, Vector2 point, List<uint> scratch)
+    public static bool IsFarFromContour(Contour3 contour, double offset, Graph index, Vector2 point, List<uint> scratch)
     {
         double reach = offset - Tolerance;
         List<uint> near = new List<uint>();

@@ -28,7 +28,7 @@ internal class BoundaryVertex : Point2D3
 
     internal int GetIndex() => index;
 
-    internal int hzb() => index;
+    internal int GetVertexIndex() => index;
 
     internal void SetIndex(int value)
     {

@@ -1,5 +1,5 @@
 /// <summary>
-/// A rectangle of the planar mesher's documents: left (nvl), right (nvm), bottom (nvn) and top (nvo).
+/// A rectangle of the planar mesher's documents: left (GetLeft), right (GetRight), bottom (GetBottom) and top (GetTop).
 /// A new one is the empty rectangle at the origin.
 /// </summary>
 internal sealed class Bounds2D
@@ -9,11 +9,11 @@ internal sealed class Bounds2D
     private double bottom;
     private double top;
 
-    public double nvl() => left;
+    public double GetLeft() => left;
 
-    public double nvm() => right;
+    public double GetRight() => right;
 
-    public double nvn() => bottom;
+    public double GetBottom() => bottom;
 
-    public double nvo() => top;
+    public double GetTop() => top;
 }

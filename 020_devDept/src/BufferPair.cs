@@ -18,19 +18,19 @@ internal sealed class BufferPair : CopyMode
     }
 
     /// <summary>Reads the node's size into options.</summary>
-    public void jts(uint node, Options options)
+    public void ReadSize(uint node, Options options)
     {
         options.Set(ValueAt(node));
     }
 
     /// <summary>Sets the node's size.</summary>
-    public void jtt(uint node, double size)
+    public void SetSize(uint node, double size)
     {
         SetAt(node, size);
     }
 
     /// <summary>Sizes the field to count nodes; the new ones have no size.</summary>
-    public void jtq(uint count)
+    public void SetNodeCount(uint count)
     {
         ResizeWithFill(count, 0.0);
     }

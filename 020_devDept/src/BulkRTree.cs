@@ -494,13 +494,13 @@ internal class TriangleAngleSolver : AngleEvaluator
 		double[] firstVector = new double[3];
 		double[] secondVector = new double[3];
 		double[] thirdVector = new double[3];
-		BitPatcher.etp(first, frame, origin, frame, 0u, firstVector);
-		BitPatcher.etp(second, frame, origin, frame, 0u, secondVector);
-		BitPatcher.etp(third, frame, origin, frame, 0u, thirdVector);
+		BitPatcher.VectorBetween(first, frame, origin, frame, 0u, firstVector);
+		BitPatcher.VectorBetween(second, frame, origin, frame, 0u, secondVector);
+		BitPatcher.VectorBetween(third, frame, origin, frame, 0u, thirdVector);
 		ArrayCopier2.Normalize(firstVector);
 		ArrayCopier2.Normalize(secondVector);
 		ArrayCopier2.Normalize(thirdVector);
-		double numerator = BitPatcher.evh(0u, firstVector, 0u, secondVector, 0u, thirdVector);
+		double numerator = BitPatcher.TripleProduct(0u, firstVector, 0u, secondVector, 0u, thirdVector);
 		BitPatcher.etc(secondVector, thirdVector);
 		BitPatcher.etc(firstVector, secondVector);
 		double denominator = BitPatcher.euw(secondVector, thirdVector);
@@ -574,14 +574,14 @@ internal sealed class ToolpathStep : ToolpathBase
 		// the point rejects. Everything after it ranks lower.
 		list.Sort(delegate(CandidateTriangle p, CandidateTriangle q)
 		{
-			return q.pjr.Box.sfw.hbe.CompareTo(p.pjr.Box.sfw.hbe);
+			return q.Triangle.Box.sfw.hbe.CompareTo(p.Triangle.Box.sfw.hbe);
 		});
 		devDept.Geometry.Point3D[] vertices = geometry.GetVertices(activeSetup);
 		System.Collections.Generic.List<CandidateTriangle>.Enumerator enumerator = list.GetEnumerator();
 		while (enumerator.MoveNext())
 		{
 			CandidateTriangle current = enumerator.Current;
-			if (!point.uuw(current.pjr))
+			if (!point.uuw(current.Triangle))
 			{
 				break;
 			}
@@ -590,7 +590,7 @@ internal sealed class ToolpathStep : ToolpathBase
 			{
 				visited.Add(current);
 			}
-			GeometryKernel.TestTriangle(point, current.pjr, vertices);
+			GeometryKernel.TestTriangle(point, current.Triangle, vertices);
 		}
 	}
 }

@@ -8,7 +8,7 @@ internal sealed class CacheHolder
     {
     }
 
-    public double fmn(double a, double b)
+    public double Add(double a, double b)
     {
         return a + b;
     }

@@ -102,7 +102,7 @@ internal sealed class ColumnSweep
 		// Each of the first size poles is rewritten from its own value, before any column uses it.
 		while (row <= size)
 		{
-			poles[row + polesShift] = cache.fmn(poles[row + polesShift], poles[row + polesShift]) - poles[row + polesShift];
+			poles[row + polesShift] = cache.Add(poles[row + polesShift], poles[row + polesShift]) - poles[row + polesShift];
 			row++;
 		}
 		col = start;

@@ -49,7 +49,7 @@ internal class CoordinateMapper
 				uint idxTargetVertexNew = uint.MaxValue;
 				BitPatcher.etb(wndTarget.oan(indPntTargetOnSkinCES), (CopyMode)wndTarget, 0u, array, num);
 				if (TryLocate(array, ref idxTargetVertexNew, arrRem)) {
-					tolerances.jtt(indPntTargetOnSkinCES, (double)arrRem);
+					tolerances.SetSize(indPntTargetOnSkinCES, (double)arrRem);
 				}
 			}
 		}

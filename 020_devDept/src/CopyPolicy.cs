@@ -81,7 +81,7 @@ internal sealed class CopyPolicy
             {
                 oldY = y;
             }
-            y = cache.fmn(y, z);
+            y = cache.Add(y, z);
             i++;
         }
         if (y >= 1.0)
@@ -92,7 +92,7 @@ internal sealed class CopyPolicy
         // Multiplying by beta maxExponent times turns that fraction into maxValue.
         while (i <= maxExponent)
         {
-            y = cache.fmn(y * (double)beta, 0.0);
+            y = cache.Add(y * (double)beta, 0.0);
             i++;
         }
         maxValue = y;

@@ -29,12 +29,12 @@ internal sealed class ElementIntegrator
 		correction = 0.0;
 		first = new Options();
 		second = new Options();
-		BitPatcher.etn(frame.oam(vertex), output);
+		BitPatcher.CopyOver(frame.oam(vertex), output);
 		if (skip)
 		{
 			return;
 		}
-		Bits.sdj(offset, index, view, 0u, triangle.Vertices());
+		Bits.GetOppositeFace(offset, index, view, 0u, triangle.Vertices());
 		triangle.Centroid(frame, ref centroid);
 		side = 0u;
 		// Each side pairs vertex i with vertex (i+1) mod 3, so side 2 closes the loop back to
@@ -43,8 +43,8 @@ internal sealed class ElementIntegrator
 		{
 			startVertex = triangle.VertexAt(side);
 			endVertex = triangle.VertexAt((side + 1u) % 3u);
-			buffers.jts(startVertex, first);
-			buffers.jts(endVertex, second);
+			buffers.ReadSize(startVertex, first);
+			buffers.ReadSize(endVertex, second);
 			BitPatcher.ett(frame.oam(startVertex), frame.oam(endVertex), edge);
 			double length = ArrayCopier2.Normalize(edge);
 			sum += length * (options.ulr() + first.ulr() + second.ulr());
@@ -64,6 +64,6 @@ internal sealed class ElementIntegrator
 		}
 		weight *= 0.3333333333333333 * Bits.sdq();
 		triangle.Normal(frame, output);
-		BitPatcher.eua(weight, 0u, centroid, 0u, output);
+		BitPatcher.AddScaled(weight, 0u, centroid, 0u, output);
 	}
 }

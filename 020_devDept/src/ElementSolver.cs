@@ -66,17 +66,17 @@ internal sealed class ElementSolver
 		// uint.MaxValue marks an index as unassigned, both in ArrayInd and in the search results.
 		idxInTargArr3d3 = uint.MaxValue;
 		kdtrees3d3.BuildBoxes();
-		XYZtol.jtq(pointCount);
+		XYZtol.SetNodeCount(pointCount);
 		for (idx3d3 = 0u; idx3d3 < arrayIndOnTargetSkin.Length(); idx3d3 += 1u) {
 			indtrim3d3 = arrayIndOnTargetSkin.ValueAt(idx3d3);
 			if (ArrayInd[indtrim3d3] != idxInTargArr3d3) {
 				continue;
 			}
-			XYZtol.jts(indtrim3d3, arrTypeTarget3d3);
+			XYZtol.ReadSize(indtrim3d3, arrTypeTarget3d3);
 			// With a reversed skin, points whose option flag is set are skipped.
 			if (!reversedSkin || !arrTypeTarget3d3.ull()) {
 				uint nearestIndex = idxInTargArr3d3;
-				BitPatcher.etl(wnd.oan(indtrim3d3), wnd, 0u, pt3d3);
+				BitPatcher.CopyPoint(wnd.oan(indtrim3d3), wnd, 0u, pt3d3);
 				flag3d3 = kdtrees3d3.FindElement(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);
 				if (flag3d3) {
 					Bits par = new Bits(trims.RowOffset(nearestIndex), trims);
@@ -85,11 +85,11 @@ internal sealed class ElementSolver
 					idpntInputArrTrimPnt3d3 = kdtrees3d3.NearestVertex(pt3d3);
 					flag3d3 = idpntInputArrTrimPnt3d3 != idxInTargArr3d3;
 					if (flag3d3) {
-						XYZtol.jts(idpntInputArrTrimPnt3d3, arrTypeTarget3d3);
+						XYZtol.ReadSize(idpntInputArrTrimPnt3d3, arrTypeTarget3d3);
 					}
 				}
 				if (flag3d3) {
-					XYZtol.jtt(indtrim3d3, (double)arrTypeTarget3d3);
+					XYZtol.SetSize(indtrim3d3, (double)arrTypeTarget3d3);
 				}
 			}
 		}

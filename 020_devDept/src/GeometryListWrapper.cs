@@ -268,7 +268,7 @@ internal sealed class GeometryListWrapper
             // Bit 0 of flags selects the boolean option passed to the offset routine; other bits
             // are ignored and the offset status is discarded.
             var flag = (flags & 1) != 0;
-            GeometryListWrapper.WrapCurves(BoundaryEvaluator.uwz(wrapper.Geometry, distance, out OffsetStatus status, option, flag), result);
+            GeometryListWrapper.WrapCurves(BoundaryEvaluator.Offset(wrapper.Geometry, distance, out OffsetStatus status, option, flag), result);
         }
         catch (System.Exception exception)
         {

@@ -49,10 +49,10 @@ internal static class GeometryUtils
         int i;
         double j, k, l, m, n, o, p, q;
 
-        double rectL = a.nvl();
-        double rectR = a.nvm();
-        double rectB = a.nvn();
-        double rectT = a.nvo();
+        double rectL = a.GetLeft();
+        double rectR = a.GetRight();
+        double rectB = a.GetBottom();
+        double rectT = a.GetTop();
 
         k = b.hzd();
         l = b.hzf();
@@ -129,10 +129,10 @@ internal static class GeometryUtils
         double h, i;          // ray parameters at the left/right and bottom/top edges
         double j;
 
-        double rectL = a.nvl();
-        double rectR = a.nvm();
-        double rectB = a.nvn();
-        double rectT = a.nvo();
+        double rectL = a.GetLeft();
+        double rectR = a.GetRight();
+        double rectB = a.GetBottom();
+        double rectT = a.GetTop();
 
         // The start point must lie inside the rectangle, edges included, or there is no exit
         // point.

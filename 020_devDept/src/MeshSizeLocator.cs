@@ -54,7 +54,7 @@ internal sealed class MeshSizeLocator
         uint vertex = search.NearestVertex(point);
         if (vertex == uint.MaxValue)
             return false;
-        sizes.jts(vertex, size);
+        sizes.ReadSize(vertex, size);
         found = vertex;
         return true;
     }

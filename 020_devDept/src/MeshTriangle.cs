@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// A triangle of a mesh as its three vertex indices (a face of a tetrahedron, as Bits.sdj writes
+/// A triangle of a mesh as its three vertex indices (a face of a tetrahedron, as Bits.GetOppositeFace writes
 /// it into Vertices()), with its centroid and unit normal in a frame.
 /// </summary>
 internal sealed class MeshTriangle

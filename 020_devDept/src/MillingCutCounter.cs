@@ -137,8 +137,8 @@ internal sealed partial class MillingCutCounter : MillingBase
                 CandidateTriangle triangle = enumerator.Current;
                 if (pmt)
                 {
-                    double low = triangle.pjr.Box.sfx.X - tolerance;
-                    double high = triangle.pjr.Box.sfw.X + tolerance;
+                    double low = triangle.Triangle.Box.sfx.X - tolerance;
+                    double high = triangle.Triangle.Box.sfw.X + tolerance;
                     // Skip triangles whose widened extent along the sweep axis lies fully outside
                     // the span from Start to End.
                     if (low > sweep.End.X || high < sweep.Start.X)
@@ -154,8 +154,8 @@ internal sealed partial class MillingCutCounter : MillingBase
                 }
                 else
                 {
-                    double low = triangle.pjr.Box.sfx.Y - tolerance;
-                    double high = triangle.pjr.Box.sfw.Y + tolerance;
+                    double low = triangle.Triangle.Box.sfx.Y - tolerance;
+                    double high = triangle.Triangle.Box.sfw.Y + tolerance;
                     if (low > sweep.End.Y || high < sweep.Start.Y)
                     {
                         continue;
@@ -169,7 +169,7 @@ internal sealed partial class MillingCutCounter : MillingBase
                 }
                 // Skip triangles whose top Z lies within step/10 of the sweep height. With step =
                 // 1, that tolerance is 0.1.
-                if (Machining.AreEqualZ(triangle.pjr.Box.sfw.Z, sweep.Start.Z, step / 10.0))
+                if (Machining.AreEqualZ(triangle.Triangle.Box.sfw.Z, sweep.Start.Z, step / 10.0))
                 {
                     continue;
                 }
@@ -183,10 +183,10 @@ internal sealed partial class MillingCutCounter : MillingBase
                 // Every test writes into the same path: the facet plane, the three edges, the
                 // three vertices, and, for a cylinder tool, the slice of the triangle at the sweep
                 // height.
-                this.kue.TestFacetPlaneHits(sweep, path, triangle.pjr, vertices);
-                devDept.Geometry.Point3D point1 = vertices[triangle.pjr.V1];
-                devDept.Geometry.Point3D point2 = vertices[triangle.pjr.V2];
-                devDept.Geometry.Point3D point3 = vertices[triangle.pjr.V3];
+                this.kue.TestFacetPlaneHits(sweep, path, triangle.Triangle, vertices);
+                devDept.Geometry.Point3D point1 = vertices[triangle.Triangle.V1];
+                devDept.Geometry.Point3D point2 = vertices[triangle.Triangle.V2];
+                devDept.Geometry.Point3D point3 = vertices[triangle.Triangle.V3];
                 Vector33 v1 = new Vector33(point1.X, point1.Y, point1.Z);
                 Vector33 v2 = new Vector33(point2.X, point2.Y, point2.Z);
                 Vector33 v3 = new Vector33(point3.X, point3.Y, point3.Z);
@@ -201,7 +201,7 @@ internal sealed partial class MillingCutCounter : MillingBase
                 {
                     Vector33 maxValue = new Vector33();
                     Vector33 maxValue2 = new Vector33();
-                    if (triangle.pjr.FindCrossings(ref maxValue, ref maxValue2, sweep.Start.Z, vertices))
+                    if (triangle.Triangle.FindCrossings(ref maxValue, ref maxValue2, sweep.Start.Z, vertices))
                     {
                         // The slice points are placed on the sweep plane before the hit test.
                         maxValue.Z = sweep.Start.Z;

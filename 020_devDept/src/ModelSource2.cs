@@ -46,7 +46,7 @@ internal class ModelSource2
                 for (uint side = 0u; side < corners; side++)
                 {
                     neighbors[element * corners + side] = uint.MaxValue;
-                    Bits.sdj(side, elements.IdAt(element), elements, 0u, face);
+                    Bits.GetOppositeFace(side, elements.IdAt(element), elements, 0u, face);
                     Array.Sort(face);
                     (uint, uint, uint) key = (face[0], face[1], face[2]);
                     if (open.TryGetValue(key, out uint other))

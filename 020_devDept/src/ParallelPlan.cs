@@ -18,32 +18,32 @@ internal sealed class ParallelPlan
         while (c == 1)
         {
             a *= 2;
-            c = cache.fmn(a, 1);
-            c = cache.fmn(c, -a);
+            c = cache.Add(a, 1);
+            c = cache.Add(c, -a);
         }
         // The first b that a + b changes: a + b - a is then the base.
         double b = 1;
-        c = cache.fmn(a, b);
+        c = cache.Add(a, b);
         while (c == a)
         {
             b *= 2;
-            c = cache.fmn(a, b);
+            c = cache.Add(a, b);
         }
         double savec = c;
-        c = cache.fmn(c, -a);
+        c = cache.Add(c, -a);
         beta = (int)(c + 0.25);
         // Rounding: a + beta/2 - beta/100 stays a, a + beta/2 + beta/100 does not.
         b = beta;
-        double f = cache.fmn(b / 2, -b / 100);
-        c = cache.fmn(f, a);
+        double f = cache.Add(b / 2, -b / 100);
+        c = cache.Add(f, a);
         rounds = c == a;
-        f = cache.fmn(b / 2, b / 100);
-        c = cache.fmn(f, a);
+        f = cache.Add(b / 2, b / 100);
+        c = cache.Add(f, a);
         if (rounds && c == a)
             rounds = false;
         // IEEE round to nearest even: a + beta/2 stays a, savec + beta/2 goes up.
-        double t1 = cache.fmn(b / 2, a);
-        double t2 = cache.fmn(b / 2, savec);
+        double t1 = cache.Add(b / 2, a);
+        double t2 = cache.Add(b / 2, savec);
         ieee = t1 == a && t2 > savec && rounds;
         // The digits: the powers of the base before a + 1 - a stops being 1.
         digits = 0;
@@ -53,8 +53,8 @@ internal sealed class ParallelPlan
         {
             digits++;
             a *= beta;
-            c = cache.fmn(a, 1);
-            c = cache.fmn(c, -a);
+            c = cache.Add(a, 1);
+            c = cache.Add(c, -a);
         }
     }
 }

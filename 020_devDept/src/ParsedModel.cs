@@ -78,7 +78,7 @@ internal sealed class ParsedModel
             {
                 throw new System.ArgumentException(StringTable.GetString(-1373309640) + num3);
             }
-            bounds = BoundSet.lfk(a, num2);
+            bounds = BoundSet.Read(a, num2);
             for (int m = 0; m < num2; m++)
             {
                 list4.Add(ArrayReader.ReadIndexArray(a, ElementType.U8));

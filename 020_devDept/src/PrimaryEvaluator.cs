@@ -28,7 +28,7 @@ internal sealed class PrimaryEvaluator
         double[] a = Difference(points[1], points[0]);
         double[] b = Difference(points[2], points[0]);
         double[] c = Difference(points[3], points[0]);
-        double volume = BitPatcher.evh(0u, a, 0u, b, 0u, c) / 6.0;
+        double volume = BitPatcher.TripleProduct(0u, a, 0u, b, 0u, c) / 6.0;
         double squares = 0.0;
         for (int first = 0; first < 4; first++)
         {

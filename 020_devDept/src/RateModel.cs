@@ -31,7 +31,7 @@ internal sealed class RateModel
             {
                 if (!previous.Resize(sizes.Length()))
                     return -199;
-                BitPatcher.etn(sizes, previous);
+                BitPatcher.CopyOver(sizes, previous);
             }
             bool changed = false;
             for (uint index = 0u; index < order.Length(); index++)

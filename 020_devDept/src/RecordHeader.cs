@@ -50,7 +50,7 @@ internal sealed class RecordHeader
 	public static RecordHeader Read(BitReader reader, bool expand)
 	{
 		ValueReader source = reader.__nfd2cc5f059e2ca66631ba2d2();
-		if (!reader.__n1e18cdc1df4f51b3c646f995().rar() || !expand)
+		if (!reader.__n1e18cdc1df4f51b3c646f995().HasCompressionHeader() || !expand)
 			return new RecordHeader(source.ReadInt32(), TerminatorRecord.Read(reader), source.ReadByte(), source);
 		int method = source.ReadInt32();
 		int packedLength = source.ReadInt32() - 1;

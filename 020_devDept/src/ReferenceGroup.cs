@@ -98,7 +98,7 @@ internal sealed partial class ReferenceGroup : EntryBase
 		{
 			foreach (BoundItem item in References)
 			{
-				foreach (int index in item.qpw())
+				foreach (int index in item.GetFaceIds())
 				{
 					EntryBase entry = entries[index];
 					if (entry == null)
@@ -131,7 +131,7 @@ internal sealed partial class ReferenceGroup : EntryBase
 		{
 			foreach (BoundItem item in References)
 			{
-				foreach (int index in item.qpw())
+				foreach (int index in item.GetFaceIds())
 				{
 					EntryBase entry = entries[index];
 					if (entry == null)

@@ -16,7 +16,7 @@ internal sealed class SeriesExpander
     }
 
     /// <summary>
-    /// Starts a at 1 and decrements it once per pass, while dividing b by c through fmn. It stops
+    /// Starts a at 1 and decrements it once per pass, while dividing b by c through Add. It stops
     /// as soon as any of the four reconstructions of the current value differs from it.
     /// </summary>
     public void ExpandSeries(ref int a, double b, int c)
@@ -35,7 +35,7 @@ internal sealed class SeriesExpander
         num9 = 1.0 / (double)c;
         num6 = 0.0;
         a = 1;
-        num3 = (double)this.cache.fmn((num2 * num9), num6);
+        num3 = (double)this.cache.Add((num2 * num9), num6);
         num8 = num2;
         num7 = num2;
         num5 = num2;
@@ -48,8 +48,8 @@ internal sealed class SeriesExpander
             }
             a--;
             num2 = num3;
-            num3 = (double)this.cache.fmn((num2 / (double)c), num6);
-            num8 = (double)this.cache.fmn(num3 * (double)c, num6);
+            num3 = (double)this.cache.Add((num2 / (double)c), num6);
+            num8 = (double)this.cache.Add(num3 * (double)c, num6);
             num5 = num6;
             // Repeated addition is kept separate from multiplication so that rounding differences
             // between the two end the loop.
@@ -57,8 +57,8 @@ internal sealed class SeriesExpander
             {
                 num5 += num3;
             }
-            num10 = (double)this.cache.fmn((num2 * num9), num6);
-            num7 = (double)this.cache.fmn(num10 / num9, num6);
+            num10 = (double)this.cache.Add((num2 * num9), num6);
+            num7 = (double)this.cache.Add(num10 / num9, num6);
             num4 = num6;
             for (num = 1; num <= c; num++)
             {

@@ -135,7 +135,7 @@ internal sealed class SolverCore2
                         if (z[i + zShift] == 0.0 || pole == 0.0)
                             work[i + workShift] = 0.0;
                         else
-                            work[i + workShift] = pole * z[i + zShift] / (cacheHolder.fmn(pole, dsigj) - diflj) / (pole + dj);
+                            work[i + workShift] = pole * z[i + zShift] / (cacheHolder.Add(pole, dsigj) - diflj) / (pole + dj);
                     }
                     for (i = j + 1; i <= k; i++)
                     {
@@ -143,7 +143,7 @@ internal sealed class SolverCore2
                         if (z[i + zShift] == 0.0 || pole == 0.0)
                             work[i + workShift] = 0.0;
                         else
-                            work[i + workShift] = pole * z[i + zShift] / (cacheHolder.fmn(pole, dsigjp) + difrj) / (pole + dj);
+                            work[i + workShift] = pole * z[i + zShift] / (cacheHolder.Add(pole, dsigjp) + difrj) / (pole + dj);
                     }
                     work[1 + workShift] = -1.0;
                     double temp = convergenceTracker.qdo(k, work, 1 + workShift, 1);
@@ -177,14 +177,14 @@ internal sealed class SolverCore2
                     if (zj == 0.0)
                         work[i + workShift] = 0.0;
                     else
-                        work[i + workShift] = zj / (cacheHolder.fmn(dsigj, -poles[i + 1 + 2 * ldGivNum + polesShift]) - difr[i + ldGivNum + difrShift]) / (dsigj + poles[i + ldGivNum + polesShift]) / difr[i + 2 * ldGivNum + difrShift];
+                        work[i + workShift] = zj / (cacheHolder.Add(dsigj, -poles[i + 1 + 2 * ldGivNum + polesShift]) - difr[i + ldGivNum + difrShift]) / (dsigj + poles[i + ldGivNum + polesShift]) / difr[i + 2 * ldGivNum + difrShift];
                 }
                 for (i = j + 1; i <= k; i++)
                 {
                     if (zj == 0.0)
                         work[i + workShift] = 0.0;
                     else
-                        work[i + workShift] = zj / (cacheHolder.fmn(dsigj, -poles[i + 2 * ldGivNum + polesShift]) - difl[i + diflShift]) / (dsigj + poles[i + ldGivNum + polesShift]) / difr[i + 2 * ldGivNum + difrShift];
+                        work[i + workShift] = zj / (cacheHolder.Add(dsigj, -poles[i + 2 * ldGivNum + polesShift]) - difl[i + diflShift]) / (dsigj + poles[i + ldGivNum + polesShift]) / difr[i + 2 * ldGivNum + difrShift];
                 }
                 TransposedProduct(k, rhsCount, b, 1 + ldb + bShift, ldb, work, 1 + workShift, ref bx, j + ldbx + bxShift, ldbx);
             }

@@ -38,7 +38,7 @@ internal sealed class SolverHelpers2
 				return false;
 			}
 			head = values.gvy(0u, selected.__n9e934420c4a5796183e6a002());
-			BitPatcher.etn(selected, head);
+			BitPatcher.CopyOver(selected, head);
 			return true;
 		}
 

@@ -93,13 +93,13 @@ internal sealed class SubgraphSolver
         {
             uint element = a.ValueAt(index);
             uint num2 = this.source.kyy(element);
-            uint num3 = Bits.sdc(num2);
+            uint num3 = Bits.EdgeCount(num2);
             EdgeKey edge = new EdgeKey();
             uint num4 = 0u;
             uint num5 = 0u;
             while (num5 < num3)
             {
-                Bits.sdg(num5, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
+                Bits.GetEdgeVertices(num5, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
                 if (!hashSet.Contains(edge))
                 {
                     if (!this.edgeLookup.IsMarked(edge))
@@ -144,7 +144,7 @@ internal sealed class SubgraphSolver
                 for (uint num7 = 0u; num7 < limit; num7 += 1u)
                 {
                     uint arg = list[System.Convert.ToInt32(num7)].Item2;
-                    Bits.sdg(arg, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
+                    Bits.GetEdgeVertices(arg, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
                     f.Append(num6 + arg);
                     EdgeKey t = new EdgeKey(edge.VertexAt(0u), edge.VertexAt(1u));
                     // Only newly added edges advance the comparer counter. When TryGrow reports true,
@@ -189,7 +189,7 @@ internal sealed class SubgraphSolver
         for (uint index = a.StartOffset(); index != a.EndOffset(); index += 1u)
         {
             uint num2 = this.source.kyy(a.ValueAt(index));
-            uint num3 = Bits.sdu(num2);
+            uint num3 = Bits.VertexCount(num2);
             for (uint num4 = 0u; num4 < num3; num4 += 1u)
             {
                 uint num5 = this.source.kwu.ValueAt(num2);

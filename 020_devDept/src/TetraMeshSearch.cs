@@ -134,12 +134,12 @@ internal sealed class TetraMeshSearch
         }
         double[] target = new double[3];
         BitPatcher.ett(origin, point, target);
-        double determinant = BitPatcher.evh(0u, edges[0], 0u, edges[1], 0u, edges[2]);
+        double determinant = BitPatcher.TripleProduct(0u, edges[0], 0u, edges[1], 0u, edges[2]);
         if (determinant == 0.0)
             return false;
-        coordinates[0] = BitPatcher.evh(0u, target, 0u, edges[1], 0u, edges[2]) / determinant;
-        coordinates[1] = BitPatcher.evh(0u, edges[0], 0u, target, 0u, edges[2]) / determinant;
-        coordinates[2] = BitPatcher.evh(0u, edges[0], 0u, edges[1], 0u, target) / determinant;
+        coordinates[0] = BitPatcher.TripleProduct(0u, target, 0u, edges[1], 0u, edges[2]) / determinant;
+        coordinates[1] = BitPatcher.TripleProduct(0u, edges[0], 0u, target, 0u, edges[2]) / determinant;
+        coordinates[2] = BitPatcher.TripleProduct(0u, edges[0], 0u, edges[1], 0u, target) / determinant;
         return true;
     }
 }

@@ -1667,16 +1667,16 @@ namespace devDept.Eyeshot.Entities
 
 			foreach (BoundaryVertex mv in result.GetEntities())
 			{
-				if (mv.hzb() < cdtVertexOffset)
+				if (mv.GetVertexIndex() < cdtVertexOffset)
 				{
-					cdtToFinal[mv.hzb()] = ctx.VertexIndices[mv.hzb()];
+					cdtToFinal[mv.GetVertexIndex()] = ctx.VertexIndices[mv.GetVertexIndex()];
 				}
 				else
 				{
 					// Add new vertex for the triangle interior
 					int newIdx = Vertices.Length + newPoints.Count;
 					newPoints.Add(ctx.Projection.PointAt(mv.hzd(), mv.hzf()));
-					cdtToFinal[mv.hzb()] = newIdx;
+					cdtToFinal[mv.GetVertexIndex()] = newIdx;
 				}
 			}
 
