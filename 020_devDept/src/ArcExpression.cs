@@ -17,5 +17,5 @@ internal sealed class ArcExpression : EntryBase
 
     internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);
 
-    internal int kfp(StepGeometryWriter writer) => Write(writer);
+    internal int WriteRecord(StepGeometryWriter writer) => Write(writer);
 }

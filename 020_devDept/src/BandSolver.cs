@@ -55,7 +55,7 @@ internal sealed class BandSolver
         }
         if (n == 0 || m == 0)
             return;
-        double smallNumber = constants.hik(StringTable.GetString(-1373335599));
+        double smallNumber = constants.GetMachineParameter(StringTable.GetString(-1373335599));
         double bigNumber = 1.0 / smallNumber;
         double cfromc = cfrom;
         double ctoc = cto;

@@ -78,21 +78,21 @@ internal sealed class MeshBlock : BlockBase
 		List<IndexTriangle> triangleList = new List<IndexTriangle>();
 
 		// A missing or non-numeric count leaves declaredCount at zero rather than failing.
-		int.TryParse(ClutchItem.sgv(ref ParameterText), NumberStyles.Integer, CultureInfo.InvariantCulture, out int declaredCount);
+		int.TryParse(ClutchItem.TakeField(ref ParameterText), NumberStyles.Integer, CultureInfo.InvariantCulture, out int declaredCount);
 		SetDeclaredCount(declaredCount);
 		
-		string normalStr = ClutchItem.sgw(ref ParameterText);
+		string normalStr = ClutchItem.TakeListField(ref ParameterText);
 		normalList = null;
 		if (!string.IsNullOrWhiteSpace(normalStr))
 		{
-			string[] normalStrArray = ClutchItem.sgx(normalStr);
+			string[] normalStrArray = ClutchItem.SplitList(normalStr);
 
 			normalList = new Vector3D[normalStrArray.Length];
 
 			int actualNormal = 0;
 			foreach (string normal in normalStrArray)
 			{
-				string[] xyz = ClutchItem.sgy(normal);
+				string[] xyz = ClutchItem.SplitItem(normal);
 
 				double x = double.Parse(xyz[0], CultureInfo.InvariantCulture);
 				double y = double.Parse(xyz[1], CultureInfo.InvariantCulture);
@@ -106,7 +106,7 @@ internal sealed class MeshBlock : BlockBase
 
 		SetVertices(normalList);
 
-		string groupStr = ClutchItem.sgv(ref ParameterText).Trim();
+		string groupStr = ClutchItem.TakeField(ref ParameterText).Trim();
 		// An empty field or "*E" leaves the group id untouched; a "#" value that does not parse as
 		// an integer also keeps the previous id.
 		if (!string.IsNullOrEmpty(groupStr) && groupStr != "*E")
@@ -124,7 +124,7 @@ internal sealed class MeshBlock : BlockBase
 			}
 		}
 
-		string textureCoordsStr = ClutchItem.sgw(ref ParameterText);
+		string textureCoordsStr = ClutchItem.TakeListField(ref ParameterText);
 		textureCoordsImap = null;
 		if ((!string.IsNullOrWhiteSpace(textureCoordsStr)))
 		{
@@ -146,14 +146,14 @@ internal sealed class MeshBlock : BlockBase
 
 		SetElementIds(textureCoordsImap);
 		
-		string triangleStringsStr = ClutchItem.sgw(ref ParameterText);
-		string triangleFansStr = ClutchItem.sgw(ref ParameterText);
+		string triangleStringsStr = ClutchItem.TakeListField(ref ParameterText);
+		string triangleFansStr = ClutchItem.TakeListField(ref ParameterText);
 
 		triangleList = new List<IndexTriangle>();
 
 		if (!string.IsNullOrWhiteSpace(triangleStringsStr))
 		{
-			string[] triangleStripArray = ClutchItem.sgx(triangleStringsStr);
+			string[] triangleStripArray = ClutchItem.SplitList(triangleStringsStr);
 
 			foreach (string strip in triangleStripArray)
 			{
@@ -194,7 +194,7 @@ internal sealed class MeshBlock : BlockBase
 
 		if (!string.IsNullOrWhiteSpace(triangleFansStr))
 		{
-			string[] triangleFanArray = ClutchItem.sgx(triangleFansStr);
+			string[] triangleFanArray = ClutchItem.SplitList(triangleFansStr);
 
 			foreach (string strip in triangleFanArray)
 			{
@@ -254,7 +254,7 @@ internal sealed class MeshBlock : BlockBase
 
 		#endregion
 
-		return (link.sgs(), triangleList);
+		return (link.GetPoints(), triangleList);
 	}
 }
 
@@ -691,7 +691,7 @@ internal sealed class ParameterSetting : EntryBase
 		}
 		else if (target is ArcExpression)
 		{
-			num = ((ArcExpression)target).kfp(stp);
+			num = ((ArcExpression)target).WriteRecord(stp);
 		}
 		else if (target is NurbsCurveEntity)
 		{

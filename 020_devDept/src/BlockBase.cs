@@ -15,8 +15,8 @@ internal class BlockBase : EntryBase
     internal BlockBase(int id, string name, string text, Dictionary<int, EntryBase> entries, ref int position, bool flag)
         : base(id, name, text, entries, ref position, flag)
     {
-        ClutchItem.sgv(ref ParameterText);
-        string coordinates = ClutchItem.sgv(ref ParameterText).TrimStart('#');
+        ClutchItem.TakeField(ref ParameterText);
+        string coordinates = ClutchItem.TakeField(ref ParameterText).TrimStart('#');
         int.TryParse(coordinates, NumberStyles.Integer, CultureInfo.InvariantCulture, out coordinatesId);
         Finished = true;
     }
@@ -29,11 +29,11 @@ internal class BlockBase : EntryBase
     public virtual System.ValueTuple<Point3D[], List<IndexTriangle>> ReadGeometry(Dictionary<int, EntryBase> links)
     {
         ClutchItem list = EntryBase.Lookup(coordinatesId, links) as ClutchItem;
-        Point3D[] points = list != null ? list.sgs() : new Point3D[0];
-        ClutchItem.sgv(ref ParameterText);
-        ClutchItem.sgw(ref ParameterText);
-        ClutchItem.sgv(ref ParameterText);
-        string[] map = ClutchItem.sgy(ClutchItem.sgw(ref ParameterText));
+        Point3D[] points = list != null ? list.GetPoints() : new Point3D[0];
+        ClutchItem.TakeField(ref ParameterText);
+        ClutchItem.TakeListField(ref ParameterText);
+        ClutchItem.TakeField(ref ParameterText);
+        string[] map = ClutchItem.SplitItem(ClutchItem.TakeListField(ref ParameterText));
         List<int> indexMap = new List<int>();
         foreach (string value in map)
         {
@@ -42,9 +42,9 @@ internal class BlockBase : EntryBase
                 indexMap.Add(index);
         }
         List<IndexTriangle> triangles = new List<IndexTriangle>();
-        foreach (string triangle in ClutchItem.sgx(ClutchItem.sgw(ref ParameterText)))
+        foreach (string triangle in ClutchItem.SplitList(ClutchItem.TakeListField(ref ParameterText)))
         {
-            string[] corners = ClutchItem.sgy(triangle);
+            string[] corners = ClutchItem.SplitItem(triangle);
             if (corners.Length == 3)
                 triangles.Add(new IndexTriangle(Vertex(corners[0], indexMap), Vertex(corners[1], indexMap), Vertex(corners[2], indexMap)));
         }

@@ -96,7 +96,7 @@ internal sealed partial class BooleanSolver
         BooleanContext.ContextCache cache = BooleanSolver.SharedCache.Context;
         if (cache == null)
         {
-            cache = new BooleanContext.ContextCache(BooleanContext.roj);
+            cache = new BooleanContext.ContextCache(BooleanContext.InitialLoopCapacity);
             BooleanSolver.SharedCache.Context = cache;
         }
         bool flag;
@@ -253,7 +253,7 @@ internal sealed partial class BooleanSolver
                         this.visitedPairs.Add(new ValueTuple<uint, uint>(current, other));
                         LoopRecord otherLoop = this.GetLoop(other);
                         workspace.isf.Clear();
-                        workspace.isg.Clear();
+                        workspace.Overlaps.Clear();
                         IntersectionTester.ged(loop.mwz, otherLoop.mwz, bounds, workspace);
                         if (workspace.isf.Count != 0)
                         {
@@ -265,9 +265,9 @@ internal sealed partial class BooleanSolver
                             {
                                 pairing.Links.Add(new BooleanSolver.PairLink(hit, false));
                             }
-                            if (workspace.isg.Count != 0)
+                            if (workspace.Overlaps.Count != 0)
                             {
-                                ResultBuckets buckets = IntersectionTester.geh(workspace.isg, loop.mwz, otherLoop.mwz);
+                                ResultBuckets buckets = IntersectionTester.geh(workspace.Overlaps, loop.mwz, otherLoop.mwz);
                                 foreach (IntersectionTester leading in buckets.Leading)
                                 {
                                     pairing.Links.Add(new BooleanSolver.PairLink(leading, false));

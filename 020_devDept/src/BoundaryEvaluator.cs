@@ -55,7 +55,7 @@ internal static class BoundaryEvaluator
         List<Contour3> operands = new List<Contour3> { loop };
         if (!shrink)
             operands.AddRange(capsules);
-        BooleanContext.ContextCache cache = new BooleanContext.ContextCache(BooleanContext.roj);
+        BooleanContext.ContextCache cache = new BooleanContext.ContextCache(BooleanContext.InitialLoopCapacity);
         bool split;
         List<Contour3> loops = BooleanOperator.vhy(shrink ? capsules : null, operands, cache, out split, null, uint.MaxValue, uint.MaxValue, uint.MaxValue);
         foreach (Contour3 piece in loops)

@@ -8,7 +8,7 @@ using System;
 internal sealed class ChunkStream
 {
     /// <summary>The typed buffer the field's values are written to.</summary>
-    public TypedValueBuffer gpn;
+    public TypedValueBuffer Buffer;
 
     /// <summary>The caller's array the values are for.</summary>
     public readonly Array Target;
@@ -20,7 +20,7 @@ internal sealed class ChunkStream
         if ((ulong)target.Length < capacity)
             throw new ArgumentOutOfRangeException(nameof(capacity));
         Target = target;
-        gpn = new TypedValueBuffer(reader.GetPoints(), name, capacity, doConversion, doScaling);
-        gpn.SetElementType(target.GetType().GetElementType(), (ulong)elementSize);
+        Buffer = new TypedValueBuffer(reader.GetPoints(), name, capacity, doConversion, doScaling);
+        Buffer.SetElementType(target.GetType().GetElementType(), (ulong)elementSize);
     }
 }

@@ -17,7 +17,7 @@ internal sealed class ClutchItem : EntryBase
     }
 
     /// <summary>The points, in the order written.</summary>
-    internal Point3D[] sgs() => points;
+    internal Point3D[] GetPoints() => points;
 
     /// <summary>Reads the points on the first call; a list refers to nothing, so it is resolved then.</summary>
     internal override void ResolveReferences(Dictionary<int, EntryBase> entries, bool flag)
@@ -25,13 +25,13 @@ internal sealed class ClutchItem : EntryBase
         if (Stage == ParseState.Reading)
         {
             string text = ParameterText;
-            sgv(ref text);
-            sgv(ref text);
-            string[] items = sgx(sgw(ref text));
+            TakeField(ref text);
+            TakeField(ref text);
+            string[] items = SplitList(TakeListField(ref text));
             points = new Point3D[items.Length];
             for (int i = 0; i < items.Length; i++)
             {
-                string[] xyz = sgy(items[i]);
+                string[] xyz = SplitItem(items[i]);
                 points[i] = new Point3D(Parse(xyz, 0), Parse(xyz, 1), Parse(xyz, 2));
             }
             Stage = ParseState.Resolved;
@@ -49,7 +49,7 @@ internal sealed class ClutchItem : EntryBase
     /// Takes the next field off the text (up to the first comma outside brackets and quotes) and
     /// returns it trimmed; the text keeps what follows the comma.
     /// </summary>
-    internal static string sgv(ref string text)
+    internal static string TakeField(ref string text)
     {
         int depth = 0;
         bool quoted = false;
@@ -75,24 +75,24 @@ internal sealed class ClutchItem : EntryBase
     }
 
     /// <summary>Takes the next field, a list, off the text; an unset list ($) gives an empty text.</summary>
-    internal static string sgw(ref string text)
+    internal static string TakeListField(ref string text)
     {
-        string field = sgv(ref text);
+        string field = TakeField(ref text);
         return field == "$" ? string.Empty : field;
     }
 
     /// <summary>Splits a list of lists into its items, each without its brackets.</summary>
-    internal static string[] sgx(string list)
+    internal static string[] SplitList(string list)
     {
         string inner = Unwrap(list);
         List<string> items = new List<string>();
         while (inner.Length > 0)
-            items.Add(Unwrap(sgv(ref inner)));
+            items.Add(Unwrap(TakeField(ref inner)));
         return items.ToArray();
     }
 
     /// <summary>Splits one item into its values.</summary>
-    internal static string[] sgy(string item)
+    internal static string[] SplitItem(string item)
     {
         string[] values = Unwrap(item).Split(',');
         for (int i = 0; i < values.Length; i++)

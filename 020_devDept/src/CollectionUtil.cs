@@ -24,14 +24,14 @@ internal static class CollectionUtil
     }
 
     /// <summary>Hands every key of the source to the copier.</summary>
-    public static void tdg(HashSet<EdgeKey> source, HashSetCopier copier)
+    public static void CopyKeys(HashSet<EdgeKey> source, HashSetCopier copier)
     {
         foreach (EdgeKey key in source)
             copier.Add(key);
     }
 
     /// <summary>The date and time of the report.</summary>
-    public static string tcu()
+    public static string GetReportTime()
     {
         return System.DateTime.Now.ToString(System.Globalization.CultureInfo.InvariantCulture);
     }

@@ -181,7 +181,7 @@ internal sealed class ColumnSweep
 					row++;
 				}
 				// Each column is divided by its own norm so the stored vectors have unit length.
-				norm = tracker.qdo(count, vectors, 1 + col * vectorsStride + vectorsShift, 1);
+				norm = tracker.Norm2(count, vectors, 1 + col * vectorsStride + vectorsShift, 1);
 				resultBase = col * resultStride + resultShift;
 				vectorBase = col * vectorsStride + vectorsShift;
 				row = 1;

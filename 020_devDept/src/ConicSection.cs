@@ -30,7 +30,7 @@ internal sealed class ConicSection : CurveEntity
 
     private double coeffF;
 
-    private double zt;
+    private double zCoordinate;
 
     private double startX;
 
@@ -81,7 +81,7 @@ internal sealed class ConicSection : CurveEntity
         a = coeffA;
         c = coeffC;
         f = coeffF;
-        z = zt;
+        z = zCoordinate;
         x1 = startX;
         y1 = startY;
         x2 = endX;
@@ -97,7 +97,7 @@ internal sealed class ConicSection : CurveEntity
         coeffD = Utility.DoubleParse(array[4]);
         coeffE = Utility.DoubleParse(array[5]);
         coeffF = Utility.DoubleParse(array[6]);
-        zt = Utility.DoubleParse(array[7]);
+        zCoordinate = Utility.DoubleParse(array[7]);
         startX = Utility.DoubleParse(array[8]);
         startY = Utility.DoubleParse(array[9]);
         endX = Utility.DoubleParse(array[10]);
@@ -113,8 +113,8 @@ internal sealed class ConicSection : CurveEntity
         AppendDouble(coeffD, ',');
         AppendDouble(coeffE, ',');
         AppendDouble(coeffF, ',');
-        // Writes zt in the z field.
-        AppendDouble(zt, ',');
+        // Writes zCoordinate in the z field.
+        AppendDouble(zCoordinate, ',');
         AppendDouble(startX, ',');
         AppendDouble(startY, ',');
         AppendDouble(endX, ',');
@@ -163,9 +163,9 @@ internal sealed class ConicSection : CurveEntity
         int num = 0;
         if (pzp != null)
         {
-            num = ((!vle) ? OwnedEntities[0].vlr() : OwnedEntities[1].vlr());
+            num = ((!ownsEntity) ? OwnedEntities[0].vlr() : OwnedEntities[1].vlr());
         }
-        vmh(writer, vkz, 0, 0, 0, num, 0, lineNumber, 0, 0);
+        WriteDirectoryEntry(writer, parameterDataPointer, 0, 0, 0, num, 0, lineNumber, 0, 0);
         lineNumber += 2;
     }
 }

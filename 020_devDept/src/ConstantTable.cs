@@ -15,7 +15,7 @@ internal sealed class ConstantTable
         this.options = options;
     }
 
-    public double hik(string option)
+    public double GetMachineParameter(string option)
     {
         options.Compute(out int beta, out int digits, out bool rounds, out double eps, out int minExponent, out double minValue, out int maxExponent, out double maxValue);
         // The option is first matched whole against the keys the callers pass, then by its first
@@ -37,10 +37,10 @@ internal sealed class ConstantTable
     }
 
     /// <summary>
-    /// The same as <see cref="hik"/>.
+    /// The same as <see cref="GetMachineParameter"/>.
     /// </summary>
     public double GetValue(string option)
     {
-        return hik(option);
+        return GetMachineParameter(option);
     }
 }

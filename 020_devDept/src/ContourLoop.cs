@@ -31,7 +31,7 @@ internal sealed class ContourLoop
     /// horizontal line through the loop, tried at up to limit heights; eps keeps the point away
     /// from the edges, relative to the loop's size.
     /// </summary>
-    public Point2D3 umx(int limit, double eps)
+    public Point2D3 InnerPoint(int limit, double eps)
     {
         double cx = Vertices.Average(v => v.GetX());
         double cy = Vertices.Average(v => v.GetY());

@@ -10,7 +10,7 @@ internal sealed class ConvergenceTracker
     {
     }
 
-    public double qdo(int n, double[] x, int offset, int incx)
+    public double Norm2(int n, double[] x, int offset, int incx)
     {
         if (n < 1 || incx < 1)
             return 0;

@@ -1,13 +1,13 @@
 /// <summary>
 /// A vertex of the half-edge structure of a planar subdivision: its position (the point's X and
-/// Y), its index <see cref="hyx"/> (negative until numbered) and one half-edge that leaves it,
-/// <see cref="qts"/>.
+/// Y), its index <see cref="Index"/> (negative until numbered) and one half-edge that leaves it,
+/// <see cref="OutgoingEdge"/>.
 /// </summary>
 internal sealed class Coordinate3 : Point2D3
 {
-    public int hyx = -1;
+    public int Index = -1;
 
-    public TreeNode2 qts;
+    public TreeNode2 OutgoingEdge;
 
     public Coordinate3(double x, double y)
     {
@@ -15,12 +15,12 @@ internal sealed class Coordinate3 : Point2D3
         hza = y;
     }
 
-    public int Id => hyx;
+    public int Id => Index;
 
-    public TreeNode2 HalfEdge => qts;
+    public TreeNode2 HalfEdge => OutgoingEdge;
 
     public TreeNode2 GetHalfEdge()
     {
-        return qts;
+        return OutgoingEdge;
     }
 }

@@ -74,7 +74,7 @@ internal class CoordinateFrame : CopyMode
     }
 
     /// <summary>The same as PointOffset.</summary>
-    public uint oan(uint point)
+    public uint GetPointOffset(uint point)
     {
         return PointOffset(point);
     }
@@ -90,7 +90,7 @@ internal class CoordinateFrame : CopyMode
     }
 
     /// <summary>The same as PointAt.</summary>
-    public double[] oam(uint point)
+    public double[] GetPointAt(uint point)
     {
         return PointAt(point);
     }
@@ -182,25 +182,25 @@ internal class CoordinateFrame : CopyMode
     }
 
     /// <summary>The number of rows: the dimension.</summary>
-    public uint oaq()
+    public uint GetRowCount()
     {
         return dimension;
     }
 
     /// <summary>The number of columns: the points.</summary>
-    public uint oar()
+    public uint GetColumnCount()
     {
         return PointCount();
     }
 
     /// <summary>The value at row, column: coordinate row of point column.</summary>
-    public double oao(uint row, uint column)
+    public double GetValue(uint row, uint column)
     {
         return ValueAt(column * dimension + row);
     }
 
     /// <summary>Sets the value at row, column.</summary>
-    public void oap(uint row, uint column, double value)
+    public void SetValue(uint row, uint column, double value)
     {
         SetAt(column * dimension + row, value);
     }

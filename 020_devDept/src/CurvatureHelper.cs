@@ -18,7 +18,7 @@ internal static class CurvatureHelper
     }
 
     /// <summary>The largest of the gaps (0 for none).</summary>
-    public static double izt(IList<double> gaps)
+    public static double LargestGap(IList<double> gaps)
     {
         return gaps == null || gaps.Count == 0 ? 0 : gaps.Max();
     }

@@ -14,10 +14,10 @@ internal abstract class CurveEntity : EntityBase
     internal double[,] pzp;
 
     /// <summary>True when the curve owns another entity before its matrix (the matrix is then the second one owned).</summary>
-    internal bool vle;
+    internal bool ownsEntity;
 
     /// <summary>The pointer to the curve's parameter data.</summary>
-    internal int vkz;
+    internal int parameterDataPointer;
 
     protected CurveEntity(double[,] transform, bool visible, string layer, Color color)
         : base(string.Empty, visible, layer, color)
@@ -35,7 +35,7 @@ internal abstract class CurveEntity : EntityBase
     /// <summary>Writes the curve's directory entry, two lines, at <paramref name="lineNumber"/>.</summary>
     public virtual void WriteEntity(TextWriter writer, ref int lineNumber)
     {
-        vmh(writer, vkz, 0, 0, 0, 0, 0, lineNumber, 0, 0);
+        WriteDirectoryEntry(writer, parameterDataPointer, 0, 0, 0, 0, 0, lineNumber, 0, 0);
         lineNumber += 2;
     }
 
@@ -43,7 +43,7 @@ internal abstract class CurveEntity : EntityBase
     /// Writes a directory entry: two lines of eight-column fields, each closed by 'D' and its
     /// sequence number. The type number, level and form are the entity's own; no colour number is given.
     /// </summary>
-    internal void vmh(TextWriter writer, int parameterPointer, int structure, int lineFont, int view, int transformPointer, int labelDisplay, int sequence, int lineWeight, int parameterLineCount)
+    internal void WriteDirectoryEntry(TextWriter writer, int parameterPointer, int structure, int lineFont, int view, int transformPointer, int labelDisplay, int sequence, int lineWeight, int parameterLineCount)
     {
         writer.WriteLine(Field(TypeNumber) + Field(parameterPointer) + Field(structure) + Field(lineFont) + Field(level) + Field(view)
             + Field(transformPointer) + Field(labelDisplay) + "00000000" + "D" + sequence.ToString(CultureInfo.InvariantCulture).PadLeft(7));

@@ -14,7 +14,7 @@ internal static class CurveSampling
     /// <paramref name="deviation"/> of the chord and turns by no more than
     /// <paramref name="angle"/> (radians) along it; a zero value leaves its test out.
     /// </summary>
-    internal static Point3D[] lvt(ICurve curve, double deviation, double angle)
+    internal static Point3D[] SampleAdaptively(ICurve curve, double deviation, double angle)
     {
         double t0 = curve.Domain.Low, t1 = curve.Domain.High;
         var points = new List<Point3D> { Sample(curve, t0) };

@@ -55,8 +55,8 @@ internal sealed class Dispatcher
         }
         foreach (double entry in m)
             largest = Math.Max(largest, Math.Abs(entry));
-        double eps = constants.hik(StringTable.GetString(-1373334753));
-        double smallNumber = constants.hik(StringTable.GetString(-1373335599)) / eps;
+        double eps = constants.GetMachineParameter(StringTable.GetString(-1373334753));
+        double smallNumber = constants.GetMachineParameter(StringTable.GetString(-1373335599)) / eps;
         double minimum = Math.Max(eps * largest, smallNumber);
 
         var columns = new int[size];

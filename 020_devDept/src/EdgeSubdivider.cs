@@ -51,7 +51,7 @@ internal sealed class EdgeSubdivider : agk
 		leftover.Sibling = firstNode;
 		firstNode.Sibling = secondNode;
 		secondNode.Sibling = leftover.Link.pev;
-		vertex.qts = secondNode;
+		vertex.OutgoingEdge = secondNode;
 		leftover.Link.pev = secondNode;
 		base.ggf.Add(firstNode);
 		base.ggf.Add(secondNode);
@@ -60,7 +60,7 @@ internal sealed class EdgeSubdivider : agk
 		int num = base.ggf.Count;
 		firstNode.Rank = num - 1;
 		secondNode.Rank = num;
-		vertex.hyx = nextIndex++;
+		vertex.Index = nextIndex++;
 		base.gge.Add(vertex);
 	}
 
@@ -87,7 +87,7 @@ internal sealed class EdgeSubdivider : agk
 		leftover.Link.pev = node;
 		base.ggf.Add(node);
 		node.Rank = base.ggf.Count;
-		vertex.hyx = nextIndex++;
+		vertex.Index = nextIndex++;
 		base.gge.Add(vertex);
 	}
 }

@@ -178,10 +178,10 @@ internal sealed class EigenSolver
             return;
         }
 
-        double safeMin = this.constantTable.hik(StringTable.GetString(-1373334736));
+        double safeMin = this.constantTable.GetMachineParameter(StringTable.GetString(-1373334736));
         double safeMax = 1d / safeMin;
         this.scaler.Adjust(ref safeMin, ref safeMax);
-        double ulp = this.constantTable.hik(StringTable.GetString(-1373334753));
+        double ulp = this.constantTable.GetMachineParameter(StringTable.GetString(-1373334753));
         // smallNum grows with n, so the absolute floor of every deflation test below scales with
         // the matrix size.
         double smallNum = safeMin * (Convert.ToDouble(n) / ulp);

@@ -8,13 +8,13 @@ internal sealed class ElementSolver
 	/// </summary>
 	public static int Solve(CoordinateFrame wnd, MatrixView _trims, MatrixView _trimsNew, ElementCollector _arrayInd, CopyMode xyzTolNew, ElementCollector _arrayIndOnTargetSkin, bool reversedSkin)
 	{
-		uint narr = wnd.oar();
+		uint narr = wnd.GetColumnCount();
 		// The empty check runs before the frame checks, so an empty skin list returns 0 even when
 		// the other inputs are malformed.
 		if (_arrayIndOnTargetSkin.IsEmpty()) {
 			return 0;
 		}
-		if (wnd.oaq() != 3u) {
+		if (wnd.GetRowCount() != 3u) {
 			return -1;
 		}
 		if (_trims.ElementWidth() != 4u) {
@@ -57,7 +57,7 @@ internal sealed class ElementSolver
 		uint idpntInputArrTrimPnt3d3;
 		uint idxInTargArr3d3;
 		TetraMeshSearch kdtrees3d3;
-		uint pointCount = wnd.oar();
+		uint pointCount = wnd.GetColumnCount();
 		kdtrees3d3 = new TetraMeshSearch(wnd, trims, trimsNew, ArrayInd);
 		arrTypeTarget3d3 = new Options();
 		pt3d3 = new double[3];
@@ -76,7 +76,7 @@ internal sealed class ElementSolver
 			// With a reversed skin, points whose option flag is set are skipped.
 			if (!reversedSkin || !arrTypeTarget3d3.ull()) {
 				uint nearestIndex = idxInTargArr3d3;
-				BitPatcher.CopyPoint(wnd.oan(indtrim3d3), wnd, 0u, pt3d3);
+				BitPatcher.CopyPoint(wnd.GetPointOffset(indtrim3d3), wnd, 0u, pt3d3);
 				flag3d3 = kdtrees3d3.FindElement(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);
 				if (flag3d3) {
 					Bits par = new Bits(trims.RowOffset(nearestIndex), trims);

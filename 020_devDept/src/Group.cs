@@ -22,7 +22,7 @@ internal sealed class Group
         DocumentNode prototype = section.ReadParent() as DocumentNode;
         foreach (ChunkStream field in fields)
         {
-            string name = field.gpn.GetName();
+            string name = field.Buffer.GetName();
             if (!names.Add(name))
                 throw new ArgumentException(name, nameof(fields));
             if (prototype != null && !prototype.Contains(name))

@@ -32,7 +32,7 @@ internal class IndexListLoader : EntryBase
         {
             case ParseState.Initial:
                 {
-                    this.rawText = ClutchItem.sgw(ref this.ParameterText);
+                    this.rawText = ClutchItem.TakeListField(ref this.ParameterText);
                     this.Stage = ParseState.Read;
                     break;
                 }

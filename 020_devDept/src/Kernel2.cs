@@ -79,8 +79,8 @@ internal sealed class Kernel2
                 d[row + column * 4] = t[T(tOffset, ldt, j1 + row, j1 + column)];
         }
         double dNorm = norm.MaxNorm(nd, nd, d, 0, 4);
-        double eps = constants.hik(StringTable.GetString(-1373334753));
-        double smallNumber = constants.hik(StringTable.GetString(-1373335599)) / eps;
+        double eps = constants.GetMachineParameter(StringTable.GetString(-1373334753));
+        double smallNumber = constants.GetMachineParameter(StringTable.GetString(-1373335599)) / eps;
         double threshold = Math.Max(10 * eps * dNorm, smallNumber);
         var x = new double[4];
         double scale = 0, xNorm = 0;

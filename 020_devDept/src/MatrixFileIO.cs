@@ -61,7 +61,7 @@ internal static class MatrixFileIO
 
         for (i9 = 0u; i9 < m5; i9++)
             for (j7 = 0u; j7 < n6; j7++)
-                b.oap(i9, j7, e2[Convert.ToInt32(i9 * n6 + j7)]);
+                b.SetValue(i9, j7, e2[Convert.ToInt32(i9 * n6 + j7)]);
 
         // Returns -199 when sizing fails, -1 when the value count differs from the header, 0 on
         // success.
@@ -127,7 +127,7 @@ internal static class MatrixFileIO
         {
             for (i9 = 0u; i9 < n6; i9++)
             {
-                b.oap(i9, j7, e2[o9]);
+                b.SetValue(i9, j7, e2[o9]);
                 o9++;
             }
         }
@@ -206,8 +206,8 @@ internal static class MatrixFileIO
     // Write a 2D double grid as text.
     public static void WriteMatrix(StreamWriter a, CoordinateFrame b)
     {
-        uint numRows = b.oaq();
-        uint numCols = b.oar();
+        uint numRows = b.GetRowCount();
+        uint numCols = b.GetColumnCount();
 
         // This writer puts rows before columns, while the formatted writers put columns first,
         // matching the readers' transpose.
@@ -217,7 +217,7 @@ internal static class MatrixFileIO
             a.Write(StringTable.GetString(-1373331775));
             for (uint l = 0u; l < numCols; l++)
             {
-                a.Write(b.oao(j, l).ToString() + StringTable.GetString(-1373336038));
+                a.Write(b.GetValue(j, l).ToString() + StringTable.GetString(-1373336038));
             }
         }
         a.Write(StringTable.GetString(-1373573006));
@@ -227,8 +227,8 @@ internal static class MatrixFileIO
     public static void WriteMatrixFormatted(StreamWriter a, CoordinateFrame b, string c)
     {
         uint f, g, uint4, uint5;
-        uint rows = b.oaq();
-        uint cols = b.oar();
+        uint rows = b.GetRowCount();
+        uint cols = b.GetColumnCount();
 
         // Columns are written first and values go out column by column, so ParseMatrixStream
         // restores the original layout.
@@ -240,7 +240,7 @@ internal static class MatrixFileIO
                 a.Write(StringTable.GetString(-1373573023));
                 for (g = 0u; g < rows; g++)
                 {
-                    double value = b.oao(g, f);
+                    double value = b.GetValue(g, f);
                     a.Write(string.Format(StringTable.GetString(-1373307904), value.ToString(StringTable.GetString(-1373573998)) + StringTable.GetString(-1373336038)));
                 }
             }
@@ -252,7 +252,7 @@ internal static class MatrixFileIO
                 a.Write(StringTable.GetString(-1373573023));
                 for (uint5 = 0u; uint5 < rows; uint5++)
                 {
-                    a.Write(b.oao(uint5, uint4).ToString() + StringTable.GetString(-1373336038));
+                    a.Write(b.GetValue(uint5, uint4).ToString() + StringTable.GetString(-1373336038));
                 }
             }
         }

@@ -13,7 +13,7 @@ internal sealed class MatrixFormatter
 
     public double Root(int n, double[] d, int dOffset, double[] z, int zOffset, double rho, double origin, double low, double high)
     {
-        double eps = constants.hik(StringTable.GetString(-1373335036));
+        double eps = constants.GetMachineParameter(StringTable.GetString(-1373335036));
         for (int iteration = 0; iteration < 200; iteration++)
         {
             double middle = 0.5 * (low + high);

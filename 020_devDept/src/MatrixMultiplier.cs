@@ -17,7 +17,7 @@ internal sealed class MatrixMultiplier
     {
         if (n0 - i0 - 1 <= 0)
             return;
-        double safeMin = constants.hik(StringTable.GetString(-1373335599));
+        double safeMin = constants.GetMachineParameter(StringTable.GetString(-1373335599));
         double[] q = z;
         int s = zOffset - 1;
         int j4 = 4 * i0 + pp - 3;

@@ -284,8 +284,8 @@ internal sealed class ModelSolver
             }
             return;
         }
-        double safeMinimum = constants.hik(StringTable.GetString(-1373335599));
-        double precision = constants.hik(StringTable.GetString(-1373335036));
+        double safeMinimum = constants.GetMachineParameter(StringTable.GetString(-1373335599));
+        double precision = constants.GetMachineParameter(StringTable.GetString(-1373335036));
         // Norms outside [rangeMin, rangeMax] are moved inside that range. This keeps intermediate
         // squares from underflowing or overflowing during the reduction.
         double smallNumber = safeMinimum / precision;

@@ -66,8 +66,8 @@ internal class PairSelection : EdgeSelections.SelectionBase
     public void MergeInto(EdgeLookup that)
     {
         MergeFlags(that);
-        CollectionUtil.tdg(that.primaryPairs, new CollectionUtil.HashSetCopier(primaryPairs));
-        CollectionUtil.tdg(that.secondaryPairs, new CollectionUtil.HashSetCopier(secondaryPairs));
+        CollectionUtil.CopyKeys(that.primaryPairs, new CollectionUtil.HashSetCopier(primaryPairs));
+        CollectionUtil.CopyKeys(that.secondaryPairs, new CollectionUtil.HashSetCopier(secondaryPairs));
     }
 
     public void ClearFlags()

@@ -402,7 +402,7 @@ internal static class PlanarTriangulator
         {
             if (hole)
             {
-                Point2D3 seed = loop.umx(5, 2e-05);
+                Point2D3 seed = loop.InnerPoint(5, 2e-05);
                 seeds.Add((seed.X, seed.Y));
             }
         }

@@ -26,7 +26,7 @@ internal sealed class ReferenceEntity : EntryBase {
                 ColourRgb[2] = ReferencedPoint.gxa;
             }
         } else if (ReferencedCurve != null) {
-            ColourName = ReferencedCurve.ljk;
+            ColourName = ReferencedCurve.colorName;
         }
     }
 }

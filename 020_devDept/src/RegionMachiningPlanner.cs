@@ -223,7 +223,7 @@ internal sealed class RegionMachiningPlanner
         {
             foreach (ClosedToolpath toolpath in passes.OfType<ClosedToolpath>())
             {
-                toolpath.vos = groovePathsClosed;
+                toolpath.grooveRings = groovePathsClosed;
             }
         }
         return passes.ToArray();

@@ -191,8 +191,8 @@ internal sealed class ServiceContainer
 		}
 		// The norm is kept inside [sqrt(safmin/eps), sqrt(eps/safmin)], which avoids overflow and
 		// underflow during the decomposition.
-		double safeMinimum = constants.hik(StringTable.GetString(-1373335599));
-		precision = constants.hik(StringTable.GetString(-1373335036));
+		double safeMinimum = constants.GetMachineParameter(StringTable.GetString(-1373335599));
+		precision = constants.GetMachineParameter(StringTable.GetString(-1373335036));
 		ratio = safeMinimum / precision;
 		double inverseRatio = 1.0 / ratio;
 		lowerBound = System.Math.Sqrt(ratio);

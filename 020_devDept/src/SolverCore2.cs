@@ -146,7 +146,7 @@ internal sealed class SolverCore2
                             work[i + workShift] = pole * z[i + zShift] / (cacheHolder.Add(pole, dsigjp) + difrj) / (pole + dj);
                     }
                     work[1 + workShift] = -1.0;
-                    double temp = convergenceTracker.qdo(k, work, 1 + workShift, 1);
+                    double temp = convergenceTracker.Norm2(k, work, 1 + workShift, 1);
                     TransposedProduct(k, rhsCount, bx, 1 + ldbx + bxShift, ldbx, work, 1 + workShift, ref b, j + ldb + bShift, ldb);
                     bandSolver.jrh(StringTable.GetString(-1373336062), 0, 0, temp, 1.0, 1, rhsCount, ref b, j + ldb + bShift, ldb, ref info);
                 }

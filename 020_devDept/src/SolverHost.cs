@@ -227,8 +227,8 @@ internal sealed class SolverHost
             }
             return;
         }
-        double safmin = constants.hik(StringTable.GetString(-1373335599));
-        eps = constants.hik(StringTable.GetString(-1373335036));
+        double safmin = constants.GetMachineParameter(StringTable.GetString(-1373335599));
+        eps = constants.GetMachineParameter(StringTable.GetString(-1373335036));
         smlnum = safmin / eps;
         double bignum = 1.0 / smlnum;
         rmin = Math.Sqrt(smlnum);

@@ -26,14 +26,14 @@ internal sealed class Stepper
             tau = 0;
             return;
         }
-        double xnorm = norm.qdo(n - 1, x, xOffset, incx);
+        double xnorm = norm.Norm2(n - 1, x, xOffset, incx);
         if (xnorm == 0)
         {
             tau = 0;
             return;
         }
         double beta = -Math.Sign(alpha == 0 ? 1 : alpha) * hypot.Hypot(alpha, xnorm);
-        double safeMin = constants.hik(StringTable.GetString(-1373335599)) / constants.hik(StringTable.GetString(-1373335036));
+        double safeMin = constants.GetMachineParameter(StringTable.GetString(-1373335599)) / constants.GetMachineParameter(StringTable.GetString(-1373335036));
         int rescaled = 0;
         if (Math.Abs(beta) < safeMin)
         {
@@ -47,7 +47,7 @@ internal sealed class Stepper
                 alpha *= inverse;
             }
             while (Math.Abs(beta) < safeMin && rescaled < 20);
-            xnorm = norm.qdo(n - 1, x, xOffset, incx);
+            xnorm = norm.Norm2(n - 1, x, xOffset, incx);
             beta = -Math.Sign(alpha == 0 ? 1 : alpha) * hypot.Hypot(alpha, xnorm);
         }
         tau = (beta - alpha) / beta;

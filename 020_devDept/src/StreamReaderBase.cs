@@ -15,7 +15,7 @@ internal abstract class StreamReaderBase : PositionCounter
 
     protected StreamReaderBase(uint streamNumber, ChunkStream stream, uint elementSize, ulong maxRecordCount) : base(streamNumber)
     {
-        SampleBuffer2 = stream.gpn;
+        SampleBuffer2 = stream.Buffer;
         this.elementSize = elementSize;
         recordLimit = maxRecordCount;
     }

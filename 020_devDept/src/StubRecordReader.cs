@@ -16,7 +16,7 @@ internal sealed class StubRecordReader : PositionCounter
 
 	public StubRecordReader(bool readOnly, uint id, ChunkStream stream, long start, double scaleFactor, double toleranceValue, ulong size) : base(id) {
 		length = size;
-		handle = stream.gpn;
+		handle = stream.Buffer;
 		isReadOnly = readOnly;
 		position = start;
 		scale = scaleFactor;

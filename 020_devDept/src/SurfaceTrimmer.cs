@@ -2686,9 +2686,9 @@ internal sealed class SurfaceTrimmer
             gaps.Add(Point3D.Distance(prev.EndPoint, current.StartPoint));
         }
 
-        // Closed when the gap measure from izt is under 0.01% of the bounding diagonal. For
+        // Closed when the gap measure from LargestGap is under 0.01% of the bounding diagonal. For
         // example, a diagonal of 10 allows 0.001.
-        return CurvatureHelper.izt(gaps) < Surface.CurvesBoxSize(curves, out double _).Diagonal * 0.0001;
+        return CurvatureHelper.LargestGap(gaps) < Surface.CurvesBoxSize(curves, out double _).Diagonal * 0.0001;
     }
 
     private bool IsUntrimmed()

@@ -54,10 +54,10 @@ internal sealed class SweepRunner
             h[At(hOffset, ldh, ihi, ihi - 2)] = 0;
         int nh = ihi - ilo + 1;
         int nz = ihiz - iloz + 1;
-        double safeMin = constants.hik(StringTable.GetString(-1373334736));
+        double safeMin = constants.GetMachineParameter(StringTable.GetString(-1373334736));
         double safeMax = 1 / safeMin;
         scaler.Adjust(ref safeMin, ref safeMax);
-        double ulp = constants.hik(StringTable.GetString(-1373334753));
+        double ulp = constants.GetMachineParameter(StringTable.GetString(-1373334753));
         double smallNumber = safeMin * (nh / ulp);
         int i1 = 0, i2 = 0;
         if (wantT)

@@ -117,8 +117,8 @@ internal sealed class SymmetricEigenSolver
         {
             maxValue = System.Math.Max(maxValue, diagonal[i + diagonalBase]);
         }
-        double epsilon = constants.hik(StringTable.GetString(-1373335036));
-        double safeMinimum = constants.hik(StringTable.GetString(-1373335599));
+        double epsilon = constants.GetMachineParameter(StringTable.GetString(-1373335036));
+        double safeMinimum = constants.GetMachineParameter(StringTable.GetString(-1373335599));
         // Scale sqrt(eps/safemin) keeps squared values from overflowing or underflowing when the
         // entries are squared below.
         scale = System.Math.Sqrt(epsilon / safeMinimum);

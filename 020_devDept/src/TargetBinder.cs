@@ -41,7 +41,7 @@ internal sealed partial class TargetBinder : EntryBase
         if (curve != null)
         {
             TargetName = curve;
-            ColourName = TargetName.ljk;
+            ColourName = TargetName.colorName;
         }
     }
 }

@@ -42,8 +42,8 @@ internal sealed class Transformer
 		int nn = 0;
 		int n0In = n0;
 		double shiftState = 0.0;
-		double eps = constantTable.hik(StringTable.GetString(-1373335036));
-		double safeMin = constantTable.hik(StringTable.GetString(-1373335599));
+		double eps = constantTable.GetMachineParameter(StringTable.GetString(-1373335036));
+		double safeMin = constantTable.GetMachineParameter(StringTable.GetString(-1373335599));
 		double tol = eps * 100.0;
 		double tol2 = Math.Pow(tol, 2.0);
 		while (true) {

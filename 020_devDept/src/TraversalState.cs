@@ -34,7 +34,7 @@ internal sealed class TraversalState
     }
 
     /// <summary>
-    /// Done once the position reaches maxCount, or when the context's gpn reports fyq equal to fyj.
+    /// Done once the position reaches maxCount, or when the context's Buffer reports fyq equal to fyj.
     /// </summary>
     public bool IsDone()
     {
@@ -42,7 +42,7 @@ internal sealed class TraversalState
         {
             return true;
         }
-        return this.context.gpn.GetWriteIndex() == this.context.gpn.GetLength();
+        return this.context.Buffer.GetWriteIndex() == this.context.Buffer.GetLength();
     }
 
     /// <summary>

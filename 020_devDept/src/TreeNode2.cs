@@ -91,7 +91,7 @@ internal sealed class TreeNode2
 
     public override string ToString()
     {
-        // Calls hyx on Data, so Data must not be null when this runs.
-        return string.Format(StringTable.GetString(-1373369191), this.Rank, this.Data.hyx);
+        // Calls Index on Data, so Data must not be null when this runs.
+        return string.Format(StringTable.GetString(-1373369191), this.Rank, this.Data.Index);
     }
 }

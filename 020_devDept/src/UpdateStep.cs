@@ -23,7 +23,7 @@ internal sealed class UpdateStep
     /// </summary>
     public void Standardize(ref double a, ref double b, ref double c, ref double d, ref double rt1r, ref double rt1i, ref double rt2r, ref double rt2i, ref double cs, ref double sn)
     {
-        double eps = constants.hik(StringTable.GetString(-1373334753));
+        double eps = constants.GetMachineParameter(StringTable.GetString(-1373334753));
         if (c == 0)
         {
             cs = 1;

@@ -609,7 +609,7 @@ namespace devDept.Eyeshot.Entities
 			var nc = c.GetNurbsForm() as Curve;
 			val = 0;
 
-			Point3D[] ps = CurveSampling.lvt(nc, 0, Math.PI / 2);
+			Point3D[] ps = CurveSampling.SampleAdaptively(nc, 0, Math.PI / 2);
 
 			Vector3D tp = nc.StartTangent;
 

@@ -340,7 +340,7 @@ namespace devDept.Eyeshot.Entities
 					if (ControlPoints2[i].Euclid.DistanceTo(ControlPoints2[i + 1].Euclid) / maxCoord > 1e-12)
 					{
                         allOffsetsAreZero = false;
-                        thisVertices = CurveSampling.lvt(this, data.Deviation, data.Angle);
+                        thisVertices = CurveSampling.SampleAdaptively(this, data.Deviation, data.Angle);
 						break;
 					}
 				}

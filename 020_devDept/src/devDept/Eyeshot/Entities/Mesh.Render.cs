@@ -1638,7 +1638,7 @@ namespace devDept.Eyeshot.Entities
 					// outer loop by its edges alone.
 					if (li != outerIdx)
 					{
-						ctx.Sink.GetPoints().Add(new ContourLoop(bmNodes, 1, false).umx(5, 2e-05));
+						ctx.Sink.GetPoints().Add(new ContourLoop(bmNodes, 1, false).InnerPoint(5, 2e-05));
 					}
 				}
 
