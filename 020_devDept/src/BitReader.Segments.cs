@@ -9,7 +9,7 @@ internal sealed partial class BitReader
     }
 
     /// <summary>The type of the segment read (type 0 until one is set).</summary>
-    internal SegmentType __n1e18cdc1df4f51b3c646f995() => segmentType;
+    internal SegmentType GetSegmentType() => segmentType;
 }
 
 /// <summary>

@@ -17,7 +17,7 @@ internal sealed partial class BitReader
         this.reader = reader;
     }
 
-    internal void __n0e71bae9af54976bdfe3b26e(ValueReader reader) => Attach(reader);
+    internal void AttachReader(ValueReader reader) => Attach(reader);
 
     internal ValueReader GetReader() => reader;
 
@@ -38,7 +38,7 @@ internal sealed partial class BitReader
     internal double __n64db0980a9193c3c67f8eb50() => version;
 
     /// <summary>A reader of the same file version, for a buffer of its own (data unpacked from this one).</summary>
-    internal BitReader __n044bae9ccd260df56b731229()
+    internal BitReader CreateSubReader()
     {
         BitReader copy = new BitReader();
         copy.version = version;
@@ -50,5 +50,5 @@ internal sealed partial class BitReader
     /// <summary>A structure's version number: one byte from file version 10 on, two before.</summary>
     internal int ReadVersion() => version >= 10.0 ? reader.ReadByte() : reader.ReadInt16();
 
-    internal int __n36c1e784acbdd1933d63745c() => ReadVersion();
+    internal int ReadStructureVersion() => ReadVersion();
 }

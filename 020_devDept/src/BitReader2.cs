@@ -35,7 +35,7 @@ internal sealed class BitReader2
     /// <summary>
     /// The same as <see cref="GetPosition"/>.
     /// </summary>
-    public long __n6a710ed76a596f93ae75f8f7()
+    public long CurrentPosition()
     {
         return GetPosition();
     }
@@ -61,7 +61,7 @@ internal sealed class BitReader2
     /// <summary>
     /// The same as <see cref="ReadBits"/>.
     /// </summary>
-    public int __na88a7416872967b609486736(int count)
+    public int ReadBitsValue(int count)
     {
         return ReadBits(count);
     }

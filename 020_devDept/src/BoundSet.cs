@@ -12,10 +12,10 @@ internal sealed class BoundSet
     }
 
     /// <summary>The first component's range (minimum, maximum).</summary>
-    public float[] __n884db40526d7d161b28364aa() => ranges[0];
+    public float[] GetFirstRange() => ranges[0];
 
     /// <summary>The second component's range.</summary>
-    public float[] __n9d40e6ffcd94672ff945923f() => ranges[1];
+    public float[] GetSecondRange() => ranges[1];
 
     /// <summary>Reads <paramref name="count"/> ranges.</summary>
     public static BoundSet Read(BitReader reader, int count)

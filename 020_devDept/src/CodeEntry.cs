@@ -21,27 +21,27 @@ internal sealed class CodeEntry
         return symbol;
     }
 
-    public void __n0497f73c31fda4b533069482(int value)
+    public void SetSymbol(int value)
     {
         symbol = value;
     }
 
-    public long __n028c1adad4c7422004cde287()
+    public long GetCode()
     {
         return code;
     }
 
-    public void __n9e7cf62e59206e0df0bc9adb(long value)
+    public void SetCode(long value)
     {
         code = value;
     }
 
-    public int __ne61ed67584575e2d736fa139()
+    public int GetLength()
     {
         return length;
     }
 
-    public void __n3125e57d9b1e410aec9b0834(int value)
+    public void SetLength(int value)
     {
         length = value;
     }

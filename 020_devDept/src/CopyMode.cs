@@ -62,7 +62,7 @@ internal class CopyMode
     }
 
     /// <summary>The same as Length.</summary>
-    public uint __n9e934420c4a5796183e6a002()
+    public uint GetLength()
     {
         return Length();
     }
@@ -79,7 +79,7 @@ internal class CopyMode
     }
 
     /// <summary>The same as IsEmpty.</summary>
-    public bool __na9dd4144a4380c236ab0451d()
+    public bool HasNoValues()
     {
         return IsEmpty();
     }

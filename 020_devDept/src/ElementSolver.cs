@@ -29,7 +29,7 @@ internal sealed class ElementSolver
 		if (_arrayInd.Length() != narr) {
 			return -4;
 		}
-		if (xyzTolNew.__n9e934420c4a5796183e6a002() != narr) {
+		if (xyzTolNew.GetLength() != narr) {
 			return -5;
 		}
 		if (!ArrayValidator.AllBelow(_arrayIndOnTargetSkin, narr)) {

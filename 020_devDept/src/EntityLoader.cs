@@ -21,7 +21,7 @@ internal sealed class EntityLoader
     {
         reader.__nfd2cc5f059e2ca66631ba2d2();
         HeaderVersion infoComponentDbData = HeaderVersion.Read(reader);
-        int subType = reader.__n36c1e784acbdd1933d63745c();
+        int subType = reader.ReadStructureVersion();
         // Only sub-types 1 and 2 are accepted. Any other value throws, with the value appended to
         // the message.
         if (subType != 1 && subType != 2)

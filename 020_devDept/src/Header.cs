@@ -71,13 +71,13 @@ internal sealed class Header
         Payload data;
         if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0)
         {
-            int currentMode = reader.__n36c1e784acbdd1933d63745c();
+            int currentMode = reader.ReadStructureVersion();
             long currentStart = values.ReadInt64();
             return new Header(source, currentMode, currentStart, null, -1L);
         }
         if (reader.__n64db0980a9193c3c67f8eb50() >= 9.0)
         {
-            mode = reader.__n36c1e784acbdd1933d63745c();
+            mode = reader.ReadStructureVersion();
             // Version 9 modes must be 0, 1 or 2; mode 1 has no end value in the stream.
             if (mode < 0 || mode > 2)
             {

@@ -42,7 +42,7 @@ internal sealed class HuffmanTreeBuilder
         {
             SourceSymbol symbol = symbols[i];
             node = new HuffmanNode();
-            node.__nb64d0d23c94bbf88beec1cca().__n0497f73c31fda4b533069482(symbol.GetSymbol());
+            node.__nb64d0d23c94bbf88beec1cca().SetSymbol(symbol.GetSymbol());
             node.__na0fe0dffb2e2d6347dd93559(symbol.GetOccurrences());
             node.__nad8ca88537aa66a3c46b5c80(symbol.GetValue());
             node.__n7e7db24e58b26ea7f9534ea6(null);
@@ -56,7 +56,7 @@ internal sealed class HuffmanTreeBuilder
             right = (HuffmanNode)heap.Dequeue();
             node = new HuffmanNode();
             // Internal nodes carry a fixed marker in place of a real symbol value.
-            node.__nb64d0d23c94bbf88beec1cca().__n0497f73c31fda4b533069482(-559038737);
+            node.__nb64d0d23c94bbf88beec1cca().SetSymbol(-559038737);
             node.__n7e7db24e58b26ea7f9534ea6(left);
             node.__nb5ea3b12904b5fd4ff26426c(right);
             node.__na0fe0dffb2e2d6347dd93559(left.__n66e5dbec6dd78baf13b2c382() + right.__n66e5dbec6dd78baf13b2c382());
@@ -97,10 +97,10 @@ internal sealed class HuffmanTreeBuilder
         if (node.__n2e350a07c89ebdae2b669a2c() != null)
             return;
 
-        node.__nb64d0d23c94bbf88beec1cca().__n9e7cf62e59206e0df0bc9adb(code.__n32d8fa6b23da57b5a46ff0cd());
-        node.__nb64d0d23c94bbf88beec1cca().__n3125e57d9b1e410aec9b0834(code.__n6011ebd7f076c2e36623121a());
+        node.__nb64d0d23c94bbf88beec1cca().SetCode(code.__n32d8fa6b23da57b5a46ff0cd());
+        node.__nb64d0d23c94bbf88beec1cca().SetLength(code.__n6011ebd7f076c2e36623121a());
         // Entries are inserted at the front, so the list ends up in reverse visiting order.
-        code.__nee93e8b8fbb9aa564ae30589().Insert(0, new CodeEntry(node.__nb64d0d23c94bbf88beec1cca().__nbcdfe91d3bd817492ede9936(), node.__nb64d0d23c94bbf88beec1cca().__n028c1adad4c7422004cde287(), node.__nb64d0d23c94bbf88beec1cca().__ne61ed67584575e2d736fa139()));
+        code.__nee93e8b8fbb9aa564ae30589().Insert(0, new CodeEntry(node.__nb64d0d23c94bbf88beec1cca().__nbcdfe91d3bd817492ede9936(), node.__nb64d0d23c94bbf88beec1cca().GetCode(), node.__nb64d0d23c94bbf88beec1cca().GetLength()));
     }
 
     private static List<int> Decode(BitChunkReader reader, List<HuffmanNode> trees)
@@ -115,11 +115,11 @@ internal sealed class HuffmanTreeBuilder
         foreach (HuffmanNode root in trees)
         {
             node = root;
-            while (bits.__n6a710ed76a596f93ae75f8f7() < reader.GetBitCount())
+            while (bits.CurrentPosition() < reader.GetBitCount())
             {
                 // A 1 bit follows the child that AssignCodes extended with 1, so decoding mirrors
                 // the assigned codes.
-                node = bits.__na88a7416872967b609486736(1) == 1 ? node.__na3871473c3df39647f854a47() : node.__n2e350a07c89ebdae2b669a2c();
+                node = bits.ReadBitsValue(1) == 1 ? node.__na3871473c3df39647f854a47() : node.__n2e350a07c89ebdae2b669a2c();
                 if (node.__n588f622f8fe72a29f765aab1())
                 {
                     // A leaf with symbol -2 is an escape. Its value is taken in order from the

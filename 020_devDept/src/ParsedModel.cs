@@ -83,8 +83,8 @@ internal sealed class ParsedModel
             {
                 list4.Add(ArrayReader.ReadIndexArray(a, ElementType.U8));
             }
-            IList<double> list10 = ArrayCopier.Dequantize(list4[0], bounds.__n884db40526d7d161b28364aa(), num3);
-            IList<double> list12 = ArrayCopier.Dequantize(list4[1], bounds.__n9d40e6ffcd94672ff945923f(), num3);
+            IList<double> list10 = ArrayCopier.Dequantize(list4[0], bounds.GetFirstRange(), num3);
+            IList<double> list12 = ArrayCopier.Dequantize(list4[1], bounds.GetSecondRange(), num3);
             for (int n = 0; n < list10.Count; n++)
             {
                 list5.Add(list10[n]);

@@ -50,7 +50,7 @@ internal sealed class RecordHeader
 	public static RecordHeader Read(BitReader reader, bool expand)
 	{
 		ValueReader source = reader.__nfd2cc5f059e2ca66631ba2d2();
-		if (!reader.__n1e18cdc1df4f51b3c646f995().HasCompressionHeader() || !expand)
+		if (!reader.GetSegmentType().HasCompressionHeader() || !expand)
 			return new RecordHeader(source.ReadInt32(), TerminatorRecord.Read(reader), source.ReadByte(), source);
 		int method = source.ReadInt32();
 		int packedLength = source.ReadInt32() - 1;
@@ -66,8 +66,8 @@ internal sealed class RecordHeader
 		expanded.Write(unpacked, 0, unpacked.Length);
 		expanded.Flip();
 		expanded.SetOwner(source.GetOwner());
-		BitReader expandedReader = reader.__n044bae9ccd260df56b731229();
-		expandedReader.__n0e71bae9af54976bdfe3b26e(expanded);
+		BitReader expandedReader = reader.CreateSubReader();
+		expandedReader.AttachReader(expanded);
 		int code = expanded.ReadInt32();
 		TerminatorRecord header = TerminatorRecord.Read(expandedReader);
 		int value = expanded.ReadByte();

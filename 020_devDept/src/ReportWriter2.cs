@@ -39,7 +39,7 @@ internal static class ReportWriter2
         System.Console.Write(StringTable.GetString(-1373575143) + record.tlp.ToString() + StringTable.GetString(-1373310908) + record.tlm.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373574658) + record.tli.ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373574681) + record.tlh.ToString() + StringTable.GetString(-1373331775));
-        System.Console.Write(StringTable.GetString(-1373574708) + record.NodeValues.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
+        System.Console.Write(StringTable.GetString(-1373574708) + record.NodeValues.GetLength().ToString() + StringTable.GetString(-1373331775));
         // Cast to uint, so a negative value prints as a large number: -1 shows as 4294967295.
         System.Console.Write(StringTable.GetString(-1373574731) + ((uint)record.tlx).ToString() + StringTable.GetString(-1373331775));
         line = string.Format(StringTable.GetString(-1373574781), record.tlr.ToString(StringTable.GetString(-1373248628)));
@@ -58,7 +58,7 @@ internal static class ReportWriter2
         writer.Write(StringTable.GetString(-1373575143) + record.tlp.ToString() + StringTable.GetString(-1373310908) + record.tlm.ToString() + StringTable.GetString(-1373575108));
         writer.Write(StringTable.GetString(-1373574658) + record.tli.ToString() + StringTable.GetString(-1373331775));
         writer.Write(StringTable.GetString(-1373574681) + record.tlh.ToString() + StringTable.GetString(-1373331775));
-        writer.Write(StringTable.GetString(-1373574708) + record.NodeValues.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
+        writer.Write(StringTable.GetString(-1373574708) + record.NodeValues.GetLength().ToString() + StringTable.GetString(-1373331775));
         writer.Write(StringTable.GetString(-1373574731) + ((uint)record.tlx).ToString() + StringTable.GetString(-1373331775));
         line = string.Format(StringTable.GetString(-1373574781), record.tlr.ToString(StringTable.GetString(-1373248628)));
         // The file ends these two lines with WriteLine, while the console ends them with the
@@ -115,7 +115,7 @@ internal static class ReportWriter2
         System.Console.Write(StringTable.GetString(-1373572765) + record.tlp.ToString() + StringTable.GetString(-1373310908) + record.tlm.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373572796) + record.tli.ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373572823) + record.tlh.ToString() + StringTable.GetString(-1373331775));
-        System.Console.Write(StringTable.GetString(-1373572854) + record.NodeValues.__n9e934420c4a5796183e6a002().ToString() + StringTable.GetString(-1373331775));
+        System.Console.Write(StringTable.GetString(-1373572854) + record.NodeValues.GetLength().ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373572369) + ((uint)record.tlx).ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373572400) + record.tlr.ToString() + StringTable.GetString(-1373331775));
         System.Console.Write(StringTable.GetString(-1373572427) + record.tlt.ToString() + StringTable.GetString(-1373572458) + record.tlu.ToString() + StringTable.GetString(-1373331775));

@@ -27,17 +27,17 @@ internal sealed class SolverHelpers2
 			CopyMode selected = new CopyMode();
 			CopyMode head = new CopyMode();
 			// Empty input counts as success and is left untouched.
-			if (values.__na9dd4144a4380c236ab0451d() || indices.IsEmpty()) {
+			if (values.HasNoValues() || indices.IsEmpty()) {
 				return true;
 			}
 			uint required = ArrayCopier2.LargestIndex(indices) + 1u;
-			if (!values.gvv(System.Math.Max(values.__n9e934420c4a5796183e6a002(), required), 0d)) {
+			if (!values.gvv(System.Math.Max(values.GetLength(), required), 0d)) {
 				return false;
 			}
 			if (!BitPatcher.eur(values, indices, selected)) {
 				return false;
 			}
-			head = values.gvy(0u, selected.__n9e934420c4a5796183e6a002());
+			head = values.gvy(0u, selected.GetLength());
 			BitPatcher.CopyOver(selected, head);
 			return true;
 		}
