@@ -338,40 +338,40 @@ namespace devDept.Eyeshot.Translators
 				{
 					result = ConvertCompositeCurve(l0582);
 				}
-				else if (ifcCurve is IIfcTrimmedCurve l0409)
+				else if (ifcCurve is IIfcTrimmedCurve trimmedCurve)
 				{
-					var l0584 = ConvertCurve(l0409.BasisCurve, false, null, null);
-					if (l0584 != null)
+					var basisCurve = ConvertCurve(trimmedCurve.BasisCurve, false, null, null);
+					if (basisCurve != null)
 					{
-						ReadTrimmingValues(l0409.Trim1, out double l05840, out IIfcCartesianPoint l05841);
-						ReadTrimmingValues(l0409.Trim2, out double l05842, out IIfcCartesianPoint l05843);
+						ReadTrimmingValues(trimmedCurve.Trim1, out double parameter1, out IIfcCartesianPoint point1);
+						ReadTrimmingValues(trimmedCurve.Trim2, out double parameter2, out IIfcCartesianPoint point2);
 						// The parameter path is used unless Cartesian trimming is preferred; a
 						// value of -1 or below from ReadTrimmingValues also makes it fall back to
 						// the trimming points.
-						if (l0409.MasterRepresentation != IfcTrimmingPreference.CARTESIAN && l05840 > -1)
+						if (trimmedCurve.MasterRepresentation != IfcTrimmingPreference.CARTESIAN && parameter1 > -1)
 						{
-							double l0587 = ParameterToLength(l0584, l05840);
-							double l0588 = ParameterToLength(l0584, l05842);
-							if (l0409.SenseAgreement.Value)
+							double start = ParameterToLength(basisCurve, parameter1);
+							double end = ParameterToLength(basisCurve, parameter2);
+							if (trimmedCurve.SenseAgreement.Value)
 							{
-								l0584.SubCurve(l0587, l0588, out result);
+								basisCurve.SubCurve(start, end, out result);
 								// When start exceeds end on a closed conic, a full turn (2π) is
 								// subtracted from the start to retry the span across the seam.
-								if (result == null && l0587 > l0588 && (l0584 is Entities.Circle || l0584 is Entities.Ellipse))
+								if (result == null && start > end && (basisCurve is Entities.Circle || basisCurve is Entities.Ellipse))
 								{
-									l0587 -= Math.PI * 2;
-									l0584.SubCurve(l0587, l0588, out result);
+									start -= Math.PI * 2;
+									basisCurve.SubCurve(start, end, out result);
 								}
 							}
 							else
 							{
-								l0584.SubCurve(l0588, l0587, out result);
-								if (result == null && l0588 > l0587)
+								basisCurve.SubCurve(end, start, out result);
+								if (result == null && end > start)
 								{
-									if (l0584 is Entities.Circle || l0584 is Entities.Ellipse)
+									if (basisCurve is Entities.Circle || basisCurve is Entities.Ellipse)
 									{
-										l0588 -= Math.PI * 2;
-										l0584.SubCurve(l0588, l0587, out result);
+										end -= Math.PI * 2;
+										basisCurve.SubCurve(end, start, out result);
 									}
 								}
 								if (result != null)
@@ -380,90 +380,90 @@ namespace devDept.Eyeshot.Translators
 						}
 						else
 						{
-							var l0841 = ToPoint3D(l05841);
-							var l0842 = ToPoint3D(l05843);
-							if (l0409.SenseAgreement.Value)
-								l0584.SubCurve(l0841, l0842, out result);
+							var startPoint = ToPoint3D(point1);
+							var endPoint = ToPoint3D(point2);
+							if (trimmedCurve.SenseAgreement.Value)
+								basisCurve.SubCurve(startPoint, endPoint, out result);
 							else
 							{
 								// On an open curve the points are taken in forward order and the
 								// result is reversed instead.
-								if (l0584.IsClosed)
-									l0584.SubCurve(l0842, l0841, out result);
+								if (basisCurve.IsClosed)
+									basisCurve.SubCurve(endPoint, startPoint, out result);
 								else
-									l0584.SubCurve(l0841, l0842, out result);
+									basisCurve.SubCurve(startPoint, endPoint, out result);
 								result.Reverse();
 							}
 							// A near-zero line result is rebuilt from the two trimming points
 							// projected onto the basis line.
-							if (l0584 is Entities.Line && result.Length() < 1e-12)
+							if (basisCurve is Entities.Line && result.Length() < 1e-12)
 							{
-								l0584.Project(l0841, out double l0591);
-								l0584.Project(l0842, out double l0593);
-								result = new Entities.Line(l0584.PointAt(l0591), l0584.PointAt(l0593));
+								basisCurve.Project(startPoint, out double startParameter);
+								basisCurve.Project(endPoint, out double endParameter);
+								result = new Entities.Line(basisCurve.PointAt(startParameter), basisCurve.PointAt(endParameter));
 							}
 						}
 					}
 				}
-				else if (ifcCurve is IIfcIndexedPolyCurve l0411)
+				else if (ifcCurve is IIfcIndexedPolyCurve polyCurve)
 				{
-					Geometry.Point3D[] l0595;
-					if (l0411.Points is IIfcCartesianPointList2D l0596)
+					Geometry.Point3D[] points;
+					if (polyCurve.Points is IIfcCartesianPointList2D pointList2D)
 					{
-						var l0597 = l0596.CoordList;
-						l0595 = new Geometry.Point3D[l0597.Count];
-						for (var l05970 = 0; l05970 < l0597.Count; l05970++)
+						var coordinates = pointList2D.CoordList;
+						points = new Geometry.Point3D[coordinates.Count];
+						for (var i = 0; i < coordinates.Count; i++)
 						{
-							l0595[l05970] = new Geometry.Point3D(l0597[l05970][0], l0597[l05970][1]);
+							points[i] = new Geometry.Point3D(coordinates[i][0], coordinates[i][1]);
 						}
 					}
 					else
 					{
-						var l0598 = ((IIfcCartesianPointList3D)l0411.Points).CoordList;
-						l0595 = new Geometry.Point3D[l0598.Count];
-						for (var l05970 = 0; l05970 < l0598.Count; l05970++)
+						var coordinates3D = ((IIfcCartesianPointList3D)polyCurve.Points).CoordList;
+						points = new Geometry.Point3D[coordinates3D.Count];
+						for (var i = 0; i < coordinates3D.Count; i++)
 						{
-							var l0599 = l0598[l05970];
-							l0595[l05970] = new Geometry.Point3D(l0599[0], l0599[1], l0599[2]);
+							var coordinate = coordinates3D[i];
+							points[i] = new Geometry.Point3D(coordinate[0], coordinate[1], coordinate[2]);
 						}
 					}
-					if (l0411.Segments != null && l0411.Segments.Count > 0)
+					if (polyCurve.Segments != null && polyCurve.Segments.Count > 0)
 					{
-						var l0601 = l0411.Segments;
-						var l0602 = new List<Entities.ICurve>(l0601.Count);
-						for (int l06020 = 0; l06020 < l0601.Count; l06020++)
+						var segments = polyCurve.Segments;
+						var curves = new List<Entities.ICurve>(segments.Count);
+						for (int j = 0; j < segments.Count; j++)
 						{
-							var l0603 = l0601[l06020];
-							if (l0603 is IfcLineIndex)
+							var segment = segments[j];
+							if (segment is IfcLineIndex)
 							{
-								var l0604 = ((IfcLineIndex)l0603).Value;
-								var l0605 = new Geometry.Point3D[l0604.Count];
-								for (int l0606 = 0; l0606 < l0604.Count; l0606++)
+								var indices = ((IfcLineIndex)segment).Value;
+								var segmentPoints = new Geometry.Point3D[indices.Count];
+								for (int k = 0; k < indices.Count; k++)
 								{
 									// Segment indices are 1-based into the point list.
-									l0605[l0606] = l0595[l0604[l0606] - 1];
+									segmentPoints[k] = points[indices[k] - 1];
 								}
-								if (l0605.Length == 2)
-									l0602.Add(new Entities.Line(l0605[0], (Geometry.Point3D)l0605[1].Clone()));
-								else if (l0605.Length > 1)
+								if (segmentPoints.Length == 2)
+									curves.Add(new Entities.Line(segmentPoints[0], (Geometry.Point3D)segmentPoints[1].Clone()));
+								else if (segmentPoints.Length > 1)
 								{
-									var l0780 = new Entities.LinearPath(Geometry.Utility.RemoveDuplicates(l0605));
-									l0602.Add(l0780);
+									var path = new Entities.LinearPath(Geometry.Utility.RemoveDuplicates(segmentPoints));
+									curves.Add(path);
 								}
 							}
 							else
 							{
-								var l0609 = ((IfcArcIndex)l0603).Value;
-								l0602.Add(new Entities.Arc(l0595[l0609[0] - 1], l0595[l0609[1] - 1], l0595[l0609[2] - 1], false));
+								var arcIndices = ((IfcArcIndex)segment).Value;
+								curves.Add(new Entities.Arc(points[arcIndices[0] - 1], points[arcIndices[1] - 1], points[arcIndices[2] - 1], false));
 							}
 						}
 						// A single segment is returned as is rather than wrapped in a composite
 						// curve.
-						result = l0602.Count <= 1 ? l0602[0] : (Entities.ICurve)new Entities.CompositeCurve(l0602);
+						result = curves.Count <= 1 ? curves[0] : (Entities.ICurve)new Entities.CompositeCurve(curves);
 					}
-					else if (l0595.Length > 1)
+					else if (points.Length > 1)
 					{
-						result = new Entities.LinearPath(Geometry.Utility.RemoveDuplicates(l0595));
+						result = new Entities.LinearPath(Geometry.Utility.RemoveDuplicates(points));
 					}
 				}
 				else if (ifcCurve is IIfcBSplineCurveWithKnots l0823)
