@@ -234,103 +234,103 @@ namespace devDept.Eyeshot.Translators
 			Entities.ICurve? result = null;
 			if (!entityCache.TryGetValue(ifcCurve.EntityLabel, out var cached))
 			{
-				if (ifcCurve is IfcClothoid l0402)
+				if (ifcCurve is IfcClothoid clothoid)
 				{
-					result = new ClothoidCurve(ReadPlacementPlane((IIfcPlacement)l0402.Position), l0402.ClothoidConstant);
+					result = new ClothoidCurve(ReadPlacementPlane((IIfcPlacement)clothoid.Position), clothoid.ClothoidConstant);
 				}
-				else if (ifcCurve is IIfcConic l0575)
+				else if (ifcCurve is IIfcConic conic)
 				{
-					var l0576 = ReadPlacementPlane((IIfcPlacement)l0575.Position);
-					if (l0575 is IIfcCircle l05760)
-						result = new Entities.Circle(l0576, l05760.Radius);
+					var plane = ReadPlacementPlane((IIfcPlacement)conic.Position);
+					if (conic is IIfcCircle circle)
+						result = new Entities.Circle(plane, circle.Radius);
 					else
 					{
-						var l05764 = (IIfcEllipse)l0575;
-						result = new Entities.Ellipse(l0576, l0576.Origin, l05764.SemiAxis1, l05764.SemiAxis2);
+						var ellipse = (IIfcEllipse)conic;
+						result = new Entities.Ellipse(plane, plane.Origin, ellipse.SemiAxis1, ellipse.SemiAxis2);
 					}
 				}
-				else if (ifcCurve is IIfcLine l0404)
+				else if (ifcCurve is IIfcLine line)
 				{
-					var l0578 = ToPoint3D(l0404.Pnt);
-					var l0579 = DirectionConverter.ToVector3D(l0404.Dir);
-					var l0580 = l0578 + l0579;
-					result = new Entities.Line(l0578, l0580);
+					var start = ToPoint3D(line.Pnt);
+					var direction = DirectionConverter.ToVector3D(line.Dir);
+					var end = start + direction;
+					result = new Entities.Line(start, end);
 				}
-				else if (ifcCurve is IIfcPolyline l0407)
+				else if (ifcCurve is IIfcPolyline polyline)
 				{
-					result = CreatePolylineCurve(l0407.Points, closed);
+					result = CreatePolylineCurve(polyline.Points, closed);
 				}
-				else if (ifcCurve is IfcCompositeCurve l0848)
+				else if (ifcCurve is IfcCompositeCurve compositeCurve)
 				{
 					// The segment type of the first segment decides how the whole composite is
 					// read.
-					if (l0848.Segments[0] is IfcCurveSegment)
+					if (compositeCurve.Segments[0] is IfcCurveSegment)
 					{
-						var l0850 = new Entities.CompositeCurve();
-						foreach (IfcCurveSegment l0854 in l0848.Segments)
+						var composite = new Entities.CompositeCurve();
+						foreach (IfcCurveSegment segment in compositeCurve.Segments)
 						{
-							var l0855 = ConvertCurve(l0854.ParentCurve, false, null, null);
-							if (l0855 != null)
+							var parentCurve = ConvertCurve(segment.ParentCurve, false, null, null);
+							if (parentCurve != null)
 							{
-								double l0856 = ResolveCurveParameter(l0855, l0854.SegmentStart);
-								double l0588 = ResolveCurveParameter(l0855, l0854.SegmentLength);
+								double segmentStart = ResolveCurveParameter(parentCurve, segment.SegmentStart);
+								double segmentLength = ResolveCurveParameter(parentCurve, segment.SegmentLength);
 								// A negative segment length means the parent curve is walked
 								// backwards: the curve is reversed and the start is mirrored into
 								// the reversed domain, or simply negated when the domain is
 								// infinite.
-								if (l0588 < 0.0)
+								if (segmentLength < 0.0)
 								{
-									l0855.Reverse();
-									if (l0855.Domain.Length == double.PositiveInfinity)
+									parentCurve.Reverse();
+									if (parentCurve.Domain.Length == double.PositiveInfinity)
 									{
-										l0856 = -l0856;
+										segmentStart = -segmentStart;
 									}
 									else
 									{
-										l0856 = l0855.Domain.Length - l0856;
+										segmentStart = parentCurve.Domain.Length - segmentStart;
 									}
-									l0588 = -l0588;
+									segmentLength = -segmentLength;
 								}
-								l0855.SubCurve(l0856, l0856 + l0588, out Entities.ICurve l0857);
-								var l0859 = ReadPlacementPlane(l0854.Placement);
-								((Entities.Entity)l0857).Rotate(Geometry.Vector3D.AngleBetween(l0859.AxisX, l0857.StartTangent), Geometry.Vector3D.Cross(l0857.StartTangent, l0859.AxisX), l0857.StartPoint);
-								((Entities.Entity)l0857).Translate(l0859.Origin.X - l0857.StartPoint.X, l0859.Origin.Y - l0857.StartPoint.Y, l0859.Origin.Z - l0857.StartPoint.Z);
-								l0850.CurveList.Add(l0857);
+								parentCurve.SubCurve(segmentStart, segmentStart + segmentLength, out Entities.ICurve piece);
+								var placement = ReadPlacementPlane(segment.Placement);
+								((Entities.Entity)piece).Rotate(Geometry.Vector3D.AngleBetween(placement.AxisX, piece.StartTangent), Geometry.Vector3D.Cross(piece.StartTangent, placement.AxisX), piece.StartPoint);
+								((Entities.Entity)piece).Translate(placement.Origin.X - piece.StartPoint.X, placement.Origin.Y - piece.StartPoint.Y, placement.Origin.Z - piece.StartPoint.Z);
+								composite.CurveList.Add(piece);
 							}
 						}
-						result = l0850;
+						result = composite;
 					}
 					else
 					{
-						result = ConvertCompositeCurve(l0848);
+						result = ConvertCompositeCurve(compositeCurve);
 					}
 					// For a gradient curve the converted segments give the height profile, with
 					// height in Y; base curve sample points are lifted by the profile height at
 					// the proportional length.
-					if (l0848 is IfcGradientCurve l0860)
+					if (compositeCurve is IfcGradientCurve gradientCurve)
 					{
-						var l0861 = result;
-						var l0862 = ConvertCurve(l0860.BaseCurve, false, null, null);
-						SplitCurvePoints(l0862, out IList<Geometry.Point3D> l0864, out var l0865);
-						double l0866 = l0862.Length();
-						double l0867 = l0861.Length();
-						int l0869 = l0864.Count();
-						for (int l0870 = 0; l0870 < l0869; l0870++)
+						var profile = result;
+						var baseCurve = ConvertCurve(gradientCurve.BaseCurve, false, null, null);
+						SplitCurvePoints(baseCurve, out IList<Geometry.Point3D> samplePoints, out var sampleLengths);
+						double baseLength = baseCurve.Length();
+						double profileLength = profile.Length();
+						int count = samplePoints.Count();
+						for (int i = 0; i < count; i++)
 						{
 							// Scales length along the base curve to length along the profile, e.g.
 							// 50 of 100 on a 200 profile samples at 100.
-							double l0871 = l0865[l0870] * (l0867 / l0866);
-							l0861.GetParamFromLength(l0871, out double l0872);
-							var l0873 = l0861.PointAt(l0872);
-							l0864[l0870].Z += l0873.Y;
+							double length = sampleLengths[i] * (profileLength / baseLength);
+							profile.GetParamFromLength(length, out double parameter);
+							var profilePoint = profile.PointAt(parameter);
+							samplePoints[i].Z += profilePoint.Y;
 						}
-						var l0874 = l0861.GetIndividualCurves()[l0861.GetIndividualCurves().Count() - 1];
-						var l0875 = l0862.GetIndividualCurves()[l0862.GetIndividualCurves().Count() - 1];
+						var lastProfileCurve = profile.GetIndividualCurves()[profile.GetIndividualCurves().Count() - 1];
+						var lastBaseCurve = baseCurve.GetIndividualCurves()[baseCurve.GetIndividualCurves().Count() - 1];
 						// The sampling does not include the end point, so the end of the base
 						// curve raised by the end height of the profile is added before
 						// interpolating a degree 3 curve.
-						l0864.Add(l0875.PointAt(l0875.Domain.High) + new Geometry.Point3D(0, 0, l0874.PointAt(l0874.Domain.High).Y));
-						result = Eyeshot.Entities.Curve.GlobalInterpolation(l0864, 3);
+						samplePoints.Add(lastBaseCurve.PointAt(lastBaseCurve.Domain.High) + new Geometry.Point3D(0, 0, lastProfileCurve.PointAt(lastProfileCurve.Domain.High).Y));
+						result = Eyeshot.Entities.Curve.GlobalInterpolation(samplePoints, 3);
 					}
 
 				}
