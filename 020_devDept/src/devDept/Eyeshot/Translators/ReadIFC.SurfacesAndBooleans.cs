@@ -75,7 +75,7 @@ namespace devDept.Eyeshot.Translators
             return new Entities.Brep.Edge(CreateEdgeCurve(input, sVertex.Item2, eVertex.Item2), sVertex.Item1, eVertex.Item1);
         }
 
-        private ICurve CreateEdgeCurve(IIfcEdge edge, Point3D s, Point3D e)
+        private ICurve CreateEdgeCurve(IIfcEdge edge, Point3D start, Point3D end)
         {
             ICurve curve;
 
@@ -83,19 +83,19 @@ namespace devDept.Eyeshot.Translators
             {
                 curve = ConvertCurve(edgeCurve.EdgeGeometry, false, null, null);
                 if (curve == null)
-                    return new Entities.Line((Point3D)s.Clone(), (Point3D)e.Clone());
+                    return new Entities.Line((Point3D)start.Clone(), (Point3D)end.Clone());
                 // Both vertex parameters are read from the full curve before any rebuild. They are
                 // only used by the circle and default branches.
-                curve.ClosestPointTo(s, out double u1);
-                curve.ClosestPointTo(e, out double u2);
+                curve.ClosestPointTo(start, out double u1);
+                curve.ClosestPointTo(end, out double u2);
                 // The edge geometry is clipped to the edge's own vertices only when its ends
                 // differ from them. Otherwise it is used as is.
-                if ((curve.StartPoint != s) || (curve.EndPoint != e))
+                if ((curve.StartPoint != start) || (curve.EndPoint != end))
                 {
                     switch (curve)
                     {
                         case Entities.Line _:
-                            curve = new Entities.Line((Point3D)s.Clone(), (Point3D)e.Clone());
+                            curve = new Entities.Line((Point3D)start.Clone(), (Point3D)end.Clone());
                             break;
                         case Entities.Circle circle:
                             {
@@ -129,7 +129,7 @@ namespace devDept.Eyeshot.Translators
                 }
             }
             else
-                curve = new Entities.Line((Point3D)s.Clone(), (Point3D)e.Clone());
+                curve = new Entities.Line((Point3D)start.Clone(), (Point3D)end.Clone());
 
             return curve;
         }
