@@ -485,17 +485,17 @@ namespace devDept.Eyeshot.Translators
             return dev;
         }
 
-        private static double ComputeDeviation(IList<Point3D> bb)
+        private static double ComputeDeviation(IList<Point3D> points)
         {
-            Utility.ComputeBoundingBox(bb, out var bbMin, out var bbMax);
+            Utility.ComputeBoundingBox(points, out var bbMin, out var bbMax);
             var bbd = new Size3D(bbMin, bbMax);
             // For example, a box diagonal of 50 gives a deviation of 0.5.
             return bbd.Diagonal / 100.0;
         }
 
-        private static double ComputeDeviation(ICurve c)
+        private static double ComputeDeviation(ICurve curve)
         {
-            return ComputeDeviation(((Entity)c).EstimateBoundingBox());
+            return ComputeDeviation(((Entity)curve).EstimateBoundingBox());
         }
 
         private double ComputeToleranceFromVertices(Entity mesh)
