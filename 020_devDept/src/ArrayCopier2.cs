@@ -7,14 +7,14 @@ using System;
 internal static class ArrayCopier2
 {
     /// <summary>Sets the first count items to value.</summary>
-    public static void ore<T>(T value, T[] items, uint count)
+    public static void Fill<T>(T value, T[] items, uint count)
     {
         for (uint index = 0u; index < count; index++)
             items[index] = value;
     }
 
     /// <summary>Sets count edges from start on to value.</summary>
-    public static void ore(EdgeKey value, uint start, Slice items, uint count)
+    public static void Fill(EdgeKey value, uint start, Slice items, uint count)
     {
         for (uint index = 0u; index < count; index++)
             items[start + index] = value;

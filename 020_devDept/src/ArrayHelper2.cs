@@ -9,6 +9,6 @@ internal sealed class ArrayHelper2
     /// </summary>
     public static void CopyItems(Options[] items, Options value)
     {
-        ArrayCopier2.ore(value, items, (uint)items.Length);
+        ArrayCopier2.Fill(value, items, (uint)items.Length);
     }
 }

@@ -8,7 +8,7 @@ using System;
 internal static class BitPatcher
 {
     /// <summary>Copies count indices from the collector to the array.</summary>
-    public static void etb(uint sourceStart, ElementCollector source, uint targetStart, uint[] target, uint count)
+    public static void Copy(uint sourceStart, ElementCollector source, uint targetStart, uint[] target, uint count)
     {
         for (uint index = 0u; index < count; index++)
             target[targetStart + index] = source[sourceStart + index];
@@ -18,21 +18,21 @@ internal static class BitPatcher
     /// Copies count indices between collectors, the first first, so a copy down inside one store is
     /// safe.
     /// </summary>
-    public static void etb(uint sourceStart, ElementCollector source, uint targetStart, ElementCollector target, uint count)
+    public static void Copy(uint sourceStart, ElementCollector source, uint targetStart, ElementCollector target, uint count)
     {
         for (uint index = 0u; index < count; index++)
             target[targetStart + index] = source[sourceStart + index];
     }
 
     /// <summary>Copies count cells between matrices.</summary>
-    public static void etb(uint sourceStart, UIntMatrix source, uint targetStart, UIntMatrix target, uint count)
+    public static void Copy(uint sourceStart, UIntMatrix source, uint targetStart, UIntMatrix target, uint count)
     {
         for (uint index = 0u; index < count; index++)
             target[targetStart + index] = source[sourceStart + index];
     }
 
     /// <summary>Copies count values from the store to the array.</summary>
-    public static void etb(uint sourceStart, CopyMode source, uint targetStart, double[] target, uint count)
+    public static void Copy(uint sourceStart, CopyMode source, uint targetStart, double[] target, uint count)
     {
         for (uint index = 0u; index < count; index++)
             target[targetStart + index] = source[sourceStart + index];
@@ -130,7 +130,7 @@ internal static class BitPatcher
     }
 
     /// <summary>The vector from start to end, into target.</summary>
-    public static void ett(double[] start, double[] end, double[] target)
+    public static void VectorBetween(double[] start, double[] end, double[] target)
     {
         for (int index = 0; index < target.Length; index++)
             target[index] = end[index] - start[index];
@@ -167,7 +167,7 @@ internal static class BitPatcher
     }
 
     /// <summary>The dot product.</summary>
-    public static double euw(double[] a, double[] b)
+    public static double Dot(double[] a, double[] b)
     {
         double sum = 0.0;
         for (int index = 0; index < a.Length; index++)

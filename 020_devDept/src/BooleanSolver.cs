@@ -252,16 +252,16 @@ internal sealed partial class BooleanSolver
                     {
                         this.visitedPairs.Add(new ValueTuple<uint, uint>(current, other));
                         LoopRecord otherLoop = this.GetLoop(other);
-                        workspace.isf.Clear();
+                        workspace.Crossings.Clear();
                         workspace.Overlaps.Clear();
                         IntersectionTester.ged(loop.mwz, otherLoop.mwz, bounds, workspace);
-                        if (workspace.isf.Count != 0)
+                        if (workspace.Crossings.Count != 0)
                         {
                             this.pairings.Add(new BooleanSolver.Pairing());
                             BooleanSolver.Pairing pairing = this.pairings[this.pairings.Count - 1];
                             pairing.FirstLoop = current;
                             pairing.SecondLoop = other;
-                            foreach (IntersectionTester hit in workspace.isf)
+                            foreach (IntersectionTester hit in workspace.Crossings)
                             {
                                 pairing.Links.Add(new BooleanSolver.PairLink(hit, false));
                             }

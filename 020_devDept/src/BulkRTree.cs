@@ -503,7 +503,7 @@ internal class TriangleAngleSolver : AngleEvaluator
 		double numerator = BitPatcher.TripleProduct(0u, firstVector, 0u, secondVector, 0u, thirdVector);
 		BitPatcher.etc(secondVector, thirdVector);
 		BitPatcher.etc(firstVector, secondVector);
-		double denominator = BitPatcher.euw(secondVector, thirdVector);
+		double denominator = BitPatcher.Dot(secondVector, thirdVector);
 		// The result is twice the atan2 of a scalar triple product over a dot-based term, computed
 		// from three vectors taken relative to origin.
 		return 2.0 * System.Math.Atan2(numerator, denominator);

@@ -4,13 +4,13 @@
 /// </summary>
 internal struct ChainPoint
 {
-    public long jkx;
+    public long X;
 
-    public long jky;
+    public long Y;
 
     public ChainPoint(long x, long y)
     {
-        jkx = x;
-        jky = y;
+        X = x;
+        Y = y;
     }
 }

@@ -45,7 +45,7 @@ internal sealed class ElementIntegrator
 			endVertex = triangle.VertexAt((side + 1u) % 3u);
 			buffers.ReadSize(startVertex, first);
 			buffers.ReadSize(endVertex, second);
-			BitPatcher.ett(frame.GetPointAt(startVertex), frame.GetPointAt(endVertex), edge);
+			BitPatcher.VectorBetween(frame.GetPointAt(startVertex), frame.GetPointAt(endVertex), edge);
 			double length = ArrayCopier2.Normalize(edge);
 			sum += length * (options.ulr() + first.ulr() + second.ulr());
 			if (factor < 1.0)

@@ -49,7 +49,7 @@ internal sealed class GeometryConverter
         {
             double x;
             double y;
-            grid.ScaleToWorld(node.Value.jkx, node.Value.jky, out x, out y);
+            grid.ScaleToWorld(node.Value.X, node.Value.Y, out x, out y);
             coordinates.Add(new NetTopologySuite.Geometries.Coordinate(x, y));
         }
         if (coordinates.Count == 0) return System.Array.Empty<NetTopologySuite.Geometries.Coordinate>();

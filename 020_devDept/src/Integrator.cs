@@ -17,7 +17,7 @@ internal sealed class Integrator
         for (uint corner = 1u; corner < 4u; corner++)
         {
             edges[corner - 1u] = new double[3];
-            BitPatcher.ett(origin, frame.PointAt(elements[id + corner]), edges[corner - 1u]);
+            BitPatcher.VectorBetween(origin, frame.PointAt(elements[id + corner]), edges[corner - 1u]);
         }
         return Math.Abs(BitPatcher.TripleProduct(0u, edges[0], 0u, edges[1], 0u, edges[2])) / 6.0;
     }

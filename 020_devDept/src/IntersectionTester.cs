@@ -35,7 +35,7 @@ internal sealed class IntersectionTester
     /// <summary>The crossings and common stretches of two loops, into a BooleanSolver's reused lists.</summary>
     internal static void ged(Contour3 first, Contour3 second, Graph firstIndex, BooleanSolver.Workspace workspace)
     {
-        ged(first, second, firstIndex, workspace.isf, workspace.Overlaps);
+        ged(first, second, firstIndex, workspace.Crossings, workspace.Overlaps);
     }
 
     /// <summary>

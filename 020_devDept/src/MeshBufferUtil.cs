@@ -2,7 +2,7 @@ internal sealed class MeshBufferUtil
 {
 	public static void Fill(uint[] values, uint value)
 	{
-		ArrayCopier2.ore(value, values, (uint)values.Length);
+		ArrayCopier2.Fill(value, values, (uint)values.Length);
 	}
 
 	/// <summary>
@@ -25,7 +25,7 @@ internal sealed class MeshBufferUtil
 	public static uint[] CopyFromBuffer(uint start, ElementCollector collector, uint count)
 	{
 		uint[] array = new uint[(int)count];
-		BitPatcher.etb(start, collector, 0u, array, count);
+		BitPatcher.Copy(start, collector, 0u, array, count);
 		return array;
 	}
 }

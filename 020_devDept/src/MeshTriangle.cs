@@ -44,8 +44,8 @@ internal sealed class MeshTriangle
     {
         double[] u = new double[3];
         double[] v = new double[3];
-        BitPatcher.ett(Point3(frame, vertices[0]), Point3(frame, vertices[1]), u);
-        BitPatcher.ett(Point3(frame, vertices[0]), Point3(frame, vertices[2]), v);
+        BitPatcher.VectorBetween(Point3(frame, vertices[0]), Point3(frame, vertices[1]), u);
+        BitPatcher.VectorBetween(Point3(frame, vertices[0]), Point3(frame, vertices[2]), v);
         normal[0] = u[1] * v[2] - u[2] * v[1];
         normal[1] = u[2] * v[0] - u[0] * v[2];
         normal[2] = u[0] * v[1] - u[1] * v[0];

@@ -207,7 +207,7 @@ internal class ModelSource2
         uint width = (uint)Bits.BoundaryDefaults.NBR_BOUNDARIES;
         rows.SetSize(width, elementIds.Length());
         for (uint index = 0u; index < elementIds.Length(); index++)
-            BitPatcher.etb(Elements.IdAt(elementIds.ValueAt(index)), Elements, rows.RowOffset(index), rows, width);
+            BitPatcher.Copy(Elements.IdAt(elementIds.ValueAt(index)), Elements, rows.RowOffset(index), rows, width);
     }
 
     /// <summary>
@@ -243,7 +243,7 @@ internal class ModelSource2
             active[(int)oldIds.ValueAt(index)] = false;
         for (uint row = 0u; row < rows.ElementCount(); row++)
         {
-            BitPatcher.etb(rows.RowOffset(row), rows, Elements.IdAt(first + row), Elements, width);
+            BitPatcher.Copy(rows.RowOffset(row), rows, Elements.IdAt(first + row), Elements, width);
             qualities.SetAt(first + row, rowQualities.ValueAt(row));
             active.Add(true);
             newIds.Append(first + row);

@@ -158,7 +158,7 @@ internal sealed class PathFinder
 					}
 					if (kept < row)
 					{
-						BitPatcher.etb(rowStart, boundary, target, boundary, stride);
+						BitPatcher.Copy(rowStart, boundary, target, boundary, stride);
 					}
 					target += stride;
 					kept++;
@@ -190,7 +190,7 @@ internal sealed class PathFinder
 							}
 							if (kept < row)
 							{
-								BitPatcher.etb(rowStart, boundary, target, boundary, stride);
+								BitPatcher.Copy(rowStart, boundary, target, boundary, stride);
 							}
 							target += stride;
 							kept++;

@@ -336,7 +336,7 @@ internal sealed class Slice
         uint start = GetStartIndex();
         if (result && size > oldCount)
         {
-            ArrayCopier2.ore(value, start + oldCount, this, size - oldCount);
+            ArrayCopier2.Fill(value, start + oldCount, this, size - oldCount);
         }
         return result;
     }

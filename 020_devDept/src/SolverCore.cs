@@ -45,7 +45,7 @@ internal static class SolverCore
             // Rodrigues: v cos a + (k x v) sin a + k (k . v)(1 - cos a).
             double a = angle * step / count;
             double cos = Math.Cos(a), sin = Math.Sin(a);
-            double dot = BitPatcher.euw(axisDirection, offset);
+            double dot = BitPatcher.Dot(axisDirection, offset);
             double[] cross =
             {
                 axisDirection[1] * offset[2] - axisDirection[2] * offset[1],

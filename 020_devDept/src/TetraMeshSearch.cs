@@ -130,10 +130,10 @@ internal sealed class TetraMeshSearch
         for (uint corner = 1u; corner < 4u; corner++)
         {
             edges[corner - 1u] = new double[3];
-            BitPatcher.ett(origin, frame.PointAt(elements[offset + corner]), edges[corner - 1u]);
+            BitPatcher.VectorBetween(origin, frame.PointAt(elements[offset + corner]), edges[corner - 1u]);
         }
         double[] target = new double[3];
-        BitPatcher.ett(origin, point, target);
+        BitPatcher.VectorBetween(origin, point, target);
         double determinant = BitPatcher.TripleProduct(0u, edges[0], 0u, edges[1], 0u, edges[2]);
         if (determinant == 0.0)
             return false;

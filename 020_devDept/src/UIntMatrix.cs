@@ -90,7 +90,7 @@ internal sealed class UIntMatrix
 	/// </summary>
 	public UIntMatrix CopyFrom(UIntMatrix source)
 	{
-		BitPatcher.etb(0u, source, 0u, this, width * height);
+		BitPatcher.Copy(0u, source, 0u, this, width * height);
 		return this;
 	}
 
