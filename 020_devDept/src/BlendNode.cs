@@ -11,7 +11,7 @@ internal sealed class BlendNode : EntryBase
     private readonly Dictionary<int, EntryBase> entries;
 
     internal BlendNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         this.entries = entries;
         data.GetIntegers(0, ref unitIds);

@@ -12,10 +12,10 @@ internal sealed partial class BlockReferenceLink : EntryBase
 
 	private string label;
 
-	internal BlockReferenceLink(ObjectData a, Dictionary<int, EntryBase> b, ref int c, bool d) : base(a.qmi, a.qmh, string.Empty, b, ref c, d)
+	internal BlockReferenceLink(ObjectData a, Dictionary<int, EntryBase> b, ref int c, bool d) : base(a.Index, a.Name, string.Empty, b, ref c, d)
 	{
-		referenceId = a.qmz(0, 0);
-		label = a.qmw(0);
+		referenceId = a.GetInteger(0, 0);
+		label = a.GetString(0);
 	}
 
 	internal override void ResolveReferences(Dictionary<int, EntryBase> a, bool b)

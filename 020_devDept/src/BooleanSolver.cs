@@ -210,14 +210,14 @@ internal sealed partial class BooleanSolver
         foreach (LoopRecord loop in this.outerLoops)
         {
             Graph bounds = loop.mxa;
-            this.index.twx(bounds.twt(), bounds.twu(), bounds.twv(), bounds.tww());
+            this.index.Add(bounds.BoundsMinX(), bounds.BoundsMinY(), bounds.BoundsMaxX(), bounds.BoundsMaxY());
         }
         foreach (LoopRecord loop2 in this.innerLoops)
         {
             Graph bounds2 = loop2.mxa;
-            this.index.twx(bounds2.twt(), bounds2.twu(), bounds2.twv(), bounds2.tww());
+            this.index.Add(bounds2.BoundsMinX(), bounds2.BoundsMinY(), bounds2.BoundsMaxX(), bounds2.BoundsMaxY());
         }
-        this.index.twy();
+        this.index.Build();
     }
 
     /// <summary>
@@ -241,7 +241,7 @@ internal sealed partial class BooleanSolver
             LoopRecord loop = this.GetLoop(current);
             Graph bounds = loop.mxa;
             this.candidates.Clear();
-            this.index.txb(bounds.twt(), bounds.twu(), bounds.twv(), bounds.tww(), this.candidates, this.scratch);
+            this.index.Search(bounds.BoundsMinX(), bounds.BoundsMinY(), bounds.BoundsMaxX(), bounds.BoundsMaxY(), this.candidates, this.scratch);
             foreach (uint other in this.candidates)
             {
                 if (current != other)

@@ -216,7 +216,7 @@ internal static class BoundaryEvaluator
     {
         double reach = offset - Tolerance;
         List<uint> near = new List<uint>();
-        index.txb(point.X() - offset, point.Y() - offset, point.X() + offset, point.Y() + offset, near, scratch);
+        index.Search(point.X() - offset, point.Y() - offset, point.X() + offset, point.Y() + offset, near, scratch);
         int count = (int)contour.VertexCount();
         foreach (uint segment in near)
         {

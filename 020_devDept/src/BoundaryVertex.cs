@@ -10,8 +10,8 @@ internal class BoundaryVertex : Point2D3
 
     internal BoundaryVertex(double x, double y)
     {
-        hyz = x;
-        hza = y;
+        this.x = x;
+        this.y = y;
     }
 
     internal BoundaryVertex(double x, double y, int marker) : this(x, y)
@@ -19,9 +19,9 @@ internal class BoundaryVertex : Point2D3
         this.marker = marker;
     }
 
-    internal double GetX() => hyz;
+    internal double GetX() => x;
 
-    internal double GetY() => hza;
+    internal double GetY() => y;
 
     /// <summary>The index in the mesh's vertex list.</summary>
     internal int Id => index;

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 
 /// <summary>
-/// Orders points by the value hbj gives relative to a fixed origin, smallest first. Equal values
+/// Orders points by the value DistanceTo gives relative to a fixed origin, smallest first. Equal values
 /// compare as 0.
 /// </summary>
 internal sealed class BpmComparer : System.Collections.Generic.IComparer<QueryPoint>
@@ -17,14 +17,14 @@ internal sealed class BpmComparer : System.Collections.Generic.IComparer<QueryPo
 
     public int Compare(QueryPoint left, QueryPoint right)
     {
-        // hbj is evaluated again for each comparison, so it is called up to four times per
+        // DistanceTo is evaluated again for each comparison, so it is called up to four times per
         // Compare.
-        if (origin.hbj(left) > origin.hbj(right))
+        if (origin.DistanceTo(left) > origin.DistanceTo(right))
         {
             return 1;
         }
 
-        if (origin.hbj(left) < origin.hbj(right))
+        if (origin.DistanceTo(left) < origin.DistanceTo(right))
         {
             return -1;
         }

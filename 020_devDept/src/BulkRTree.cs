@@ -544,8 +544,8 @@ internal sealed class ToolpathStep : ToolpathBase
 		// The search half-width sits just below the kernel's radius so that boxes touching exactly
 		// at the edge are not returned.
 		double tolerance = GeometryKernel.GetTolerance() - 1E-12;
-		devDept.Geometry.Interval interval = new devDept.Geometry.Interval(point.hbc - tolerance, point.hbc + tolerance);
-		devDept.Geometry.Interval interval2 = new devDept.Geometry.Interval(point.hbd - tolerance, point.hbd + tolerance);
+		devDept.Geometry.Interval interval = new devDept.Geometry.Interval(point.X - tolerance, point.X + tolerance);
+		devDept.Geometry.Interval interval2 = new devDept.Geometry.Interval(point.Y - tolerance, point.Y + tolerance);
 		BoundingBox box = new BoundingBox
 		{
 			MinX = interval.Low,
@@ -556,8 +556,8 @@ internal sealed class ToolpathStep : ToolpathBase
 		// When a query box is set, the search window is clipped to it on both axes.
 		if (queryBox != null)
 		{
-			devDept.Geometry.Interval xLimits = new devDept.Geometry.Interval(queryBox.sfx.hbc, queryBox.sfw.hbc);
-			devDept.Geometry.Interval yLimits = new devDept.Geometry.Interval(queryBox.sfx.hbd, queryBox.sfw.hbd);
+			devDept.Geometry.Interval xLimits = new devDept.Geometry.Interval(queryBox.Min.X, queryBox.Max.X);
+			devDept.Geometry.Interval yLimits = new devDept.Geometry.Interval(queryBox.Min.Y, queryBox.Max.Y);
 			devDept.Geometry.Interval interval3 = devDept.Geometry.Interval.Intersection(interval, xLimits);
 			devDept.Geometry.Interval interval4 = devDept.Geometry.Interval.Intersection(interval2, yLimits);
 			box = new BoundingBox
@@ -574,14 +574,14 @@ internal sealed class ToolpathStep : ToolpathBase
 		// the point rejects. Everything after it ranks lower.
 		list.Sort(delegate(CandidateTriangle p, CandidateTriangle q)
 		{
-			return q.Triangle.Box.sfw.hbe.CompareTo(p.Triangle.Box.sfw.hbe);
+			return q.Triangle.Box.Max.Z.CompareTo(p.Triangle.Box.Max.Z);
 		});
 		devDept.Geometry.Point3D[] vertices = geometry.GetVertices(activeSetup);
 		System.Collections.Generic.List<CandidateTriangle>.Enumerator enumerator = list.GetEnumerator();
 		while (enumerator.MoveNext())
 		{
 			CandidateTriangle current = enumerator.Current;
-			if (!point.uuw(current.Triangle))
+			if (!point.IsBelow(current.Triangle))
 			{
 				break;
 			}

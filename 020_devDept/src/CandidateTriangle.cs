@@ -13,6 +13,6 @@ internal sealed class CandidateTriangle : IStyled
 
     public BoundingBox GetStyle()
     {
-        return new BoundingBox(Triangle.Box.sfx.X, Triangle.Box.sfx.Y, Triangle.Box.sfw.X, Triangle.Box.sfw.Y);
+        return new BoundingBox(Triangle.Box.Min.X, Triangle.Box.Min.Y, Triangle.Box.Max.X, Triangle.Box.Max.Y);
     }
 }

@@ -77,15 +77,15 @@ internal sealed class CircularProfile : CollisionTester
         ContactSurface contact = new ContactSurface(origin, stretched, radius, FlatHalfWidth, axis, normal);
         if (contact.FindContactPoints(sweep))
         {
-            Vector33 firstPoint = contact.udh();
-            Vector33 secondPoint = contact.udi();
+            Vector33 firstPoint = contact.FirstPoint();
+            Vector33 secondPoint = contact.SecondPoint();
             Hit p = new Hit(firstPoint.ProjectOntoLine(start, direction));
             Hit q = new Hit(secondPoint.ProjectOntoLine(start, direction));
             p.jpu = PickType.EDGE_POS;
             q.jpu = PickType.EDGE_POS;
             // Margin equals Radius2, so both centers are lowered by one corner radius before ParameterOf.
-            Vector33 firstCenter = contact.udj() - new Vector33(0.0, 0.0, Margin);
-            Vector33 secondCenter = contact.udk() - new Vector33(0.0, 0.0, Margin);
+            Vector33 firstCenter = contact.FirstOffsetPoint() - new Vector33(0.0, 0.0, Margin);
+            Vector33 secondCenter = contact.SecondOffsetPoint() - new Vector33(0.0, 0.0, Margin);
             double firstParam = sweep.ParameterOf(firstCenter);
             double secondParam = sweep.ParameterOf(secondCenter);
             // Separate ifs let the second hit reach path even when the first one was accepted.
@@ -136,14 +136,14 @@ internal sealed class CircularProfile : CollisionTester
         ContactSurface contact = new ContactSurface(origin, stretched, radius, FlatHalfWidth, axis, normal);
         if (contact.FindContactPoints(sweep))
         {
-            Vector33 firstPoint = contact.udh();
-            Vector33 secondPoint = contact.udi();
+            Vector33 firstPoint = contact.FirstPoint();
+            Vector33 secondPoint = contact.SecondPoint();
             Hit verline = new Hit(firstPoint.ProjectOntoLine(start, direction));
             Hit verline2 = new Hit(secondPoint.ProjectOntoLine(start, direction));
             verline.jpu = PickType.EDGE_POS;
             verline2.jpu = PickType.EDGE_POS;
-            Vector33 firstCenter = contact.udj() - new Vector33(0.0, 0.0, Margin);
-            Vector33 secondCenter = contact.udk() - new Vector33(0.0, 0.0, Margin);
+            Vector33 firstCenter = contact.FirstOffsetPoint() - new Vector33(0.0, 0.0, Margin);
+            Vector33 secondCenter = contact.SecondOffsetPoint() - new Vector33(0.0, 0.0, Margin);
             double first = sweep.ParameterOf(firstCenter);
             double second = sweep.ParameterOf(secondCenter);
             firstParam = first;
@@ -171,9 +171,9 @@ internal sealed class CircularProfile : CollisionTester
         double angle = Math.Atan(direction.Z / direction.X);
         double stretched = Math.Abs(Radius2 / Math.Sin(angle));
         FrameBase frame = new FrameBase(new Vector33(0.0, start.Y, 0.0), stretched, radius, FlatHalfWidth);
-        frame.uda();
-        frame.udf(start, direction);
-        return new ValueTuple<double, double>(frame.udg().ProjectOntoLine(start, direction).X, frame.udq() - Radius2);
+        frame.FindContacts();
+        frame.PlaceOnEdge(start, direction);
+        return new ValueTuple<double, double>(frame.ContactPoint().ProjectOntoLine(start, direction).X, frame.CenterHeight() - Radius2);
     }
 
     /// <summary>

@@ -49,24 +49,24 @@ internal class CollisionTester : IDisposable
 	}
 	/// <summary>
 	/// XY-only overlap of the triangle's bounding box with a square of half-width Tolerance around
-	/// the point. Z is ignored. The box is read with sfw as the upper corner and sfx as the lower
+	/// the point. Z is ignored. The box is read with Max as the upper corner and Min as the lower
 	/// one.
 	/// </summary>
 	public bool OverlapsTriangleBox(Vector33 point, SpatialItem item)
 	{
-		if (item.Box.sfw.X < point.X - Tolerance)
+		if (item.Box.Max.X < point.X - Tolerance)
 		{
 			return false;
 		}
-		if (item.Box.sfx.X > point.X + Tolerance)
+		if (item.Box.Min.X > point.X + Tolerance)
 		{
 			return false;
 		}
-		if (item.Box.sfw.Y < point.Y - Tolerance)
+		if (item.Box.Max.Y < point.Y - Tolerance)
 		{
 			return false;
 		}
-		if (item.Box.sfx.Y > point.Y + Tolerance)
+		if (item.Box.Min.Y > point.Y + Tolerance)
 		{
 			return false;
 		}
@@ -146,7 +146,7 @@ internal class CollisionTester : IDisposable
 				// The reported height is the vertex Z lowered by the profile offset at that radial
 				// distance. The query decides whether to keep it, so the result is true only if at
 				// least one hit was accepted.
-				if (query.uuv(point3D.Z - GetRadiusOffset(distance), hit))
+				if (query.Lift(point3D.Z - GetRadiusOffset(distance), hit))
 				{
 					result = true;
 				}
@@ -192,7 +192,7 @@ internal class CollisionTester : IDisposable
 		if (MathUtil.IsNearZero(normal.X) && MathUtil.IsNearZero(normal.Y))
 		{
 			flatHit = new Hit(query.X, query.Y, origin.Z, PickType.FACET);
-			return query.uuu(flatHit.Z, flatHit, triangle, vertices);
+			return query.LiftOnFacet(flatHit.Z, flatHit, triangle, vertices);
 		}
 		// NormalLength is used here as the normal's length. nx and ny are unit components scaled by Slope,
 		// while Skew multiplies the raw normal.
@@ -210,7 +210,7 @@ internal class CollisionTester : IDisposable
 		hit.jpu = PickType.FACET;
 		// Skew lifts the height along the normal's Z, and Margin lowers the reported tool height.
 		double intersect = hit.Z + offsetZ - Margin;
-		return query.uuu(intersect, hit, triangle, vertices);
+		return query.LiftOnFacet(intersect, hit, triangle, vertices);
 	}
 	/// <summary>
 	/// For each non-degenerate edge whose infinite XY line lies within Tolerance of the query, the
@@ -261,7 +261,7 @@ internal class CollisionTester : IDisposable
 	}
 	/// <summary>
 	/// Facet contact takes precedence. Vertices and edges are tested only when the facet test
-	/// reports nothing, and edges only when the query accepts the triangle through uuw.
+	/// reports nothing, and edges only when the query accepts the triangle through IsBelow.
 	/// </summary>
 	public bool TestTriangle(QueryPoint query, SpatialItem triangle, Point3D[] vertices)
 	{
@@ -271,7 +271,7 @@ internal class CollisionTester : IDisposable
 		if (!facetHit)
 		{
 			vertexHit = TestVertexHits(query, triangle, vertices);
-			if (query.uuw(triangle))
+			if (query.IsBelow(triangle))
 			{
 				edgeHit = TestEdgeHits(query, triangle, vertices);
 			}
@@ -285,7 +285,7 @@ internal class CollisionTester : IDisposable
 		{
 			// The vertices argument is null here, so this path depends on TestTriangle and its
 			// overrides accepting a null vertex array.
-			if (query.uuw(item) && TestTriangle(query, item, null))
+			if (query.IsBelow(item) && TestTriangle(query, item, null))
 			{
 				result = true;
 			}
@@ -302,8 +302,8 @@ internal class CollisionTester : IDisposable
 		bool vertexHit;
 		bool facetHit;
 		bool edgeHit;
-		Vector33 min = triangle.Box.sfx;
-		Vector33 max = triangle.Box.sfw;
+		Vector33 min = triangle.Box.Min;
+		Vector33 max = triangle.Box.Max;
 		vertexHit = false;
 		facetHit = false;
 		edgeHit = false;
@@ -847,7 +847,7 @@ internal class CollisionTester : IDisposable
 		var (t, t2) = SolveLineParams(startLocal, endLocal);
 		Hit hit = new Hit(foot + t * axis, PickType.EDGE);
 		hit.InterpolateZ(p1, direction);
-		return pubRay.uut(t2, hit, p1, direction);
+		return pubRay.LiftOnEdge(t2, hit, p1, direction);
 	}
 	/// <summary>
 	/// Works only within Tolerance of the edge line. Otherwise t2 stays 0 and intersection stays

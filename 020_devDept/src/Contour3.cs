@@ -816,16 +816,16 @@ internal sealed class Contour3 : ICloneable
 			for (uint i = 0u; i < contour.VertexCount() - 1u; i++)
 			{
 				Bounds4 segmentBounds = ArcBuilder.GetQuickBounds(contour._vertices[(int)i], contour._vertices[(int)i + 1]);
-				graphs[index].twx(segmentBounds.MinX, segmentBounds.MinY, segmentBounds.MaxX, segmentBounds.MaxY);
+				graphs[index].Add(segmentBounds.MinX, segmentBounds.MinY, segmentBounds.MaxX, segmentBounds.MaxY);
 			}
 
 			if (contour.IsLoop())
 			{
 				Bounds4 closingBounds = ArcBuilder.GetQuickBounds(contour.GetLastVertex(), contour._vertices[0]);
-				graphs[index].twx(closingBounds.MinX, closingBounds.MinY, closingBounds.MaxX, closingBounds.MaxY);
+				graphs[index].Add(closingBounds.MinX, closingBounds.MinY, closingBounds.MaxX, closingBounds.MaxY);
 			}
 
-			graphs[index].twy();
+			graphs[index].Build();
 		}
 		return graphs;
 	}

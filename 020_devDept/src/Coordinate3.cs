@@ -11,8 +11,8 @@ internal sealed class Coordinate3 : Point2D3
 
     public Coordinate3(double x, double y)
     {
-        hyz = x;
-        hza = y;
+        this.x = x;
+        this.y = y;
     }
 
     public int Id => Index;

@@ -8,7 +8,7 @@ internal sealed class Curve2 : EntryBase
     internal string colorName;
 
     internal Curve2(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         colorName = data.GetString(0);
         Name = colorName;

@@ -17,8 +17,8 @@ internal sealed class DimensionReference : UnitsScope
 
 	internal DimensionReference(ObjectData a, Dictionary<int, EntryBase> b, ref int c, bool d) : base(a, b, ref c, d)
 	{
-		Label = a.qmw(0);
-		referenceId = a.qmz(0, 0);
+		Label = a.GetString(0);
+		referenceId = a.GetInteger(0, 0);
 	}
 
 	internal override void ResolveReferences(Dictionary<int, EntryBase> a, bool b)

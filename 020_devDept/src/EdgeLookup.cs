@@ -1,5 +1,5 @@
 /// <summary>
-/// The edge selection a mesh keeps (ModelSource2.kxn), with the marks and pairs of a
+/// The edge selection a mesh keeps (ModelSource2.GetKept), with the marks and pairs of a
 /// PairSelection; another selection merges one in.
 /// </summary>
 internal sealed class EdgeLookup : PairSelection

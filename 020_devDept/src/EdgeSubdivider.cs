@@ -43,9 +43,9 @@ internal sealed class EdgeSubdivider : agk
 		// Coordinate3 is written through this local; the edits reach the parent's data only if it
 		// is a reference type.
 		Coordinate3 midpoint = leftover.Parent.Data;
-		midpoint.hyz = (v1.hyz + v2.hyz) / 2.0;
-		midpoint.hza = (v1.hza + v2.hza) / 2.0;
-		Coordinate3 vertex = base.kkd.CreateCoordinate(v1.hyz, v1.hza);
+		midpoint.x = (v1.x + v2.x) / 2.0;
+		midpoint.y = (v1.y + v2.y) / 2.0;
+		Coordinate3 vertex = base.kkd.CreateCoordinate(v1.x, v1.y);
 		TreeNode2 firstNode = base.kkd.CreateTransaction(leftover.Parent.Data, leftover.Link);
 		TreeNode2 secondNode = base.kkd.CreateTransaction(vertex, leftover.Link);
 		leftover.Sibling = firstNode;
@@ -80,7 +80,7 @@ internal sealed class EdgeSubdivider : agk
 		// Detaches the parent so it is no longer reachable from this leftover.
 		leftover.Parent.Parent = null;
 		leftover.Parent = null;
-		Coordinate3 vertex = base.kkd.CreateCoordinate(v1.hyz, v1.hza);
+		Coordinate3 vertex = base.kkd.CreateCoordinate(v1.x, v1.y);
 		TreeNode2 node = base.kkd.CreateTransaction(vertex, leftover.Link);
 		leftover.Sibling = node;
 		node.Sibling = leftover.Link.pev;

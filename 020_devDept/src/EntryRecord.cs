@@ -32,7 +32,7 @@ internal sealed class EntryRecord : EntryBase
 
     /// <summary>A group read from a parsed record: its name and the references of its items.</summary>
     internal EntryRecord(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         Name = data.GetString(0);
         data.GetIntegers(0, ref itemIds);

@@ -13,7 +13,7 @@ internal sealed class FaceEntity : EntryBase
     private List<int> referenceIds = new List<int>();
 
     internal FaceEntity(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         data.GetIntegers(0, ref referenceIds);
     }

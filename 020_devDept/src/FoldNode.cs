@@ -14,7 +14,7 @@ internal sealed class FoldNode : EntryBase
     private int referenceId = -1;
 
     internal FoldNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         referenceId = data.GetInteger(0, 0);
     }

@@ -87,7 +87,7 @@ internal class FrameBase
     /// lies within reach below the center (at most RadiusB + OffsetDistance away), so the residual
     /// changes sign between each end of the X axis (2 and 4) and the bottom of the ellipse (3).
     /// </summary>
-    public void uda()
+    public void FindContacts()
     {
         FirstParameter.SetT(MathUtil.BrentRoot(2.0, 3.0, 3E-16, 1E-10, this));
         SecondParameter.SetT(MathUtil.BrentRoot(3.0, 4.0, 3E-16, 1E-10, this) % 4.0);
@@ -98,7 +98,7 @@ internal class FrameBase
     /// center slides along X) with the center on the edge line from start along direction, and
     /// keeps the solution whose center stands higher: a tool dropped onto the edge stops there.
     /// </summary>
-    public void udf(Vector33 start, Vector33 direction)
+    public void PlaceOnEdge(Vector33 start, Vector33 direction)
     {
         double firstX = ReferencePoint.X - (ProjectOffset(FirstParameter.U, FirstParameter.V).Item1 - Center.X);
         double secondX = ReferencePoint.X - (ProjectOffset(SecondParameter.U, SecondParameter.V).Item1 - Center.X);
@@ -119,39 +119,39 @@ internal class FrameBase
         }
     }
 
-    /// <summary>The ellipse point of the solution udf kept (the contact on the edge's cylinder).</summary>
-    public Vector33 udg()
+    /// <summary>The ellipse point of the solution PlaceOnEdge kept (the contact on the edge's cylinder).</summary>
+    public Vector33 ContactPoint()
     {
         return MapPoint(chosen);
     }
 
-    /// <summary>The height of the center that udf placed.</summary>
-    public double udq()
+    /// <summary>The height of the center that PlaceOnEdge placed.</summary>
+    public double CenterHeight()
     {
         return Center.Z;
     }
 
     /// <summary>The ellipse point of the first solution.</summary>
-    public Vector33 udh()
+    public Vector33 FirstPoint()
     {
         return MapPoint(FirstParameter);
     }
 
     /// <summary>The ellipse point of the second solution.</summary>
-    public Vector33 udi()
+    public Vector33 SecondPoint()
     {
         return MapPoint(SecondParameter);
     }
 
     /// <summary>The offset point of the first solution (where the tool axis stands).</summary>
-    public Vector33 udj()
+    public Vector33 FirstOffsetPoint()
     {
         ValueTuple<double, double, double> point = ProjectOffset(FirstParameter.U, FirstParameter.V);
         return new Vector33(point.Item1, point.Item2, point.Item3);
     }
 
     /// <summary>The offset point of the second solution.</summary>
-    public Vector33 udk()
+    public Vector33 SecondOffsetPoint()
     {
         ValueTuple<double, double, double> point = ProjectOffset(SecondParameter.U, SecondParameter.V);
         return new Vector33(point.Item1, point.Item2, point.Item3);

@@ -10,16 +10,16 @@ internal static class GeometryUtils
     {
         // The cross product is twice the triangle area, so the tolerance d scales with segment
         // length rather than being a pure distance.
-        if (Math.Abs((c.hzf() - a.hzf()) * (b.hzd() - a.hzd()) - (c.hzd() - a.hzd()) * (b.hzf() - a.hzf())) > d)
+        if (Math.Abs((c.Y - a.Y) * (b.X - a.X) - (c.X - a.X) * (b.Y - a.Y)) > d)
             return false;
 
         // A negative projection means c lies before a; a projection above the squared length f
         // means it lies beyond b.
-        double e = (c.hzd() - a.hzd()) * (b.hzd() - a.hzd()) + (c.hzf() - a.hzf()) * (b.hzf() - a.hzf());
+        double e = (c.X - a.X) * (b.X - a.X) + (c.Y - a.Y) * (b.Y - a.Y);
         if (e < 0d)
             return false;
 
-        double f = (b.hzd() - a.hzd()) * (b.hzd() - a.hzd()) + (b.hzf() - a.hzf()) * (b.hzf() - a.hzf());
+        double f = (b.X - a.X) * (b.X - a.X) + (b.Y - a.Y) * (b.Y - a.Y);
         return e <= f;
     }
 
@@ -27,18 +27,18 @@ internal static class GeometryUtils
     // line through a→b and line through c→d.  Result stored in e.
     public static void IntersectLines(Point2D3 a, Point2D3 b, Point2D3 c, Point2D3 d, ref Point2D3 e)
     {
-        double ff = b.hyz - a.hyz;
-        double f = b.hza - a.hza;
-        double g = d.hyz - c.hyz;
-        double h = d.hza - c.hza;
-        double i = a.hyz - c.hyz;
-        double j = a.hza - c.hza;
+        double ff = b.x - a.x;
+        double f = b.y - a.y;
+        double g = d.x - c.x;
+        double h = d.y - c.y;
+        double i = a.x - c.x;
+        double j = a.y - c.y;
         // k is zero for parallel lines, and the division then yields an infinity or NaN in e.
         double k = ff * h - f * g;
         double l = (g * j - h * i) / k;
 
-        e.hyz = a.hzd() + l * ff;
-        e.hza = a.hzf() + l * f;
+        e.x = a.X + l * ff;
+        e.y = a.Y + l * f;
     }
 
     // Clips segment b–c against rectangle a.
@@ -54,10 +54,10 @@ internal static class GeometryUtils
         double rectB = a.GetBottom();
         double rectT = a.GetTop();
 
-        k = b.hzd();
-        l = b.hzf();
-        double cx = c.hzd();
-        double cz = c.hzf();
+        k = b.X;
+        l = b.Y;
+        double cx = c.X;
+        double cz = c.Y;
         m = 0d;
         n = 1d;
         o = cx - k;
@@ -98,17 +98,17 @@ internal static class GeometryUtils
             }
         }
 
-        d.hze(k + m * o);
-        d.hzg(l + m * p);
-        e.hze(k + n * o);
-        e.hzg(l + n * p);
+        d.X = k + m * o;
+        d.Y = l + m * p;
+        e.X = k + n * o;
+        e.Y = l + n * p;
         return true;
     }
 
     // Point where the ray from 'b' toward 'c' leaves rectangle 'a'.
     public static bool IntersectRayWithBounds(Bounds2D a, Point2D3 b, Point2D3 c, ref Point2D3 d)
     {
-        return IntersectRayWithBounds(a, b, c.hyz - b.hyz, c.hza - b.hza, ref d);
+        return IntersectRayWithBounds(a, b, c.x - b.x, c.y - b.y, ref d);
     }
 
     // Point where the ray from 'b' with direction (c,d) leaves rectangle 'a'.
@@ -124,8 +124,8 @@ internal static class GeometryUtils
     // Point where the ray from 'b' with direction (c,d) leaves rectangle 'a', stored in e.
     public static bool IntersectRayWithBounds(Bounds2D a, Point2D3 b, double c, double d, ref Point2D3 e)
     {
-        double f = b.hzd();
-        double g = b.hzf();
+        double f = b.X;
+        double g = b.Y;
         double h, i;          // ray parameters at the left/right and bottom/top edges
         double j;
 
@@ -185,13 +185,13 @@ internal static class GeometryUtils
         // is used.
         if (h < i)
         {
-            e.hyz = j;
-            e.hza = xL;
+            e.x = j;
+            e.y = xL;
         }
         else
         {
-            e.hyz = xR2;
-            e.hza = yB;
+            e.x = xR2;
+            e.y = yB;
         }
 
         return true;

@@ -3,9 +3,9 @@ using System.Collections.Generic;
 
 /// <summary>
 /// A packed, static R-tree of axis-aligned boxes of the plane: the spatial index of a bulge
-/// polyline's segments or of a region's loops. Boxes are added with <see cref="twx"/> (an entry's
-/// id is the order it was added in), the tree is built once with <see cref="twy"/>, then queried
-/// with <see cref="txb"/>. The leaves are packed sort-tile-recursive, by the box centres, in
+/// polyline's segments or of a region's loops. Boxes are added with <see cref="Add"/> (an entry's
+/// id is the order it was added in), the tree is built once with <see cref="Build"/>, then queried
+/// with <see cref="Search"/>. The leaves are packed sort-tile-recursive, by the box centres, in
 /// nodes of up to <see cref="NodeSize"/> entries.
 /// </summary>
 internal sealed class Graph
@@ -42,7 +42,7 @@ internal sealed class Graph
     }
 
     /// <summary>Adds a box; its id is the number of boxes added before it.</summary>
-    public void twx(double boxMinX, double boxMinY, double boxMaxX, double boxMaxY)
+    public void Add(double boxMinX, double boxMinY, double boxMaxX, double boxMaxY)
     {
         if (built)
             throw new InvalidOperationException();
@@ -55,7 +55,7 @@ internal sealed class Graph
     }
 
     /// <summary>Builds the tree over the boxes added.</summary>
-    public void twy()
+    public void Build()
     {
         built = true;
         levelEnds.Clear();
@@ -133,16 +133,16 @@ internal sealed class Graph
     }
 
     /// <summary>The least x of all the boxes.</summary>
-    public double twt() => Root(minX, double.PositiveInfinity);
+    public double BoundsMinX() => Root(minX, double.PositiveInfinity);
 
     /// <summary>The least y of all the boxes.</summary>
-    public double twu() => Root(minY, double.PositiveInfinity);
+    public double BoundsMinY() => Root(minY, double.PositiveInfinity);
 
     /// <summary>The greatest x of all the boxes.</summary>
-    public double twv() => Root(maxX, double.NegativeInfinity);
+    public double BoundsMaxX() => Root(maxX, double.NegativeInfinity);
 
     /// <summary>The greatest y of all the boxes.</summary>
-    public double tww() => Root(maxY, double.NegativeInfinity);
+    public double BoundsMaxY() => Root(maxY, double.NegativeInfinity);
 
     private double Root(List<double> values, double empty)
     {
@@ -153,7 +153,7 @@ internal sealed class Graph
     /// Puts into <paramref name="results"/> the ids of the boxes that overlap or touch the query
     /// box; <paramref name="stack"/> is the work list of nodes still to visit (cleared first).
     /// </summary>
-    public void txb(double queryMinX, double queryMinY, double queryMaxX, double queryMaxY, List<uint> results, List<uint> stack)
+    public void Search(double queryMinX, double queryMinY, double queryMaxX, double queryMaxY, List<uint> results, List<uint> stack)
     {
         if (!built || itemCount == 0)
             return;

@@ -9,7 +9,7 @@ using devDept.Geometry;
 internal class UnitsScope : EntryBase {
    private System.Collections.Generic.List<UnitsScope> children;
    internal UnitsScope(ObjectData data, System.Collections.Generic.Dictionary<int, EntryBase> entries, ref int readerIndex, bool oldVersion) : 
-           base(data.qmi, data.qmh, string.Empty, entries, ref readerIndex, oldVersion) {
+           base(data.Index, data.Name, string.Empty, entries, ref readerIndex, oldVersion) {
        // Children start as an empty list for entries built from file data.
        this.children = new System.Collections.Generic.List<UnitsScope>();
    }

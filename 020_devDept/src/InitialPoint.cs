@@ -15,15 +15,15 @@ internal sealed partial class InitialPoint : Point3D
     internal double u, v;
 
     /// <summary>Index of the solid's edge the point lies on, or -1.</summary>
-    internal int ahyi = -1;
+    internal int EdgeIndex = -1;
     /// <summary>Already classified and matched: not tested again.</summary>
-    internal bool ahyh;
+    internal bool Matched;
     /// <summary>The walk starting here goes against the surfaces' normals.</summary>
-    internal bool ahyj;
+    internal bool Reversed;
     /// <summary>Marked for clipping.</summary>
-    internal bool ahyk;
+    internal bool MarkedForClipping;
     /// <summary>The surface whose box sizes the matching tolerance, or null for the face's own.</summary>
-    internal Surface ahye;
+    internal Surface ToleranceSurface;
 
     /// <summary>The surface the point's curve belongs to.</summary>
     internal Surface startPointCurveOwner;
@@ -40,9 +40,9 @@ internal sealed partial class InitialPoint : Point3D
     internal int TC;
 
     /// <summary>The intersection curve runs along the trim the point lies on (tangent to it there).</summary>
-    internal bool ahyc;
+    internal bool AlongTrim;
     /// <summary>Where the point was found; -3 for the isocurve probe of the surfaces' intersection.</summary>
-    internal int ahyd;
+    internal int FoundBy;
 
     /// <summary>Direction of the intersection curve through the point.</summary>
     internal Vector3D Tangent;

@@ -66,7 +66,7 @@ internal sealed class IntersectionTester
         BulgeVertex u2 = second[(int)end];
         Bounds4 bounds = ArcBuilder.GetQuickBounds(u1, u2);
         results.Clear();
-        firstIndex.txb(bounds.MinX - Precision, bounds.MinY - Precision, bounds.MaxX + Precision, bounds.MaxY + Precision, results, stack);
+        firstIndex.Search(bounds.MinX - Precision, bounds.MinY - Precision, bounds.MaxX + Precision, bounds.MaxY + Precision, results, stack);
         bool secondEndsHere = !second.IsClosed() && end == second.VertexCount() - 1u;
         foreach (uint i1 in results)
         {

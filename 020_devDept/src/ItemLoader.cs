@@ -64,7 +64,7 @@ internal sealed class ItemLoader
             entityName == StringTable.GetString(-1373330593) || entityName == StringTable.GetString(-1373330633))
         {
             ObjectData data = new ObjectData(entityName);
-            data.qmp(entityData);
+            data.ParseArguments(entityData);
             obj = new QueryResult(data);
         }
 
@@ -553,8 +553,8 @@ internal sealed class ItemLoader
         if (entityName == string.Empty)
         {
             ObjectData data = new ObjectData(StringTable.GetString(-1373327868));
-            data.qmi = entityId;
-            data.qmo(entityData, ref printLog);
+            data.Index = entityId;
+            data.ParseChildren(entityData, ref printLog);
             ResolveGroupType(data);
             if (AddNode(data, ref logLevel, printLog))
             {
@@ -564,8 +564,8 @@ internal sealed class ItemLoader
         else
         {
             ObjectData data = new ObjectData(entityName);
-            data.qmi = entityId;
-            data.qmp(entityData);
+            data.Index = entityId;
+            data.ParseArguments(entityData);
             if (AddNode(data, ref logLevel, printLog))
             {
                 processed = true;
@@ -583,9 +583,9 @@ internal sealed class ItemLoader
     {
         bool hasScale = false;
 
-        foreach (ObjectData child in data.qmj)
+        foreach (ObjectData child in data.Children)
         {
-            if (child.qmh.Contains(StringTable.GetString(-1373327369)))
+            if (child.Name.Contains(StringTable.GetString(-1373327369)))
             {
                 hasScale = true;
                 break;
@@ -594,11 +594,11 @@ internal sealed class ItemLoader
 
         if (hasScale)
         {
-            data.qmh = StringTable.GetString(-1373327388);
+            data.Name = StringTable.GetString(-1373327388);
             return;
         }
 
-        data.qmh = StringTable.GetString(-1373327400);
+        data.Name = StringTable.GetString(-1373327400);
     }
 
     /// <summary>
@@ -623,8 +623,8 @@ internal sealed class ItemLoader
     private void AttachNode(ObjectData data, EntryBase node, ref int nextHandle, bool flag)
     {
         // ParentRecordId takes the record id, so the node can be traced back to its source record.
-        node.ParentRecordId = data.qmi;
-        string type = data.qmh;
+        node.ParentRecordId = data.Index;
+        string type = data.Name;
 
         if (type == StringTable.GetString(-1373327400))
         {
@@ -646,14 +646,14 @@ internal sealed class ItemLoader
 
     private void AddAllChildren(ObjectData data, EntryBase parent, ref int nextHandle, bool flag)
     {
-        foreach (ObjectData child in data.qmj)
+        foreach (ObjectData child in data.Children)
         {
             EntryBase node = CreateNode(child, ref nextHandle, flag);
             if (node != null)
             {
                 node.SetSource(child);
                 // A child takes its parent's record id, not its own.
-                node.ParentRecordId = data.qmi;
+                node.ParentRecordId = data.Index;
                 parent.AddChild(node);
             }
         }
@@ -664,15 +664,15 @@ internal sealed class ItemLoader
     /// </summary>
     private void AddNonRootChildren(ObjectData data, EntryBase parent, ref int nextHandle, bool flag)
     {
-        foreach (ObjectData child in data.qmj)
+        foreach (ObjectData child in data.Children)
         {
-            if (child.qmh != StringTable.GetString(-1373327400))
+            if (child.Name != StringTable.GetString(-1373327400))
             {
                 EntryBase node = CreateNode(child, ref nextHandle, flag);
                 if (node != null)
                 {
                     node.SetSource(child);
-                    node.ParentRecordId = data.qmi;
+                    node.ParentRecordId = data.Index;
                     parent.AddChild(node);
                 }
             }
@@ -685,7 +685,7 @@ internal sealed class ItemLoader
     /// </summary>
     private EntryBase CreateNode(ObjectData data, ref int nextHandle, bool flag)
     {
-        string type = data.qmh;
+        string type = data.Name;
         EntryBase node = null;
 
         if (type == StringTable.GetString(-1373327388))

@@ -95,10 +95,10 @@ internal sealed class LineSegment : CollisionTester
         ContactSurface contact = new ContactSurface(origin, stretched, Tolerance, 0.0, axis, axis.Perpendicular());
         if (!contact.FindContactPoints(sweep))
             return false;
-        firstHit = new Hit(contact.udh().ProjectOntoLine(start, direction), PickType.EDGE_POS);
-        secondHit = new Hit(contact.udi().ProjectOntoLine(start, direction), PickType.EDGE_POS);
-        firstParam = sweep.ParameterOf(contact.udj() - new Vector33(0.0, 0.0, Margin));
-        secondParam = sweep.ParameterOf(contact.udk() - new Vector33(0.0, 0.0, Margin));
+        firstHit = new Hit(contact.FirstPoint().ProjectOntoLine(start, direction), PickType.EDGE_POS);
+        secondHit = new Hit(contact.SecondPoint().ProjectOntoLine(start, direction), PickType.EDGE_POS);
+        firstParam = sweep.ParameterOf(contact.FirstOffsetPoint() - new Vector33(0.0, 0.0, Margin));
+        secondParam = sweep.ParameterOf(contact.SecondOffsetPoint() - new Vector33(0.0, 0.0, Margin));
         firstFound = true;
         secondFound = true;
         return true;

@@ -10,7 +10,7 @@ internal abstract class MeasureRecord : MeasureWithUnit
     private int unitId = -1;
 
     protected MeasureRecord(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         Value = data.GetNumber(0, 0);
         unitId = data.GetInteger(0, 0);

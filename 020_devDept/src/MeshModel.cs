@@ -19,12 +19,12 @@ internal sealed class MeshModel
         double maxX = double.MinValue, maxY = double.MinValue, maxZ = double.MinValue;
         foreach (SpatialItem triangle in tzz)
         {
-            minX = Math.Min(minX, triangle.Box.sfx.X);
-            minY = Math.Min(minY, triangle.Box.sfx.Y);
-            minZ = Math.Min(minZ, triangle.Box.sfx.Z);
-            maxX = Math.Max(maxX, triangle.Box.sfw.X);
-            maxY = Math.Max(maxY, triangle.Box.sfw.Y);
-            maxZ = Math.Max(maxZ, triangle.Box.sfw.Z);
+            minX = Math.Min(minX, triangle.Box.Min.X);
+            minY = Math.Min(minY, triangle.Box.Min.Y);
+            minZ = Math.Min(minZ, triangle.Box.Min.Z);
+            maxX = Math.Max(maxX, triangle.Box.Max.X);
+            maxY = Math.Max(maxY, triangle.Box.Max.Y);
+            maxZ = Math.Max(maxZ, triangle.Box.Max.Z);
         }
         uaa = new QueryBox(minX, maxX, minY, maxY, minZ, maxZ);
     }

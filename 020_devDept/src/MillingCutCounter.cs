@@ -93,7 +93,7 @@ internal sealed partial class MillingCutCounter : MillingBase
             if (limits != null)
             {
                 Interval sweepInterval = new Interval(center - tolerance, center + tolerance);
-                Interval limitInterval = new Interval(limits.sfx.Y, limits.sfw.Y);
+                Interval limitInterval = new Interval(limits.Min.Y, limits.Max.Y);
                 Interval interval = Interval.Intersection(sweepInterval, limitInterval);
                 // The sweep band and the limits box don't overlap, so no triangle can be hit.
                 if (interval.Length == 0.0)
@@ -112,7 +112,7 @@ internal sealed partial class MillingCutCounter : MillingBase
             if (limits != null)
             {
                 Interval sweepInterval = new Interval(center - tolerance, center + tolerance);
-                Interval limitInterval = new Interval(limits.sfx.X, limits.sfw.X);
+                Interval limitInterval = new Interval(limits.Min.X, limits.Max.X);
                 Interval interval2 = Interval.Intersection(sweepInterval, limitInterval);
                 if (interval2.Length == 0.0)
                 {
@@ -137,8 +137,8 @@ internal sealed partial class MillingCutCounter : MillingBase
                 CandidateTriangle triangle = enumerator.Current;
                 if (pmt)
                 {
-                    double low = triangle.Triangle.Box.sfx.X - tolerance;
-                    double high = triangle.Triangle.Box.sfw.X + tolerance;
+                    double low = triangle.Triangle.Box.Min.X - tolerance;
+                    double high = triangle.Triangle.Box.Max.X + tolerance;
                     // Skip triangles whose widened extent along the sweep axis lies fully outside
                     // the span from Start to End.
                     if (low > sweep.End.X || high < sweep.Start.X)
@@ -154,8 +154,8 @@ internal sealed partial class MillingCutCounter : MillingBase
                 }
                 else
                 {
-                    double low = triangle.Triangle.Box.sfx.Y - tolerance;
-                    double high = triangle.Triangle.Box.sfw.Y + tolerance;
+                    double low = triangle.Triangle.Box.Min.Y - tolerance;
+                    double high = triangle.Triangle.Box.Max.Y + tolerance;
                     if (low > sweep.End.Y || high < sweep.Start.Y)
                     {
                         continue;
@@ -169,7 +169,7 @@ internal sealed partial class MillingCutCounter : MillingBase
                 }
                 // Skip triangles whose top Z lies within step/10 of the sweep height. With step =
                 // 1, that tolerance is 0.1.
-                if (Machining.AreEqualZ(triangle.Triangle.Box.sfw.Z, sweep.Start.Z, step / 10.0))
+                if (Machining.AreEqualZ(triangle.Triangle.Box.Max.Z, sweep.Start.Z, step / 10.0))
                 {
                     continue;
                 }

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 /// A tetrahedral mesh as the mesh improvers read it: its points (Frame), its elements of four
 /// vertices (Elements, with flags for the slots in use), the neighbours across each element's
 /// faces (Adjacency), the size asked for at each point (Rates), each element's shape quality, and
-/// the edges and nodes that must be kept (kxn).
+/// the edges and nodes that must be kept (GetKept).
 /// </summary>
 internal class ModelSource2
 {
@@ -100,12 +100,12 @@ internal class ModelSource2
     }
 
     /// <summary>The elements as one list of vertex indices.</summary>
-    public MatrixView kwu
+    public MatrixView ElementMatrix
     {
         get { return Elements; }
     }
 
-    public SparseSlotArray kxp()
+    public SparseSlotArray GetSlotArray()
     {
         return Frame;
     }
@@ -127,19 +127,19 @@ internal class ModelSource2
     }
 
     /// <summary>The edges and nodes that must be kept.</summary>
-    public EdgeLookup kxn()
+    public EdgeLookup GetKept()
     {
         return kept;
     }
 
     /// <summary>The number of points.</summary>
-    public uint kxw()
+    public uint PointCount()
     {
         return Frame.Count();
     }
 
     /// <summary>The number of element slots.</summary>
-    public uint kyo()
+    public uint SlotCount()
     {
         return Elements.Size();
     }
@@ -160,32 +160,26 @@ internal class ModelSource2
         return element < active.Count && active[(int)element];
     }
 
-    /// <summary>The same as IsActive.</summary>
-    public bool kyx(uint element)
-    {
-        return IsActive(element);
-    }
-
     /// <summary>The position of the element's first vertex.</summary>
-    public uint kyy(uint element)
+    public uint ElementStart(uint element)
     {
         return Elements.IdAt(element);
     }
 
     /// <summary>The shape quality of each element, 1 for a regular one.</summary>
-    public CopyMode kzr()
+    public CopyMode GetQualities()
     {
         return qualities;
     }
 
     /// <summary>The element's shape quality.</summary>
-    public double kzs(uint element)
+    public double QualityOf(uint element)
     {
         return qualities.ValueAt(element);
     }
 
     /// <summary>The edge's length.</summary>
-    public double lbj(EdgeKey edge)
+    public double EdgeLength(EdgeKey edge)
     {
         return EdgeKey.EdgeLength(Frame, edge.VertexAt(0u), edge.VertexAt(1u));
     }
@@ -194,15 +188,15 @@ internal class ModelSource2
     /// The edge's length measured in the sizes at its ends (1 when they agree); with invert a
     /// length above 1 is turned over, so the result stays at or below 1.
     /// </summary>
-    public double lbl(EdgeKey edge, bool invert)
+    public double RelativeEdgeLength(EdgeKey edge, bool invert)
     {
-        return InterpolationMath.ComputeRatio(lbj(edge), Rates.ValueAt(edge.VertexAt(0u)), Rates.ValueAt(edge.VertexAt(1u)), invert);
+        return InterpolationMath.ComputeRatio(EdgeLength(edge), Rates.ValueAt(edge.VertexAt(0u)), Rates.ValueAt(edge.VertexAt(1u)), invert);
     }
 
     /// <summary>
     /// The listed elements' rows, into rows (four indices each).
     /// </summary>
-    public void kzc(ElementCollector elementIds, MatrixView rows)
+    public void CopyRows(ElementCollector elementIds, MatrixView rows)
     {
         uint width = (uint)Bits.BoundaryDefaults.NBR_BOUNDARIES;
         rows.SetSize(width, elementIds.Length());
@@ -214,7 +208,7 @@ internal class ModelSource2
     /// The shape qualities of the elements given as rows, into qualities; false when one is at or
     /// below the least quality accepted.
     /// </summary>
-    public bool kzx(MatrixView rows, CopyMode qualities, double least)
+    public bool ComputeQualities(MatrixView rows, CopyMode qualities, double least)
     {
         if (!qualities.Resize(rows.ElementCount()))
             return false;
@@ -233,7 +227,7 @@ internal class ModelSource2
     /// Puts the elements given as rows (with their qualities) in place of the listed ones, which
     /// are no longer in use, and lists the new elements in newIds; false when they cannot be held.
     /// </summary>
-    public bool lam(ElementCollector oldIds, MatrixView rows, CopyMode rowQualities, ElementCollector newIds)
+    public bool ReplaceElements(ElementCollector oldIds, MatrixView rows, CopyMode rowQualities, ElementCollector newIds)
     {
         uint width = (uint)Bits.BoundaryDefaults.NBR_BOUNDARIES;
         uint first = Elements.Size();
@@ -255,7 +249,7 @@ internal class ModelSource2
     /// <summary>
     /// Takes the vertex out of the mesh: its point's slot is freed.
     /// </summary>
-    public void __n784ccabd7ae05b7be63ce668(uint vertex)
+    public void RemoveVertex(uint vertex)
     {
         Frame.MarkUsed(vertex);
     }

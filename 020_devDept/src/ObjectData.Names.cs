@@ -6,23 +6,13 @@ using System.Collections.Generic;
 /// </summary>
 internal sealed partial class ObjectData
 {
-    internal string qmh { get => Name; set => Name = value; }
     internal string TypeName => Name;
     internal string RecordType => Name;
 
-    internal int qmi { get => Index; set => Index = value; }
     internal int Id => Index;
     internal int RecordId => Index;
-
-    internal List<ObjectData> qmj => Children;
-
-    internal void qmp(string text) => ParseArguments(text);
-    internal void qmo(string text, ref bool flag) => ParseChildren(text, ref flag);
-
-    internal string qmw(int index) => GetString(index);
     internal string GetText(int index) => GetString(index);
 
-    internal int qmz(int index, int ix) => GetInteger(index, ix);
     internal int ReadHandle(int index, int ix) => GetInteger(index, ix);
     internal int ReadInteger(int index, int ix) => GetInteger(index, ix);
     internal int GetReference(int index, int ix) => GetInteger(index, ix);

@@ -89,7 +89,7 @@ internal sealed class PathFinder
 		// Starts at 1.0, so the minimum refinement can only lower the length, never raise it.
 		double minLength = 1.0;
 		area = 0.0;
-		if (!graph.kzx(vertexOrder2, triangles, angle))
+		if (!graph.ComputeQualities(vertexOrder2, triangles, angle))
 		{
 			return;
 		}
@@ -212,7 +212,7 @@ internal sealed class PathFinder
 		// vertex budget with vertices fails.
 		if (verticesList.IsEmpty())
 		{
-			graph.__n784ccabd7ae05b7be63ce668(numPoints);
+			graph.RemoveVertex(numPoints);
 			return true;
 		}
 		if (nbrOfVertices == 0)
@@ -220,13 +220,13 @@ internal sealed class PathFinder
 			return false;
 		}
 		pathA.Clear();
-		graph.kzc(verticesList, pathA);
+		graph.CopyRows(verticesList, pathA);
 		frontier.Clear();
 		ArrayOps2.AppendExcept(pathA.StartOffset(), pathA.EndOffset(), pathA, frontier, numPoints);
 		ArrayOps2.SortBetween(frontier.StartOffset(), frontier.EndOffset(), frontier);
 		// Frontier is sorted and deduplicated before use as the candidate set.
 		frontier.Resize(ArrayOps2.RemoveAdjacentDuplicates(frontier.StartOffset(), frontier.EndOffset(), frontier) - frontier.StartOffset());
-		if (FindBest(numPoints, frontier, nbrOfVertices, angle, pathA, pathB, markers, ref num, ref index) && graph.lam(verticesList, pathB, markers, triangles))
+		if (FindBest(numPoints, frontier, nbrOfVertices, angle, pathA, pathB, markers, ref num, ref index) && graph.ReplaceElements(verticesList, pathB, markers, triangles))
 		{
 			return true;
 		}
@@ -236,7 +236,7 @@ internal sealed class PathFinder
 	public bool FindBest(uint numPoints, ElementCollector verticesList, uint nbrOfVertices, double angle, MatrixView nullableBoundary, MatrixView finalBoundary, CopyMode triangles, ref double area, ref uint uiBestCenter)
 	{
 		uint num = 0u;
-		SparseSlotArray m = graph.kxp();
+		SparseSlotArray m = graph.GetSlotArray();
 		bool flag = distance.IsCompressed();
 		double num2 = 0.0;
 		double num3 = 0.0;

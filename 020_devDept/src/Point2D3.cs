@@ -1,11 +1,10 @@
 /// <summary>
-/// A point of the planar mesher's documents (vertices, hole seeds, offsets): hyz is X, hza is Y,
-/// read by hzd/hzf and set by hze/hzg.
+/// A point of the planar mesher's documents (vertices, hole seeds, offsets): x and y, also read and set as X and Y.
 /// </summary>
 internal class Point2D3
 {
-    public double hyz;
-    public double hza;
+    public double x;
+    public double y;
 
     public Point2D3()
     {
@@ -13,21 +12,13 @@ internal class Point2D3
 
     public double X
     {
-        get => hyz;
-        set => hyz = value;
+        get => x;
+        set => x = value;
     }
 
     public double Y
     {
-        get => hza;
-        set => hza = value;
+        get => y;
+        set => y = value;
     }
-
-    public double hzd() => hyz;
-
-    public double hzf() => hza;
-
-    public void hze(double x) => hyz = x;
-
-    public void hzg(double y) => hza = y;
 }

@@ -13,7 +13,7 @@ internal sealed class PointRef : EntryBase
     internal double gxa;
 
     internal PointRef(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         Name = data.GetString(0);
         gwy = data.GetNumber(0, 0);

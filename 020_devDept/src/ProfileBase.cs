@@ -83,7 +83,7 @@ internal abstract class ProfileBase : CollisionTester
         for (int i = 0; i < profiles.Count; i++)
         {
             QueryPoint probe = new QueryPoint { X = query.X, Y = query.Y, Z = double.MinValue };
-            if (drop(profiles[i], probe) && InBand(i, query.DistanceTo(probe.Contact)) && query.uuv(probe.Z - offsets[i], probe.Contact))
+            if (drop(profiles[i], probe) && InBand(i, query.DistanceTo(probe.Contact)) && query.Lift(probe.Z - offsets[i], probe.Contact))
                 result = true;
         }
         return result;

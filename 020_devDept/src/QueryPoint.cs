@@ -3,7 +3,7 @@ using devDept.Geometry;
 
 /// <summary>
 /// A tool position of the drop-cutter search: the point under which the tool is dropped onto the
-/// triangles, its height <see cref="hbe"/> lifted to the highest contact found so far, and the
+/// triangles, its height <see cref="Z"/> lifted to the highest contact found so far, and the
 /// contact that lifted it.
 /// </summary>
 internal class QueryPoint : Vector33
@@ -12,18 +12,6 @@ internal class QueryPoint : Vector33
 
     /// <summary>The contact that lifted the point last (null while none has).</summary>
     public Hit Contact => contact;
-
-    public double hbc => X;
-
-    public double hbd => Y;
-
-    public double hbe => Z;
-
-    /// <summary>The distance in XY to <paramref name="other"/>.</summary>
-    public double hbj(QueryPoint other)
-    {
-        return DistanceTo(other);
-    }
 
     /// <summary>The distance in XY to <paramref name="point"/>.</summary>
     public double DistanceTo(Vector33 point)
@@ -45,13 +33,13 @@ internal class QueryPoint : Vector33
     }
 
     /// <summary>True while the point lies below the top of the triangle's box, so the triangle can still lift it.</summary>
-    public bool uuw(SpatialItem triangle)
+    public bool IsBelow(SpatialItem triangle)
     {
-        return Z < triangle.Box.sfw.Z;
+        return Z < triangle.Box.Max.Z;
     }
 
     /// <summary>Lifts the point to <paramref name="height"/> with <paramref name="hit"/> as contact when that is higher.</summary>
-    public bool uuv(double height, Hit hit)
+    public bool Lift(double height, Hit hit)
     {
         if (height <= Z)
             return false;
@@ -61,13 +49,13 @@ internal class QueryPoint : Vector33
     }
 
     /// <summary>Lifts the point when the facet contact lies inside the triangle.</summary>
-    public bool uuu(double height, Hit hit, SpatialItem triangle, Point3D[] vertices)
+    public bool LiftOnFacet(double height, Hit hit, SpatialItem triangle, Point3D[] vertices)
     {
-        return hit.IsInsideTriangle(triangle, vertices) && uuv(height, hit);
+        return hit.IsInsideTriangle(triangle, vertices) && Lift(height, hit);
     }
 
     /// <summary>Lifts the point when the edge contact lies on the edge from <paramref name="start"/> along <paramref name="direction"/>.</summary>
-    public bool uut(double height, Hit hit, Vector33 start, Vector33 direction)
+    public bool LiftOnEdge(double height, Hit hit, Vector33 start, Vector33 direction)
     {
         double squared = direction.X * direction.X + direction.Y * direction.Y;
         if (squared == 0.0)
@@ -75,6 +63,6 @@ internal class QueryPoint : Vector33
         double t = ((hit.X - start.X) * direction.X + (hit.Y - start.Y) * direction.Y) / squared;
         if (t < -1e-12 || t > 1.0 + 1e-12)
             return false;
-        return uuv(height, hit);
+        return Lift(height, hit);
     }
 }

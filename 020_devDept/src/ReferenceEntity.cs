@@ -5,8 +5,8 @@ internal sealed class ReferenceEntity : EntryBase {
     private int referenceIndex = -1;
     internal Curve2 ReferencedCurve;
 
-    internal ReferenceEntity(ObjectData data, Dictionary<int, EntryBase> entries, ref int counter, bool flag) : base(data.qmi, data.qmh, string.Empty, entries, ref counter, flag) {
-        referenceIndex = data.qmz(0, 0);
+    internal ReferenceEntity(ObjectData data, Dictionary<int, EntryBase> entries, ref int counter, bool flag) : base(data.Index, data.Name, string.Empty, entries, ref counter, flag) {
+        referenceIndex = data.GetInteger(0, 0);
         ColourRgb = new double[3];
     }
 

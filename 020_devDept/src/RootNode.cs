@@ -9,7 +9,7 @@ internal sealed class RootNode : EntryBase
     internal List<EntryBase> Items = new List<EntryBase>();
 
     internal RootNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
     }
 

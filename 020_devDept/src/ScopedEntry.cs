@@ -11,7 +11,7 @@ internal abstract class ScopedEntry : EntryBase
     protected UnitsScope scope;
 
     protected ScopedEntry(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool strict)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, strict)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, strict)
     {
     }
 

@@ -18,6 +18,6 @@ internal sealed class SecondaryEvaluator
     /// </summary>
     public double Evaluate(EdgeKey edge, bool invert)
     {
-        return inSizes ? source.lbl(edge, invert) : source.lbj(edge);
+        return inSizes ? source.RelativeEdgeLength(edge, invert) : source.EdgeLength(edge);
     }
 }

@@ -61,7 +61,7 @@ internal sealed class SegmentRenderer : NodeBase
         }
         foreach (SpatialItem triangle in layout.tzz)
         {
-            if (limited && (triangle.Box.sfw.X < minX || triangle.Box.sfx.X > maxX || triangle.Box.sfw.Y < minY || triangle.Box.sfx.Y > maxY))
+            if (limited && (triangle.Box.Max.X < minX || triangle.Box.Min.X > maxX || triangle.Box.Max.Y < minY || triangle.Box.Min.Y > maxY))
             {
                 continue;
             }

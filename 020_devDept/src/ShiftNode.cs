@@ -9,7 +9,7 @@ internal sealed class ShiftNode : EntryBase
     internal List<int> ReferenceIds = new List<int>();
 
     internal ShiftNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         data.GetIntegers(0, ref ReferenceIds);
         Finished = true;

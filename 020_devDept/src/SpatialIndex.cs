@@ -82,12 +82,12 @@ internal sealed class SpatialIndex : SpatialItem
 
     /// <summary>
     /// Widens the point by the tolerance on the first two coordinates. On the third it extends from
-    /// the point upward by the radius only. Example: hbe=5, radius=2 gives the range 5..7.
+    /// the point upward by the radius only. Example: Z=5, radius=2 gives the range 5..7.
     /// </summary>
     public LinkedList<SpatialItem> QueryAround(CollisionTester tester, QueryPoint point)
     {
         double tolerance = tester.GetTolerance();
-        QueryBox box = new QueryBox(point.hbc - tolerance, point.hbc + tolerance, point.hbd - tolerance, point.hbd + tolerance, point.hbe, point.hbe + tester.GetRadius());
+        QueryBox box = new QueryBox(point.X - tolerance, point.X + tolerance, point.Y - tolerance, point.Y + tolerance, point.Z, point.Z + tester.GetRadius());
         return Query(box);
     }
 

@@ -12,7 +12,7 @@ internal sealed class SubgraphSolver
     public SubgraphSolver(ModelSource2 a)
     {
         this.source = a;
-        this.edgeLookup = a.kxn();
+        this.edgeLookup = a.GetKept();
     }
 
     public SubgraphSolver(ModelSource2 a, EdgeLookup b)
@@ -22,12 +22,12 @@ internal sealed class SubgraphSolver
     }
 
     /// <summary>
-    /// Fills d with elements whose kzs value is at most a, skipping those flagged true in b, then
+    /// Fills d with elements whose QualityOf value is at most a, skipping those flagged true in b, then
     /// sorts them and keeps at most c of them.
     /// </summary>
     public void UpdateSelection(double a, System.Collections.Generic.List<bool> b, uint c, ElementCollector d)
     {
-        uint num = this.source.kyo();
+        uint num = this.source.SlotCount();
         uint num2 = System.Convert.ToUInt32(b.Count);
         uint num3 = 0u;
         // d is cleared before the early return, so a limit of zero always leaves it empty.
@@ -48,9 +48,9 @@ internal sealed class SubgraphSolver
             }
             else
             {
-                if (this.source.kyx(num4))
+                if (this.source.IsActive(num4))
                 {
-                    if (this.source.kzs(num4) <= a)
+                    if (this.source.QualityOf(num4) <= a)
                     {
                         d.Append(num4);
                     }
@@ -62,7 +62,7 @@ internal sealed class SubgraphSolver
         {
             return;
         }
-        VisitedMarks marks = new VisitedMarks(this.source.kzr());
+        VisitedMarks marks = new VisitedMarks(this.source.GetQualities());
         // Caps c at the collected count so Resize only ever shrinks: with c of 10 and 3 collected,
         // 3 remain.
         c = System.Math.Min(c, d.Length());
@@ -92,14 +92,14 @@ internal sealed class SubgraphSolver
         for (uint index = a.StartOffset(); index != a.EndOffset(); index += 1u)
         {
             uint element = a.ValueAt(index);
-            uint num2 = this.source.kyy(element);
+            uint num2 = this.source.ElementStart(element);
             uint num3 = Bits.EdgeCount(num2);
             EdgeKey edge = new EdgeKey();
             uint num4 = 0u;
             uint num5 = 0u;
             while (num5 < num3)
             {
-                Bits.GetEdgeVertices(num5, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
+                Bits.GetEdgeVertices(num5, num2, (MatrixView)this.source.ElementMatrix, 0u, edge.Vertices());
                 if (!hashSet.Contains(edge))
                 {
                     if (!this.edgeLookup.IsMarked(edge))
@@ -110,11 +110,11 @@ internal sealed class SubgraphSolver
                         {
                             if (b)
                             {
-                                num = this.source.lbl(edge, c);
+                                num = this.source.RelativeEdgeLength(edge, c);
                             }
                             else
                             {
-                                num = this.source.lbj(edge);
+                                num = this.source.EdgeLength(edge);
                             }
                             num *= (double)d;
                         }
@@ -144,7 +144,7 @@ internal sealed class SubgraphSolver
                 for (uint num7 = 0u; num7 < limit; num7 += 1u)
                 {
                     uint arg = list[System.Convert.ToInt32(num7)].Item2;
-                    Bits.GetEdgeVertices(arg, num2, (MatrixView)this.source.kwu, 0u, edge.Vertices());
+                    Bits.GetEdgeVertices(arg, num2, (MatrixView)this.source.ElementMatrix, 0u, edge.Vertices());
                     f.Append(num6 + arg);
                     EdgeKey t = new EdgeKey(edge.VertexAt(0u), edge.VertexAt(1u));
                     // Only newly added edges advance the comparer counter. When TryGrow reports true,
@@ -170,12 +170,12 @@ internal sealed class SubgraphSolver
     }
 
     /// <summary>
-    /// Resizes b to kxw entries, then appends each value reached from the elements of a once, in
+    /// Resizes b to PointCount entries, then appends each value reached from the elements of a once, in
     /// first-seen order.
     /// </summary>
     public void MarkReachable(ElementCollector a, System.Collections.Generic.List<bool> b, ElementCollector c)
     {
-        uint num = this.source.kxw();
+        uint num = this.source.PointCount();
         c.Clear();
         // Trimming and padding keep the existing flags below num; added entries start false.
         for (int i = b.Count - 1; (long)i >= (long)((ulong)num); i--)
@@ -188,11 +188,11 @@ internal sealed class SubgraphSolver
         }
         for (uint index = a.StartOffset(); index != a.EndOffset(); index += 1u)
         {
-            uint num2 = this.source.kyy(a.ValueAt(index));
+            uint num2 = this.source.ElementStart(a.ValueAt(index));
             uint num3 = Bits.VertexCount(num2);
             for (uint num4 = 0u; num4 < num3; num4 += 1u)
             {
-                uint num5 = this.source.kwu.ValueAt(num2);
+                uint num5 = this.source.ElementMatrix.ValueAt(num2);
                 if (!b[System.Convert.ToInt32(num5)])
                 {
                     b[System.Convert.ToInt32(num5)] = true;
@@ -208,7 +208,7 @@ internal sealed class SubgraphSolver
     /// </summary>
     public void SortElements(ElementCollector a)
     {
-        VisitedMarks marks = new VisitedMarks(this.source.kzr());
+        VisitedMarks marks = new VisitedMarks(this.source.GetQualities());
         ArrayOps2.SortBetween(a.StartOffset(), a.EndOffset(), a, marks.Comparer);
     }
 }

@@ -12,11 +12,11 @@ internal sealed partial class TargetBinder : EntryBase
     private int secondId = -1;
 
     internal TargetBinder(ObjectData data, Dictionary<int, EntryBase> entries, ref int nextHandle, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref nextHandle, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref nextHandle, flag)
     {
         // Both ids come from the first value of the first and second fields of the record.
-        firstId = data.qmz(0, 0);
-        secondId = data.qmz(1, 0);
+        firstId = data.GetInteger(0, 0);
+        secondId = data.GetInteger(1, 0);
         ColourRgb = new double[3];
     }
 

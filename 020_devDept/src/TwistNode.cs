@@ -7,7 +7,7 @@ using System.Collections.Generic;
 internal sealed class TwistNode : EntryBase
 {
     internal TwistNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         Finished = true;
     }

@@ -10,7 +10,7 @@ internal sealed class WarpNode : EntryBase
     private int referenceId = -1;
 
     internal WarpNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool flag)
-        : base(data.qmi, data.qmh, string.Empty, entries, ref position, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref position, flag)
     {
         referenceId = data.GetInteger(0, 0);
     }

@@ -98,7 +98,7 @@ namespace devDept.Tests
             for (uint i = 0; i < 4; i++)
                 sizes.SetAt(i, System.Math.Sqrt(2.0));
             var mesh = new ModelSource2(points, elements, new BufferPair(sizes, new OrderTag(3)));
-            Assert.Equal(1.0, mesh.kzs(0), 9);
+            Assert.Equal(1.0, mesh.QualityOf(0), 9);
 
             uint count = 0;
             Assert.Equal(0, new WeightRelaxer(mesh).ComputeMetric(0.0, new Options(), ref count));

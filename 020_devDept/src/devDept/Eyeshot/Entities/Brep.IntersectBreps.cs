@@ -521,7 +521,7 @@ namespace devDept.Eyeshot.Entities
                                     if (Point1.DistanceTo(_trim.Edge.PointAt(_param)) < _intersectionDiagonal * 1e-7 &&
                                         Vector3D.AreParallel(_tangentCurve, _tanIp, 0.001))
                                     {
-                                        Point1.ahyc = true;
+                                        Point1.AlongTrim = true;
                                     }
                                 }
                             }
@@ -545,7 +545,7 @@ namespace devDept.Eyeshot.Entities
 
                             // Common-edge tagging is tried only when both ends of the curve are
                             // flagged. A's contained edges are searched first, then B's.
-                            if (initPoint0.ahyk && initPoint1.ahyk)
+                            if (initPoint0.MarkedForClipping && initPoint1.MarkedForClipping)
                             {
                                 Face.FaceRelation _onCommonEdgeRes = default;
 
@@ -870,7 +870,7 @@ namespace devDept.Eyeshot.Entities
                                     {
                                         // The -3 marker tags these points as coming from the
                                         // isocurve probe before they are resolved.
-                                        p.ahyd = -3;
+                                        p.FoundBy = -3;
                                     }
 
                                     first.ResolveInitialPoints(_sum, _surfa, _surfb, _sDiagonal, translation, false, _pts);

@@ -491,9 +491,9 @@ namespace devDept.Eyeshot.Entities
             {
                 InitialPoint point = (InitialPoint)points[i];
                 bool isSeam = true;
-                if (point.ahyi > -1)
+                if (point.EdgeIndex > -1)
                 {
-                    Edge edge = Edges[point.ahyi];
+                    Edge edge = Edges[point.EdgeIndex];
                     // An edge whose two parents are the same face is treated as a seam. Points
                     // with no edge index default to seam.
                     isSeam = edge.Parents.Length > 1 && edge.Parents[0] == edge.Parents[1];
@@ -501,16 +501,16 @@ namespace devDept.Eyeshot.Entities
 
                 // An explicit direction takes priority. Otherwise each point's own flag picks the
                 // direction.
-                bool normalDirection = useNormalDirection.HasValue ? useNormalDirection.Value : !point.ahyj;
+                bool normalDirection = useNormalDirection.HasValue ? useNormalDirection.Value : !point.Reversed;
                 // Classification runs only once per point. Later calls treat the point as
                 // transversal and do not test it again.
-                if (!point.ahyh)
+                if (!point.Matched)
                 {
                     bool isTransversal = normalDirection
                         ? Surface.RelationAt(point, surfaceA, surfaceB, distanceTolerance) == Surface.SurfaceRelation.Transversal
                         : Surface.RelationAt(point, surfaceA, surfaceB, distanceTolerance) == Surface.SurfaceRelation.Transversal;
                     Surface.AddSeedPoint(point, surfaceA, surfaceB, processedPoints, distanceTolerance, normalDirection, isTransversal, isSeam);
-                    point.ahyh = true;
+                    point.Matched = true;
                 }
                 else
                 {
@@ -538,15 +538,15 @@ namespace devDept.Eyeshot.Entities
         private void PropagateInitialPoint(InitialPoint point, Point3D location, Surface surface, Dictionary<FaceAddress, List<Point3D>> intersectionPoints, bool modifyRegardingA, int faceIndex)
         {
             // A boundary edge has no second face, so there is nothing to propagate to.
-            if (Edges[point.ahyi].Parents.Length < 2)
+            if (Edges[point.EdgeIndex].Parents.Length < 2)
                 return;
 
-            int guidEdgeToSearch = faceIndex == Edges[point.ahyi].Parents[0] ? Edges[point.ahyi].Parents[1] : Edges[point.ahyi].Parents[0]; // Face where we want to find the same InitialPoint
+            int guidEdgeToSearch = faceIndex == Edges[point.EdgeIndex].Parents[0] ? Edges[point.EdgeIndex].Parents[1] : Edges[point.EdgeIndex].Parents[0]; // Face where we want to find the same InitialPoint
 
             double distanceTolerance;
             Point3D minPointLngExpressCurve, maxPointLngExpressCurve;
-            if (point.ahye != null)
-                point.ahye.ControlBoundingBox(out minPointLngExpressCurve, out maxPointLngExpressCurve);
+            if (point.ToleranceSurface != null)
+                point.ToleranceSurface.ControlBoundingBox(out minPointLngExpressCurve, out maxPointLngExpressCurve);
             else
                 surface.ControlBoundingBox(out minPointLngExpressCurve, out maxPointLngExpressCurve);
 
@@ -565,9 +565,9 @@ namespace devDept.Eyeshot.Entities
                 {
                     foreach (InitialPoint ip in kvp.Value)
                     {
-                        if (ip.ahyi == point.ahyi &&
+                        if (ip.EdgeIndex == point.EdgeIndex &&
                             ip.DistanceTo(location) < distanceTolerance &&
-                            !ip.ahyh)
+                            !ip.Matched)
                         {
                             modifiedPoint = ip;
                             pointFound = true;
@@ -581,7 +581,7 @@ namespace devDept.Eyeshot.Entities
             {
                 var surfB = modifiedPoint.startPointCurveOwner;
                 surfB.Project(point, out var s, out var t);
-                modifiedPoint.ahyh = true;
+                modifiedPoint.Matched = true;
                 var valuesSurfB = surfB.Evaluate(s, t, 1);
                 var tangVectorUPS = valuesSurfB[1, 0]; // First derivative regarding u, evaluated at s, t, orientation from B
                 var tangVectorVPS = valuesSurfB[0, 1]; // First derivative regarding v, evaluated at s, t, orientation from B
@@ -898,7 +898,7 @@ namespace devDept.Eyeshot.Entities
 
                                             if (IsEdgeOfFace(faceA, voidPrev))
                                             {
-                                                ((InitialPoint)curveISSP[iComp]).ahyk = true; // For clipping
+                                                ((InitialPoint)curveISSP[iComp]).MarkedForClipping = true; // For clipping
                                                 break;
                                             }
                                         }
@@ -915,7 +915,7 @@ namespace devDept.Eyeshot.Entities
 
                                             if (IsEdgeOfFace(faceA, voidNext))
                                             {
-                                                ((InitialPoint)curveISSP[iComp]).ahyk = true; // For clipping
+                                                ((InitialPoint)curveISSP[iComp]).MarkedForClipping = true; // For clipping
                                                 break;
                                             }
                                         }
@@ -923,7 +923,7 @@ namespace devDept.Eyeshot.Entities
                                 }
 
                                 // Checking if start point overlaps a point of edges from face which is being splitted now
-                                if (parentHasContainedEdges && faceA != -1 && !((InitialPoint)curveISSP[iComp]).ahyk)
+                                if (parentHasContainedEdges && faceA != -1 && !((InitialPoint)curveISSP[iComp]).MarkedForClipping)
                                 {
                                     var cfaceAii = b.Faces[faceA];
 
@@ -944,16 +944,16 @@ namespace devDept.Eyeshot.Entities
                                                 {
                                                     if (b.IsEdgeOfFace(altEdge.Parents[iCurve], edgeFromBoundary)) // Both share the same Edge
                                                     {
-                                                        ((InitialPoint)curveISSP[iComp]).ahyk = true;
+                                                        ((InitialPoint)curveISSP[iComp]).MarkedForClipping = true;
                                                         break;
                                                     }
                                                 }
 
-                                                if (((InitialPoint)curveISSP[iComp]).ahyk)
+                                                if (((InitialPoint)curveISSP[iComp]).MarkedForClipping)
                                                     break;
                                             }
                                         }
-                                        if (((InitialPoint)curveISSP[iComp]).ahyk)
+                                        if (((InitialPoint)curveISSP[iComp]).MarkedForClipping)
                                             break;
                                     }
                                 }

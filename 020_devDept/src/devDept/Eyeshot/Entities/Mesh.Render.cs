@@ -1675,7 +1675,7 @@ namespace devDept.Eyeshot.Entities
 				{
 					// Add new vertex for the triangle interior
 					int newIdx = Vertices.Length + newPoints.Count;
-					newPoints.Add(ctx.Projection.PointAt(mv.hzd(), mv.hzf()));
+					newPoints.Add(ctx.Projection.PointAt(mv.X, mv.Y));
 					cdtToFinal[mv.GetVertexIndex()] = newIdx;
 				}
 			}

@@ -33,7 +33,7 @@ namespace devDept.Eyeshot.Entities
             if (direction.Length > 0)
                 direction = direction * (1 / direction.Length);
             point.Tangent = normalDirection ? direction : -direction;
-            point.ahyj = !normalDirection;
+            point.Reversed = !normalDirection;
             processed.Add(point);
         }
 

@@ -27,19 +27,19 @@ namespace devDept.Eyeshot.Milling
         /// <summary>The triangles whose box seen from above meets the search box (its X and Y bounds), for a drop of the tool at a point.</summary>
         internal IEnumerable<CandidateTriangle> CandidatesUnder(Setup setup, BoundingBox box)
         {
-            return GetCandidates(setup).Where(c => Overlap(c.Triangle.Box.sfx.X, c.Triangle.Box.sfw.X, box.MinX, box.MaxX) && Overlap(c.Triangle.Box.sfx.Y, c.Triangle.Box.sfw.Y, box.MinY, box.MaxY));
+            return GetCandidates(setup).Where(c => Overlap(c.Triangle.Box.Min.X, c.Triangle.Box.Max.X, box.MinX, box.MaxX) && Overlap(c.Triangle.Box.Min.Y, c.Triangle.Box.Max.Y, box.MinY, box.MaxY));
         }
 
         /// <summary>The triangles a sweep along X can meet: their Y within the search box's X bounds, their heights within its Y bounds.</summary>
         internal IEnumerable<CandidateTriangle> CandidatesForXSweep(Setup setup, BoundingBox box)
         {
-            return GetCandidates(setup).Where(c => Overlap(c.Triangle.Box.sfx.Y, c.Triangle.Box.sfw.Y, box.MinX, box.MaxX) && Overlap(c.Triangle.Box.sfx.Z, c.Triangle.Box.sfw.Z, box.MinY, box.MaxY));
+            return GetCandidates(setup).Where(c => Overlap(c.Triangle.Box.Min.Y, c.Triangle.Box.Max.Y, box.MinX, box.MaxX) && Overlap(c.Triangle.Box.Min.Z, c.Triangle.Box.Max.Z, box.MinY, box.MaxY));
         }
 
         /// <summary>The triangles a sweep along Y can meet: their X within the search box's X bounds, their heights within its Y bounds.</summary>
         internal IEnumerable<CandidateTriangle> CandidatesForYSweep(Setup setup, BoundingBox box)
         {
-            return GetCandidates(setup).Where(c => Overlap(c.Triangle.Box.sfx.X, c.Triangle.Box.sfw.X, box.MinX, box.MaxX) && Overlap(c.Triangle.Box.sfx.Z, c.Triangle.Box.sfw.Z, box.MinY, box.MaxY));
+            return GetCandidates(setup).Where(c => Overlap(c.Triangle.Box.Min.X, c.Triangle.Box.Max.X, box.MinX, box.MaxX) && Overlap(c.Triangle.Box.Min.Z, c.Triangle.Box.Max.Z, box.MinY, box.MaxY));
         }
     }
 }
