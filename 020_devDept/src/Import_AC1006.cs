@@ -313,13 +313,12 @@ internal sealed class BlockReference2 : EntryBase
                  return;
              case ParseState.Parsed:
                  var restoredObj = default(EntryBase);
-                 // The handle is looked up once more for each type check. restoredObj being null
-                 // throws on GetType.
+                 // restoredObj being null throws on GetType.
                  restoredObj = EntryBase.Lookup(UnnamedBlockHandle, Resolver);
                  // Exact type matches only, so subclasses of these types are not linked.
                  if (restoredObj.GetType() == typeof(BlockTableRecord))
                  {
-                     Block = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as BlockTableRecord);
+                     Block = (restoredObj as BlockTableRecord);
                      Layer = null;
                      Stage = ParseState.Resolved;
                      Finished = true;
@@ -327,7 +326,7 @@ internal sealed class BlockReference2 : EntryBase
                  }
                  if (restoredObj.GetType() == typeof(AxisEntity))
                  {
-                     Style = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as AxisEntity);
+                     Style = (restoredObj as AxisEntity);
                      Block = null;
                      Layer = null;
                      Stage = ParseState.Resolved;
@@ -336,7 +335,7 @@ internal sealed class BlockReference2 : EntryBase
                  }
                  if (restoredObj.GetType() == typeof(BrushItem))
                  {
-                     Layer = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as BrushItem);
+                     Layer = (restoredObj as BrushItem);
                      Block = null;
                      Stage = ParseState.Resolved;
                      Finished = true;
