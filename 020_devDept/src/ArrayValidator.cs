@@ -26,12 +26,6 @@ internal static partial class ArrayValidator
         return true;
     }
 
-    /// <summary>The same as IndicesInRange.</summary>
-    public static bool AllBelow(ElementCollector indices, uint count)
-    {
-        return IndicesInRange(indices, count);
-    }
-
     /// <summary>The largest index of the elements, sentinels aside; 0 when there is none.</summary>
     public static uint MaxIndex(MatrixView elements)
     {

@@ -32,7 +32,7 @@ internal sealed class ElementSolver
 		if (xyzTolNew.GetLength() != narr) {
 			return -5;
 		}
-		if (!ArrayValidator.AllBelow(_arrayIndOnTargetSkin, narr)) {
+		if (!ArrayValidator.IndicesInRange(_arrayIndOnTargetSkin, narr)) {
 			return -6;
 		}
 		// Each tolerance is viewed with a stride of three values per point.
