@@ -42,12 +42,6 @@ internal static class ArrayOps2
             items.SetAt(index, first + index);
     }
 
-    /// <summary>The same as FillSequence.</summary>
-    public static void FillAscending(ElementCollector items, uint first, uint count)
-    {
-        FillSequence(items, first, count);
-    }
-
     /// <summary>
     /// Copies the source range to the target from targetStart on, no further than targetEnd.
     /// </summary>

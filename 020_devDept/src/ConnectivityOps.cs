@@ -132,7 +132,7 @@ internal static partial class ConnectivityOps
             }
         }
         // Row starts for fixed-width rows are 0, c, 2c, and so on.
-        ArrayOps2.FillAscending(rowOffsets, 0u, rowOffsets.Length());
+        ArrayOps2.FillSequence(rowOffsets, 0u, rowOffsets.Length());
         ArrayCopier2.MultiplyBy(columns, rowOffsets);
         return TransposeCore(rowOffsets, values, offsets, items, reset);
     }
@@ -258,7 +258,7 @@ internal static partial class ConnectivityOps
                 start += matrix.ElementStride();
             }
         }
-        ArrayOps2.FillAscending(rowOffsets, 0u, rowOffsets.Length());
+        ArrayOps2.FillSequence(rowOffsets, 0u, rowOffsets.Length());
         ArrayCopier2.MultiplyBy(columns, rowOffsets);
         return BuildAdjacency(rowOffsets, values, columnStarts, columnValues, offsets, neighbours);
     }
