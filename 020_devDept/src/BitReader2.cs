@@ -33,14 +33,6 @@ internal sealed class BitReader2
     }
 
     /// <summary>
-    /// The same as <see cref="GetPosition"/>.
-    /// </summary>
-    public long CurrentPosition()
-    {
-        return GetPosition();
-    }
-
-    /// <summary>
     /// The next count bits (0 to 32) as an unsigned number, the first read the most significant;
     /// a count of 0 reads nothing and gives 0.
     /// </summary>
@@ -56,14 +48,6 @@ internal sealed class BitReader2
             position++;
         }
         return (int)value;
-    }
-
-    /// <summary>
-    /// The same as <see cref="ReadBits"/>.
-    /// </summary>
-    public int ReadBitsValue(int count)
-    {
-        return ReadBits(count);
     }
 
     /// <summary>

@@ -115,11 +115,11 @@ internal sealed class HuffmanTreeBuilder
         foreach (HuffmanNode root in trees)
         {
             node = root;
-            while (bits.CurrentPosition() < reader.GetBitCount())
+            while (bits.GetPosition() < reader.GetBitCount())
             {
                 // A 1 bit follows the child that AssignCodes extended with 1, so decoding mirrors
                 // the assigned codes.
-                node = bits.ReadBitsValue(1) == 1 ? node.__na3871473c3df39647f854a47() : node.__n2e350a07c89ebdae2b669a2c();
+                node = bits.ReadBits(1) == 1 ? node.__na3871473c3df39647f854a47() : node.__n2e350a07c89ebdae2b669a2c();
                 if (node.__n588f622f8fe72a29f765aab1())
                 {
                     // A leaf with symbol -2 is an escape. Its value is taken in order from the
