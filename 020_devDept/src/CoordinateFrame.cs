@@ -73,12 +73,6 @@ internal class CoordinateFrame : CopyMode
         return PointOffset(point);
     }
 
-    /// <summary>The same as PointOffset.</summary>
-    public uint GetPointOffset(uint point)
-    {
-        return PointOffset(point);
-    }
-
     /// <summary>A copy of the point's coordinates.</summary>
     public double[] PointAt(uint point)
     {
@@ -87,12 +81,6 @@ internal class CoordinateFrame : CopyMode
         for (uint index = 0u; index < dimension; index++)
             coordinates[index] = this[start + index];
         return coordinates;
-    }
-
-    /// <summary>The same as PointAt.</summary>
-    public double[] GetPointAt(uint point)
-    {
-        return PointAt(point);
     }
 
     /// <summary>

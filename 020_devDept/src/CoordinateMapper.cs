@@ -47,7 +47,7 @@ internal class CoordinateMapper
 			uint indPntTargetOnSkinCES = _arrayIndOnTargetSkin.ValueAt(position);
 			if (!locator.HasSize(indPntTargetOnSkinCES)) {
 				uint idxTargetVertexNew = uint.MaxValue;
-				BitPatcher.Copy(wndTarget.GetPointOffset(indPntTargetOnSkinCES), (CopyMode)wndTarget, 0u, array, num);
+				BitPatcher.Copy(wndTarget.PointOffset(indPntTargetOnSkinCES), (CopyMode)wndTarget, 0u, array, num);
 				if (TryLocate(array, ref idxTargetVertexNew, arrRem)) {
 					tolerances.SetSize(indPntTargetOnSkinCES, (double)arrRem);
 				}

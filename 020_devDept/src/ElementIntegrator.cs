@@ -29,7 +29,7 @@ internal sealed class ElementIntegrator
 		correction = 0.0;
 		first = new Options();
 		second = new Options();
-		BitPatcher.CopyOver(frame.GetPointAt(vertex), output);
+		BitPatcher.CopyOver(frame.PointAt(vertex), output);
 		if (skip)
 		{
 			return;
@@ -45,7 +45,7 @@ internal sealed class ElementIntegrator
 			endVertex = triangle.VertexAt((side + 1u) % 3u);
 			buffers.ReadSize(startVertex, first);
 			buffers.ReadSize(endVertex, second);
-			BitPatcher.VectorBetween(frame.GetPointAt(startVertex), frame.GetPointAt(endVertex), edge);
+			BitPatcher.VectorBetween(frame.PointAt(startVertex), frame.PointAt(endVertex), edge);
 			double length = ArrayCopier2.Normalize(edge);
 			sum += length * (options.ulr() + first.ulr() + second.ulr());
 			if (factor < 1.0)

@@ -76,7 +76,7 @@ internal sealed class ElementSolver
 			// With a reversed skin, points whose option flag is set are skipped.
 			if (!reversedSkin || !arrTypeTarget3d3.ull()) {
 				uint nearestIndex = idxInTargArr3d3;
-				BitPatcher.CopyPoint(wnd.GetPointOffset(indtrim3d3), wnd, 0u, pt3d3);
+				BitPatcher.CopyPoint(wnd.PointOffset(indtrim3d3), wnd, 0u, pt3d3);
 				flag3d3 = kdtrees3d3.FindElement(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);
 				if (flag3d3) {
 					Bits par = new Bits(trims.RowOffset(nearestIndex), trims);
