@@ -24,7 +24,7 @@ internal sealed class BitChunkReader
     this.blockCount = numBlocks;
     this.pageIndexBits = pageIndexBits;
     this.codec = codec;
-    ValueReader valueReader = ValueReader.Allocate(this.input.Length, null);
+    ValueReader valueReader = ValueReader.Create(this.input.Length, null);
     valueReader.Write(this.input, 0, this.input.Length);
     valueReader.Flip();
     this.reader = new BitReader2(valueReader, (long) this.bitCount.Value);

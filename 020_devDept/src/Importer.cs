@@ -99,7 +99,7 @@ internal sealed class Importer : EntityReaderBase
             AddProblem(StringTable.GetString(-1373311926), StringTable.GetString(-1373311938) + m_stpHeader.GetScale().ToString());
             return false;
         }
-        if (stpBr.GetMode() == 0)
+        if (stpBr.Mode == 0)
         {
             stpBr.SetMode(ValueReader.ReadMode.Standard);
         }

@@ -34,15 +34,11 @@ internal sealed partial class ValueReader
     /// <summary>A buffer of the given size, for the given reader (the one its problems are told to).</summary>
     internal static ValueReader Create(int capacity, object owner) => new ValueReader(capacity, owner, ReadMode.None);
 
-    internal static ValueReader Allocate(int capacity, object owner) => Create(capacity, owner);
-
     /// <summary>A buffer of the given size that reads in the given byte order.</summary>
     internal static ValueReader Create(int capacity, ReadMode mode) => new ValueReader(capacity, null, mode);
 
     /// <summary>The byte order.</summary>
     internal ReadMode Mode { get; private set; }
-
-    internal ReadMode GetMode() => Mode;
 
     internal void SetMode(ReadMode mode)
     {
