@@ -620,7 +620,7 @@ namespace devDept.Eyeshot.Entities
                 // clone of the original cutter (aaoy) with the stored aapa/aapb/aapc/aapd values
                 // before it becomes the face's parametric.
                 Surface original = (Surface)patch.aaoy.Clone();
-                Surface.MapTrimmingBack(original, patch.aapa, patch.aapb, patch.aapd, surfaces[surfaceIndex], patch.aapc);
+                Surface.CoonsPatch(original, patch.aapa, patch.aapb, patch.aapd, surfaces[surfaceIndex], patch.aapc);
                 surfaces[surfaceIndex] = original;
                 face.SetParametric(new Surface[] { surfaces[surfaceIndex] });
 

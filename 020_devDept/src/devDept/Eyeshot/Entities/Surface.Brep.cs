@@ -307,12 +307,6 @@ namespace devDept.Eyeshot.Entities
             target.InvalidateTessellation();
         }
 
-        /// <summary>Maps a piece's trimming back onto the original surface (the name the splits by a surface use).</summary>
-        internal static void MapTrimmingBack(Surface target, double lengthU, double lengthV, int degeneratedIsoCurve, Surface piece, bool degenerate)
-        {
-            CoonsPatch(target, lengthU, lengthV, degeneratedIsoCurve, piece, degenerate);
-        }
-
         /// <summary>The plain NURBS surface of this one (a specialised surface loses its kind).</summary>
         public Surface GetGeneric()
         {
