@@ -300,9 +300,6 @@ namespace devDept.Geometry
             }
         }
 
-        /// <summary>As <see cref="ReverseCurve"/> (a loop's curve walked the other way).</summary>
-        internal static void ReverseLoopCurve(ICurve curve, bool keepVertices) => ReverseCurve(curve, keepVertices);
-
         /// <summary>A copy of the curve that keeps its tessellation and its edge.</summary>
         internal static Entity CopyAndInheritSettings(Entity entity)
         {
@@ -333,9 +330,6 @@ namespace devDept.Geometry
             }
             return firstOnSecond > 1 || secondOnFirst > 1 ? 1 : -1;
         }
-
-        /// <summary>As <see cref="CoincidenceType"/> (an edge's curve against a trim curve).</summary>
-        internal static int EdgeCoincidenceType(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
 
         private const int CoincidenceSamples = 5;
 
@@ -609,9 +603,6 @@ namespace devDept.Geometry
             Vector3D motion = Vector3D.Cross(axis, centroid - center);
             return Vector3D.Dot(normal, motion) > 0 == IsCounterClockwise(contour, new Plane(centroid, normal));
         }
-
-        /// <summary>As <see cref="ProfileNeedsReversal"/>.</summary>
-        internal static bool NeedsReversal(ICurve contour, Vector3D normal, Vector3D axis, Point3D center) => ProfileNeedsReversal(contour, normal, axis, center);
 
         /// <summary>As <see cref="CoincidenceType"/>: 0 or more when the curves lie on each other, -1 when not.</summary>
         internal static int CompareCurves(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);

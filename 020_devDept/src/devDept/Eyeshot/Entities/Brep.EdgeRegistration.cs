@@ -487,7 +487,7 @@ namespace devDept.Eyeshot.Entities
                 // Every candidate is tested with no early exit, so a later match overwrites
                 // newIndex. A match whose cache kind is not StartMoved, EndMoved or Copy leaves
                 // newIndex unchanged.
-                if (Utility.EdgeCoincidenceType(candidateEdge.Curve, trimCurve.Edge, out bool _, curveTolerance) == 0)
+                if (Utility.CoincidenceType(candidateEdge.Curve, trimCurve.Edge, out bool _, curveTolerance) == 0)
                 {
                     edge = candidateEdge;
                     edgeIndex = candidate;

@@ -519,9 +519,9 @@ namespace devDept.Eyeshot.Entities
                 taperedFaceIndex = temp.Faces.Length - 1;
             }
 
-            // This is true when the NeedsReversal result equals deltaAngIsNotZero, so flipping either value
+            // This is true when the ProfileNeedsReversal result equals deltaAngIsNotZero, so flipping either value
             // flips the flag passed to MergeWith.
-            bool amoungIsOpposite = (devDept.Geometry.Utility.NeedsReversal(reg.ContourList[0], reg.Plane.AxisZ, axis, center) == deltaAngIsNotZero);
+            bool amoungIsOpposite = (devDept.Geometry.Utility.ProfileNeedsReversal(reg.ContourList[0], reg.Plane.AxisZ, axis, center) == deltaAngIsNotZero);
 
             MergeWith(
                 new int[] { faceIndex },

@@ -560,7 +560,7 @@ namespace devDept.Eyeshot.Entities
 
                                         foreach (ICurve _cItem1 in _c1)
                                         {
-                                            var _res = Utility.EdgeCoincidenceType(((TrimCurve)_trimsAcurves[j9]).Edge, _cItem1, out bool _reversed, 1d);
+                                            var _res = Utility.CoincidenceType(((TrimCurve)_trimsAcurves[j9]).Edge, _cItem1, out bool _reversed, 1d);
 
                                             // if the two edges are at least partially overlapped at least at one point.
                                             if (_res >= 0)
@@ -593,7 +593,7 @@ namespace devDept.Eyeshot.Entities
 
                                             foreach (ICurve _cItem1 in _c1)
                                             {
-                                                var _res = Utility.EdgeCoincidenceType(((TrimCurve)_trimsBcurves[j9]).Edge, _cItem1, out bool _reversed, 1d);
+                                                var _res = Utility.CoincidenceType(((TrimCurve)_trimsBcurves[j9]).Edge, _cItem1, out bool _reversed, 1d);
 
                                                 if (_res >= 0)
                                                 {

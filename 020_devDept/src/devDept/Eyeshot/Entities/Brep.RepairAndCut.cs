@@ -44,7 +44,7 @@ namespace devDept.Eyeshot.Entities
 							{
 								Array.Reverse(crv);
 								foreach (ICurve ic in crv)
-									Utility.ReverseLoopCurve(ic, false);
+									Utility.ReverseCurve(ic, false);
 							}
 							cvs[ef3] = crv;
 						}
