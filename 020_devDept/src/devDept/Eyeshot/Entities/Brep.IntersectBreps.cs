@@ -828,7 +828,7 @@ namespace devDept.Eyeshot.Entities
                         continue;
                     }
 
-                    if (Utility.CanTouchAtPoint(_surfa) || Utility.CanTouchAtPoint(_surfb))
+                    if (_surfa.CanTouchAtPoint() || _surfb.CanTouchAtPoint())
                     {
                         var intsParams = Surface.aaee(_surfa, _surfb, Math.Min(first.RebuildTolerance, second.RebuildTolerance));
 
