@@ -98,7 +98,7 @@ namespace devDept.Eyeshot.Entities
                         matches++;
                         refined = new Point3D[3];
                         refined[0] = vertices[0];
-                        refined[1] = CurveMesher.CurvePointAt(curve, curve.Domain.ParameterAt(0.5));
+                        refined[1] = curve.PointAt(curve.Domain.ParameterAt(0.5));
                         refined[2] = vertices[1];
                         // A second match wraps the already refined array again. Since refined[0]
                         // and refined[2] still hold the original endpoints, a second match still

@@ -39,19 +39,16 @@ namespace devDept.Eyeshot.Meshing
             Result = new LinearPath(GetDivisionNodes(null, CancellationToken.None));
         }
 
-        /// <summary>The point of the curve at parameter <paramref name="t"/>.</summary>
-        internal static Point3D CurvePointAt(ICurve curve, double t) => curve.PointAt(t);
-
         /// <summary>The nodes of the division, from the curve's start to its end.</summary>
         internal virtual Point3D[] GetDivisionNodes(IProgress<WorkUnit.ProgressChangedEventArgs> progress, CancellationToken cancellationToken)
         {
             Interval domain = curve.Domain;
             // Arc length at evenly spaced parameters, to turn lengths into parameters.
             double[] lengths = new double[Samples + 1];
-            Point3D previous = CurvePointAt(curve, domain.ParameterAt(0));
+            Point3D previous = curve.PointAt(domain.ParameterAt(0));
             for (int i = 1; i <= Samples; i++)
             {
-                Point3D current = CurvePointAt(curve, domain.ParameterAt((double)i / Samples));
+                Point3D current = curve.PointAt(domain.ParameterAt((double)i / Samples));
                 lengths[i] = lengths[i - 1] + previous.DistanceTo(current);
                 previous = current;
             }
@@ -63,7 +60,7 @@ namespace devDept.Eyeshot.Meshing
             {
                 cancellationToken.ThrowIfCancellationRequested();
                 double length = LengthAtNode(total, (double)i / count);
-                nodes.Add(CurvePointAt(curve, domain.ParameterAt(FractionAt(lengths, length))));
+                nodes.Add(curve.PointAt(domain.ParameterAt(FractionAt(lengths, length))));
             }
             return nodes.ToArray();
         }
