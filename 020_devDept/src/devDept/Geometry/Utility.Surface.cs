@@ -187,12 +187,6 @@ namespace devDept.Geometry
             return new ContourLoop(loop, marker, false);
         }
 
-        /// <summary>As <see cref="TriangulatePlanar"/>.</summary>
-        internal static IDocumentContent TriangulatePlanarMesh(PlanarMeshBuilder builder, MesherOptions options, IList<BoundaryVertex> extra)
-        {
-            return TriangulatePlanar(builder, options, extra);
-        }
-
         /// <summary>
         /// The planar mesher: a constrained (conforming) Delaunay triangulation of the builder's
         /// vertices (and the extra ones) with its loops and segments kept as edges; triangles

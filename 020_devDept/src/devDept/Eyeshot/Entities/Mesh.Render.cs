@@ -1645,7 +1645,7 @@ namespace devDept.Eyeshot.Entities
 				PlanarMeshBuilder builder = ctx.Sink;
 				MesherOptions options = new MesherOptions();
 				options.fff(false);
-				result = Utility.TriangulatePlanarMesh(builder, options, null);
+				result = Utility.TriangulatePlanar(builder, options, null);
 			}
 			catch
 			{
