@@ -302,12 +302,6 @@ namespace devDept.Eyeshot.Entities
             return n;
         }
 
-        /// <summary>Recomputes the edges after the triangles changed.</summary>
-        private void RecomputeEdges()
-        {
-            ComputeEdges();
-        }
-
         /// <summary>
         /// Joins the vertices that have the same coordinates into one and drops the vertices no
         /// triangle uses.

@@ -444,7 +444,7 @@ namespace devDept.Eyeshot.Entities
 			NormalCache = normals.ToArray();
 			EdgeAdjacency = Utility.GetUniqueEdges(edges.ToArray(), nEdges);
 
-			RecomputeEdges();
+			ComputeEdges();
 			TriangleOctree = null;
 
 			RegenMode = regenType.CompileOnly;
