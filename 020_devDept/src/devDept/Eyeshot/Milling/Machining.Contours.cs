@@ -60,9 +60,6 @@ namespace devDept.Eyeshot.Milling
         /// <summary>As <see cref="GetContourNormalAngles"/>.</summary>
         internal static double[] ContourNormalAngles(IList<ICurve> contours, double tolerance) => GetContourNormalAngles(contours, tolerance);
 
-        /// <summary>Copies of the passes at the height <paramref name="z"/>, as <see cref="GetToolpathAt"/>.</summary>
-        internal static MachiningPass[] ToolpathAt(IEnumerable<MachiningPass> passes, double z) => GetToolpathAt(passes.ToArray(), z);
-
         /// <summary>As <see cref="ConcatenateXYToolpath"/>: the ramp at each level's first pass, tool 0 and the passes as they run unless asked otherwise.</summary>
         internal void ConcatenateToolpaths(MachiningPass[][] toolpaths, StringBuilder log, bool useRamp = true, int tool = 0, bool reverse = false)
         {
