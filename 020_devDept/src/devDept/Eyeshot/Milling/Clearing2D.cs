@@ -76,7 +76,7 @@ namespace devDept.Eyeshot.Milling
 				if (!UpdateProgressAndCheckCancelled(i, scanLinesLocation.Length, "Computing passes at different depths", progress, ct)) return;
 			}
 
-			ConcatenateToolpaths(allPasses, log);
+			ConcatenateXYToolpath(allPasses, log);
 		}
 	}
 }

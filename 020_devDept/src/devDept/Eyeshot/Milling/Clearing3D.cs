@@ -105,7 +105,7 @@ namespace devDept.Eyeshot.Milling
 					if (!UpdateProgressAndCheckCancelled(i, waterlines.Length, "Computing passes at different depths", progress, ct)) return;
 				}
 
-				ConcatenateToolpaths(allPasses.ToArray(), log);
+				ConcatenateXYToolpath(allPasses.ToArray(), log);
 			}
 		}
 	}

@@ -203,7 +203,7 @@ namespace devDept.Eyeshot.Milling
 				}
 			}
 
-			ConcatenateToolpaths(allPasses, log, OrderByDepth, 0, geometry.Flip);
+			ConcatenateXYToolpath(allPasses, log, OrderByDepth, 0, geometry.Flip);
 		}
 
 		private static bool IsClosed(Point2D[] polyline)

@@ -60,12 +60,6 @@ namespace devDept.Eyeshot.Milling
         /// <summary>As <see cref="GetContourNormalAngles"/>.</summary>
         internal static double[] ContourNormalAngles(IList<ICurve> contours, double tolerance) => GetContourNormalAngles(contours, tolerance);
 
-        /// <summary>As <see cref="ConcatenateXYToolpath"/>: the ramp at each level's first pass, tool 0 and the passes as they run unless asked otherwise.</summary>
-        internal void ConcatenateToolpaths(MachiningPass[][] toolpaths, StringBuilder log, bool useRamp = true, int tool = 0, bool reverse = false)
-        {
-            ConcatenateXYToolpath(toolpaths, log, useRamp, tool, reverse);
-        }
-
         /// <summary>
         /// The plane region the clearing passes stay in: the boundary (the stock's outline) or, with
         /// none or when <paramref name="boxOnly"/>, the rectangle of the part's box, grown by the

@@ -194,7 +194,7 @@ namespace devDept.Eyeshot.Milling
         /// pass of each level, along the pass at the ramp's angle; else along the lead-in, when there
         /// is one, placed at the pass's start), cuts it, leaves along the lead-out and goes back up.
         /// </summary>
-        internal void ConcatenateXYToolpath(MachiningPass[][] toolpaths, StringBuilder log, bool useRamp, int tool, bool reverse)
+        internal void ConcatenateXYToolpath(MachiningPass[][] toolpaths, StringBuilder log, bool useRamp = true, int tool = 0, bool reverse = false)
         {
             var motions = new List<Toolpath.Motion>();
             Point3D last = null;
