@@ -9,8 +9,8 @@ using devDept.Graphics;
 
 /// <summary>
 /// The workspace's selection by a screen polygon: the polygon the mouse draws (a vertex a left click, closed by a right
-/// click once it has three), and the pick of the top entities by a polygon (under the names the pieces call it by:
-/// <see cref="GetItemsInsidePolygon"/>, <see cref="Call"/>): an entity is in when a point of it (a
+/// click once it has three), and the pick of the top entities by a polygon
+/// (<see cref="GetItemsInsidePolygon"/>): an entity is in when a point of it (a
 /// vertex, or a corner of its box when it has none) lies inside the polygon as the viewport projects it, or, for the
 /// enclosed selection, when all of them do. Waits with the workspace's pieces.
 /// </summary>
@@ -125,9 +125,6 @@ internal sealed partial class HostController
         selectedIndices = indices.ToArray();
         return items.ToArray();
     }
-
-    internal SelectedItem[] Call(Workspace workspace, IList<Point2D> polygon, bool flag1, object data, bool flag2, bool firstOnly, bool selectableOnly, out int[] selectedIndices, actionType action)
-        => GetItemsInsidePolygon(workspace, polygon, flag1, data, flag2, firstOnly, selectableOnly, out selectedIndices, action);
 
     /// <summary>The cutting action's clipping of the pick pass and its end (the renderer's: nothing is set here).</summary>
     internal void BeginClippedPick(RenderContextBase renderContext, Size size, bool renderClippedEntities) { }

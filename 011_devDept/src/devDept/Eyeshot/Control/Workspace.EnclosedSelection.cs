@@ -93,7 +93,7 @@ namespace devDept.Eyeshot.Control
 		public SelectedItem[] GetEnclosedEntitiesByPolygon(IList<Point2D> screenSelectionPolygon, bool firstOnly, out int[] selectedIndices, bool selectableOnly = false)
 		{
 			HostController stackingAlgo = new HostController();
-			return stackingAlgo.Call(this, screenSelectionPolygon, false, null, false, firstOnly, selectableOnly, out selectedIndices, actionType.SelectByPolygon);
+			return stackingAlgo.GetItemsInsidePolygon(this, screenSelectionPolygon, false, null, false, firstOnly, selectableOnly, out selectedIndices, actionType.SelectByPolygon);
 		}
 
         internal int[] GetEnclosedEntitiesInternal(IList<Point2D> sp, IList<Segment2D> sl, int[] m, double[] mz, Point2D mp, Point2D mpwp, IList<Entity> entList, bool firstOnly, bool checkHiddenReferenceBlockSubEntities, Transformation entityTransform, out SelectedItem[] entitiesFound, IsInScreenDelegate isInScreen, Stack<BlockReference> parents)
