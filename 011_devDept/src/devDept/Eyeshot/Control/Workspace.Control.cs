@@ -17,14 +17,6 @@ namespace devDept.Eyeshot.Control
     /// </summary>
     public abstract partial class Workspace
     {
-        /// <summary>The rendered mode's lights: the environment map and the shadows.</summary>
-        internal DisplayModeSettingsRendered lightsData => RenderedDisplaySettings;
-
-        internal MaterialKeyedCollection materialCollection => ActiveMaterials;
-
-        /// <summary>The object manipulator, whose preview the viewports draw.</summary>
-        internal ObjectManipulator previewManipulator => Manipulator;
-
         /// <summary>The built-in cursors, which the workspace shares with every other window and never frees.</summary>
         internal static HashSet<Cursor> SharedCursors => StandardCursors;
 
@@ -44,8 +36,6 @@ namespace devDept.Eyeshot.Control
             }
         }
 
-        internal DisplayModeSettings GetDrawMode(displayType displayMode) => GetDisplayModeSettings(displayMode);
-
         /// <summary>The shaded mode's settings, under the name the telemetry reads them by.</summary>
         internal DisplayModeSettingsShaded ShadedSettings => ShadedDisplaySettings;
 
@@ -57,11 +47,7 @@ namespace devDept.Eyeshot.Control
 
         internal double simplifyThreshold;
 
-        internal double SimplifyThreshold => simplifyThreshold;
-
         /// <summary>The pieces' names for the workspace's own steps and state.</summary>
-        internal Viewport GetCurrentViewport() => GetActiveViewport();
-
         internal int GetViewportIndex(Viewport viewport) => Viewports.IndexOf(viewport);
 
         /// <summary>The camera's move on a viewport ends.</summary>

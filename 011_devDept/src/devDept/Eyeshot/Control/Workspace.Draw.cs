@@ -87,7 +87,7 @@ namespace devDept.Eyeshot.Control
             // The floor shadow is skipped for the reflection pass, depth-only draws and empty
             // scenes. It is also skipped for models whose extent along the up axis is negligible
             // (see IsExtentSignificant).
-            if (!myParams.PlanarReflections && !myParams.ZBufferOnly && GetDrawMode(viewport.DisplayMode).ShadowMode == shadowType.Playback 
+            if (!myParams.PlanarReflections && !myParams.ZBufferOnly && GetDisplayModeSettings(viewport.DisplayMode).ShadowMode == shadowType.Playback 
                 && myParams.Entities.Count > 0 && IsExtentSignificant())
             {         
                 if (!myParams.isProgressiveDrawing || AnimationSpeed == 0)
@@ -153,7 +153,7 @@ namespace devDept.Eyeshot.Control
             {
                 if (!renderContext.IsDrawingForDepth)
                 {
-                    DisplayModeSettings drawMode = GetDrawMode(viewport.DisplayMode);
+                    DisplayModeSettings drawMode = GetDisplayModeSettings(viewport.DisplayMode);
 
                     renderContext.PushRasterizerState(); 
                     SetNoCulling(drawMode, false);

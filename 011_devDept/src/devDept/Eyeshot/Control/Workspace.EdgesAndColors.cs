@@ -649,7 +649,7 @@ namespace devDept.Eyeshot.Control
 		/// </summary>
 		protected internal virtual void DrawOMWithPreview(DrawSceneParams data)
 		{
-			previewManipulator.ParentViewport = (Viewport)data.Viewport;
+			Manipulator.ParentViewport = (Viewport)data.Viewport;
 
 			((Viewport)data.Viewport).SetDepthRange(0.001f, 1f);
 
@@ -663,9 +663,9 @@ namespace devDept.Eyeshot.Control
 
 			// The on-top preview is drawn before the compositing target is bound, so it goes to
 			// the current target.
-			if (previewManipulator.ShowPreviewOnTop && !previewManipulator.IsPreviewHidden()) { previewManipulator.DrawPreviewOnTop(data); }
+			if (Manipulator.ShowPreviewOnTop && !Manipulator.IsPreviewHidden()) { Manipulator.DrawPreviewOnTop(data); }
 
-			previewManipulator.UpdateScreenToWorld((Viewport)data.Viewport, data.ViewFrame);
+			Manipulator.UpdateScreenToWorld((Viewport)data.Viewport, data.ViewFrame);
 
 			bool compositingTargetSet = false;
 
@@ -677,7 +677,7 @@ namespace devDept.Eyeshot.Control
 				compositingTargetSet = true;
 			}
 
-			previewManipulator.DrawInternal(data);
+			Manipulator.DrawInternal(data);
 
 			// Restored before resetting the target, so code drawn afterwards sees the user's
 			// original colors, including their alpha.

@@ -324,9 +324,9 @@ namespace devDept.Eyeshot.Control
 				// The attribute material is looked up only when it has a name. Otherwise null is
 				// passed and GetMaterial resolves the entity's material from layers.
 				if (!string.IsNullOrEmpty(myParams.DrawParams.Attributes.MaterialName))
-					mat = materialCollection[myParams.DrawParams.Attributes.MaterialName];
+					mat = ActiveMaterials[myParams.DrawParams.Attributes.MaterialName];
 
-				Material entMat = ent.GetMaterial(materialCollection, Layers, mat);
+				Material entMat = ent.GetMaterial(ActiveMaterials, Layers, mat);
 
 				if (entMat?.Texture != null)
 				{
@@ -423,8 +423,8 @@ namespace devDept.Eyeshot.Control
 
 				// An entity counts as transparent when its resolved color has alpha below 255 or
 				// when the named material reports IsTransparent. A non-empty MaterialName must
-				// exist in materialCollection, because the indexer is used directly.
-				isTransparent = originalEntityColor.A != 255 || (!string.IsNullOrEmpty(materialName) && materialCollection[myParams.DrawParams.Attributes.MaterialName].IsTransparent());
+				// exist in ActiveMaterials, because the indexer is used directly.
+				isTransparent = originalEntityColor.A != 255 || (!string.IsNullOrEmpty(materialName) && ActiveMaterials[myParams.DrawParams.Attributes.MaterialName].IsTransparent());
 
 				ApplyPictureTransparency(ent, ref isTransparent);
 
@@ -514,7 +514,7 @@ namespace devDept.Eyeshot.Control
 				// plain Phong or Blinn shader so the selection color shows.
 				if (!string.IsNullOrEmpty(materialName) && !thisSelected)
 				{
-					Material mat = materialCollection[materialName];
+					Material mat = ActiveMaterials[materialName];
 
 					// The texture must be bound before the mapped shader is chosen. An opacity map
 					// adds the alpha-mapped variant.
@@ -1001,9 +1001,9 @@ namespace devDept.Eyeshot.Control
 					return;
 				}
 
-				// The name must exist in materialCollection, because the indexer is used without a
+				// The name must exist in ActiveMaterials, because the indexer is used without a
 				// check.
-				Material mat = materialCollection[materialName];
+				Material mat = ActiveMaterials[materialName];
 
 				// The texture length is converted from the material's linear units into the root
 				// block's units. For example, a factor of 0.001 with TextureLength 500 gives 0.5.

@@ -559,7 +559,7 @@ namespace devDept.Eyeshot.Control
 			{
 				// Simulation normals use the background's contrast colour at a fixed width of 1,
 				// so they stay readable on any background.
-				var contrastColor = GetCurrentViewport().Background.GetContrastColor();
+				var contrastColor = GetActiveViewport().Background.GetContrastColor();
 				RenderContext.SetLineSize(1, false, false);
 				RenderContext.SetColorWireframe(contrastColor, false);
 				var rp = new DrawParams(myParams.Viewport, myParams.Blocks, null) { LineWeightFactor = 1, SelectionLineWeightScaleFactor = 1, Attributes = new GfxAttributes(contrastColor), ParentSelected = false, SelectionStatus = myParams.SelectionStatus, PlanarReflections = false };
@@ -629,7 +629,7 @@ namespace devDept.Eyeshot.Control
 		private void DrawVertexGrips(DrawSceneParams myParams, bool shouldDrawPointsOfInterestForSnap, bool shouldShowVertices, selectionStatusType selectionStatus)
 		{
 			PrepareVertexGripsDrawing((Viewport)myParams.Viewport);
-			var attributes = new GfxAttributes(GetCurrentViewport().Background.GetContrastColor());
+			var attributes = new GfxAttributes(GetActiveViewport().Background.GetContrastColor());
 			// When points of interest are not drawn, the selection status is Off, so plain
 			// vertices never show as selected.
 			var rp = new DrawParams(myParams.Viewport, myParams.Blocks, null) { LineWeightFactor = 1, SelectionLineWeightScaleFactor = 1, Attributes = attributes, ParentSelected = false, SelectionStatus = shouldDrawPointsOfInterestForSnap ? selectionStatus : selectionStatusType.Off, PlanarReflections = false, ShowVertices = shouldShowVertices };

@@ -186,11 +186,11 @@ namespace devDept.Eyeshot.Control
 				{
 					if (faceSelectable is Solid solid2)
 					{
-						faceTriangles = solid2.GetFaceTriangles(toSelectFaceIndices[0], SimplifyThreshold);
+						faceTriangles = solid2.GetFaceTriangles(toSelectFaceIndices[0], simplifyThreshold);
 					}
 					else
 					{
-						faceTriangles = ((Mesh)faceSelectable).GetFaceTriangles(toSelectFaceIndices[0], SimplifyThreshold);
+						faceTriangles = ((Mesh)faceSelectable).GetFaceTriangles(toSelectFaceIndices[0], simplifyThreshold);
 					}
 
 					faceTriangles.Sort();

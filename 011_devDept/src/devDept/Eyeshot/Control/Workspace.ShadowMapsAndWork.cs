@@ -442,7 +442,7 @@ namespace devDept.Eyeshot.Control
             p.ShaderParams.FirstPass = true;
             p.ShaderParams.NumberOfPasses = passes;
 
-            var environmentMap = lightsData.EnvironmentMapping;
+            var environmentMap = RenderedDisplaySettings.EnvironmentMapping;
             var viewport_ = (Viewport)p.Viewport;
             var shaders = p.PlanarReflections ? viewport_.GetPlanarReflectionShaders() : StandardShaders;
 
@@ -461,12 +461,12 @@ namespace devDept.Eyeshot.Control
 
                 // Environment mapping is switched off after the first pass, so only the first pass
                 // uses it. The value saved before the loop is put back once the loop ends.
-                lightsData.EnvironmentMapping = false;
+                RenderedDisplaySettings.EnvironmentMapping = false;
             }
 
             // Restores the environment mapping flag that the loop cleared. Without this, later
             // frames would render with environment mapping off.
-            lightsData.EnvironmentMapping = environmentMap;
+            RenderedDisplaySettings.EnvironmentMapping = environmentMap;
 
             // reset state
             devDept.Graphics.ShadowMapData.DisableBlending(p.RenderContext);
@@ -487,14 +487,14 @@ namespace devDept.Eyeshot.Control
             currentContext.CloseTexture(true);
         }
 
-        private bool IsShadowMapActive() { return renderContext.SupportShadows && lightsData.ShadowMode == shadowType.Realistic; }
+        private bool IsShadowMapActive() { return renderContext.SupportShadows && RenderedDisplaySettings.ShadowMode == shadowType.Realistic; }
 
         void RenderShadowPass(DrawSceneParams p)
         {
             bool recreated = false;
             // The shadow maps are resized to the control size and the quality setting before they
             // are rendered.
-            renderContext.ResizeShadowMaps(Size, lightsData.RealisticShadowQuality, ref recreated);
+            renderContext.ResizeShadowMaps(Size, RenderedDisplaySettings.RealisticShadowQuality, ref recreated);
 
             var viewport_ = (Viewport)p.Viewport;
 
