@@ -93,7 +93,7 @@ namespace devDept.Eyeshot.Control
 
 						foreach (Entity ent in entities)
 						{
-							if (!TestIfEntityShouldBeDrawn(ent, blockReferences))
+							if (!IsEntityDrawable(ent, blockReferences))
 								continue;
 
 							if (NestedEntity.IsGrayMinFr(ent)) continue;
@@ -188,7 +188,7 @@ namespace devDept.Eyeshot.Control
 
 						foreach (Entity ent in a.Entities)
 						{
-							if (!TestIfEntityShouldBeDrawn(ent, blockReferences))
+							if (!IsEntityDrawable(ent, blockReferences))
 								continue;
 
 							if (NestedEntity.IsGrayMinFr(ent)) continue;
@@ -206,7 +206,7 @@ namespace devDept.Eyeshot.Control
 
 						foreach (Entity ent in a.Entities)
 						{
-							if (!TestIfEntityShouldBeDrawn(ent, blockReferences))
+							if (!IsEntityDrawable(ent, blockReferences))
 								continue;
 
 							if (NestedEntity.IsGrayMinFr(ent)) continue;

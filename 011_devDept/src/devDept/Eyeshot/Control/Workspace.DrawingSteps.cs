@@ -48,11 +48,7 @@ namespace devDept.Eyeshot.Control
         internal BlockKeyedCollection InternalBlocks => ExtraBlocks;
 
         /// <summary>Whether an entity is drawn: it and its layer are visible, seen through its block references.</summary>
-        internal bool TestIfEntityShouldBeDrawn(Entity entity, Stack<BlockReference> parents) => entity.IsVisible(parents, Layers, AttributeReferenceVisibilityMode);
-
         internal bool IsEntityDrawable(Entity entity, Stack<BlockReference> parents) => entity.IsVisible(parents, Layers, AttributeReferenceVisibilityMode);
-
-        internal bool isEntityNotFiltered(Entity entity, Stack<BlockReference> parents) => entity.IsVisible(parents, Layers, AttributeReferenceVisibilityMode);
 
         /// <summary>
         /// The entities the clipping planes' caps are drawn for, from <paramref name="start"/>: all of them, as no entity

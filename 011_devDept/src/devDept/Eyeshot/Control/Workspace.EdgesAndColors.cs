@@ -27,7 +27,7 @@ namespace devDept.Eyeshot.Control
 			{
 				ent = drawEntitiesParams.entList[i];
 
-				if (isEntityNotFiltered(ent, parents))
+				if (IsEntityDrawable(ent, parents))
 				{
 					// A block reference draws its children by calling back into this same method,
 					// then returns false. Its own edges are therefore never drawn at this level.
@@ -86,7 +86,7 @@ namespace devDept.Eyeshot.Control
 			{
 				ent = drawEntitiesParams.entList[i];
 
-				if (isEntityNotFiltered(ent, parents))
+				if (IsEntityDrawable(ent, parents))
 				{
 					if (IsSelectableNature(ent))
 					{
@@ -144,7 +144,7 @@ namespace devDept.Eyeshot.Control
 			{
 				ent = drawEntitiesParams.entList[i];
 
-				if (isEntityNotFiltered(ent, parents) && IsSelectableNature(ent))
+				if (IsEntityDrawable(ent, parents) && IsSelectableNature(ent))
 				{
 					if (PrepareEntityForDraw(drawEntitiesParams, ent, attributesBackup, DrawEntityIsocurves))
 					{
@@ -203,7 +203,7 @@ namespace devDept.Eyeshot.Control
 			{
 				ent = drawEntitiesParams.entList[i];
 
-				if (isEntityNotFiltered(ent, parents) && IsSelectableNature(ent))
+				if (IsEntityDrawable(ent, parents) && IsSelectableNature(ent))
 				{
 					if (PrepareEntityForDraw(drawEntitiesParams, ent, attributesBackup, DrawEntityIsocurvesForFlat))
 					{

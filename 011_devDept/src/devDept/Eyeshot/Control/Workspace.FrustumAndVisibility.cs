@@ -692,7 +692,7 @@ namespace devDept.Eyeshot.Control
 		{
 			var drawParams = parms.DrawParams;
 			RenderContext.SetLighting(false);
-			var indexStack = StackWithBlockReferences(drawParams);
+			var indexStack = GetParentBlockRefs(drawParams);
 
 			// A single clone of the attributes is reused for every entity, so the shared
 			// attributes in drawParams are never changed.

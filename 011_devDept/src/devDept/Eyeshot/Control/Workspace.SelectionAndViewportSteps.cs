@@ -33,15 +33,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The material of the pass being drawn (the attributes hold one a pass; the passes here use the first).</summary>
         internal int currentMaterialIndex;
 
-        /// <summary>The block references above the entity being drawn, the nearest on top.</summary>
-        internal Stack<BlockReference> CalculateParentsForEntityBasedOnParameterStack(DrawParams drawParams) => drawParams.Parents;
-        internal Stack<BlockReference> StackWithBlockReferences(DrawParams drawParams) => drawParams.Parents;
-
-        /// <summary>Whether an entity is drawn under the block references given: itself, its layer and, for an attribute reference, the mode.</summary>
-        internal bool IsValid(Entity entity, Stack<BlockReference> parents) => entity.IsVisible(parents, Layers, AttributeReferenceVisibilityMode);
-
-        internal bool IsParentClippable<T>(bool parentClippable, T drawParams, Entity entity) where T : DrawParams => CanClipWithAnEntity(parentClippable, drawParams, entity);
-
         /// <summary>The keyboard navigation's step after a timer tick: the scene is painted again.</summary>
         internal void CompleteNavigation() => RedrawWithDefaultViewport();
 
@@ -52,9 +43,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>Sets the camera's model-view and projection for a pass over the viewport (the zoom window and eye given).</summary>
         internal void SetCameraAndProjection(Viewport viewport, bool planarReflections, RectangleF zoomRect, CameraEyePosType eyePosition, bool updateMatrices)
             => viewport.Camera.SetupModelViewProjection(zoomRect, updateMatrices, false, planarReflections, eyePosition, false);
-
-        /// <summary>The visibility parameters of a viewport's list (the shadow maps' pass recomputes them per light).</summary>
-        internal ComputeEntitiesVisibilityParams CalculateForVisibilityParams_(int viewportIndex, IList<Entity> entities) => CreateComputeVisibilityParams(viewportIndex, entities);
 
         #endregion
 

@@ -617,7 +617,7 @@ namespace devDept.Eyeshot.Control
 
             }, new DrawForShadowMapParams()
             {
-                computeEntitiesVisibilityParams = CalculateForVisibilityParams_(viewportIndex_, entitiesParams_.entList),
+                computeEntitiesVisibilityParams = CreateComputeVisibilityParams(viewportIndex_, entitiesParams_.entList),
                 drawShadowParams = entitiesParams_
             });
         }
@@ -629,13 +629,13 @@ namespace devDept.Eyeshot.Control
 
             bool ok = true;
 
-            var parParents = this.CalculateParentsForEntityBasedOnParameterStack(p.DrawParams);
+            var parParents = this.GetParentBlockRefs(p.DrawParams);
 
             for (int i = 0; i < p.entList.Count; i++)
             {
                 var entity_ = p.entList[i];
 
-                if (!this.IsValid(entity_, parParents) || !entity_.IsValidForDraw())
+                if (!this.IsEntityDrawable(entity_, parParents) || !entity_.IsValidForDraw())
                     continue;
 
                 // The attributes are reset from the snapshot taken before the loop, so one
@@ -666,7 +666,7 @@ namespace devDept.Eyeshot.Control
             // work with copy
             var attributes_ = (GfxAttributesRendered)p.DrawParams.Attributes.Clone();
 
-            var parParents = this.CalculateParentsForEntityBasedOnParameterStack(p.DrawParams);
+            var parParents = this.GetParentBlockRefs(p.DrawParams);
 
             Color previousWireColor = renderContext_.CurrentWireColor;
 
@@ -674,7 +674,7 @@ namespace devDept.Eyeshot.Control
             {
                 var entity_ = p.entList[i];
 
-                if (!this.IsValid(entity_, parParents) || !entity_.IsValidForDraw())
+                if (!this.IsEntityDrawable(entity_, parParents) || !entity_.IsValidForDraw())
                     continue;
 
                 p.DrawParams.Attributes.Assign(attributes_);
@@ -687,7 +687,7 @@ namespace devDept.Eyeshot.Control
                     // it, so nested blocks do not change the value for sibling entities.
                     bool parentClippable = p.DrawParams.ParentClippable;
 
-                    p.DrawParams.ParentClippable = IsParentClippable(p.DrawParams.ParentClippable, p.DrawParams, entity_);
+                    p.DrawParams.ParentClippable = CanClipWithAnEntity(p.DrawParams.ParentClippable, p.DrawParams, entity_);
 
                     ((BlockReference)entity_).Draw(p, DrawEntitiesDepthPass);
 
@@ -707,7 +707,7 @@ namespace devDept.Eyeshot.Control
                         continue;
 
                     renderContext_.SetShader(shaderType.DepthPass, null, true);
-                    renderContext_.SetClippable(IsParentClippable(p.DrawParams.ParentClippable, p.DrawParams, entity_));
+                    renderContext_.SetClippable(CanClipWithAnEntity(p.DrawParams.ParentClippable, p.DrawParams, entity_));
 
                     var colorWire_ = Color.White;
                     var colorPoint_ = Color.Empty;
