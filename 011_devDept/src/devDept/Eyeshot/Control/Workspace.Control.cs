@@ -20,9 +20,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The built-in cursors, which the workspace shares with every other window and never frees.</summary>
         internal static HashSet<Cursor> SharedCursors => StandardCursors;
 
-        /// <summary>The keys the navigation (fly, walk) moves the camera with.</summary>
-        internal ShortcutKeysSettings NavigationSettings => ShortcutKeys;
-
         /// <summary>The settings of a display mode (the hidden-lines and lines modes draw as their own settings and the wireframe say).</summary>
         internal DisplayModeSettings GetDisplayModeSettings(displayType displayMode)
         {

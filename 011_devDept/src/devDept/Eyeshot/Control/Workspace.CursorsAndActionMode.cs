@@ -150,7 +150,7 @@ using actionType=devDept.Eyeshot.actionType;
                 // running.
                 if(!handled && IsNavigationKey(e.KeyCode) && NavigationTimer==null)
                 {
-                    viewport.Navigate(this,KeyboardState,NavigationSettings,1d);
+                    viewport.Navigate(this,KeyboardState,ShortcutKeys,1d);
                     handled=true;
                     IsNavigationActive=true;
                 }
@@ -462,7 +462,7 @@ using actionType=devDept.Eyeshot.actionType;
             {
                 Action step = delegate
                 {
-                    viewport.Navigate(this, KeyboardState, NavigationSettings, 1d);
+                    viewport.Navigate(this, KeyboardState, ShortcutKeys, 1d);
                     RedrawWithDefaultViewport();
                     NavigationTickHandler?.Invoke(sender, EventArgs.Empty);
                 };

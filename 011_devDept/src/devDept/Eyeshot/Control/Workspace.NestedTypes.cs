@@ -398,7 +398,7 @@ namespace devDept.Eyeshot.Control
 
             internal void Refresh()
             {
-                viewport.ApplyView(owner, owner.navigationView, owner.navigationMode, 1.0);
+                viewport.ApplyView(owner, owner.KeyboardState, owner.ShortcutKeys, 1.0);
 
                 owner.CompleteNavigation();
 

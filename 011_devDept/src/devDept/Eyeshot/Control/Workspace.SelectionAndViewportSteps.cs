@@ -21,24 +21,11 @@ namespace devDept.Eyeshot.Control
         /// <summary>The blocks of the workspace's own hidden elements (none).</summary>
         internal BlockKeyedCollection hiddenBlocks = new BlockKeyedCollection();
 
-        /// <summary>The context a picked face is compiled with for drawing it selected.</summary>
-        internal RenderContextBase selectionModel => renderContext;
-
-        /// <summary>What a nested entity of a selection resolves its material from.</summary>
-        internal MaterialKeyedCollection nestedEntityOptions => ActiveMaterials;
-
-        internal Material defaultMaterial => DefaultMaterial;
-        internal BoundingBoxSettings boundingBox => BoundingBox;
-
         /// <summary>The material of the pass being drawn (the attributes hold one a pass; the passes here use the first).</summary>
         internal int currentMaterialIndex;
 
         /// <summary>The keyboard navigation's step after a timer tick: the scene is painted again.</summary>
         internal void CompleteNavigation() => RedrawWithDefaultViewport();
-
-        /// <summary>The keys the navigation steps read, and their bindings.</summary>
-        internal KeyboardState navigationView => KeyboardState;
-        internal ShortcutKeysSettings navigationMode => NavigationSettings;
 
         /// <summary>Sets the camera's model-view and projection for a pass over the viewport (the zoom window and eye given).</summary>
         internal void SetCameraAndProjection(Viewport viewport, bool planarReflections, RectangleF zoomRect, CameraEyePosType eyePosition, bool updateMatrices)

@@ -147,7 +147,7 @@ namespace devDept.Eyeshot.Control
 				// A nested item is wrapped in a NestedEntity so hit-testing sees it in its
 				// block-reference placement rather than as the bare definition.
 				if (si.Parents.Count > 0)
-					selectedEntities.Add(new NestedEntity(si, Layers, Blocks, nestedEntityOptions, true));
+					selectedEntities.Add(new NestedEntity(si, Layers, Blocks, ActiveMaterials, true));
 				else
 					selectedEntities.Add(si.Item as Entity);
 
@@ -336,7 +336,7 @@ namespace devDept.Eyeshot.Control
 
 				List<Entity> selectedEntities = new List<Entity>();
 				if (si.Parents.Count > 0)
-					selectedEntities.Add(new NestedEntity(si, Layers, Blocks, nestedEntityOptions, true));
+					selectedEntities.Add(new NestedEntity(si, Layers, Blocks, ActiveMaterials, true));
 				else
 					selectedEntities.Add(si.Item as Entity);
 

@@ -226,11 +226,11 @@ namespace devDept.Eyeshot.Control
 						faces.Add(faceElement);
 						if (faceSelectable is Solid solid2)
 						{
-							solid2.CompileSelectedFace(selectionModel, faceElement);
+							solid2.CompileSelectedFace(renderContext, faceElement);
 						}
 						else
 						{
-							((Mesh)faceSelectable).CompileSelectedFace(selectionModel, faceElement);
+							((Mesh)faceSelectable).CompileSelectedFace(renderContext, faceElement);
 						}
 						faceElementIndex = faces.Count - 1;
 					}

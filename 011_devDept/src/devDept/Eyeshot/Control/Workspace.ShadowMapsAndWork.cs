@@ -547,8 +547,8 @@ namespace devDept.Eyeshot.Control
             };
             
             entitiesParams.animating = IsAnimating;
-            entitiesParams.defaultMaterial = defaultMaterial;
-            entitiesParams.boundingBox = boundingBox;
+            entitiesParams.defaultMaterial = DefaultMaterial;
+            entitiesParams.boundingBox = BoundingBox;
 
             RenderShadowMapsForViewport(entitiesParams, GetViewportLayout(viewport_));
             // Only the depth buffer is cleared after the maps are built; color and stencil are
