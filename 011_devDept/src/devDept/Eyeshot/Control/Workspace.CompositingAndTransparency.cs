@@ -574,7 +574,7 @@ namespace devDept.Eyeshot.Control
 		{
 			RenderContext.InitializePreviousColors();
 
-			ApplyDisplayModeSettings(ds, useSilhouette);
+			SetCullingState(ds, useSilhouette);
 
 			DrawParams dp =new DrawParams(
 				a.Viewport,

@@ -243,11 +243,6 @@ namespace devDept.Eyeshot.Control
             MagnifierOptions = new MagnifyingGlassSettings();
         }
 
-        /// <summary>The viewports, under the names the shadow pass and the copy read them by, and a viewport's index.</summary>
-        internal ViewportList viewports => Viewports;
-
-        internal int GetViewportLayout(Viewport viewport) => Viewports.IndexOf(viewport);
-
         /// <summary>Every viewport shows the workspace's settings again.</summary>
         internal void RefreshAllViewports() => RefreshWorkspace();
 

@@ -156,7 +156,7 @@ namespace devDept.Eyeshot.Control
                     DisplayModeSettings drawMode = GetDisplayModeSettings(viewport.DisplayMode);
 
                     renderContext.PushRasterizerState(); 
-                    SetNoCulling(drawMode, false);
+                    SetCullingState(drawMode, false);
                     // Flat mode draws transparency unlit.
                     if(viewport.DisplayMode == displayType.Flat)
                         renderContext.SetLighting(false);

@@ -28,11 +28,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The rendering pipeline set for a display mode (culling, shader, per-frame data).</summary>
         internal void SetupCamera(DrawSceneParams data, DisplayModeSettings displayMode, bool gpuCullingOn) => SetupRenderingPipeline(data, displayMode, gpuCullingOn);
 
-        /// <summary>The culling state of a display mode.</summary>
-        internal void ApplyDisplayModeSettings(DisplayModeSettings displayMode, bool gpuCullingOn) => SetCullingState(displayMode, gpuCullingOn);
-
-        internal void SetNoCulling(DisplayModeSettings displayMode, bool gpuCullingOn) => SetCullingState(displayMode, gpuCullingOn);
-
         internal bool shouldDrawOnlyFaceCloserToCameraWithTransparency(DisplayModeSettings displayMode) => ShowEdgesBackFaceCulling(displayMode);
 
         /// <summary>Whether a viewport draws with accurate transparency.</summary>

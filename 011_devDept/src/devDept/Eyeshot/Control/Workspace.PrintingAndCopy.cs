@@ -125,8 +125,8 @@ namespace devDept.Eyeshot.Control
         {
             // An empty destination is given a viewport first, because GetMainViewport needs at
             // least one to receive the labels.
-            if (destination.viewports.Count == 0)
-                destination.viewports.Add(new Viewport());
+            if (destination.Viewports.Count == 0)
+                destination.Viewports.Add(new Viewport());
 
             // Labels are cloned, so the destination never shares Label instances with this
             // control.

@@ -550,7 +550,7 @@ namespace devDept.Eyeshot.Control
             entitiesParams.defaultMaterial = DefaultMaterial;
             entitiesParams.boundingBox = BoundingBox;
 
-            RenderShadowMapsForViewport(entitiesParams, GetViewportLayout(viewport_));
+            RenderShadowMapsForViewport(entitiesParams, GetViewportIndex(viewport_));
             // Only the depth buffer is cleared after the maps are built; color and stencil are
             // left as they are.
             renderContext.ClearDepthStencil(true, false, 0);
@@ -560,7 +560,7 @@ namespace devDept.Eyeshot.Control
         {
             bool ok = true;
 
-            Viewport viewport = viewports[viewportNumber];
+            Viewport viewport = Viewports[viewportNumber];
             renderContext.InitShadowMapData(viewport.Camera, null, viewport.GetViewFrame());
 
             // With a single shadow light, only the first light that casts a shadow gets a map. If
