@@ -313,12 +313,13 @@ internal sealed class BlockReference2 : EntryBase
                  return;
              case ParseState.Parsed:
                  var restoredObj = default(EntryBase);
-                 // restoredObj being null throws on GetType.
+                 // The handle is looked up once more for each type check. restoredObj being null
+                 // throws on GetType.
                  restoredObj = EntryBase.Lookup(UnnamedBlockHandle, Resolver);
                  // Exact type matches only, so subclasses of these types are not linked.
                  if (restoredObj.GetType() == typeof(BlockTableRecord))
                  {
-                     Block = (restoredObj as BlockTableRecord);
+                     Block = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as BlockTableRecord);
                      Layer = null;
                      Stage = ParseState.Resolved;
                      Finished = true;
@@ -326,7 +327,7 @@ internal sealed class BlockReference2 : EntryBase
                  }
                  if (restoredObj.GetType() == typeof(AxisEntity))
                  {
-                     Style = (restoredObj as AxisEntity);
+                     Style = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as AxisEntity);
                      Block = null;
                      Layer = null;
                      Stage = ParseState.Resolved;
@@ -335,7 +336,7 @@ internal sealed class BlockReference2 : EntryBase
                  }
                  if (restoredObj.GetType() == typeof(BrushItem))
                  {
-                     Layer = (restoredObj as BrushItem);
+                     Layer = (EntryBase.Lookup(UnnamedBlockHandle, Resolver) as BrushItem);
                      Block = null;
                      Stage = ParseState.Resolved;
                      Finished = true;
