@@ -28,10 +28,8 @@ internal sealed partial class ParsedRecord : EntryBase
         foreach (Shipment val in scaleData)
         {
             items.Add(new AssemblyNode(val.ToArray()));
-        }
-        // scales holds one value per entry, matching items; with no entries it stays unset.
-        if (scaleData.Count > 0)
-        {
+            // This runs once per scaleData entry and rebuilds the whole scales list each time;
+            // after the loop scales holds one value per entry, matching items.
             SetScales(scaleData);
         }
         // Stores the lengths grouped as distinct values with repeat counts, not as the raw list
