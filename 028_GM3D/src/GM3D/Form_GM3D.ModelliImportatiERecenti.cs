@@ -53,8 +53,14 @@ namespace GM3D
 
             // Layers of every model are turned on by matching against the layer list of each
             // imported model. Names must match exactly, so 3D_1 does not match 3D_10.
-            for (int k = 0; k < CalcoliGM3D.Lista_ModelliImportati.Count; k++)
-                AccendiLayerModelloImportato(k);
+            for (int i = 0; i < model.Layers.Count; i++)
+                for (int k = 0; k < CalcoliGM3D.Lista_ModelliImportati.Count; k++)
+                for (int j = 0; j < CalcoliGM3D.Lista_ModelliImportati[k].Lista_LayerModello.Count; j++)
+                    if (string.Equals(model.Layers[i].Name, CalcoliGM3D.Lista_ModelliImportati[k].Lista_LayerModello[j].Name, StringComparison.Ordinal))
+                    {
+                        model.Layers.TurnOn(model.Layers[i].Name);
+
+                    }
         }
         private void ribbonButton_ArchivioTerreni_Click(object sender, EventArgs e)
         {

@@ -64,24 +64,6 @@ namespace GM3D
 		}
 
 		/// <summary>
-		/// Turns on every model layer whose name equals, exactly, the name of one of the layers of
-		/// imported model i.
-		/// </summary>
-		private void AccendiLayerModelloImportato(int i)
-		{
-			for (int j = 0; j < model.Layers.Count; j++)
-			{
-				for (int k = 0; k < CalcoliGM3D.Lista_ModelliImportati[i].Lista_LayerModello.Count; k++)
-				{
-					if (model.Layers[j].Name == CalcoliGM3D.Lista_ModelliImportati[i].Lista_LayerModello[k].Name)
-					{
-						model.Layers.TurnOn(model.Layers[j].Name);
-					}
-				}
-			}
-		}
-
-		/// <summary>
 		/// Finds the imported structure model whose name equals the selected tree node's text. Only
 		/// the first match is used because of the break.
 		/// </summary>
@@ -113,7 +95,16 @@ namespace GM3D
 					// model's layers.
 					if (!CalcoliGM3D.ModellazioneManuale_Attiva)
 					{
-						AccendiLayerModelloImportato(i);
+						for (int j = 0; j < model.Layers.Count; j++)
+						{
+							for (int k = 0; k < CalcoliGM3D.Lista_ModelliImportati[i].Lista_LayerModello.Count; k++)
+							{
+								if (model.Layers[j].Name == CalcoliGM3D.Lista_ModelliImportati[i].Lista_LayerModello[k].Name)
+								{
+									model.Layers.TurnOn(model.Layers[j].Name);
+								}
+							}
+						}
 						model.Invalidate();
 					}
 					break;
