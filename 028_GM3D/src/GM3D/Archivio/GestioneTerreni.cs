@@ -255,17 +255,80 @@ namespace GM3D.Archivio
 				{
 					ClassLibrary_Stratigrafia3D.Terreno terreno = new ClassLibrary_Stratigrafia3D.Terreno();
 					terreno.TipoStrato = CalcoliGM3D.Lista_Sondaggi[j].List_TipoStrato[k];
-					// Property lists can be shorter than List_TipoStrato; ElementAtOrDefault makes a
-					// missing value 0.0.
-					terreno.gammaterreno = CalcoliGM3D.Lista_Sondaggi[j].List_gammaterreno.ElementAtOrDefault(k);
-					terreno.gammaterrenosaturo = CalcoliGM3D.Lista_Sondaggi[j].List_gammaterrenosaturo.ElementAtOrDefault(k);
-					terreno.Phiprimo = CalcoliGM3D.Lista_Sondaggi[j].List_Phiprimo.ElementAtOrDefault(k);
-					terreno.Cprimo = CalcoliGM3D.Lista_Sondaggi[j].List_Cprimo.ElementAtOrDefault(k);
-					terreno.CoesioneNonDrenata = CalcoliGM3D.Lista_Sondaggi[j].List_CoesioneNonDrenata.ElementAtOrDefault(k);
-					terreno.nu = CalcoliGM3D.Lista_Sondaggi[j].List_nu.ElementAtOrDefault(k);
-					terreno.ModuloElastico = CalcoliGM3D.Lista_Sondaggi[j].List_ModuloElastico.ElementAtOrDefault(k);
-					terreno.ModuloEdometrico = CalcoliGM3D.Lista_Sondaggi[j].List_ModuloEdometrico.ElementAtOrDefault(k);
-					terreno.Vs = CalcoliGM3D.Lista_Sondaggi[j].List_Vs.ElementAtOrDefault(k);
+					// Property lists can be shorter than List_TipoStrato; a missing value becomes
+					// 0.0.
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_gammaterreno.Count > k)
+					{
+						terreno.gammaterreno = CalcoliGM3D.Lista_Sondaggi[j].List_gammaterreno[k];
+					}
+					else
+					{
+						terreno.gammaterreno = 0.0;
+					}
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_gammaterrenosaturo.Count > k)
+					{
+						terreno.gammaterrenosaturo = CalcoliGM3D.Lista_Sondaggi[j].List_gammaterrenosaturo[k];
+					}
+					else
+					{
+						terreno.gammaterrenosaturo = 0.0;
+					}
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_Phiprimo.Count > k)
+					{
+						terreno.Phiprimo = CalcoliGM3D.Lista_Sondaggi[j].List_Phiprimo[k];
+					}
+					else
+					{
+						terreno.Phiprimo = 0.0;
+					}
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_Cprimo.Count > k)
+					{
+						terreno.Cprimo = CalcoliGM3D.Lista_Sondaggi[j].List_Cprimo[k];
+					}
+					else
+					{
+						terreno.Cprimo = 0.0;
+					}
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_CoesioneNonDrenata.Count > k)
+					{
+						terreno.CoesioneNonDrenata = CalcoliGM3D.Lista_Sondaggi[j].List_CoesioneNonDrenata[k];
+					}
+					else
+					{
+						terreno.CoesioneNonDrenata = 0.0;
+					}
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_nu.Count > k)
+					{
+						terreno.nu = CalcoliGM3D.Lista_Sondaggi[j].List_nu[k];
+					}
+					else
+					{
+						terreno.nu = 0.0;
+					}
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_ModuloElastico.Count > k)
+					{
+						terreno.ModuloElastico = CalcoliGM3D.Lista_Sondaggi[j].List_ModuloElastico[k];
+					}
+					else
+					{
+						terreno.ModuloElastico = 0.0;
+					}
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_ModuloEdometrico.Count > k)
+					{
+						terreno.ModuloEdometrico = CalcoliGM3D.Lista_Sondaggi[j].List_ModuloEdometrico[k];
+					}
+					else
+					{
+						terreno.ModuloEdometrico = 0.0;
+					}
+					if (CalcoliGM3D.Lista_Sondaggi[j].List_Vs.Count > k)
+					{
+						terreno.Vs = CalcoliGM3D.Lista_Sondaggi[j].List_Vs[k];
+					}
+					else
+					{
+						terreno.Vs = 0.0;
+					}
 					// Read without a bounds check, so List_ColoreStrato must be at least as long
 					// as List_TipoStrato.
 					terreno.ColoreStrato = CalcoliGM3D.Lista_Sondaggi[j].List_ColoreStrato[k];
