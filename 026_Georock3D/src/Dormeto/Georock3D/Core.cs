@@ -1129,7 +1129,16 @@ namespace Dormeto.Georock3D
         /// </summary>
         public TipoVettore Normale(ref Triangolo T)
         {
-            TipoVettore VettNorm = GeoMath.TriangleNormal(ref T);
+
+            Coord P1 = T.VertexA;
+            Coord P2;
+            Coord P3;
+            P2 = T.VertexB;
+            TipoVettore VettNorm;
+            P3 = T.VertexC;
+            VettNorm.Comp_X = (P2.y - P1.y) * (P3.z - P1.z) - (P2.z - P1.z) * (P3.y - P1.y);
+            VettNorm.Comp_Y = (P2.z - P1.z) * (P3.x - P1.x) - (P2.x - P1.x) * (P3.z - P1.z); // c1.z * c2.x - c1.x * c2.z
+            VettNorm.Comp_Z = (P2.x - P1.x) * (P3.y - P1.y) - (P2.y - P1.y) * (P3.x - P1.x);
             return Normalizza(ref VettNorm);
         }
 
