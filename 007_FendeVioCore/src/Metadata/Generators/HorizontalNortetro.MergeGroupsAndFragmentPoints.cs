@@ -277,9 +277,14 @@ namespace FendeVio.Core.Metadata.Generators
             panelRegion.EnsureRegen(0.01);
             horizontalRun.EnsureRegen(0.01);
 
-            // Intersects rejects by bounds with a 1/64 tolerance before the more costly region
-            // intersection.
-            return panelRegion.Intersects(horizontalRun);
+            // The bounds check with a 1/64 tolerance is a quick reject before the more costly
+            // region intersection.
+            const double boundsTol = MathEx.GeometryTolerance;
+            if (!RegionExtensions.BoundsOverlap(panelRegion, horizontalRun, boundsTol))
+                return false;
+
+            var intersection = Region.Intersection(panelRegion, horizontalRun);
+            return intersection.Length != 0;
         }
 
         /// <summary>
