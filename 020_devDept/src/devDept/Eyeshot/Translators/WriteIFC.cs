@@ -1180,10 +1180,8 @@ namespace devDept.Eyeshot.Translators
 				})
 				: Instances.New<IfcBSplineCurveWithKnots>();
 
-			// Each distinct knot once, in order, with the number of times it repeats.
-			var knotGroups = curve.KnotVector.GroupBy(d => d).ToArray();
-			bSplineCurve.Knots.AddRange(knotGroups.Select(g => new IfcParameterValue(g.Key)));
-			bSplineCurve.KnotMultiplicities.AddRange(knotGroups.Select(g => new IfcInteger(g.Count())));
+			bSplineCurve.Knots.AddRange(curve.KnotVector.Distinct().Select(d => new IfcParameterValue(d)));
+			bSplineCurve.KnotMultiplicities.AddRange(curve.KnotVector.GroupBy(d => d).Select(g => new IfcInteger(g.Count())));
 			bSplineCurve.ControlPointsList.AddRange(curve.ControlPoints.Select(p => CreatePoint(p, dim)));
 			bSplineCurve.Degree = curve.Degree;
 			bSplineCurve.ClosedCurve = curve.IsClosed;
