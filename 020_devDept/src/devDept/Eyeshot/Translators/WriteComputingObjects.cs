@@ -124,7 +124,22 @@ namespace devDept.Eyeshot.Translators
                     {
                         Mesh mesh = (Mesh)entity;
 
-                        WriteNodes(writer, mesh.Vertices);
+                        writer.WriteLine($"nodes");
+                        // The count line carries a trailing "// # of Nodes" note, so a reader must
+                        // ignore text after the number.
+                        writer.WriteLine($"{mesh.Vertices.Length}" + " // # of Nodes");
+
+                        // Stops one short so the last vertex can be written separately with its
+                        // trailing note. The Last() call below throws on an empty vertex array.
+                        for (int j = 0; j < mesh.Vertices.Length - 1; j++)
+                        {
+                            Point3D point = mesh.Vertices[j];
+                            writer.WriteLine(FormatNode(point));
+                        }
+
+                        var vertice0 = mesh.Vertices.Last();
+                        writer.WriteLine(FormatNode(vertice0) + " // XYZ Coordinaten [m]");
+                        writer.WriteLine(string.Empty);
 
                         writer.WriteLine($"links");
                         // The count is the number of triangles, even though the note says nodes.
@@ -145,7 +160,18 @@ namespace devDept.Eyeshot.Translators
                     {
                         var mesh = (FemMesh)entity;
 
-                        WriteNodes(writer, mesh.Vertices);
+                        writer.WriteLine($"nodes");
+                        writer.WriteLine($"{mesh.Vertices.Length}" + " // # of Nodes");
+
+                        for (int j = 0; j < mesh.Vertices.Length - 1; j++)
+                        {
+                            Point3D point = mesh.Vertices[j];
+                            writer.WriteLine(FormatNode(point));
+                        }
+
+                        var vertice0 = mesh.Vertices.Last();
+                        writer.WriteLine(FormatNode(vertice0) + " // XYZ Coordinaten [m]");
+                        writer.WriteLine(string.Empty);
 
                         writer.WriteLine($"links");
                         // The second number is the connection count of the first element only. It
@@ -234,30 +260,6 @@ namespace devDept.Eyeshot.Translators
             {
                 CloseStream();
             }
-        }
-
-        /// <summary>
-        /// Writes the "nodes" section of a mesh: the header, the node count and one line per
-        /// vertex, then an empty line.
-        /// </summary>
-        private static void WriteNodes(TextWriter writer, Point3D[] vertices)
-        {
-            writer.WriteLine($"nodes");
-            // The count line carries a trailing "// # of Nodes" note, so a reader must
-            // ignore text after the number.
-            writer.WriteLine($"{vertices.Length}" + " // # of Nodes");
-
-            // Stops one short so the last vertex can be written separately with its
-            // trailing note. The Last() call below throws on an empty vertex array.
-            for (int j = 0; j < vertices.Length - 1; j++)
-            {
-                Point3D point = vertices[j];
-                writer.WriteLine(FormatNode(point));
-            }
-
-            var vertice0 = vertices.Last();
-            writer.WriteLine(FormatNode(vertice0) + " // XYZ Coordinaten [m]");
-            writer.WriteLine(string.Empty);
         }
 
         /// <summary>
