@@ -66,13 +66,12 @@ namespace devDept.Eyeshot.Milling
 
 			ComputingPassesText = "Computing passes at different depths";
 			var allPasses = new MachiningPass[scanLinesLocation.Length][];
-			MachiningPass[] planarPasses = passes.ToArray();
 
 			// The same planar passes are copied to every Z step; a cancel stops the work before
 			// any toolpath is stored.
 			for (int i = 0; i < scanLinesLocation.Length; i++)
 			{
-				allPasses[i] = GetToolpathAt(planarPasses, scanLinesLocation[i]);
+				allPasses[i] = GetToolpathAt(passes.ToArray(), scanLinesLocation[i]);
 				if (!UpdateProgressAndCheckCancelled(i, scanLinesLocation.Length, "Computing passes at different depths", progress, ct)) return;
 			}
 
