@@ -269,11 +269,6 @@ namespace devDept.Eyeshot.Control
             Components = new System.ComponentModel.Container();
         }
 
-        /// <summary>A text's bitmap, under the name the machining label asks for it by.</summary>
-        internal static System.Drawing.Bitmap ism(string text, System.Drawing.Font font, System.Drawing.Color color, System.Drawing.Color backgroundColor, IntPtr thisPtr,
-            System.Drawing.RotateFlipType rotateFlip, bool smoothing, bool outlinedText, System.Drawing.Color outlineColor, int outlineThickness)
-            => CreateTextBitmap(text, font, color, backgroundColor, thisPtr, rotateFlip, smoothing, outlinedText, outlineColor, outlineThickness);
-
         /// <summary>True when the mouse (at the control's pixels) is over one of the viewport's visible toolbars (the icons have no bounds here).</summary>
         internal bool IsMouseOverToolBarOrIcon(Viewport viewport, MouseEventArgs e)
         {

@@ -478,7 +478,7 @@ namespace devDept.Eyeshot.Control
             Font font = new Font(ResourceDecoder.Lookup(665459598), fontSize, System.Drawing.FontStyle.Bold);
             try
             {
-                Image image = ism(text, font, foreColor, backColor, handle, default(RotateFlipType), true, false, default(Color), 0);
+                Image image = CreateTextBitmap(text, font, foreColor, backColor, handle, default(RotateFlipType), true, false, default(Color), 0);
                 try
                 {
                     size = image.Size;
