@@ -338,10 +338,10 @@ namespace devDept.Eyeshot.Control
             }
             else
             {
-                PrintMarginCalculator phqpb = new PrintMarginCalculator(e);
-                dx = phqpb.offsetX;
-                dy = phqpb.offsetY;
-                return phqpb.margins;
+                PrintMarginCalculator marginCalculator = new PrintMarginCalculator(e);
+                dx = marginCalculator.offsetX;
+                dy = marginCalculator.offsetY;
+                return marginCalculator.margins;
             }
         }
 
