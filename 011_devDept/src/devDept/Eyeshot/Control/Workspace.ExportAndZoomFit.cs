@@ -556,7 +556,7 @@ namespace devDept.Eyeshot.Control
         {
             // The obsolete entry point always uses the SRBase strategy, so chordalError acts as a
             // chordal tolerance here.
-            return BuildLoopPoints(curveList, startIndex, chordalError, sw.SRBase, reverse);
+            return BuildLoopPoints(curveList, startIndex, chordalError, LoopPointsStrategy.SRBase, reverse);
         }
 
         /// <summary>
@@ -564,11 +564,11 @@ namespace devDept.Eyeshot.Control
         /// closed by repeating the first point at the end, so a closed loop of n distinct points
         /// returns n + 1 points.
         /// </summary>
-        internal static Point3D[] BuildLoopPoints(IList<ICurve> curveList, int startIndex, double chordalError, sw strategy, bool reverse)
+        internal static Point3D[] BuildLoopPoints(IList<ICurve> curveList, int startIndex, double chordalError, LoopPointsStrategy strategy, bool reverse)
         {
             ICurve[] curves;
 
-            if (strategy == sw.SRBase)
+            if (strategy == LoopPointsStrategy.SRBase)
             {
                 curves = OrderCurvesChain(curveList, startIndex);
             }
@@ -582,7 +582,7 @@ namespace devDept.Eyeshot.Control
             {
                 // SRBase uses chordal regeneration, with chordalError as the tolerance. Any other
                 // strategy samples by length, and the same argument is passed as the step length.
-                if (strategy == sw.SRBase)
+                if (strategy == LoopPointsStrategy.SRBase)
                     boundaryPoints.AddRange(GetRegeneratedVertices(chordalError, curve));
                 else
                     boundaryPoints.AddRange(GetCurvePointsByLength(chordalError, curve));

@@ -325,7 +325,7 @@ namespace devDept.Eyeshot.Control
     }
 
     /// <summary>How a closed loop's points are made from its curves: <see cref="SRBase"/>, each curve tessellated within the chordal error.</summary>
-    internal enum sw
+    internal enum LoopPointsStrategy
     {
         SRBase
     }
