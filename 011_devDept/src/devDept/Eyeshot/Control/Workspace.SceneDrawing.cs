@@ -472,14 +472,14 @@ namespace devDept.Eyeshot.Control
         {
             vp.SetupOverlayProjection(GetHeight());
 
-            RenderContextBase overlayJnb = vp.Owner.RenderContext;
+            RenderContextBase overlayContext = vp.Owner.RenderContext;
 
-            overlayJnb.SetLighting(false);           // turn off lighting
-            overlayJnb.SetState(depthStencilStateType.DepthNone);   // depth test disabled
-            overlayJnb.SetColorWireframe(System.Drawing.Color.FromArgb(127, GetBackgroundColor()), false);   // draw marginal viewport rect in control's background color
+            overlayContext.SetLighting(false);           // turn off lighting
+            overlayContext.SetState(depthStencilStateType.DepthNone);   // depth test disabled
+            overlayContext.SetColorWireframe(System.Drawing.Color.FromArgb(127, GetBackgroundColor()), false);   // draw marginal viewport rect in control's background color
             System.Drawing.Size vpSize = vp.Size;
             RenderContext.SetState(blendStateType.AlphaBlend);                     // alphablending enabled
-            overlayJnb.DrawQuad(new System.Drawing.RectangleF(0, vpSize.Height, vpSize.Width, vpSize.Height));
+            overlayContext.DrawQuad(new System.Drawing.RectangleF(0, vpSize.Height, vpSize.Width, vpSize.Height));
             RenderContext.SetState(blendStateType.Default);                        // alphablending disabled
         }
 
