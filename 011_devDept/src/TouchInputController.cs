@@ -149,7 +149,7 @@ internal sealed class TouchInputController
     /// released only when the count returns to zero.
     /// </summary>
     private int primaryTouchContact = -1;
-    private readonly GestureTracker ambRecognition = new GestureTracker();
+    private readonly GestureTracker longPressRecognition = new GestureTracker();
     /// <summary>
     /// -1 means no touch is in progress. ProcessTouchDown sets it and TouchUp clears it, and
     /// HasActiveTouch reads it.
@@ -326,7 +326,7 @@ internal sealed class TouchInputController
             }
             // Gets the raw location, not newLocation, so the movement in AccumulateMovement is
             // measured in the same units.
-            ambRecognition.SetTracking(primary, location);
+            longPressRecognition.SetTracking(primary, location);
         }
         Telemetry.Instance.AddUsage(ResourceDecoder.Lookup(665462419), Telemetry.moduleType.api);
     }
@@ -379,7 +379,7 @@ internal sealed class TouchInputController
         manipulationProcessor?.ProcessMove((uint)id, newLocation);
         if (parent.PresentationMode)
         {
-            ambRecognition.AccumulateMovement(ActiveTouchCount, location, parent.ActionMode);
+            longPressRecognition.AccumulateMovement(ActiveTouchCount, location, parent.ActionMode);
         }
         // Starts the viewport layout only once per gesture. isProgramTouch guards against starting
         // it again, and TouchUp ends it.
@@ -471,7 +471,7 @@ internal sealed class TouchInputController
             }
             // The timer is checked on any finger lifting, so releasing a still primary finger
             // after 0.75 s opens the context menu and sends the right-click sequence.
-            if (ambRecognition.HasElapsedThreshold())
+            if (longPressRecognition.HasElapsedThreshold())
             {
                 if ((parent.ContextMenu != null))
                 {
