@@ -2,7 +2,7 @@ using System;
 using static Dormeto.Georock3D.Core;
 
 // The members of GeoMath that its callers use and no file held, written from those callers:
-// Core.ElaboraAltezze and Core.ControlloImpatto (the terrain under a block) and IsValidTriangleSlice (d).
+// Core.ElaboraAltezze and Core.ControlloImpatto (the terrain under a block) and IsValidTriangleSlice (SideOfLine).
 internal sealed partial class GeoMath
 {
     /// <summary>
@@ -51,7 +51,7 @@ internal sealed partial class GeoMath
     /// The side of the line a-b on which c lies in XY: 1 on the left, -1 on the right, 0 on the line.
     /// IsValidTriangleSlice multiplies two of these, so a point is inside when no product is negative.
     /// </summary>
-    private static double d(ref Coord a, ref Coord b, ref Coord c)
+    private static double SideOfLine(ref Coord a, ref Coord b, ref Coord c)
     {
         return Math.Sign((b.x - a.x) * (c.y - a.y) - (b.y - a.y) * (c.x - a.x));
     }

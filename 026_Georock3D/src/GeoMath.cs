@@ -141,19 +141,19 @@ internal sealed partial class GeoMath
 
         // Each product is kept as a double, so its sign is tested without truncation or range
         // limits.
-        double side1 = d(ref first, ref second, ref third) * d(ref first, ref second, ref point);
+        double side1 = SideOfLine(ref first, ref second, ref third) * SideOfLine(ref first, ref second, ref point);
         if (side1 < 0)
         {
             return false;
         }
 
-        double side2 = d(ref second, ref third, ref first) * d(ref second, ref third, ref point);
+        double side2 = SideOfLine(ref second, ref third, ref first) * SideOfLine(ref second, ref third, ref point);
         if (side2 < 0)
         {
             return false;
         }
 
-        double side3 = d(ref third, ref first, ref second) * d(ref third, ref first, ref point);
+        double side3 = SideOfLine(ref third, ref first, ref second) * SideOfLine(ref third, ref first, ref point);
         if (side3 < 0)
         {
             return false;
