@@ -73,7 +73,7 @@ internal static class ArcBuilder
             // The sweep up to the point is turned the arc's way, so that arcs of more than half a
             // turn split right too.
             double sweep = 4.0 * Math.Atan(start.GetBulge());
-            double firstSweep = (PointSide.hxv(arc.Center, point) - PointSide.hxv(arc.Center, start.GetPosition())) % (2.0 * Math.PI);
+            double firstSweep = (PointSide.DirectionAngle(arc.Center, point) - PointSide.DirectionAngle(arc.Center, start.GetPosition())) % (2.0 * Math.PI);
             if (sweep > 0.0 && firstSweep < 0.0)
                 firstSweep += 2.0 * Math.PI;
             else if (sweep < 0.0 && firstSweep > 0.0)
@@ -139,7 +139,7 @@ internal static class ArcBuilder
             double length = Vector2.Length(direction);
             return new Vector2(arc.Center.X() + arc.Radius * direction.X() / length, arc.Center.Y() + arc.Radius * direction.Y() / length);
         }
-        return PointSide.hxu(start.GetPosition(), point) < PointSide.hxu(end.GetPosition(), point) ? start.GetPosition() : end.GetPosition();
+        return PointSide.DistanceSquared(start.GetPosition(), point) < PointSide.DistanceSquared(end.GetPosition(), point) ? start.GetPosition() : end.GetPosition();
     }
 
     private static Vector2 ClosestOnLine(Vector2 p0, Vector2 p1, Vector2 point)
@@ -237,7 +237,7 @@ internal static class ArcBuilder
         if (start.IsLine())
             return new Vector2((start.GetX() + end.GetX()) / 2.0, (start.GetY() + end.GetY()) / 2.0);
         ArcCircle arc = GetArcCircle(start, end);
-        double angle = PointSide.hxv(arc.Center, start.GetPosition()) + 2.0 * Math.Atan(start.GetBulge());
+        double angle = PointSide.DirectionAngle(arc.Center, start.GetPosition()) + 2.0 * Math.Atan(start.GetBulge());
         return new Vector2(arc.Center.X() + arc.Radius * Math.Cos(angle), arc.Center.Y() + arc.Radius * Math.Sin(angle));
     }
 }

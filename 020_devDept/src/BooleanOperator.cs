@@ -355,7 +355,7 @@ internal static class BooleanOperator
         if (start.IsLine())
             return Vector2.Dot(Vector2.Subtract(point, start.GetPosition()), Vector2.Subtract(end.GetPosition(), start.GetPosition()));
         ArcCircle arc = ArcBuilder.GetArcCircle(start, end);
-        double turned = PointSide.hxv(arc.Center, point) - PointSide.hxv(arc.Center, start.GetPosition());
+        double turned = PointSide.DirectionAngle(arc.Center, point) - PointSide.DirectionAngle(arc.Center, start.GetPosition());
         if (start.IsClockwise())
             turned = -turned;
         turned %= 2.0 * Math.PI;
@@ -430,7 +430,7 @@ internal static class BooleanOperator
         for (int i = 0; i < (closed ? n : n - 1); i++)
         {
             Vector2 closest = ArcBuilder.ClosestPoint(contour[i], contour[(i + 1) % n], point);
-            best = Math.Min(best, Math.Sqrt(PointSide.hxu(closest, point)));
+            best = Math.Min(best, Math.Sqrt(PointSide.DistanceSquared(closest, point)));
         }
         return best;
     }

@@ -490,13 +490,13 @@ internal sealed class Contour3 : ICloneable
 	/// </summary>
 	internal static int ClassifyEndpoint(Vector2 point, ArcCircle arc, Vector2 right, Vector2 top)
 	{
-		if (PointSide.hya(arc.Center, right, point))
+		if (PointSide.IsLeft(arc.Center, right, point))
 		{
-			if (PointSide.hya(arc.Center, top, point))
+			if (PointSide.IsLeft(arc.Center, top, point))
 				return 2;
 			return 1;
 		}
-		if (PointSide.hya(arc.Center, top, point))
+		if (PointSide.IsLeft(arc.Center, top, point))
 			return 3;
 		return 4;
 	}
@@ -688,13 +688,13 @@ internal sealed class Contour3 : ICloneable
 	{
 		if (start.GetY() <= point.Y())
 		{
-			if (end.GetY() > point.Y() && PointSide.hya(start.GetPosition(), end.GetPosition(), point))
+			if (end.GetY() > point.Y() && PointSide.IsLeft(start.GetPosition(), end.GetPosition(), point))
 			{
 				winding = winding + 1;
 				return;
 			}
 		}
-		else if (end.GetY() <= point.Y() && !PointSide.hya(start.GetPosition(), end.GetPosition(), point))
+		else if (end.GetY() <= point.Y() && !PointSide.IsLeft(start.GetPosition(), end.GetPosition(), point))
 		{
 			winding = winding - 1;
 		}
@@ -703,7 +703,7 @@ internal sealed class Contour3 : ICloneable
 	public static bool IsWithinArcRadius(BulgeVertex start, BulgeVertex end, Vector2 point)
 	{
 		ArcCircle arc = ArcBuilder.GetArcCircle(start, end);
-		return PointSide.hxu(arc.Center, point) < arc.Radius * arc.Radius;
+		return PointSide.DistanceSquared(arc.Center, point) < arc.Radius * arc.Radius;
 	}
 
 	/// <summary>
@@ -713,7 +713,7 @@ internal sealed class Contour3 : ICloneable
 	public static void CountArcCrossings(BulgeVertex start, BulgeVertex end, Vector2 point, ref int winding)
 	{
 		bool counterClockwise = start.IsCounterClockwise();
-		bool side = counterClockwise ? PointSide.hya(start.GetPosition(), end.GetPosition(), point) : PointSide.hyb(start.GetPosition(), end.GetPosition(), point);
+		bool side = counterClockwise ? PointSide.IsLeft(start.GetPosition(), end.GetPosition(), point) : PointSide.IsLeftOrOn(start.GetPosition(), end.GetPosition(), point);
 
 		if (start.GetY() <= point.Y())
 		{
@@ -1027,8 +1027,8 @@ internal sealed class Contour3 : ICloneable
 			return true;
 		}
 
-		double startAngle = PointSide.hxv(arc.Center, start.GetPosition());
-		double endAngle = PointSide.hxv(arc.Center, end.GetPosition());
+		double startAngle = PointSide.DirectionAngle(arc.Center, start.GetPosition());
+		double endAngle = PointSide.DirectionAngle(arc.Center, end.GetPosition());
 		double sweep = Math.Abs(GeometryMath2.ghj(startAngle, endAngle));
 		tolerance = Math.Abs(tolerance);
 		// Step angle for a chord sagitta of at most tolerance: 2·acos(1 − tol/r). With r=10 and

@@ -146,7 +146,7 @@ internal sealed class IntersectionTester
         double sweep = 4.0 * Math.Atan(Math.Abs(start.GetBulge()));
         // An arc entity runs counter-clockwise, so a clockwise segment starts at its end.
         Vector2 first = start.IsCounterClockwise() ? start.GetPosition() : end.GetPosition();
-        double startAngle = PointSide.hxv(arc.Center, first);
+        double startAngle = PointSide.DirectionAngle(arc.Center, first);
         return new Arc(new Point3D(arc.Center.X(), arc.Center.Y(), 0.0), arc.Radius, startAngle, startAngle + sweep);
     }
 
@@ -275,7 +275,7 @@ internal sealed class IntersectionTester
         if (Vector2.AreClose(point, a1.GetPosition(), Precision) || Vector2.AreClose(point, a2.GetPosition(), Precision))
             return true;
         double sweep = 4.0 * Math.Atan(a1.GetBulge());
-        double angle = Normalize(PointSide.hxv(arc.Center, point) - PointSide.hxv(arc.Center, a1.GetPosition()));
+        double angle = Normalize(PointSide.DirectionAngle(arc.Center, point) - PointSide.DirectionAngle(arc.Center, a1.GetPosition()));
         if (sweep >= 0.0)
             return angle <= sweep + GeometryMath2.ggx;
         return angle == 0.0 || angle - 2.0 * Math.PI >= sweep - GeometryMath2.ggx;
@@ -327,9 +327,9 @@ internal sealed class IntersectionTester
         Vector2 firstEnd = v1.IsCounterClockwise() ? v2.GetPosition() : v1.GetPosition();
         Vector2 secondStart = u1.IsCounterClockwise() ? u1.GetPosition() : u2.GetPosition();
         Vector2 secondEnd = u1.IsCounterClockwise() ? u2.GetPosition() : u1.GetPosition();
-        double firstAngle = Normalize(PointSide.hxv(arc.Center, firstStart));
+        double firstAngle = Normalize(PointSide.DirectionAngle(arc.Center, firstStart));
         double firstSweep = 4.0 * Math.Atan(Math.Abs(v1.GetBulge()));
-        double secondAngle = Normalize(PointSide.hxv(arc.Center, secondStart));
+        double secondAngle = Normalize(PointSide.DirectionAngle(arc.Center, secondStart));
         double secondSweep = 4.0 * Math.Atan(Math.Abs(u1.GetBulge()));
 
         bool secondStartsInFirst = Within(firstAngle, firstSweep, secondAngle);
@@ -404,7 +404,7 @@ internal sealed class IntersectionTester
         foreach (BlockRecord record in coincident)
         {
             Vector2 start = first[(int)record.Row].GetPosition();
-            if (PointSide.hxu(start, record.Left) > PointSide.hxu(start, record.Right))
+            if (PointSide.DistanceSquared(start, record.Left) > PointSide.DistanceSquared(start, record.Right))
             {
                 Vector2 swap = record.Left;
                 record.Left = record.Right;

@@ -21,9 +21,9 @@ internal sealed class ReferenceEntity : EntryBase {
             ReferencedPoint = point;
             if (ReferencedPoint != null) {
                 ColourName = ReferencedPoint.RecordType;
-                ColourRgb[0] = ReferencedPoint.gwy;
-                ColourRgb[1] = ReferencedPoint.gwz;
-                ColourRgb[2] = ReferencedPoint.gxa;
+                ColourRgb[0] = ReferencedPoint.Red;
+                ColourRgb[1] = ReferencedPoint.Green;
+                ColourRgb[2] = ReferencedPoint.Blue;
             }
         } else if (ReferencedCurve != null) {
             ColourName = ReferencedCurve.colorName;

@@ -820,10 +820,10 @@ internal static class RegionBoolean
 			return chain;
 		}
 		Vector2 center = new ArcCircle(arc.Radius, ToVector2(arc.Center.AsVector)).Center;
-		double endAngle = PointSide.hxv(center, ToVector2(arc.EndPoint.AsVector));
+		double endAngle = PointSide.DirectionAngle(center, ToVector2(arc.EndPoint.AsVector));
 		// The bulge is the tangent of a quarter of the swept angle; a 90° arc gives tan(22.5°),
 		// about 0.414. Values below 1e-5 are snapped to zero, which makes the segment straight.
-		double num = Math.Abs(Math.Tan(GeometryMath2.ghj(PointSide.hxv(center, ToVector2(arc.StartPoint.AsVector)), endAngle) / 4.0));
+		double num = Math.Abs(Math.Tan(GeometryMath2.ghj(PointSide.DirectionAngle(center, ToVector2(arc.StartPoint.AsVector)), endAngle) / 4.0));
 		if (num < 1E-05)
 		{
 			num = 0.0;

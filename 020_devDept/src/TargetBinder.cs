@@ -30,9 +30,9 @@ internal sealed partial class TargetBinder : EntryBase
             TargetPoint = point;
             ColourName = TargetPoint.RecordType;
             // Copies the point's three coordinates into ColourRgb at the time of binding.
-            ColourRgb[0] = TargetPoint.gwy;
-            ColourRgb[1] = TargetPoint.gwz;
-            ColourRgb[2] = TargetPoint.gxa;
+            ColourRgb[0] = TargetPoint.Red;
+            ColourRgb[1] = TargetPoint.Green;
+            ColourRgb[2] = TargetPoint.Blue;
             return;
         }
 
