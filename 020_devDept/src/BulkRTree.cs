@@ -660,7 +660,7 @@ internal readonly struct PolygonRegion
 		// therefore needs its first index repeated at the end.
 		for (int i = 0; i < count - 1; i++)
 		{
-			if (devDept.Geometry.Utility.IsOnSegment(point, PointConverter.uod(points[vertexIndices[i]]), PointConverter.uod(points[vertexIndices[i + 1]]), toleranceSquared))
+			if (devDept.Geometry.Utility.IsOnSegment(point, PointConverter.ToCoordinate2(points[vertexIndices[i]]), PointConverter.ToCoordinate2(points[vertexIndices[i + 1]]), toleranceSquared))
 			{
 				return devDept.Geometry.pointStatusType.Onto;
 			}

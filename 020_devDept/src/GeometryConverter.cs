@@ -16,7 +16,7 @@ internal sealed class GeometryConverter
     /// </summary>
     public static NetTopologySuite.Geometries.Geometry BuildPolygon(PointChain outer, System.Collections.Generic.List<PointChain> holes, devDept.Geometry.IntegerGrid grid)
     {
-        if (outer == null || outer.jmy() == null || outer.jmy().Count == 0) return null;
+        if (outer == null || outer.GetPoints() == null || outer.GetPoints().Count == 0) return null;
         NetTopologySuite.Geometries.Coordinate[] shellCoordinates = ToCoordinates(outer, grid);
         if (shellCoordinates.Length < 4) return null;
         NetTopologySuite.Geometries.LinearRing shell = GetFactory().CreateLinearRing(shellCoordinates);
@@ -26,7 +26,7 @@ internal sealed class GeometryConverter
             var rings = new System.Collections.Generic.List<NetTopologySuite.Geometries.LinearRing>(holes.Count);
             foreach (PointChain hole in holes)
             {
-                if (hole == null || hole.jmy() == null || hole.jmy().Count == 0) continue;
+                if (hole == null || hole.GetPoints() == null || hole.GetPoints().Count == 0) continue;
                 NetTopologySuite.Geometries.Coordinate[] holeCoordinates = ToCoordinates(hole, grid);
                 if (holeCoordinates.Length < 4) continue;
                 rings.Add(GetFactory().CreateLinearRing(holeCoordinates));
@@ -45,7 +45,7 @@ internal sealed class GeometryConverter
     public static NetTopologySuite.Geometries.Coordinate[] ToCoordinates(PointChain chain, devDept.Geometry.IntegerGrid grid)
     {
         var coordinates = new System.Collections.Generic.List<NetTopologySuite.Geometries.Coordinate>();
-        for (System.Collections.Generic.LinkedListNode<ChainPoint> node = chain.jmy().First; node != null; node = node.Next)
+        for (System.Collections.Generic.LinkedListNode<ChainPoint> node = chain.GetPoints().First; node != null; node = node.Next)
         {
             double x;
             double y;

@@ -24,7 +24,7 @@ internal static class PocketPathBuilder
     /// <param name="z">The height of the passes.</param>
     /// <param name="outsideIn">True to cut the outermost ring first, false to start from the innermost.</param>
     /// <param name="conventional">True for conventional milling (the border clockwise, the islands counterclockwise), false for climb (the other way: with the cutter turning clockwise, the wall on its right, so that each tooth enters the chip at its thickest).</param>
-    public static MachiningPass[] jou(Region region, double[] normalAngles, EndMill tool, double stepOver, double stockToLeave, double z, bool outsideIn, bool conventional, string text, WorkUnit workUnit, IProgress<WorkUnit.ProgressChangedEventArgs> progress, CancellationToken ct)
+    public static MachiningPass[] BuildPasses(Region region, double[] normalAngles, EndMill tool, double stepOver, double stockToLeave, double z, bool outsideIn, bool conventional, string text, WorkUnit workUnit, IProgress<WorkUnit.ProgressChangedEventArgs> progress, CancellationToken ct)
     {
         var factory = new GeometryFactory();
         NetTopologySuite.Geometries.Geometry area = null;

@@ -12,7 +12,7 @@ internal sealed class PointChain
     }
 
     /// <summary>The points.</summary>
-    public LinkedList<ChainPoint> jmy()
+    public LinkedList<ChainPoint> GetPoints()
     {
         return points;
     }

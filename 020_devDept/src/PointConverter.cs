@@ -10,7 +10,7 @@ internal static class PointConverter
     }
 
     /// <summary>The plane point of a 2D point, as the polygon point test reads its vertices.</summary>
-    public static Coordinate2 uod(Point2D point)
+    public static Coordinate2 ToCoordinate2(Point2D point)
     {
         return new Coordinate2(point.X, point.Y);
     }

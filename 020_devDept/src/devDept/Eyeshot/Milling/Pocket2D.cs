@@ -88,7 +88,7 @@ namespace devDept.Eyeshot.Milling
 				double[] normalAngles = GetContourNormalAngles(rawRegion.ContourList, Tolerance);
 				// XY paths are built once at z = 0 and shifted to each height afterwards, so the
 				// offsetting cost does not grow with the number of steps.
-				rawXYPasses.Add(PocketPathBuilder.jou(rawRegion, normalAngles, cutter, stepOver, 0, 0, false, CutDirectionMode == cutDirectionType.Conventional, StringTable.GetString(-1373248438), this, progress, ct));
+				rawXYPasses.Add(PocketPathBuilder.BuildPasses(rawRegion, normalAngles, cutter, stepOver, 0, 0, false, CutDirectionMode == cutDirectionType.Conventional, StringTable.GetString(-1373248438), this, progress, ct));
 			}
 
 			// Merge all toolpaths in a sequence for each z offset

@@ -134,7 +134,7 @@ namespace devDept.Eyeshot.Milling
 					double[] normalAngles = GetContourNormalAngles(rawRegion.ContourList, Tolerance);
 					// Passes are added per waterline and then per region, which sets the order
 					// used by the concatenation below.
-					passes.Add(PocketPathBuilder.jou(rawRegion, normalAngles, cutter, stepOver, 0, rawPass.Item1, true, CutDirectionMode == cutDirectionType.Conventional, StringTable.GetString(-1373248438), this, progress, ct));
+					passes.Add(PocketPathBuilder.BuildPasses(rawRegion, normalAngles, cutter, stepOver, 0, rawPass.Item1, true, CutDirectionMode == cutDirectionType.Conventional, StringTable.GetString(-1373248438), this, progress, ct));
 				}
 			}
 
