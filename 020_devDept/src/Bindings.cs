@@ -703,7 +703,7 @@ internal sealed class ParameterSetting : EntryBase
 		}
 		else if (target is ProbeItem)
 		{
-			num = ((ProbeItem)target).upw(stp);
+			num = ((ProbeItem)target).Write(stp);
 		}
 		else if (target is FunctionCall)
 		{

@@ -119,7 +119,7 @@ internal sealed class BandedSolver
             while (j <= n)
             {
                 jb = Math.Min(nb, n - j + 1);
-                progressSink.gyq(StringTable.GetString(-1373335729), StringTable.GetString(-1373335794), StringTable.GetString(-1373335686), diag, j - 1, jb, 1.0, a, aOffset, lda, ref a, 1 + j * lda + aBase, lda);
+                progressSink.ApplyTriangular(StringTable.GetString(-1373335729), StringTable.GetString(-1373335794), StringTable.GetString(-1373335686), diag, j - 1, jb, 1.0, a, aOffset, lda, ref a, 1 + j * lda + aBase, lda);
                 vectorWriter.SolveTriangular(StringTable.GetString(-1373335364), StringTable.GetString(-1373335794), StringTable.GetString(-1373335686), diag, j - 1, jb, -1.0, a, j + j * lda + aBase, lda, ref a, 1 + j * lda + aBase, lda);
                 pivotSolver.jqd(StringTable.GetString(-1373335794), diag, jb, ref a, j + j * lda + aBase, lda, ref info);
                 j += nb;
@@ -135,7 +135,7 @@ internal sealed class BandedSolver
             // The last block has no rows below it, so only its diagonal block is processed.
             if (j + jb <= n)
             {
-                progressSink.gyq(StringTable.GetString(-1373335729), StringTable.GetString(-1373335742), StringTable.GetString(-1373335686), diag, n - j - jb + 1, jb, 1.0, a, j + jb + (j + jb) * lda + aBase, lda, ref a, j + jb + j * lda + aBase, lda);
+                progressSink.ApplyTriangular(StringTable.GetString(-1373335729), StringTable.GetString(-1373335742), StringTable.GetString(-1373335686), diag, n - j - jb + 1, jb, 1.0, a, j + jb + (j + jb) * lda + aBase, lda, ref a, j + jb + j * lda + aBase, lda);
                 vectorWriter.SolveTriangular(StringTable.GetString(-1373335364), StringTable.GetString(-1373335742), StringTable.GetString(-1373335686), diag, n - j - jb + 1, jb, -1.0, a, j + j * lda + aBase, lda, ref a, j + jb + j * lda + aBase, lda);
             }
             pivotSolver.jqd(StringTable.GetString(-1373335742), diag, jb, ref a, j + j * lda + aBase, lda, ref info);

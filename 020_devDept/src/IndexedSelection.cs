@@ -24,7 +24,7 @@ internal sealed class IndexedSelection
     /// </summary>
     public IList<double> SelectPositions()
     {
-        IList<double> source = positions.__n73f7ba7ba3df21f855f415eb();
+        IList<double> source = positions.GetPositions();
         IList<double> selected = new List<double>();
         foreach (int index in indices)
         {
@@ -77,7 +77,7 @@ internal sealed class IndexedSelection
     public static IndexedSelection Create(BitReader reader, int hasSparse, int hasTexCoords, int hasNormals)
     {
         return new IndexedSelection(
-            PositionData.ift(reader),
+            PositionData.Read(reader),
             hasNormals != 0 ? NormalData.kpk(reader) : null,
             hasSparse != 0 ? SparseStructure.ReadHeader(reader) : null,
             hasTexCoords != 0 ? TexCoordData.Read(reader) : null,

@@ -16,7 +16,7 @@ internal class PositionCounter
     }
 
     /// <summary>The records completed so far.</summary>
-    public virtual ulong __n64fb267f78d6ca288ca197b4()
+    public virtual ulong GetCompletedCount()
     {
         return completed;
     }

@@ -14,13 +14,13 @@ internal sealed class PositionData
     }
 
     /// <summary>Reads the block.</summary>
-    public static PositionData ift(BitReader reader)
+    public static PositionData Read(BitReader reader)
     {
         return new PositionData(MeshData.Read(reader));
     }
 
     /// <summary>The positions, three values a vertex.</summary>
-    public IList<double> __n73f7ba7ba3df21f855f415eb()
+    public IList<double> GetPositions()
     {
         return data.GetVertices();
     }

@@ -16,6 +16,4 @@ internal sealed class ProbeItem : EntryBase
     }
 
     internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);
-
-    internal int upw(StepGeometryWriter writer) => Write(writer);
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// A tool made of several profiles stacked from the axis out: each (added by <see cref="lqq"/>)
+/// A tool made of several profiles stacked from the axis out: each (added by <see cref="AddProfile"/>)
 /// serves the radial band from the previous one's radius to its own and the heights from the
 /// previous one's height to its own, its tip standing its z-offset above the tool's. A drop onto a
 /// triangle drops each profile and keeps the contacts that fall in its band.
@@ -22,7 +22,7 @@ internal abstract class ProfileBase : CollisionTester
     }
 
     /// <summary>Adds the profile for radii up to <paramref name="radius"/> and heights up to <paramref name="height"/>, its tip <paramref name="zOffset"/> above the tool's.</summary>
-    protected void lqq(CollisionTester profile, double radius, double height, double zOffset)
+    protected void AddProfile(CollisionTester profile, double radius, double height, double zOffset)
     {
         profiles.Add(profile);
         radii.Add(radius);

@@ -26,9 +26,9 @@ internal sealed class ProfileBuilder : ProfileBase
 
         double y = minorRadius / System.Math.Tan(alpha) + hNeg;
         double yP = y;
-        lqq(dummyRect, xPos, rSin, 0);
-        lqq(dummyHyper, minorRadius, y, hNeg);
-        lqq(dummyEllipse, minorRadius, y + 20, yP);
+        AddProfile(dummyRect, xPos, rSin, 0);
+        AddProfile(dummyHyper, minorRadius, y, hNeg);
+        AddProfile(dummyEllipse, minorRadius, y + 20, yP);
 
         pcb = 30;
     }

@@ -61,12 +61,4 @@ internal sealed class ProgressSink
             for (int j = 0; j < n; j++)
                 b[bOffset + i + j * ldb] = result[i, j];
     }
-
-    /// <summary>
-    /// The same as <see cref="ApplyTriangular"/>.
-    /// </summary>
-    public void gyq(string side, string uplo, string transa, string diag, int m, int n, double alpha, double[] a, int aOffset, int lda, ref double[] b, int bOffset, int ldb)
-    {
-        ApplyTriangular(side, uplo, transa, diag, m, n, alpha, a, aOffset, lda, ref b, bOffset, ldb);
-    }
 }

@@ -22,9 +22,9 @@ internal sealed class SectionLayout : ProfileBase
 		x0 = 0.0 - y0 / 2.0 / Math.Tan(d0);
 		z = 0.0;
 		y = z0 / 2.0 / Math.Tan(d0) + x0;
-		lqq(prV, y0 / 2.0, z, 0.0);
-		lqq(prV2, z0 / 2.0, y, x0);
-		lqq(prV3, z0 / 2.0, z0 / 2.0 / Math.Tan(d0) + 20.0, y);
+		AddProfile(prV, y0 / 2.0, z, 0.0);
+		AddProfile(prV2, z0 / 2.0, y, x0);
+		AddProfile(prV3, z0 / 2.0, z0 / 2.0 / Math.Tan(d0) + 20.0, y);
 		// Since z is 0, this is y + 10.
 		Radius = z + y + 10.0;
 	}

@@ -23,7 +23,7 @@ internal abstract class StreamReaderBase : PositionCounter
     /// <summary>The buffer the values are written to.</summary>
     protected TypedValueBuffer SampleBuffer2 { get; }
 
-    public override ulong __n64fb267f78d6ca288ca197b4()
+    public override ulong GetCompletedCount()
     {
         return recordsRead;
     }

@@ -38,7 +38,7 @@ internal sealed class TraversalState
     /// </summary>
     public bool IsDone()
     {
-        if (this.position.__n64fb267f78d6ca288ca197b4() >= (ulong)this.maxCount)
+        if (this.position.GetCompletedCount() >= (ulong)this.maxCount)
         {
             return true;
         }
