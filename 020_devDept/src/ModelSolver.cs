@@ -350,7 +350,7 @@ internal sealed class ModelSolver
         // reduction data.
         if (!wantVectors)
         {
-            projectionEngine.tjj(n,
+            projectionEngine.ComputeEigenvalues(n,
                     ref w,
                     wOffset,
                     ref work,
@@ -361,7 +361,7 @@ internal sealed class ModelSolver
         {
             // The vectors of the tridiagonal problem are built in the n-by-n first scratch block,
             // and the second scratch is used as its workspace.
-            reductionEngine.lrz(StringTable.GetString(-1373336015),
+            reductionEngine.ComputeEigenDecomposition(StringTable.GetString(-1373336015),
                     n,
                     ref w,
                     wOffset,

@@ -43,7 +43,7 @@ internal class PairSelection : EdgeSelections.SelectionBase
         if (!firstEdge.IsEmpty())
             edgeMax = ArrayCopier2.LargestIndex(firstEdge);
         if (!secondaryLayer.IsEmpty())
-            layerMax = RangeMath.hzp(secondaryLayer);
+            layerMax = RangeMath.MaxIndex(secondaryLayer);
         uint maxIndex = Math.Max(edgeMax, layerMax);
         // Capacity is reserved up to the highest index so marking does not regrow the list.
         // Convert.ToInt32 throws above int.MaxValue.

@@ -16,7 +16,7 @@ internal sealed class ProjectionEngine
         this.prefixHelper = prefixHelper;
     }
 
-    public void tjj(int n, ref double[] d, int dOffset, ref double[] e, int eOffset, ref int info)
+    public void ComputeEigenvalues(int n, ref double[] d, int dOffset, ref double[] e, int eOffset, ref int info)
     {
         info = 0;
         if (n < 0)

@@ -26,7 +26,7 @@ internal sealed class RangeNode : EntityNode
     }
 
     /// <summary>Throws when the raw value lies outside the bounds.</summary>
-    public void fdh()
+    public void CheckBounds()
     {
         if (raw < minimum || raw > maximum)
             throw new ArgumentOutOfRangeException(nameof(raw), raw, null);

@@ -23,7 +23,7 @@ internal sealed class RealNode : EntityNode
     }
 
     /// <summary>Throws when the value lies outside the bounds.</summary>
-    public void ljp()
+    public void CheckBounds()
     {
         if (value < minimum || value > maximum)
             throw new ArgumentOutOfRangeException(nameof(value), value, null);

@@ -14,7 +14,7 @@ internal sealed class ReductionEngine
         this.prefixHelper = prefixHelper;
     }
 
-    public void lrz(string compz, int n, ref double[] d, int dOffset, ref double[] e, int eOffset, ref double[] z, int zOffset, int ldz, ref double[] work, int workOffset, int lwork, ref int[] iwork, int iworkOffset, int liwork, ref int info)
+    public void ComputeEigenDecomposition(string compz, int n, ref double[] d, int dOffset, ref double[] e, int eOffset, ref double[] z, int zOffset, int ldz, ref double[] work, int workOffset, int lwork, ref int[] iwork, int iworkOffset, int liwork, ref int info)
     {
         info = 0;
         bool initial = letters.AreLettersEqual(compz, StringTable.GetString(-1373336015));

@@ -13,7 +13,7 @@ internal sealed class ReferenceEvaluator
         this.letters = letters;
     }
 
-    public double txl(string norm, string uplo, int n, int k, double[] ab, int abOffset, int ldab, ref double[] work, int workOffset)
+    public double SymmetricBandNorm(string norm, string uplo, int n, int k, double[] ab, int abOffset, int ldab, ref double[] work, int workOffset)
     {
         bool lower = letters.AreLettersEqual(uplo, StringTable.GetString(-1373335991));
         double value = 0;

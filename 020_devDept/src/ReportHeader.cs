@@ -4,14 +4,14 @@
 internal static class ReportHeader
 {
     /// <summary>Writes the header to the console and to the writer.</summary>
-    public static void qvg(System.IO.StreamWriter writer, string title, string stamp, int column)
+    public static void WriteHeader(System.IO.StreamWriter writer, string title, string stamp, int column)
     {
-        qvg(title, stamp, column);
+        WriteHeader(title, stamp, column);
         writer.WriteLine(Line(title, stamp, column));
     }
 
     /// <summary>Writes the header to the console.</summary>
-    public static void qvg(string title, string stamp, int column)
+    public static void WriteHeader(string title, string stamp, int column)
     {
         System.Console.WriteLine(Line(title, stamp, column));
     }

@@ -33,7 +33,7 @@ internal static class ReportWriter2
     public static void WriteReport(MeshingRun.StateRecord record, System.IO.StreamWriter writer)
     {
         string line = new string(new char[256]);
-        ReportHeader.qvg(writer, StringTable.GetString(-1373575042), CollectionUtil.GetReportTime(), 40);
+        ReportHeader.WriteHeader(writer, StringTable.GetString(-1373575042), CollectionUtil.GetReportTime(), 40);
         System.Console.Write(StringTable.GetString(-1373575081) + record.SecondaryMarkedNodes.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedNodes.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373575120) + record.SecondaryMarkedPairs.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedPairs.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373575143) + record.tlp.ToString() + StringTable.GetString(-1373310908) + record.tlm.ToString() + StringTable.GetString(-1373575108));
@@ -109,7 +109,7 @@ internal static class ReportWriter2
     /// </summary>
     public static void WriteReport(MeshingRun.StateRecord record)
     {
-        ReportHeader.qvg(StringTable.GetString(-1373575042), CollectionUtil.GetReportTime(), 40);
+        ReportHeader.WriteHeader(StringTable.GetString(-1373575042), CollectionUtil.GetReportTime(), 40);
         System.Console.Write(StringTable.GetString(-1373572707) + record.SecondaryMarkedNodes.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedNodes.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373572738) + record.SecondaryMarkedPairs.ToString() + StringTable.GetString(-1373310908) + record.PrimaryMarkedPairs.ToString() + StringTable.GetString(-1373575108));
         System.Console.Write(StringTable.GetString(-1373572765) + record.tlp.ToString() + StringTable.GetString(-1373310908) + record.tlm.ToString() + StringTable.GetString(-1373575108));

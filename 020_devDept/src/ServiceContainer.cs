@@ -219,7 +219,7 @@ internal sealed class ServiceContainer
 		remaining = externFlg - thirdIndex + 1;
 		workspace.ReduceToTridiagonal(uBsplineCurvature, degree, ref pnts, dim, pntsCnt, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref work, secondIndex + workOffset, ref work, thirdIndex + workOffset, remaining, ref info);
 		if (!flagMethod) {
-			projection.tjj(degree, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref retCode);
+			projection.ComputeEigenvalues(degree, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref retCode);
 		} else {
 			pipeline.ComputeBandMatrix(uBsplineCurvature, degree, ref pnts, dim, pntsCnt, work, secondIndex + workOffset, ref work, thirdIndex + workOffset, remaining, ref info);
 			iterationState.snw(uvKnotsCalcMeth, degree, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref pnts, dim, pntsCnt, ref work, secondIndex + workOffset, ref retCode);

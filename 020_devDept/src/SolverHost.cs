@@ -233,7 +233,7 @@ internal sealed class SolverHost
         double bignum = 1.0 / smlnum;
         rmin = Math.Sqrt(smlnum);
         rmax = Math.Sqrt(bignum);
-        anrm = referenceEvaluator.txl(StringTable.GetString(-1373336054), uplo, n, kd, ab, abOffset, ldab, ref work, workOffset);
+        anrm = referenceEvaluator.SymmetricBandNorm(StringTable.GetString(-1373336054), uplo, n, kd, ab, abOffset, ldab, ref work, workOffset);
         iscale = 0;
         // A norm below rmin or above rmax is scaled into that range before reduction. A zero norm
         // is left unscaled.
@@ -269,11 +269,11 @@ internal sealed class SolverHost
         // Without eigenvectors, only w and the inde segment are used.
         if (!wantZ)
         {
-            projection.tjj(n, ref w, wOffset, ref work, inde + workBase, ref info);
+            projection.ComputeEigenvalues(n, ref w, wOffset, ref work, inde + workBase, ref info);
         }
         else
         {
-            reduction.lrz(StringTable.GetString(-1373336015), n, ref w, wOffset, ref work, inde + workBase, ref work, indwrk + workBase, n, ref work, indwk2 + workBase, llwrk2, ref iwork, iworkOffset, liwork, ref info);
+            reduction.ComputeEigenDecomposition(StringTable.GetString(-1373336015), n, ref w, wOffset, ref work, inde + workBase, ref work, indwrk + workBase, n, ref work, indwk2 + workBase, llwrk2, ref iwork, iworkOffset, liwork, ref info);
             // z and the indwrk block are inputs here and the indwk2 block is the output; giq then
             // reads that block back into z.
             allocator.ngf(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), n, n, n, 1.0, z, zOffset, ldz, work, indwrk + workBase, n, 0.0, ref work, indwk2 + workBase, n);

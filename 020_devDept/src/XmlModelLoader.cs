@@ -171,7 +171,7 @@ internal sealed class XmlModelLoader
 				RealNode realNode = new RealNode(m_tik_talk, d_val, xmlElementForDestruction.BoundKind, xmlElementForDestruction.MinReal, xmlElementForDestruction.MaxReal);
 
 				if (d_hasValueBeenRead)
-					realNode.ljp();
+					realNode.CheckBounds();
 
 				parentEntity = realNode;
 				break;
@@ -194,7 +194,7 @@ internal sealed class XmlModelLoader
 
 				RangeNode rangeNode = new RangeNode(m_tik_talk, b_val, xmlElementForDestruction.MinLong, xmlElementForDestruction.MaxLong, xmlElementForDestruction.MinRange, xmlElementForDestruction.MaxRange);
 				if (b_hasValueBeenRead)
-					rangeNode.fdh();
+					rangeNode.CheckBounds();
 
 				parentEntity = rangeNode;
 				break;
