@@ -41,7 +41,7 @@ internal sealed class ParallelTrimCapture
     {
         KeyValuePair<Brep.FaceAddress, List<Point3D>> entry = EdgePointEntries[index];
         Brep.FaceAddress address = entry.Key;
-        Surface face = SurfacePatchGrid[address.ShellIndex2][address.FaceIndex][address.LoopIndex].aaoz;
+        Surface face = SurfacePatchGrid[address.ShellIndex2][address.FaceIndex][address.LoopIndex].Reparametrized;
         face.ControlBoundingBox(out Point3D min, out Point3D max);
         double tolerance = Utility.IntersectionBox(min, max, MinCorner, MaxCorner, out _, out _).Diagonal * Utility.ChainingTolerance;
         if (!Surface.IntersectSurfaces(face, Surface2, tolerance, out ICurve[] trimsA, out ICurve[] trimsB))

@@ -542,9 +542,9 @@ namespace devDept.Eyeshot.Entities
 				if (Parametric is not null)
 				{
 					var patch = default(Surface.PatchGrid);
-					patch.aaoy = Parametric[0];
+					patch.Original = Parametric[0];
 
-					devDept.Eyeshot.Entities.Surface.Reparametrize(patch.aaoy, out patch.aapa, out patch.aapb, out patch.aaoz);
+					devDept.Eyeshot.Entities.Surface.Reparametrize(patch.Original, out patch.UInterval, out patch.VInterval, out patch.Reparametrized);
 
 					var curves = new List<ICurve>();
 					for (int i = 0; i < contours.Count; i++)
@@ -559,7 +559,7 @@ namespace devDept.Eyeshot.Entities
 							// A curve that cannot be projected onto the surface fails the whole
 							// subdivision, while a successful drop that returns null is silently
 							// skipped.
-							err = !patch.aaoz.DropCurve((ICurve)parts[j].Clone(), out nc);
+							err = !patch.Reparametrized.DropCurve((ICurve)parts[j].Clone(), out nc);
 
 							if (!err)
 							{
@@ -580,11 +580,11 @@ namespace devDept.Eyeshot.Entities
 										curves.Add(trim);
 									else
 									{
-										var saved = patch.aaoz.Trimming.ContourList;
-										patch.aaoz.Trimming.ContourList = [trim];
-										patch.aaoz.RebuildEdge(0, 0, parent.RebuildTolerance);
-										curves.Add(patch.aaoz.Trimming.ContourList[0]);
-										patch.aaoz.Trimming.zeb = saved;
+										var saved = patch.Reparametrized.Trimming.ContourList;
+										patch.Reparametrized.Trimming.ContourList = [trim];
+										patch.Reparametrized.RebuildEdge(0, 0, parent.RebuildTolerance);
+										curves.Add(patch.Reparametrized.Trimming.ContourList[0]);
+										patch.Reparametrized.Trimming.zeb = saved;
 									}
 								}
 							}
@@ -616,26 +616,26 @@ namespace devDept.Eyeshot.Entities
 				if (Parametric is not null)
 				{
 					var patch = default(Surface.PatchGrid);
-					patch.aaoy = Parametric[0];
+					patch.Original = Parametric[0];
 
-					devDept.Eyeshot.Entities.Surface.Reparametrize(patch.aaoy, out patch.aapa, out patch.aapb, out patch.aaoz);
+					devDept.Eyeshot.Entities.Surface.Reparametrize(patch.Original, out patch.UInterval, out patch.VInterval, out patch.Reparametrized);
 
 					var ctol = parent.RebuildTolerance;
 
-					patch.aaoz.ControlBoundingBox(out Point3D min, out Point3D max);
+					patch.Reparametrized.ControlBoundingBox(out Point3D min, out Point3D max);
 
 					// The cutting plane becomes a finite surface sized from the face's control
 					// bounding box, so the surface-surface intersection has bounded input.
 					var pln2 = devDept.Eyeshot.Entities.Surface.CreatePlaneCutter(pln, min, max);
 
 					var planePatch = default(Surface.PatchGrid);
-					planePatch.aaoy = pln2;
+					planePatch.Original = pln2;
 
-					devDept.Eyeshot.Entities.Surface.Reparametrize(planePatch.aaoy, out planePatch.aapa, out planePatch.aapb, out planePatch.aaoz);
+					devDept.Eyeshot.Entities.Surface.Reparametrize(planePatch.Original, out planePatch.UInterval, out planePatch.VInterval, out planePatch.Reparametrized);
 
 					List<ICurve> intersections = new(), otherCurves = new();
 
-					devDept.Eyeshot.Entities.Surface.IntersectPatches(patch.aaoz, planePatch.aaoz, intersections, otherCurves, ctol, false, out _, out double res, out _, true);
+					devDept.Eyeshot.Entities.Surface.IntersectPatches(patch.Reparametrized, planePatch.Reparametrized, intersections, otherCurves, ctol, false, out _, out double res, out _, true);
 
 					if (intersections.Count == 0)
 						return booleanFailureType.NotIntersecting;

@@ -126,7 +126,7 @@ namespace devDept.Eyeshot.Entities
                 {
                     for (int k = 0; k < _surfaces0[i][j].Length; k++)
                     {
-                        _baSrf = _surfaces0[i][j][k].aaoz;
+                        _baSrf = _surfaces0[i][j][k].Reparametrized;
 
                         Face _aFace;
 
@@ -147,7 +147,7 @@ namespace devDept.Eyeshot.Entities
                             {
                                 for (int o = 0; o < _surfaces1[m][n].Length; o++)
                                 {
-                                    _bbSrf = _surfaces1[m][n][o].aaoz;
+                                    _bbSrf = _surfaces1[m][n][o].Reparametrized;
 
                                     Face _bFace;
 
@@ -451,8 +451,8 @@ namespace devDept.Eyeshot.Entities
                     {
                         Surface _surfak, _surfbk;
 
-                        _surfak = _surfaces0[interKey.First.ShellIndex2][interKey.First.FaceIndex][interKey.First.LoopIndex].aaoz;
-                        _surfbk = _surfaces1[interKey.Second.ShellIndex2][interKey.Second.FaceIndex][interKey.Second.LoopIndex].aaoz;
+                        _surfak = _surfaces0[interKey.First.ShellIndex2][interKey.First.FaceIndex][interKey.First.LoopIndex].Reparametrized;
+                        _surfbk = _surfaces1[interKey.Second.ShellIndex2][interKey.Second.FaceIndex][interKey.Second.LoopIndex].Reparametrized;
 
                         Face _fa, _fb;
 
@@ -556,7 +556,7 @@ namespace devDept.Eyeshot.Entities
                                         int _edge = _fa.ContainedEdgeIndices[i9];
                                         // The edge index is used to pick a face of the other model
                                         // in shell 0 only.
-                                        var _c1 = _surfaces1[0][_edge][0].aaoz.ExtractEdges();
+                                        var _c1 = _surfaces1[0][_edge][0].Reparametrized.ExtractEdges();
 
                                         foreach (ICurve _cItem1 in _c1)
                                         {
@@ -589,7 +589,7 @@ namespace devDept.Eyeshot.Entities
                                         for (int i9 = 0; i9 < _fb.ContainedEdgeIndices.Count; i9++)
                                         {
                                             int _edge = _fb.ContainedEdgeIndices[i9];
-                                            var _c1 = _surfaces0[0][_edge][0].aaoz.ExtractEdges();
+                                            var _c1 = _surfaces0[0][_edge][0].Reparametrized.ExtractEdges();
 
                                             foreach (ICurve _cItem1 in _c1)
                                             {
@@ -820,8 +820,8 @@ namespace devDept.Eyeshot.Entities
 
                 foreach (var item in processedSurfaces)
                 {
-                    Surface _surfa = surfaces0[item.Item1.ShellIndex2][item.Item1.FaceIndex][item.Item1.LoopIndex].aaoz;
-                    Surface _surfb = surfaces1[item.Item2.ShellIndex2][item.Item2.FaceIndex][item.Item2.LoopIndex].aaoz;
+                    Surface _surfa = surfaces0[item.Item1.ShellIndex2][item.Item1.FaceIndex][item.Item1.LoopIndex].Reparametrized;
+                    Surface _surfb = surfaces1[item.Item2.ShellIndex2][item.Item2.FaceIndex][item.Item2.LoopIndex].Reparametrized;
 
                     if (CanSkipSurfacePair(_surfa, _surfb, _considered0, _considered1))
                     {

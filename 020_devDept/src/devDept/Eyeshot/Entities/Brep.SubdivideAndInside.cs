@@ -57,12 +57,12 @@ namespace devDept.Eyeshot.Entities
             ICurve[] individualCurves;
             var rebuildTolerance = RebuildTolerance;
 
-            // The cutter is reparametrized, with the original kept in aaoy and the result in aaoz.
+            // The cutter is reparametrized, with the original kept in Original and the result in Reparametrized.
             // BuildRegionFaces needs both to map section faces back onto the original surface.
             var surfaceData = new Surface.PatchGrid();
-            surfaceData.aaoy = cutter;
-            Surface.Reparametrize(surfaceData.aaoy, out surfaceData.aapa, out surfaceData.aapb, out surfaceData.aaoz);
-            cutter = surfaceData.aaoz;
+            surfaceData.Original = cutter;
+            Surface.Reparametrize(surfaceData.Original, out surfaceData.UInterval, out surfaceData.VInterval, out surfaceData.Reparametrized);
+            cutter = surfaceData.Reparametrized;
             // reset edge indices and boolean intersection flags
             ResetContourEdges(cutter);
 
@@ -104,9 +104,9 @@ namespace devDept.Eyeshot.Entities
                 trimCurve = (TrimCurve)faceCurves[curveIndex];
                 faceSurface = Faces[trimCurve.Address.FaceIndex].Parametric[trimCurve.Address.LoopIndex];
                 var faceData = new Surface.PatchGrid();
-                faceData.aaoy = faceSurface;
-                Surface.Reparametrize(faceData.aaoy, out faceData.aapa, out faceData.aapb, out faceData.aaoz);
-                faceSurface = faceData.aaoz;
+                faceData.Original = faceSurface;
+                Surface.Reparametrize(faceData.Original, out faceData.UInterval, out faceData.VInterval, out faceData.Reparametrized);
+                faceSurface = faceData.Reparametrized;
 
                 // The CoincidentSame flag is passed on so the on-face test can treat faces that
                 // lie in the cutter as a special case. isOnFace and inside are used just below to
@@ -489,7 +489,7 @@ namespace devDept.Eyeshot.Entities
         {
             List<Surface> surfaces = new List<Surface>();
             int surfaceIndex, loopIndex, curveIndex;
-            Surface surf = (Surface)patch.aaoz.Clone();
+            Surface surf = (Surface)patch.Reparametrized.Clone();
 
             // A surface closed in U or V is not split into regions. The whole clone is added as
             // one more surface when Separate reports success or has already filled the list.
@@ -617,10 +617,10 @@ namespace devDept.Eyeshot.Entities
                     true);
                     
                 // Each trimmed surface lives in the reparametrized space. It is mapped back onto a
-                // clone of the original cutter (aaoy) with the stored aapa/aapb/aapc/aapd values
+                // clone of the original cutter (Original) with the stored UInterval/VInterval/degenerate/degeneratedIsoCurve values
                 // before it becomes the face's parametric.
-                Surface original = (Surface)patch.aaoy.Clone();
-                Surface.CoonsPatch(original, patch.aapa, patch.aapb, patch.aapd, surfaces[surfaceIndex], patch.aapc);
+                Surface original = (Surface)patch.Original.Clone();
+                Surface.CoonsPatch(original, patch.UInterval, patch.VInterval, patch.degeneratedIsoCurve, surfaces[surfaceIndex], patch.degenerate);
                 surfaces[surfaceIndex] = original;
                 face.SetParametric(new Surface[] { surfaces[surfaceIndex] });
 

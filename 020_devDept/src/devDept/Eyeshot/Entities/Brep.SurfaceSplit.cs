@@ -62,17 +62,17 @@ namespace devDept.Eyeshot.Entities
             Surface surfaceB_Copy = (Surface)capture.Surface2.Clone();
             Surface.PatchGrid patch = default(Surface.PatchGrid);
             // The intersections use the reparametrized copy. The original surface is kept in
-            // patch.aaoy and its analytic form in patch.aape, for the edge-curve pass.
-            Surface.Reparametrize(surfaceB_Copy, out patch.aapa, out patch.aapb, out patch.aaoz);
-            surfaceB_Copy = patch.aaoz;
+            // patch.Original and its analytic form in patch.FaceSurface, for the edge-curve pass.
+            Surface.Reparametrize(surfaceB_Copy, out patch.UInterval, out patch.VInterval, out patch.Reparametrized);
+            surfaceB_Copy = patch.Reparametrized;
 
             surfaceB_Copy.ControlBoundingBox(out capture.MinCorner, out capture.MaxCorner);
 
             Plane plane_Transformed = planeB == null ? null : (Plane)planeB.Clone();
 
             AnalyticSurf surfB = capture.Surface2.ToAnalyticSurf();
-            patch.aape = surfB;
-            patch.aaoy = (Surface)capture.Surface2.Clone();
+            patch.FaceSurface = surfB;
+            patch.Original = (Surface)capture.Surface2.Clone();
 
             //Transformation to origin: Transform surface
             capture.Normal2 = new Vector3D(min.X, min.Y, min.Z);
@@ -116,7 +116,7 @@ namespace devDept.Eyeshot.Entities
                 for (int iFaceA = 0; iFaceA < capture.SurfacePatchGrid[shell].GetLength(0); iFaceA++)
                     for (int iFacePartA = 0; iFacePartA < capture.SurfacePatchGrid[shell][iFaceA].Length; iFacePartA++)
                     {
-                        Surface facePartSurface = capture.SurfacePatchGrid[shell][iFaceA][iFacePartA].aaoz; // Surface for comparison: Reparametrized surface
+                        Surface facePartSurface = capture.SurfacePatchGrid[shell][iFaceA][iFacePartA].Reparametrized; // Surface for comparison: Reparametrized surface
 
                         Face faceAToBeEvaluated = shell == 0 ? baseFaces[iFaceA] : innerFaces[shell - 1][iFaceA];
 
@@ -252,7 +252,7 @@ namespace devDept.Eyeshot.Entities
             {
                 CollectEdgeCurves(capture.Surface2, null, -1, capture.SurfacePatchGrid, capture.Normal2, out var intersectionPoints,
                                     true, false, facesAlreadyIntersected, -1, -1,
-                                    patch.aape, patch.aaoy,
+                                    patch.FaceSurface, patch.Original,
                                     curveISSP, capture.TrimCurves, curveB_Copy_Neg_List2, iSSPTrimsAlreadyGenerated, null);
 
                 capture.EdgePointEntries = intersectionPoints.ToArray();
@@ -274,9 +274,9 @@ namespace devDept.Eyeshot.Entities
                         var firstElement = capture.EdgePointEntries[iP];
                         var listPoints = firstElement.Value; // TrimCurve intersections
                         var lc1 = firstElement.Key;
-                        var surfaceInvolvedA = capture.SurfacePatchGrid[lc1.ShellIndex2][lc1.FaceIndex][lc1.LoopIndex].aaoz;
+                        var surfaceInvolvedA = capture.SurfacePatchGrid[lc1.ShellIndex2][lc1.FaceIndex][lc1.LoopIndex].Reparametrized;
                         var faceSurface = Faces[lc1.FaceIndex].Surface;
-                        var bs = capture.SurfacePatchGrid[lc1.ShellIndex2][lc1.FaceIndex][lc1.LoopIndex].aaoy;
+                        var bs = capture.SurfacePatchGrid[lc1.ShellIndex2][lc1.FaceIndex][lc1.LoopIndex].Original;
 
                         surfaceInvolvedA.ControlBoundingBox(out var aBoxMin, out var aBoxMax);
 
@@ -776,15 +776,15 @@ namespace devDept.Eyeshot.Entities
                     {
                         var surfacesBcandidates1 = surfacesB[altEdge.ShellIndex][altEdge.Parents[0]][iSurf_1];
                         // Usefull when the part to be evaluated has been not reparametrized...
-                        if (surfacesBcandidates1.aaoz == null)
+                        if (surfacesBcandidates1.Reparametrized == null)
                         {
                             // Face parts not reparametrized yet are done on demand. Because
                             // PatchGrid is a struct, it is written back into the grid.
-                            Surface.Reparametrize(surfacesBcandidates1.aaoy, out surfacesBcandidates1.aapa, out surfacesBcandidates1.aapb, out surfacesBcandidates1.aaoz);
+                            Surface.Reparametrize(surfacesBcandidates1.Original, out surfacesBcandidates1.UInterval, out surfacesBcandidates1.VInterval, out surfacesBcandidates1.Reparametrized);
                             surfacesB[altEdge.ShellIndex][altEdge.Parents[0]][iSurf_1] = surfacesBcandidates1;
                         }
 
-                        surfArr[iSurf_1] = surfacesBcandidates1.aaoz;
+                        surfArr[iSurf_1] = surfacesBcandidates1.Reparametrized;
                     }
 
                     Surface[] surfArrSec = new Surface[0];
@@ -794,13 +794,13 @@ namespace devDept.Eyeshot.Entities
                         for (int iSurf_2 = 0; iSurf_2 < surfArrSec.Length; iSurf_2++)
                         {
                             var surfacesBcandidates2 = surfacesB[altEdge.ShellIndex][altEdge.Parents[1]][iSurf_2];
-                            if (surfacesBcandidates2.aaoz == null)
+                            if (surfacesBcandidates2.Reparametrized == null)
                             {
-                                Surface.Reparametrize(surfacesBcandidates2.aaoy, out surfacesBcandidates2.aapa, out surfacesBcandidates2.aapb, out surfacesBcandidates2.aaoz);
+                                Surface.Reparametrize(surfacesBcandidates2.Original, out surfacesBcandidates2.UInterval, out surfacesBcandidates2.VInterval, out surfacesBcandidates2.Reparametrized);
                                 surfacesB[altEdge.ShellIndex][altEdge.Parents[1]][iSurf_2] = surfacesBcandidates2;
                             }
 
-                            surfArrSec[iSurf_2] = surfacesBcandidates2.aaoz;
+                            surfArrSec[iSurf_2] = surfacesBcandidates2.Reparametrized;
                         }
                     }
 

@@ -28,29 +28,21 @@ namespace devDept.Eyeshot.Entities
             /// <summary>The collapsed side: 0 to 3 (V low, U high, V high, U low).</summary>
             public int degeneratedIsoCurve;
 
-            [UnscopedRef] public ref Surface aaoy => ref Original;
             [UnscopedRef] public ref Surface inputSurface => ref Original;
             [UnscopedRef] public ref Surface ImportedCurve => ref Original;
 
-            [UnscopedRef] public ref Surface aaoz => ref Reparametrized;
             [UnscopedRef] public ref Surface reparametrized => ref Reparametrized;
             [UnscopedRef] public ref Surface InportedSurface => ref Reparametrized;
 
-            [UnscopedRef] public ref double aapa => ref UInterval;
             [UnscopedRef] public ref double reparamU => ref UInterval;
             [UnscopedRef] public ref double UDomain => ref UInterval;
             [UnscopedRef] public ref double ParamStart => ref UInterval;
 
-            [UnscopedRef] public ref double aapb => ref VInterval;
             [UnscopedRef] public ref double reparamV => ref VInterval;
             [UnscopedRef] public ref double VDomain => ref VInterval;
             [UnscopedRef] public ref double ParamEnd => ref VInterval;
 
-            [UnscopedRef] public ref AnalyticSurf aape => ref FaceSurface;
             [UnscopedRef] public ref AnalyticSurf UV => ref FaceSurface;
-
-            [UnscopedRef] public ref bool aapc => ref degenerate;
-            [UnscopedRef] public ref int aapd => ref degeneratedIsoCurve;
         }
     }
 }
