@@ -761,12 +761,12 @@ namespace devDept.Eyeshot.Entities
                                     }
                                     var loops = firstFace.GetOrientedTrimLoops(this.edgeStore, true);
                                     var untrimmed = firstFace.Surface.GetUntrimmed(loops, firstFace.Sense, out var alternative);
-                                    firstFace.SetParametric(Surface.aake(untrimmed, loops, this.tolerance, 0.0, null, null));
+                                    firstFace.SetParametric(Surface.TrimSurface(untrimmed, loops, this.tolerance, 0.0, null, null));
                                     // A seam-aware alternative untrimmed surface is used when the
                                     // first tessellation needs redoing across a seam.
                                     if (alternative != null && NeedsSeamRetessellation(firstFace.Parametric, untrimmed, alternative, loops))
                                     {
-                                        firstFace.SetParametric(Surface.aake(alternative, loops, this.tolerance, 0.0, null, null));
+                                        firstFace.SetParametric(Surface.TrimSurface(alternative, loops, this.tolerance, 0.0, null, null));
                                     }
                                     firstFace.LoopsModified = false;
                                     for (int i = 0; i < entities.Length; i++)

@@ -830,7 +830,7 @@ namespace devDept.Eyeshot.Entities
 
                     if (_surfa.CanTouchAtPoint() || _surfb.CanTouchAtPoint())
                     {
-                        var intsParams = Surface.aaee(_surfa, _surfb, Math.Min(first.RebuildTolerance, second.RebuildTolerance));
+                        var intsParams = Surface.FindTouchPoints(_surfa, _surfb, Math.Min(first.RebuildTolerance, second.RebuildTolerance));
 
                         foreach (var item2 in intsParams)
                         {

@@ -813,11 +813,11 @@ namespace devDept.Eyeshot.Entities
                     }
 
                     // 3. Tessellate untrimmed surface
-                    Surface[] additionalSrf = Surface.aake(untrimmedSrf, curvesOrientedTrim, stepSize);
+                    Surface[] additionalSrf = Surface.TrimSurface(untrimmedSrf, curvesOrientedTrim, stepSize, 0, null, null);
                     if (additionalSrf != null && additionalSrf.Length > 0)
                     {
                         if (NeedsSeamRetessellation(additionalSrf, untrimmedSrf, otherSide, curvesOrientedTrim))
-                            additionalSrf = Surface.aake(otherSide, curvesOrientedTrim, stepSize);
+                            additionalSrf = Surface.TrimSurface(otherSide, curvesOrientedTrim, stepSize, 0, null, null);
                     }
 
                     foreach (var addSrf in additionalSrf ?? Array.Empty<Surface>())

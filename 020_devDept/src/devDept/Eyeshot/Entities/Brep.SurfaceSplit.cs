@@ -517,8 +517,8 @@ namespace devDept.Eyeshot.Entities
                     Surface.AddSeedPoint(point, surfaceA, surfaceB, processedPoints, distanceTolerance, normalDirection, true, isSeam);
                 }
 
-                Surface.aahg(point, surfaceA, true, distanceTolerance);
-                Surface.aahg(point, surfaceB, false, distanceTolerance);
+                Surface.SetClosestParameters(point, surfaceA, true, distanceTolerance);
+                Surface.SetClosestParameters(point, surfaceB, false, distanceTolerance);
             }
 
             // The points gathered above are resolved as a set against both surfaces, and the

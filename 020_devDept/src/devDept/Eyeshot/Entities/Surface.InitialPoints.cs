@@ -38,7 +38,7 @@ namespace devDept.Eyeshot.Entities
         }
 
         /// <summary>Brings the point's parameters on the surface (on the first one (s, t), else (u, v)) to the surface point nearest to it.</summary>
-        internal static void aahg(InitialPoint point, Surface surface, bool first, double tolerance)
+        internal static void SetClosestParameters(InitialPoint point, Surface surface, bool first, double tolerance)
         {
             surface.ClosestPointTo(point, out double u, out double v);
             if (first)

@@ -87,12 +87,6 @@ namespace devDept.Eyeshot.Entities
             BuildTessellation(data.ChordalErr, 0, null, 0, null);
         }
 
-        /// <summary>The untrimmed surface trimmed by the loops (<see cref="TrimSurface"/>, the name the face rebuilds use).</summary>
-        internal static Surface[] aake(Surface untrimmed, ICurve[] loops, double chordalError, double angularTolerance = 0, Dictionary<int, SizesOnCurve> autoSizes = null, IList<ICurve> edges = null)
-        {
-            return TrimSurface(untrimmed, loops, chordalError, angularTolerance, autoSizes, edges);
-        }
-
         /// <summary>
         /// Trims the untrimmed surface with the loops of 3D edges: each loop is mapped into
         /// parameter space; loops that stay open there (across a seam or along a pole) are closed

@@ -18,7 +18,7 @@ namespace devDept.Eyeshot.Entities
         /// first's size of it, each brought onto the second by alternate projections, with its parameters and
         /// normal on the first.
         /// </summary>
-        internal static List<PointNormalUv> aaee(Surface first, Surface second, double tolerance)
+        internal static List<PointNormalUv> FindTouchPoints(Surface first, Surface second, double tolerance)
         {
             const int n = 16;
             Interval du = first.DomainU, dv = first.DomainV;
