@@ -223,7 +223,7 @@ internal static class BrepBuilder
         int endIdx;
         // On a closed edge whose single vertex is off the curve start, the curve start is used as
         // a new, uncached vertex. This keeps the edge endpoint on its curve.
-        if (edgeData.lga != null && ReferenceEquals(edgeData.lga, edgeData.lgb) && IsVertexOffCurve(edgeData.lga, ic.StartPoint))
+        if (edgeData.StartVertex != null && ReferenceEquals(edgeData.StartVertex, edgeData.EndVertex) && IsVertexOffCurve(edgeData.StartVertex, ic.StartPoint))
         {
             vertices.Add(new Brep.Vertex(ic.StartPoint.X, ic.StartPoint.Y, ic.StartPoint.Z));
             startIdx = vertices.Count - 1;
@@ -231,9 +231,9 @@ internal static class BrepBuilder
         }
         else
         {
-            startIdx = GetVertexIndex(edgeData.lga, ic.StartPoint, vertices, vertexCache);
+            startIdx = GetVertexIndex(edgeData.StartVertex, ic.StartPoint, vertices, vertexCache);
             // A closed edge reuses its start vertex as its end.
-            endIdx = ReferenceEquals(edgeData.lga, edgeData.lgb) ? startIdx : GetVertexIndex(edgeData.lgb, ic.EndPoint, vertices, vertexCache);
+            endIdx = ReferenceEquals(edgeData.StartVertex, edgeData.EndVertex) ? startIdx : GetVertexIndex(edgeData.EndVertex, ic.EndPoint, vertices, vertexCache);
         }
         edges.Add(new Brep.Edge(ic, startIdx, endIdx));
         int idx = edges.Count - 1;

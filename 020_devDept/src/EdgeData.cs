@@ -12,8 +12,6 @@ internal sealed class EdgeData
     public double FirstParameter = double.NaN;
     public double SecondParameter = double.NaN;
 
-    internal VertexData2 lga => StartVertex;
-    internal VertexData2 lgb => EndVertex;
     internal double StartParam => FirstParameter;
     internal double EndParam => SecondParameter;
 }
