@@ -18,7 +18,7 @@ internal sealed class ElementStack
         this.prefixHelper = prefixHelper;
     }
 
-    public void oor(string side, string trans, int m, int n, int k, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, int lwork, ref int info)
+    public void MultiplyByQ(string side, string trans, int m, int n, int k, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, int lwork, ref int info)
     {
         bool left = letters.AreLettersEqual(side, StringTable.GetString(-1373335991));
         int nw = Math.Max(1, left ? n : m);

@@ -186,7 +186,7 @@ internal sealed class LinearSolverFacade
             // When the factor order is at least k, all k reflectors apply to c as stored.
             if (nq >= k)
             {
-                elementStack.oor(side, trans, m, n, k, ref a, aOffset, lda, tau, tauOffset, ref c, cOffset, ldc, ref work, workOffset, lwork, ref iinfo);
+                elementStack.MultiplyByQ(side, trans, m, n, k, ref a, aOffset, lda, tau, tauOffset, ref c, cOffset, ldc, ref work, workOffset, lwork, ref iinfo);
             }
             else if (nq > 1)
             {
@@ -207,7 +207,7 @@ internal sealed class LinearSolverFacade
                     i2 = 2;
                 }
 
-                elementStack.oor(side, trans, mi, ni, nq - 1, ref a, 2 + lda + aBase, lda, tau, tauOffset, ref c, i1 + i2 * ldc + cBase, ldc, ref work, workOffset, lwork, ref iinfo);
+                elementStack.MultiplyByQ(side, trans, mi, ni, nq - 1, ref a, 2 + lda + aBase, lda, tau, tauOffset, ref c, i1 + i2 * ldc + cBase, ldc, ref work, workOffset, lwork, ref iinfo);
             }
         }
         else

@@ -37,7 +37,7 @@ internal sealed class ValueTransformer
         else
         {
             int shift = left ? 1 : ldc;
-            lowerFactor.oor(side, trans, mi, ni, nq - 1, ref a, aOffset + 1, lda, tau, tauOffset, ref c, cOffset + shift, ldc, ref work, workOffset, lwork, ref info);
+            lowerFactor.MultiplyByQ(side, trans, mi, ni, nq - 1, ref a, aOffset + 1, lda, tau, tauOffset, ref c, cOffset + shift, ldc, ref work, workOffset, lwork, ref info);
         }
     }
 }
