@@ -27,9 +27,6 @@ internal static class Emitter
         return Line(writer, "PRESENTATION_STYLE_ASSIGNMENT((#" + style + "))");
     }
 
-    /// <summary>The colour a record carries with its data, written as a surface style.</summary>
-    internal static int ewi(double[] rgb, StepGeometryWriter writer) => WriteColour(rgb, writer);
-
     /// <summary>An absent colour (null, or -1 as first component) is written black.</summary>
     private static int WriteRgb(double[] rgb, StepGeometryWriter writer)
     {

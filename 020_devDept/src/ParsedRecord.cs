@@ -557,7 +557,7 @@ internal sealed partial class ParsedRecord : EntryBase
         output.WriteLine(recordLine);
         if (base.HasColour)
         {
-            int dataRef = Emitter.ewi(base.ColourRgb, writer);
+            int dataRef = Emitter.WriteColour(base.ColourRgb, writer);
             // The data record is written before the line that refers to its size. It points back
             // to this record through iTypeTablePos.
             int iRetDataSize = WriteDataRecord(ref dataRef, ref iTypeTablePos, writer);
