@@ -163,7 +163,7 @@ internal sealed class ConicSection : CurveEntity
         int num = 0;
         if (pzp != null)
         {
-            num = ((!ownsEntity) ? OwnedEntities[0].vlr() : OwnedEntities[1].vlr());
+            num = ((!ownsEntity) ? OwnedEntities[0].Index : OwnedEntities[1].Index);
         }
         WriteDirectoryEntry(writer, parameterDataPointer, 0, 0, 0, num, 0, lineNumber, 0, 0);
         lineNumber += 2;
