@@ -24,17 +24,17 @@ internal sealed class ByteStream : EntityNode
 
     public long GetLength()
     {
-        jxd(nameof(ByteStream), 0, nameof(GetLength));
+        RequireOpen(nameof(ByteStream), 0, nameof(GetLength));
         return length;
     }
 
     /// <summary>Copies the first count bytes of the block into the buffer, from the given index in it.</summary>
     public void Write(byte[] buffer, int index, long count)
     {
-        jxd(nameof(ByteStream), 0, nameof(Write));
+        RequireOpen(nameof(ByteStream), 0, nameof(Write));
         if (index < 0 || count < 0 || count > length || index + count > buffer.Length)
             throw new ArgumentOutOfRangeException(nameof(count));
-        FileReader file = jwz.CurrentFile;
+        FileReader file = namespaceReader.CurrentFile;
         file.Read(file.ResolveOffset((ulong)offset) + SectionHeaderSize, buffer, index, (int)count);
     }
 

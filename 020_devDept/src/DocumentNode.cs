@@ -42,7 +42,7 @@ internal class DocumentNode : EntityNode
 
     public void Trace(string source, int line, string member)
     {
-        jxd(source, line, member);
+        RequireOpen(source, line, member);
     }
 
     /// <summary>Sets the child of the given index (the next one): it is attached here under the index as its name.</summary>
@@ -75,7 +75,7 @@ internal class DocumentNode : EntityNode
     /// <summary>Whether no node holds this one.</summary>
     public bool utt()
     {
-        return jxk();
+        return IsRoot();
     }
 
     public long GetCount()
@@ -113,7 +113,7 @@ internal class DocumentNode : EntityNode
             return false;
         for (int i = 0; i < Nodes.Count; i++)
         {
-            if (Nodes[i].jxg() != document.Nodes[i].jxg() || !Nodes[i].IsCompatibleWith(document.Nodes[i]))
+            if (Nodes[i].GetName() != document.Nodes[i].GetName() || !Nodes[i].IsCompatibleWith(document.Nodes[i]))
                 return false;
         }
         return true;

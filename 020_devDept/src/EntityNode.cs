@@ -8,52 +8,52 @@ using System;
 internal abstract class EntityNode
 {
     /// <summary>The reader the node belongs to.</summary>
-    protected NamespaceReader jwz;
+    protected NamespaceReader namespaceReader;
 
     private EntityNode owner;
     private string name = string.Empty;
 
     protected EntityNode(NamespaceReader reader)
     {
-        jwz = reader;
+        namespaceReader = reader;
     }
 
     public abstract NodeKind GetKind();
 
     /// <summary>The kind, once the reader is checked to be open.</summary>
-    public NodeKind __n7537d2f762e9f7ca63d33919()
+    public NodeKind GetKindChecked()
     {
-        jxd(nameof(EntityNode), 0, nameof(GetKind));
+        RequireOpen(nameof(EntityNode), 0, nameof(GetKind));
         return GetKind();
     }
 
     /// <summary>Throws unless the reader is still open; the arguments say where the call came from.</summary>
-    public void jxd(string source, int line, string member)
+    public void RequireOpen(string source, int line, string member)
     {
-        jwz.RequireOpen(source, line, member);
+        namespaceReader.RequireOpen(source, line, member);
     }
 
     /// <summary>The reader the node belongs to.</summary>
-    public NamespaceReader jxi()
+    public NamespaceReader GetReader()
     {
-        return jwz;
+        return namespaceReader;
     }
 
     /// <summary>The name of the node in its holder (empty for a root).</summary>
-    public string jxg()
+    public string GetName()
     {
-        jxd(nameof(EntityNode), 0, nameof(jxg));
+        RequireOpen(nameof(EntityNode), 0, nameof(GetName));
         return name;
     }
 
     /// <summary>Whether the node is a root: no node holds it.</summary>
-    public bool jxk()
+    public bool IsRoot()
     {
         return owner == null;
     }
 
     /// <summary>Whether the node is attached: its chain of holders ends at the file's root structure.</summary>
-    public bool jxf()
+    public bool IsAttached()
     {
         EntityNode node = this;
         while (node.owner != null)
@@ -72,7 +72,7 @@ internal abstract class EntityNode
     {
         if (owner != null || holder == this)
             throw new InvalidOperationException();
-        if (!ReferenceEquals(holder.jwz, jwz))
+        if (!ReferenceEquals(holder.namespaceReader, namespaceReader))
             throw new InvalidOperationException();
         owner = holder;
         name = childName;

@@ -19,7 +19,7 @@ internal class EntityRef
 
 	public NodeKind GetBounds()
 	{
-		return Entity.__n7537d2f762e9f7ca63d33919();
+		return Entity.GetKindChecked();
 	}
 
 	public EntityNode GetEntity()
@@ -29,6 +29,6 @@ internal class EntityRef
 
 	public string GetName()
 	{
-		return Entity.jxg();
+		return Entity.GetName();
 	}
 }

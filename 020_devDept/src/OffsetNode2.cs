@@ -33,7 +33,7 @@ internal sealed class OffsetNode2 : EntityNode
     }
 
     /// <summary>
-    /// A parent can be attached only once. It must pass jxk and belong to the same reader instance,
+    /// A parent can be attached only once. It must pass IsRoot and belong to the same reader instance,
     /// or a plain Exception is thrown.
     /// </summary>
     public void AttachParent(EntityNode node)
@@ -42,12 +42,12 @@ internal sealed class OffsetNode2 : EntityNode
         {
             throw new Exception();
         }
-        if (!node.jxk())
+        if (!node.IsRoot())
         {
             throw new Exception();
         }
-        NamespaceReader current = this.jxi();
-        NamespaceReader other = node.jxi();
+        NamespaceReader current = this.GetReader();
+        NamespaceReader other = node.GetReader();
         if (!ReferenceEquals(current, other))
         {
             throw new Exception();
@@ -69,8 +69,8 @@ internal sealed class OffsetNode2 : EntityNode
         {
             throw new Exception();
         }
-        NamespaceReader current = this.jxi();
-        NamespaceReader other = validator.jxi();
+        NamespaceReader current = this.GetReader();
+        NamespaceReader other = validator.GetReader();
         if (!ReferenceEquals(current, other))
         {
             throw new Exception();
@@ -80,24 +80,24 @@ internal sealed class OffsetNode2 : EntityNode
 
     public long ReadStartOffset()
     {
-        this.jxd(StringTable.GetString(-1373632833), 100, StringTable.GetString(-1373632954));
+        this.RequireOpen(StringTable.GetString(-1373632833), 100, StringTable.GetString(-1373632954));
         return this.startOffset;
     }
 
     public EntityNode ReadParent()
     {
-        this.jxd(StringTable.GetString(-1373632833), 106, StringTable.GetString(-1373632969));
+        this.RequireOpen(StringTable.GetString(-1373632833), 106, StringTable.GetString(-1373632969));
         return this.parent;
     }
 
     /// <summary>
-    /// Requires a reader at start level 0 and nesting level 0, a non-empty chunk list, and jxf
+    /// Requires a reader at start level 0 and nesting level 0, a non-empty chunk list, and IsAttached
     /// returning true. Any failure throws.
     /// </summary>
     public Group CreateGroup(List<ChunkStream> chunks)
     {
-        this.jxd(StringTable.GetString(-1373632833), 112, StringTable.GetString(-1373632990));
-        NamespaceReader reader = this.jwz;
+        this.RequireOpen(StringTable.GetString(-1373632833), 112, StringTable.GetString(-1373632990));
+        NamespaceReader reader = this.namespaceReader;
         if (reader.GetStartLevel() > 0)
         {
             throw new Exception();
@@ -110,7 +110,7 @@ internal sealed class OffsetNode2 : EntityNode
         {
             throw new Exception();
         }
-        if (!this.jxf())
+        if (!this.IsAttached())
         {
             throw new Exception();
         }

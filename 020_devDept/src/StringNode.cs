@@ -15,7 +15,7 @@ internal sealed class StringNode : EntityNode
 
     public string GetValue()
     {
-        jxd(nameof(StringNode), 0, nameof(GetValue));
+        RequireOpen(nameof(StringNode), 0, nameof(GetValue));
         return value;
     }
 }
