@@ -28,7 +28,5 @@ internal abstract class EntityReaderBase
 
     internal bool onFillProgressShouldContinue(int value, int maximum) => ReportProgress(value, maximum);
 
-    internal bool ntq(int value, int maximum) => ReportProgress(value, maximum);
-
     internal void SetProcessed(int value, int maximum) => ReportProgress(value, maximum);
 }

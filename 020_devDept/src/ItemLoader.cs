@@ -1017,7 +1017,7 @@ internal sealed class ItemLoader
             {
                 // Progress is reported as complete only at end of input. An empty result counts as
                 // failure even though the reader was fully consumed.
-                tabTask.ntq(100, 100);
+                tabTask.ReportProgress(100, 100);
                 supported = objects;
                 if (supported.Count == 0)
                 {
