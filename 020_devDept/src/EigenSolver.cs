@@ -224,8 +224,8 @@ internal sealed class EigenSolver
             return;
         }
 
-        this.evaluator.giq(StringTable.GetString(-1373335983), jw, jw, h, kwTop + kwTop * ldh + hBase, ldh, ref t, tOffset, ldt);
-        // The subdiagonal is copied separately from the giq call. A stride of ld + 1 walks down a
+        this.evaluator.CopyMatrix(StringTable.GetString(-1373335983), jw, jw, h, kwTop + kwTop * ldh + hBase, ldh, ref t, tOffset, ldt);
+        // The subdiagonal is copied separately from the CopyMatrix call. A stride of ld + 1 walks down a
         // diagonal.
         this.vectorCopier.CopyStrided(jw - 1, h, kwTop + 1 + kwTop * ldh + hBase, ldh + 1, ref t, 2 + ldt + tBase, ldt + 1);
         this.stateSnapshot.SetMatrix(StringTable.GetString(-1373336046), jw, jw, 0d, 1d, ref v, vOffset, ldv);
@@ -475,7 +475,7 @@ internal sealed class EigenSolver
                 h[kwTop + (kwTop - 1) * ldh + hBase] = spike * v[1 + ldv + vBase];
             }
 
-            this.evaluator.giq(StringTable.GetString(-1373335983), jw, jw, t, tOffset, ldt, ref h, kwTop + kwTop * ldh + hBase, ldh);
+            this.evaluator.CopyMatrix(StringTable.GetString(-1373335983), jw, jw, t, tOffset, ldt, ref h, kwTop + kwTop * ldh + hBase, ldh);
             // This is the same diagonal copy as when the window was taken from H.
             this.vectorCopier.CopyStrided(jw - 1, t, 2 + ldt + tBase, ldt + 1, ref h, kwTop + 1 + kwTop * ldh + hBase, ldh + 1);
 
@@ -485,7 +485,7 @@ internal sealed class EigenSolver
                 // The product goes to wv and is then copied over V, rather than being written onto
                 // its own input.
                 this.arrayAllocator.ngf(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), jw, ns, ns, 1d, v, vOffset, ldv, t, tOffset, ldt, 0d, ref wv, wvOffset, ldwv);
-                this.evaluator.giq(StringTable.GetString(-1373336046), jw, ns, wv, wvOffset, ldwv, ref v, vOffset, ldv);
+                this.evaluator.CopyMatrix(StringTable.GetString(-1373336046), jw, ns, wv, wvOffset, ldwv, ref v, vOffset, ldv);
             }
 
             // Update the vertical slab of H
@@ -508,7 +508,7 @@ internal sealed class EigenSolver
                 // clipped. Example: 10 rows with nv = 4 give 4, 4, 2.
                 int rowCount = Math.Min(nv, kwTop - kRow);
                 this.arrayAllocator.ngf(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), rowCount, jw, jw, 1d, h, kRow + kwTop * ldh + hBase, ldh, v, vOffset, ldv, 0d, ref wv, wvOffset, ldwv);
-                this.evaluator.giq(StringTable.GetString(-1373336046), rowCount, jw, wv, wvOffset, ldwv, ref h, kRow + kwTop * ldh + hBase, ldh);
+                this.evaluator.CopyMatrix(StringTable.GetString(-1373336046), rowCount, jw, wv, wvOffset, ldwv, ref h, kRow + kwTop * ldh + hBase, ldh);
                 kRow += nv;
             }
 
@@ -521,7 +521,7 @@ internal sealed class EigenSolver
                 {
                     int columnCount = Math.Min(nh, n - kCol + 1);
                     this.arrayAllocator.ngf(StringTable.GetString(-1373335771), StringTable.GetString(-1373335999), jw, columnCount, jw, 1d, v, vOffset, ldv, h, kwTop + kCol * ldh + hBase, ldh, 0d, ref t, tOffset, ldt);
-                    this.evaluator.giq(StringTable.GetString(-1373336046), jw, columnCount, t, tOffset, ldt, ref h, kwTop + kCol * ldh + hBase, ldh);
+                    this.evaluator.CopyMatrix(StringTable.GetString(-1373336046), jw, columnCount, t, tOffset, ldt, ref h, kwTop + kCol * ldh + hBase, ldh);
                     kCol += nh;
                 }
             }
@@ -535,7 +535,7 @@ internal sealed class EigenSolver
                 {
                     int rowCount = Math.Min(nv, iHiZ - kRow + 1);
                     this.arrayAllocator.ngf(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), rowCount, jw, jw, 1d, z, kRow + kwTop * ldz + zBase, ldz, v, vOffset, ldv, 0d, ref wv, wvOffset, ldwv);
-                    this.evaluator.giq(StringTable.GetString(-1373336046), rowCount, jw, wv, wvOffset, ldwv, ref z, kRow + kwTop * ldz + zBase, ldz);
+                    this.evaluator.CopyMatrix(StringTable.GetString(-1373336046), rowCount, jw, wv, wvOffset, ldwv, ref z, kRow + kwTop * ldz + zBase, ldz);
                     kRow += nv;
                 }
             }

@@ -10,7 +10,7 @@ internal sealed class Evaluator
         this.letters = letters;
     }
 
-    public void giq(string part, int m, int n, double[] a, int aOffset, int lda, ref double[] b, int bOffset, int ldb)
+    public void CopyMatrix(string part, int m, int n, double[] a, int aOffset, int lda, ref double[] b, int bOffset, int ldb)
     {
         bool upper = letters.AreLettersEqual(part, StringTable.GetString(-1373335983));
         bool lower = !upper && letters.AreLettersEqual(part, StringTable.GetString(-1373335991));
@@ -21,13 +21,5 @@ internal sealed class Evaluator
             for (int i = from; i < to; i++)
                 b[bOffset + i + j * ldb] = a[aOffset + i + j * lda];
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="giq"/>.
-    /// </summary>
-    public void CopyMatrix(string part, int m, int n, double[] a, int aOffset, int lda, ref double[] b, int bOffset, int ldb)
-    {
-        giq(part, m, n, a, aOffset, lda, ref b, bOffset, ldb);
     }
 }

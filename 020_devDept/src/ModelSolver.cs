@@ -397,7 +397,7 @@ internal sealed class ModelSolver
                     ref innerInfo);
             // Copies the n-by-n result from scratch back into a, which therefore ends holding the
             // eigenvectors.
-            evaluator.giq(StringTable.GetString(-1373336046),
+            evaluator.CopyMatrix(StringTable.GetString(-1373336046),
                     n,
                     n,
                     work,
