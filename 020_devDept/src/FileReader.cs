@@ -89,12 +89,6 @@ internal sealed class FileReader : IDisposable
         return page * DataSize + inPage;
     }
 
-    /// <summary>The logical offset of a physical one, as the section of records is found from its file offset.</summary>
-    public ulong fjn(ulong physicalOffset)
-    {
-        return ResolveOffset(physicalOffset);
-    }
-
     /// <summary>
     /// Reads the file's header at a logical offset: 8 signature characters, the major and minor
     /// versions (32 bits each), then the file's length, the XML's offset and length and the page

@@ -415,7 +415,7 @@ internal sealed class XmlModelLoader
 			OffsetNode2 result3 = new OffsetNode2(m_tik_talk);
 			result3.SetStartOffset(xmlElement.Level);
 			// The end offset is taken from the file, using the index attribute as the lookup key.
-			result3.SetEndOffset(m_tik_talk.CurrentFile.fjn((ulong)xmlElement.Index));
+			result3.SetEndOffset(m_tik_talk.CurrentFile.ResolveOffset((ulong)xmlElement.Index));
 
 			xmlElement.Node = result3;
 
