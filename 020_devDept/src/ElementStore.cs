@@ -188,7 +188,7 @@ internal sealed class ElementStore
 		// unblocked solver.
 		if (blockSize < minBlockSize || blockSize >= k)
 		{
-			frontSolver.imy(side, trans, m, n, k, ref a, aOffset, lda, tau, tauOffset, ref c, cOffset, ldc, ref work, workOffset, ref innerInfo);
+			frontSolver.MultiplyByQ(side, trans, m, n, k, ref a, aOffset, lda, tau, tauOffset, ref c, cOffset, ldc, ref work, workOffset, ref innerInfo);
 		}
 		else
 		{

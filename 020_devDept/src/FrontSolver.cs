@@ -18,7 +18,7 @@ internal sealed class FrontSolver
         this.prefixHelper = prefixHelper;
     }
 
-    public void imy(string side, string trans, int m, int n, int k, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, ref int info)
+    public void MultiplyByQ(string side, string trans, int m, int n, int k, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, ref int info)
     {
         bool left = letters.AreLettersEqual(side, StringTable.GetString(-1373335991));
         bool notrans = letters.AreLettersEqual(trans, StringTable.GetString(-1373335999));
