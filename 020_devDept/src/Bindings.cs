@@ -707,7 +707,7 @@ internal sealed class ParameterSetting : EntryBase
 		}
 		else if (target is FunctionCall)
 		{
-			num = ((FunctionCall)target).gdb(stp);
+			num = ((FunctionCall)target).Write(stp);
 		}
 		else if (target is IndexExpression)
 		{

@@ -16,6 +16,4 @@ internal sealed class FunctionCall : EntryBase
     }
 
     internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);
-
-    internal int gdb(StepGeometryWriter writer) => Write(writer);
 }
