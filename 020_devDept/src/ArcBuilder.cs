@@ -146,10 +146,10 @@ internal static class ArcBuilder
     {
         Vector2 direction = Vector2.Subtract(p1, p0);
         double along = Vector2.Dot(Vector2.Subtract(point, p0), direction);
-        if (along < GeometryMath2.ggx)
+        if (along < GeometryMath2.Epsilon)
             return p0;
         double squaredLength = Vector2.Dot(direction, direction);
-        if (squaredLength < along + GeometryMath2.ggx)
+        if (squaredLength < along + GeometryMath2.Epsilon)
             return p1;
         double ratio = along / squaredLength;
         return new Vector2(p0.X() + ratio * direction.X(), p0.Y() + ratio * direction.Y());
@@ -168,12 +168,12 @@ internal static class ArcBuilder
 
     private static bool LeftOrOn(Vector2 p0, Vector2 p1, Vector2 point)
     {
-        return Cross(p0, p1, point) > -GeometryMath2.ggx;
+        return Cross(p0, p1, point) > -GeometryMath2.Epsilon;
     }
 
     private static bool RightOrOn(Vector2 p0, Vector2 p1, Vector2 point)
     {
-        return Cross(p0, p1, point) < GeometryMath2.ggx;
+        return Cross(p0, p1, point) < GeometryMath2.Epsilon;
     }
 
     private static double Cross(Vector2 p0, Vector2 p1, Vector2 point)

@@ -359,7 +359,7 @@ internal static class BooleanOperator
         if (start.IsClockwise())
             turned = -turned;
         turned %= 2.0 * Math.PI;
-        if (turned < -GeometryMath2.ggx)
+        if (turned < -GeometryMath2.Epsilon)
             turned += 2.0 * Math.PI;
         return turned;
     }

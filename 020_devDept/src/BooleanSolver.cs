@@ -395,7 +395,7 @@ internal sealed partial class BooleanSolver
             uint key = pair2.Key;
             List<BooleanSolver.LoopEntry> entries = pair2.Value;
             BulgeVertex startVertex = contour[(int)key];
-            uint nextIndex = GeometryMath2.ghc(key, contour);
+            uint nextIndex = GeometryMath2.NextIndex(key, contour);
             BulgeVertex endVertex = contour[(int)nextIndex];
             // When a segment has several crossings, each consecutive pair of crossings bounds a
             // short piece. Pieces of zero length are skipped.
@@ -456,7 +456,7 @@ internal sealed partial class BooleanSolver
                 {
                     Vector2 point = found[0].Point;
                     BulgeVertex crossing = new BulgeVertex(point, 0.0);
-                    uint following = GeometryMath2.ghc(vertexIndex, contour);
+                    uint following = GeometryMath2.NextIndex(vertexIndex, contour);
                     if (Vector2.AreClose(crossing.GetPosition(), contour[(int)following].GetPosition()))
                     {
                         crossing.SetLinked(contour[(int)following].IsLinked());
@@ -478,7 +478,7 @@ internal sealed partial class BooleanSolver
                     chain.LastIndex = found[0].LoopIndex;
                     break;
                 }
-                vertexIndex = GeometryMath2.ghc(vertexIndex, contour);
+                vertexIndex = GeometryMath2.NextIndex(vertexIndex, contour);
             }
             // Validity is tested on the midpoint of the chain's last segment.
             if (chain.Chain.VertexCount() > 1U)

@@ -353,14 +353,14 @@ internal sealed class Contour3 : ICloneable
 			// When the start shares the centre's x, the start is at the top or bottom of the
 			// circle. The direction then decides whether the arc sweeps to the left or right
 			// extreme.
-			if (GeometryMath2.gha(start.GetX(), arc.Center.X()))
+			if (GeometryMath2.AreClose(start.GetX(), arc.Center.X()))
 			{
 				if (start.GetY() > end.GetY() ^ start.IsClockwise())
 					arcBounds.MinX = arc.Center.X() - arc.Radius;
 				else
 					arcBounds.MaxX = right.X();
 			}
-			else if (GeometryMath2.gha(start.GetY(), arc.Center.Y()))
+			else if (GeometryMath2.AreClose(start.GetY(), arc.Center.Y()))
 			{
 				if (start.GetX() > end.GetX() ^ start.IsCounterClockwise())
 					arcBounds.MinY = arc.Center.Y() - arc.Radius;
@@ -900,12 +900,12 @@ internal sealed class Contour3 : ICloneable
 	}
 
 	/// <summary>
-	/// A vertex that coincides with the last one, within GeometryMath2.ggx, replaces the outgoing
+	/// A vertex that coincides with the last one, within GeometryMath2.Epsilon, replaces the outgoing
 	/// edge data instead of adding a zero-length edge.
 	/// </summary>
 	public static void AddOrMerge(Contour3 contour, BulgeVertex vertex)
 	{
-		double tolerance = GeometryMath2.ggx;
+		double tolerance = GeometryMath2.Epsilon;
 
 		if (contour.VertexCount() == 0u)
 		{
@@ -1029,7 +1029,7 @@ internal sealed class Contour3 : ICloneable
 
 		double startAngle = PointSide.DirectionAngle(arc.Center, start.GetPosition());
 		double endAngle = PointSide.DirectionAngle(arc.Center, end.GetPosition());
-		double sweep = Math.Abs(GeometryMath2.ghj(startAngle, endAngle));
+		double sweep = Math.Abs(GeometryMath2.DeltaAngle(startAngle, endAngle));
 		tolerance = Math.Abs(tolerance);
 		// Step angle for a chord sagitta of at most tolerance: 2·acos(1 − tol/r). With r=10 and
 		// tol=0.1 this is about 0.283 rad, so a quarter arc gives 6 steps.

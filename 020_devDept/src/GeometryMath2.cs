@@ -8,19 +8,19 @@ using System;
 internal static class GeometryMath2
 {
     /// <summary>Coordinates closer than this are the same.</summary>
-    public const double ggx = 1e-8;
+    public const double Epsilon = 1e-8;
 
-    /// <summary>True when <paramref name="a"/> and <paramref name="b"/> differ by less than <see cref="ggx"/>.</summary>
-    public static bool gha(double a, double b)
+    /// <summary>True when <paramref name="a"/> and <paramref name="b"/> differ by less than <see cref="Epsilon"/>.</summary>
+    public static bool AreClose(double a, double b)
     {
-        return Math.Abs(a - b) < ggx;
+        return Math.Abs(a - b) < Epsilon;
     }
 
     /// <summary>
     /// The signed angle from <paramref name="angle1"/> to <paramref name="angle2"/>, brought into
     /// [-π, π].
     /// </summary>
-    public static double ghj(double angle1, double angle2)
+    public static double DeltaAngle(double angle1, double angle2)
     {
         double difference = NormalizeRadians(angle2 - angle1);
         if (difference > Math.PI)
@@ -29,7 +29,7 @@ internal static class GeometryMath2
     }
 
     /// <summary>The index after <paramref name="index"/>, wrapping from the last vertex to the first.</summary>
-    public static uint ghc(uint index, Contour3 contour)
+    public static uint NextIndex(uint index, Contour3 contour)
     {
         uint next = index + 1u;
         return next == contour.VertexCount() ? 0u : next;

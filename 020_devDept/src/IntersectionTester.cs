@@ -70,7 +70,7 @@ internal sealed class IntersectionTester
         bool secondEndsHere = !second.IsClosed() && end == second.VertexCount() - 1u;
         foreach (uint i1 in results)
         {
-            uint j1 = GeometryMath2.ghc(i1, first);
+            uint j1 = GeometryMath2.NextIndex(i1, first);
             BulgeVertex v1 = first[(int)i1];
             BulgeVertex v2 = first[(int)j1];
             bool firstEndsHere = !first.IsClosed() && j1 == first.VertexCount() - 1u;
@@ -188,18 +188,18 @@ internal sealed class IntersectionTester
             return false;
         }
 
-        if (Math.Abs(denominator) > GeometryMath2.ggx)
+        if (Math.Abs(denominator) > GeometryMath2.Epsilon)
         {
             double s = Cross(d2, w) / denominator;
             double t = Cross(d1, w) / denominator;
-            if (s < -GeometryMath2.ggx || s > 1.0 + GeometryMath2.ggx || t < -GeometryMath2.ggx || t > 1.0 + GeometryMath2.ggx)
+            if (s < -GeometryMath2.Epsilon || s > 1.0 + GeometryMath2.Epsilon || t < -GeometryMath2.Epsilon || t > 1.0 + GeometryMath2.Epsilon)
                 return false;
             points.Add(PointAt(p0, p1, Math.Max(0.0, Math.Min(1.0, s))));
             return false;
         }
 
         // Parallel: they overlap only when collinear.
-        if (Math.Abs(Cross(d1, w)) > GeometryMath2.ggx * Math.Max(1.0, Vector2.Length(d1)) && Math.Abs(Cross(d2, w)) > GeometryMath2.ggx * Math.Max(1.0, Vector2.Length(d2)))
+        if (Math.Abs(Cross(d1, w)) > GeometryMath2.Epsilon * Math.Max(1.0, Vector2.Length(d1)) && Math.Abs(Cross(d2, w)) > GeometryMath2.Epsilon * Math.Max(1.0, Vector2.Length(d2)))
             return false;
         double length = Vector2.Dot(d2, d2);
         double t0 = Vector2.Dot(Vector2.Subtract(p0, q0), d2) / length;
@@ -210,7 +210,7 @@ internal sealed class IntersectionTester
             t0 = t1;
             t1 = swap;
         }
-        if (t0 > 1.0 + GeometryMath2.ggx || t1 < -GeometryMath2.ggx)
+        if (t0 > 1.0 + GeometryMath2.Epsilon || t1 < -GeometryMath2.Epsilon)
             return false;
         t0 = Math.Max(t0, 0.0);
         t1 = Math.Min(t1, 1.0);
@@ -239,7 +239,7 @@ internal sealed class IntersectionTester
         Vector2 d = Vector2.Subtract(p1, p0);
         Vector2 f = Vector2.Subtract(p0, arc.Center);
         double a = Vector2.Dot(d, d);
-        if (a < GeometryMath2.ggx * GeometryMath2.ggx)
+        if (a < GeometryMath2.Epsilon * GeometryMath2.Epsilon)
         {
             if (Math.Abs(Vector2.Length(f) - arc.Radius) < Precision && InSweep(a1, a2, arc, p0))
                 points.Add(p0);
@@ -249,7 +249,7 @@ internal sealed class IntersectionTester
         double c = Vector2.Dot(f, f) - arc.Radius * arc.Radius;
         double discriminant = b * b - 4.0 * a * c;
         List<double> parameters = new List<double>(2);
-        if (Math.Abs(discriminant) <= GeometryMath2.ggx * Math.Max(1.0, b * b))
+        if (Math.Abs(discriminant) <= GeometryMath2.Epsilon * Math.Max(1.0, b * b))
         {
             parameters.Add(-b / (2.0 * a));
         }
@@ -261,7 +261,7 @@ internal sealed class IntersectionTester
         }
         foreach (double t in parameters)
         {
-            if (t + GeometryMath2.ggx < 0.0 || t > 1.0 + GeometryMath2.ggx)
+            if (t + GeometryMath2.Epsilon < 0.0 || t > 1.0 + GeometryMath2.Epsilon)
                 continue;
             Vector2 point = PointAt(p0, p1, t);
             if (InSweep(a1, a2, arc, point))
@@ -277,8 +277,8 @@ internal sealed class IntersectionTester
         double sweep = 4.0 * Math.Atan(a1.GetBulge());
         double angle = Normalize(PointSide.DirectionAngle(arc.Center, point) - PointSide.DirectionAngle(arc.Center, a1.GetPosition()));
         if (sweep >= 0.0)
-            return angle <= sweep + GeometryMath2.ggx;
-        return angle == 0.0 || angle - 2.0 * Math.PI >= sweep - GeometryMath2.ggx;
+            return angle <= sweep + GeometryMath2.Epsilon;
+        return angle == 0.0 || angle - 2.0 * Math.PI >= sweep - GeometryMath2.Epsilon;
     }
 
     /// <summary>The angle brought into [0, 2π).</summary>
@@ -298,9 +298,9 @@ internal sealed class IntersectionTester
         ArcCircle arc2 = ArcBuilder.GetArcCircle(u1, u2);
         Vector2 between = Vector2.Subtract(arc2.Center, arc1.Center);
         double distance = Vector2.Length(between);
-        if (distance < GeometryMath2.ggx && Math.Abs(arc1.Radius - arc2.Radius) < GeometryMath2.ggx)
+        if (distance < GeometryMath2.Epsilon && Math.Abs(arc1.Radius - arc2.Radius) < GeometryMath2.Epsilon)
             return IntersectCoincidentArcs(v1, v2, u1, u2, arc1, points);
-        if (distance > arc1.Radius + arc2.Radius + GeometryMath2.ggx || distance < Math.Abs(arc1.Radius - arc2.Radius) - GeometryMath2.ggx || distance < GeometryMath2.ggx)
+        if (distance > arc1.Radius + arc2.Radius + GeometryMath2.Epsilon || distance < Math.Abs(arc1.Radius - arc2.Radius) - GeometryMath2.Epsilon || distance < GeometryMath2.Epsilon)
             return false;
 
         // The foot of the common chord on the line of centres, and the half chord.
@@ -312,7 +312,7 @@ internal sealed class IntersectionTester
         double footY = arc1.Center.Y() + along * uy;
         Vector2 first = new Vector2(footX - half * uy, footY + half * ux);
         Vector2 second = new Vector2(footX + half * uy, footY - half * ux);
-        foreach (Vector2 point in half < GeometryMath2.ggx ? new[] { first } : new[] { first, second })
+        foreach (Vector2 point in half < GeometryMath2.Epsilon ? new[] { first } : new[] { first, second })
         {
             if (InSweep(v1, v2, arc1, point) && InSweep(u1, u2, arc2, point))
                 AddDistinct(points, point);
@@ -384,7 +384,7 @@ internal sealed class IntersectionTester
     private static bool Within(double start, double sweep, double angle)
     {
         double offset = Normalize(angle - start);
-        return offset <= sweep + GeometryMath2.ggx || offset >= 2.0 * Math.PI - GeometryMath2.ggx;
+        return offset <= sweep + GeometryMath2.Epsilon || offset >= 2.0 * Math.PI - GeometryMath2.Epsilon;
     }
 
     /// <summary>
@@ -418,7 +418,7 @@ internal sealed class IntersectionTester
         {
             BlockRecord record = coincident[i];
             BulgeVertex v1 = first[(int)record.Row];
-            BulgeVertex v2 = first[(int)GeometryMath2.ghc(record.Row, first)];
+            BulgeVertex v2 = first[(int)GeometryMath2.NextIndex(record.Row, first)];
             if (i > 0 && Vector2.AreClose(record.Left, slice.GetLastVertex().GetPosition(), Precision))
             {
                 // The stretch continues the slice.
@@ -457,9 +457,9 @@ internal sealed class IntersectionTester
     private static void StartSlice(BlockRecord record, Contour3 first, Contour3 second, ResultBuckets result)
     {
         BulgeVertex v1 = first[(int)record.Row];
-        BulgeVertex v2 = first[(int)GeometryMath2.ghc(record.Row, first)];
+        BulgeVertex v2 = first[(int)GeometryMath2.NextIndex(record.Row, first)];
         BulgeVertex u1 = second[(int)record.Column];
-        BulgeVertex u2 = second[(int)GeometryMath2.ghc(record.Column, second)];
+        BulgeVertex u2 = second[(int)GeometryMath2.NextIndex(record.Column, second)];
         Vector2 firstTangent = Tangent(v1, v2, record.Left);
         Vector2 secondTangent = Tangent(u1, u2, record.Left);
         result.Flags.Add(Vector2.Dot(firstTangent, secondTangent) <= 0.0);

@@ -24,7 +24,7 @@ internal sealed class NearestPointFinder {
         // single-vertex case stores the value from Length as it is.
         bestDistance = double.PositiveInfinity;
         contour.ForEachSegment(contour, point);
-        uint candidate = GeometryMath2.ghc(bestIndex, contour);
+        uint candidate = GeometryMath2.NextIndex(bestIndex, contour);
         if (Vector2.AreClose(bestPoint, contour[(int)candidate].GetPosition()))
             bestIndex = candidate;
         // On an open contour the best index is kept as a segment start, so it never names the last

@@ -702,7 +702,7 @@ internal static class RegionBoolean
 					int index = vertices.Count - 1;
 					// The closing vertex is dropped when it coincides with the first one, because
 					// a closed chain already joins back to its start.
-					if (Vector2.AreClose(vertices[0].GetPosition(), vertices[index].GetPosition(), GeometryMath2.ggx))
+					if (Vector2.AreClose(vertices[0].GetPosition(), vertices[index].GetPosition(), GeometryMath2.Epsilon))
 					{
 						vertices.RemoveAt(index);
 					}
@@ -823,7 +823,7 @@ internal static class RegionBoolean
 		double endAngle = PointSide.DirectionAngle(center, ToVector2(arc.EndPoint.AsVector));
 		// The bulge is the tangent of a quarter of the swept angle; a 90° arc gives tan(22.5°),
 		// about 0.414. Values below 1e-5 are snapped to zero, which makes the segment straight.
-		double num = Math.Abs(Math.Tan(GeometryMath2.ghj(PointSide.DirectionAngle(center, ToVector2(arc.StartPoint.AsVector)), endAngle) / 4.0));
+		double num = Math.Abs(Math.Tan(GeometryMath2.DeltaAngle(PointSide.DirectionAngle(center, ToVector2(arc.StartPoint.AsVector)), endAngle) / 4.0));
 		if (num < 1E-05)
 		{
 			num = 0.0;
