@@ -1,8 +1,8 @@
-/// <summary>A directed edge of a graph, from one node to another (lqh).</summary>
+/// <summary>A directed edge of a graph, from one node to another (To).</summary>
 internal sealed class GraphEdge
 {
     public GraphNode From;
-    public GraphNode lqh;
+    public GraphNode To;
 
     public GraphEdge()
     {
@@ -11,6 +11,6 @@ internal sealed class GraphEdge
     public GraphEdge(GraphNode from, GraphNode to)
     {
         From = from;
-        lqh = to;
+        To = to;
     }
 }

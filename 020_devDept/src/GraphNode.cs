@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 
-/// <summary>A node of a directed graph, with its outgoing (rhf) and incoming (rhg) edges.</summary>
+/// <summary>A node of a directed graph, with its outgoing (Outgoing) and incoming (Incoming) edges.</summary>
 internal sealed class GraphNode
 {
-    public List<GraphEdge> rhf = new List<GraphEdge>();
-    public List<GraphEdge> rhg = new List<GraphEdge>();
+    public List<GraphEdge> Outgoing = new List<GraphEdge>();
+    public List<GraphEdge> Incoming = new List<GraphEdge>();
 
     public GraphNode()
     {

@@ -84,7 +84,7 @@ internal abstract class ProcessorBase : IDisposable
                 GraphEdge edge = outgoing[0];
                 do
                 {
-                    current = edge.lqh;
+                    current = edge.To;
                     edge = graph[edge].Next;
                 }
                 while (edge != null && !IsPathEnd(current));

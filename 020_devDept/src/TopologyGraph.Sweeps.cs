@@ -15,9 +15,9 @@ internal sealed partial class TopologyGraph
     /// <summary>The edge from one node to the other, or null.</summary>
     public GraphEdge GetEdge(GraphNode from, GraphNode to)
     {
-        foreach (GraphEdge edge in from.rhf)
+        foreach (GraphEdge edge in from.Outgoing)
         {
-            if (edge.lqh == to && EdgeValues.ContainsKey(edge))
+            if (edge.To == to && EdgeValues.ContainsKey(edge))
             {
                 return edge;
             }
@@ -40,8 +40,8 @@ internal sealed partial class TopologyGraph
         {
             return;
         }
-        from.rhf.Remove(edge);
-        to.rhg.Remove(edge);
+        from.Outgoing.Remove(edge);
+        to.Incoming.Remove(edge);
         EdgeValues.Remove(edge);
     }
 

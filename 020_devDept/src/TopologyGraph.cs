@@ -23,7 +23,7 @@ internal sealed partial class TopologyGraph
     }
 
     /// <summary>
-    /// Registers the edge and adds it to from's rhf and to's rhg lists.
+    /// Registers the edge and adds it to from's Outgoing and to's Incoming lists.
     /// </summary>
     public GraphEdge AddEdge(GraphNode from, GraphNode to)
     {
@@ -32,8 +32,8 @@ internal sealed partial class TopologyGraph
         GraphEdge edge = new GraphEdge(from, to);
         
         EdgeValues.Add(edge, value);
-        from.rhf.Add(edge);
-        to.rhg.Add(edge);
+        from.Outgoing.Add(edge);
+        to.Incoming.Add(edge);
         
         return edge;
     }
@@ -52,7 +52,7 @@ internal sealed partial class TopologyGraph
 
     public List<GraphEdge> GetEdgesOf(GraphNode node)
     {
-        return node.rhf;
+        return node.Outgoing;
     }
 
     public List<GraphEdge> GetEdges()
@@ -73,18 +73,18 @@ internal sealed partial class TopologyGraph
     /// </summary>
     public void DetachEdges(GraphNode node)
     {
-        foreach (GraphEdge edge in node.rhg)
+        foreach (GraphEdge edge in node.Incoming)
         {
             EdgeValues.Remove(edge);
         }
         
-        foreach (GraphEdge edge in node.rhf)
+        foreach (GraphEdge edge in node.Outgoing)
         {
             EdgeValues.Remove(edge);
         }
         
-        node.rhf.Clear();
-        node.rhg.Clear();
+        node.Outgoing.Clear();
+        node.Incoming.Clear();
     }
 
     /// <summary>
@@ -92,8 +92,8 @@ internal sealed partial class TopologyGraph
     /// </summary>
     public void RemoveNode(GraphNode node)
     {
-        node.rhg.Clear();
-        node.rhf.Clear();
+        node.Incoming.Clear();
+        node.Outgoing.Clear();
         NodeValues.Remove(node);
     }
 
@@ -103,7 +103,7 @@ internal sealed partial class TopologyGraph
         
         foreach (GraphEdge edge in edges)
         {
-            if (edge.lqh == to)
+            if (edge.To == to)
             {
                 edges.Remove(edge);
                 EdgeValues.Remove(edge);
