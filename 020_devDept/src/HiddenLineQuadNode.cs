@@ -19,12 +19,12 @@ internal sealed class HiddenLineQuadNode : HiddenNodeBase
         HiddenLineQuadNode[] subKeysList = new HiddenLineQuadNode[4];
         // The base child array is typed as HiddenLineQuadNode[] so that GetChildren can cast it
         // back.
-        this.izi = (HiddenNodeBase[])subKeysList;
+        this.children = (HiddenNodeBase[])subKeysList;
     }
 
     public HiddenLineQuadNode[] GetChildren()
     {
-        return (HiddenLineQuadNode[])this.izi;
+        return (HiddenLineQuadNode[])this.children;
     }
 
     /// <summary>
@@ -49,7 +49,7 @@ internal sealed class HiddenLineQuadNode : HiddenNodeBase
         // This is a leaf context: the child array is dropped and the indices stay on this node.
         if (s.GetQuarters() == null)
         {
-            izi = null;
+            children = null;
             return false;
         }
 

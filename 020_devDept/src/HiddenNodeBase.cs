@@ -1,7 +1,7 @@
 /// <summary>A node of the hidden-lines view's quadtree, with its four children (null at a leaf).</summary>
 internal abstract class HiddenNodeBase
 {
-    internal HiddenNodeBase[] izi;
+    internal HiddenNodeBase[] children;
 
     protected HiddenNodeBase()
     {
