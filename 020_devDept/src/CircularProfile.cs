@@ -81,8 +81,8 @@ internal sealed class CircularProfile : CollisionTester
             Vector33 secondPoint = contact.SecondPoint();
             Hit p = new Hit(firstPoint.ProjectOntoLine(start, direction));
             Hit q = new Hit(secondPoint.ProjectOntoLine(start, direction));
-            p.jpu = PickType.EDGE_POS;
-            q.jpu = PickType.EDGE_POS;
+            p.Kind = PickType.EDGE_POS;
+            q.Kind = PickType.EDGE_POS;
             // Margin equals Radius2, so both centers are lowered by one corner radius before ParameterOf.
             Vector33 firstCenter = contact.FirstOffsetPoint() - new Vector33(0.0, 0.0, Margin);
             Vector33 secondCenter = contact.SecondOffsetPoint() - new Vector33(0.0, 0.0, Margin);
@@ -140,8 +140,8 @@ internal sealed class CircularProfile : CollisionTester
             Vector33 secondPoint = contact.SecondPoint();
             Hit verline = new Hit(firstPoint.ProjectOntoLine(start, direction));
             Hit verline2 = new Hit(secondPoint.ProjectOntoLine(start, direction));
-            verline.jpu = PickType.EDGE_POS;
-            verline2.jpu = PickType.EDGE_POS;
+            verline.Kind = PickType.EDGE_POS;
+            verline2.Kind = PickType.EDGE_POS;
             Vector33 firstCenter = contact.FirstOffsetPoint() - new Vector33(0.0, 0.0, Margin);
             Vector33 secondCenter = contact.SecondOffsetPoint() - new Vector33(0.0, 0.0, Margin);
             double first = sweep.ParameterOf(firstCenter);

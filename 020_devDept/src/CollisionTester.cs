@@ -207,7 +207,7 @@ internal class CollisionTester : IDisposable
 		// Solves the plane equation n·p + planeD = 0 for Z at the shifted XY. normal.Z is nonzero
 		// here because of the check above.
 		hit.Z = 1.0 / normal.Z * (0.0 - planeD - normal.X * hit.X - normal.Y * hit.Y);
-		hit.jpu = PickType.FACET;
+		hit.Kind = PickType.FACET;
 		// Skew lifts the height along the normal's Z, and Margin lowers the reported tool height.
 		double intersect = hit.Z + offsetZ - Margin;
 		return query.LiftOnFacet(intersect, hit, triangle, vertices);
@@ -510,7 +510,7 @@ internal class CollisionTester : IDisposable
 				return result;
 			}
 			Hit hit = new Hit(x + s * edge1X + t * edge2X, y + s * edge1Y + t * edge2Y, z + s * edge1Z + t * edge2Z);
-			hit.jpu = PickType.FACET;
+			hit.Kind = PickType.FACET;
 			if (!hit.IsInsideTriangle(triangle, vertices))
 			{
 				return result;
@@ -529,7 +529,7 @@ internal class CollisionTester : IDisposable
 				return result;
 			}
 			Hit hit2 = new Hit(x + s * edge1X + t * edge2X, y + s * edge1Y + t * edge2Y, z + s * edge1Z + t * edge2Z);
-			hit2.jpu = PickType.FACET;
+			hit2.Kind = PickType.FACET;
 			if (!hit2.IsInsideTriangle(triangle, vertices))
 			{
 				return result;
@@ -819,7 +819,7 @@ internal class CollisionTester : IDisposable
 	protected bool ReportEdgeHit(double intersec, double param, Vector33 p, Vector33 p1, Vector33 direction, CircleSweep sweep, CutPath path, double condition, PickType type)
 	{
 		Hit hit = new Hit(p + param * direction);
-		hit.jpu = type;
+		hit.Kind = type;
 		// The final flag tells the path whether the contact lies at or above the given limit
 		// height.
 		return path.WidenAlongEdge(intersec, hit, p1, direction, hit.Z >= condition);
@@ -828,7 +828,7 @@ internal class CollisionTester : IDisposable
 	{
 		intersection = intersec;
 		Point3d = new Hit(p.X + param * direction.X, p.Y + param * direction.Y, p.Z + param * direction.Z);
-		Point3d.jpu = type;
+		Point3d.Kind = type;
 		ptype = Point3d.Z >= lim;
 	}
 	/// <summary>

@@ -1,12 +1,12 @@
 using devDept.Geometry;
 
 /// <summary>
-/// A contact point of the tool with a triangle of the stock, and what it touched (<see cref="jpu"/>:
+/// A contact point of the tool with a triangle of the stock, and what it touched (<see cref="Kind"/>:
 /// a vertex, an edge or a facet).
 /// </summary>
 internal sealed class Hit : Vector33
 {
-    public PickType jpu;
+    public PickType Kind;
 
     public Hit(double x, double y, double z)
         : base(x, y, z)
@@ -16,7 +16,7 @@ internal sealed class Hit : Vector33
     public Hit(double x, double y, double z, PickType type)
         : base(x, y, z)
     {
-        jpu = type;
+        Kind = type;
     }
 
     public Hit(Vector33 point)
@@ -27,7 +27,7 @@ internal sealed class Hit : Vector33
     public Hit(Vector33 point, PickType type)
         : base(point)
     {
-        jpu = type;
+        Kind = type;
     }
 
     /// <summary>True when the point lies inside the triangle (or on its border) seen from above.</summary>
