@@ -42,11 +42,11 @@ internal sealed class HuffmanTreeBuilder
         {
             SourceSymbol symbol = symbols[i];
             node = new HuffmanNode();
-            node.__nb64d0d23c94bbf88beec1cca().SetSymbol(symbol.GetSymbol());
-            node.__na0fe0dffb2e2d6347dd93559(symbol.GetOccurrences());
-            node.__nad8ca88537aa66a3c46b5c80(symbol.GetValue());
-            node.__n7e7db24e58b26ea7f9534ea6(null);
-            node.__nb5ea3b12904b5fd4ff26426c(null);
+            node.GetEntry().SetSymbol(symbol.GetSymbol());
+            node.SetWeight(symbol.GetOccurrences());
+            node.SetValue(symbol.GetValue());
+            node.SetFirst(null);
+            node.SetSecond(null);
             heap.Enqueue(node);
         }
 
@@ -56,10 +56,10 @@ internal sealed class HuffmanTreeBuilder
             right = (HuffmanNode)heap.Dequeue();
             node = new HuffmanNode();
             // Internal nodes carry a fixed marker in place of a real symbol value.
-            node.__nb64d0d23c94bbf88beec1cca().SetSymbol(-559038737);
-            node.__n7e7db24e58b26ea7f9534ea6(left);
-            node.__nb5ea3b12904b5fd4ff26426c(right);
-            node.__na0fe0dffb2e2d6347dd93559(left.__n66e5dbec6dd78baf13b2c382() + right.__n66e5dbec6dd78baf13b2c382());
+            node.GetEntry().SetSymbol(-559038737);
+            node.SetFirst(left);
+            node.SetSecond(right);
+            node.SetWeight(left.GetWeight() + right.GetWeight());
             heap.Enqueue(node);
         }
 
@@ -73,34 +73,34 @@ internal sealed class HuffmanTreeBuilder
     /// </summary>
     private static void AssignCodes(HuffmanNode node, PathCode code)
     {
-        if (node.__na3871473c3df39647f854a47() != null)
+        if (node.GetFirst() != null)
         {
             // Codes are masked to 16 bits, so paths deeper than that lose their leading bits.
             code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() << 1) & 65535L);
             code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() | 1L) & 65535L);
             code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() + 1);
-            AssignCodes(node.__na3871473c3df39647f854a47(), code);
+            AssignCodes(node.GetFirst(), code);
             code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() - 1);
             code.__n4cacdf3c1e6f526c31bcff5a(code.__n32d8fa6b23da57b5a46ff0cd() >>> 1);
         }
 
-        if (node.__n2e350a07c89ebdae2b669a2c() != null)
+        if (node.GetSecond() != null)
         {
             code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() << 1) & 65535L);
             code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() + 1);
-            AssignCodes(node.__n2e350a07c89ebdae2b669a2c(), code);
+            AssignCodes(node.GetSecond(), code);
             code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() - 1);
             code.__n4cacdf3c1e6f526c31bcff5a(code.__n32d8fa6b23da57b5a46ff0cd() >>> 1);
         }
 
         // Only nodes without this child count as leaves and receive the current code.
-        if (node.__n2e350a07c89ebdae2b669a2c() != null)
+        if (node.GetSecond() != null)
             return;
 
-        node.__nb64d0d23c94bbf88beec1cca().SetCode(code.__n32d8fa6b23da57b5a46ff0cd());
-        node.__nb64d0d23c94bbf88beec1cca().SetLength(code.__n6011ebd7f076c2e36623121a());
+        node.GetEntry().SetCode(code.__n32d8fa6b23da57b5a46ff0cd());
+        node.GetEntry().SetLength(code.__n6011ebd7f076c2e36623121a());
         // Entries are inserted at the front, so the list ends up in reverse visiting order.
-        code.__nee93e8b8fbb9aa564ae30589().Insert(0, new CodeEntry(node.__nb64d0d23c94bbf88beec1cca().__nbcdfe91d3bd817492ede9936(), node.__nb64d0d23c94bbf88beec1cca().GetCode(), node.__nb64d0d23c94bbf88beec1cca().GetLength()));
+        code.__nee93e8b8fbb9aa564ae30589().Insert(0, new CodeEntry(node.GetEntry().__nbcdfe91d3bd817492ede9936(), node.GetEntry().GetCode(), node.GetEntry().GetLength()));
     }
 
     private static List<int> Decode(BitChunkReader reader, List<HuffmanNode> trees)
@@ -119,12 +119,12 @@ internal sealed class HuffmanTreeBuilder
             {
                 // A 1 bit follows the child that AssignCodes extended with 1, so decoding mirrors
                 // the assigned codes.
-                node = bits.ReadBits(1) == 1 ? node.__na3871473c3df39647f854a47() : node.__n2e350a07c89ebdae2b669a2c();
-                if (node.__n588f622f8fe72a29f765aab1())
+                node = bits.ReadBits(1) == 1 ? node.GetFirst() : node.GetSecond();
+                if (node.IsLeaf())
                 {
                     // A leaf with symbol -2 is an escape. Its value is taken in order from the
                     // reader's literal list, and running out of literals throws.
-                    if (node.__nb64d0d23c94bbf88beec1cca().__nbcdfe91d3bd817492ede9936() == -2)
+                    if (node.GetEntry().__nbcdfe91d3bd817492ede9936() == -2)
                     {
                         if (symbolIndex < symbols.Count)
                             result.Add(symbols[symbolIndex++]);
@@ -133,7 +133,7 @@ internal sealed class HuffmanTreeBuilder
                     }
                     else
                     {
-                        result.Add(node.__n5a4e4d16092c1a1d5b2b539e());
+                        result.Add(node.GetValue());
                     }
                     // Each decoded symbol restarts from the root.
                     node = root;
