@@ -711,7 +711,7 @@ internal sealed class ParameterSetting : EntryBase
 		}
 		else if (target is IndexExpression)
 		{
-			num = ((IndexExpression)target).hip(stp);
+			num = ((IndexExpression)target).Write(stp);
 		}
 		// Returns the id of the line written here; num is the id of the target, or -1 when its
 		// type is not one of the listed ones.

@@ -16,6 +16,4 @@ internal sealed class IndexExpression : EntryBase
     }
 
     internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);
-
-    internal int hip(StepGeometryWriter writer) => Write(writer);
 }
