@@ -37,7 +37,7 @@ internal sealed class BandKernel
                 // work receives the product of c and v. The rank-one step then subtracts tau times
                 // their outer product.
                 transform.mvr(StringTable.GetString(-1373335307), rows, cols, 1, c, cOffset, ldc, v, vOffset, vStride, 0, ref work, workOffset, 1);
-                indexMap.kfd(rows, cols, -tau, v, vOffset, vStride, work, workOffset, 1, ref c, cOffset, ldc);
+                indexMap.RankOneUpdate(rows, cols, -tau, v, vOffset, vStride, work, workOffset, 1, ref c, cOffset, ldc);
             }
         }
         else
@@ -48,7 +48,7 @@ internal sealed class BandKernel
             }
 
             transform.mvr(StringTable.GetString(-1373335686), rows, cols, 1, c, cOffset, ldc, v, vOffset, vStride, 0, ref work, workOffset, 1);
-            indexMap.kfd(rows, cols, -tau, work, workOffset, 1, v, vOffset, vStride, ref c, cOffset, ldc);
+            indexMap.RankOneUpdate(rows, cols, -tau, work, workOffset, 1, v, vOffset, vStride, ref c, cOffset, ldc);
         }
     }
 }

@@ -102,7 +102,7 @@ internal sealed class BandedFactorizer
                     if (pivot != j)
                         swapper.SwapStrided(nrhs, ref b, pivot + ldb + bBase, ldb, ref b, j + ldb + bBase, ldb);
 
-                    indexMap.kfd(lm, nrhs, -1, ab, kd + 1 + j * ldab + abBase, 1, b, j + ldb + bBase, ldb, ref b, j + 1 + ldb + bBase, ldb);
+                    indexMap.RankOneUpdate(lm, nrhs, -1, ab, kd + 1 + j * ldab + abBase, 1, b, j + ldb + bBase, ldb, ref b, j + 1 + ldb + bBase, ldb);
                 }
             }
 

@@ -10,7 +10,7 @@ internal sealed class IndexMap
         this.prefixHelper = prefixHelper;
     }
 
-    public void kfd(int m, int n, double alpha, double[] x, int xOffset, int incx, double[] y, int yOffset, int incy, ref double[] a, int aOffset, int lda)
+    public void RankOneUpdate(int m, int n, double alpha, double[] x, int xOffset, int incx, double[] y, int yOffset, int incy, ref double[] a, int aOffset, int lda)
     {
         int info = 0;
         if (m < 0)

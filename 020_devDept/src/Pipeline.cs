@@ -32,7 +32,7 @@ internal sealed class Pipeline
                 sum += c[cOffset + i + j * ldc] * u[i];
             w[j] = sum;
         }
-        rankOne.kfd(m, n, -tau, u, 0, 1, w, 0, 1, ref c, cOffset, ldc);
+        rankOne.RankOneUpdate(m, n, -tau, u, 0, 1, w, 0, 1, ref c, cOffset, ldc);
     }
 
     /// <summary>
@@ -44,6 +44,6 @@ internal sealed class Pipeline
             return;
         var w = new double[m];
         product.mvr(StringTable.GetString(-1373335686), m, n, 1.0, c, cOffset, ldc, u, 0, 1, 0.0, ref w, 0, 1);
-        rankOne.kfd(m, n, -tau, w, 0, 1, u, 0, 1, ref c, cOffset, ldc);
+        rankOne.RankOneUpdate(m, n, -tau, w, 0, 1, u, 0, 1, ref c, cOffset, ldc);
     }
 }
