@@ -22,20 +22,20 @@ internal sealed partial class MillingCutCounter
         double minX = boxMin.X - 2 * radius, maxX = boxMax.X + 2 * radius, minY = boxMin.Y - 2 * radius, maxY = boxMax.Y + 2 * radius;
 
         SetContext(setup, workpiece, null);
-        kue = new CylinderBound(cutter.Diameter, cutter.FluteLength + cutter.ShaftLength);
+        tool = new CylinderBound(cutter.Diameter, cutter.FluteLength + cutter.ShaftLength);
         int count = 0;
 
-        pmt = true;
-        pmu = false;
-        pms = Lines(minY, maxY, spacing).Select(y => new CircleSweep(new Vector33(minX, y, z), new Vector33(maxX, y, z))).ToList();
+        runsAlongX = true;
+        runsAlongY = false;
+        sweeps = Lines(minY, maxY, spacing).Select(y => new CircleSweep(new Vector33(minX, y, z), new Vector33(maxX, y, z))).ToList();
         CountCuts(step, 0, ref count);
-        List<CircleSweep> alongX = pms;
+        List<CircleSweep> alongX = sweeps;
 
-        pmt = false;
-        pmu = true;
-        pms = Lines(minX, maxX, spacing).Select(x => new CircleSweep(new Vector33(x, minY, z), new Vector33(x, maxY, z))).ToList();
+        runsAlongX = false;
+        runsAlongY = true;
+        sweeps = Lines(minX, maxX, spacing).Select(x => new CircleSweep(new Vector33(x, minY, z), new Vector33(x, maxY, z))).ToList();
         CountCuts(step, 0, ref count);
-        List<CircleSweep> alongY = pms;
+        List<CircleSweep> alongY = sweeps;
 
         using (var processor = new TopologyUpdater())
         {

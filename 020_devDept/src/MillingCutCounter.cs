@@ -53,7 +53,7 @@ internal sealed partial class MillingCutCounter : MillingBase
         double localDepth = depth;
         int total = 0;
 
-        Parallel.ForEach<CircleSweep>(this.pms, delegate (CircleSweep sweep)
+        Parallel.ForEach<CircleSweep>(this.sweeps, delegate (CircleSweep sweep)
         {
             int value = this.CollectCuts(sweep, localStep, localDepth, null);
             Interlocked.Add(ref total, value);
@@ -66,7 +66,7 @@ internal sealed partial class MillingCutCounter : MillingBase
     /// </summary>
     public void CountCuts(double step, double depth, ref int count, List<CandidateTriangle> visited)
     {
-        foreach (CircleSweep sweep in this.pms)
+        foreach (CircleSweep sweep in this.sweeps)
         {
             count += this.CollectCuts(sweep, step, depth, visited);
         }
@@ -79,13 +79,13 @@ internal sealed partial class MillingCutCounter : MillingBase
 
     /// <summary>
     /// Returns the number of cut paths kept for this sweep and calls sweep.AddPath on each one. When
-    /// pmt is false and pmu is false, the range's X bounds keep their defaults.
+    /// runsAlongX is false and runsAlongY is false, the range's X bounds keep their defaults.
     /// </summary>
     private int CollectCuts(CircleSweep sweep, double step, double depth, List<CandidateTriangle> visited)
     {
-        double tolerance = kue.GetTolerance();
+        double tolerance = tool.GetTolerance();
         BoundingBox range = new BoundingBox();
-        if (pmt)
+        if (runsAlongX)
         {
             double center = sweep.Start.Y;
             range.MinX = center - tolerance;
@@ -104,7 +104,7 @@ internal sealed partial class MillingCutCounter : MillingBase
                 range.MaxX = interval.High;
             }
         }
-        else if (pmu)
+        else if (runsAlongY)
         {
             double center = sweep.Start.X;
             range.MinX = center - tolerance;
@@ -125,8 +125,8 @@ internal sealed partial class MillingCutCounter : MillingBase
         range.MinY = sweep.Start.Z;
         // The vertical range is depth + step when depth is positive, otherwise the tool radius.
         // For example, Start.Z = 5, depth = 2 and step = 0.5 give a range of 5 to 7.5.
-        range.MaxY = sweep.Start.Z + ((depth > 0.0) ? (depth + step) : kue.GetRadius());
-        IEnumerable<CandidateTriangle> candidates = pmt ? this.workpiece.CandidatesForXSweep(this.setup, range) : this.workpiece.CandidatesForYSweep(this.setup, range);
+        range.MaxY = sweep.Start.Z + ((depth > 0.0) ? (depth + step) : tool.GetRadius());
+        IEnumerable<CandidateTriangle> candidates = runsAlongX ? this.workpiece.CandidatesForXSweep(this.setup, range) : this.workpiece.CandidatesForYSweep(this.setup, range);
         devDept.Geometry.Point3D[] vertices = this.workpiece.GetVertices(this.setup);
         List<CutPath> list = cutBuffer.Value;
         list.Clear();
@@ -135,7 +135,7 @@ internal sealed partial class MillingCutCounter : MillingBase
             while (enumerator.MoveNext())
             {
                 CandidateTriangle triangle = enumerator.Current;
-                if (pmt)
+                if (runsAlongX)
                 {
                     double low = triangle.Triangle.Box.Min.X - tolerance;
                     double high = triangle.Triangle.Box.Max.X + tolerance;
@@ -183,20 +183,20 @@ internal sealed partial class MillingCutCounter : MillingBase
                 // Every test writes into the same path: the facet plane, the three edges, the
                 // three vertices, and, for a cylinder tool, the slice of the triangle at the sweep
                 // height.
-                this.kue.TestFacetPlaneHits(sweep, path, triangle.Triangle, vertices);
+                this.tool.TestFacetPlaneHits(sweep, path, triangle.Triangle, vertices);
                 devDept.Geometry.Point3D point1 = vertices[triangle.Triangle.V1];
                 devDept.Geometry.Point3D point2 = vertices[triangle.Triangle.V2];
                 devDept.Geometry.Point3D point3 = vertices[triangle.Triangle.V3];
                 Vector33 v1 = new Vector33(point1.X, point1.Y, point1.Z);
                 Vector33 v2 = new Vector33(point2.X, point2.Y, point2.Z);
                 Vector33 v3 = new Vector33(point3.X, point3.Y, point3.Z);
-                this.kue.TestEdgeSegment(sweep, path, v1, v2);
-                this.kue.TestEdgeSegment(sweep, path, v2, v3);
-                this.kue.TestEdgeSegment(sweep, path, v3, v1);
-                this.kue.CheckCircleHit(sweep, path, v1, PickType.VERTEX);
-                this.kue.CheckCircleHit(sweep, path, v2, PickType.VERTEX);
-                this.kue.CheckCircleHit(sweep, path, v3, PickType.VERTEX);
-                CylinderBound cylinder = this.kue as CylinderBound;
+                this.tool.TestEdgeSegment(sweep, path, v1, v2);
+                this.tool.TestEdgeSegment(sweep, path, v2, v3);
+                this.tool.TestEdgeSegment(sweep, path, v3, v1);
+                this.tool.CheckCircleHit(sweep, path, v1, PickType.VERTEX);
+                this.tool.CheckCircleHit(sweep, path, v2, PickType.VERTEX);
+                this.tool.CheckCircleHit(sweep, path, v3, PickType.VERTEX);
+                CylinderBound cylinder = this.tool as CylinderBound;
                 if (cylinder != null)
                 {
                     Vector33 maxValue = new Vector33();
@@ -206,8 +206,8 @@ internal sealed partial class MillingCutCounter : MillingBase
                         // The slice points are placed on the sweep plane before the hit test.
                         maxValue.Z = sweep.Start.Z;
                         maxValue2.Z = sweep.Start.Z;
-                        this.kue.CheckCircleHit(sweep, path, maxValue, PickType.VERTEX_CYL);
-                        this.kue.CheckCircleHit(sweep, path, maxValue2, PickType.VERTEX_CYL);
+                        this.tool.CheckCircleHit(sweep, path, maxValue, PickType.VERTEX_CYL);
+                        this.tool.CheckCircleHit(sweep, path, maxValue2, PickType.VERTEX_CYL);
                     }
                 }
                 // IsOutOfRange can also clamp path.Lower or path.Upper, so paths are added only after
@@ -234,7 +234,7 @@ internal sealed partial class MillingCutCounter : MillingBase
     /// </summary>
     private bool IsOutOfRange(CircleSweep sweep, CutPath path)
     {
-        if (pmt)
+        if (runsAlongX)
         {
             Vector33 vertex = sweep.Evaluate(path.Lower);
             if (vertex.X < sweep.Start.X)
