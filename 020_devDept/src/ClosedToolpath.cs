@@ -47,7 +47,7 @@ internal sealed partial class ClosedToolpath : MachiningPass
 		for (int i = 0; i < array.Length; i++)
 		{
 			Point3D[] hole = array[i];
-			if (MachiningPass.gki(hole, cutter.fof, tolerance))
+			if (MachiningPass.gki(hole, cutter.Height, tolerance))
 			{
 				return false;
 			}

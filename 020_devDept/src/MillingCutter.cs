@@ -17,11 +17,11 @@ internal abstract class MillingCutter
     internal readonly Toolpath.Motion[] fog;
 
     /// <summary>The height the lead is placed at.</summary>
-    internal readonly double fof;
+    internal readonly double Height;
 
     protected MillingCutter(Lead lead, MachiningPass pass, int index, bool leadIn, double tolerance, double height, cutDirectionType direction)
     {
-        fof = height;
+        Height = height;
         lead.Init(tolerance, leadIn);
 
         // the pass's direction at the point: along the segment that starts there (the last one at the pass's end)
