@@ -13,11 +13,11 @@ internal sealed class HuffmanTreeBuilder
         var trees = new List<HuffmanNode>();
         List<PathCode> codes;
         HuffmanNode root;
-        int tableCount = reader.GetContext().__na383f254f698e2eab91a370e();
+        int tableCount = reader.GetContext().GetTableCount();
         codes = new List<PathCode>();
         for (i = 0; i < tableCount; i++)
         {
-            root = BuildTree(reader.GetContext().__n5506223416d4733d5b64cb5f(i));
+            root = BuildTree(reader.GetContext().GetTable(i));
             codes.Add(new PathCode());
             AssignCodes(root, codes[i]);
             // Inserting at i is the same as appending here, so trees[i] and codes[i] belong to the

@@ -22,13 +22,13 @@ internal sealed class ModeSelector
     }
 
     /// <summary>The symbol table at index.</summary>
-    public List<SourceSymbol> __n5506223416d4733d5b64cb5f(int index)
+    public List<SourceSymbol> GetTable(int index)
     {
         return tables[index];
     }
 
     /// <summary>The number of symbol tables.</summary>
-    public int __na383f254f698e2eab91a370e()
+    public int GetTableCount()
     {
         return tables.Count;
     }
