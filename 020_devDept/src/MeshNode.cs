@@ -7,7 +7,7 @@ internal sealed class MeshNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new MeshNode(Dimension(), ArrayCopier.mae(FirstIndices()), ArrayCopier.mae(GetChildIds())), parent);
+        return CopyInto(new MeshNode(Dimension(), ArrayCopier.mae(FirstIndices()), ArrayCopier.mae(AttributeIds())), parent);
     }
 
     public static MeshNode Read(BitReader reader) => new MeshNode(ModelSource.Read(reader));

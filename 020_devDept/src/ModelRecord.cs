@@ -33,7 +33,7 @@ internal sealed class ModelRecord : ModelComponent
     public override int[] FirstIndices() => source.Dimensions();
 
     [System.Runtime.CompilerServices.SpecialName]
-    public override int[] __n627ccdcd2cdeca2f0ca194c4() => source.HeaderShape();
+    public override int[] AttributeIds() => source.HeaderShape();
 
     public string GetLabel() => label;
 
@@ -52,13 +52,13 @@ internal sealed class ModelRecord : ModelComponent
             ArrayCopier.mae(tertiaryIndices),
             ArrayCopier.mae(extraRows)
         );
-        b.__n63bcc205619b6749d08ef82a(__n5e36d3ee8bbcc5fccd1367b4());
-        b.__n0bd8247d92e1c99df4528347(__n3a182aaf42bfb0873a7c55f7());
-        b.__nbfe271cd6b3473cfe79943a9(a);
+        b.SetComponents(GetComponentList());
+        b.SetAttributes(GetAttributeDictionary());
+        b.SetParent(a);
 
-        foreach (ModelComponent d in __nce9aca67314631fb305899de())
+        foreach (ModelComponent d in GetChildren())
         {
-            b.__n123d5970c82b5ed8283e823e(d.Clone(b));
+            b.AttachChild(d.Clone(b));
         }
         return b;
     }

@@ -7,7 +7,7 @@ internal sealed class PartNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new PartNode(Dimension(), ArrayCopier.mae(FirstIndices()), ArrayCopier.mae(GetChildIds())), parent);
+        return CopyInto(new PartNode(Dimension(), ArrayCopier.mae(FirstIndices()), ArrayCopier.mae(AttributeIds())), parent);
     }
 
     public static PartNode Read(BitReader reader) => new PartNode(ModelSource.Read(reader));

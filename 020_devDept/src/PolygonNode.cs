@@ -5,7 +5,7 @@ internal sealed class PolygonNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new PolygonNode(Dimension(), ArrayCopier.mae(GetChildIds())), parent);
+        return CopyInto(new PolygonNode(Dimension(), ArrayCopier.mae(AttributeIds())), parent);
     }
 
     public static PolygonNode Read(BitReader reader)

@@ -22,7 +22,7 @@ internal abstract class SceneGraphNode : ModelComponent
 
     public override int[] FirstIndices() => childIds;
 
-    public override int[] __n627ccdcd2cdeca2f0ca194c4() => attributeIds;
+    public override int[] AttributeIds() => attributeIds;
 
     /// <summary>
     /// Gives <paramref name="copy"/> this node's attributes and properties, puts it under
@@ -30,8 +30,8 @@ internal abstract class SceneGraphNode : ModelComponent
     /// </summary>
     protected ModelComponent CopyInto(SceneGraphNode copy, ModelComponent parent)
     {
-        copy.__n63bcc205619b6749d08ef82a(__n5e36d3ee8bbcc5fccd1367b4());
-        copy.__n0bd8247d92e1c99df4528347(__n3a182aaf42bfb0873a7c55f7());
+        copy.SetComponents(GetComponentList());
+        copy.SetAttributes(GetAttributeDictionary());
         copy.SetParent(parent);
         foreach (ModelComponent child in GetChildren())
             copy.AttachChild(child.Clone(copy));
