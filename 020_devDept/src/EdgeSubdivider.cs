@@ -23,8 +23,8 @@ internal sealed class EdgeSubdivider : agk
 		foreach (TreeNode2 leftover in base.kke)
 		{
 			TreeNode2 parent = leftover.Parent;
-			BoundaryVertex v1 = (BoundaryVertex)(object)leftover.Link.peu;
-			BoundaryVertex v2 = (BoundaryVertex)(object)parent.Link.peu;
+			BoundaryVertex v1 = (BoundaryVertex)(object)leftover.Link.Data;
+			BoundaryVertex v2 = (BoundaryVertex)(object)parent.Link.Data;
 			// A non-positive area means the leftover cannot be clipped, so a vertex pair is
 			// inserted instead.
 			if (base.kkc.ComputeArea(v1, v2, leftover.Data) <= 0.0)
@@ -50,9 +50,9 @@ internal sealed class EdgeSubdivider : agk
 		TreeNode2 secondNode = base.kkd.CreateTransaction(vertex, leftover.Link);
 		leftover.Sibling = firstNode;
 		firstNode.Sibling = secondNode;
-		secondNode.Sibling = leftover.Link.pev;
+		secondNode.Sibling = leftover.Link.BorderEdge;
 		vertex.OutgoingEdge = secondNode;
-		leftover.Link.pev = secondNode;
+		leftover.Link.BorderEdge = secondNode;
 		base.ggf.Add(firstNode);
 		base.ggf.Add(secondNode);
 		// Ranks follow list positions after both additions, so the pair gets the count - 1 and the
@@ -83,8 +83,8 @@ internal sealed class EdgeSubdivider : agk
 		Coordinate3 vertex = base.kkd.CreateCoordinate(v1.x, v1.y);
 		TreeNode2 node = base.kkd.CreateTransaction(vertex, leftover.Link);
 		leftover.Sibling = node;
-		node.Sibling = leftover.Link.pev;
-		leftover.Link.pev = node;
+		node.Sibling = leftover.Link.BorderEdge;
+		leftover.Link.BorderEdge = node;
 		base.ggf.Add(node);
 		node.Rank = base.ggf.Count;
 		vertex.Index = nextIndex++;

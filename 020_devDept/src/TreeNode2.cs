@@ -20,9 +20,9 @@ internal sealed class TreeNode2
     {
         this.Data = data;
         this.Link = link;
-        if (link != null && link.pev == null)
+        if (link != null && link.BorderEdge == null)
         {
-            link.pev = this;
+            link.BorderEdge = this;
         }
     }
 
