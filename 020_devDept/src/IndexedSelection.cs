@@ -37,7 +37,7 @@ internal sealed class IndexedSelection
 
     public IList<double> SelectNormals()
     {
-        IList<double> source = normals.__n44360f258c45133e46b704b4();
+        IList<double> source = normals.GetNormals();
         IList<double> selected = new List<double>();
         foreach (int index in indices)
         {
@@ -78,7 +78,7 @@ internal sealed class IndexedSelection
     {
         return new IndexedSelection(
             PositionData.Read(reader),
-            hasNormals != 0 ? NormalData.kpk(reader) : null,
+            hasNormals != 0 ? NormalData.Read(reader) : null,
             hasSparse != 0 ? SparseStructure.ReadHeader(reader) : null,
             hasTexCoords != 0 ? TexCoordData.Read(reader) : null,
             IndexReader.mos(reader, (ElementType)4));

@@ -14,13 +14,13 @@ internal sealed class NormalData
     }
 
     /// <summary>Reads the block.</summary>
-    public static NormalData kpk(BitReader reader)
+    public static NormalData Read(BitReader reader)
     {
         return new NormalData(MeshData.Read(reader));
     }
 
     /// <summary>The normals, three values a vertex.</summary>
-    public IList<double> __n44360f258c45133e46b704b4()
+    public IList<double> GetNormals()
     {
         return data.GetVertices();
     }
