@@ -59,12 +59,12 @@ internal sealed class DimensionReference : UnitsScope
 			a = b.MeasureValue;
 			OffsetNode c = b.MeasureUnits.FindHeaderRecord();
 			if (c != null) {
-				if (c.nxl == StringTable.GetString(-1373325041) && c.nxm == StringTable.GetString(-1373325055)) {
+				if (c.Prefix == StringTable.GetString(-1373325041) && c.UnitName == StringTable.GetString(-1373325055)) {
 					a = a;
-				} else if (c.nxl == StringTable.GetString(-1373324557) && c.nxm == StringTable.GetString(-1373325055)) {
+				} else if (c.Prefix == StringTable.GetString(-1373324557) && c.UnitName == StringTable.GetString(-1373325055)) {
 					// The second unit pairing is scaled by ten, so a factor of 2.5 becomes 25.
 					a *= 10.0;
-				} else if (c.nxm == StringTable.GetString(-1373325055)) {
+				} else if (c.UnitName == StringTable.GetString(-1373325055)) {
 					// Any other name that has the matching second string is scaled by a thousand.
 					a *= 1000.0;
 				}
@@ -84,7 +84,7 @@ internal sealed class DimensionReference : UnitsScope
 		if (b != null) {
 			a = b.MeasureValue;
 			OffsetNode c = b.MeasureUnits.FindHeaderRecord();
-			if (c != null && c.nxm == StringTable.GetString(-1373324571)) {
+			if (c != null && c.UnitName == StringTable.GetString(-1373324571)) {
 				a = a;
 			}
 		}

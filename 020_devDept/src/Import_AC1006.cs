@@ -87,19 +87,19 @@ internal class UnitsScope : EntryBase {
        // The header pair picks a fixed scale to millimetres: 1, 10 or 1000. If neither pair
        // matches, units stay millimetres and scale is left unchanged.
        if ((header != null)) {
-           if (((header.nxl == StringTable.GetString(-1373325041)) 
-                       && (header.nxm == StringTable.GetString(-1373325055)))) {
+           if (((header.Prefix == StringTable.GetString(-1373325041)) 
+                       && (header.UnitName == StringTable.GetString(-1373325055)))) {
                label = StringTable.GetString(-1373314768);
                scale = 1.0;
                units = devDept.Geometry.linearUnitsType.Millimeters;
            }
-           else if (((header.nxl == StringTable.GetString(-1373324557)) 
-                       && (header.nxm == StringTable.GetString(-1373325055)))) {
+           else if (((header.Prefix == StringTable.GetString(-1373324557)) 
+                       && (header.UnitName == StringTable.GetString(-1373325055)))) {
                label = StringTable.GetString(-1373314775);
                scale = 10.0;
                units = devDept.Geometry.linearUnitsType.Centimeters;
            }
-           else if ((header.nxm == StringTable.GetString(-1373325055))) {
+           else if ((header.UnitName == StringTable.GetString(-1373325055))) {
                label = StringTable.GetString(-1373314786);
                scale = 1000.0;
                units = devDept.Geometry.linearUnitsType.Meters;
@@ -155,17 +155,17 @@ internal class UnitsScope : EntryBase {
            }
        }
        if ((header != null)) {
-           if (((header.nxl == StringTable.GetString(-1373325041)) 
-                       && (header.nxm == StringTable.GetString(-1373325055)))) {
+           if (((header.Prefix == StringTable.GetString(-1373325041)) 
+                       && (header.UnitName == StringTable.GetString(-1373325055)))) {
                label = StringTable.GetString(-1373314768);
                units = devDept.Geometry.linearUnitsType.Millimeters;
            }
-           else if (((header.nxl == StringTable.GetString(-1373324557)) 
-                       && (header.nxm == StringTable.GetString(-1373325055)))) {
+           else if (((header.Prefix == StringTable.GetString(-1373324557)) 
+                       && (header.UnitName == StringTable.GetString(-1373325055)))) {
                label = StringTable.GetString(-1373314775);
                units = devDept.Geometry.linearUnitsType.Centimeters;
            }
-           else if ((header.nxm == StringTable.GetString(-1373325055))) {
+           else if ((header.UnitName == StringTable.GetString(-1373325055))) {
                label = StringTable.GetString(-1373314786);
                units = devDept.Geometry.linearUnitsType.Meters;
            }
@@ -227,7 +227,7 @@ internal class UnitsScope : EntryBase {
        }
        label = string.Empty;
        if ((header != null)) {
-           if ((header.nxm == StringTable.GetString(-1373324571))) {
+           if ((header.UnitName == StringTable.GetString(-1373324571))) {
                label = StringTable.GetString(-1373314392);
                scale = 1.0;
                units = devDept.Geometry.angularUnitsType.Radians;
