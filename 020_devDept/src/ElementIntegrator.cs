@@ -47,10 +47,10 @@ internal sealed class ElementIntegrator
 			buffers.ReadSize(endVertex, second);
 			BitPatcher.VectorBetween(frame.PointAt(startVertex), frame.PointAt(endVertex), edge);
 			double length = ArrayCopier2.Normalize(edge);
-			sum += length * (options.ulr() + first.ulr() + second.ulr());
+			sum += length * (options.GetInverseSize() + first.GetInverseSize() + second.GetInverseSize());
 			if (factor < 1.0)
 			{
-				correction += InterpolationMath.ComputeCorrection(first.ulo(), options.ulo());
+				correction += InterpolationMath.ComputeCorrection(first.GetSize(), options.GetSize());
 			}
 			side += 1u;
 		}

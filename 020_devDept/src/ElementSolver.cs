@@ -74,7 +74,7 @@ internal sealed class ElementSolver
 			}
 			XYZtol.ReadSize(indtrim3d3, arrTypeTarget3d3);
 			// With a reversed skin, points whose option flag is set are skipped.
-			if (!reversedSkin || !arrTypeTarget3d3.ull()) {
+			if (!reversedSkin || !arrTypeTarget3d3.IsEnabled()) {
 				uint nearestIndex = idxInTargArr3d3;
 				BitPatcher.CopyPoint(wnd.PointOffset(indtrim3d3), wnd, 0u, pt3d3);
 				flag3d3 = kdtrees3d3.FindElement(pt3d3, ref nearestIndex, parrptparTarget3d3, 1E-06, true, pars);

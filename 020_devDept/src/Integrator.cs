@@ -38,7 +38,7 @@ internal sealed class Integrator
     /// </summary>
     public double MeasureTarget(CoordinateFrame frame, Options options, uint id, MatrixView elements)
     {
-        return Count(Measure(frame, id, elements), options.ulo());
+        return Count(Measure(frame, id, elements), options.GetSize());
     }
 
     /// <summary>The volume over that of a regular tetrahedron of edge size, a^3 / (6 sqrt 2).</summary>

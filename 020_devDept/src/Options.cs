@@ -16,13 +16,13 @@ internal sealed class Options
     }
 
     /// <summary>The size.</summary>
-    public double ulo()
+    public double GetSize()
     {
         return size;
     }
 
     /// <summary>The inverse of the size, by which lengths are measured in it; 0 without a size.</summary>
-    public double ulr()
+    public double GetInverseSize()
     {
         return IsEnabled() ? 1.0 / size : 0.0;
     }
@@ -31,12 +31,6 @@ internal sealed class Options
     public bool IsEnabled()
     {
         return size > 0.0 && size < double.MaxValue;
-    }
-
-    /// <summary>The same as IsEnabled.</summary>
-    public bool ull()
-    {
-        return IsEnabled();
     }
 
     public static explicit operator double(Options options)
