@@ -32,10 +32,10 @@ internal sealed class ComponentTransform
         if (lastMatrix != null && SameMatrix(m, lastMatrix))
             return;
         for (int i = 0; i < 3; i++)
-            translation[i].ahlq(m[i, 3]);
-        angles[1].ahlq(Math.Asin(Math.Max(-1, Math.Min(1, -m[2, 0]))));
-        angles[0].ahlq(Math.Atan2(m[2, 1], m[2, 2]));
-        angles[2].ahlq(Math.Atan2(m[1, 0], m[0, 0]));
+            translation[i].SetValue(m[i, 3]);
+        angles[1].SetValue(Math.Asin(Math.Max(-1, Math.Min(1, -m[2, 0]))));
+        angles[0].SetValue(Math.Atan2(m[2, 1], m[2, 2]));
+        angles[2].SetValue(Math.Atan2(m[1, 0], m[0, 0]));
         lastMatrix = (double[,])m.Clone();
     }
 
@@ -44,13 +44,13 @@ internal sealed class ComponentTransform
     /// </summary>
     public void Write()
     {
-        var rotation = RotationMatrix(angles[0].ahlp(), angles[1].ahlp(), angles[2].ahlp());
+        var rotation = RotationMatrix(angles[0].GetValue(), angles[1].GetValue(), angles[2].GetValue());
         var m = new double[4, 4];
         for (int i = 0; i < 3; i++)
         {
             for (int j = 0; j < 3; j++)
                 m[i, j] = rotation[i, j];
-            m[i, 3] = translation[i].ahlp();
+            m[i, 3] = translation[i].GetValue();
         }
         m[3, 3] = 1;
         component.Transformation = new Transformation(m);
@@ -106,7 +106,7 @@ internal sealed class ComponentTransform
     public void AddDragEquations(SketchSolver solver)
     {
         foreach (Param p in translation.Concat(angles))
-            solver.AddConstraint(Scalar.Drag((Scalar)p - p.ahlp()));
+            solver.AddConstraint(Scalar.Drag((Scalar)p - p.GetValue()));
     }
 
     private ExpVector Rotate(Point3D p)

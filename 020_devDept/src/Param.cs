@@ -25,7 +25,7 @@ internal sealed class Param
     /// <summary>
     /// The current value.
     /// </summary>
-    public double ahlp()
+    public double GetValue()
     {
         return value;
     }
@@ -33,7 +33,7 @@ internal sealed class Param
     /// <summary>
     /// Sets the current value.
     /// </summary>
-    public void ahlq(double newValue)
+    public void SetValue(double newValue)
     {
         value = newValue;
     }

@@ -170,7 +170,7 @@ internal sealed class Scalar
         switch (op)
         {
             case Op.Const: return value;
-            case Op.Param: return param.ahlp();
+            case Op.Param: return param.GetValue();
             case Op.Neg: return -a.Evaluate();
             case Op.Add: return a.Evaluate() + b.Evaluate();
             case Op.Sub: return a.Evaluate() - b.Evaluate();

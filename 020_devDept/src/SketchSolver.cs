@@ -112,7 +112,7 @@ internal sealed class SketchSolver {
     public void EvaluateGradient(out Vector<double> values, Vector<double> parameterValues, bool skipFixed) {
         values = new DenseVector(activeConstraints.Count);
         for (int index = 0; index < Parameters.Count; index++) {
-            Parameters[index].ahlq(parameterValues[index]);
+            Parameters[index].SetValue(parameterValues[index]);
         }
         for (int index = 0; index < activeConstraints.Count; index++) {
             if (skipFixed && activeConstraints[index].IsDrag()) {
@@ -122,7 +122,7 @@ internal sealed class SketchSolver {
             values[index] = -activeConstraints[index].Evaluate();
         }
         for (int index = 0; index < Parameters.Count; index++) {
-            Parameters[index].ahlq(steps[index]);
+            Parameters[index].SetValue(steps[index]);
         }
     }
 
@@ -166,7 +166,7 @@ internal sealed class SketchSolver {
         residuals = new double[activeConstraints.Count];
         steps = new double[activeParameters.Count];
         for (int index = 0; index < activeParameters.Count; index++)
-            steps[index] = activeParameters[index].ahlp();
+            steps[index] = activeParameters[index].GetValue();
         savedValues = new double[Parameters.Count];
         SetSolved(true);
     }
@@ -174,13 +174,13 @@ internal sealed class SketchSolver {
     private void SaveParameters() {
         savedValues = new double[Parameters.Count];
         for (int index = 0; index < Parameters.Count; index++)
-            savedValues[index] = Parameters[index].ahlp();
+            savedValues[index] = Parameters[index].GetValue();
     }
 
     private void RestoreParameters() {
         for (int index = 0; index < Parameters.Count; index++) {
             Param parameter = Parameters[index];
-            parameter.ahlq(savedValues[index]);
+            parameter.SetValue(savedValues[index]);
         }
     }
 
@@ -190,7 +190,7 @@ internal sealed class SketchSolver {
         for (int index = 0; index < Parameters.Count; index++) {
             var parameter = Parameters[index];
             if (replacements.ContainsKey(parameter)) {
-                parameter.ahlq(replacements[parameter].ahlp());
+                parameter.SetValue(replacements[parameter].GetValue());
             }
         }
     }
@@ -208,7 +208,7 @@ internal sealed class SketchSolver {
                 continue;
             var kept = constraint.FirstParameter();
             var removed = constraint.SecondParameter();
-            if (Math.Abs(kept.ahlp() - removed.ahlp()) > 1e-12)
+            if (Math.Abs(kept.GetValue() - removed.GetValue()) > 1e-12)
                 continue;
             if (!activeParameters.Contains(removed)) {
                 Param swap = kept;
@@ -402,7 +402,7 @@ internal sealed class SketchSolver {
             SolveLeastSquares(jacobian, residuals, ref steps, damping);
             for (int index = 0; index < activeParameters.Count; index++) {
                 Param parameter = activeParameters[index];
-                parameter.ahlq(parameter.ahlp() - steps[index]);
+                parameter.SetValue(parameter.GetValue() - steps[index]);
             }
             current = iteration;
             iteration = current + 1;

@@ -103,11 +103,11 @@ namespace devDept.Eyeshot
                 if (mates.Count == 0)
                     return 6 * unmated;
                 var solver = BuildSolver(out _);
-                var values = solver.Parameters.Select(p => p.ahlp()).ToList();
+                var values = solver.Parameters.Select(p => p.GetValue()).ToList();
                 solver.Solve();
                 solver.ComputeDegreesOfFreedom(out int free);
                 for (int i = 0; i < values.Count; i++)
-                    solver.Parameters[i].ahlq(values[i]);
+                    solver.Parameters[i].SetValue(values[i]);
                 return 6 * unmated + free;
             }
         }

@@ -39,7 +39,7 @@ namespace devDept.Eyeshot.Entities
             var direction = new Vector2D(dimensionPosition.X - center.X, dimensionPosition.Y - center.Y);
             if (direction.Length == 0)
                 direction = Vector2D.AxisX;
-            double radius = sc.Radius.ahlp();
+            double radius = sc.Radius.GetValue();
             var offset = new Point2D(direction.X / direction.Length * radius, direction.Y / direction.Length * radius);
             var dimension = new LinearDim(DrawingPlane, center - offset, center + offset, dimensionPosition, DimensionTextHeight);
             return AddValue(new ValueVisualConstraint(null, null, constraint, dimension), reference);

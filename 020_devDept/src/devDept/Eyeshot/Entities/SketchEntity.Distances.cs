@@ -33,8 +33,8 @@ namespace devDept.Eyeshot.Entities
                 return null;
             var constraint = new ConcentricCirclesDistanceConstraint(Inner, a, b);
             Point2D center = b.Center.Position;
-            var onFirst = new Point2D(a.Center.Position.X + a.Radius.ahlp(), a.Center.Position.Y);
-            var onSecond = new Point2D(center.X + b.Radius.ahlp(), center.Y);
+            var onFirst = new Point2D(a.Center.Position.X + a.Radius.GetValue(), a.Center.Position.Y);
+            var onSecond = new Point2D(center.X + b.Radius.GetValue(), center.Y);
             var dimension = new LinearDim(DrawingPlane, onSecond, onFirst, (onFirst + onSecond) / 2, DimensionTextHeight);
             return AddValue(new ValueVisualConstraint(null, null, constraint, dimension), reference);
         }

@@ -46,13 +46,13 @@ namespace devDept.Eyeshot.Entities
             {
                 // The count is taken at the solved state; the curves are put back where they were.
                 var parameters = Inner.GetCurves().SelectMany(c => c.GetParameters()).Distinct().ToList();
-                var values = parameters.Select(p => p.ahlp()).ToList();
+                var values = parameters.Select(p => p.GetValue()).ToList();
                 var solver = new SketchSolver();
                 Inner.CollectDependents(solver, null, null);
                 solver.Solve();
                 solver.ComputeDegreesOfFreedom(out int free);
                 for (int i = 0; i < parameters.Count; i++)
-                    parameters[i].ahlq(values[i]);
+                    parameters[i].SetValue(values[i]);
                 return free;
             }
         }
@@ -318,8 +318,8 @@ namespace devDept.Eyeshot.Entities
                 // A fixed point stays where it is.
                 if (wasFixed)
                     continue;
-                point.X.ahlq(start.X + offset.X);
-                point.Y.ahlq(start.Y + offset.Y);
+                point.X.SetValue(start.X + offset.X);
+                point.Y.SetValue(start.Y + offset.Y);
                 point.Fixed = true;
             }
             var result = Inner.SolveItem(out _, null);
@@ -338,8 +338,8 @@ namespace devDept.Eyeshot.Entities
             if (!(Find(point) is SketchPoint sp))
                 return;
             var onPlane = DrawingPlane.Project(position);
-            sp.X.ahlq(onPlane.X);
-            sp.Y.ahlq(onPlane.Y);
+            sp.X.SetValue(onPlane.X);
+            sp.Y.SetValue(onPlane.Y);
             UpdateEntity(sp, DrawingPlane);
         }
 
@@ -373,7 +373,7 @@ namespace devDept.Eyeshot.Entities
                     break;
                 case Circle circle when curve is SketchCircle sc:
                     circle.Center = plane.PointAt(sc.Center.Position);
-                    circle.Radius = sc.Radius.ahlp();
+                    circle.Radius = sc.Radius.GetValue();
                     break;
                 case Entity drawnEntity when curve is ISketchDrawnCurve drawn:
                     drawn.UpdateEntity(drawnEntity, plane);

@@ -45,7 +45,7 @@ namespace devDept.Eyeshot.Entities
                     break;
                 case SketchCircle circle when originalProjected is Circle source:
                     Place(circle.Center, plane.Project(source.Center));
-                    circle.Radius.ahlq(source.Radius);
+                    circle.Radius.SetValue(source.Radius);
                     UpdateEntity(circle.Center, plane);
                     break;
                 case SketchPoint point when originalProjected is Point source:
@@ -59,8 +59,8 @@ namespace devDept.Eyeshot.Entities
 
         private static void Place(SketchPoint point, Point2D position)
         {
-            point.X.ahlq(position.X);
-            point.Y.ahlq(position.Y);
+            point.X.SetValue(position.X);
+            point.Y.SetValue(position.Y);
         }
     }
 

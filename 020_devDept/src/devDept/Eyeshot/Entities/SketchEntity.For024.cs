@@ -66,7 +66,7 @@ namespace devDept.Eyeshot.Entities
         {
             MovePoints(p => new Point2D(center.X + (p.X - center.X) * scaleX, center.Y + (p.Y - center.Y) * scaleY));
             foreach (var circle in curveOf.Values.OfType<SketchCircle>())
-                circle.Radius.ahlq(circle.Radius.ahlp() * scaleX);
+                circle.Radius.SetValue(circle.Radius.GetValue() * scaleX);
             UpdateEntities();
         }
 
@@ -123,8 +123,8 @@ namespace devDept.Eyeshot.Entities
             foreach (var point in points)
             {
                 var moved = move(point.Position);
-                point.X.ahlq(moved.X);
-                point.Y.ahlq(moved.Y);
+                point.X.SetValue(moved.X);
+                point.Y.SetValue(moved.Y);
             }
         }
     }

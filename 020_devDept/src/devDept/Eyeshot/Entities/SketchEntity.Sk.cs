@@ -240,7 +240,7 @@ namespace devDept.Eyeshot.Entities
             else if (curve is SketchCircle circle)
             {
                 Point2D center = circle.Center.Position;
-                double radius = circle.Radius.ahlp();
+                double radius = circle.Radius.GetValue();
                 Point2D f = a - center;
                 double qa = d.X * d.X + d.Y * d.Y, qb = 2 * (f.X * d.X + f.Y * d.Y), qc = f.X * f.X + f.Y * f.Y - radius * radius;
                 double discriminant = qb * qb - 4 * qa * qc;

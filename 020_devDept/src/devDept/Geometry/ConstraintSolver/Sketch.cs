@@ -269,9 +269,9 @@ namespace devDept.Geometry.ConstraintSolver
             if (curve is ISketchDrawnCurve drawn)
                 entity = curve.GetEntity() ?? drawn.CreateEntity(SketchPlane);
             else if (curve is SketchArc arc)
-                entity = new Arc(SketchPlane, arc.Center.Position, arc.Radius.ahlp(), arc.GetAngles().Low, arc.GetAngles().High);
+                entity = new Arc(SketchPlane, arc.Center.Position, arc.Radius.GetValue(), arc.GetAngles().Low, arc.GetAngles().High);
             else if (curve is SketchCircle circle)
-                entity = new Circle(SketchPlane, circle.Center.Position, circle.Radius.ahlp());
+                entity = new Circle(SketchPlane, circle.Center.Position, circle.Radius.GetValue());
             else
                 entity = new Line(SketchPlane, ((SketchLine)curve).Start.Position, ((SketchLine)curve).End.Position);
             curve.SetEntity(entity);
@@ -293,7 +293,7 @@ namespace devDept.Geometry.ConstraintSolver
                 {
                     circle.Plane = SketchPlane;
                     circle.Center = SketchPlane.PointAt(((SketchCircle)curve).Center.Position);
-                    circle.Radius = ((SketchCircle)curve).Radius.ahlp();
+                    circle.Radius = ((SketchCircle)curve).Radius.GetValue();
                 }
                 else if (curve is ISketchDrawnCurve drawn && curve.GetEntity() != null)
                     drawn.UpdateEntity(curve.GetEntity(), SketchPlane);
@@ -305,7 +305,7 @@ namespace devDept.Geometry.ConstraintSolver
         {
             arc.Plane = (Plane)plane.Clone();
             arc.Center = plane.PointAt(curve.Center.Position);
-            arc.Radius = curve.Radius.ahlp();
+            arc.Radius = curve.Radius.GetValue();
             arc.Domain = curve.GetAngles();
         }
     }

@@ -128,7 +128,7 @@ namespace devDept.Geometry.ConstraintSolver
         {
             writer.WriteAttributeString("Construction", Construction.ToString());
             writer.WriteAttributeString("Fixed", Fixed.ToString());
-            var values = GetParameters().Select(p => p.ahlp().ToString("R", System.Globalization.CultureInfo.InvariantCulture));
+            var values = GetParameters().Select(p => p.GetValue().ToString("R", System.Globalization.CultureInfo.InvariantCulture));
             writer.WriteAttributeString("Values", string.Join(" ", values));
             foreach (var child in SubCurves)
                 child.WriteXml(writer);
@@ -141,7 +141,7 @@ namespace devDept.Geometry.ConstraintSolver
             var values = node.Attributes["Values"].Value.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             int index = 0;
             foreach (var parameter in GetParameters())
-                parameter.ahlq(double.Parse(values[index++], System.Globalization.CultureInfo.InvariantCulture));
+                parameter.SetValue(double.Parse(values[index++], System.Globalization.CultureInfo.InvariantCulture));
             var children = SubCurves.ToList();
             int childIndex = 0;
             foreach (XmlNode childNode in node.ChildNodes)

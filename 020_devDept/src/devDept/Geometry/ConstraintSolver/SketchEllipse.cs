@@ -61,7 +61,7 @@ namespace devDept.Geometry.ConstraintSolver
 
         public virtual Entity CreateEntity(Plane plane)
         {
-            return new Ellipse(plane, plane.PointAt(Center.Position), RadiusX.ahlp(), RadiusY.ahlp());
+            return new Ellipse(plane, plane.PointAt(Center.Position), RadiusX.GetValue(), RadiusY.GetValue());
         }
 
         public virtual void UpdateEntity(Entity entity, Plane plane)
@@ -69,8 +69,8 @@ namespace devDept.Geometry.ConstraintSolver
             var ellipse = (Ellipse)entity;
             ellipse.Plane = (Plane)plane.Clone();
             ellipse.Center = plane.PointAt(Center.Position);
-            ellipse.RadiusX = RadiusX.ahlp();
-            ellipse.RadiusY = RadiusY.ahlp();
+            ellipse.RadiusX = RadiusX.GetValue();
+            ellipse.RadiusY = RadiusY.GetValue();
         }
 
         public override object Clone()
@@ -139,13 +139,13 @@ namespace devDept.Geometry.ConstraintSolver
 
         private double AngleOf(Point2D point)
         {
-            return Math.Atan2((point.Y - Center.Position.Y) / RadiusY.ahlp(), (point.X - Center.Position.X) / RadiusX.ahlp());
+            return Math.Atan2((point.Y - Center.Position.Y) / RadiusY.GetValue(), (point.X - Center.Position.X) / RadiusX.GetValue());
         }
 
         public override Entity CreateEntity(Plane plane)
         {
             var angles = GetAngles();
-            return new EllipticalArc(plane, plane.PointAt(Center.Position), RadiusX.ahlp(), RadiusY.ahlp(), angles.Low, angles.High);
+            return new EllipticalArc(plane, plane.PointAt(Center.Position), RadiusX.GetValue(), RadiusY.GetValue(), angles.Low, angles.High);
         }
 
         public override void UpdateEntity(Entity entity, Plane plane)

@@ -40,7 +40,7 @@ namespace devDept.Geometry.ConstraintSolver
         /// </summary>
         public Point2D Position
         {
-            get { return new Point2D(X.ahlp(), Y.ahlp()); }
+            get { return new Point2D(X.GetValue(), Y.GetValue()); }
         }
 
         internal override IEnumerable<Param> GetParameters()

@@ -36,7 +36,7 @@ namespace devDept.Geometry.ConstraintSolver
             var circle = GetCurve<SketchCircle>(1);
             var direction = line.GetPoint(1) - line.GetPoint(0);
             var center = circle.Center.Position;
-            double radius = circle.Radius.ahlp();
+            double radius = circle.Radius.GetValue();
             double offStart = Math.Abs(line.Start.Position.DistanceTo(center) - radius);
             double offEnd = Math.Abs(line.End.Position.DistanceTo(center) - radius);
             if (Math.Min(offStart, offEnd) <= 1e-6 * Math.Max(1, radius))
