@@ -76,31 +76,31 @@ internal sealed class HuffmanTreeBuilder
         if (node.GetFirst() != null)
         {
             // Codes are masked to 16 bits, so paths deeper than that lose their leading bits.
-            code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() << 1) & 65535L);
-            code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() | 1L) & 65535L);
-            code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() + 1);
+            code.SetBits((code.GetBits() << 1) & 65535L);
+            code.SetBits((code.GetBits() | 1L) & 65535L);
+            code.SetLength(code.GetLength() + 1);
             AssignCodes(node.GetFirst(), code);
-            code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() - 1);
-            code.__n4cacdf3c1e6f526c31bcff5a(code.__n32d8fa6b23da57b5a46ff0cd() >>> 1);
+            code.SetLength(code.GetLength() - 1);
+            code.SetBits(code.GetBits() >>> 1);
         }
 
         if (node.GetSecond() != null)
         {
-            code.__n4cacdf3c1e6f526c31bcff5a((code.__n32d8fa6b23da57b5a46ff0cd() << 1) & 65535L);
-            code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() + 1);
+            code.SetBits((code.GetBits() << 1) & 65535L);
+            code.SetLength(code.GetLength() + 1);
             AssignCodes(node.GetSecond(), code);
-            code.__n2e9844e85700298fe51533f2(code.__n6011ebd7f076c2e36623121a() - 1);
-            code.__n4cacdf3c1e6f526c31bcff5a(code.__n32d8fa6b23da57b5a46ff0cd() >>> 1);
+            code.SetLength(code.GetLength() - 1);
+            code.SetBits(code.GetBits() >>> 1);
         }
 
         // Only nodes without this child count as leaves and receive the current code.
         if (node.GetSecond() != null)
             return;
 
-        node.GetEntry().SetCode(code.__n32d8fa6b23da57b5a46ff0cd());
-        node.GetEntry().SetLength(code.__n6011ebd7f076c2e36623121a());
+        node.GetEntry().SetCode(code.GetBits());
+        node.GetEntry().SetLength(code.GetLength());
         // Entries are inserted at the front, so the list ends up in reverse visiting order.
-        code.__nee93e8b8fbb9aa564ae30589().Insert(0, new CodeEntry(node.GetEntry().__nbcdfe91d3bd817492ede9936(), node.GetEntry().GetCode(), node.GetEntry().GetLength()));
+        code.GetEntries().Insert(0, new CodeEntry(node.GetEntry().__nbcdfe91d3bd817492ede9936(), node.GetEntry().GetCode(), node.GetEntry().GetLength()));
     }
 
     private static List<int> Decode(BitChunkReader reader, List<HuffmanNode> trees)

@@ -16,27 +16,27 @@ internal sealed class PathCode
     {
     }
 
-    public long __n32d8fa6b23da57b5a46ff0cd()
+    public long GetBits()
     {
         return bits;
     }
 
-    public void __n4cacdf3c1e6f526c31bcff5a(long value)
+    public void SetBits(long value)
     {
         bits = value;
     }
 
-    public int __n6011ebd7f076c2e36623121a()
+    public int GetLength()
     {
         return length;
     }
 
-    public void __n2e9844e85700298fe51533f2(int value)
+    public void SetLength(int value)
     {
         length = value;
     }
 
-    public List<CodeEntry> __nee93e8b8fbb9aa564ae30589()
+    public List<CodeEntry> GetEntries()
     {
         return entries;
     }
