@@ -12,7 +12,7 @@ internal static class PathSplitter
     /// (still closed) when it lies in the region, or when there is no region. A piece that runs over
     /// the ring's start is one piece.
     /// </summary>
-    public static Point3D[][] vjj(Point3D[] ring, Region region)
+    public static Point3D[][] SplitByRegion(Point3D[] ring, Region region)
     {
         if (region == null || ring.Length < 2)
             return new[] { ring };

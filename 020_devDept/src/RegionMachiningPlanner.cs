@@ -189,7 +189,7 @@ internal sealed class RegionMachiningPlanner
             List<MachiningPass> levelPasses = new List<MachiningPass>(levelRings.Length);
             foreach (devDept.Geometry.Point3D[] ring in levelRings)
             {
-                devDept.Geometry.Point3D[][] pieces = PathSplitter.vjj(ring, clipRegion);
+                devDept.Geometry.Point3D[][] pieces = PathSplitter.SplitByRegion(ring, clipRegion);
                 foreach (devDept.Geometry.Point3D[] piece in pieces)
                 {
                     foreach (devDept.Geometry.Point3D point in piece)
