@@ -52,7 +52,7 @@ internal sealed class Header
     public Header CloneDeep()
     {
         // Copies the index source and the payload, where present, instead of sharing them.
-        return new Header(indices.Copy(), firstMode, secondMode, thirdMode, (payload != null) ? payload.__n9c0feb21e672bad26ce6cc48() : null);
+        return new Header(indices.Copy(), firstMode, secondMode, thirdMode, (payload != null) ? payload.Copy() : null);
     }
 
     /// <summary>
@@ -84,7 +84,7 @@ internal sealed class Header
                 throw new ArgumentException(StringTable.GetString(-1373309320) + mode);
             }
             long start = values.ReadInt64();
-            Payload modePayload = Payload.qlo(reader);
+            Payload modePayload = Payload.Read(reader);
             end = -1L;
             if (mode != 1)
             {
@@ -115,7 +115,7 @@ internal sealed class Header
             {
                 throw new ArgumentException(StringTable.GetString(-1373308505) + third);
             }
-            data = Payload.qlo(reader);
+            data = Payload.Read(reader);
         }
         return new Header(source, first, second, third, data);
     }

@@ -18,7 +18,7 @@ internal sealed class Payload
     }
 
     /// <summary>A copy.</summary>
-    public Payload __n9c0feb21e672bad26ce6cc48() => new Payload(positionBits, normalBits, colorBits, texCoordBits);
+    public Payload Copy() => new Payload(positionBits, normalBits, colorBits, texCoordBits);
 
     /// <summary>Reads the four bit counts.</summary>
     public static Payload Read(BitReader reader)
@@ -30,6 +30,4 @@ internal sealed class Payload
         int texCoordBits = values.ReadByte();
         return new Payload(positionBits, normalBits, colorBits, texCoordBits);
     }
-
-    public static Payload qlo(BitReader reader) => Read(reader);
 }
