@@ -26,7 +26,7 @@ internal sealed class EntityLoader
         // the message.
         if (subType != 1 && subType != 2)
             throw new System.ArgumentException(StringTable.GetString(-1373309320) + subType.ToString());
-        Payload2 geomSkBrep = Payload2.qtm(reader);
+        Payload2 geomSkBrep = Payload2.Read(reader);
         return new EntityLoader(infoComponentDbData, subType, geomSkBrep);
     }
 }

@@ -12,7 +12,7 @@ internal sealed class Payload2
     public byte[] GetData() => data;
 
     /// <summary>Reads the length and the bytes.</summary>
-    public static Payload2 qtm(BitReader reader)
+    public static Payload2 Read(BitReader reader)
     {
         ValueReader values = reader.GetReader();
         int length = values.ReadInt32();
