@@ -108,7 +108,7 @@ internal sealed class BandedSolver
         // routine.
         if (nb <= 1 || nb >= n)
         {
-            pivotSolver.jqd(uplo, diag, n, ref a, aOffset, lda, ref info);
+            pivotSolver.InvertTriangular(uplo, diag, n, ref a, aOffset, lda, ref info);
             return;
         }
         if (upper)
@@ -121,7 +121,7 @@ internal sealed class BandedSolver
                 jb = Math.Min(nb, n - j + 1);
                 progressSink.ApplyTriangular(StringTable.GetString(-1373335729), StringTable.GetString(-1373335794), StringTable.GetString(-1373335686), diag, j - 1, jb, 1.0, a, aOffset, lda, ref a, 1 + j * lda + aBase, lda);
                 vectorWriter.SolveTriangular(StringTable.GetString(-1373335364), StringTable.GetString(-1373335794), StringTable.GetString(-1373335686), diag, j - 1, jb, -1.0, a, j + j * lda + aBase, lda, ref a, 1 + j * lda + aBase, lda);
-                pivotSolver.jqd(StringTable.GetString(-1373335794), diag, jb, ref a, j + j * lda + aBase, lda, ref info);
+                pivotSolver.InvertTriangular(StringTable.GetString(-1373335794), diag, jb, ref a, j + j * lda + aBase, lda, ref info);
                 j += nb;
             }
             return;
@@ -138,7 +138,7 @@ internal sealed class BandedSolver
                 progressSink.ApplyTriangular(StringTable.GetString(-1373335729), StringTable.GetString(-1373335742), StringTable.GetString(-1373335686), diag, n - j - jb + 1, jb, 1.0, a, j + jb + (j + jb) * lda + aBase, lda, ref a, j + jb + j * lda + aBase, lda);
                 vectorWriter.SolveTriangular(StringTable.GetString(-1373335364), StringTable.GetString(-1373335742), StringTable.GetString(-1373335686), diag, n - j - jb + 1, jb, -1.0, a, j + j * lda + aBase, lda, ref a, j + jb + j * lda + aBase, lda);
             }
-            pivotSolver.jqd(StringTable.GetString(-1373335742), diag, jb, ref a, j + j * lda + aBase, lda, ref info);
+            pivotSolver.InvertTriangular(StringTable.GetString(-1373335742), diag, jb, ref a, j + j * lda + aBase, lda, ref info);
             j -= nb;
         }
     }

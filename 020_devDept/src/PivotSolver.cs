@@ -29,7 +29,7 @@ internal sealed class PivotSolver
     /// letter, with the keys <see cref="BandedSolver"/> reads them by; a wrong argument is reported
     /// with its position.
     /// </summary>
-    public void jqd(string uplo, string diag, int n, ref double[] a, int aOffset, int lda, ref int info)
+    public void InvertTriangular(string uplo, string diag, int n, ref double[] a, int aOffset, int lda, ref int info)
     {
         // Element (i, j) is at i + j * lda + aBase, 1-based and column-major.
         int aBase = -1 - lda + aOffset;
