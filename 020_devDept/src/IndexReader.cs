@@ -7,14 +7,8 @@ using System.Collections.Generic;
 internal static class IndexReader
 {
     /// <summary>Reads a list of indices of the type.</summary>
-    public static IList<int> mot(BitReader reader, ElementType type)
+    public static IList<int> ReadIndices(BitReader reader, ElementType type)
     {
         return ArrayReader.ReadIntArray(reader, type);
-    }
-
-    /// <summary>The same as mot.</summary>
-    public static IList<int> mos(BitReader reader, ElementType type)
-    {
-        return mot(reader, type);
     }
 }

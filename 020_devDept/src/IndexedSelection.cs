@@ -81,6 +81,6 @@ internal sealed class IndexedSelection
             hasNormals != 0 ? NormalData.Read(reader) : null,
             hasSparse != 0 ? SparseStructure.ReadHeader(reader) : null,
             hasTexCoords != 0 ? TexCoordData.Read(reader) : null,
-            IndexReader.mos(reader, (ElementType)4));
+            IndexReader.ReadIndices(reader, (ElementType)4));
     }
 }

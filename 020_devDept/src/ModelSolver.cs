@@ -440,8 +440,8 @@ internal sealed class SparseStructure
         {
             throw new System.ArgumentException(StringTable.GetString(-1373308663) + level);
         }
-        System.Collections.Generic.IList<int> first = IndexReader.mot(reader, ElementType.Int32);
-        System.Collections.Generic.IList<int> second = IndexReader.mot(reader, ElementType.Int32);
+        System.Collections.Generic.IList<int> first = IndexReader.ReadIndices(reader, ElementType.Int32);
+        System.Collections.Generic.IList<int> second = IndexReader.ReadIndices(reader, ElementType.Int32);
         return new SparseStructure(pair, level, first, second);
     }
 }
