@@ -841,8 +841,8 @@ internal static class TriangleAdjacency
 		{
 			return;
 		}
-		twin.rxb = edge;
-		edge.rxb = twin;
+		twin.Twin = edge;
+		edge.Twin = twin;
 		openEdges[edge.V1].Remove(edge);
 		openEdges[edge.V2].Remove(twin);
 	}
@@ -854,9 +854,9 @@ internal static class TriangleAdjacency
 		for (int i = 0; i < triangles.Count; i++)
 		{
 			linked[i] = new LinkedTriangle(triangles[i]);
-			TriangleAdjacency.LinkEdge(linked[i].ujt, openEdges);
-			TriangleAdjacency.LinkEdge(linked[i].uju, openEdges);
-			TriangleAdjacency.LinkEdge(linked[i].ujv, openEdges);
+			TriangleAdjacency.LinkEdge(linked[i].Edge12, openEdges);
+			TriangleAdjacency.LinkEdge(linked[i].Edge23, openEdges);
+			TriangleAdjacency.LinkEdge(linked[i].Edge31, openEdges);
 		}
 		return linked;
 	}

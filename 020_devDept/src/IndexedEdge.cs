@@ -1,6 +1,6 @@
 /// <summary>
 /// A directed edge of a triangle of a mesh, from vertex index <see cref="V1"/> to <see cref="V2"/>,
-/// with the edge of the neighbouring triangle that runs the other way, <see cref="rxb"/> (null on
+/// with the edge of the neighbouring triangle that runs the other way, <see cref="Twin"/> (null on
 /// the mesh's boundary).
 /// </summary>
 internal sealed class IndexedEdge
@@ -9,7 +9,7 @@ internal sealed class IndexedEdge
 
     public int V2;
 
-    public IndexedEdge rxb;
+    public IndexedEdge Twin;
 
     public IndexedEdge(int v1, int v2)
     {
