@@ -13,7 +13,7 @@ internal sealed class IntMapping
 
     public Dictionary<int, int> Map() => map;
 
-    public void __nf6ce33819c9b33646cdacc7b(int a, int b) => map[a] = b;
+    public void Set(int a, int b) => map[a] = b;
 
     public static IntMapping ReadMap(ValueReader a)
     {
