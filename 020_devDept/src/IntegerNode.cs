@@ -20,7 +20,7 @@ internal sealed class IntegerNode : EntityNode
     }
 
     /// <summary>Throws when the value lies outside the bounds.</summary>
-    public void jzi()
+    public void CheckBounds()
     {
         if (value < minimum || value > maximum)
             throw new ArgumentOutOfRangeException(nameof(value), value, null);

@@ -150,7 +150,7 @@ internal sealed class XmlModelLoader
 
 				IntegerNode integerNode = new IntegerNode(m_tik_talk, l_val, xmlElementForDestruction.MinLong, xmlElementForDestruction.MaxLong);
 				if (l_hasValueBeenRead)
-					integerNode.jzi();
+					integerNode.CheckBounds();
 
 				parentEntity = integerNode;
 				break;
