@@ -1,6 +1,6 @@
 /// <summary>
 /// The planar mesher's settings: the meshing mode, whether the mesh is refined and whether the
-/// input is checked first (fff). The planar triangulation used here reads none of them.
+/// input is checked first (SetCheck). The planar triangulation used here reads none of them.
 /// </summary>
 internal sealed class MesherOptions
 {
@@ -16,5 +16,5 @@ internal sealed class MesherOptions
 
     public void SetRefine(bool refine) => this.refine = refine;
 
-    public void fff(bool check) => this.check = check;
+    public void SetCheck(bool check) => this.check = check;
 }

@@ -1644,7 +1644,7 @@ namespace devDept.Eyeshot.Entities
 
 				PlanarMeshBuilder builder = ctx.Sink;
 				MesherOptions options = new MesherOptions();
-				options.fff(false);
+				options.SetCheck(false);
 				result = Utility.TriangulatePlanar(builder, options, null);
 			}
 			catch
