@@ -5,7 +5,7 @@ using System.Text;
 internal static partial class LineAligner
 {
     /// <summary>Appends <paramref name="line"/> to <paramref name="target"/> without its first <paramref name="skip"/> characters (the continuation field).</summary>
-    internal static void otp(StringBuilder target, string line, int skip)
+    internal static void AppendContinuation(StringBuilder target, string line, int skip)
     {
         int start = Math.Min(skip, line.Length);
         target.Append(line, start, line.Length - start);

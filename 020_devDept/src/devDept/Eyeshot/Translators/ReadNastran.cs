@@ -146,10 +146,10 @@ namespace devDept.Eyeshot.Translators
                                 // a 16-character boundary.
                                 nodeLine.Append(' ', 16 - (nodeLine.Length - startIndex) % 16);
                             }
-                            // The '*' continuation is merged by LineAligner.otp with an
+                            // The '*' continuation is merged by LineAligner.AppendContinuation with an
                             // 8-character offset, after the current line has been padded to whole
                             // 16-character fields.
-                            LineAligner.otp(nodeLine, lines[i], 8);
+                            LineAligner.AppendContinuation(nodeLine, lines[i], 8);
                             break;
                         case ' ':
                         case '+':
@@ -172,7 +172,7 @@ namespace devDept.Eyeshot.Translators
                                 nodeLine.Append(' ',
                                     (8 - nodeLine.Length % 8));
                             }
-                            LineAligner.otp(nodeLine, lines[i], 8);
+                            LineAligner.AppendContinuation(nodeLine, lines[i], 8);
                             break;
                         // Any other first character starts a new card, so the card built so far is
                         // flushed.
