@@ -699,7 +699,7 @@ internal sealed class ParameterSetting : EntryBase
 		}
 		else if (target is LineExpression)
 		{
-			num = ((LineExpression)target).itu(stp);
+			num = ((LineExpression)target).Write(stp);
 		}
 		else if (target is ProbeItem)
 		{

@@ -16,6 +16,4 @@ internal sealed class LineExpression : EntryBase
     }
 
     internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);
-
-    internal int itu(StepGeometryWriter writer) => Write(writer);
 }
