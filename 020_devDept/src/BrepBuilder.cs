@@ -101,7 +101,7 @@ internal static class BrepBuilder
                 // Item 0 of each shell holds outer faces. Every later item becomes one inner face
                 // set, added only when it produced at least one face.
                 List<Brep.Face> faceList = g == 0 ? outers : new List<Brep.Face>();
-                foreach (Contour face in shell.Items[g].utl)
+                foreach (Contour face in shell.Items[g].Contours)
                 {
                     Brep.Face bf = BuildFace(face, vertices, edges, edgeCache, vertexCache, messages, unmappedCounts);
                     if (bf != null)

@@ -7,6 +7,4 @@ internal sealed class Loop2
 {
     public Section Row;
     public List<Contour> Contours = new List<Contour>();
-
-    internal List<Contour> utl => Contours;
 }

@@ -15,7 +15,7 @@ internal static class RegionBuilder {
             var transformation = CreateTransformation(ConstraintParser.ReadFrame(group));
             foreach (ItemBatch batch in group.Segments) {
                 foreach (Loop2 item in batch.Items) {
-                    foreach (Contour contour in item.utl) {
+                    foreach (Contour contour in item.Contours) {
                         EndpointPair2 axis = ConstraintParser.ReadPlane(contour);
                         if (axis == null) {
                             // The plane is checked first so no curves are built for a contour that
