@@ -67,7 +67,7 @@ internal sealed partial class BooleanSolver
             if (this.pairingsByLoop[loopIndex].Count == 0)
             {
                 LoopRecord loop = this.GetLoop(loopIndex);
-                if (this.IsPointValid(loop.mwy, loop.mwz[0].GetPosition(), offset))
+                if (this.IsPointValid(loop.SourceIndex, loop.Contour[0].GetPosition(), offset))
                 {
                     // Loop indices are combined: 0 through outerLoops.Count - 1 are outer, and the
                     // rest are inner.
@@ -156,7 +156,7 @@ internal sealed partial class BooleanSolver
         foreach (LoopRecord loop in contour.Outers)
         {
             OffsetStatus status;
-            List<Contour3> offsets = BoundaryEvaluator.Offset(loop.mwz, offset, out status, this.option, false);
+            List<Contour3> offsets = BoundaryEvaluator.Offset(loop.Contour, offset, out status, this.option, false);
             if (status != OffsetStatus.Success)
             {
                 // A single failed offset discards every loop, so ComputeOffset returns an empty
@@ -180,7 +180,7 @@ internal sealed partial class BooleanSolver
         foreach (LoopRecord loop2 in contour.Inners)
         {
             OffsetStatus status2;
-            List<Contour3> offsets2 = BoundaryEvaluator.Offset(loop2.mwz, offset, out status2, this.option, false);
+            List<Contour3> offsets2 = BoundaryEvaluator.Offset(loop2.Contour, offset, out status2, this.option, false);
             if (status2 != OffsetStatus.Success)
             {
                 this.ClearLoops();
@@ -209,12 +209,12 @@ internal sealed partial class BooleanSolver
         this.index = new Graph(this.LoopCount());
         foreach (LoopRecord loop in this.outerLoops)
         {
-            Graph bounds = loop.mxa;
+            Graph bounds = loop.SegmentIndex;
             this.index.Add(bounds.BoundsMinX(), bounds.BoundsMinY(), bounds.BoundsMaxX(), bounds.BoundsMaxY());
         }
         foreach (LoopRecord loop2 in this.innerLoops)
         {
-            Graph bounds2 = loop2.mxa;
+            Graph bounds2 = loop2.SegmentIndex;
             this.index.Add(bounds2.BoundsMinX(), bounds2.BoundsMinY(), bounds2.BoundsMaxX(), bounds2.BoundsMaxY());
         }
         this.index.Build();
@@ -239,7 +239,7 @@ internal sealed partial class BooleanSolver
         while (current < loopCount)
         {
             LoopRecord loop = this.GetLoop(current);
-            Graph bounds = loop.mxa;
+            Graph bounds = loop.SegmentIndex;
             this.candidates.Clear();
             this.index.Search(bounds.BoundsMinX(), bounds.BoundsMinY(), bounds.BoundsMaxX(), bounds.BoundsMaxY(), this.candidates, this.scratch);
             foreach (uint other in this.candidates)
@@ -254,7 +254,7 @@ internal sealed partial class BooleanSolver
                         LoopRecord otherLoop = this.GetLoop(other);
                         workspace.Crossings.Clear();
                         workspace.Overlaps.Clear();
-                        IntersectionTester.ged(loop.mwz, otherLoop.mwz, bounds, workspace);
+                        IntersectionTester.ged(loop.Contour, otherLoop.Contour, bounds, workspace);
                         if (workspace.Crossings.Count != 0)
                         {
                             this.pairings.Add(new BooleanSolver.Pairing());
@@ -267,7 +267,7 @@ internal sealed partial class BooleanSolver
                             }
                             if (workspace.Overlaps.Count != 0)
                             {
-                                ResultBuckets buckets = IntersectionTester.geh(workspace.Overlaps, loop.mwz, otherLoop.mwz);
+                                ResultBuckets buckets = IntersectionTester.geh(workspace.Overlaps, loop.Contour, otherLoop.Contour);
                                 foreach (IntersectionTester leading in buckets.Leading)
                                 {
                                     pairing.Links.Add(new BooleanSolver.PairLink(leading, false));
@@ -299,7 +299,7 @@ internal sealed partial class BooleanSolver
             if (i != skipIndex)
             {
                 LoopRecord loop = this.GetSourceLoop(i);
-                if (!BoundaryEvaluator.IsFarFromContour(loop.mwz, offset, loop.mxa, point, this.scratch))
+                if (!BoundaryEvaluator.IsFarFromContour(loop.Contour, offset, loop.SegmentIndex, point, this.scratch))
                 {
                     return false;
                 }
@@ -315,8 +315,8 @@ internal sealed partial class BooleanSolver
     private void TraceChains(uint loopIndex, double offset, List<BooleanSolver.ResultChain> chains)
     {
         LoopRecord loop = this.GetLoop(loopIndex);
-        uint sourceIndex = loop.mwy;
-        Contour3 contour = loop.mwz;
+        uint sourceIndex = loop.SourceIndex;
+        Contour3 contour = loop.Contour;
         this.entriesByVertex.Clear();
         foreach (uint pairingIndex in this.pairingsByLoop[loopIndex])
         {

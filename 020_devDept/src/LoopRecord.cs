@@ -1,19 +1,19 @@
 /// <summary>
-/// A loop of a region being offset: the index <see cref="mwy"/> of the source loop it came from,
-/// the loop <see cref="mwz"/> and the spatial index of its segments <see cref="mxa"/>.
+/// A loop of a region being offset: the index <see cref="SourceIndex"/> of the source loop it came from,
+/// the loop <see cref="Contour"/> and the spatial index of its segments <see cref="SegmentIndex"/>.
 /// </summary>
 internal sealed class LoopRecord
 {
-    public uint mwy;
+    public uint SourceIndex;
 
-    public Contour3 mwz;
+    public Contour3 Contour;
 
-    public Graph mxa;
+    public Graph SegmentIndex;
 
     public LoopRecord(uint sourceIndex, Contour3 contour, Graph index)
     {
-        mwy = sourceIndex;
-        mwz = contour;
-        mxa = index;
+        SourceIndex = sourceIndex;
+        Contour = contour;
+        SegmentIndex = index;
     }
 }
