@@ -192,11 +192,11 @@ internal static class BooleanOperator
             {
                 List<IntersectionTester> intersects = new List<IntersectionTester>();
                 List<BlockRecord> coincident = new List<BlockRecord>();
-                IntersectionTester.ged(loops[i], loops[j], indices[i], intersects, coincident);
+                IntersectionTester.FindIntersections(loops[i], loops[j], indices[i], intersects, coincident);
                 foreach (IntersectionTester intersect in intersects)
                 {
-                    cuts[i].Add(new KeyValuePair<uint, Vector2>(intersect.gdy, intersect.gec));
-                    cuts[j].Add(new KeyValuePair<uint, Vector2>(intersect.gdz, intersect.gec));
+                    cuts[i].Add(new KeyValuePair<uint, Vector2>(intersect.FirstIndex, intersect.Point));
+                    cuts[j].Add(new KeyValuePair<uint, Vector2>(intersect.SecondIndex, intersect.Point));
                 }
                 foreach (BlockRecord record in coincident)
                 {

@@ -254,7 +254,7 @@ internal sealed partial class BooleanSolver
                         LoopRecord otherLoop = this.GetLoop(other);
                         workspace.Crossings.Clear();
                         workspace.Overlaps.Clear();
-                        IntersectionTester.ged(loop.Contour, otherLoop.Contour, bounds, workspace);
+                        IntersectionTester.FindIntersections(loop.Contour, otherLoop.Contour, bounds, workspace);
                         if (workspace.Crossings.Count != 0)
                         {
                             this.pairings.Add(new BooleanSolver.Pairing());
@@ -267,7 +267,7 @@ internal sealed partial class BooleanSolver
                             }
                             if (workspace.Overlaps.Count != 0)
                             {
-                                ResultBuckets buckets = IntersectionTester.geh(workspace.Overlaps, loop.Contour, otherLoop.Contour);
+                                ResultBuckets buckets = IntersectionTester.JoinOverlaps(workspace.Overlaps, loop.Contour, otherLoop.Contour);
                                 foreach (IntersectionTester leading in buckets.Leading)
                                 {
                                     pairing.Links.Add(new BooleanSolver.PairLink(leading, false));
@@ -326,14 +326,14 @@ internal sealed partial class BooleanSolver
                 foreach (BooleanSolver.PairLink link in pairing.Links)
                 {
                     // Crossings are keyed by the vertex index of the segment they lie on in this
-                    // loop. gdy is used when this loop is the pairing's first loop, and gdz when
+                    // loop. FirstIndex is used when this loop is the pairing's first loop, and SecondIndex when
                     // it is the second.
-                    if (this.entriesByVertex.ContainsKey(link.Link.gdy))
+                    if (this.entriesByVertex.ContainsKey(link.Link.FirstIndex))
                     {
-                        this.entriesByVertex[link.Link.gdy].Add(new BooleanSolver.LoopEntry
+                        this.entriesByVertex[link.Link.FirstIndex].Add(new BooleanSolver.LoopEntry
                         {
                             LoopIndex = pairing.SecondLoop,
-                            Point = link.Link.gec
+                            Point = link.Link.Point
                         });
                     }
                     else
@@ -341,9 +341,9 @@ internal sealed partial class BooleanSolver
                         BooleanSolver.LoopEntry item = new BooleanSolver.LoopEntry
                         {
                             LoopIndex = pairing.SecondLoop,
-                            Point = link.Link.gec
+                            Point = link.Link.Point
                         };
-                        this.entriesByVertex.Add(link.Link.gdy, new List<BooleanSolver.LoopEntry>
+                        this.entriesByVertex.Add(link.Link.FirstIndex, new List<BooleanSolver.LoopEntry>
                         {
                             item
                         });
@@ -353,12 +353,12 @@ internal sealed partial class BooleanSolver
             }
             foreach (BooleanSolver.PairLink link2 in pairing.Links)
             {
-                if (this.entriesByVertex.ContainsKey(link2.Link.gdz))
+                if (this.entriesByVertex.ContainsKey(link2.Link.SecondIndex))
                 {
-                    this.entriesByVertex[link2.Link.gdz].Add(new BooleanSolver.LoopEntry
+                    this.entriesByVertex[link2.Link.SecondIndex].Add(new BooleanSolver.LoopEntry
                     {
                         LoopIndex = pairing.FirstLoop,
-                        Point = link2.Link.gec
+                        Point = link2.Link.Point
                     });
                 }
                 else
@@ -366,9 +366,9 @@ internal sealed partial class BooleanSolver
                     BooleanSolver.LoopEntry item2 = new BooleanSolver.LoopEntry
                     {
                         LoopIndex = pairing.FirstLoop,
-                        Point = link2.Link.gec
+                        Point = link2.Link.Point
                     };
-                    this.entriesByVertex.Add(link2.Link.gdz, new List<BooleanSolver.LoopEntry>
+                    this.entriesByVertex.Add(link2.Link.SecondIndex, new List<BooleanSolver.LoopEntry>
                     {
                         item2
                     });

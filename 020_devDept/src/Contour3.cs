@@ -256,7 +256,7 @@ internal sealed class Contour3 : ICloneable
 			previous = 0u;
 		}
 
-		while (current < _vertices.Count && IntersectionTester.gee(first, second, graph, firstIndices, secondIndices, testers, records, previous, current, firstVisited, secondVisited))
+		while (current < _vertices.Count && IntersectionTester.VisitSegment(first, second, graph, firstIndices, secondIndices, testers, records, previous, current, firstVisited, secondVisited))
 		{
 			previous = current;
 			current++;

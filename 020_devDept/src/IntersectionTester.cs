@@ -5,8 +5,8 @@ using devDept.Geometry;
 
 /// <summary>
 /// A point where a segment of one bulge polyline crosses a segment of another: the index of the
-/// segment's start vertex in the first polyline <see cref="gdy"/> and in the second
-/// <see cref="gdz"/>, and the point <see cref="gec"/>. The static members find all such points of
+/// segment's start vertex in the first polyline <see cref="FirstIndex"/> and in the second
+/// <see cref="SecondIndex"/>, and the point <see cref="Point"/>. The static members find all such points of
 /// two polylines (and the stretches where they run along each other), segment by segment through
 /// the first polyline's spatial index, and join the stretches into slices.
 /// </summary>
@@ -15,11 +15,11 @@ internal sealed class IntersectionTester
     /// <summary>Points this close are the same point.</summary>
     private const double Precision = 1e-5;
 
-    public uint gdy;
+    public uint FirstIndex;
 
-    public uint gdz;
+    public uint SecondIndex;
 
-    public Vector2 gec = new Vector2(2);
+    public Vector2 Point = new Vector2(2);
 
     public IntersectionTester()
     {
@@ -27,15 +27,15 @@ internal sealed class IntersectionTester
 
     public IntersectionTester(uint firstIndex, uint secondIndex, Vector2 point)
     {
-        gdy = firstIndex;
-        gdz = secondIndex;
-        gec = point;
+        FirstIndex = firstIndex;
+        SecondIndex = secondIndex;
+        Point = point;
     }
 
     /// <summary>The crossings and common stretches of two loops, into a BooleanSolver's reused lists.</summary>
-    internal static void ged(Contour3 first, Contour3 second, Graph firstIndex, BooleanSolver.Workspace workspace)
+    internal static void FindIntersections(Contour3 first, Contour3 second, Graph firstIndex, BooleanSolver.Workspace workspace)
     {
-        ged(first, second, firstIndex, workspace.Crossings, workspace.Overlaps);
+        FindIntersections(first, second, firstIndex, workspace.Crossings, workspace.Overlaps);
     }
 
     /// <summary>
@@ -44,7 +44,7 @@ internal sealed class IntersectionTester
     /// stretch from its Left to its Right point), with <paramref name="firstIndex"/> the spatial
     /// index of the first polyline's segments.
     /// </summary>
-    public static void ged(Contour3 first, Contour3 second, Graph firstIndex, List<IntersectionTester> intersects, List<BlockRecord> coincident)
+    public static void FindIntersections(Contour3 first, Contour3 second, Graph firstIndex, List<IntersectionTester> intersects, List<BlockRecord> coincident)
     {
         List<uint> results = new List<uint>();
         List<uint> stack = new List<uint>();
@@ -60,7 +60,7 @@ internal sealed class IntersectionTester
     /// starts there, so that each is reported once, except at the last vertex of an open
     /// polyline. The sets hold the segments of each polyline found to overlap the other.
     /// </summary>
-    public static bool gee(Contour3 first, Contour3 second, Graph firstIndex, List<uint> results, List<uint> stack, List<IntersectionTester> intersects, List<BlockRecord> coincident, uint start, uint end, HashSet<uint> firstVisited, HashSet<uint> secondVisited)
+    public static bool VisitSegment(Contour3 first, Contour3 second, Graph firstIndex, List<uint> results, List<uint> stack, List<IntersectionTester> intersects, List<BlockRecord> coincident, uint start, uint end, HashSet<uint> firstVisited, HashSet<uint> secondVisited)
     {
         BulgeVertex u1 = second[(int)start];
         BulgeVertex u2 = second[(int)end];
@@ -394,7 +394,7 @@ internal sealed class IntersectionTester
     /// (Items), where it starts (Leading) and ends (Trailing) as crossings of the two polylines,
     /// and whether the second polyline runs the other way along it (Flags).
     /// </summary>
-    public static ResultBuckets geh(List<BlockRecord> coincident, Contour3 first, Contour3 second)
+    public static ResultBuckets JoinOverlaps(List<BlockRecord> coincident, Contour3 first, Contour3 second)
     {
         ResultBuckets result = new ResultBuckets();
         if (coincident.Count == 0)
@@ -466,9 +466,9 @@ internal sealed class IntersectionTester
 
         // A slice that starts at a segment's start is reported on the segment before it.
         IntersectionTester start = new IntersectionTester();
-        start.gec = record.Left;
-        start.gdy = Vector2.AreClose(v1.GetPosition(), record.Left, Precision) ? Previous(record.Row, first) : record.Row;
-        start.gdz = Vector2.AreClose(u1.GetPosition(), record.Left, Precision) ? Previous(record.Column, second) : record.Column;
+        start.Point = record.Left;
+        start.FirstIndex = Vector2.AreClose(v1.GetPosition(), record.Left, Precision) ? Previous(record.Row, first) : record.Row;
+        start.SecondIndex = Vector2.AreClose(u1.GetPosition(), record.Left, Precision) ? Previous(record.Column, second) : record.Column;
         result.Leading.Add(start);
     }
 
@@ -477,9 +477,9 @@ internal sealed class IntersectionTester
         result.Items.Add(slice);
         slice = new Contour3();
         IntersectionTester end = new IntersectionTester();
-        end.gec = record.Right;
-        end.gdy = record.Row;
-        end.gdz = Vector2.AreClose(second[(int)record.Column].GetPosition(), record.Right, Precision) ? Previous(record.Column, second) : record.Column;
+        end.Point = record.Right;
+        end.FirstIndex = record.Row;
+        end.SecondIndex = Vector2.AreClose(second[(int)record.Column].GetPosition(), record.Right, Precision) ? Previous(record.Column, second) : record.Column;
         result.Trailing.Add(end);
     }
 
