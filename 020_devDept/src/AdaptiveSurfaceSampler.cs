@@ -109,10 +109,10 @@ internal sealed class AdaptiveSurfaceSampler : SamplerBase
     {
         // The domain is widened by twice device.GetTolerance() on every side, so the lines run past the
         // visible edge.
-        minU = layout.uaa.Min.X - 2 * device.GetTolerance();
-        maxU = layout.uaa.Max.X + 2 * device.GetTolerance();
-        minV = layout.uaa.Min.Y - 2 * device.GetTolerance();
-        maxV = layout.uaa.Max.Y + 2 * device.GetTolerance();
+        minU = layout.Bounds.Min.X - 2 * device.GetTolerance();
+        maxU = layout.Bounds.Max.X + 2 * device.GetTolerance();
+        minV = layout.Bounds.Min.Y - 2 * device.GetTolerance();
+        maxV = layout.Bounds.Max.Y + 2 * device.GetTolerance();
 
         var box = new CurveData(new Vector33(minU, minV, height), new Vector33(maxU, maxV, height));
         ValueBase axis = new CurveWrapper(box);

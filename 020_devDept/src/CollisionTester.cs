@@ -281,7 +281,7 @@ internal class CollisionTester : IDisposable
 	public bool TestMesh(QueryPoint query, MeshModel mesh)
 	{
 		bool result = false;
-		foreach (SpatialItem item in mesh.tzz)
+		foreach (SpatialItem item in mesh.Triangles)
 		{
 			// The vertices argument is null here, so this path depends on TestTriangle and its
 			// overrides accepting a null vertex array.

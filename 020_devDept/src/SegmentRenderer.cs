@@ -59,7 +59,7 @@ internal sealed class SegmentRenderer : NodeBase
                 maxY = System.Math.Max(maxY, point.Y);
             }
         }
-        foreach (SpatialItem triangle in layout.tzz)
+        foreach (SpatialItem triangle in layout.Triangles)
         {
             if (limited && (triangle.Box.Max.X < minX || triangle.Box.Min.X > maxX || triangle.Box.Max.Y < minY || triangle.Box.Min.Y > maxY))
             {
