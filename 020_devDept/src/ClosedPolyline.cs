@@ -36,7 +36,7 @@ internal sealed class ClosedPolyline : MachiningPass
     public override bool Validate(Point3D[] points)
     {
         // Validates only when checking was asked for at construction.
-        return checkPoints && base.gki(points);
+        return checkPoints && base.AllAtPassHeight(points);
     }
 
     public override object Clone()

@@ -42,12 +42,12 @@ internal sealed partial class ClosedToolpath : MachiningPass
 	internal override bool IsAccessible(MillingCutter cutter, cutDirectionType direction, double tolerance = 1E-06)
 	{
 		Point3D[][] array = Holes;
-		// The first hole for which gki returns true makes the pass inaccessible; with no holes it
+		// The first hole for which AnyPointAbove returns true makes the pass inaccessible; with no holes it
 		// is always accessible.
 		for (int i = 0; i < array.Length; i++)
 		{
 			Point3D[] hole = array[i];
-			if (MachiningPass.gki(hole, cutter.Height, tolerance))
+			if (MachiningPass.AnyPointAbove(hole, cutter.Height, tolerance))
 			{
 				return false;
 			}

@@ -22,7 +22,7 @@ internal abstract class MachiningPass : ICloneable
     /// <summary>Whether the points can stand for this pass; the base takes any points at the pass's height.</summary>
     public virtual bool Validate(Point3D[] points)
     {
-        return gki(points);
+        return AllAtPassHeight(points);
     }
 
     /// <summary>Whether the lead placed by <paramref name="cutter"/> reaches the pass without running into the part; the base pass has nothing in its way.</summary>
@@ -38,7 +38,7 @@ internal abstract class MachiningPass : ICloneable
     }
 
     /// <summary>True when every point lies at the height of the pass (its first point's), within the machining's default tolerance.</summary>
-    protected bool gki(Point3D[] points)
+    protected bool AllAtPassHeight(Point3D[] points)
     {
         if (Points.Length == 0)
             return false;
@@ -47,7 +47,7 @@ internal abstract class MachiningPass : ICloneable
     }
 
     /// <summary>True when some point of the loop lies above the height <paramref name="z"/> by more than the tolerance.</summary>
-    internal static bool gki(Point3D[] loop, double z, double tolerance)
+    internal static bool AnyPointAbove(Point3D[] loop, double z, double tolerance)
     {
         return loop.Any(p => p.Z > z + tolerance);
     }
