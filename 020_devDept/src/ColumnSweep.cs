@@ -167,7 +167,7 @@ internal sealed class ColumnSweep
 			{
 				// The product is negated before the root, and the saved original weight supplies
 				// the sign.
-				weights[row + weightsShift] = MathHelper.hos(Math.Sqrt(-weights[row + weightsShift]), result[row + resultStride + resultShift]);
+				weights[row + weightsShift] = MathHelper.WithSignOf(Math.Sqrt(-weights[row + weightsShift]), result[row + resultStride + resultShift]);
 				row++;
 			}
 			col = 1;

@@ -32,7 +32,7 @@ internal static class MathHelper
     /// <summary>
     /// The size of a with the sign of b.
     /// </summary>
-    public static double hos(double a, double b)
+    public static double WithSignOf(double a, double b)
     {
         return b >= 0 ? Math.Abs(a) : -Math.Abs(a);
     }
@@ -56,7 +56,7 @@ internal static class MathHelper
     /// <summary>
     /// The same as <see cref="Assign"/>.
     /// </summary>
-    public static void hpb(ref string target, string value)
+    public static void SetOption(ref string target, string value)
     {
         target = value;
     }
