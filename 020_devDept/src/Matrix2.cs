@@ -7,19 +7,11 @@ internal sealed class Matrix2
     {
     }
 
-    public void ghl(int n, double factor, ref double[] x, int offset, int incx)
+    public void Scale(int n, double factor, ref double[] x, int offset, int incx)
     {
         if (n <= 0 || incx <= 0)
             return;
         for (int i = 0; i < n; i++)
             x[offset + i * incx] *= factor;
-    }
-
-    /// <summary>
-    /// The same as <see cref="ghl"/>.
-    /// </summary>
-    public void Scale(int n, double factor, ref double[] x, int offset, int incx)
-    {
-        ghl(n, factor, ref x, offset, incx);
     }
 }

@@ -413,7 +413,7 @@ internal sealed class ModelSolver
         // not change them.
         if (scaled)
         {
-            matrix.ghl(n,
+            matrix.Scale(n,
                     1d / sigma,
                     ref w,
                     wOffset,

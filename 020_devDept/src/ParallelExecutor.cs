@@ -54,7 +54,7 @@ internal sealed class ParallelExecutor
                 for (int r = 0; r <= unit; r++)
                     a[aOffset + r + j * lda] -= taui * w * a[aOffset + r + ii * lda];
             }
-            scale.ghl(unit, -taui, ref a, aOffset + ii * lda, 1);
+            scale.Scale(unit, -taui, ref a, aOffset + ii * lda, 1);
             a[aOffset + unit + ii * lda] = 1 - taui;
             for (int l = unit + 1; l < m; l++)
                 a[aOffset + l + ii * lda] = 0;

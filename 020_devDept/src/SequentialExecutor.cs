@@ -55,7 +55,7 @@ internal sealed class SequentialExecutor
                 }
             }
             if (i < m - 1)
-                scale.ghl(m - i - 1, -taui, ref a, aOffset + i + 1 + i * lda, 1);
+                scale.Scale(m - i - 1, -taui, ref a, aOffset + i + 1 + i * lda, 1);
             a[aOffset + i + i * lda] = 1 - taui;
             for (int l = 0; l < i; l++)
                 a[aOffset + l + i * lda] = 0;

@@ -232,7 +232,7 @@ internal sealed class ServiceContainer
 			} else {
 				scaleOrder = retCode - 1;
 			}
-			matrix.ghl(scaleOrder, 1.0 / scaleFactor, ref knots, knotsCnt, 1);
+			matrix.Scale(scaleOrder, 1.0 / scaleFactor, ref knots, knotsCnt, 1);
 		}
 		// The work size is written again because the steps above reuse work[0].
 		work[1 + workOffset] = workSize;

@@ -107,7 +107,7 @@ internal sealed class SolverCore2
             {
                 vectorCopier.CopyStrided(rhsCount, bx, 1 + ldbx + bxShift, ldbx, ref b, 1 + ldb + bShift, ldb);
                 if (z[1 + zShift] < 0.0)
-                    matrix.ghl(rhsCount, -1.0, ref b, 1 + ldb + bShift, ldb);
+                    matrix.Scale(rhsCount, -1.0, ref b, 1 + ldb + bShift, ldb);
             }
             else
             {

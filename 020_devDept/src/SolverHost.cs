@@ -283,7 +283,7 @@ internal sealed class SolverHost
         // unchanged, so only w is multiplied back by 1 / sigma.
         if (iscale == 1)
         {
-            matrix.ghl(n, 1.0 / sigma, ref w, wOffset, 1);
+            matrix.Scale(n, 1.0 / sigma, ref w, wOffset, 1);
         }
         // work[1] also serves as the first off-diagonal slot, so the minimum sizes are written
         // again on exit.

@@ -42,7 +42,7 @@ internal sealed class Stepper
             do
             {
                 rescaled++;
-                scale.ghl(n - 1, inverse, ref x, xOffset, incx);
+                scale.Scale(n - 1, inverse, ref x, xOffset, incx);
                 beta *= inverse;
                 alpha *= inverse;
             }
@@ -51,7 +51,7 @@ internal sealed class Stepper
             beta = -Math.Sign(alpha == 0 ? 1 : alpha) * hypot.Hypot(alpha, xnorm);
         }
         tau = (beta - alpha) / beta;
-        scale.ghl(n - 1, 1 / (alpha - beta), ref x, xOffset, incx);
+        scale.Scale(n - 1, 1 / (alpha - beta), ref x, xOffset, incx);
         for (int j = 0; j < rescaled; j++)
             beta *= safeMin;
         alpha = beta;

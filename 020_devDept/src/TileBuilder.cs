@@ -59,7 +59,7 @@ internal sealed class TileBuilder
                             a[aOffset + r + cidx * lda] -= taui * w * a[aOffset + i + cidx * lda];
                     }
                 }
-                scale.ghl(n - i - 1, -taui, ref a, aOffset + i + (i + 1) * lda, lda);
+                scale.Scale(n - i - 1, -taui, ref a, aOffset + i + (i + 1) * lda, lda);
             }
             a[aOffset + i + i * lda] = 1 - taui;
             for (int l = 0; l < i; l++)
