@@ -78,7 +78,7 @@ internal sealed class BackTransformer
         if (nh > 0)
         {
             int generated = 0;
-            generator.nab(nh, nh, nh, ref a, At(aOffset, lda, ilo + 1, ilo + 1), lda, tau, tauOffset + ilo - 1, ref work, workOffset, lwork, ref generated);
+            generator.Generate(nh, nh, nh, ref a, At(aOffset, lda, ilo + 1, ilo + 1), lda, tau, tauOffset + ilo - 1, ref work, workOffset, lwork, ref generated);
         }
         work[workOffset] = optimal;
     }

@@ -16,7 +16,7 @@ internal sealed class LowerTriangularSolver
         this.costEstimator = costEstimator;
     }
 
-    public void nab(int m, int n, int k, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
+    public void Generate(int m, int n, int k, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
     {
         info = 0;
         // The workspace the blocked form would use, for a size query.

@@ -170,7 +170,7 @@ internal sealed class ModelSolverPipeline
             // For b == 1 the result is just the 1 x 1 identity.
             if (b > 1)
             {
-                lowerSolver.nab(b - 1, b - 1, b - 1, ref C, 2 + 2 * d + num12, d, f, g, ref h, c, i, ref innerInfo);
+                lowerSolver.Generate(b - 1, b - 1, b - 1, ref C, 2 + 2 * d + num12, d, f, g, ref h, c, i, ref innerInfo);
             }
         }
 
