@@ -13,7 +13,7 @@ internal sealed class MatrixMultiplier
         this.constants = constants;
     }
 
-    public void mmg(int i0, int n0, ref double[] z, int zOffset, int pp, ref double dmin, ref double dmin1, ref double dmin2, ref double dn, ref double dnm1, ref double dnm2)
+    public void DqdStep(int i0, int n0, ref double[] z, int zOffset, int pp, ref double dmin, ref double dmin1, ref double dmin2, ref double dn, ref double dnm1, ref double dnm2)
     {
         if (n0 - i0 - 1 <= 0)
             return;

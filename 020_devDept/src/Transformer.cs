@@ -150,7 +150,7 @@ internal sealed class Transformer
 			}
 		}
 		if (!done) {
-			matrixMultiplier.mmg(i0, n0, ref z, zOffset, pp, ref dmin, ref dmin1, ref dmin2, ref dn, ref dn1, ref dn2);
+			matrixMultiplier.DqdStep(i0, n0, ref z, zOffset, pp, ref dmin, ref dmin1, ref dmin2, ref dn, ref dn1, ref dn2);
 			ndiv = ndiv + (n0 - i0 + 2);
 			iter = iter + 1;
 			tau = 0.0;
