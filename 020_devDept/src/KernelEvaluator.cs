@@ -13,7 +13,7 @@ internal sealed class KernelEvaluator
         this.letters = letters;
     }
 
-    public double nyk(string norm, string uplo, int n, double[] a, int aOffset, int lda, ref double[] work, int workOffset)
+    public double MaxNorm(string norm, string uplo, int n, double[] a, int aOffset, int lda, ref double[] work, int workOffset)
     {
         bool upper = letters.AreLettersEqual(uplo, StringTable.GetString(-1373335983));
         double value = 0;

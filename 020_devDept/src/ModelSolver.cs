@@ -292,7 +292,7 @@ internal sealed class ModelSolver
         double bigNumber = 1d / smallNumber;
         double rangeMin = System.Math.Sqrt(smallNumber);
         double rangeMax = System.Math.Sqrt(bigNumber);
-        double norm = kernelEvaluator.nyk(StringTable.GetString(-1373336054),
+        double norm = kernelEvaluator.MaxNorm(StringTable.GetString(-1373336054),
                         uplo,
                         n,
                         a,

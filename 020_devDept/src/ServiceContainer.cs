@@ -197,7 +197,7 @@ internal sealed class ServiceContainer
 		double inverseRatio = 1.0 / ratio;
 		lowerBound = System.Math.Sqrt(ratio);
 		upperBound = System.Math.Sqrt(inverseRatio);
-		norm = kernelEvaluator.nyk(StringTable.GetString(-1373336054), uBsplineCurvature, degree, pnts, dim, pntsCnt, ref work, workLen);
+		norm = kernelEvaluator.MaxNorm(StringTable.GetString(-1373336054), uBsplineCurvature, degree, pnts, dim, pntsCnt, ref work, workLen);
 		scaled = 0;
 		if (norm > 0.0 && norm < lowerBound) {
 			scaled = 1;
