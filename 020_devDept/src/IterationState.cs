@@ -14,7 +14,7 @@ internal sealed class IterationState
         this.prefixHelper = prefixHelper;
     }
 
-    public void snw(string compz, int n, ref double[] d, int dOffset, ref double[] e, int eOffset, ref double[] z, int zOffset, int ldz, ref double[] work, int workOffset, ref int info)
+    public void DecomposeTridiagonal(string compz, int n, ref double[] d, int dOffset, ref double[] e, int eOffset, ref double[] z, int zOffset, int ldz, ref double[] work, int workOffset, ref int info)
     {
         info = 0;
         bool update = letters.AreLettersEqual(compz, StringTable.GetString(-1373335572));

@@ -222,7 +222,7 @@ internal sealed class ServiceContainer
 			projection.ComputeEigenvalues(degree, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref retCode);
 		} else {
 			pipeline.ComputeBandMatrix(uBsplineCurvature, degree, ref pnts, dim, pntsCnt, work, secondIndex + workOffset, ref work, thirdIndex + workOffset, remaining, ref info);
-			iterationState.snw(uvKnotsCalcMeth, degree, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref pnts, dim, pntsCnt, ref work, secondIndex + workOffset, ref retCode);
+			iterationState.DecomposeTridiagonal(uvKnotsCalcMeth, degree, ref knots, knotsCnt, ref work, firstIndex + workOffset, ref pnts, dim, pntsCnt, ref work, secondIndex + workOffset, ref retCode);
 		}
 		// On failure only the first retCode - 1 values are unscaled, since only those were
 		// computed.
