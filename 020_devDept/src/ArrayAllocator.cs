@@ -13,7 +13,7 @@ internal sealed class ArrayAllocator
         this.prefixHelper = prefixHelper;
     }
 
-    public void ngf(string transa, string transb, int m, int n, int k, double alpha, double[] a, int aOffset, int lda, double[] b, int bOffset, int ldb, double beta, ref double[] c, int cOffset, int ldc)
+    public void Multiply(string transa, string transb, int m, int n, int k, double alpha, double[] a, int aOffset, int lda, double[] b, int bOffset, int ldb, double beta, ref double[] c, int cOffset, int ldc)
     {
         bool nota = letters.AreLettersEqual(transa, StringTable.GetString(-1373335999));
         bool notb = letters.AreLettersEqual(transb, StringTable.GetString(-1373335999));
@@ -55,13 +55,5 @@ internal sealed class ArrayAllocator
                 c[ij] = alpha * sum + (beta == 0 ? 0 : beta * c[ij]);
             }
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="ngf"/>.
-    /// </summary>
-    public void Multiply(string transa, string transb, int m, int n, int k, double alpha, double[] a, int aOffset, int lda, double[] b, int bOffset, int ldb, double beta, ref double[] c, int cOffset, int ldc)
-    {
-        ngf(transa, transb, m, n, k, alpha, a, aOffset, lda, b, bOffset, ldb, beta, ref c, cOffset, ldc);
     }
 }

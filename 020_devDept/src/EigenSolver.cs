@@ -484,7 +484,7 @@ internal sealed class EigenSolver
                 this.backTransformer.gxg(jw, 1, ns, ref t, tOffset, ldt, work, workOffset, ref work, jw + 1 + workBase, lWork - jw, ref info);
                 // The product goes to wv and is then copied over V, rather than being written onto
                 // its own input.
-                this.arrayAllocator.ngf(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), jw, ns, ns, 1d, v, vOffset, ldv, t, tOffset, ldt, 0d, ref wv, wvOffset, ldwv);
+                this.arrayAllocator.Multiply(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), jw, ns, ns, 1d, v, vOffset, ldv, t, tOffset, ldt, 0d, ref wv, wvOffset, ldwv);
                 this.evaluator.CopyMatrix(StringTable.GetString(-1373336046), jw, ns, wv, wvOffset, ldwv, ref v, vOffset, ldv);
             }
 
@@ -507,7 +507,7 @@ internal sealed class EigenSolver
                 // wv holds at most nv rows, so rows go in chunks of nv with the last chunk
                 // clipped. Example: 10 rows with nv = 4 give 4, 4, 2.
                 int rowCount = Math.Min(nv, kwTop - kRow);
-                this.arrayAllocator.ngf(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), rowCount, jw, jw, 1d, h, kRow + kwTop * ldh + hBase, ldh, v, vOffset, ldv, 0d, ref wv, wvOffset, ldwv);
+                this.arrayAllocator.Multiply(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), rowCount, jw, jw, 1d, h, kRow + kwTop * ldh + hBase, ldh, v, vOffset, ldv, 0d, ref wv, wvOffset, ldwv);
                 this.evaluator.CopyMatrix(StringTable.GetString(-1373336046), rowCount, jw, wv, wvOffset, ldwv, ref h, kRow + kwTop * ldh + hBase, ldh);
                 kRow += nv;
             }
@@ -520,7 +520,7 @@ internal sealed class EigenSolver
                 while (nh >= 0 ? kCol <= n : kCol >= n)
                 {
                     int columnCount = Math.Min(nh, n - kCol + 1);
-                    this.arrayAllocator.ngf(StringTable.GetString(-1373335771), StringTable.GetString(-1373335999), jw, columnCount, jw, 1d, v, vOffset, ldv, h, kwTop + kCol * ldh + hBase, ldh, 0d, ref t, tOffset, ldt);
+                    this.arrayAllocator.Multiply(StringTable.GetString(-1373335771), StringTable.GetString(-1373335999), jw, columnCount, jw, 1d, v, vOffset, ldv, h, kwTop + kCol * ldh + hBase, ldh, 0d, ref t, tOffset, ldt);
                     this.evaluator.CopyMatrix(StringTable.GetString(-1373336046), jw, columnCount, t, tOffset, ldt, ref h, kwTop + kCol * ldh + hBase, ldh);
                     kCol += nh;
                 }
@@ -534,7 +534,7 @@ internal sealed class EigenSolver
                 while (nv >= 0 ? kRow <= iHiZ : kRow >= iHiZ)
                 {
                     int rowCount = Math.Min(nv, iHiZ - kRow + 1);
-                    this.arrayAllocator.ngf(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), rowCount, jw, jw, 1d, z, kRow + kwTop * ldz + zBase, ldz, v, vOffset, ldv, 0d, ref wv, wvOffset, ldwv);
+                    this.arrayAllocator.Multiply(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), rowCount, jw, jw, 1d, z, kRow + kwTop * ldz + zBase, ldz, v, vOffset, ldv, 0d, ref wv, wvOffset, ldwv);
                     this.evaluator.CopyMatrix(StringTable.GetString(-1373336046), rowCount, jw, wv, wvOffset, ldwv, ref z, kRow + kwTop * ldz + zBase, ldz);
                     kRow += nv;
                 }

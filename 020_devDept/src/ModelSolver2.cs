@@ -103,8 +103,8 @@ internal sealed class ModelSolver2
 				nr = iwork[ndimr + i - 1 + iworkShift];
 				nlf = ic - nl;
 				nrf = ic + 1;
-				arrayAllocator.ngf(StringTable.GetString(-1373335763), StringTable.GetString(-1373335999), nl, rhsCount, nl, 1.0, u, nlf + ldu + uShift, ldu, b, nlf + ldb + bShift, ldb, 0.0, ref bx, nlf + ldbx + bxShift, ldbx);
-				arrayAllocator.ngf(StringTable.GetString(-1373335763), StringTable.GetString(-1373335999), nr, rhsCount, nr, 1.0, u, nrf + ldu + uShift, ldu, b, nrf + ldb + bShift, ldb, 0.0, ref bx, nrf + ldbx + bxShift, ldbx);
+				arrayAllocator.Multiply(StringTable.GetString(-1373335763), StringTable.GetString(-1373335999), nl, rhsCount, nl, 1.0, u, nlf + ldu + uShift, ldu, b, nlf + ldb + bShift, ldb, 0.0, ref bx, nlf + ldbx + bxShift, ldbx);
+				arrayAllocator.Multiply(StringTable.GetString(-1373335763), StringTable.GetString(-1373335999), nr, rhsCount, nr, 1.0, u, nrf + ldu + uShift, ldu, b, nrf + ldb + bShift, ldb, 0.0, ref bx, nrf + ldbx + bxShift, ldbx);
 			}
 			for (i = 1; i <= nd; i++) {
 				ic = iwork[inode + i - 1 + iworkShift];
@@ -168,8 +168,8 @@ internal sealed class ModelSolver2
 			}
 			nlf = ic - nl;
 			nrf = ic + 1;
-			arrayAllocator.ngf(StringTable.GetString(-1373335763), StringTable.GetString(-1373335999), nlp1, rhsCount, nlp1, 1.0, vt, nlf + ldu + vtShift, ldu, b, nlf + ldb + bShift, ldb, 0.0, ref bx, nlf + ldbx + bxShift, ldbx);
-			arrayAllocator.ngf(StringTable.GetString(-1373335763), StringTable.GetString(-1373335999), nrp1, rhsCount, nrp1, 1.0, vt, nrf + ldu + vtShift, ldu, b, nrf + ldb + bShift, ldb, 0.0, ref bx, nrf + ldbx + bxShift, ldbx);
+			arrayAllocator.Multiply(StringTable.GetString(-1373335763), StringTable.GetString(-1373335999), nlp1, rhsCount, nlp1, 1.0, vt, nlf + ldu + vtShift, ldu, b, nlf + ldb + bShift, ldb, 0.0, ref bx, nlf + ldbx + bxShift, ldbx);
+			arrayAllocator.Multiply(StringTable.GetString(-1373335763), StringTable.GetString(-1373335999), nrp1, rhsCount, nrp1, 1.0, vt, nrf + ldu + vtShift, ldu, b, nrf + ldb + bShift, ldb, 0.0, ref bx, nrf + ldbx + bxShift, ldbx);
 		}
 	}
 }

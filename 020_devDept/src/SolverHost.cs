@@ -276,7 +276,7 @@ internal sealed class SolverHost
             reduction.ComputeEigenDecomposition(StringTable.GetString(-1373336015), n, ref w, wOffset, ref work, inde + workBase, ref work, indwrk + workBase, n, ref work, indwk2 + workBase, llwrk2, ref iwork, iworkOffset, liwork, ref info);
             // z and the indwrk block are inputs here and the indwk2 block is the output; CopyMatrix then
             // reads that block back into z.
-            allocator.ngf(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), n, n, n, 1.0, z, zOffset, ldz, work, indwrk + workBase, n, 0.0, ref work, indwk2 + workBase, n);
+            allocator.Multiply(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), n, n, n, 1.0, z, zOffset, ldz, work, indwrk + workBase, n, 0.0, ref work, indwk2 + workBase, n);
             evaluator.CopyMatrix(StringTable.GetString(-1373336046), n, n, work, indwk2 + workBase, n, ref z, zOffset, ldz);
         }
         // Scaling the matrix by sigma scales every eigenvalue by sigma and leaves the eigenvectors
