@@ -4,17 +4,11 @@ using StepTranslator;
 internal sealed partial class AssemblyNode
 {
     /// <summary>Writes a point line with the given coordinates and returns its id.</summary>
-    internal static int lgp(double[] point, StepGeometryWriter writer)
+    internal static int WritePoint(double[] point, StepGeometryWriter writer)
     {
         int id = writer.NextId();
         writer.GetWriter().WriteLine(string.Format(CultureInfo.InvariantCulture, "#{0}=CARTESIAN_POINT('',({1},{2},{3}));",
             id, point[0].ToStringStep(), point[1].ToStringStep(), point[2].ToStringStep()));
         return id;
     }
-
-    internal static int WritePoint(double[] point, StepGeometryWriter writer) => lgp(point, writer);
-
-    internal static int WriteReference(double[] point, StepGeometryWriter writer) => lgp(point, writer);
-
-    internal static int GetStepId(double[] point, StepGeometryWriter writer) => lgp(point, writer);
 }

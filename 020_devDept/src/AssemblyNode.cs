@@ -49,8 +49,6 @@ internal sealed partial class AssemblyNode : EntryBase
     }
 
     /// <summary>The coordinates, x, y and z.</summary>
-    internal double[] lgn() => point;
-
     internal double[] GetCoordinates() => point;
 
     internal double[] GetPoint() => point;

@@ -598,7 +598,7 @@ internal sealed partial class ParsedRecord : EntryBase
         int       count = items.Count;
         for (int i = 0; i < count; i++)
         {
-            int item = AssemblyNode.lgp(items[i].lgn(), writer);
+            int item = AssemblyNode.WritePoint(items[i].GetCoordinates(), writer);
             list.Add(item);
         }
 

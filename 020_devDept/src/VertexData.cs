@@ -118,9 +118,9 @@ internal sealed class VertexData : EntryBase
 	/// </summary>
 	internal int WriteRecord(StepGeometryWriter w)
 	{
-		double[] pn = Positions.lgn();
+		double[] pn = Positions.GetCoordinates();
 		double[] normalValues = Normals.Components;
-		int positionsRow = AssemblyNode.lgp(pn, w);
+		int positionsRow = AssemblyNode.WritePoint(pn, w);
 		int normalsRow = 0;
 		WritePoint(normalValues, ref normalsRow, w);
 		int tangentsRow = 0;
