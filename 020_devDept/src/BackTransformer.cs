@@ -23,7 +23,7 @@ internal sealed class BackTransformer
     /// <summary>
     /// Arrays are 0-based from their offsets, A column-major.
     /// </summary>
-    public void gxg(int n, int ilo, int ihi, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
+    public void FormQ(int n, int ilo, int ihi, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
     {
         int nh = ihi - ilo;
         bool query = lwork == -1;
@@ -81,14 +81,6 @@ internal sealed class BackTransformer
             generator.Generate(nh, nh, nh, ref a, At(aOffset, lda, ilo + 1, ilo + 1), lda, tau, tauOffset + ilo - 1, ref work, workOffset, lwork, ref generated);
         }
         work[workOffset] = optimal;
-    }
-
-    /// <summary>
-    /// The same as <see cref="gxg"/>.
-    /// </summary>
-    public void Apply(int n, int ilo, int ihi, ref double[] a, int aOffset, int lda, double[] tau, int tauOffset, ref double[] work, int workOffset, int lwork, ref int info)
-    {
-        gxg(n, ilo, ihi, ref a, aOffset, lda, tau, tauOffset, ref work, workOffset, lwork, ref info);
     }
 
     private static int At(int offset, int ld, int i, int j)

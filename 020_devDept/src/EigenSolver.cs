@@ -150,7 +150,7 @@ internal sealed class EigenSolver
             // method follows. The answer arrives in work's first slot.
             this.schurDriver.Reduce(jw, 1, jw - 1, ref t, tOffset, ldt, ref work, workOffset, ref work, workOffset, -1, ref info);
             int hessenbergWork = Convert.ToInt32(Math.Truncate(work[1 + workBase]));
-            this.backTransformer.gxg(jw, 1, jw - 1, ref t, tOffset, ldt, work, workOffset, ref work, workOffset, -1, ref info);
+            this.backTransformer.FormQ(jw, 1, jw - 1, ref t, tOffset, ldt, work, workOffset, ref work, workOffset, -1, ref info);
             int orthogonalWork = Convert.ToInt32(Math.Truncate(work[1 + workBase]));
             // The first jw slots are kept for the reflector built later, and the sub-calls get the
             // rest. Example: jw = 10 with sub-queries of 30 and 40 gives 50.
@@ -462,7 +462,7 @@ internal sealed class EigenSolver
                 this.bandKernel.ApplyScaledUpdate(StringTable.GetString(-1373335991), ns, jw, work, workOffset, 1, tau, ref t, tOffset, ldt, ref work, jw + 1 + workBase);
                 this.bandKernel.ApplyScaledUpdate(StringTable.GetString(-1373335620), ns, ns, work, workOffset, 1, tau, ref t, tOffset, ldt, ref work, jw + 1 + workBase);
                 this.bandKernel.ApplyScaledUpdate(StringTable.GetString(-1373335620), jw, ns, work, workOffset, 1, tau, ref v, vOffset, ldv, ref work, jw + 1 + workBase);
-                // This is sized to match the workspace query at the top. gxg below reads its
+                // This is sized to match the workspace query at the top. FormQ below reads its
                 // output in work's first jw slots again, so nothing may touch those slots in
                 // between.
                 this.schurDriver.Reduce(jw, 1, ns, ref t, tOffset, ldt, ref work, workOffset, ref work, jw + 1 + workBase, lWork - jw, ref info);
@@ -481,7 +481,7 @@ internal sealed class EigenSolver
 
             if (ns > 1 && spike != 0d)
             {
-                this.backTransformer.gxg(jw, 1, ns, ref t, tOffset, ldt, work, workOffset, ref work, jw + 1 + workBase, lWork - jw, ref info);
+                this.backTransformer.FormQ(jw, 1, ns, ref t, tOffset, ldt, work, workOffset, ref work, jw + 1 + workBase, lWork - jw, ref info);
                 // The product goes to wv and is then copied over V, rather than being written onto
                 // its own input.
                 this.arrayAllocator.Multiply(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), jw, ns, ns, 1d, v, vOffset, ldv, t, tOffset, ldt, 0d, ref wv, wvOffset, ldwv);

@@ -164,7 +164,7 @@ internal sealed class ServiceComposer
 			// is max(jw + larger of the first two, the third).
 			schurDriver.Reduce(jw, 1, jw - 1, ref t, tOffset, ldt, ref work, workOffset, ref work, workOffset, -1, ref info);
 			int lwk1 = Convert.ToInt32(Math.Truncate(work[1 + workShift]));
-			backTransformer.Apply(jw, 1, jw - 1, ref t, tOffset, ldt, work, workOffset, ref work, workOffset, -1, ref info);
+			backTransformer.FormQ(jw, 1, jw - 1, ref t, tOffset, ldt, work, workOffset, ref work, workOffset, -1, ref info);
 			int lwk2 = Convert.ToInt32(Math.Truncate(work[1 + workShift]));
 			hessenbergSolver.Solve(true, true, jw, 1, jw, ref t, tOffset, ldt, ref sr, srOffset, ref si, siOffset, 1, jw, ref v, vOffset, ldv, ref work, workOffset, -1, ref infqr);
 			int lwk3 = Convert.ToInt32(Math.Truncate(work[1 + workShift]));
@@ -403,7 +403,7 @@ internal sealed class ServiceComposer
 			{
 				// Accumulates the reduction into t, then forms v*t through wv and copies it into
 				// v.
-				backTransformer.Apply(jw, 1, ns, ref t, tOffset, ldt, work, workOffset, ref work, jw + 1 + workShift, lWork - jw, ref info);
+				backTransformer.FormQ(jw, 1, ns, ref t, tOffset, ldt, work, workOffset, ref work, jw + 1 + workShift, lWork - jw, ref info);
 				arrayAllocator.Multiply(StringTable.GetString(-1373335999), StringTable.GetString(-1373335999), jw, ns, ns, 1d, v, vOffset, ldv, t, tOffset, ldt, 0d, ref wv, wvOffset, ldwv);
 				evaluator.CopyMatrix(StringTable.GetString(-1373336046), jw, ns, wv, wvOffset, ldwv, ref v, vOffset, ldv);
 			}
