@@ -18,7 +18,7 @@ internal sealed class BandSolver
         this.prefixHelper = prefixHelper;
     }
 
-    public void jrh(string kind, int kl, int ku, double cfrom, double cto, int m, int n, ref double[] a, int aOffset, int lda, ref int info)
+    public void Scale(string kind, int kl, int ku, double cfrom, double cto, int m, int n, ref double[] a, int aOffset, int lda, ref int info)
     {
         int type;
         if (letters.AreLettersEqual(kind, StringTable.GetString(-1373336062)))

@@ -16,7 +16,7 @@ internal sealed class BandUpdater
         this.prefixHelper = prefixHelper;
     }
 
-    public void vjy(string vect, string uplo, int n, int kd, ref double[] ab, int abOffset, int ldab, ref double[] d, int dOffset, ref double[] e, int eOffset, ref double[] q, int qOffset, int ldq, ref double[] work, int workOffset, ref int info)
+    public void ReduceToTridiagonal(string vect, string uplo, int n, int kd, ref double[] ab, int abOffset, int ldab, ref double[] d, int dOffset, ref double[] e, int eOffset, ref double[] q, int qOffset, int ldq, ref double[] work, int workOffset, ref int info)
     {
         bool wantQ = letters.AreLettersEqual(vect, StringTable.GetString(-1373335572));
         bool lower = letters.AreLettersEqual(uplo, StringTable.GetString(-1373335991));

@@ -318,7 +318,7 @@ internal sealed class ModelSolver
         // are divided back at the end.
         if (scaled)
         {
-            bandSolver.jrh(uplo,
+            bandSolver.Scale(uplo,
                     0,
                     0,
                     1d,

@@ -209,7 +209,7 @@ internal sealed class ServiceContainer
 		// The matrix is scaled in place, and the result is scaled back by the inverse factor
 		// afterwards.
 		if (scaled == 1) {
-			bandSolver.jrh(uBsplineCurvature, 0, 0, 1.0, scaleFactor, degree, degree, ref pnts, dim, pntsCnt, ref retCode);
+			bandSolver.Scale(uBsplineCurvature, 0, 0, 1.0, scaleFactor, degree, degree, ref pnts, dim, pntsCnt, ref retCode);
 		}
 		// The workspace is split into three areas, each degree long, followed by a remainder. For
 		// degree 4 the areas start at 1, 5 and 9.

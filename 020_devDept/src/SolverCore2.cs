@@ -148,7 +148,7 @@ internal sealed class SolverCore2
                     work[1 + workShift] = -1.0;
                     double temp = convergenceTracker.Norm2(k, work, 1 + workShift, 1);
                     TransposedProduct(k, rhsCount, bx, 1 + ldbx + bxShift, ldbx, work, 1 + workShift, ref b, j + ldb + bShift, ldb);
-                    bandSolver.jrh(StringTable.GetString(-1373336062), 0, 0, temp, 1.0, 1, rhsCount, ref b, j + ldb + bShift, ldb, ref info);
+                    bandSolver.Scale(StringTable.GetString(-1373336062), 0, 0, temp, 1.0, 1, rhsCount, ref b, j + ldb + bShift, ldb, ref info);
                 }
             }
             // The deflated rows move to B unchanged.

@@ -251,11 +251,11 @@ internal sealed class SolverHost
         {
             if (lower)
             {
-                bandSolver.jrh(StringTable.GetString(-1373335580), kd, kd, 1.0, sigma, n, n, ref ab, abOffset, ldab, ref info);
+                bandSolver.Scale(StringTable.GetString(-1373335580), kd, kd, 1.0, sigma, n, n, ref ab, abOffset, ldab, ref info);
             }
             else
             {
-                bandSolver.jrh(StringTable.GetString(-1373335125), kd, kd, 1.0, sigma, n, n, ref ab, abOffset, ldab, ref info);
+                bandSolver.Scale(StringTable.GetString(-1373335125), kd, kd, 1.0, sigma, n, n, ref ab, abOffset, ldab, ref info);
             }
         }
         // Work layout: inde holds n off-diagonal values from position 1, indwrk an n by n block,
@@ -265,7 +265,7 @@ internal sealed class SolverHost
         indwrk = inde + n;
         indwk2 = indwrk + n * n;
         llwrk2 = lwork - indwk2 + 1;
-        bandUpdater.vjy(jobz, uplo, n, kd, ref ab, abOffset, ldab, ref w, wOffset, ref work, inde + workBase, ref z, zOffset, ldz, ref work, indwrk + workBase, ref iinfo);
+        bandUpdater.ReduceToTridiagonal(jobz, uplo, n, kd, ref ab, abOffset, ldab, ref w, wOffset, ref work, inde + workBase, ref z, zOffset, ldz, ref work, indwrk + workBase, ref iinfo);
         // Without eigenvectors, only w and the inde segment are used.
         if (!wantZ)
         {

@@ -127,7 +127,7 @@ internal sealed class SymmetricEigenSolver
         this.copier.CopyStrided(n, diagonal, diagonalStart, 1, ref work, 1 + workBase, 2);
         this.copier.CopyStrided(n - 1, offDiagonal, offDiagonalStart, 1, ref work, 2 + workBase, 2);
         // Rescales the 2n-1 interleaved entries from maxValue to scale before squaring.
-        this.bandSolver.jrh(StringTable.GetString(-1373336062), 0, 0, maxValue, scale, 2 * n - 1, 1, ref work, workStart, 2 * n - 1, ref subInfo);
+        this.bandSolver.Scale(StringTable.GetString(-1373336062), 0, 0, maxValue, scale, 2 * n - 1, 1, ref work, workStart, 2 * n - 1, ref subInfo);
         i = 1;
         for (; i <= 2 * n - 1; i++)
         {
@@ -143,7 +143,7 @@ internal sealed class SymmetricEigenSolver
             {
                 diagonal[i + diagonalBase] = System.Math.Sqrt(work[i + workBase]);
             }
-            this.bandSolver.jrh(StringTable.GetString(-1373336062), 0, 0, scale, maxValue, n, 1, ref diagonal, diagonalStart, n, ref subInfo);
+            this.bandSolver.Scale(StringTable.GetString(-1373336062), 0, 0, scale, maxValue, n, 1, ref diagonal, diagonalStart, n, ref subInfo);
         }
     }
 }
