@@ -23,8 +23,6 @@ internal sealed partial class BitReader
 
     internal ValueReader GetValueReader() => reader;
 
-    internal ValueReader __nfd2cc5f059e2ca66631ba2d2() => reader;
-
     /// <summary>The buffer, to skip a block that is not read.</summary>
     internal ValueReader GetBlockReader() => reader;
 
@@ -34,8 +32,6 @@ internal sealed partial class BitReader
     }
 
     internal double GetVersion() => version;
-
-    internal double __n64db0980a9193c3c67f8eb50() => version;
 
     /// <summary>A reader of the same file version, for a buffer of its own (data unpacked from this one).</summary>
     internal BitReader CreateSubReader()

@@ -1155,13 +1155,13 @@ internal sealed class FileHeader2
 
 	public static FileHeader2 Read(BitReader reader)
 	{
-		ValueReader values = reader.__nfd2cc5f059e2ca66631ba2d2();
+		ValueReader values = reader.GetReader();
 		int version = values.ReadInt32();
 
 		int flag = -1;
-		if (reader.__n64db0980a9193c3c67f8eb50() >= 10d)
+		if (reader.GetVersion() >= 10d)
 			flag = values.ReadByte();
-		else if (reader.__n64db0980a9193c3c67f8eb50() >= 9d)
+		else if (reader.GetVersion() >= 9d)
 			flag = values.ReadInt16();
 
 		// Only the flag values -1 (absent in old formats) and 1 are accepted.

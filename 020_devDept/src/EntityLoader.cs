@@ -19,7 +19,7 @@ internal sealed class EntityLoader
 
     public static EntityLoader Read(BitReader reader, bool flag)
     {
-        reader.__nfd2cc5f059e2ca66631ba2d2();
+        reader.GetReader();
         HeaderVersion infoComponentDbData = HeaderVersion.Read(reader);
         int subType = reader.ReadStructureVersion();
         // Only sub-types 1 and 2 are accepted. Any other value throws, with the value appended to

@@ -61,7 +61,7 @@ internal sealed class Header
     /// </summary>
     public static Header Deserialize(BitReader reader, bool skipModes)
     {
-        ValueReader values = reader.__nfd2cc5f059e2ca66631ba2d2();
+        ValueReader values = reader.GetReader();
         int mode;
         int first;
         int second;
@@ -69,13 +69,13 @@ internal sealed class Header
         ModelSource source = ModelSource.Read(reader);
         long end;
         Payload data;
-        if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0)
+        if (reader.GetVersion() >= 10.0)
         {
             int currentMode = reader.ReadStructureVersion();
             long currentStart = values.ReadInt64();
             return new Header(source, currentMode, currentStart, null, -1L);
         }
-        if (reader.__n64db0980a9193c3c67f8eb50() >= 9.0)
+        if (reader.GetVersion() >= 9.0)
         {
             mode = reader.ReadStructureVersion();
             // Version 9 modes must be 0, 1 or 2; mode 1 has no end value in the stream.

@@ -18,7 +18,7 @@ internal sealed class MeshData {
     /// </summary>
     public static MeshData Read(BitReader reader) {
         var values = new List<double>();
-        ValueReader header = reader.__nfd2cc5f059e2ca66631ba2d2();
+        ValueReader header = reader.GetReader();
         int headerValue = header.ReadInt32();
         int componentCount = header.ReadByte();
         int quantizationBits = header.ReadByte();
@@ -33,7 +33,7 @@ internal sealed class MeshData {
         if (quantizationBits == 0) {
             // From 10.0 onward each component is one Int32 array; earlier data splits each value
             // into two Int16 arrays.
-            if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0) {
+            if (reader.GetVersion() >= 10.0) {
                 for (int component = 0; component < componentCount; component++)
                     components.Add(ArrayReader.ReadIntArray(reader, ElementType.Int32));
             } else {
@@ -65,7 +65,7 @@ internal sealed class MeshData {
             }
         } else if (quantizationBits > 0) {
             quantization = SubdivisionInfo.Read(reader);
-            if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0) {
+            if (reader.GetVersion() >= 10.0) {
                 // In this branch the Int32 array is read to advance the reader, but no vertices
                 // are produced from it, so values stays empty.
                 ArrayReader.ReadIntArray(reader, ElementType.Int32);

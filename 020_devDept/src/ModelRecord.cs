@@ -65,10 +65,10 @@ internal sealed class ModelRecord : ModelComponent
 
     public static ModelRecord ReadFrom(BitReader a)
     {
-        var c2 = a.__nfd2cc5f059e2ca66631ba2d2();
+        var c2 = a.GetReader();
         ModelSource d2 = ModelSource.Read(a);
         // Only data at version 10 or above carries the extra field read here.
-        if (a.__n64db0980a9193c3c67f8eb50() >= 10d)
+        if (a.GetVersion() >= 10d)
         {
             c2.ReadByte();
         }

@@ -435,7 +435,7 @@ internal sealed class SparseStructure
     public static SparseStructure ReadHeader(BitReader reader)
     {
         PointPair pair = PointPair.Create(reader);
-        int level = reader.__nfd2cc5f059e2ca66631ba2d2().ReadByte();
+        int level = reader.GetReader().ReadByte();
         if (level < 0 || level > 24)
         {
             throw new System.ArgumentException(StringTable.GetString(-1373308663) + level);

@@ -35,12 +35,12 @@ internal sealed class ModelSource
 
 	public static ModelSource Read(BitReader reader)
 	{
-		ValueReader source = reader.__nfd2cc5f059e2ca66631ba2d2();
+		ValueReader source = reader.GetReader();
 		FileHeader2 header = FileHeader2.Read(reader);
 		int flag = -1;
-		if (reader.__n64db0980a9193c3c67f8eb50() >= 10.0) {
+		if (reader.GetVersion() >= 10.0) {
 			flag = source.ReadByte();
-		} else if (reader.__n64db0980a9193c3c67f8eb50() >= 9.0) {
+		} else if (reader.GetVersion() >= 9.0) {
 			flag = source.ReadInt16();
 		}
 		if (flag != -1 && flag != 1)

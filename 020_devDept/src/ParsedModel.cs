@@ -22,7 +22,7 @@ internal sealed class ParsedModel
     /// </summary>
     public static ParsedModel Create(BitReader a)
     {
-        ValueReader reader = a.__nfd2cc5f059e2ca66631ba2d2();
+        ValueReader reader = a.GetReader();
         int num = reader.ReadInt32();
         int num2 = reader.ReadByte();
         int num3 = reader.ReadByte();
@@ -38,7 +38,7 @@ internal sealed class ParsedModel
         {
             // From reader version 10 the combined integers are stored directly. Older data stores
             // two lists merged as high << 23 | low, so 1 and 5 give 8388613.
-            if (a.__n64db0980a9193c3c67f8eb50() >= 10.0)
+            if (a.GetVersion() >= 10.0)
             {
                 for (int i = 0; i < num2; i++)
                 {

@@ -49,7 +49,7 @@ internal sealed class RecordHeader
 
 	public static RecordHeader Read(BitReader reader, bool expand)
 	{
-		ValueReader source = reader.__nfd2cc5f059e2ca66631ba2d2();
+		ValueReader source = reader.GetReader();
 		if (!reader.GetSegmentType().HasCompressionHeader() || !expand)
 			return new RecordHeader(source.ReadInt32(), TerminatorRecord.Read(reader), source.ReadByte(), source);
 		int method = source.ReadInt32();
