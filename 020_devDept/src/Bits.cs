@@ -93,7 +93,7 @@ internal sealed partial class Bits
     /// <summary>
     /// The height of a regular tetrahedron over its edge, times 3: sqrt(6).
     /// </summary>
-    public static double sdq()
+    public static double Sqrt6()
     {
         return Math.Sqrt(6.0);
     }

@@ -15,7 +15,7 @@ internal sealed class BlockMapper
         this.secular = secular;
     }
 
-    public void ewy(int n, int i, double[] d, int dOffset, double[] z, int zOffset, ref double[] delta, int deltaOffset, double rho, ref double lambda, ref int info)
+    public void SolveSecularEquation(int n, int i, double[] d, int dOffset, double[] z, int zOffset, ref double[] delta, int deltaOffset, double rho, ref double lambda, ref int info)
     {
         info = 0;
         if (n == 1)

@@ -110,7 +110,7 @@ internal sealed class ColumnSweep
 		// sweep with later columns left unsolved.
 		while (col <= stop)
 		{
-			mapper.ewy(count, col, poles, polesOffset, weights, weightsOffset, ref vectors, 1 + col * vectorsStride + vectorsShift, rho, ref values[col + valuesShift], ref info);
+			mapper.SolveSecularEquation(count, col, poles, polesOffset, weights, weightsOffset, ref vectors, 1 + col * vectorsStride + vectorsShift, rho, ref values[col + valuesShift], ref info);
 			if (info != 0)
 			{
 				return;

@@ -62,7 +62,7 @@ internal sealed class ElementIntegrator
 		{
 			weight = correction + factor * (sum - correction);
 		}
-		weight *= 0.3333333333333333 * Bits.sdq();
+		weight *= 0.3333333333333333 * Bits.Sqrt6();
 		triangle.Normal(frame, output);
 		BitPatcher.AddScaled(weight, 0u, centroid, 0u, output);
 	}
