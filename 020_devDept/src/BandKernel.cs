@@ -36,7 +36,7 @@ internal sealed class BandKernel
             {
                 // work receives the product of c and v. The rank-one step then subtracts tau times
                 // their outer product.
-                transform.mvr(StringTable.GetString(-1373335307), rows, cols, 1, c, cOffset, ldc, v, vOffset, vStride, 0, ref work, workOffset, 1);
+                transform.MultiplyVector(StringTable.GetString(-1373335307), rows, cols, 1, c, cOffset, ldc, v, vOffset, vStride, 0, ref work, workOffset, 1);
                 indexMap.RankOneUpdate(rows, cols, -tau, v, vOffset, vStride, work, workOffset, 1, ref c, cOffset, ldc);
             }
         }
@@ -47,7 +47,7 @@ internal sealed class BandKernel
                 return;
             }
 
-            transform.mvr(StringTable.GetString(-1373335686), rows, cols, 1, c, cOffset, ldc, v, vOffset, vStride, 0, ref work, workOffset, 1);
+            transform.MultiplyVector(StringTable.GetString(-1373335686), rows, cols, 1, c, cOffset, ldc, v, vOffset, vStride, 0, ref work, workOffset, 1);
             indexMap.RankOneUpdate(rows, cols, -tau, work, workOffset, 1, v, vOffset, vStride, ref c, cOffset, ldc);
         }
     }

@@ -126,7 +126,7 @@ internal sealed class BandedFactorizer
             for (j = n - 1; j >= 1; j += -1)
             {
                 lm = Math.Min(kl, n - j);
-                transform.mvr(StringTable.GetString(-1373335307), lm, nrhs, -1, b, j + 1 + ldb + bBase, ldb, ab, kd + 1 + j * ldab + abBase, 1, 1, ref b, j + ldb + bBase, ldb);
+                transform.MultiplyVector(StringTable.GetString(-1373335307), lm, nrhs, -1, b, j + 1 + ldb + bBase, ldb, ab, kd + 1 + j * ldab + abBase, 1, 1, ref b, j + ldb + bBase, ldb);
                 pivot = ipiv[j + ipivBase];
                 if (pivot != j)
                     swapper.SwapStrided(nrhs, ref b, pivot + ldb + bBase, ldb, ref b, j + ldb + bBase, ldb);

@@ -12,7 +12,7 @@ internal sealed class BlockRunner
         this.letters = letters;
     }
 
-    public void evo(string direct, string storev, int n, int k, ref double[] v, int vOffset, int ldv, double[] tau, int tauOffset, ref double[] t, int tOffset, int ldt)
+    public void FormFactor(string direct, string storev, int n, int k, ref double[] v, int vOffset, int ldv, double[] tau, int tauOffset, ref double[] t, int tOffset, int ldt)
     {
         if (n == 0)
             return;
@@ -49,14 +49,6 @@ internal sealed class BlockRunner
             }
             t[tOffset + i + i * ldt] = taui;
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="evo"/>.
-    /// </summary>
-    public void FormFactor(string direct, string storev, int n, int k, ref double[] v, int vOffset, int ldv, double[] tau, int tauOffset, ref double[] t, int tOffset, int ldt)
-    {
-        evo(direct, storev, n, k, ref v, vOffset, ldv, tau, tauOffset, ref t, tOffset, ldt);
     }
 
     /// <summary>

@@ -13,7 +13,7 @@ internal sealed class BlockTransform
         this.prefixHelper = prefixHelper;
     }
 
-    public void mvr(string trans, int m, int n, double alpha, double[] a, int aOffset, int lda, double[] x, int xOffset, int incx, double beta, ref double[] y, int yOffset, int incy)
+    public void MultiplyVector(string trans, int m, int n, double alpha, double[] a, int aOffset, int lda, double[] x, int xOffset, int incx, double beta, ref double[] y, int yOffset, int incy)
     {
         bool notrans = letters.AreLettersEqual(trans, StringTable.GetString(-1373335686));
         int info = 0;
@@ -66,13 +66,5 @@ internal sealed class BlockTransform
                 y[yOffset + jy] += alpha * temp;
             }
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="mvr"/>.
-    /// </summary>
-    public void MultiplyVector(string trans, int m, int n, double alpha, double[] a, int aOffset, int lda, double[] x, int xOffset, int incx, double beta, ref double[] y, int yOffset, int incy)
-    {
-        mvr(trans, m, n, alpha, a, aOffset, lda, x, xOffset, incx, beta, ref y, yOffset, incy);
     }
 }

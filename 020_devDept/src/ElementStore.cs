@@ -219,7 +219,7 @@ internal sealed class ElementStore
 			{
 				// The last block may be shorter, e.g. i 9 with k 10 gives length 2.
 				blockLength = Math.Min(blockSize, k - i + 1);
-				blockRunner.evo(StringTable.GetString(-1373335276), StringTable.GetString(-1373335453), order - k + i + blockLength - 1, blockLength, ref a, 1 + i * lda + aShift, lda, tau, i + tauShift, ref workspace, workspaceOffset, 65);
+				blockRunner.FormFactor(StringTable.GetString(-1373335276), StringTable.GetString(-1373335453), order - k + i + blockLength - 1, blockLength, ref a, 1 + i * lda + aShift, lda, tau, i + tauShift, ref workspace, workspaceOffset, 65);
 				if (left)
 				{
 					rowCount = m - k + i + blockLength - 1;

@@ -43,7 +43,7 @@ internal sealed class Pipeline
         if (tau == 0 || m <= 0)
             return;
         var w = new double[m];
-        product.mvr(StringTable.GetString(-1373335686), m, n, 1.0, c, cOffset, ldc, u, 0, 1, 0.0, ref w, 0, 1);
+        product.MultiplyVector(StringTable.GetString(-1373335686), m, n, 1.0, c, cOffset, ldc, u, 0, 1, 0.0, ref w, 0, 1);
         rankOne.RankOneUpdate(m, n, -tau, w, 0, 1, u, 0, 1, ref c, cOffset, ldc);
     }
 }

@@ -195,7 +195,7 @@ internal sealed class ServiceHost
                 // block.
                 if (k3 + k4 <= order)
                 {
-                    this.runner.evo(StringTable.GetString(-1373335439), StringTable.GetString(-1373335498), n - k3 + 1, k4, ref a, k3 + k3 * nb + incv, nb, w, k3 + idx, ref work2, col_work, ldwork);
+                    this.runner.FormFactor(StringTable.GetString(-1373335439), StringTable.GetString(-1373335498), n - k3 + 1, k4, ref a, k3 + k3 * nb + incv, nb, w, k3 + idx, ref work2, col_work, ldwork);
                     this.factorizer.kor(StringTable.GetString(-1373335364), StringTable.GetString(-1373335307), StringTable.GetString(-1373335439), StringTable.GetString(-1373335498), order - k3 - k4 + 1, n - k3 + 1, k4, a, k3 + k3 * nb + incv, nb, work2, col_work, ldwork, ref a, k3 + k4 + k3 * nb + incv, nb, ref work2, k4 + 1 + ido, ldwork);
                 }
                 this.tileBuilder.GenerateQ(k4, n - k3 + 1, k4, ref a, k3 + k3 * nb + incv, nb, w, k3 + idx, ref work2, col_work, ref k2);
