@@ -20,27 +20,27 @@ internal sealed class BitBuffer : ChunkStore<uint>
 
     public uint GetCapacity()
     {
-        return eyh();
+        return Length();
     }
 
     public uint GetMaxCapacity()
     {
-        return eyg();
+        return Capacity();
     }
 
     public void Set(uint position, uint value)
     {
-        eyc(position, value);
+        SetAt(position, value);
     }
 
     public bool Put(uint position, params uint[] values)
     {
-        return eyj(position, values);
+        return WriteAt(position, values);
     }
 
     public bool EnsureCapacity(uint size, uint kept, uint growth)
     {
-        return eyi(size, kept, growth);
+        return Reserve(size, kept, growth);
     }
 
     /// <summary>

@@ -32,19 +32,19 @@ internal class ChunkStore<T>
     }
 
     /// <summary>The number of slots allocated.</summary>
-    public uint eyh()
+    public uint Length()
     {
         return (uint)items.Length;
     }
 
     /// <summary>The number of slots that can be written without growing.</summary>
-    public uint eyg()
+    public uint Capacity()
     {
         return (uint)items.Length;
     }
 
     /// <summary>Sets the slot at position, which must exist.</summary>
-    public void eyc(uint position, T value)
+    public void SetAt(uint position, T value)
     {
         items[position] = value;
     }
@@ -53,10 +53,10 @@ internal class ChunkStore<T>
     /// Writes the values from position on, growing to twice the needed size when they do not fit;
     /// false when the storage cannot grow.
     /// </summary>
-    public bool eyj(uint position, params T[] values)
+    public bool WriteAt(uint position, params T[] values)
     {
         ulong end = (ulong)position + (ulong)values.Length;
-        if (end > (ulong)items.Length && !eyi((uint)Math.Min(end, uint.MaxValue), position, 2u))
+        if (end > (ulong)items.Length && !Reserve((uint)Math.Min(end, uint.MaxValue), position, 2u))
             return false;
         if (end > (ulong)items.Length)
             return false;
@@ -70,7 +70,7 @@ internal class ChunkStore<T>
     /// many times the present size, so repeated appends are amortized. False when the memory is
     /// not there.
     /// </summary>
-    public bool eyi(uint size, uint kept, uint growth)
+    public bool Reserve(uint size, uint kept, uint growth)
     {
         if (size <= items.Length)
             return true;

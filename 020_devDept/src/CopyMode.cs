@@ -18,7 +18,7 @@ internal class CopyMode
     public CopyMode(uint size)
     {
         store = new ChunkStore<double>(size);
-        count = System.Math.Min(size, store.eyh());
+        count = System.Math.Min(size, store.Length());
     }
 
     /// <summary>
@@ -41,7 +41,7 @@ internal class CopyMode
 
     public void SetAt(uint index, double value)
     {
-        store.eyc(offset + index, value);
+        store.SetAt(offset + index, value);
     }
 
     public double this[uint index]
@@ -108,7 +108,7 @@ internal class CopyMode
 
     public uint Available()
     {
-        return store.eyg();
+        return store.Capacity();
     }
 
     public virtual void Clear()
@@ -132,7 +132,7 @@ internal class CopyMode
     public bool EnsureCapacity(uint size, uint growth)
     {
         if (size > Available())
-            store.eyi(offset + size, offset + count, growth);
+            store.Reserve(offset + size, offset + count, growth);
         return Available() >= size;
     }
 
@@ -179,7 +179,7 @@ internal class CopyMode
 
     public bool Append(double value)
     {
-        bool added = store.eyj(offset + count, value);
+        bool added = store.WriteAt(offset + count, value);
         if (added)
             count++;
         return added;
@@ -187,7 +187,7 @@ internal class CopyMode
 
     public bool AppendPair(double first, double second)
     {
-        bool added = store.eyj(offset + count, first, second);
+        bool added = store.WriteAt(offset + count, first, second);
         if (added)
             count += 2u;
         return added;

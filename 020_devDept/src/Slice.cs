@@ -48,9 +48,9 @@ internal sealed class Slice
         store = new ChunkStore<EdgeKey>(size);
         count = size;
         offset = 0u;
-        if (store.eyh() < size)
+        if (store.Length() < size)
         {
-            count = store.eyh();
+            count = store.Length();
         }
     }
 
@@ -59,9 +59,9 @@ internal sealed class Slice
         store = new ChunkStore<EdgeKey>(size, value);
         count = size;
         offset = 0u;
-        if (store.eyh() < size)
+        if (store.Length() < size)
         {
-            count = store.eyh();
+            count = store.Length();
         }
     }
 
@@ -70,7 +70,7 @@ internal sealed class Slice
     /// </summary>
     public void Set(uint index, EdgeKey value)
     {
-        store.eyc(index + offset, value);
+        store.SetAt(index + offset, value);
     }
 
     public uint GetOffset()
@@ -108,7 +108,7 @@ internal sealed class Slice
     {
         for (uint index = 0u; index < GetCount(); index++)
         {
-            store.eyj(index + offset, value);
+            store.WriteAt(index + offset, value);
         }
         return value;
     }
@@ -203,7 +203,7 @@ internal sealed class Slice
 
     public uint Capacity()
     {
-        return store.eyg();
+        return store.Capacity();
     }
 
     /// <summary>
@@ -211,7 +211,7 @@ internal sealed class Slice
     /// </summary>
     public bool Append(EdgeKey value)
     {
-        bool added = store.eyj(offset + count, value);
+        bool added = store.WriteAt(offset + count, value);
         if (added)
         {
             count++;
@@ -221,7 +221,7 @@ internal sealed class Slice
 
     public bool Append(EdgeKey first, EdgeKey second)
     {
-        bool added = store.eyj(offset + count, first, second);
+        bool added = store.WriteAt(offset + count, first, second);
         if (added)
         {
             count += 2u;
@@ -231,7 +231,7 @@ internal sealed class Slice
 
     public bool Append(EdgeKey first, EdgeKey second, EdgeKey third)
     {
-        bool added = store.eyj(offset + count, first, second, third);
+        bool added = store.WriteAt(offset + count, first, second, third);
         if (added)
         {
             count += 3u;
@@ -241,7 +241,7 @@ internal sealed class Slice
 
     public bool Append(EdgeKey first, EdgeKey second, EdgeKey third, EdgeKey fourth)
     {
-        bool added = store.eyj(offset + count, first, second, third, fourth);
+        bool added = store.WriteAt(offset + count, first, second, third, fourth);
         if (added)
         {
             count += 4u;
@@ -306,7 +306,7 @@ internal sealed class Slice
     {
         if (size > Capacity())
         {
-            store.eyi(offset + size, offset + count, growth);
+            store.Reserve(offset + size, offset + count, growth);
         }
         return Capacity() >= size;
     }
