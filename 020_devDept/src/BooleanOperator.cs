@@ -104,7 +104,7 @@ internal static class BooleanOperator
     /// the cache's working list; <paramref name="split"/> tells whether any loop was cut, and
     /// <paramref name="splitLoops"/>, when given, receives that for each loop taken part.
     /// </summary>
-    public static List<Contour3> vhy(List<Contour3> subtracted, List<Contour3> operands, BooleanContext.ContextCache cache, out bool split, List<bool> splitLoops, uint skipFirst, uint skipSecond, uint skipThird)
+    public static List<Contour3> Union(List<Contour3> subtracted, List<Contour3> operands, BooleanContext.ContextCache cache, out bool split, List<bool> splitLoops, uint skipFirst, uint skipSecond, uint skipThird)
     {
         List<Contour3> loops = cache.Loops;
         loops.Clear();

@@ -100,7 +100,7 @@ internal sealed partial class BooleanSolver
             BooleanSolver.SharedCache.Context = cache;
         }
         bool flag;
-        foreach (Contour3 merged in BooleanOperator.vhy(null, operands, cache, out flag, null, uint.MaxValue, uint.MaxValue, uint.MaxValue))
+        foreach (Contour3 merged in BooleanOperator.Union(null, operands, cache, out flag, null, uint.MaxValue, uint.MaxValue, uint.MaxValue))
         {
             double area = Contour3.ComputeArea(merged);
             // Merged pieces with an absolute area under 0.0001 are dropped. Negative area marks an

@@ -57,7 +57,7 @@ internal static class BoundaryEvaluator
             operands.AddRange(capsules);
         BooleanContext.ContextCache cache = new BooleanContext.ContextCache(BooleanContext.InitialLoopCapacity);
         bool split;
-        List<Contour3> loops = BooleanOperator.vhy(shrink ? capsules : null, operands, cache, out split, null, uint.MaxValue, uint.MaxValue, uint.MaxValue);
+        List<Contour3> loops = BooleanOperator.Union(shrink ? capsules : null, operands, cache, out split, null, uint.MaxValue, uint.MaxValue, uint.MaxValue);
         foreach (Contour3 piece in loops)
             result.Add(clockwise ? Reversed(piece.GetVertices()) : piece);
         return result;
