@@ -14,7 +14,7 @@ internal sealed class BoundsChecker
         this.prefixHelper = prefixHelper;
     }
 
-    public void sav(string order, int n, ref double[] d, int offset, ref int info)
+    public void Sort(string order, int n, ref double[] d, int offset, ref int info)
     {
         info = 0;
         bool decreasing = letters.AreLettersEqual(order, StringTable.GetString(-1373334363));

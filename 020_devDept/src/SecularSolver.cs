@@ -55,6 +55,6 @@ internal sealed class SecularSolver
         for (int i = 0; i < n; i++)
             z[zOffset + i] = singular[i] * singular[i];
         int sortInfo = 0;
-        boundsChecker.sav(StringTable.GetString(-1373334363), n, ref z, zOffset, ref sortInfo);
+        boundsChecker.Sort(StringTable.GetString(-1373334363), n, ref z, zOffset, ref sortInfo);
     }
 }

@@ -109,7 +109,7 @@ internal sealed class SymmetricEigenSolver
         // needing sorting.
         if (maxValue == 0)
         {
-            this.boundsChecker.sav(StringTable.GetString(-1373334363), n, ref diagonal, diagonalStart, ref subInfo);
+            this.boundsChecker.Sort(StringTable.GetString(-1373334363), n, ref diagonal, diagonalStart, ref subInfo);
             return;
         }
         i = 1;
