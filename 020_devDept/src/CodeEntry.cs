@@ -16,7 +16,7 @@ internal sealed class CodeEntry
         this.length = length;
     }
 
-    public int __nbcdfe91d3bd817492ede9936()
+    public int GetSymbol()
     {
         return symbol;
     }

@@ -100,7 +100,7 @@ internal sealed class HuffmanTreeBuilder
         node.GetEntry().SetCode(code.GetBits());
         node.GetEntry().SetLength(code.GetLength());
         // Entries are inserted at the front, so the list ends up in reverse visiting order.
-        code.GetEntries().Insert(0, new CodeEntry(node.GetEntry().__nbcdfe91d3bd817492ede9936(), node.GetEntry().GetCode(), node.GetEntry().GetLength()));
+        code.GetEntries().Insert(0, new CodeEntry(node.GetEntry().GetSymbol(), node.GetEntry().GetCode(), node.GetEntry().GetLength()));
     }
 
     private static List<int> Decode(BitChunkReader reader, List<HuffmanNode> trees)
@@ -124,7 +124,7 @@ internal sealed class HuffmanTreeBuilder
                 {
                     // A leaf with symbol -2 is an escape. Its value is taken in order from the
                     // reader's literal list, and running out of literals throws.
-                    if (node.GetEntry().__nbcdfe91d3bd817492ede9936() == -2)
+                    if (node.GetEntry().GetSymbol() == -2)
                     {
                         if (symbolIndex < symbols.Count)
                             result.Add(symbols[symbolIndex++]);
