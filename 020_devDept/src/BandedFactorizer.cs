@@ -110,7 +110,7 @@ internal sealed class BandedFactorizer
             // Banded upper triangular solve with kl + ku superdiagonals, one right-hand side
             // column at a time.
             for (; i <= nrhs; i++)
-                columnSolver.npz(StringTable.GetString(-1373335794), StringTable.GetString(-1373335686), StringTable.GetString(-1373335806), n, kl + ku, ab, abOffset, ldab, ref b, 1 + i * ldb + bBase, 1);
+                columnSolver.SolveTriangularBand(StringTable.GetString(-1373335794), StringTable.GetString(-1373335686), StringTable.GetString(-1373335806), n, kl + ku, ab, abOffset, ldab, ref b, 1 + i * ldb + bBase, 1);
 
             return;
         }
@@ -119,7 +119,7 @@ internal sealed class BandedFactorizer
         // multipliers and swaps from j = n - 1 down to 1, mirroring the forward path.
         i = 1;
         for (; i <= nrhs; i++)
-            columnSolver.npz(StringTable.GetString(-1373335794), StringTable.GetString(-1373335307), StringTable.GetString(-1373335806), n, kl + ku, ab, abOffset, ldab, ref b, 1 + i * ldb + bBase, 1);
+            columnSolver.SolveTriangularBand(StringTable.GetString(-1373335794), StringTable.GetString(-1373335307), StringTable.GetString(-1373335806), n, kl + ku, ab, abOffset, ldab, ref b, 1 + i * ldb + bBase, 1);
 
         if (lnoti)
         {

@@ -14,7 +14,7 @@ internal sealed class ColumnSolver
         this.prefixHelper = prefixHelper;
     }
 
-    public void npz(string uplo, string trans, string diag, int n, int k, double[] a, int aOffset, int lda, ref double[] x, int xOffset, int incx)
+    public void SolveTriangularBand(string uplo, string trans, string diag, int n, int k, double[] a, int aOffset, int lda, ref double[] x, int xOffset, int incx)
     {
         bool upper = letters.AreLettersEqual(uplo, StringTable.GetString(-1373335794));
         bool notrans = letters.AreLettersEqual(trans, StringTable.GetString(-1373335686));
