@@ -145,20 +145,20 @@ internal static class BrepBuilder
         // not abort the body.
         if (surfaceData == null || surfaceData.Kind == SurfaceKind.Unknown)
         {
-            int faceIndex = contour.mlh != null ? contour.mlh.Index : -1;
+            int faceIndex = contour.Cell != null ? contour.Cell.Index : -1;
             string surfNom = surfaceData != null ? surfaceData.Name : StringTable.GetString(-1373244550);
             messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244517) + surfNom + StringTable.GetString(-1373244561));
             return null;
         }
-        AnalyticSurf surface = CreateSurface(surfaceData, contour.mlh?.Index ?? 0);
+        AnalyticSurf surface = CreateSurface(surfaceData, contour.Cell?.Index ?? 0);
         if (surface == null)
         {
-            int faceIndex = contour.mlh != null ? contour.mlh.Index : -1;
+            int faceIndex = contour.Cell != null ? contour.Cell.Index : -1;
             messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244577) + surfaceData.Name + StringTable.GetString(-1373244561));
             return null;
         }
         var loops = new List<Brep.Loop>();
-        foreach (GroupState loop in contour.mli)
+        foreach (GroupState loop in contour.Groups)
         {
             var simpleEdges = new List<Brep.OrientedEdge>();
             foreach (ListNode coedge in loop.Entries)
@@ -180,13 +180,13 @@ internal static class BrepBuilder
             loops = CreateFallbackLoops(surfaceData, vertices, edges);
             if (loops == null)
             {
-                int faceIndex = contour.mlh != null ? contour.mlh.Index : -1;
+                int faceIndex = contour.Cell != null ? contour.Cell.Index : -1;
                 messages.Add(StringTable.GetString(-1373244505) + faceIndex.ToString() + StringTable.GetString(-1373244601));
                 return null;
             }
         }
         // The face sense is true when the face flag matches the surface's own flag.
-        bool sameDir = contour.mlk == surfaceData.Reversed;
+        bool sameDir = contour.FirstFlag == surfaceData.Reversed;
         return new Brep.Face(surface, loops.ToArray(), sameDir, null, null);
     }
     private static int GetEdgeIndex(EdgeData edgeData, List<Point3D> vertices, List<Brep.Edge> edges,

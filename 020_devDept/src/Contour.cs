@@ -11,8 +11,4 @@ internal sealed class Contour
     public List<GroupState> Groups = new List<GroupState>();
     public bool FirstFlag;
     public bool SecondFlag;
-
-    internal Section mlh => Cell;
-    internal List<GroupState> mli => Groups;
-    internal bool mlk => FirstFlag;
 }

@@ -20,20 +20,20 @@ internal static class RegionBuilder {
                         if (axis == null) {
                             // The plane is checked first so no curves are built for a contour that
                             // cannot become a region.
-                            messages.Add(StringTable.GetString(-1373244505) + (contour.mlh?.Index ?? -1) + StringTable.GetString(-1373243834));
+                            messages.Add(StringTable.GetString(-1373244505) + (contour.Cell?.Index ?? -1) + StringTable.GetString(-1373243834));
                             continue;
                         }
                         var curves = new List<ICurve>();
-                        foreach (GroupState state in contour.mli) {
+                        foreach (GroupState state in contour.Groups) {
                             var curve = BuildCurve(state, unsupportedCounts);
                             if (curve != null)
                                 curves.Add(curve);
                         }
                         if (curves.Count == 0) {
-                            messages.Add(StringTable.GetString(-1373244505) + (contour.mlh?.Index ?? -1) + StringTable.GetString(-1373243864));
+                            messages.Add(StringTable.GetString(-1373244505) + (contour.Cell?.Index ?? -1) + StringTable.GetString(-1373243864));
                             continue;
                         }
-                        var plane = CreatePlane(axis, contour.mlk);
+                        var plane = CreatePlane(axis, contour.FirstFlag);
                         // Curves that end up on one contour are passed together so the region gets
                         // its outer loop and holes from one plane.
                         var region = new Region(curves, plane, true);
