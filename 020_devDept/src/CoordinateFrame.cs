@@ -157,7 +157,7 @@ internal class CoordinateFrame : CopyMode
     /// Sizes the grid to rows by columns (coordinates by points), keeping the points already there;
     /// false when that many values cannot be held.
     /// </summary>
-    public bool oax(uint rows, uint columns)
+    public bool SetGridSize(uint rows, uint columns)
     {
         try
         {

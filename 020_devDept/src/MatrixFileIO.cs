@@ -54,7 +54,7 @@ internal static class MatrixFileIO
 
         // Sizing is attempted before the count check; a short file returns -1 before the list
         // is indexed.
-        if (!b.oax(Convert.ToUInt32(m5), Convert.ToUInt32(n6)))
+        if (!b.SetGridSize(Convert.ToUInt32(m5), Convert.ToUInt32(n6)))
             return -199;
         if (e2.Count < m5 * n6)
             return -1;
@@ -118,7 +118,7 @@ internal static class MatrixFileIO
 
         // Size is passed as columns then rows and filled with indices swapped, so the text is read
         // as the transpose in column order.
-        if (!b.oax(Convert.ToUInt32(n6), Convert.ToUInt32(m5)))
+        if (!b.SetGridSize(Convert.ToUInt32(n6), Convert.ToUInt32(m5)))
             return -199;
         if (e2.Count < m5 * n6)
             return -1;
