@@ -136,12 +136,6 @@ internal class CopyMode
         return Available() >= size;
     }
 
-    /// <summary>The same as EnsureCapacity.</summary>
-    public bool gvu(uint size, uint growth)
-    {
-        return EnsureCapacity(size, growth);
-    }
-
     /// <summary>
     /// Clamped to the capacity, so false when the store could not reach size.
     /// </summary>
@@ -169,12 +163,6 @@ internal class CopyMode
         for (uint index = oldCount; result && index < size; index++)
             SetAt(index, filler);
         return result;
-    }
-
-    /// <summary>The same as ResizeWithFill.</summary>
-    public bool gvv(uint size, double filler)
-    {
-        return ResizeWithFill(size, filler);
     }
 
     public bool Append(double value)
@@ -216,12 +204,6 @@ internal class CopyMode
     public CopyMode Slice(uint start, uint length)
     {
         return new CopyMode(this, start, length);
-    }
-
-    /// <summary>The same as Slice.</summary>
-    public CopyMode gvy(uint start, uint length)
-    {
-        return Slice(start, length);
     }
 
     public override string ToString()

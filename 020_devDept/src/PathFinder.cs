@@ -45,8 +45,8 @@ internal sealed class PathFinder
 		pathA.Reserve(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
 		pathB.Reserve(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
 		pathC.Reserve(Convert.ToUInt32(Bits.BoundaryDefaults.NBR_BOUNDARIES), 32u, 1u);
-		markers.gvu(32u, 1u);
-		markerScratch.gvu(32u, 1u);
+		markers.EnsureCapacity(32u, 1u);
+		markerScratch.EnsureCapacity(32u, 1u);
 	}
 
 	/// <summary>

@@ -15,7 +15,7 @@ internal sealed class SolverHelpers2
 		/// </summary>
 		public static bool CheckValue(CopyMode values, uint size)
 		{
-			return values.gvv(size, 0d);
+			return values.ResizeWithFill(size, 0d);
 		}
 
 		/// <summary>
@@ -31,13 +31,13 @@ internal sealed class SolverHelpers2
 				return true;
 			}
 			uint required = ArrayCopier2.LargestIndex(indices) + 1u;
-			if (!values.gvv(System.Math.Max(values.GetLength(), required), 0d)) {
+			if (!values.ResizeWithFill(System.Math.Max(values.GetLength(), required), 0d)) {
 				return false;
 			}
 			if (!BitPatcher.eur(values, indices, selected)) {
 				return false;
 			}
-			head = values.gvy(0u, selected.GetLength());
+			head = values.Slice(0u, selected.GetLength());
 			BitPatcher.CopyOver(selected, head);
 			return true;
 		}
