@@ -11,7 +11,7 @@ internal sealed class CoreFactorizer
         this.letters = letters;
     }
 
-    public void kor(string side, string trans, string direct, string storev, int m, int n, int k, double[] v, int vOffset, int ldv, double[] t, int tOffset, int ldt, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, int ldwork)
+    public void ApplyFactor(string side, string trans, string direct, string storev, int m, int n, int k, double[] v, int vOffset, int ldv, double[] t, int tOffset, int ldt, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, int ldwork)
     {
         if (m <= 0 || n <= 0)
             return;
@@ -64,14 +64,6 @@ internal sealed class CoreFactorizer
                     c[cOffset + i + j * ldc] -= sum;
                 }
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="kor"/>.
-    /// </summary>
-    public void ApplyFactor(string side, string trans, string direct, string storev, int m, int n, int k, double[] v, int vOffset, int ldv, double[] t, int tOffset, int ldt, ref double[] c, int cOffset, int ldc, ref double[] work, int workOffset, int ldwork)
-    {
-        kor(side, trans, direct, storev, m, n, k, v, vOffset, ldv, t, tOffset, ldt, ref c, cOffset, ldc, ref work, workOffset, ldwork);
     }
 
     private static double[,] Multiply(int rows, int columns, int inner, System.Func<int, int, double> a, System.Func<int, int, double> b)

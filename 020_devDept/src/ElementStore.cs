@@ -143,7 +143,7 @@ internal sealed class ElementStore
 			{
 				// The block size is capped at 64 so each triangular factor fits the fixed
 				// workspace. Example: width 100 and block size 32 give optimal work 3200.
-				blockSize = Math.Min(64, costEstimator.hhw(1, StringTable.GetString(-1373334268), side + trans, m, n, k, -1));
+				blockSize = Math.Min(64, costEstimator.Estimate(1, StringTable.GetString(-1373334268), side + trans, m, n, k, -1));
 				optimalWork = width * blockSize;
 			}
 			work[workOffset] = optimalWork;
@@ -177,7 +177,7 @@ internal sealed class ElementStore
 				// Shrinks the block to what lwork can hold, e.g. lwork 500 with ldwork 100 gives
 				// blocks of 5.
 				blockSize = lwork / ldwork;
-				minBlockSize = Math.Max(2, costEstimator.hhw(2, StringTable.GetString(-1373334268), side + trans, m, n, k, -1));
+				minBlockSize = Math.Max(2, costEstimator.Estimate(2, StringTable.GetString(-1373334268), side + trans, m, n, k, -1));
 			}
 		}
 		else
@@ -228,7 +228,7 @@ internal sealed class ElementStore
 				{
 					columnCount = n - k + i + blockLength - 1;
 				}
-				coreFactorizer.kor(side, trans, StringTable.GetString(-1373335276), StringTable.GetString(-1373335453), rowCount, columnCount, blockLength, a, 1 + i * lda + aShift, lda, workspace, workspaceOffset, 65, ref c, cOffset, ldc, ref work, workOffset, ldwork);
+				coreFactorizer.ApplyFactor(side, trans, StringTable.GetString(-1373335276), StringTable.GetString(-1373335453), rowCount, columnCount, blockLength, a, 1 + i * lda + aShift, lda, workspace, workspaceOffset, 65, ref c, cOffset, ldc, ref work, workOffset, ldwork);
 				i += step;
 			}
 		}

@@ -91,7 +91,7 @@ internal sealed class ServiceHost
         idx = -1 + row_a0;
         ido = -1 + col_work;
         info = 0;
-        nx = this.costEstimator.hhw(1, StringTable.GetString(-1373334812), StringTable.GetString(-1373336038), order, n, nrhs, -1);
+        nx = this.costEstimator.Estimate(1, StringTable.GetString(-1373334812), StringTable.GetString(-1373336038), order, n, nrhs, -1);
         // This workspace figure is reported even for a size query, so it is written before any
         // validation.
         nbu = System.Math.Max(1, order) * nx;
@@ -139,7 +139,7 @@ internal sealed class ServiceHost
         // lwork is too small, nx shrinks to fit it.
         if (nx > 1 && nx < nrhs)
         {
-            k = System.Math.Max(0, this.costEstimator.hhw(3, StringTable.GetString(-1373334812), StringTable.GetString(-1373336038), order, n, nrhs, -1));
+            k = System.Math.Max(0, this.costEstimator.Estimate(3, StringTable.GetString(-1373334812), StringTable.GetString(-1373336038), order, n, nrhs, -1));
             if (k < nrhs)
             {
                 ldwork = order;
@@ -147,7 +147,7 @@ internal sealed class ServiceHost
                 if (lwork < iws2)
                 {
                     nx = lwork / ldwork;
-                    ldwork2 = System.Math.Max(2, this.costEstimator.hhw(2, StringTable.GetString(-1373334812), StringTable.GetString(-1373336038), order, n, nrhs, -1));
+                    ldwork2 = System.Math.Max(2, this.costEstimator.Estimate(2, StringTable.GetString(-1373334812), StringTable.GetString(-1373336038), order, n, nrhs, -1));
                 }
             }
         }
@@ -196,7 +196,7 @@ internal sealed class ServiceHost
                 if (k3 + k4 <= order)
                 {
                     this.runner.FormFactor(StringTable.GetString(-1373335439), StringTable.GetString(-1373335498), n - k3 + 1, k4, ref a, k3 + k3 * nb + incv, nb, w, k3 + idx, ref work2, col_work, ldwork);
-                    this.factorizer.kor(StringTable.GetString(-1373335364), StringTable.GetString(-1373335307), StringTable.GetString(-1373335439), StringTable.GetString(-1373335498), order - k3 - k4 + 1, n - k3 + 1, k4, a, k3 + k3 * nb + incv, nb, work2, col_work, ldwork, ref a, k3 + k4 + k3 * nb + incv, nb, ref work2, k4 + 1 + ido, ldwork);
+                    this.factorizer.ApplyFactor(StringTable.GetString(-1373335364), StringTable.GetString(-1373335307), StringTable.GetString(-1373335439), StringTable.GetString(-1373335498), order - k3 - k4 + 1, n - k3 + 1, k4, a, k3 + k3 * nb + incv, nb, work2, col_work, ldwork, ref a, k3 + k4 + k3 * nb + incv, nb, ref work2, k4 + 1 + ido, ldwork);
                 }
                 this.tileBuilder.GenerateQ(k4, n - k3 + 1, k4, ref a, k3 + k3 * nb + incv, nb, w, k3 + idx, ref work2, col_work, ref k2);
                 k5 = 1;
