@@ -43,7 +43,7 @@ internal sealed class BackTransformer
             prefixHelper.Truncate("DORGHR", -info);
             return;
         }
-        int optimal = Math.Max(1, nh) * costEstimator.hhw(1, "DORGQR", " ", nh, nh, nh, -1);
+        int optimal = Math.Max(1, nh) * costEstimator.Estimate(1, "DORGQR", " ", nh, nh, nh, -1);
         work[workOffset] = optimal;
         if (query)
             return;

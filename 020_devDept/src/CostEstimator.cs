@@ -17,7 +17,7 @@ internal sealed class CostEstimator
         this.options = options;
     }
 
-    public int hhw(int ispec, string name, string opts, int n1, int n2, int n3, int n4)
+    public int Estimate(int ispec, string name, string opts, int n1, int n2, int n3, int n4)
     {
         switch (ispec)
         {
@@ -39,21 +39,5 @@ internal sealed class CostEstimator
             case 16: return config.GetParameter(ispec, n3 - n2 + 1);
             default: return -1;
         }
-    }
-
-    /// <summary>
-    /// The same as <see cref="hhw"/>.
-    /// </summary>
-    public int Estimate(int ispec, string name, string opts, int n1, int n2, int n3, int n4)
-    {
-        return hhw(ispec, name, opts, n1, n2, n3, n4);
-    }
-
-    /// <summary>
-    /// The same as <see cref="hhw"/>, for the multishift QR's parameters (n, ilo, ihi, lwork).
-    /// </summary>
-    public int GetBlockSize(int ispec, string name, string opts, int n, int ilo, int ihi, int lwork)
-    {
-        return hhw(ispec, name, opts, n, ilo, ihi, lwork);
     }
 }

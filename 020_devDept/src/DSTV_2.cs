@@ -103,7 +103,7 @@ internal sealed class BandedSolver
             }
             info = 0;
         }
-        nb = costEstimator.hhw(1, StringTable.GetString(-1373333608), uplo + diag, n, -1, -1, -1);
+        nb = costEstimator.Estimate(1, StringTable.GetString(-1373333608), uplo + diag, n, -1, -1, -1);
         // A block size of 1 or one covering the whole matrix goes straight to the unblocked
         // routine.
         if (nb <= 1 || nb >= n)

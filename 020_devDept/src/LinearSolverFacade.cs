@@ -146,20 +146,20 @@ internal sealed class LinearSolverFacade
                 {
                     // The block size is queried for the reduced problem, one smaller along the
                     // side the factor acts on.
-                    nb = costEstimator.hhw(1, StringTable.GetString(-1373335523), side + trans, m - 1, n, m - 1, -1);
+                    nb = costEstimator.Estimate(1, StringTable.GetString(-1373335523), side + trans, m - 1, n, m - 1, -1);
                 }
                 else
                 {
-                    nb = costEstimator.hhw(1, StringTable.GetString(-1373335523), side + trans, m, n - 1, n - 1, -1);
+                    nb = costEstimator.Estimate(1, StringTable.GetString(-1373335523), side + trans, m, n - 1, n - 1, -1);
                 }
             }
             else if (left)
             {
-                nb = costEstimator.hhw(1, StringTable.GetString(-1373335044), side + trans, m - 1, n, m - 1, -1);
+                nb = costEstimator.Estimate(1, StringTable.GetString(-1373335044), side + trans, m - 1, n, m - 1, -1);
             }
             else
             {
-                nb = costEstimator.hhw(1, StringTable.GetString(-1373335044), side + trans, m, n - 1, n - 1, -1);
+                nb = costEstimator.Estimate(1, StringTable.GetString(-1373335044), side + trans, m, n - 1, n - 1, -1);
             }
             // Example: nw = 200 and nb = 32 give an optimal workspace of 6400.
             lwkopt = Math.Max(1, nw) * nb;

@@ -20,7 +20,7 @@ internal sealed class LowerTriangularSolver
     {
         info = 0;
         // The workspace the blocked form would use, for a size query.
-        work[workOffset] = Math.Max(1, n) * costEstimator.hhw(1, "DORGQR", " ", m, n, k, -1);
+        work[workOffset] = Math.Max(1, n) * costEstimator.Estimate(1, "DORGQR", " ", m, n, k, -1);
         if (lwork < Math.Max(1, n) && lwork != -1)
         {
             info = -8;

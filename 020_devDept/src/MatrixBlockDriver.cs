@@ -139,7 +139,7 @@ internal sealed class MatrixBlockDriver
               {
                   // Capped at 64 so a block fits the 65 × 64 workspace. With nw = 100 and nb = 32,
                   // lwkopt is 3200.
-                  nb = Math.Min(64, costEstimator.hhw(1, StringTable.GetString(-1373335148), side + trans, m, n, k, -1));
+                  nb = Math.Min(64, costEstimator.Estimate(1, StringTable.GetString(-1373335148), side + trans, m, n, k, -1));
                   lwkopt = nw * nb;
               }
 
@@ -180,7 +180,7 @@ internal sealed class MatrixBlockDriver
               if (lwork < iws)
               {
                   nb = lwork / ldwork;
-                  nbmin = Math.Max(2, costEstimator.hhw(2, StringTable.GetString(-1373335148), side + trans, m, n, k, -1));
+                  nbmin = Math.Max(2, costEstimator.Estimate(2, StringTable.GetString(-1373335148), side + trans, m, n, k, -1));
               }
           }
           else

@@ -238,7 +238,7 @@ internal sealed class ModelSolver
                 // The optimal size never drops below the minimum. The 2 * n term covers the
                 // off-diagonal and tau blocks placed in front of the scratch area.
                 optimalWork = System.Math.Max(minWork,
-                                        2 * n + costEstimator.hhw(1, StringTable.GetString(-1373333897), uplo, n, -1, -1, -1));
+                                        2 * n + costEstimator.Estimate(1, StringTable.GetString(-1373333897), uplo, n, -1, -1, -1));
                 optimalIntWork = minIntWork;
             }
             // Sizes are written before the length checks, so a caller that gets -8 or -10 can

@@ -95,11 +95,11 @@ internal sealed class ModelSolverPipeline
         {
             if (flag)
             {
-                num4 = costEstimator.hhw(1, StringTable.GetString(-1373334201), StringTable.GetString(-1373336038), b - 1, b - 1, b - 1, -1);
+                num4 = costEstimator.Estimate(1, StringTable.GetString(-1373334201), StringTable.GetString(-1373336038), b - 1, b - 1, b - 1, -1);
             }
             else
             {
-                num4 = costEstimator.hhw(1, StringTable.GetString(-1373335289), StringTable.GetString(-1373336038), b - 1, b - 1, b - 1, -1);
+                num4 = costEstimator.Estimate(1, StringTable.GetString(-1373335289), StringTable.GetString(-1373336038), b - 1, b - 1, b - 1, -1);
             }
 
             // Workspace is (b-1) times the block size, at least one row.

@@ -42,7 +42,7 @@ internal sealed class SchurDriver
             prefixHelper.Truncate("DGEHRD", -info);
             return;
         }
-        int blockSize = Math.Min(64, costEstimator.hhw(1, "DGEHRD", " ", n, ilo, ihi, -1));
+        int blockSize = Math.Min(64, costEstimator.Estimate(1, "DGEHRD", " ", n, ilo, ihi, -1));
         work[workOffset] = Math.Max(1, n * blockSize);
         if (query)
             return;

@@ -224,7 +224,7 @@ internal sealed class ServiceComposer
 		stateSnapshot.SetMatrix(StringTable.GetString(-1373336046), jw, jw, 0d, 1d, ref v, vOffset, ldv);
 
 		// Windows larger than nMin use the full solver; smaller ones use the simple sweep.
-		int nMin = costEstimator.GetBlockSize(12, StringTable.GetString(-1373334386), StringTable.GetString(-1373334397), jw, 1, jw, lWork);
+		int nMin = costEstimator.Estimate(12, StringTable.GetString(-1373334386), StringTable.GetString(-1373334397), jw, 1, jw, lWork);
 		if (jw > nMin)
 			hessenbergSolver.Solve(true, true, jw, 1, jw, ref t, tOffset, ldt, ref sr, kwTop + srShift, ref si, kwTop + siShift, 1, jw, ref v, vOffset, ldv, ref work, workOffset, lWork, ref infqr);
 		else

@@ -158,7 +158,7 @@ internal sealed class ServiceContainer
 			retCode = -5;
 		}
 		if (retCode == 0) {
-			estimate = costEstimator.hhw(1, StringTable.GetString(-1373333897), uBsplineCurvature, degree, -1, -1, -1);
+			estimate = costEstimator.Estimate(1, StringTable.GetString(-1373333897), uBsplineCurvature, degree, -1, -1, -1);
 			// The work size is stored before the size check, so a caller that passes too little
 			// space still learns how much is needed.
 			workSize = System.Math.Max(1, (estimate + 2) * degree);

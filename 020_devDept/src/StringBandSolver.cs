@@ -31,7 +31,7 @@ internal sealed class StringBandSolver
             return;
         }
         // The workspace the blocked form would use, for a size query.
-        work[workOffset] = nw * Math.Min(64, costEstimator.hhw(1, "DORMLQ", side + trans, m, n, k, -1));
+        work[workOffset] = nw * Math.Min(64, costEstimator.Estimate(1, "DORMLQ", side + trans, m, n, k, -1));
         if (lwork == -1)
             return;
         unblocked.Apply(side, trans, m, n, k, ref a, aOffset, lda, tau, tauOffset, ref c, cOffset, ldc, ref work, workOffset, ref info);

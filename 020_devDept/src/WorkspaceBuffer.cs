@@ -32,7 +32,7 @@ internal sealed class WorkspaceBuffer
             prefixHelper.Truncate("DSYTRD", -info);
             return;
         }
-        work[workOffset] = Math.Max(1, n) * costEstimator.hhw(1, "DSYTRD", uplo, n, -1, -1, -1);
+        work[workOffset] = Math.Max(1, n) * costEstimator.Estimate(1, "DSYTRD", uplo, n, -1, -1, -1);
         if (lwork == -1 || n == 0)
             return;
         unblocked.Reduce(uplo, n, ref a, aOffset, lda, ref d, dOffset, ref e, eOffset, ref tau, tauOffset, ref info);
