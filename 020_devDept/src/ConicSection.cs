@@ -161,7 +161,7 @@ internal sealed class ConicSection : CurveEntity
     public override void WriteEntity(TextWriter writer, ref int lineNumber)
     {
         int num = 0;
-        if (pzp != null)
+        if (transformMatrix != null)
         {
             num = ((!ownsEntity) ? OwnedEntities[0].Index : OwnedEntities[1].Index);
         }

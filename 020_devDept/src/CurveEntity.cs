@@ -11,7 +11,7 @@ using System.IO;
 internal abstract class CurveEntity : EntityBase
 {
     /// <summary>The transformation matrix the curve is written with, or null.</summary>
-    internal double[,] pzp;
+    internal double[,] transformMatrix;
 
     /// <summary>True when the curve owns another entity before its matrix (the matrix is then the second one owned).</summary>
     internal bool ownsEntity;
@@ -22,7 +22,7 @@ internal abstract class CurveEntity : EntityBase
     protected CurveEntity(double[,] transform, bool visible, string layer, Color color)
         : base(string.Empty, visible, layer, color)
     {
-        pzp = transform;
+        transformMatrix = transform;
         if (transform != null)
             OwnedEntities.Add(new TransformationEntity(transform, layer));
     }
