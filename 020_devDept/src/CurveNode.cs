@@ -48,6 +48,4 @@ internal sealed class CurveNode : EntryBase
         int second = AssemblyNode.WritePoint(end, writer);
         return Emitter.Line(writer, "TRIMMED_CURVE('',#" + curve + ",(#" + first + "),(#" + second + ")," + (sense ? ".T." : ".F.") + ",.CARTESIAN.)");
     }
-
-    internal int mur(StepGeometryWriter writer) => Write(writer);
 }

@@ -496,7 +496,7 @@ internal sealed partial class ParsedRecord : EntryBase
                 if (curve != null)
                 {
                     // When the scalar element is not a CurveNode, -1 is written as its reference.
-                    scalarId = curve.mur(writer);
+                    scalarId = curve.Write(writer);
                 }
 
                 List<int> list = new List<int>();
