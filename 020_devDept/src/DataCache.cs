@@ -10,7 +10,7 @@ internal sealed class DataCache
     {
     }
 
-    public void nxy(int i0, int n0, double[] z, int zOffset, int pp, int n0In, double dmin, double dmin1, double dmin2, double dn, double dn1, double dn2, ref double tau, ref int ttype, ref double g)
+    public void ChooseShift(int i0, int n0, double[] z, int zOffset, int pp, int n0In, double dmin, double dmin1, double dmin2, double dn, double dn1, double dn2, ref double tau, ref int ttype, ref double g)
     {
         if (dmin <= 0)
         {

@@ -116,7 +116,7 @@ internal sealed class Transformer
 		}
 		bool done = false;
 		if (dmin < 0.0 || safeMin * qmax < Math.Min(z[4 * n0 + pp - 1 + zShift], Math.Min(z[4 * n0 + pp - 9 + zShift], dmin2 + z[4 * n0 - pp + zShift]))) {
-			dataCache.nxy(i0, n0, z, zOffset, pp, n0In, dmin, dmin1, dmin2, dn, dn1, dn2, ref tau, ref ttype, ref shiftState);
+			dataCache.ChooseShift(i0, n0, z, zOffset, pp, n0In, dmin, dmin1, dmin2, dn, dn1, dn2, ref tau, ref ttype, ref shiftState);
 			while (true) {
 				statsHolder.DqdsStep(i0, n0, ref z, zOffset, pp, tau, ref dmin, ref dmin1, ref dmin2, ref dn, ref dn1, ref dn2, ieee);
 				ndiv = ndiv + (n0 - i0 + 2);
