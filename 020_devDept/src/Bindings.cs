@@ -631,7 +631,7 @@ internal sealed class ParameterSetting : EntryBase
 
 	public ParameterSetting(DatumEntry entry, double scale)
 	{
-		target = entry.rlt;
+		target = entry.Target;
 		this.scale = scale;
 	}
 

@@ -11,7 +11,7 @@ internal partial class DatumEntry
     internal new EntryBase Source;
 
     /// <summary>The entry the datum's record refers to.</summary>
-    internal EntryBase rlt;
+    internal EntryBase Target;
 
     /// <summary>The context of the representation the datum was read under.</summary>
     internal EntryBase Context;
@@ -36,7 +36,7 @@ internal partial class DatumEntry
     internal DatumEntry(IndexedEntry entry)
     {
         Source = entry;
-        rlt = entry.Target;
+        Target = entry.Target;
         Id = entry.Id;
         Name = entry.Name;
         Colour = entry.Colour;
