@@ -4,7 +4,7 @@ using System.Globalization;
 internal static class DicomDictionary
 {
     /// <summary>The tag's key as the dump writes it: the group and the element in four hexadecimal digits each, "gggg,eeee".</summary>
-    internal static string agud(uint tag)
+    internal static string TagKey(uint tag)
     {
         return (tag >> 16).ToString("x4", CultureInfo.InvariantCulture) + "," + (tag & 0xFFFF).ToString("x4", CultureInfo.InvariantCulture);
     }

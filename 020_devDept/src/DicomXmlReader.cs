@@ -22,7 +22,7 @@ internal sealed class DicomXmlReader
 	/// </summary>
 	internal static string GetValue(XDocument document, uint tag)
 	{
-		return DicomXmlReader.GetValue(document, DicomDictionary.agud(tag));
+		return DicomXmlReader.GetValue(document, DicomDictionary.TagKey(tag));
 	}
 
 	internal static string GetValue(XDocument document, string tag)
@@ -51,7 +51,7 @@ internal sealed class DicomXmlReader
 
 	internal static bool HasValue(XDocument document, uint tag)
 	{
-		return DicomXmlReader.HasValue(document, DicomDictionary.agud(tag));
+		return DicomXmlReader.HasValue(document, DicomDictionary.TagKey(tag));
 	}
 
 	internal static bool HasValue(XDocument document, string tag)
@@ -72,7 +72,7 @@ internal sealed class DicomXmlReader
 
 	internal static int GetInt(XDocument document, uint tag, int defaultValue)
 	{
-		return DicomXmlReader.GetInt(document, DicomDictionary.agud(tag), defaultValue);
+		return DicomXmlReader.GetInt(document, DicomDictionary.TagKey(tag), defaultValue);
 	}
 
 	internal static int GetInt(XDocument document, string tag, int defaultValue)
@@ -89,7 +89,7 @@ internal sealed class DicomXmlReader
 
 	internal static double GetDouble(XDocument document, uint tag, double defaultValue)
 	{
-		return DicomXmlReader.GetDouble(document, DicomDictionary.agud(tag), defaultValue);
+		return DicomXmlReader.GetDouble(document, DicomDictionary.TagKey(tag), defaultValue);
 	}
 
 	internal static double GetDouble(XDocument document, string tag, double defaultValue)
@@ -104,7 +104,7 @@ internal sealed class DicomXmlReader
 
 	internal static float GetFloat(XDocument document, uint tag, float defaultValue)
 	{
-		return DicomXmlReader.GetFloat(document, DicomDictionary.agud(tag), defaultValue);
+		return DicomXmlReader.GetFloat(document, DicomDictionary.TagKey(tag), defaultValue);
 	}
 
 	internal static float GetFloat(XDocument document, string tag, float defaultValue)
