@@ -12,7 +12,7 @@ internal sealed class Dispatcher2
         this.prefixHelper = prefixHelper;
     }
 
-    public void oab(string direct, string storev, int n, int k, double[] v, int vOffset, int ldv, double[] tau, int tauOffset, ref double[] t, int tOffset, int ldt)
+    public void FormFactor(string direct, string storev, int n, int k, double[] v, int vOffset, int ldv, double[] tau, int tauOffset, ref double[] t, int tOffset, int ldt)
     {
         for (int i = k - 1; i >= 0; i--)
         {

@@ -247,7 +247,7 @@ internal sealed class MatrixBlockDriver
                   int ib = Math.Min(nb, k - i + 1);
                   // Fills workspace, leading dimension 65, which ApplyUpdate below reads, so this
                   // call must come first.
-                  dispatcher.oab(StringTable.GetString(-1373335276), StringTable.GetString(-1373335498), l, ib, a, i + ja * lda + aShift, lda, tau, i + tauShift, ref workspace, 0, 65);
+                  dispatcher.FormFactor(StringTable.GetString(-1373335276), StringTable.GetString(-1373335498), l, ib, a, i + ja * lda + aShift, lda, tau, i + tauShift, ref workspace, 0, 65);
                   // Left updates rows i..m of c; right updates columns i..n.
                   if (left)
                   {
