@@ -6,7 +6,7 @@
 internal sealed partial class DocumentInfoTarget
 {
     /// <summary>Clears the shared info before a file's tree is read, so that no value of the last file stays.</summary>
-    public static void kuz()
+    public static void Clear()
     {
         DocumentInfoTarget info = GetInstance();
         info.serverAddress = null;

@@ -62,7 +62,7 @@ internal sealed class XmlModelLoader
 
 	public void ReadAll()
 	{
-		DocumentInfoTarget.kuz();
+		DocumentInfoTarget.Clear();
 		if (Reader == null)
 			throw new System.InvalidOperationException(StringTable.GetString(-1373631880));
 
