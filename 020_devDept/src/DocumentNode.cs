@@ -35,7 +35,7 @@ internal class DocumentNode : EntityNode
     }
 
     /// <summary>Marks this structure as the root of the file's tree.</summary>
-    public void __n46841849ac9a966cac423643()
+    public void MarkAsFileRoot()
     {
         IsFileRoot = true;
     }
@@ -54,7 +54,7 @@ internal class DocumentNode : EntityNode
     }
 
     /// <summary>Adds a child under a name; a name can hold one child only.</summary>
-    public void __nd3a5759fcb25530c4cf3a40e(string name, EntityNode entity, bool replace)
+    public void AddChild(string name, EntityNode entity, bool replace)
     {
         if (byName.TryGetValue(name, out EntityNode existing))
         {
@@ -67,13 +67,13 @@ internal class DocumentNode : EntityNode
     }
 
     /// <summary>Appends a child.</summary>
-    public void utv(EntityNode entity)
+    public void Append(EntityNode entity)
     {
         Apply(Nodes.Count, entity);
     }
 
     /// <summary>Whether no node holds this one.</summary>
-    public bool utt()
+    public bool HasNoHolder()
     {
         return IsRoot();
     }

@@ -225,7 +225,7 @@ internal sealed class XmlModelLoader
 		switch (xsBunch1Type)
 		{
 			case NodeKind.Document:
-				(xsBunch1 as DocumentNode).__nd3a5759fcb25530c4cf3a40e(currentXmlNode.Name, parentEntity, false);
+				(xsBunch1 as DocumentNode).AddChild(currentXmlNode.Name, parentEntity, false);
 				break;
 
 			case NodeKind.Offset:
@@ -257,7 +257,7 @@ internal sealed class XmlModelLoader
 				break;
 
 			case NodeKind.Collection:
-				(xsBunch1 as StrictValidator).utv(parentEntity);
+				(xsBunch1 as StrictValidator).Append(parentEntity);
 				break;
 
 			default:
@@ -367,7 +367,7 @@ internal sealed class XmlModelLoader
 			xmlElement.Node = result;
 
 			if (currentNodeName == StringTable.GetString(-1373631587))
-				result.__n46841849ac9a966cac423643();
+				result.MarkAsFileRoot();
 
 			// The stack is created lazily here and in the string branch only, so any other element
 			// type arriving first would find no stack.
