@@ -72,12 +72,6 @@ internal class DocumentNode : EntityNode
         Apply(Nodes.Count, entity);
     }
 
-    /// <summary>Whether no node holds this one.</summary>
-    public bool HasNoHolder()
-    {
-        return IsRoot();
-    }
-
     public long GetCount()
     {
         return Nodes.Count;

@@ -56,7 +56,7 @@ internal sealed class OffsetNode2 : EntityNode
     }
 
     /// <summary>
-    /// The same rules as for the parent: one item only, it must pass HasNoHolder, and it must share this
+    /// The same rules as for the parent: one item only, it must pass IsRoot, and it must share this
     /// node's reader.
     /// </summary>
     public void AttachItem(StrictValidator validator)
@@ -65,7 +65,7 @@ internal sealed class OffsetNode2 : EntityNode
         {
             throw new Exception();
         }
-        if (!validator.HasNoHolder())
+        if (!validator.IsRoot())
         {
             throw new Exception();
         }
