@@ -7,7 +7,7 @@ internal sealed class DictionaryObject
 
     public DictionaryObject(EntityRef entityRef)
     {
-        if (entityRef.GetBounds() != NodeKind.Document)
+        if (entityRef.GetKind() != NodeKind.Document)
             throw new InvalidCastException();
         node = (DocumentNode)entityRef.Entity;
     }

@@ -17,7 +17,7 @@ internal class EntityRef
 		Entity = node;
 	}
 
-	public NodeKind GetBounds()
+	public NodeKind GetKind()
 	{
 		return Entity.GetKindChecked();
 	}

@@ -13,7 +13,7 @@ internal sealed class HandleWrapper
     /// </summary>
     public HandleWrapper(EntityRef part)
     {
-        if (part.GetBounds() != NodeKind.Polyline)
+        if (part.GetKind() != NodeKind.Polyline)
             throw new System.Exception();
         var validator = part.Entity as StrictValidator;
         handle = validator;

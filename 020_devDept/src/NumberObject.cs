@@ -7,7 +7,7 @@ internal sealed class NumberObject
 
     public NumberObject(EntityRef entityRef)
     {
-        if (entityRef.GetBounds() != NodeKind.Number)
+        if (entityRef.GetKind() != NodeKind.Number)
             throw new InvalidCastException();
         node = (IntegerNode)entityRef.Entity;
     }

@@ -208,14 +208,14 @@ internal sealed class PageReader {
             // In the Transform branch the values are written into the caller's existing Symbol, so
             // page.Symbol must be non-null there. The Real branch replaces it with a new BoxValues
             // first.
-            if (symbol.Get(StringTable.GetString(-1373630127)).GetBounds() == NodeKind.Transform) {
+            if (symbol.Get(StringTable.GetString(-1373630127)).GetKind() == NodeKind.Transform) {
                 page.Symbol.SetFirst(new TransformObject(symbol.Get(StringTable.GetString(-1373630127))).GetValue());
                 page.Symbol.SetSecond(new TransformObject(symbol.Get(StringTable.GetString(-1373630144))).GetValue());
                 page.Symbol.SetThird(new TransformObject(symbol.Get(StringTable.GetString(-1373630157))).GetValue());
                 page.Symbol.SetFourth(new TransformObject(symbol.Get(StringTable.GetString(-1373630174))).GetValue());
                 page.Symbol.SetFifth(new TransformObject(symbol.Get(StringTable.GetString(-1373630187))).GetValue());
                 page.Symbol.SetSixth(new TransformObject(symbol.Get(StringTable.GetString(-1373630204))).GetValue());
-            } else if (symbol.Get(StringTable.GetString(-1373630127)).GetBounds() == NodeKind.Real) {
+            } else if (symbol.Get(StringTable.GetString(-1373630127)).GetKind() == NodeKind.Real) {
                 page.Symbol = new BoxValues();
                 page.Symbol.SetFirst(new RealObject(symbol.Get(StringTable.GetString(-1373630127))).GetValue());
                 page.Symbol.SetSecond(new RealObject(symbol.Get(StringTable.GetString(-1373630144))).GetValue());
@@ -229,26 +229,26 @@ internal sealed class PageReader {
         if (entry.ContainsKey(StringTable.GetString(-1373629705))) {
             DictionaryObject font = new DictionaryObject(entry.Get(StringTable.GetString(-1373629705)));
             page.Font = new SixValueSet();
-            if (font.Get(StringTable.GetString(-1373629727)).GetBounds() == NodeKind.Transform) {
+            if (font.Get(StringTable.GetString(-1373629727)).GetKind() == NodeKind.Transform) {
                 page.Font.SetFirst(new TransformObject(font.Get(StringTable.GetString(-1373629727))).GetValue());
                 page.Font.SetSecond(new TransformObject(font.Get(StringTable.GetString(-1373629748))).GetValue());
-            } else if (font.Get(StringTable.GetString(-1373629727)).GetBounds() == NodeKind.Real) {
+            } else if (font.Get(StringTable.GetString(-1373629727)).GetKind() == NodeKind.Real) {
                 page.Font.SetFirst(new RealObject(font.Get(StringTable.GetString(-1373629727))).GetValue());
                 page.Font.SetSecond(new RealObject(font.Get(StringTable.GetString(-1373629748))).GetValue());
             }
 
-            if (font.Get(StringTable.GetString(-1373629765)).GetBounds() == NodeKind.Transform) {
+            if (font.Get(StringTable.GetString(-1373629765)).GetKind() == NodeKind.Transform) {
                 page.Font.SetThird(new TransformObject(font.Get(StringTable.GetString(-1373629765))).GetValue());
                 page.Font.SetFourth(new TransformObject(font.Get(StringTable.GetString(-1373629790))).GetValue());
-            } else if (font.Get(StringTable.GetString(-1373629765)).GetBounds() == NodeKind.Real) {
+            } else if (font.Get(StringTable.GetString(-1373629765)).GetKind() == NodeKind.Real) {
                 page.Font.SetThird(new RealObject(font.Get(StringTable.GetString(-1373629765))).GetValue());
                 page.Font.SetFourth(new RealObject(font.Get(StringTable.GetString(-1373629790))).GetValue());
             }
 
-            if (font.Get(StringTable.GetString(-1373629811)).GetBounds() == NodeKind.Transform) {
+            if (font.Get(StringTable.GetString(-1373629811)).GetKind() == NodeKind.Transform) {
                 page.Font.SetFifth(new TransformObject(font.Get(StringTable.GetString(-1373629811))).GetValue());
                 page.Font.SetSixth(new TransformObject(font.Get(StringTable.GetString(-1373629832))).GetValue());
-            } else if (font.Get(StringTable.GetString(-1373629811)).GetBounds() == NodeKind.Real) {
+            } else if (font.Get(StringTable.GetString(-1373629811)).GetKind() == NodeKind.Real) {
                 page.Font.SetFifth(new RealObject(font.Get(StringTable.GetString(-1373629811))).GetValue());
                 page.Font.SetSixth(new RealObject(font.Get(StringTable.GetString(-1373629832))).GetValue());
             }
@@ -316,7 +316,7 @@ internal sealed class PageReader {
 
         if (data.ContainsKey(StringTable.GetString(-1373633001))) {
             EntityRef position = data.Get(StringTable.GetString(-1373633001));
-            switch (position.GetBounds()) {
+            switch (position.GetKind()) {
                 // A plain number gives no range, so the bounds stay at the zeros set above and no
                 // mode is set.
                 case NodeKind.Number:
@@ -355,7 +355,7 @@ internal sealed class PageReader {
             }
         } else if (data.ContainsKey(StringTable.GetString(-1373632716))) {
             EntityRef mean = data.Get(StringTable.GetString(-1373632716));
-            switch (mean.GetBounds()) {
+            switch (mean.GetKind()) {
                 case NodeKind.Number:
                     break;
                 case NodeKind.Transform: {
@@ -399,7 +399,7 @@ internal sealed class PageReader {
 
         if (data.ContainsKey(StringTable.GetString(-1373632735))) {
             EntityRef variance = data.Get(StringTable.GetString(-1373632735));
-            switch (variance.GetBounds()) {
+            switch (variance.GetKind()) {
                 case NodeKind.Number:
                     break;
                 case NodeKind.Transform: {
@@ -461,7 +461,7 @@ internal sealed class PageReader {
         page.Unit.SetDurationLower(0);
         if (data.ContainsKey(StringTable.GetString(-1373632334))) {
             EntityRef duration = data.Get(StringTable.GetString(-1373632334));
-            switch (duration.GetBounds()) {
+            switch (duration.GetKind()) {
                 case NodeKind.Number: {
                         NumberObject number = new NumberObject(duration);
                         // A plain number gives both duration bounds, high and low, and sets the
@@ -514,13 +514,13 @@ internal sealed class PageReader {
             EntityRef second = style.Get(StringTable.GetString(-1373629484));
             // The first key fills Y and the second fills X. The kind of the first value decides
             // how both are read, so both must be of the same kind.
-            if (first.GetBounds() == NodeKind.Transform) {
+            if (first.GetKind() == NodeKind.Transform) {
                 page.Style.SetY(new TransformObject(first).GetValue());
                 page.Style.SetX(new TransformObject(second).GetValue());
-            } else if (first.GetBounds() == NodeKind.Real) {
+            } else if (first.GetKind() == NodeKind.Real) {
                 page.Style.SetY(new RealObject(first).GetValue());
                 page.Style.SetX(new RealObject(second).GetValue());
-            } else if (first.GetBounds() == NodeKind.Number) {
+            } else if (first.GetKind() == NodeKind.Number) {
                 page.Style.SetY(new NumberObject(first).GetInteger());
                 page.Style.SetX(new NumberObject(second).GetInteger());
             }
@@ -529,7 +529,7 @@ internal sealed class PageReader {
 
         if (data.ContainsKey(StringTable.GetString(-1373632673))) {
             EntityRef weight = data.Get(StringTable.GetString(-1373632673));
-            switch (weight.GetBounds()) {
+            switch (weight.GetKind()) {
                 case NodeKind.Number: {
                         NumberObject number = new NumberObject(weight);
                         // A weight range replaces the style values only while Y is still zero,
@@ -593,21 +593,21 @@ internal sealed class PageReader {
             DictionaryObject tolerance = new DictionaryObject(entry.Get(StringTable.GetString(-1373629505)));
             // The kind of the first value decides how all six are read, and the first key goes to
             // SigmaY, not SigmaX.
-            if (tolerance.Get(StringTable.GetString(-1373629523)).GetBounds() == NodeKind.Transform) {
+            if (tolerance.Get(StringTable.GetString(-1373629523)).GetKind() == NodeKind.Transform) {
                 page.Tolerance.SetSigmaY(new TransformObject(tolerance.Get(StringTable.GetString(-1373629523))).GetValue());
                 page.Tolerance.SetSigmaX(new TransformObject(tolerance.Get(StringTable.GetString(-1373629545))).GetValue());
                 page.Tolerance.SetTauXY(new TransformObject(tolerance.Get(StringTable.GetString(-1373629567))).GetValue());
                 page.Tolerance.SetSigmaZ(new TransformObject(tolerance.Get(StringTable.GetString(-1373629591))).GetValue());
                 page.Tolerance.SetTauZX(new TransformObject(tolerance.Get(StringTable.GetString(-1373629615))).GetValue());
                 page.Tolerance.SetTauYZ(new TransformObject(tolerance.Get(StringTable.GetString(-1373629640))).GetValue());
-            } else if (tolerance.Get(StringTable.GetString(-1373629523)).GetBounds() == NodeKind.Real) {
+            } else if (tolerance.Get(StringTable.GetString(-1373629523)).GetKind() == NodeKind.Real) {
                 page.Tolerance.SetSigmaY(new RealObject(tolerance.Get(StringTable.GetString(-1373629523))).GetValue());
                 page.Tolerance.SetSigmaX(new RealObject(tolerance.Get(StringTable.GetString(-1373629545))).GetValue());
                 page.Tolerance.SetTauXY(new RealObject(tolerance.Get(StringTable.GetString(-1373629567))).GetValue());
                 page.Tolerance.SetSigmaZ(new RealObject(tolerance.Get(StringTable.GetString(-1373629591))).GetValue());
                 page.Tolerance.SetTauZX(new RealObject(tolerance.Get(StringTable.GetString(-1373629615))).GetValue());
                 page.Tolerance.SetTauYZ(new RealObject(tolerance.Get(StringTable.GetString(-1373629640))).GetValue());
-            } else if (tolerance.Get(StringTable.GetString(-1373629523)).GetBounds() == NodeKind.Number) {
+            } else if (tolerance.Get(StringTable.GetString(-1373629523)).GetKind() == NodeKind.Number) {
                 page.Tolerance.SetSigmaY(new NumberObject(tolerance.Get(StringTable.GetString(-1373629523))).GetInteger());
                 page.Tolerance.SetSigmaX(new NumberObject(tolerance.Get(StringTable.GetString(-1373629545))).GetInteger());
                 page.Tolerance.SetTauXY(new NumberObject(tolerance.Get(StringTable.GetString(-1373629567))).GetInteger());
@@ -647,12 +647,12 @@ internal sealed class PageReader {
         // passes fresh zeros, so every present key is read.
         if (y == 0 && dictionary.ContainsKey(key)) {
             EntityRef value = dictionary.Get(key);
-            if (value.GetBounds() == NodeKind.Number) {
+            if (value.GetKind() == NodeKind.Number) {
                 NumberObject number = new NumberObject(value);
                 // Both halves are cut to 16 bits, so each coordinate stays within 0..65535.
                 x = (ushort)number.GetLow();
                 y = (ushort)number.GetHigh();
-            } else if (value.GetBounds() == NodeKind.Transform) {
+            } else if (value.GetKind() == NodeKind.Transform) {
                 TransformObject transform = new TransformObject(value);
                 double scale = transform.GetScale();
                 double offset = transform.GetOffset();
@@ -663,7 +663,7 @@ internal sealed class PageReader {
                 // offset 1 the result is 2233.
                 x = (ushort)lower * scale + offset;
                 y = (ushort)upper * scale + offset;
-            } else if (value.GetBounds() == NodeKind.Real) {
+            } else if (value.GetKind() == NodeKind.Real) {
                 RealObject real = new RealObject(value);
                 // The real bounds are also cut to 16 bits, and the fraction is dropped.
                 x = (ushort)real.GetLower();
@@ -691,7 +691,7 @@ internal sealed class PageReader {
             string name = data.Get(i).GetName();
             // Only value kinds that use a transform ask the stream to map raw values. Byte-wide
             // and integer streams always pass false.
-            bool transformed = data.Get(i).GetBounds() == NodeKind.Transform;
+            bool transformed = data.Get(i).GetKind() == NodeKind.Transform;
 
             // The last argument is the element width in bytes. Here coordinates and statistics are
             // 4 bytes, durations and weights 8, codes, indices and groups 2, and flag-like keys 1.
@@ -766,7 +766,7 @@ internal sealed class PageReader {
         List<ChunkStream> chunks = new List<ChunkStream>();
         for (int i = 0; i < count; i++) {
             string name = data.Get(i).GetName();
-            bool transformed = data.Get(i).GetBounds() == NodeKind.Transform;
+            bool transformed = data.Get(i).GetKind() == NodeKind.Transform;
 
             if (name == StringTable.GetString(-1373633001) && data.ContainsKey(StringTable.GetString(-1373633001)) && arrays.Xs != null) {
                 chunks.Add(new ChunkStream(this.reader, StringTable.GetString(-1373633001), arrays.Xs, level, true, transformed, 8));

@@ -7,7 +7,7 @@ internal sealed class PdfTextString
 
     public PdfTextString(EntityRef entityRef)
     {
-        if (entityRef.GetBounds() != NodeKind.String)
+        if (entityRef.GetKind() != NodeKind.String)
             throw new InvalidCastException();
         node = (StringNode)entityRef.Entity;
     }

@@ -7,7 +7,7 @@ internal sealed class RealObject
 
     public RealObject(EntityRef entityRef)
     {
-        if (entityRef.GetBounds() != NodeKind.Real)
+        if (entityRef.GetKind() != NodeKind.Real)
             throw new InvalidCastException();
         node = (RealNode)entityRef.Entity;
     }

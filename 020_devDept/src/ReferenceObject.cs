@@ -10,7 +10,7 @@ internal sealed class ReferenceObject
       /// </summary>
       public ReferenceObject(EntityRef entityRef)
       {
-          if (entityRef.GetBounds() == NodeKind.Reference)
+          if (entityRef.GetKind() == NodeKind.Reference)
           {
               OffsetNode2 node = entityRef.Entity as OffsetNode2;
               Handle = node;

@@ -12,7 +12,7 @@ internal sealed class StreamWrapper
   /// </summary>
   public StreamWrapper(EntityRef other)
   {
-    if (other.GetBounds() != NodeKind.ByteStream)
+    if (other.GetKind() != NodeKind.ByteStream)
       throw new Exception();
     ByteStream olg = other.Entity as ByteStream;
     this.stream = olg;

@@ -10,7 +10,7 @@ internal sealed class TransformObject
 
     public TransformObject(EntityRef entityRef)
     {
-        if (entityRef.GetBounds() != NodeKind.Transform)
+        if (entityRef.GetKind() != NodeKind.Transform)
             throw new InvalidCastException();
         node = (RangeNode)entityRef.Entity;
     }
