@@ -14,13 +14,6 @@ internal abstract class ProfileBase : CollisionTester
     private readonly List<double> heights = new List<double>();
     private readonly List<double> offsets = new List<double>();
 
-    /// <summary>The tool's length (the same value as Radius).</summary>
-    protected double pcb
-    {
-        get => Radius;
-        set => Radius = value;
-    }
-
     /// <summary>Adds the profile for radii up to <paramref name="radius"/> and heights up to <paramref name="height"/>, its tip <paramref name="zOffset"/> above the tool's.</summary>
     protected void AddProfile(CollisionTester profile, double radius, double height, double zOffset)
     {

@@ -30,6 +30,6 @@ internal sealed class ProfileBuilder : ProfileBase
         AddProfile(dummyHyper, minorRadius, y, hNeg);
         AddProfile(dummyEllipse, minorRadius, y + 20, yP);
 
-        pcb = 30;
+        Radius = 30;
     }
 }
