@@ -19,9 +19,9 @@ internal sealed class LeadMotionGenerator : MillingCutter
     internal bool TryGenerateMotions(Geometry3D geometry, Setup setup, Machining3D machining, double depth, out Toolpath.Motion[] motions)
     {
         motions = null;
-        Toolpath.Motion motion = fog[0];
+        Toolpath.Motion motion = PlacedMotions[0];
         // A deep copy keeps the transform and the regeneration from changing the stored motions.
-        var value = new Toolpath((ICollection<Toolpath.Motion>)Utility.DeepCopy(fog), 0);
+        var value = new Toolpath((ICollection<Toolpath.Motion>)Utility.DeepCopy(PlacedMotions), 0);
         value.TransformBy(setup.Transformation);
         value.Regen(machining.Tolerance);
         var project3D = new Project3D(setup, machining.Tool, geometry, value.allVertices, 0.0, depth - machining.AxialStockToLeave)

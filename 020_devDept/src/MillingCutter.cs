@@ -14,7 +14,7 @@ using Toolpath = devDept.Eyeshot.Entities.Toolpath;
 internal abstract class MillingCutter
 {
     /// <summary>The lead's motions placed on the pass.</summary>
-    internal readonly Toolpath.Motion[] fog;
+    internal readonly Toolpath.Motion[] PlacedMotions;
 
     /// <summary>The height the lead is placed at.</summary>
     internal readonly double Height;
@@ -33,7 +33,7 @@ internal abstract class MillingCutter
         Vector3D axisY = direction == cutDirectionType.Conventional ? new Vector3D(-left.X, -left.Y, 0) : left;
         var placement = new Transformation(new Point3D(points[index].X, points[index].Y, height), axisX, axisY, Vector3D.AxisZ);
 
-        fog = lead.Motions.Select(motion =>
+        PlacedMotions = lead.Motions.Select(motion =>
         {
             var placed = (Toolpath.Motion)motion.Clone();
             placed.TransformBy(placement);

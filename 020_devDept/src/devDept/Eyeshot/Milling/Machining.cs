@@ -212,7 +212,7 @@ namespace devDept.Eyeshot.Milling
                     bool ramp = useRamp && p == 0 && Ramp != null && Ramp.Angle > 0 && IsClosedExactly(points);
                     // otherwise a pass is entered and left along the leads, placed at its ends
                     MachiningPass pass = reverse ? new ClosedPathPass(points) : level[p];
-                    Toolpath.Motion[] leadIn = !ramp && LeadIn != null && points.Length > 1 ? new LeadMotionGenerator(LeadIn, pass, 0, true, tolerance, start.Z, CutDirectionMode).fog : new Toolpath.Motion[0];
+                    Toolpath.Motion[] leadIn = !ramp && LeadIn != null && points.Length > 1 ? new LeadMotionGenerator(LeadIn, pass, 0, true, tolerance, start.Z, CutDirectionMode).PlacedMotions : new Toolpath.Motion[0];
                     Point3D entry = leadIn.Length > 0 ? leadIn[0].GetPoints()[0] : start;
                     var above = new Point3D(entry.X, entry.Y, RetractHeight);
                     motions.Add(new Toolpath.LinearMotion(last == null ? new[] { new Point3D(entry.X, entry.Y, ClearanceHeight), above } : new[] { new Point3D(last.X, last.Y, RetractHeight), above }, motionType.G00));
@@ -228,7 +228,7 @@ namespace devDept.Eyeshot.Milling
                     last = points[points.Length - 1];
                     if (!ramp && LeadOut != null && points.Length > 1)
                     {
-                        Toolpath.Motion[] leadOut = new LeadMotionGenerator(LeadOut, pass, points.Length - 1, false, tolerance, last.Z, CutDirectionMode).fog;
+                        Toolpath.Motion[] leadOut = new LeadMotionGenerator(LeadOut, pass, points.Length - 1, false, tolerance, last.Z, CutDirectionMode).PlacedMotions;
                         motions.AddRange(leadOut);
                         if (leadOut.Length > 0)
                         {
