@@ -125,12 +125,12 @@ internal sealed class LinkedReference : EntryBase
 			id1 = (Target as IndexExpression).Write(writer);
 		}
 		int id2 = Owner.Write(writer);
-		string eja = string.Empty;
-		int ckb = writer.WriteEntityLine(StringTable.GetString(-1373319334), ref eja);
+		string line = string.Empty;
+		int entityId = writer.WriteEntityLine(StringTable.GetString(-1373319334), ref line);
 		string gs3 = string.Format(StringTable.GetString(-1373323417), id1, id2);
-		eja += gs3;
-		writer.GetWriter().WriteLine(eja);
-		return ckb;
+		line += gs3;
+		writer.GetWriter().WriteLine(line);
+		return entityId;
 	}
 
 	/// <summary>

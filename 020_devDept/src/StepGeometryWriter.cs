@@ -681,17 +681,17 @@ internal sealed class StepGeometryWriter : EntityReaderBase
         List<int> pointIds = new List<int>();
         foreach (ExportedBlockInstance instance in soil.Instances)
         {
-          string mfh = string.Empty;
+          string instanceName = string.Empty;
           double[] xyz1 = new double[3];
           double[] xyz2 = new double[3];
           double[] xyz3 = new double[3];
           double[] xyz4 = new double[3];
           double[] xyz5 = new double[3];
           double[] xyz6 = new double[3];
-          // mfh is overwritten by instance.Name right after the call, so the name filled in by
+          // instanceName is overwritten by instance.Name right after the call, so the name filled in by
           // GetPlacements is not used.
-          instance.GetPlacements(ref mfh, ref xyz1, ref xyz2, ref xyz3, ref xyz4, ref xyz5, ref xyz6);
-          mfh = instance.Name;
+          instance.GetPlacements(ref instanceName, ref xyz1, ref xyz2, ref xyz3, ref xyz4, ref xyz5, ref xyz6);
+          instanceName = instance.Name;
           // The first triple is the placement that goes into this assembly's representation. The
           // second triple is the target of the transformation.
           int num7 = this.WriteAxisPlacement(xyz1, xyz2, xyz3);
@@ -701,9 +701,9 @@ internal sealed class StepGeometryWriter : EntityReaderBase
           bool flag = false;
           foreach (string str2 in this.soilsInModel)
           {
-            if (mfh == str2)
+            if (instanceName == str2)
             {
-              string str3 = soil.GetName() + StringTable.GetString(-1373316057) + mfh + StringTable.GetString(-1373316057) + num9.ToString();
+              string str3 = soil.GetName() + StringTable.GetString(-1373316057) + instanceName + StringTable.GetString(-1373316057) + num9.ToString();
               // Keys are transformation ids. The value encodes parent, child and id, so the third
               // pass can find the matching transformation by rebuilding the same string.
               this.entLinearSolids.Add((object) num9, (object) str3);
@@ -715,11 +715,11 @@ internal sealed class StepGeometryWriter : EntityReaderBase
           {
             // This cast throws if the instance names a volume that was never stored in entSoil,
             // for example one whose content was all empty.
-            int curvePointId = (int) this.entSoil[(object) mfh];
+            int curvePointId = (int) this.entSoil[(object) instanceName];
             this.placements.Add((object) num9, (object) curvePointId);
             // A placed volume gets its shell definition only the first time it is seen. Later
             // instances reuse the same placement entry.
-            if (this.tempSoil_Add(mfh))
+            if (this.tempSoil_Add(instanceName))
             {
               List<int> edgeIDs = (List<int>) this.entExtrusions[(object) curvePointId];
               this.WriteShellDefinition(curvePointId, num8, edgeIDs, instance.LinearUnits, instance.AngularUnits);
@@ -747,11 +747,11 @@ internal sealed class StepGeometryWriter : EntityReaderBase
             this.AddReport(solid, mixedShape);
             for (int index = 0; index < soil.Instances.Count; ++index)
             {
-              string mfh = soil.Instances[index].Name;
+              string instanceName = soil.Instances[index].Name;
               bool flag = false;
               foreach (string str in this.soilsInModel)
               {
-                if (str == mfh)
+                if (str == instanceName)
                 {
                   flag = true;
                   break;
@@ -759,7 +759,7 @@ internal sealed class StepGeometryWriter : EntityReaderBase
               }
               if (!flag)
               {
-                int matShellID = (int) this.entSoil[(object) mfh];
+                int matShellID = (int) this.entSoil[(object) instanceName];
                 // FindPlacement returns the first placement pointing at this shell, and the entry
                 // is removed right after. Repeated instances of one shell therefore consume
                 // placements in table order, and -1 is passed on once none remain.
@@ -783,10 +783,10 @@ internal sealed class StepGeometryWriter : EntityReaderBase
       {
         for (int index3 = 0; index3 < soilEntry.Instances.Count; ++index3)
         {
-          string mfh = soilEntry.Instances[index3].Name;
+          string instanceName = soilEntry.Instances[index3].Name;
           foreach (string str in this.soilsInModel)
           {
-            if (str == mfh)
+            if (str == instanceName)
             {
               int mixedShellA = -1;
               // The first matching transformation is consumed. When several instances link the

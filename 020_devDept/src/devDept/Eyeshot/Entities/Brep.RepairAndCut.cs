@@ -864,11 +864,11 @@ namespace devDept.Eyeshot.Entities
 
 			Brep bk = (Brep)Clone();
 			CopyParametricSurfaces(bk);
-			booleanFailureType fs = bk.CutBy(G, out Brep[] efh);
+			booleanFailureType fs = bk.CutBy(G, out Brep[] pieces);
 			if (fs == booleanFailureType.Success)
 			{
 				List<Brep> list = new List<Brep>() { bk };
-				list.AddRange(efh);
+				list.AddRange(pieces);
 
 				left = list.ToArray();
 				foreach (Brep aa in left)
@@ -919,18 +919,18 @@ namespace devDept.Eyeshot.Entities
 			bk = this;
 			// This cuts the brep in place: this brep keeps one piece and any further pieces go to
 			// leftOvers.
-			booleanFailureType gsk = bk.IntersectWithSurface(plane, null, out leftOvers, IsClosed, capColor);
+			booleanFailureType cutResult = bk.IntersectWithSurface(plane, null, out leftOvers, IsClosed, capColor);
 
 			ResetTopologyFlags(bk.Vertices, bk.Edges, bk.Faces, bk.Inners, false);
 
-			if (gsk == booleanFailureType.Success)
+			if (cutResult == booleanFailureType.Success)
 			{
 				foreach (Brep w in leftOvers)
 					w.CopyAttributes(this);
 				RegenMode = regenType.RegenAndCompile;
 			}
 
-			return gsk;
+			return cutResult;
 		}
 
 		///<inheritdoc cref="CutBy(Plane, bool, Color?)"/>

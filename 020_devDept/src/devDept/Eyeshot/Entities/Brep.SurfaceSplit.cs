@@ -873,8 +873,8 @@ namespace devDept.Eyeshot.Entities
                             tiTempCurveB.Edge = commCurveTemp;
                         }
 
-                        ICurve ggg = trimCurveTemp != null ? trimCurveTemp.Edge : commCurveTemp;
-                        curveISSP = intersector.IntersectCurveWithTrimmedSurface(ggg, surfaceA, planarSurfCandidate, distanceTolerance, trimCurveTemp, am, surfB_AnalyticSurf, surfA_AnalyticSurf, translation);
+                        ICurve edgeCurve = trimCurveTemp != null ? trimCurveTemp.Edge : commCurveTemp;
+                        curveISSP = intersector.IntersectCurveWithTrimmedSurface(edgeCurve, surfaceA, planarSurfCandidate, distanceTolerance, trimCurveTemp, am, surfB_AnalyticSurf, surfA_AnalyticSurf, translation);
 
                         if (checkContained | parentHasContainedEdges)
                         {
