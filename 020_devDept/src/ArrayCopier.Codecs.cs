@@ -39,7 +39,7 @@ internal static partial class ArrayCopier
     /// The bytes of an LZMA stream unpacked: five bytes of coder properties, the unpacked length
     /// (eight bytes, -1 when unknown), then the data.
     /// </summary>
-    internal static byte[] mag(byte[] packed)
+    internal static byte[] InflateLzma(byte[] packed)
     {
         byte[] properties = new byte[5];
         Array.Copy(packed, properties, 5);

@@ -5,7 +5,7 @@
 internal static partial class ArrayCopier
 {
     /// <summary>A copy of the array (null stays null).</summary>
-    internal static T[] mae<T>(T[] source)
+    internal static T[] CopyArray<T>(T[] source)
     {
         return source == null ? null : (T[])source.Clone();
     }

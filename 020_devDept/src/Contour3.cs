@@ -1150,7 +1150,7 @@ internal sealed class FileHeader2
 
 	public FileHeader2 CopyHeader()
 	{
-		return new FileHeader2(_version, _position, ArrayCopier.mae(_values));
+		return new FileHeader2(_version, _position, ArrayCopier.CopyArray(_values));
 	}
 
 	public static FileHeader2 Read(BitReader reader)

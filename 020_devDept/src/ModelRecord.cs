@@ -45,12 +45,12 @@ internal sealed class ModelRecord : ModelComponent
             source.Copy(),
             flags,
             label,
-            ArrayCopier.mae(rows),
+            ArrayCopier.CopyArray(rows),
             scale,
-            ArrayCopier.mae(primaryIndices),
-            ArrayCopier.mae(secondaryIndices),
-            ArrayCopier.mae(tertiaryIndices),
-            ArrayCopier.mae(extraRows)
+            ArrayCopier.CopyArray(primaryIndices),
+            ArrayCopier.CopyArray(secondaryIndices),
+            ArrayCopier.CopyArray(tertiaryIndices),
+            ArrayCopier.CopyArray(extraRows)
         );
         b.SetComponents(GetComponentList());
         b.SetAttributes(GetAttributeDictionary());

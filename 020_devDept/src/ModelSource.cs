@@ -30,7 +30,7 @@ internal sealed class ModelSource
 
 	public ModelSource Copy()
 	{
-		return new ModelSource(header.CopyHeader(), ArrayCopier.mae(dimensions));
+		return new ModelSource(header.CopyHeader(), ArrayCopier.CopyArray(dimensions));
 	}
 
 	public static ModelSource Read(BitReader reader)

@@ -61,7 +61,7 @@ internal sealed class RecordHeader
 			return new RecordHeader(source.ReadInt32(), TerminatorRecord.Read(reader), source.ReadByte(), source);
 		byte[] packed = new byte[packedLength];
 		source.ReadBytes(packed, 0, packed.Length);
-		byte[] unpacked = firstKind ? ArrayCopier.InflateZlib(packed) : ArrayCopier.mag(packed);
+		byte[] unpacked = firstKind ? ArrayCopier.InflateZlib(packed) : ArrayCopier.InflateLzma(packed);
 		ValueReader expanded = ValueReader.Create(unpacked.Length, source.Mode);
 		expanded.Write(unpacked, 0, unpacked.Length);
 		expanded.Flip();
