@@ -8,7 +8,4 @@ internal struct ColorValue
 
     /// <summary>The four components, red first.</summary>
     public float[] ToArray() => new[] { Red, Green, Blue, Alpha };
-
-    /// <summary>The four components as floats, red first (the same as ToArray).</summary>
-    public float[] ToFloatArray() => ToArray();
 }

@@ -224,7 +224,7 @@ internal sealed class ObjectShaderParameters : ShaderParameters, IDataPerObject
 
     float[] IDataPerObject.Color
     {
-        get => colorSource.ToFloatArray();
+        get => colorSource.ToArray();
     }
 
     bool IDataPerObject.Clippable

@@ -63,8 +63,6 @@ internal sealed partial class HostController
         closed = false;
     }
 
-    internal void endSelectVisibilityByPolygon() => EndPolygonSelection();
-
     /// <summary>
     /// Selects the entities the polygon picks (<see cref="GetItemsInsidePolygon"/>): each is selected and reported added;
     /// with <paramref name="invert"/> one already selected is deselected and reported removed. <paramref name="indices"/>

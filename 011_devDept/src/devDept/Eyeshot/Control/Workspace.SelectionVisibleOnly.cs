@@ -340,7 +340,7 @@ namespace devDept.Eyeshot.Control
 
 			// The three polygon methods differ only by the action type passed.
 			HostController.processVisibilityPolygon(this, selectionPolygon, invert, eventArgs, true, false, false, out zBuffer, actionType.SelectByPolygon);
-			HostController.endSelectVisibilityByPolygon();
+			HostController.EndPolygonSelection();
 		}
 
 		/// <summary>
@@ -353,7 +353,7 @@ namespace devDept.Eyeshot.Control
 		{
 			int[] zBuffer;
 			HostController.processVisibilityPolygon(this, selectionPolygon, invert, eventArgs, true, false, false, out zBuffer, actionType.SelectByPolygonEnclosed);
-			HostController.endSelectVisibilityByPolygon();
+			HostController.EndPolygonSelection();
 		}
 
 		/// <summary>
@@ -366,7 +366,7 @@ namespace devDept.Eyeshot.Control
 		{
 			int[] zBuffer;
 			HostController.processVisibilityPolygon(this, selectionPolygon, invert, eventArgs, true, false, false, out zBuffer, actionType.SelectVisibleByPolygon);
-			HostController.endSelectVisibilityByPolygon();
+			HostController.EndPolygonSelection();
 		}
 
 		private Rectangle GetSelectionRectangle(Viewport activeViewport, Point originalStartPoint, Size selectionBoxSize, bool fixedSelectionRectangle)
