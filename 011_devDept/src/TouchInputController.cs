@@ -220,7 +220,7 @@ internal sealed class TouchInputController
                     touchHandler = Factory.CreateHandler<TouchHandler>(parent.HandleViewport);
                     touchHandler.ParentWF = parent;
                 }
-                parent.AttachMTEvents();
+                parent.SubscribeMultiTouchEvents();
                 manipulationProcessor.ManipulationDelta += HandleManipulationDelta;
                 manipulationProcessor.PivotRadius = 2f;
             }
@@ -396,7 +396,7 @@ internal sealed class TouchInputController
             if (moving)
             {
                 // Set the Screen buffer because in the OnPaint method could be necessary to recalculate the Z buffer coordinates or other
-                parent.BeginViewportLayout(parent.ActiveViewport);
+                parent.RaiseCameraMoveBegin(parent.ActiveViewport);
                 isProgramTouch = true;
             }
         }
@@ -492,7 +492,7 @@ internal sealed class TouchInputController
             {
                 parent.Moving = false;
                 // Reset the Screen buffer to the default value
-                parent.EndViewportLayout(parent.ActiveViewport);
+                parent.EndCameraMove(parent.ActiveViewport);
                 isProgramTouch = false;
             }
         }
@@ -538,13 +538,13 @@ internal sealed class TouchInputController
                 if (parent.MultiTouch.Rotate && viewport.Rotate.Enabled && moveDataSecond.Position2 != moveDataSecond.Position1)
                 {
                     if (viewport.Rotate.RotationMode == rotationType.Rotate2D)
-                        parent.DoRotateZoom(-moveDataSecond.Position1.X + moveDataSecond.Position2.X, -moveDataSecond.Position1.Y + moveDataSecond.Position2.Y, false);
+                        parent.RotateCamera(-moveDataSecond.Position1.X + moveDataSecond.Position2.X, -moveDataSecond.Position1.Y + moveDataSecond.Position2.Y, false);
                     else
                     {
                         // A vertical drag rotates about the camera's right axis and a horizontal
                         // drag rotates about its up axis.
-                        parent.DoRotateZoom(rightVector, moveDataSecond.Position1.Y - moveDataSecond.Position2.Y, false, false);
-                        parent.DoRotateZoom(upVector, moveDataSecond.Position1.X - moveDataSecond.Position2.X, false, false);
+                        parent.RotateCamera(rightVector, moveDataSecond.Position1.Y - moveDataSecond.Position2.Y, false, false);
+                        parent.RotateCamera(upVector, moveDataSecond.Position1.X - moveDataSecond.Position2.X, false, false);
                     }
 
                     redraw = true;
@@ -563,12 +563,12 @@ internal sealed class TouchInputController
 
                     if (parent.MultiTouch.Rotate && viewport.Rotate.Enabled && viewport.Rotate.RotationMode != rotationType.Rotate2D)
                     {
-                        // DoRotateZoom doesn't use angleDelta parameter for Rotate2D mode
+                        // RotateCamera doesn't use angleDelta parameter for Rotate2D mode
                         var oldRotationCenterType = viewport.Rotate.RotationCenter;
                         // The twist rotates about the drawing centre for this call only, and the
                         // user's rotation centre is restored afterwards.
                         viewport.Rotate.RotationCenter = rotationCenterType.DrawingCenter;
-                        parent.DoRotateZoom(direction, -angle, false, false);
+                        parent.RotateCamera(direction, -angle, false, false);
                         viewport.Rotate.RotationCenter = oldRotationCenterType;
 
                         redraw = true;
@@ -640,7 +640,7 @@ internal sealed class TouchInputController
     /// </summary>
     internal void ReleaseTouchResources()
     {
-        parent.DetachMTEvents();
+        parent.UnsubscribeMultiTouchEvents();
         if (manipulationProcessor != null)
         {
             manipulationProcessor.Dispose();

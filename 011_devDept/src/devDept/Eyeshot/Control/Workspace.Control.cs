@@ -50,11 +50,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The camera's move on a viewport ends.</summary>
         internal void HandleMoveEnd(int viewportIndex) => EndCameraMove(Viewports[viewportIndex]);
 
-        /// <summary>The error state set from a flag, or entered with a message.</summary>
-        internal void UpdateErrorState(bool error) => SetErrorState(error);
-
-        internal void UpdateErrorState(string message) => ReportError(message);
-
         /// <summary>The background work, as the obsolete StartWork and the list overloads ask for it.</summary>
         internal Task DoWorkAsyncInternal(Progress<WorkUnit.ProgressChangedEventArgs> progress, IReadOnlyList<WorkUnit> workUnits) => DoWorkAsync(workUnits, progress);
 
@@ -105,11 +100,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The color around the viewports: the host window's background.</summary>
         internal System.Drawing.Color GetBackgroundColor() => System.Drawing.SystemColors.Control;
 
-        /// <summary>The camera's rotation by a mouse (or finger) move and about an axis.</summary>
-        internal void DoRotateZoom(int dx, int dy, bool animate) => RotateCamera(dx, dy, animate);
-
-        internal void DoRotateZoom(Vector3D axis, double angle, bool isRelative, bool animate) => RotateCamera(axis, angle, isRelative, animate);
-
         #region Touch and 3-D mouse
 
         /// <summary>True when the workspace is a WPF element (its touches come as WPF events and through its window).</summary>
@@ -129,10 +119,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The action a finger starts on a viewport: the rotation, when touch may rotate.</summary>
         internal actionType MultiTouchActionMode => MultiTouch.Rotate ? actionType.Rotate : actionType.None;
 
-        internal void AttachMTEvents() => SubscribeMultiTouchEvents();
-
-        internal void DetachMTEvents() => UnsubscribeMultiTouchEvents();
-
         /// <summary>Makes the viewport under a point (in the control's pixels) the active one; its index, or -1 when none is there.</summary>
         internal int GetViewportAtPoint(System.Drawing.Point location)
         {
@@ -148,11 +134,6 @@ namespace devDept.Eyeshot.Control
             }
             return -1;
         }
-
-        /// <summary>A touch gesture starts and ends moving the camera.</summary>
-        internal void BeginViewportLayout(Viewport viewport) => RaiseCameraMoveBegin(viewport);
-
-        internal void EndViewportLayout(Viewport viewport) => EndCameraMove(viewport);
 
         /// <summary>A long press is a click of the right button.</summary>
         internal void RaiseMouseClickEvent(object sender, MouseEventArgs e) => RaiseMultiTouchClick(e);
@@ -242,9 +223,6 @@ namespace devDept.Eyeshot.Control
             SelectionBoxColors = new SelectionBoxColorsSettings();
             MagnifierOptions = new MagnifyingGlassSettings();
         }
-
-        /// <summary>Every viewport shows the workspace's settings again.</summary>
-        internal void RefreshAllViewports() => RefreshWorkspace();
 
         /// <summary>The host's anti-aliasing switch follows the workspace's (the host's; nothing here).</summary>
         internal virtual void OnSyncAntiAliasingControl() { }

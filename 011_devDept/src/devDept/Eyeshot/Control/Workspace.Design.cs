@@ -871,7 +871,7 @@ namespace devDept.Eyeshot.Control
 					return;
 
 				if (!ReferenceEquals(RenderContext, null))
-					RefreshAllViewports();
+					RefreshWorkspace();
 
 				// Align the viewports to reflect the new orientation.
 				if ((IsDesignMode() && orientationChanged))

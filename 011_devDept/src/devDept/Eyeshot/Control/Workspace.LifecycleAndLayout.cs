@@ -425,7 +425,7 @@ namespace devDept.Eyeshot.Control
                 ViewportCollection[i].ClearContents();
             }
 
-            UpdateErrorState(false);
+            SetErrorState(false);
         }
 
         private void ClearBlocks()
@@ -585,7 +585,7 @@ namespace devDept.Eyeshot.Control
                     {
                         string message = ResourceDecoder.Lookup(665459869);
                         Diagnostic.Logger.Instance.Error(InstanceId, message, null, Array.Empty<object>());
-                        UpdateErrorState(message);
+                        ReportError(message);
                     }
                     else
                     {

@@ -749,11 +749,11 @@ namespace devDept.Eyeshot.Control
             {
                 if (aroundY)
                 {
-                    DoRotateZoom(0, (int)(-angle), false);
+                    RotateCamera(0, (int)(-angle), false);
                 }
                 else
                 {
-                    DoRotateZoom((int)(-angle), 0, false);
+                    RotateCamera((int)(-angle), 0, false);
                 }
             }
             else
