@@ -615,7 +615,7 @@ internal sealed class TouchInputController
     }
     public void HandleLongPress(object sender, System.Windows.Forms.MouseEventArgs e)
     {
-        parent.MouseClickHandler();
+        parent.Focus();
         // Highlights a 30×30 pixel box around the last primary point. The action mode is switched
         // only for that call and then restored.
         if (moveDataSecond.Position2.IsEmpty == false)

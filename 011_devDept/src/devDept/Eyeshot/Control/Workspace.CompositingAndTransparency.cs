@@ -365,7 +365,7 @@ namespace devDept.Eyeshot.Control
 					ProgDrawCompositingBase.progDrawFrameBuffer.blend0, 
 					ProgDrawCompositingBase.progDrawFrameBuffer.blend1);
 
-				((Viewport)a.Viewport).EnqueueCalibrationIfNeeded(hasTransparency(), true);
+				((Viewport)a.Viewport).EnqueueCalibrationIfNeeded(HasSemiTransparentViewport(), true);
 			}
 
 			if (!RenderContext.IsDirect3D)
@@ -402,7 +402,7 @@ namespace devDept.Eyeshot.Control
 
 		private void DrawEntitiesWithDisplayMode(DrawSceneParams a, DisplayModeSettings ds, bool useSilhouette, DrawPassOptions what, GfxAttributesWire attributesForEmptyEntityData)	// move attribute high
 		{
-			SetupCamera(a, ds, useSilhouette);
+			SetupRenderingPipeline(a, ds, useSilhouette);
 
 			DrawParams dp = new DrawParams(
 				a.Viewport,
@@ -473,7 +473,7 @@ namespace devDept.Eyeshot.Control
 
 		private bool HasActiveBlockReferences()
 		{
-			return GetCurrentSelectedBlockReferences().Count > 0;
+			return GetCurrentBlockRefs().Count > 0;
 		}
 
 
@@ -778,7 +778,7 @@ namespace devDept.Eyeshot.Control
 			// The anti-aliasing rasterizer states are used only with hardware acceleration or with
 			// no backface colour method.
 			bool canSupportCoverage = ControlData.isHardwareAccelerated || backfaceSettings.ColorMethod == backfaceColorMethodType.None;
-			bool shouldDrawOnlyFaceCloserToCamera = shouldDrawOnlyFaceCloserToCameraWithTransparency(GetDisplayModeSettings(a.DrawParams.Viewport.DisplayMode));
+			bool shouldDrawOnlyFaceCloserToCamera = ShowEdgesBackFaceCulling(GetDisplayModeSettings(a.DrawParams.Viewport.DisplayMode));
 			RenderContext.SetState(shouldDrawOnlyFaceCloserToCamera ? (canSupportCoverage ? rasterizerStateType.BackFaceCulling_LeftHandedFrontFaces_PreserveAntiAliasingLines : rasterizerStateType.BackFaceCulling_LeftHandedFrontFaces_PolygonFill)
 				: (canSupportCoverage ? rasterizerStateType.BackFaceCulling_LeftHandedBackFaces_PreserveAntiAliasingLines : rasterizerStateType.BackFaceCulling_LeftHandedBackFaces_PolygonFill));
 
@@ -790,7 +790,7 @@ namespace devDept.Eyeshot.Control
 				oldEntList = a.entList;
 
 				// Draw single parentSceneBlock in order to keep order //
-				a.entList = new Entity[] { GetCurrentSelectedBlockReferences().Peek().ParentSceneBlockReference };
+				a.entList = new Entity[] { GetCurrentBlockRefs().Peek().ParentSceneBlockReference };
 			}
 
 			RenderContext.UpdateConstantBufferPerFrame(null);

@@ -23,22 +23,6 @@ namespace devDept.Eyeshot.Control
         internal void processVisibilityWireframeDrawList(ComputeEntitiesVisibilityParams data, bool preserveInvisibles, BlockKeyedCollection blocks, bool extendFrustumXY, bool extendFrustumZ)
             => ComputeFrustumAndVisibility(data, preserveInvisibles, blocks, extendFrustumXY, extendFrustumZ);
 
-        internal void processVisibilityWireframeVertexAccess(ComputeEntitiesVisibilityParams data, FrustumParams frustum) => ComputeEntitiesVisibility(data, frustum);
-
-        /// <summary>The rendering pipeline set for a display mode (culling, shader, per-frame data).</summary>
-        internal void SetupCamera(DrawSceneParams data, DisplayModeSettings displayMode, bool gpuCullingOn) => SetupRenderingPipeline(data, displayMode, gpuCullingOn);
-
-        internal bool shouldDrawOnlyFaceCloserToCameraWithTransparency(DisplayModeSettings displayMode) => ShowEdgesBackFaceCulling(displayMode);
-
-        /// <summary>Whether a viewport draws with accurate transparency.</summary>
-        internal bool hasTransparency() => HasSemiTransparentViewport();
-
-        /// <summary>The block references being edited in place, the innermost on top.</summary>
-        internal Stack<CurrentBlockRefData> GetCurrentSelectedBlockReferences() => GetCurrentBlockRefs();
-
-        /// <summary>The blocks being edited closed, the root one disposed or kept.</summary>
-        internal void ResetSelection(bool updateBoundingBox, bool disposeRootBlock) => PopOpenBlocks(updateBoundingBox, disposeRootBlock);
-
         /// <summary>The workspace's own blocks beside the document's.</summary>
         internal BlockKeyedCollection InternalBlocks => ExtraBlocks;
 
@@ -60,9 +44,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The block reference being edited, whose colors the caps take (null at the root).</summary>
         internal BlockReference GetClippingPlaneAffectedColorBlockReference()
             => GetCurrentBlockRefs().Count > 0 ? GetCurrentBlockRefs().Peek().BlockReference : null;
-
-        /// <summary>A touch's long press, taken as a click: the control takes the keyboard focus.</summary>
-        internal void MouseClickHandler() => Focus();
 
         /// <summary>The entities under a box of the viewport highlighted as a click of the button would select them.</summary>
         internal void HighlightByMouseMove(System.Windows.Forms.MouseButtons button, Rectangle box) => HandleSelectionClick(button, box);

@@ -206,7 +206,7 @@ namespace devDept.Eyeshot.Control
 							if (firstOnly)
 								processVisibilityWireframeDrawList(cev, false, blocksForRef, false, false);
 							else
-								processVisibilityWireframeVertexAccess(cev, new FrustumParams(viewport.GetCurrentFrustumInWorldCoordinates(false), this, blocksForRef));
+								ComputeEntitiesVisibility(cev, new FrustumParams(viewport.GetCurrentFrustumInWorldCoordinates(false), this, blocksForRef));
 
 							break;
 					}

@@ -108,7 +108,7 @@ namespace devDept.Eyeshot.Control
             SelectionStateHolder.Dispose();
             CoordinateSystemIndicator.Dispose();
             ParallelConveHull.Instance.Dispose(this);
-            ResetSelection(false, true);
+            PopOpenBlocks(false, true);
             BackgroundTexture?.Dispose();
 
             for (int i = 0; i < ViewportList.Count; i++)
@@ -416,7 +416,7 @@ namespace devDept.Eyeshot.Control
             BlockPathStacks = null;
             ClearFlattenedTree(true);
             ParallelConveHull.Instance.Dispose(this);
-            ResetSelection(false, true);
+            PopOpenBlocks(false, true);
             ClearBlocks();
             CurrentDocument.Clear();
 
