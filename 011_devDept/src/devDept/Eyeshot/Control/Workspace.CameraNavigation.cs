@@ -638,7 +638,7 @@ namespace devDept.Eyeshot.Control
         {
             // Both branches return coordinates relative to the control, not the screen. The WPF
             // position is truncated to whole units.
-            if (UsesWpfInput())
+            if (IsNativeWpf())
             {
                 Point p = Mouse.GetPosition(this);
                 return new System.Drawing.Point((int)p.X, (int)p.Y);

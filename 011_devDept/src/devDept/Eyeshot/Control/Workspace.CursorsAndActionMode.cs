@@ -171,7 +171,7 @@ using actionType=devDept.Eyeshot.actionType;
                         }
                     }
 
-                    RedrawScene();
+                    Invalidate();
 
                     handled=false;
                     e.Handled=true;
@@ -180,7 +180,7 @@ using actionType=devDept.Eyeshot.actionType;
                 {
                     Entities.SelectAll();
 
-                    RedrawScene();
+                    Invalidate();
 
                     handled=false;
                     e.Handled=true;
@@ -189,7 +189,7 @@ using actionType=devDept.Eyeshot.actionType;
                 {
                     Entities.InvertSelection();
                     
-                    RedrawScene();
+                    Invalidate();
 
                     handled=false;
                     e.Handled = true;
@@ -197,7 +197,7 @@ using actionType=devDept.Eyeshot.actionType;
                 else if (e.KeyData==ShortcutKeys.ZoomFit)
                 {
                     ZoomFit();
-                    RedrawScene();
+                    Invalidate();
 
                     handled=false;
                     e.Handled = true;
@@ -206,7 +206,7 @@ using actionType=devDept.Eyeshot.actionType;
                 {
                     Entities.CutSelection();
 
-                    RedrawScene();
+                    Invalidate();
 
                     handled = false;
                     e.Handled = true;
@@ -236,7 +236,7 @@ using actionType=devDept.Eyeshot.actionType;
                 {
                     Entities.Paste();
 
-                    RedrawScene();
+                    Invalidate();
 
                     handled=false;
                     e.Handled = true;
@@ -245,7 +245,7 @@ using actionType=devDept.Eyeshot.actionType;
                 {
                     CurrentBlock.GroupSelection();
 
-                    RedrawScene();
+                    Invalidate();
 
                     handled=false;
                     e.Handled=true;
@@ -254,7 +254,7 @@ using actionType=devDept.Eyeshot.actionType;
                 {
                     Entities.DeleteSelected();
 
-                    RedrawScene();
+                    Invalidate();
 
                     handled=false;
                     e.Handled=true;

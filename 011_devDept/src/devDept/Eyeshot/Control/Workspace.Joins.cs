@@ -26,9 +26,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>Whether an entity is drawn selected (its parents' or its own selection).</summary>
         internal bool IsDrawingSelected<T>(bool selected, T drawParams) where T : DrawParams => DetermineIfAnyPartsSelected(selected, drawParams);
 
-        /// <summary>Paints the scene again after a change.</summary>
-        internal void RedrawScene() => Invalidate();
-
         /// <summary>The selection filter in force.</summary>
         internal selectionFilterType activeSelectionFilter => SelectionFilter;
     }

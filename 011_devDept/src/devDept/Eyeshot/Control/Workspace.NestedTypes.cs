@@ -400,7 +400,7 @@ namespace devDept.Eyeshot.Control
             {
                 viewport.ApplyView(owner, owner.KeyboardState, owner.ShortcutKeys, 1.0);
 
-                owner.CompleteNavigation();
+                owner.RedrawWithDefaultViewport();
 
                 owner.NavigationTickHandler?.Invoke(sender, EventArgs.Empty);
             }

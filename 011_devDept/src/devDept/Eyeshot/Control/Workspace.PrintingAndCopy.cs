@@ -144,7 +144,7 @@ namespace devDept.Eyeshot.Control
 
         private void ReapplyState()
         {
-            ApplyViewport(GetMainViewport());
+            RaiseCameraChanged(GetMainViewport());
         }
 
         private void ClearPendingRefresh()

@@ -24,9 +24,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The material of the pass being drawn (the attributes hold one a pass; the passes here use the first).</summary>
         internal int currentMaterialIndex;
 
-        /// <summary>The keyboard navigation's step after a timer tick: the scene is painted again.</summary>
-        internal void CompleteNavigation() => RedrawWithDefaultViewport();
-
         /// <summary>Sets the camera's model-view and projection for a pass over the viewport (the zoom window and eye given).</summary>
         internal void SetCameraAndProjection(Viewport viewport, bool planarReflections, RectangleF zoomRect, CameraEyePosType eyePosition, bool updateMatrices)
             => viewport.Camera.SetupModelViewProjection(zoomRect, updateMatrices, false, planarReflections, eyePosition, false);
@@ -283,9 +280,6 @@ namespace devDept.Eyeshot.Control
     {
         /// <summary>Draws entities into the viewport's selection image (the renderer's: nothing is drawn here).</summary>
         internal void DrawEntitiesOnViewport(Viewport viewport, IList<Entity> entities) { }
-
-        /// <summary>The viewport's camera changed off the control's thread: it is applied (the camera's listeners told).</summary>
-        internal void ApplyViewport(Viewport viewport) => RaiseCameraChanged(viewport);
 
         /// <summary>Lays the toolbars out before a print (their coordinates are the renderer's layout: nothing to do here).</summary>
         internal void RetrieveToolbarCoordinates() { }

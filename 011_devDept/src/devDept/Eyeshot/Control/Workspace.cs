@@ -57,7 +57,7 @@ namespace devDept.Eyeshot.Control
 
 			// Returning here leaves InitializeComponents, Manipulator2, ProgressBar and the cancel
 			// button unset, so code reached in this state must not assume they exist.
-			if (IsHostedInDesigner() && IsPanning && IsKeyboardActive)
+			if (IsDesignMode() && IsPanning && IsKeyboardActive)
 				return;
 
 			InitializeComponents();

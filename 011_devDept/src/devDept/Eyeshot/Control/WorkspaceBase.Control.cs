@@ -42,9 +42,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>True when a host provides the window, so that the workspace creates none of its own.</summary>
         internal bool IsEmbedded() => HostControl != null;
 
-        /// <summary>True when the mouse input comes as WPF events.</summary>
-        internal bool UsesWpfInput() => IsNativeWpf();
-
         /// <summary>True when touch comes as WPF events (WPF raises them by default).</summary>
         internal bool IsWpfTouchEnabled() => true;
 
@@ -66,9 +63,6 @@ namespace devDept.Eyeshot.Control
 
         /// <summary>The font the status texts were last built with.</summary>
         internal System.Drawing.Font cachedFont;
-
-        /// <summary>True while the control is shown by a designer.</summary>
-        internal bool IsHostedInDesigner() => IsDesignMode();
 
         /// <summary>The scale from the control's device-independent units to pixels.</summary>
         internal float GetDpiScale() => GetScalingLevel().Height;
