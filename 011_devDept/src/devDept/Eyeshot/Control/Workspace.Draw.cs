@@ -113,7 +113,7 @@ namespace devDept.Eyeshot.Control
             // Cached and progressive draws skip culling here because DrawViewport already replaced
             // Entities with the visible set from GetVisibleEntities.
             if (!ShouldUseCachedEntities(myParams) && !myParams.isProgressiveDrawing)			
-                FrustumCullingDrawEngine(CreateComputeVisibilityParams(GetViewportIndex(viewport), myParams.Entities), new FrustumParams(viewport.ComputeProjViewModelMatrix(myParams.PlanarReflections), this, myParams.Blocks), myParams.Simplify, myParams.isProgressiveDrawing);                                    
+                ComputeFrustumAndVisibility(CreateComputeVisibilityParams(GetViewportIndex(viewport), myParams.Entities), new FrustumParams(viewport.ComputeProjViewModelMatrix(myParams.PlanarReflections), this, myParams.Blocks), myParams.Simplify, myParams.isProgressiveDrawing);                                    
             
             renderContext.PushModelView();
 

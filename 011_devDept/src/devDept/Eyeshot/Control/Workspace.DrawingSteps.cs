@@ -16,13 +16,6 @@ namespace devDept.Eyeshot.Control
     /// </summary>
     public abstract partial class Workspace
     {
-        /// <summary>The entities' visibility and frustum worked out (the drawing's frustum culling).</summary>
-        internal void FrustumCullingDrawEngine(ComputeEntitiesVisibilityParams data, FrustumParams frustum, bool extendFrustumXY, bool extendFrustumZ)
-            => ComputeFrustumAndVisibility(data, frustum, extendFrustumXY, extendFrustumZ);
-
-        internal void processVisibilityWireframeDrawList(ComputeEntitiesVisibilityParams data, bool preserveInvisibles, BlockKeyedCollection blocks, bool extendFrustumXY, bool extendFrustumZ)
-            => ComputeFrustumAndVisibility(data, preserveInvisibles, blocks, extendFrustumXY, extendFrustumZ);
-
         /// <summary>The workspace's own blocks beside the document's.</summary>
         internal BlockKeyedCollection InternalBlocks => ExtraBlocks;
 

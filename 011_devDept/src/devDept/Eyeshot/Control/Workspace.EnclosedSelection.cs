@@ -204,7 +204,7 @@ namespace devDept.Eyeshot.Control
 							// A single pick uses the draw-list visibility; box picks test vertices
 							// against the world frustum.
 							if (firstOnly)
-								processVisibilityWireframeDrawList(cev, false, blocksForRef, false, false);
+								ComputeFrustumAndVisibility(cev, false, blocksForRef, false, false);
 							else
 								ComputeEntitiesVisibility(cev, new FrustumParams(viewport.GetCurrentFrustumInWorldCoordinates(false), this, blocksForRef));
 
