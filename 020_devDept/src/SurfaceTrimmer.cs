@@ -50,14 +50,14 @@ internal sealed class SurfaceTrimmer
                         bool isIsoLine = surface is SphericalSurface && (uvCurve.IsLine || uvCurve.IsLinear(Utility.ParallelTolerance, out Segment3D _)) && HasConstantVEnd(uvCurve, Utility.ParallelTolerance);
                         bool onTop;
                         if (isIsoLine && surface.topEdge != null) {
-                            onTop = Utility.IsAtDomainBound(uvCurve.ControlPoints2[0].Y, surface.DomainV.High, surface.DomainV.Length);
+                            onTop = Utility.IsNearValue(uvCurve.ControlPoints2[0].Y, surface.DomainV.High, surface.DomainV.Length);
                         }
                         else {
                             onTop = false;
                         }
                         bool onBottom;
                         if (isIsoLine && surface.bottomEdge != null) {
-                            onBottom = Utility.IsAtDomainBound(uvCurve.ControlPoints2[0].Y, surface.DomainV.Low, surface.DomainV.Length);
+                            onBottom = Utility.IsNearValue(uvCurve.ControlPoints2[0].Y, surface.DomainV.Low, surface.DomainV.Length);
                         }
                         else {
                             onBottom = false;
@@ -1181,7 +1181,7 @@ internal sealed class SurfaceTrimmer
             // an almost complete turn back at an end on the seam moves that end to the other side
             if (firstValid & secondValid && Vector2D.AngleBetween(first, second) > 3.0915926535897933) {
                 if (i == 0 && srf.IsPole(vertices[i], tolerance, out Point2D _)) {
-                    if (Utility.IsAtDomainBound(points[0].X, srf.DomainU.Low, srf.DomainU.Length)) {
+                    if (Utility.IsNearValue(points[0].X, srf.DomainU.Low, srf.DomainU.Length)) {
                         points[0].X = srf.DomainU.High;
                     }
                     else {
@@ -1189,7 +1189,7 @@ internal sealed class SurfaceTrimmer
                     }
                 }
                 else if (i == count - 3 && srf.IsPole(vertices[count - 1], tolerance, out Point2D _)) {
-                    if (Utility.IsAtDomainBound(points[count - 1].X, srf.DomainU.Low, srf.DomainU.Length)) {
+                    if (Utility.IsNearValue(points[count - 1].X, srf.DomainU.Low, srf.DomainU.Length)) {
                         points[count - 1].X = srf.DomainU.High;
                     }
                     else {
@@ -1583,21 +1583,21 @@ internal sealed class SurfaceTrimmer
 
         if (increasing) {
             if (Math.Abs(end - domain.Low) < Math.Abs(start - domain.High)) {
-                if (Utility.IsSeamAtDomainBound(end, domain.Low, domain.Length) && start > end) {
+                if (Utility.IsNearValue(end, domain.Low, domain.Length) && start > end) {
                     end = domain.High;
                 }
             }
-            else if (Utility.IsSeamAtDomainBound(start, domain.High, domain.Length) && start > end) {
+            else if (Utility.IsNearValue(start, domain.High, domain.Length) && start > end) {
                 start = domain.Low;
             }
         }
         else {
             if (Math.Abs(start - domain.Low) < Math.Abs(end - domain.High)) {
-                if (Utility.IsSeamAtDomainBound(start, domain.Low, domain.Length) && end > start) {
+                if (Utility.IsNearValue(start, domain.Low, domain.Length) && end > start) {
                     start = domain.High;
                 }
             }
-            else if (Utility.IsSeamAtDomainBound(end, domain.High, domain.Length) && end > start) {
+            else if (Utility.IsNearValue(end, domain.High, domain.Length) && end > start) {
                 end = domain.Low;
             }
         }
@@ -1688,25 +1688,25 @@ internal sealed class SurfaceTrimmer
         var u = surface.DomainU;
         double halfLength = u.Length / 2;
 
-        if (Utility.IsAtDomainBound(points[0].X, (u = surface.DomainU).Low, u.Length)) {
+        if (Utility.IsNearValue(points[0].X, (u = surface.DomainU).Low, u.Length)) {
             Point2D k = new Point2D(surface.DomainU.High, points[0].Y);
             if (Vector2D.Subtract(points[1], k).Length < halfLength) {
                 points[0].X = surface.DomainU.High;
             }
         }
-        if (Utility.IsAtDomainBound(points[0].X, (u = surface.DomainU).High, u.Length)) {
+        if (Utility.IsNearValue(points[0].X, (u = surface.DomainU).High, u.Length)) {
             Point2D k = new Point2D(surface.DomainU.Low, points[0].Y);
             if (Vector2D.Subtract(points[1], k).Length < halfLength) {
                 points[0].X = surface.DomainU.Low;
             }
         }
-        if (Utility.IsAtDomainBound(points[count - 1].X, (u = surface.DomainU).Low, u.Length)) {
+        if (Utility.IsNearValue(points[count - 1].X, (u = surface.DomainU).Low, u.Length)) {
             Point2D k = new Point2D(surface.DomainU.High, points[count - 1].Y);
             if (Vector2D.Subtract(points[count - 2], k).Length < halfLength) {
                 points[count - 1].X = surface.DomainU.High;
             }
         }
-        if (Utility.IsAtDomainBound(points[count - 1].X, (u = surface.DomainU).High, u.Length)) {
+        if (Utility.IsNearValue(points[count - 1].X, (u = surface.DomainU).High, u.Length)) {
             Point2D k = new Point2D(surface.DomainU.Low, points[count - 1].Y);
             if (Vector2D.Subtract(points[count - 2], k).Length < halfLength) {
                 points[count - 1].X = surface.DomainU.Low;
@@ -1719,25 +1719,25 @@ internal sealed class SurfaceTrimmer
         var v = surface.DomainV;
         double halfLength = v.Length / 2;
 
-        if (Utility.IsAtDomainBound(points[0].Y, (v = surface.DomainV).Low, v.Length)) {
+        if (Utility.IsNearValue(points[0].Y, (v = surface.DomainV).Low, v.Length)) {
             Point2D k = new Point2D(points[0].X, surface.DomainV.High);
             if (Vector2D.Subtract(points[1], k).Length < halfLength) {
                 points[0].Y = surface.DomainV.High;
             }
         }
-        if (Utility.IsAtDomainBound(points[0].Y, (v = surface.DomainV).High, v.Length)) {
+        if (Utility.IsNearValue(points[0].Y, (v = surface.DomainV).High, v.Length)) {
             Point2D k = new Point2D(points[0].X, surface.DomainV.Low);
             if (Vector2D.Subtract(points[1], k).Length < halfLength) {
                 points[0].Y = surface.DomainV.Low;
             }
         }
-        if (Utility.IsAtDomainBound(points[count - 1].Y, (v = surface.DomainV).Low, v.Length)) {
+        if (Utility.IsNearValue(points[count - 1].Y, (v = surface.DomainV).Low, v.Length)) {
             Point2D k = new Point2D(points[count - 1].X, surface.DomainV.High);
             if (Vector2D.Subtract(points[count - 2], k).Length < halfLength) {
                 points[count - 1].Y = surface.DomainV.High;
             }
         }
-        if (Utility.IsAtDomainBound(points[count - 1].Y, (v = surface.DomainV).High, v.Length)) {
+        if (Utility.IsNearValue(points[count - 1].Y, (v = surface.DomainV).High, v.Length)) {
             Point2D k = new Point2D(points[count - 1].X, surface.DomainV.Low);
             if (Vector2D.Subtract(points[count - 2], k).Length < halfLength) {
                 points[count - 1].Y = surface.DomainV.Low;

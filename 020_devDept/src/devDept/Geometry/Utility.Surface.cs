@@ -45,12 +45,6 @@ namespace devDept.Geometry
             return Math.Abs(first - second) <= Math.Abs(range) * 1e-8;
         }
 
-        /// <summary>As <see cref="IsNearValue"/> (a parameter at a domain bound).</summary>
-        internal static bool IsAtDomainBound(double value, double target, double range) => IsNearValue(value, target, range);
-
-        /// <summary>As <see cref="IsNearValue"/> (a seam parameter at a domain bound).</summary>
-        internal static bool IsSeamAtDomainBound(double value, double target, double range) => IsNearValue(value, target, range);
-
         /// <summary>True when an angular domain covers a whole turn.</summary>
         internal static bool IsFullTurn(Interval domain)
         {
