@@ -604,9 +604,6 @@ namespace devDept.Geometry
             return Vector3D.Dot(normal, motion) > 0 == IsCounterClockwise(contour, new Plane(centroid, normal));
         }
 
-        /// <summary>As <see cref="CoincidenceType"/>: 0 or more when the curves lie on each other, -1 when not.</summary>
-        internal static int CompareCurves(ICurve first, ICurve second, out bool reversed, double tol) => CoincidenceType(first, second, out reversed, tol);
-
         /// <summary>
         /// The triangles the segment crosses (Möller-Trumbore), keyed by the distance of the
         /// crossing from the segment's start. points are x, y, z triples and triangles index

@@ -561,7 +561,7 @@ namespace devDept.Eyeshot.Entities
                         // Only the first loop edge matching the curve is kept as coincident. Any
                         // other edge except keptEdgeIdx is removed from its neighbour face and
                         // nulled.
-                        isCoincident = devDept.Geometry.Utility.CompareCurves(edges[edgeIdx.CurveIndex].Curve, curve.Edge, out bool reversed, 1) >= 0;
+                        isCoincident = devDept.Geometry.Utility.CoincidenceType(edges[edgeIdx.CurveIndex].Curve, curve.Edge, out bool reversed, 1) >= 0;
 
                         if (isCoincident)
                             coincidentEdgeIdx = edgeIdx.CurveIndex;
