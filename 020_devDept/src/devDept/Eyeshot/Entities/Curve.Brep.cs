@@ -201,9 +201,6 @@ namespace devDept.Eyeshot.Entities
             return reversed ? opposite : same;
         }
 
-        /// <summary>As <see cref="CompareCurves"/> (two edges of coplanar faces).</summary>
-        internal static CurveIntersectionResult AreCoincident(ICurve first, ICurve second, out Point3D firstPoint, out Point3D secondPoint, out bool reversed, double tol) => CompareCurves(first, second, out firstPoint, out secondPoint, out reversed, tol);
-
         /// <summary>
         /// As <see cref="CompareCurves"/> with the direction given apart: the result is the
         /// same-way case, and reversed tells the curves run opposite ways.

@@ -855,7 +855,7 @@ namespace devDept.Eyeshot.Entities
 					{
 						ICurve c2 = ((TrimCurve) otherCurves[j]).Edge;
 
-						var result = Curve.AreCoincident(c1.GetNurbsForm(), c2.GetNurbsForm(), out Point3D startDistance,
+						var result = Curve.CompareCurves(c1.GetNurbsForm(), c2.GetNurbsForm(), out Point3D startDistance,
 																			  out Point3D endDistance, out bool dummy2, 1d);
 
 						bool overlap = (result == Curve.CurveIntersectionResult.Overlap || result == Curve.CurveIntersectionResult.OverlapInversed);
