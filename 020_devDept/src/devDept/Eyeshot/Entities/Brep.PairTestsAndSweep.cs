@@ -662,7 +662,7 @@ namespace devDept.Eyeshot.Entities
 
 			// Caps are added only for an open rail; a closed rail has no ends.
 			var condition = !rail.IsClosed & cap;
-			var area = Surface.SurfaceArea(new[] { curve }).Diagonal * 0.001;
+			var area = Surface.BoundingBoxOf(new[] { curve }).Diagonal * 0.001;
 
 			curve.IsPlanar(area, out var hint);
 

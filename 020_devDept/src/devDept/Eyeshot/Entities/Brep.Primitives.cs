@@ -578,7 +578,7 @@ namespace devDept.Eyeshot.Entities
             {
                 // The tolerance scales with the profile's bounding-box diagonal. Example: a
                 // diagonal of 100 with towe 1e-3 gives 0.1.
-                double tol = Surface.ApproxTol(new ICurve[] { (ICurve)crvToSweep }).Diagonal * towe;
+                double tol = Surface.BoundingBoxOf(new ICurve[] { (ICurve)crvToSweep }).Diagonal * towe;
 
                 // If no plane was supplied, it is taken from the profile's planarity test.
                 if (pl == null)

@@ -146,7 +146,7 @@ namespace devDept.Eyeshot.Entities
             {
                 if (computeNURBSSurface && !sweepOnAxis)
                 {
-                    var diagonal = Surface.ComputeCurvesSize(new[] { (ICurve)genCurve }).Diagonal * tollMult;
+                    var diagonal = Surface.BoundingBoxOf(new[] { (ICurve)genCurve }).Diagonal * tollMult;
 
                     if (startingPlane == null)
                         ((ICurve)genCurve).IsPlanar(diagonal, out startingPlane);

@@ -14,7 +14,7 @@ namespace devDept.Eyeshot.Entities
         /// </summary>
         public Vector3D ClosestPointTo(Segment3D line, out double curveSize)
         {
-            curveSize = Surface.ComputeCurvesSize(new ICurve[] { this }).Diagonal;
+            curveSize = Surface.BoundingBoxOf(new ICurve[] { this }).Diagonal;
             const int samples = 64;
             Interval domain = Domain;
             double step = (domain.High - domain.Low) / samples;

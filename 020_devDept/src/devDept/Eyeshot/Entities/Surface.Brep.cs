@@ -64,15 +64,6 @@ namespace devDept.Eyeshot.Entities
             return new Size3D(min, max);
         }
 
-        /// <summary>The size of the curves' box, that the tolerances of a construction scale with.</summary>
-        internal static Size3D ApproxTol(ICurve[] curves) => BoundingBoxOf(curves);
-
-        /// <summary>The size of the curves' box (the name the sweeps use).</summary>
-        internal static Size3D ComputeCurvesSize(ICurve[] curves) => BoundingBoxOf(curves);
-
-        /// <summary>The size of the curves' box (the name the rail sweeps use).</summary>
-        internal static Size3D SurfaceArea(ICurve[] curves) => BoundingBoxOf(curves);
-
         #endregion
 
         #region Points on the surface
