@@ -757,7 +757,7 @@ namespace devDept.Eyeshot.Entities
                     // A curve with no index is numbered when its index is -1, when its midpoint
                     // lies on the cutting surface, or when a neighbour was numbered in this pass.
                     // The visited set holds -1, so a neighbour with no index also qualifies.
-                    if (curve.EdgeIndex == -1 || cloneTrimmed.IsPointOn(curve.Edge.PointAt(curve.Edge.Domain.Mid), tol) || visited.Contains(prevIdx) || visited.Contains(nextIdx))
+                    if (curve.EdgeIndex == -1 || cloneTrimmed.IsPointOnSurface(curve.Edge.PointAt(curve.Edge.Domain.Mid), tol) || visited.Contains(prevIdx) || visited.Contains(nextIdx))
                     {
                         // Each new key is one above the current maximum, so keys stay unique
                         // within the mapping. Keys.Max throws when the mapping is empty, so the

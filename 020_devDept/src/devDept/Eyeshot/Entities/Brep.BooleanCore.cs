@@ -866,7 +866,7 @@ namespace devDept.Eyeshot.Entities
 							bool processAll = false;
 							for (int aFaceIndex = 0; aFaceIndex < curSurface.ContainedEdgeIndices.Count; aFaceIndex++)
 							{
-								if (a.Faces[curSurface.ContainedEdgeIndices[aFaceIndex]].Parametric[0].PropertiesDistanceTo(p, absoluteTolerance) == true)
+								if (a.Faces[curSurface.ContainedEdgeIndices[aFaceIndex]].Parametric[0].IsPointOnSurface(p, absoluteTolerance) == true)
 								{
 									processAll = true;
 									break;

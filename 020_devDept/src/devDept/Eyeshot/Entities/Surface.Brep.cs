@@ -166,12 +166,6 @@ namespace devDept.Eyeshot.Entities
 
         public double TextureRotationAngle { get; set; }
 
-        /// <summary>The point lies on the trimmed surface (the name the booleans use).</summary>
-        internal bool IsPointOn(Point3D point, double tolerance) => IsPointOnSurface(point, tolerance);
-
-        /// <summary>The point lies on the trimmed surface (the name the split of faces uses).</summary>
-        internal bool PropertiesDistanceTo(Point3D point, double tolerance) => IsPointOnSurface(point, tolerance);
-
         #endregion
 
         #region Moves and extensions
