@@ -231,7 +231,7 @@ namespace devDept.Eyeshot.Entities
             Surface cloneOut = (Surface)outer.Clone();
             cloneOut.Untrim();
 
-            AnalyticSurf cloneAnalytic = cloneOut.ToAnalytic();
+            AnalyticSurf cloneAnalytic = cloneOut.ToAnalyticSurf();
 
             Face face = new Face(cloneAnalytic, loop);
 

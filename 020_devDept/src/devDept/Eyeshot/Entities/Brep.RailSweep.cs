@@ -834,7 +834,7 @@ namespace devDept.Eyeshot.Entities
                 }
                 else
                 {
-                    surface = surfaces[fi].ToAnalyticSurface();
+                    surface = surfaces[fi].ToAnalyticSurf();
                     // This is tied to the ReverseU above: arc rail faces take the opposite sense
                     // to their surface.
                     sameSense = !isArc;

@@ -469,7 +469,7 @@ namespace devDept.Eyeshot.Entities
                     }
                     else
                     {
-                        faceSurface = revSurf[0].ConvertToAnalytic();
+                        faceSurface = revSurf[0].ToAnalyticSurf();
                     }
                 }
             }
@@ -683,7 +683,7 @@ namespace devDept.Eyeshot.Entities
 
             BuildLoftTopology(bottomEdges.ToArray(), innerCurvesBottom.ToArray(), topEdges.ToArray(), innerCurvesTop.ToArray(), out verticesNew, out edgesJoinedToLateralNew, out facesNew, out newLoopsBottom, out newLoopsTop, leftClosedCurvesDestin);
 
-            var bottomSurface = bottom.ConvertToAnalytic();
+            var bottomSurface = bottom.ToAnalyticSurf();
 
             // Bottom and top start with opposite senses so the two caps face opposite ways before
             // each is matched to its source surface.
@@ -693,7 +693,7 @@ namespace devDept.Eyeshot.Entities
 
             facesNew.Add(new Face(bottomSurface, newLoopsBottom, bottomFaceSense));
 
-            var topSurface = top.ConvertToAnalytic();
+            var topSurface = top.ToAnalyticSurf();
 
             var topFaceSense = true;
             UpdateSenseFlag(top, topSurface, ref topFaceSense);

@@ -103,14 +103,5 @@ namespace devDept.Eyeshot.Entities
             Surface generic = GetGeneric();
             return new NurbsSurf(generic._degree, generic._knots, generic.degreeV, generic.knotsV, generic.controlPoints, 0);
         }
-
-        /// <summary>The exact geometry of the surface (the name the booleans use).</summary>
-        internal AnalyticSurf ToAnalytic() => ToAnalyticSurf();
-
-        /// <summary>The exact geometry of the surface (the name the sweeps use).</summary>
-        internal AnalyticSurf ToAnalyticSurface() => ToAnalyticSurf();
-
-        /// <summary>The exact geometry of the surface (the name the lofts use).</summary>
-        internal AnalyticSurf ConvertToAnalytic() => ToAnalyticSurf();
     }
 }
