@@ -103,7 +103,7 @@ using actionType=devDept.Eyeshot.actionType;
                         // For an 801x600 viewport the anchor is (400, 300), since integer division
                         // drops the half pixel.
                         if(!KeyboardState.IsPressed(e.KeyCode) || !IsShortcutEnabled)
-                            viewport.StartRotation(viewport.Size.Width / 2, viewport.Size.Height / 2);
+                            viewport.SetRotationPoint(viewport.Size.Width / 2, viewport.Size.Height / 2);
 
                         IsShortcutEnabled=true;
                     }

@@ -113,7 +113,7 @@ namespace devDept.Eyeshot.Control
             // Cached and progressive draws skip culling here because DrawViewport already replaced
             // Entities with the visible set from GetVisibleEntities.
             if (!ShouldUseCachedEntities(myParams) && !myParams.isProgressiveDrawing)			
-                ComputeFrustumAndVisibility(CreateComputeVisibilityParams(GetViewportIndex(viewport), myParams.Entities), new FrustumParams(viewport.ComputeProjViewModelMatrix(myParams.PlanarReflections), this, myParams.Blocks), myParams.Simplify, myParams.isProgressiveDrawing);                                    
+                ComputeFrustumAndVisibility(CreateComputeVisibilityParams(GetViewportIndex(viewport), myParams.Entities), new FrustumParams(viewport.GetCurrentFrustumInWorldCoordinates(myParams.PlanarReflections), this, myParams.Blocks), myParams.Simplify, myParams.isProgressiveDrawing);                                    
             
             renderContext.PushModelView();
 
@@ -439,7 +439,7 @@ namespace devDept.Eyeshot.Control
             if (ShouldUseCachedEntities(myParams) || myParams.isProgressiveDrawing)
             {
                 viewport.Camera.SetupModelViewProjection(myParams.ZoomRect, true, false, myParams.PlanarReflections, myParams.CameraEyePos, false);
-                myParams.Entities = GetVisibleEntities(CreateComputeVisibilityParams(GetViewportIndex(viewport), myParams.Entities), new FrustumParams(viewport.ComputeProjViewModelMatrix(myParams.PlanarReflections), true, this), myParams);
+                myParams.Entities = GetVisibleEntities(CreateComputeVisibilityParams(GetViewportIndex(viewport), myParams.Entities), new FrustumParams(viewport.GetCurrentFrustumInWorldCoordinates(myParams.PlanarReflections), true, this), myParams);
             }		
 
             if (!myParams.ZBufferOnly && myParams.DoShadows)

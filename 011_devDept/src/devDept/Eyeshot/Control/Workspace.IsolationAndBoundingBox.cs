@@ -318,7 +318,7 @@ namespace devDept.Eyeshot.Control
 				}
 
 				// Clipping points are computed from the new extents, one viewport at a time.
-				vp.UpdateProjectionMatrixSize( ComputeClippingPoints( vp ) );
+				vp.AdjustNearAndFarPlanes( ComputeClippingPoints( vp ) );
 			}
 
 			UpdateVisibleSelection();

@@ -743,7 +743,7 @@ namespace devDept.Eyeshot.Control
             {
                 // The rotation is re-centred on the viewport middle, for example 400,300 for an
                 // 800x600 viewport.
-                viewport.SetRotationPointUnder(viewport.Size.Width / 2, viewport.Size.Height / 2);
+                viewport.SetRotationPoint(viewport.Size.Width / 2, viewport.Size.Height / 2);
             }
             if (viewport.Rotate.RotationMode == rotationType.Trackball)
             {

@@ -88,9 +88,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>Draws the viewport into a texture (the renderer's: nothing is drawn here).</summary>
         internal void DrawToTexture(TextureBase texture, Rectangle rectangle, float drawScaleFactor, bool drawBackground, bool hdwAcceleration, bool flag) { }
 
-        /// <summary>The point the next rotations turn about, under the viewport point given.</summary>
-        internal void SetRotationPointUnder(int x, int y) => SetRotationPoint(x, y);
-
         /// <summary>The labels the pick reads.</summary>
         internal LabelList PickLabels => Labels;
 

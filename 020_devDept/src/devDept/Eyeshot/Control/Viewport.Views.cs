@@ -79,9 +79,6 @@ namespace devDept.Eyeshot.Control
                 Camera.centerOfRotation = p;
         }
 
-        /// <summary>Starts a rotation about the point under the screen point given.</summary>
-        internal void StartRotation(int x, int y) => SetRotationPoint(x, y);
-
         /// <summary>A screen point (control pixels) on the plane through the target facing the camera.</summary>
         public Point3D ScreenToWorld(Point location)
         {
@@ -107,8 +104,6 @@ namespace devDept.Eyeshot.Control
                 m[3] + sign * m[i], m[7] + sign * m[4 + i], m[11] + sign * m[8 + i], m[15] + sign * m[12 + i]);
             return new[] { Row(0, 1), Row(0, -1), Row(1, 1), Row(1, -1), Row(2, 1), Row(2, -1) };
         }
-
-        internal PlaneEquation[] ComputeProjViewModelMatrix(bool planarReflections) => GetCurrentFrustumInWorldCoordinates(planarReflections);
 
         internal PlaneEquation[] ComputeFrustum(bool preserveInvisibles) => GetCurrentFrustumInWorldCoordinates(false);
 
@@ -185,8 +180,6 @@ namespace devDept.Eyeshot.Control
         internal bool dynamicNearAndFarPlanes = true;
 
         internal void SetDynamicNearAndFarPlanes(bool value) => dynamicNearAndFarPlanes = value;
-
-        internal void UpdateProjectionMatrixSize(IList<Point3D> points) => AdjustNearAndFarPlanes(points);
 
         /// <summary>Sets the projection for the viewport's size (the control's height and render context given).</summary>
         internal void UpdateProjection(int height, devDept.Graphics.RenderContextBase renderContext, bool updateMatrices)
