@@ -35,7 +35,5 @@ namespace devDept.Eyeshot
         internal static void DrawModelSilhouettes(Entity entity, DrawSilhouettesParams data)
         {
         }
-
-        internal static void Render(Entity entity, DrawSilhouettesParams data) => DrawModelSilhouettes(entity, data);
     }
 }

@@ -747,7 +747,7 @@ namespace devDept.Eyeshot.Entities
 			if (TryApplySelectionColor(data, SelectionMode))
 				return;
 
-			HiddenLinesView.Render(this, data);
+			HiddenLinesView.DrawModelSilhouettes(this, data);
 		}
 
 		/// <summary>
