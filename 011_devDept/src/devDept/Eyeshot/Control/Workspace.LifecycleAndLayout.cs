@@ -301,7 +301,7 @@ namespace devDept.Eyeshot.Control
                 }
 
                 ProgressIndicator?.Dispose();
-                ProgressBarCancelButton?.ReleaseGraphicsResources();
+                ProgressBarCancelButton?.DisposeTextures();
 
                 BackgroundTexture?.FreeResources();
                 Manipulator.Dispose();

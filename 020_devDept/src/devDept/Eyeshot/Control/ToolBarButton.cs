@@ -67,8 +67,6 @@ namespace devDept.Eyeshot.Control
 
         internal void DisposeTextures() { }
 
-        internal void ReleaseGraphicsResources() => DisposeTextures();
-
         public void Dispose() => DisposeTextures();
     }
 
