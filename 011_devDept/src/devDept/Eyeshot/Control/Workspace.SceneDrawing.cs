@@ -536,13 +536,13 @@ namespace devDept.Eyeshot.Control
             var originalShaderParams = drawEntitiesParams.ShaderParams;
             drawEntitiesParams.ShaderParams = CreateReflectionShaderParams(drawEntitiesParams);
 
-            if (viewport.PlanarReflectionShaders() == null)
+            if (viewport.GetPlanarReflectionShaders() == null)
                 viewport.CreatePlanarReflectionShaders();
 
-            RenderContext.CheckShadersAndLights(viewport.PlanarReflectionShaders(), RenderedDisplaySettings.RealisticShadowQuality, GetActiveViewport().Background);
+            RenderContext.CheckShadersAndLights(viewport.GetPlanarReflectionShaders(), RenderedDisplaySettings.RealisticShadowQuality, GetActiveViewport().Background);
 
             RenderContext.PushShader();
-            RenderContext.SetShaders(viewport.PlanarReflectionShaders(), true, null);
+            RenderContext.SetShaders(viewport.GetPlanarReflectionShaders(), true, null);
 
             drawEntitiesParams.PlanarReflections = true;
             DrawEntities(drawEntitiesParams);

@@ -14,8 +14,6 @@ namespace devDept.Eyeshot.Control
         /// <summary>The shaders the planar reflections are drawn with, by type; null until made.</summary>
         internal Dictionary<shaderType, IShaderTechnique> GetPlanarReflectionShaders() => planarReflectionShaders;
 
-        internal Dictionary<shaderType, IShaderTechnique> PlanarReflectionShaders() => GetPlanarReflectionShaders();
-
         /// <summary>Makes the planar reflections' shader table (empty: no program is compiled here).</summary>
         internal void CreatePlanarReflectionShaders() => planarReflectionShaders = new Dictionary<shaderType, IShaderTechnique>();
 
