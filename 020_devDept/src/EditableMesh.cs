@@ -123,7 +123,7 @@ internal sealed class EditableMesh : MeshEditor
         int start = triangles[0];
         foreach (int t in triangles)
         {
-            int after = TriangleTopology.mod(Triangles[t], vertex);
+            int after = TriangleTopology.NextVertex(Triangles[t], vertex);
             if (!triangles.Any(o => o != t && Before(o, vertex) == after))
             {
                 start = t;
@@ -138,7 +138,7 @@ internal sealed class EditableMesh : MeshEditor
         {
             // The next triangle starts (after the centre) with the vertex the current ends with.
             int before = Before(current, vertex);
-            int next = left.FirstOrDefault(o => TriangleTopology.mod(Triangles[o], vertex) == before);
+            int next = left.FirstOrDefault(o => TriangleTopology.NextVertex(Triangles[o], vertex) == before);
             if (!left.Contains(next))
             {
                 next = left.First();
@@ -152,7 +152,7 @@ internal sealed class EditableMesh : MeshEditor
     }
 
     /// <summary>The vertex of the triangle that comes before the centre in its winding.</summary>
-    private int Before(int triangle, int vertex) => TriangleTopology.mod(Triangles[triangle], TriangleTopology.mod(Triangles[triangle], vertex));
+    private int Before(int triangle, int vertex) => TriangleTopology.NextVertex(Triangles[triangle], TriangleTopology.NextVertex(Triangles[triangle], vertex));
 
     /// <summary>The neighbours of the vertex in order around it (counter-clockwise).</summary>
     public int[] Cell(int vertex)
@@ -161,8 +161,8 @@ internal sealed class EditableMesh : MeshEditor
         var ring = new List<int>();
         foreach (int t in Adjacency[vertex])
         {
-            int after = TriangleTopology.mod(Triangles[t], vertex);
-            int before = TriangleTopology.mod(Triangles[t], after);
+            int after = TriangleTopology.NextVertex(Triangles[t], vertex);
+            int before = TriangleTopology.NextVertex(Triangles[t], after);
             if (ring.Count == 0)
             {
                 ring.Add(after);

@@ -245,7 +245,7 @@ internal class MeshEditor
     public static int[] Quad(IndexTriangle mum, IndexTriangle dad, int first, int second)
     {
         // In mum's winding the edge runs p -> q; the quad starts at q.
-        int p = TriangleTopology.mod(mum, first) == second ? first : second;
+        int p = TriangleTopology.NextVertex(mum, first) == second ? first : second;
         int q = p == first ? second : first;
         int mumApex = mum.GetThirdVertex(first, second);
         int dadApex = dad.GetThirdVertex(first, second);

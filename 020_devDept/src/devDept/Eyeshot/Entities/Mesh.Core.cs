@@ -260,7 +260,7 @@ namespace devDept.Eyeshot.Entities
                 {
                     if (e.Dad >= 0)
                         continue;
-                    if (oriented && TriangleTopology.mod(triangles[e.Mum], e.V2) == i)
+                    if (oriented && TriangleTopology.NextVertex(triangles[e.Mum], e.V2) == i)
                         result.Add(new IndexLine(e.V2, i));
                     else
                         result.Add(new IndexLine(i, e.V2));
@@ -544,7 +544,7 @@ namespace devDept.Eyeshot.Entities
     internal static partial class TriangleTopology
     {
         /// <summary>The vertex that follows <paramref name="v"/> in the triangle's winding.</summary>
-        internal static int mod(IndexTriangle t, int v)
+        internal static int NextVertex(IndexTriangle t, int v)
         {
             if (v == t.V1) return t.V2;
             if (v == t.V2) return t.V3;

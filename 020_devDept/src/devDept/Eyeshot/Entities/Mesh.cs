@@ -218,10 +218,10 @@ namespace devDept.Eyeshot.Entities
                     {
                         if (ne[item.V2] == null)
                             ne[item.V2] = new LinkedList<BoundaryEdge>();
-                        // The edge is filed under i when mod of triangle Mum at i gives V2,
+                        // The edge is filed under i when NextVertex of triangle Mum at i gives V2,
                         // otherwise under V2. So v1 to v2 follows the order that test picks from
                         // the owning triangle, not the index order of the pair.
-                        var index = TriangleTopology.mod(Triangles[item.Mum], i) == item.V2 ? i : item.V2;
+                        var index = TriangleTopology.NextVertex(Triangles[item.Mum], i) == item.V2 ? i : item.V2;
                         // b is whichever end was not chosen as index.
                         var b = index == i ? item.V2 : i;
                         var v = new BoundaryEdge() { v1 = index, v2 = b };
