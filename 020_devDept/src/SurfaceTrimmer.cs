@@ -240,7 +240,7 @@ internal sealed class SurfaceTrimmer
                 uvCurve = new Line(points[0], points[count - 1]).GetNurbsForm();
             }
             else {
-                Utility.BoundingRect((IList<Point2D>)points, out Point2D min, out Point2D max);
+                Utility.ComputeBoundingRect((IList<Point2D>)points, out Point2D min, out Point2D max);
                 // The fit tolerance is 0.001% of the bounding diagonal. For example, a 3 by 4 box
                 // with diagonal 5 gives 0.00005.
                 var approximationTolerance = Point2D.Distance(min, max) * 0.00001;

@@ -115,8 +115,6 @@ namespace devDept.Geometry
             }
         }
 
-        internal static void BoundingRect(IList<Point2D> points, out Point2D min, out Point2D max) => ComputeBoundingRect(points, out min, out max);
-
         /// <summary>A length under which vertices count as one: a millionth of their box's diagonal.</summary>
         internal static double ComputeMergeTolerance(IList<Point3D> vertices)
         {
