@@ -10,7 +10,7 @@ internal sealed class EntityReference : EntryBase
 	internal EntityReference(ObjectData data, Dictionary<int, EntryBase> blocksAddedByObjects, ref int nextEntityId, bool countOnly)
 		: base(data.Id, data.TypeName, string.Empty, blocksAddedByObjects, ref nextEntityId, countOnly)
 	{
-		handle = data.ReadHandle(0, 0);
+		handle = data.GetInteger(0, 0);
 	}
 
 	internal override void Resolve(Dictionary<int, EntryBase> objects, bool fromEntity)

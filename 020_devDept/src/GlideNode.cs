@@ -17,8 +17,8 @@ internal class GlideNode : EntryBase
         : base(data.RecordId, data.RecordType, string.Empty, entries, ref counter, flag)
     {
         referenceIds = new List<int>();
-        data.ReadIntegers(0, ref referenceIds);
-        targetId = data.ReadInteger(1, 0);
+        data.GetIntegers(0, ref referenceIds);
+        targetId = data.GetInteger(1, 0);
         // A value of -1 in every channel means no colour has been found yet.
         colour = new double[] { -1d, -1d, -1d };
     }

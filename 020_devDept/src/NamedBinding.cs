@@ -11,11 +11,11 @@ internal sealed class NamedBinding : ScopedEntry
 	/// </summary>
 	internal NamedBinding(ObjectData data, Dictionary<int, EntryBase> entries, ref int position, bool strict) : base(data, entries, ref position, strict)
 	{
-		label = data.GetText(0);
-		name = data.GetText(1);
-		description = data.GetText(2);
-		value = data.GetValue(0, 0);
-		scopeId = data.GetReference(0, 0);
+		label = data.GetString(0);
+		name = data.GetString(1);
+		description = data.GetString(2);
+		value = data.GetNumber(0, 0);
+		scopeId = data.GetInteger(0, 0);
 	}
 
 	/// <summary>
