@@ -29,10 +29,4 @@ internal static class ArrayReader
         }
         return result;
     }
-
-    /// <summary>Reads an array of bytes (the quantized codes) as integers.</summary>
-    internal static IList<int> ReadIndexArray(BitReader reader, ElementType type) => ReadIntArray(reader, type);
-
-    /// <summary>Reads a list of indices.</summary>
-    internal static IList<int> ReadIntList(BitReader reader, ElementType type) => ReadIntArray(reader, type);
 }

@@ -52,10 +52,10 @@ internal sealed class FrameHeader {
         // list below always uses 8, whatever the version.
         elementType = ( ( reader.GetVersion () >= 10 ) ? ( (ElementType)( 0 ) ) : ( (ElementType)( 8 ) ) );
         if (( forceHeaderId || ( reader.GetVersion () >= 10 ) )) {
-            extraIndices = ArrayReader.ReadIntList ( reader , elementType );
+            extraIndices = ArrayReader.ReadIntArray ( reader , elementType );
         }
-        System.Collections.Generic.IList<int> primaryIndices = ArrayReader.ReadIntList ( reader , elementType );
-        System.Collections.Generic.IList<int> secondaryIndices = ArrayReader.ReadIntList ( reader , elementType );
+        System.Collections.Generic.IList<int> primaryIndices = ArrayReader.ReadIntArray ( reader , elementType );
+        System.Collections.Generic.IList<int> secondaryIndices = ArrayReader.ReadIntArray ( reader , elementType );
         int value = values.ReadInt32 ();
         flags = (ulong)values.ReadInt64 ();
         Payload payload = Payload.Read ( reader );
@@ -74,7 +74,7 @@ internal sealed class FrameHeader {
         TimingBlock timing;
         MeshData extras;
         ChecksumBlock checksum;
-        System.Collections.Generic.IList<int> auxIndices = ArrayReader.ReadIntList ( reader , (ElementType)8 );
+        System.Collections.Generic.IList<int> auxIndices = ArrayReader.ReadIntArray ( reader , (ElementType)8 );
         int auxValue = values.ReadInt32 ();
         metadata = null;
         // Blocks are read from the stream in a fixed order: metadata (bits 0-2), timing (bit 3),

@@ -81,7 +81,7 @@ internal sealed class ParsedModel
             bounds = BoundSet.Read(a, num2);
             for (int m = 0; m < num2; m++)
             {
-                list4.Add(ArrayReader.ReadIndexArray(a, ElementType.U8));
+                list4.Add(ArrayReader.ReadIntArray(a, ElementType.U8));
             }
             IList<double> list10 = ArrayCopier.Dequantize(list4[0], bounds.GetFirstRange(), num3);
             IList<double> list12 = ArrayCopier.Dequantize(list4[1], bounds.GetSecondRange(), num3);
