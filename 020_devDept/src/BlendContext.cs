@@ -20,12 +20,4 @@ internal sealed class BlendContext
 
     /// <summary>Whether exactly one face of the edge is not one of the blended edge's two.</summary>
     internal bool HasOneRemainingParent(int edgeIndex) => GetRemainingParents(edgeIndex).Length == 1;
-
-    internal bool HasOneRemainingParentCheck(int edgeIndex) => HasOneRemainingParent(edgeIndex);
-
-    internal int[] GetRemainingParentsCopy(int edgeIndex) => GetRemainingParents(edgeIndex);
-
-    internal int[] GetRemainingParentsWrapped(int edgeIndex) => GetRemainingParents(edgeIndex);
-
-    internal int[] GetRemainingParentsWrappedCopy(int edgeIndex) => GetRemainingParents(edgeIndex);
 }

@@ -458,9 +458,9 @@ namespace devDept.Eyeshot.Entities
             // the two faces of the blended edge. Faces already found at the start are removed from
             // the end set, so a face touching both ends is handled only once.
             startParents = ((Vertex)this.Vertices[edge.StartPointIndex]).Parents.Where(context.HasOneRemainingParent).Distinct().ToArray();
-            endParents = ((Vertex)this.Vertices[edge.EndPointIndex]).Parents.Where(context.HasOneRemainingParentCheck).Distinct().ToArray();
+            endParents = ((Vertex)this.Vertices[edge.EndPointIndex]).Parents.Where(context.HasOneRemainingParent).Distinct().ToArray();
             startFaces = startParents.Select(context.GetRemainingParents).SelectMany(PredicateCache.IndexSequenceFirst ??= (PredicateCache.Instance.PassThroughIndices)).Distinct().ToArray();
-            endFaces = endParents.Select(context.GetRemainingParentsCopy).SelectMany(PredicateCache.IndexSequenceSecond ??= (PredicateCache.Instance.ForwardIndices)).Except(startFaces).Distinct().ToArray();
+            endFaces = endParents.Select(context.GetRemainingParents).SelectMany(PredicateCache.IndexSequenceSecond ??= (PredicateCache.Instance.ForwardIndices)).Except(startFaces).Distinct().ToArray();
             shellFaces = edge.ShellIndex == 0 ? this.Faces : this.Inners[edge.ShellIndex - 1];
             bool[] removedEdgeFlags = null;
             int[][] faceRemap = null;
@@ -470,11 +470,11 @@ namespace devDept.Eyeshot.Entities
             // smooth pair into one, the face set is collected again.
             if (startFaces.Length == 2 && this.SplitIntersectingFaces(context.ExcludedParentB, context.ExcludedParentA, (Vertex)this.Vertices[edge.StartPointIndex], ref removedEdgeFlags, ref faceRemap, ref removedCount, ref shellRemovedCounts))
             {
-                startFaces = startParents.Select(context.GetRemainingParentsWrapped).SelectMany(PredicateCache.IndexSequenceThird ??= (PredicateCache.Instance.EchoIndices)).Distinct().ToArray();
+                startFaces = startParents.Select(context.GetRemainingParents).SelectMany(PredicateCache.IndexSequenceThird ??= (PredicateCache.Instance.EchoIndices)).Distinct().ToArray();
             }
             if (endFaces.Length == 2 && this.SplitIntersectingFaces(context.ExcludedParentB, context.ExcludedParentA, (Vertex)this.Vertices[edge.EndPointIndex], ref removedEdgeFlags, ref faceRemap, ref removedCount, ref shellRemovedCounts))
             {
-                endFaces = endParents.Select(context.GetRemainingParentsWrappedCopy).SelectMany(PredicateCache.IndexSequenceFourth ??= (PredicateCache.Instance.YieldIndices)).Except(startFaces).Distinct().ToArray();
+                endFaces = endParents.Select(context.GetRemainingParents).SelectMany(PredicateCache.IndexSequenceFourth ??= (PredicateCache.Instance.YieldIndices)).Except(startFaces).Distinct().ToArray();
             }
             startFlags = new bool[startFaces.Length];
             endFlags = new bool[endFaces.Length];
