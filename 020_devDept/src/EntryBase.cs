@@ -181,6 +181,4 @@ internal abstract partial class EntryBase
             }
         }
     }
-
-    internal void CompressValues(List<double> values, ref List<DistanceSample> runs) => GroupRuns(values, ref runs);
 }

@@ -313,7 +313,7 @@ internal sealed class ParsedIndexTable : EntryBase
   {
     List<double> leftExpanded = this.ExpandLeftValues();
     List<DistanceSample> leftSamples = new List<DistanceSample>();
-    this.CompressValues(leftExpanded, ref leftSamples);
+    GroupRuns(leftExpanded, ref leftSamples);
     List<int> leftCountList = new List<int>();
     List<double> leftValueList = new List<double>();
     foreach (DistanceSample sample in leftSamples)
@@ -327,7 +327,7 @@ internal sealed class ParsedIndexTable : EntryBase
     text += leftCountText;
     List<double> rightExpanded = this.ExpandRightValues();
     List<DistanceSample> rightSamples = new List<DistanceSample>();
-    this.CompressValues(rightExpanded, ref rightSamples);
+    GroupRuns(rightExpanded, ref rightSamples);
     List<int> rightCountList = new List<int>();
     List<double> rightValueList = new List<double>();
     foreach (DistanceSample sample in rightSamples)
