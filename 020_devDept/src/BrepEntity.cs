@@ -62,13 +62,13 @@ internal sealed class BrepEntity : EntityBase
     {
         base.StartParameters(layers);
         // The outer shell and its orientation, the count of void shells, then each with its orientation.
-        WriteValue(shells[0].Index, ',');
-        WriteValue(1, ',');
-        WriteValue(shells.Count - 1, shells.Count == 1 ? ';' : ',');
+        AppendInteger(shells[0].Index, ',');
+        AppendInteger(1, ',');
+        AppendInteger(shells.Count - 1, shells.Count == 1 ? ';' : ',');
         for (int i = 1; i < shells.Count; i++)
         {
-            WriteValue(shells[i].Index, ',');
-            WriteValue(1, i == shells.Count - 1 ? ';' : ',');
+            AppendInteger(shells[i].Index, ',');
+            AppendInteger(1, i == shells.Count - 1 ? ';' : ',');
         }
     }
 }

@@ -17,9 +17,9 @@ internal sealed class CylinderBlock : PlacedSurfaceBlock
     public override void StartParameters(Dictionary<string, int> layers)
     {
         base.StartParameters(layers);
-        WriteValue(origin.Index, ',');
-        WriteValue(axisZ.Index, ',');
+        AppendInteger(origin.Index, ',');
+        AppendInteger(axisZ.Index, ',');
         AppendDouble(radius, ',');
-        WriteValue(axisX.Index, ';');
+        AppendInteger(axisX.Index, ';');
     }
 }

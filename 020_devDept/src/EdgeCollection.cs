@@ -39,16 +39,16 @@ internal sealed class EdgeCollection : EntityBase
     {
         base.StartParameters(layers);
         int count = curves.Length;
-        WriteValue(count, count == 0 ? ';' : ',');
+        AppendInteger(count, count == 0 ? ';' : ',');
         int list = VertexList != null ? VertexList.Index : 0;
         for (int i = 0; i < count; i++)
         {
             GridIndex index = indices[i];
-            WriteValue(curves[i].Index, ',');
-            WriteValue(index.MinX != 0 ? index.MinX : list, ',');
-            WriteValue(index.MaxX, ',');
-            WriteValue(index.MinX != 0 ? index.MinX : list, ',');
-            WriteValue(index.Flags, i == count - 1 ? ';' : ',');
+            AppendInteger(curves[i].Index, ',');
+            AppendInteger(index.MinX != 0 ? index.MinX : list, ',');
+            AppendInteger(index.MaxX, ',');
+            AppendInteger(index.MinX != 0 ? index.MinX : list, ',');
+            AppendInteger(index.Flags, i == count - 1 ? ';' : ',');
         }
     }
 }

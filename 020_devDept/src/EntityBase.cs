@@ -129,12 +129,6 @@ internal partial class EntityBase
         return text.Split(',');
     }
 
-    internal static string[] SplitRecord(string data) => SplitFields(data);
-
-    internal static string[] SplitLine(string data) => SplitFields(data);
-
-    internal static string[] GetCommands(string data) => SplitFields(data);
-
     /// <summary>Takes the entity the directory pointer names as one this entity owns.</summary>
     internal void LinkChild(int pointer, List<EntityBase> entities)
     {
@@ -142,12 +136,6 @@ internal partial class EntityBase
         if (entities != null && slot >= 0 && slot < entities.Count && entities[slot] != null)
             OwnedEntities.Add(entities[slot]);
     }
-
-    internal void GetPointer(int pointer, List<EntityBase> entities) => LinkChild(pointer, entities);
-
-    internal void LinkReference(int pointer, List<EntityBase> entities) => LinkChild(pointer, entities);
-
-    internal void AddReference(int pointer, List<EntityBase> entities) => LinkChild(pointer, entities);
 
     #endregion
 
@@ -172,10 +160,6 @@ internal partial class EntityBase
             layerName = layer;
     }
 
-    internal void AssignHandle(ref int pointer, string layer) => LinkChildren(ref pointer, layer);
-
-    internal void SetIndexAndLayer(ref int pointer, string layer) => LinkChildren(ref pointer, layer);
-
     /// <summary>Takes the entity's own directory pointer and moves past its two lines.</summary>
     internal void AssignPosition(ref int pointer)
     {
@@ -183,23 +167,11 @@ internal partial class EntityBase
         pointer += 2;
     }
 
-    internal void Translate(ref int pointer) => AssignPosition(ref pointer);
-
-    internal void AssignId(ref int pointer) => AssignPosition(ref pointer);
-
-    internal void UpdateIndex(ref int pointer) => AssignPosition(ref pointer);
-
-    internal void AssignChildHandles(ref int pointer) => AssignPosition(ref pointer);
-
     /// <summary>Sets the status of the directory entry (how the entity is used by the one that owns it).</summary>
     internal void SetStatus(string status)
     {
         this.status = status;
     }
-
-    internal void SetTag(string status) => SetStatus(status);
-
-    internal void SetOwner(string status) => SetStatus(status);
 
     /// <summary>Adds the entities this one owns, then the entity itself, to the list written.</summary>
     internal void AddTo(IList<EntityBase> list)
@@ -247,18 +219,6 @@ internal partial class EntityBase
 
     /// <summary>Appends a logical (1 or 0) and its separator to the parameter record.</summary>
     internal void AppendInteger(bool value, char separator) => AppendInteger(value ? 1 : 0, separator);
-
-    internal void AppendValue(double value, char separator) => AppendDouble(value, separator);
-
-    internal void AppendInt(int value, char separator) => AppendInteger(value, separator);
-
-    internal void AppendToBuffer(int value, char separator) => AppendInteger(value, separator);
-
-    internal void AppendToBuffer(bool value, char separator) => AppendInteger(value, separator);
-
-    internal void AppendToBuffer(double value, char separator) => AppendDouble(value, separator);
-
-    internal void WriteValue(int value, char separator) => AppendInteger(value, separator);
 
     #endregion
 }

@@ -39,7 +39,7 @@ internal sealed class MirroredGroup : EntityBase
         leader.Layout(ref new_pos, dimstyleName);
         startOffset = new_pos;
         leader.AssignPosition(ref new_pos);
-        leader.SetOwner(StringTable.GetString(-1373268378));
+        leader.SetStatus(StringTable.GetString(-1373268378));
         Children.Add(leader);
         int num = items.Length;
         childOffsets = new int[num];
@@ -62,7 +62,7 @@ internal sealed class MirroredGroup : EntityBase
             }
             childOffsets[i] = new_pos;
             item.AssignPosition(ref new_pos);
-            item.SetOwner(StringTable.GetString(-1373268378));
+            item.SetStatus(StringTable.GetString(-1373268378));
             Children.Add(item);
         }
     }
@@ -70,22 +70,22 @@ internal sealed class MirroredGroup : EntityBase
     public override void Write(System.Collections.Generic.Dictionary<string, int> dimstyleKey)
     {
         base.Write(dimstyleKey);
-        WriteValue(startOffset, ',');
+        AppendInteger(startOffset, ',');
         int num = items.Length;
-        WriteValue(num, ',');
+        AppendInteger(num, ',');
         // The constant 1 is written in the third field, which Deserialize reads and ignores.
-        WriteValue(1, ',');
+        AppendInteger(1, ',');
         for (int i = 0; i < num - 1; i++)
         {
-            WriteValue(childOffsets[i], ',');
+            AppendInteger(childOffsets[i], ',');
         }
         // Needs at least one item; an empty items array fails at index -1.
-        WriteValue(childOffsets[num - 1], ';');
+        AppendInteger(childOffsets[num - 1], ';');
     }
 
     public override void Deserialize(string defLine, System.Collections.Generic.List<EntityBase> shapes)
     {
-        string[] array = EntityBase.SplitLine(defLine);
+        string[] array = EntityBase.SplitFields(defLine);
         // The field layout is: the record kind, the leader offset, the count, an ignored field,
         // then the child offsets.
         startOffset = FieldFormat.ParseIntField(array[1]);

@@ -27,20 +27,20 @@ internal sealed class IndexedVisibilityLine : EntityBase
         // Output is the count, then index/flag pairs; the last pair ends the record with ';'
         // instead of ','. Flags must be at least as long as Indices.
         int arrayLength = Indices.Length;
-        AppendToBuffer(arrayLength, ',');
+        AppendInteger(arrayLength, ',');
         for (int i = 0; i < arrayLength - 1; ++i)
         {
-            AppendToBuffer(Indices[i], ',');
-            AppendToBuffer(Flags[i], ',');
+            AppendInteger(Indices[i], ',');
+            AppendInteger(Flags[i], ',');
         }
-        AppendToBuffer(Indices[arrayLength - 1], ',');
-        AppendToBuffer(Flags[arrayLength - 1], ';');
+        AppendInteger(Indices[arrayLength - 1], ',');
+        AppendInteger(Flags[arrayLength - 1], ';');
     }
     public override void ReadData(string line, List<EntityBase> ReadEntities)
     {
         // Field 1 holds the pair count, and pair i sits in fields 2+2i and 3+2i; with a count of 3
         // the last flag is field 7.
-        string[] commands = EntityBase.GetCommands(line);
+        string[] commands = EntityBase.SplitFields(line);
         int arrayLength = FieldFormat.ParseIntField(commands[1]);
         Indices = new int[arrayLength];
         Flags = new bool[arrayLength];

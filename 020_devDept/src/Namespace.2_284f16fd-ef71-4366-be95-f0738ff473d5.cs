@@ -34,34 +34,34 @@ internal sealed class PlaneAxesEntity : EntityBase
         // Each child's index is taken before Translate advances id, so it is the id that child
         // receives. The order origin, Z, X must match Dismember and ReadData.
         m_pointIndex = id;
-        tmpPoint0.Translate(ref id);
+        tmpPoint0.AssignPosition(ref id);
         subEnts.Add(tmpPoint0);
         // Z axis direction
         EntityBase tmpPoint1 = new AxisVector(m_plane.AxisZ, layerName);
         pointAxisZIndex = id;
-        tmpPoint1.Translate(ref id);
+        tmpPoint1.AssignPosition(ref id);
         subEnts.Add(tmpPoint1);
         // X axis direction
         EntityBase tmpPoint = new AxisVector(m_plane.AxisX, layerName);
         pointAxisXIndex = id;
-        tmpPoint.Translate(ref id);
+        tmpPoint.AssignPosition(ref id);
         subEnts.Add(tmpPoint);
     }
     public override void Dismember(Dictionary<string, int> EntityNamesToIds)
     {
         base.Dismember(EntityNamesToIds);
-        AppendToBuffer(m_pointIndex, ',');
-        AppendToBuffer(pointAxisZIndex, ',');
-        AppendToBuffer(m_value, ',');
-        AppendToBuffer(m_rotation, ',');
+        AppendInteger(m_pointIndex, ',');
+        AppendInteger(pointAxisZIndex, ',');
+        AppendDouble(m_value, ',');
+        AppendDouble(m_rotation, ',');
         // The X axis index comes last so records without it still parse the first four fields.
-        AppendToBuffer(pointAxisXIndex, ';');
+        AppendInteger(pointAxisXIndex, ';');
     }
     public override void ReadData(string line, List<EntityBase> ReadEntities)
     {
-        string[] commands = EntityBase.GetCommands(line);
+        string[] commands = EntityBase.SplitFields(line);
         m_pointIndex = FieldFormat.ParseIntField(commands[1]);
-        GetPointer(m_pointIndex, ReadEntities);
+        LinkChild(m_pointIndex, ReadEntities);
         pointAxisZIndex = FieldFormat.ParseIntField(commands[2]);
         m_value = Utility.DoubleParse(commands[3]);
         m_rotation = Utility.DegToRad(Utility.DoubleParse(commands[4]));

@@ -33,15 +33,15 @@ internal sealed class NurbsBlock : EntityBase
         foreach (Point4D point in controlPoints)
             polynomial &= point.W == 1.0;
 
-        WriteValue(countU - 1, ',');
-        WriteValue(countV - 1, ',');
-        WriteValue(degreeU, ',');
-        WriteValue(degreeV, ',');
-        WriteValue(0, ',');
-        WriteValue(0, ',');
-        WriteValue(polynomial ? 1 : 0, ',');
-        WriteValue(0, ',');
-        WriteValue(0, ',');
+        AppendInteger(countU - 1, ',');
+        AppendInteger(countV - 1, ',');
+        AppendInteger(degreeU, ',');
+        AppendInteger(degreeV, ',');
+        AppendInteger(0, ',');
+        AppendInteger(0, ',');
+        AppendInteger(polynomial ? 1 : 0, ',');
+        AppendInteger(0, ',');
+        AppendInteger(0, ',');
         foreach (double knot in knotsU)
             AppendDouble(knot, ',');
         foreach (double knot in knotsV)

@@ -44,9 +44,9 @@ internal sealed class OriginMarker : EntityBase
   public override void WriteFields(Dictionary<string, int> blocks_idx_lut)
   {
     base.WriteFields(blocks_idx_lut);
-    this.AppendValue(this.GetOrigin().X, ',');
-    this.AppendValue(this.GetOrigin().Y, ',');
-    this.AppendValue(this.GetOrigin().Z, ';');
+    this.AppendDouble(this.GetOrigin().X, ',');
+    this.AppendDouble(this.GetOrigin().Y, ',');
+    this.AppendDouble(this.GetOrigin().Z, ';');
   }
 
   /// <summary>

@@ -14,8 +14,8 @@ internal sealed class PlaneBlock : PlacedSurfaceBlock
     public override void StartParameters(Dictionary<string, int> layers)
     {
         base.StartParameters(layers);
-        WriteValue(origin.Index, ',');
-        WriteValue(axisZ.Index, ',');
-        WriteValue(axisX.Index, ';');
+        AppendInteger(origin.Index, ',');
+        AppendInteger(axisZ.Index, ',');
+        AppendInteger(axisX.Index, ';');
     }
 }

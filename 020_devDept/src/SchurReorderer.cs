@@ -283,14 +283,14 @@ internal sealed class CoordinateLabel : EntityBase
         base.Serialize(ids);
         // Field order is index, X, Y, Z. Deserialize reads fields 1 to 4 in that same order, so
         // the two must change together.
-        AppendInt(Index, ',');
+        AppendInteger(Index, ',');
         AppendDouble(this.Position.X, ','); AppendDouble(this.Position.Y, ','); AppendDouble(this.Position.Z, ';');
     }
     public override void Deserialize(System.String record, System.Collections.Generic.List<EntityBase> entities)
     {
-        string[] fields = EntityBase.SplitRecord(record);
+        string[] fields = EntityBase.SplitFields(record);
         this.Index = FieldFormat.ParseIntField(fields[1]);
-        LinkReference(this.Index, entities);
+        LinkChild(this.Index, entities);
         this.Position = new devDept.Geometry.Point3D(devDept.Geometry.Utility.DoubleParse(fields[2]), devDept.Geometry.Utility.DoubleParse(fields[3]), devDept.Geometry.Utility.DoubleParse(fields[4]));
     }
     public override void Read(ref System.Int32 id, string text)
@@ -300,8 +300,8 @@ internal sealed class CoordinateLabel : EntityBase
         // reached before the target takes its own id.
         target.Read(ref id, text);
         Index = id;
-        target.AssignId(ref id);
-        target.SetTag(StringTable.GetString(-1373268378));
+        target.AssignPosition(ref id);
+        target.SetStatus(StringTable.GetString(-1373268378));
         Children.Add(target);
     }
 }

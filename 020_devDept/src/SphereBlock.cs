@@ -17,9 +17,9 @@ internal sealed class SphereBlock : PlacedSurfaceBlock
     public override void StartParameters(Dictionary<string, int> layers)
     {
         base.StartParameters(layers);
-        WriteValue(origin.Index, ',');
+        AppendInteger(origin.Index, ',');
         AppendDouble(radius, ',');
-        WriteValue(axisZ.Index, ',');
-        WriteValue(axisX.Index, ';');
+        AppendInteger(axisZ.Index, ',');
+        AppendInteger(axisX.Index, ';');
     }
 }

@@ -559,24 +559,24 @@ internal sealed class CompositeCurveEntity : EntityBase
         // Segments array throws at Segments[count - 1]. The written curve count is always 0,
         // unlike what ReadData accepts.
         int count = Segments.Length;
-        AppendInt(count, ',');
+        AppendInteger(count, ',');
         PolySegment segment;
         for (int i = 0; i < count - 1; i++)
         {
             segment = Segments[i];
-            AppendInt(segment.Type, ',');
-            AppendInt(segment.Level, ',');
-            AppendInt(segment.Index, ',');
-            AppendInt(segment.Orientation, ',');
-            AppendInt(0, ',');
+            AppendInteger(segment.Type, ',');
+            AppendInteger(segment.Level, ',');
+            AppendInteger(segment.Index, ',');
+            AppendInteger(segment.Orientation, ',');
+            AppendInteger(0, ',');
         }
 
         segment = Segments[count - 1];
-        AppendInt(segment.Type, ',');
-        AppendInt(segment.Level, ',');
-        AppendInt(segment.Index, ',');
-        AppendInt(segment.Orientation, ',');
-        AppendInt(0, ';');
+        AppendInteger(segment.Type, ',');
+        AppendInteger(segment.Level, ',');
+        AppendInteger(segment.Index, ',');
+        AppendInteger(segment.Orientation, ',');
+        AppendInteger(0, ';');
     }
 
     public override void ReadData(string data, List<EntityBase> entities)
@@ -602,7 +602,7 @@ internal sealed class CompositeCurveEntity : EntityBase
                 // second number is kept as a reference.
                 FieldFormat.ParseIntField(fields[position++]);
                 int reference = FieldFormat.ParseIntField(fields[position++]);
-                AddReference(reference, entities);
+                LinkChild(reference, entities);
             }
 
             Segments[i] = segment;

@@ -20,8 +20,8 @@ internal sealed class TorusBlock : PlacedSurfaceBlock
         base.StartParameters(layers);
         AppendDouble(majorRadius, ',');
         AppendDouble(minorRadius, ',');
-        WriteValue(origin.Index, ',');
-        WriteValue(axisZ.Index, ',');
-        WriteValue(axisX.Index, ';');
+        AppendInteger(origin.Index, ',');
+        AppendInteger(axisZ.Index, ',');
+        AppendInteger(axisX.Index, ';');
     }
 }

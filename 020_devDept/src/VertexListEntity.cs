@@ -28,7 +28,7 @@ internal sealed class VertexListEntity : EntityBase
     {
         base.StartParameters(layers);
         int count = vertices.Count;
-        WriteValue(count, count == 0 ? ';' : ',');
+        AppendInteger(count, count == 0 ? ';' : ',');
         for (int i = 0; i < count; i++)
         {
             AppendDouble(vertices[i].X, ',');

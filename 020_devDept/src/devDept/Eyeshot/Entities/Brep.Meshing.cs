@@ -868,8 +868,8 @@ namespace devDept.Eyeshot.Entities
             // CreateBlockEntities returns a single BrepEntity. Handles go to it first and then to
             // its children, advancing handle for whatever is numbered next.
             EntityBase entity = CreateBlockEntities()[0];
-            entity.AssignHandle(ref handle, LayerName);
-            entity.AssignChildHandles(ref handle);
+            entity.LinkChildren(ref handle, LayerName);
+            entity.AssignPosition(ref handle);
             entity.AddTo(entities);
         }
 

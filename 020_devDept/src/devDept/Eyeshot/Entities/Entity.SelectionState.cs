@@ -51,8 +51,8 @@ namespace devDept.Eyeshot.Entities
         {
             foreach (EntityBase item in GetRenderBatches())
             {
-                item.SetIndexAndLayer(ref index, LayerName);
-                item.UpdateIndex(ref index);
+                item.LinkChildren(ref index, LayerName);
+                item.AssignPosition(ref index);
                 item.AddTo(list);
             }
         }
@@ -62,8 +62,8 @@ namespace devDept.Eyeshot.Entities
         {
             foreach (EntityBase item in CreateBlockEntities())
             {
-                item.AssignHandle(ref handle, LayerName);
-                item.AssignChildHandles(ref handle);
+                item.LinkChildren(ref handle, LayerName);
+                item.AssignPosition(ref handle);
                 item.AddTo(entities);
             }
         }

@@ -1330,12 +1330,12 @@ namespace devDept.Eyeshot.Entities
         /// <summary/>
         internal override void ExportBatches(IList<EntityBase> list, BlockKeyedCollection blocks, ref int index)
 		{
-			// SetIndexAndLayer and UpdateIndex both receive index by reference, so it carries
+			// LinkChildren and AssignPosition both receive index by reference, so it carries
 			// across batches.
 			foreach (EntityBase item in GetRenderBatches())
 			{
-				item.SetIndexAndLayer(ref index, LayerName);
-				item.UpdateIndex(ref index);
+				item.LinkChildren(ref index, LayerName);
+				item.AssignPosition(ref index);
 				item.AddTo(list);
 			}
 		}
