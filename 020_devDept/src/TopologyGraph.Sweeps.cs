@@ -28,10 +28,6 @@ internal sealed partial class TopologyGraph
     /// <summary>A node that is not (yet) part of the graph.</summary>
     public GraphNode CreateNode() => new GraphNode();
 
-    public GraphEdge AddHalfEdge(GraphNode from, GraphNode to) => AddEdge(from, to);
-
-    public GraphEdge FindHalfEdge(GraphNode from, GraphNode to) => GetEdge(from, to);
-
     /// <summary>Removes the edge from one node to the other, from both nodes' lists.</summary>
     public void RemoveHalfEdge(GraphNode from, GraphNode to)
     {
@@ -44,6 +40,4 @@ internal sealed partial class TopologyGraph
         to.Incoming.Remove(edge);
         EdgeValues.Remove(edge);
     }
-
-    public void RemoveEdgesOf(GraphNode node) => DetachEdges(node);
 }

@@ -32,8 +32,8 @@ internal sealed class TopologyUpdater : ProcessorBase
 
 					// A lone segment is two half-edges whose Next and Previous point at each
 					// other, forming a two-edge loop until crossings split it.
-					GraphEdge forward = Mesh.AddHalfEdge(startNode, endNode);
-					GraphEdge backward = Mesh.AddHalfEdge(endNode, startNode);
+					GraphEdge forward = Mesh.AddEdge(startNode, endNode);
+					GraphEdge backward = Mesh.AddEdge(endNode, startNode);
 					Mesh[forward].Next = backward;
 					Mesh[backward].Next = forward;
 					Mesh[forward].Previous = backward;
@@ -79,8 +79,8 @@ internal sealed class TopologyUpdater : ProcessorBase
 					{
 						ActiveNodes.Remove(startNode);
 						ActiveNodes.Remove(endNode);
-						Mesh.RemoveEdgesOf(startNode);
-						Mesh.RemoveEdgesOf(endNode);
+						Mesh.DetachEdges(startNode);
+						Mesh.DetachEdges(endNode);
 						Mesh.RemoveNode(startNode);
 						Mesh.RemoveNode(endNode);
 					}
@@ -114,8 +114,8 @@ internal sealed class TopologyUpdater : ProcessorBase
 		Mesh[node].Position = point;
 		Mesh[node].Kind = Host.Crossing;
 
-		GraphEdge forward = Mesh.FindHalfEdge(first, second);
-		GraphEdge backward = Mesh.FindHalfEdge(second, first);
+		GraphEdge forward = Mesh.GetEdge(first, second);
+		GraphEdge backward = Mesh.GetEdge(second, first);
 		GraphEdge forwardNext = Mesh[forward].Next;
 		GraphEdge forwardPrevious = Mesh[forward].Previous;
 		GraphEdge backwardNext = Mesh[backward].Next;
@@ -131,22 +131,22 @@ internal sealed class TopologyUpdater : ProcessorBase
 		bool hasCrossEdge = Mesh.HasEdge(third, fourth);
 		if (hasCrossEdge)
 		{
-			crossForward = Mesh.FindHalfEdge(third, fourth);
-			crossBackward = Mesh.FindHalfEdge(fourth, third);
+			crossForward = Mesh.GetEdge(third, fourth);
+			crossBackward = Mesh.GetEdge(fourth, third);
 			crossForwardNext = Mesh[crossForward].Next;
 			crossForwardPrevious = Mesh[crossForward].Previous;
 			crossBackwardNext = Mesh[crossBackward].Next;
 			crossBackwardPrevious = Mesh[crossBackward].Previous;
 		}
 
-		GraphEdge firstToNode = Mesh.AddHalfEdge(first, node);
-		GraphEdge nodeToThird = Mesh.AddHalfEdge(node, third);
-		GraphEdge thirdToNode = Mesh.AddHalfEdge(third, node);
-		GraphEdge nodeToSecond = Mesh.AddHalfEdge(node, second);
-		GraphEdge secondToNode = Mesh.AddHalfEdge(second, node);
-		GraphEdge nodeToFourth = Mesh.AddHalfEdge(node, fourth);
-		GraphEdge fourthToNode = Mesh.AddHalfEdge(fourth, node);
-		GraphEdge nodeToFirst = Mesh.AddHalfEdge(node, first);
+		GraphEdge firstToNode = Mesh.AddEdge(first, node);
+		GraphEdge nodeToThird = Mesh.AddEdge(node, third);
+		GraphEdge thirdToNode = Mesh.AddEdge(third, node);
+		GraphEdge nodeToSecond = Mesh.AddEdge(node, second);
+		GraphEdge secondToNode = Mesh.AddEdge(second, node);
+		GraphEdge nodeToFourth = Mesh.AddEdge(node, fourth);
+		GraphEdge fourthToNode = Mesh.AddEdge(fourth, node);
+		GraphEdge nodeToFirst = Mesh.AddEdge(node, first);
 
 		// When an old neighbour is the edge's own twin (a two-edge loop), that twin is about to be
 		// removed, so the matching new spoke takes its place.
