@@ -67,8 +67,6 @@ internal sealed class PlanarMeshBuilder : IDrawingDocument
         modified = true;
     }
 
-    public void AddBoundary(IEntityGroup segment, bool value) => AddElement(segment, value);
-
     public void Add(IEntityGroup group, bool value) => AddElement(group, value);
 
     public void Add(IEntityGroup group, int index)

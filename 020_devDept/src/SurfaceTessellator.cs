@@ -1219,11 +1219,11 @@ internal sealed partial class SurfaceTessellator : CurveValidator
                                 break;
                             }
                             BoundaryVertex current = GetOrAddVertex(endpoints[next], builder);
-                            builder.AddBoundary(new EndpointPair(previous, current), false);
+                            builder.AddElement(new EndpointPair(previous, current), false);
                             previous = current;
                         }
                     }
-                    builder.AddBoundary(new EndpointPair(previous, end), false);
+                    builder.AddElement(new EndpointPair(previous, end), false);
                 }
             }
         }
