@@ -580,7 +580,7 @@ internal sealed class StepGeometryWriter : EntityReaderBase
           {
             // Containers and meshes without content are skipped here, so an empty plain volume
             // adds no ids and never reaches entSoil.
-            if (container.Source.GetItems().Count > 0)
+            if (container.Source.GetTertiaryItems().Count > 0)
             {
               container.Write(soil1.GetName(), all, ref id1, linearUnits, angularUnits, this);
               int num4 = id1;
