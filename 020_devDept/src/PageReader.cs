@@ -209,20 +209,20 @@ internal sealed class PageReader {
             // page.Symbol must be non-null there. The Real branch replaces it with a new BoxValues
             // first.
             if (symbol.Get(StringTable.GetString(-1373630127)).GetKind() == NodeKind.Transform) {
-                page.Symbol.SetFirst(new TransformObject(symbol.Get(StringTable.GetString(-1373630127))).GetValue());
-                page.Symbol.SetSecond(new TransformObject(symbol.Get(StringTable.GetString(-1373630144))).GetValue());
-                page.Symbol.SetThird(new TransformObject(symbol.Get(StringTable.GetString(-1373630157))).GetValue());
-                page.Symbol.SetFourth(new TransformObject(symbol.Get(StringTable.GetString(-1373630174))).GetValue());
-                page.Symbol.SetFifth(new TransformObject(symbol.Get(StringTable.GetString(-1373630187))).GetValue());
-                page.Symbol.SetSixth(new TransformObject(symbol.Get(StringTable.GetString(-1373630204))).GetValue());
+                page.Symbol.SetMinX(new TransformObject(symbol.Get(StringTable.GetString(-1373630127))).GetValue());
+                page.Symbol.SetMaxX(new TransformObject(symbol.Get(StringTable.GetString(-1373630144))).GetValue());
+                page.Symbol.SetMinY(new TransformObject(symbol.Get(StringTable.GetString(-1373630157))).GetValue());
+                page.Symbol.SetMaxY(new TransformObject(symbol.Get(StringTable.GetString(-1373630174))).GetValue());
+                page.Symbol.SetMinZ(new TransformObject(symbol.Get(StringTable.GetString(-1373630187))).GetValue());
+                page.Symbol.SetMaxZ(new TransformObject(symbol.Get(StringTable.GetString(-1373630204))).GetValue());
             } else if (symbol.Get(StringTable.GetString(-1373630127)).GetKind() == NodeKind.Real) {
                 page.Symbol = new BoxValues();
-                page.Symbol.SetFirst(new RealObject(symbol.Get(StringTable.GetString(-1373630127))).GetValue());
-                page.Symbol.SetSecond(new RealObject(symbol.Get(StringTable.GetString(-1373630144))).GetValue());
-                page.Symbol.SetThird(new RealObject(symbol.Get(StringTable.GetString(-1373630157))).GetValue());
-                page.Symbol.SetFourth(new RealObject(symbol.Get(StringTable.GetString(-1373630174))).GetValue());
-                page.Symbol.SetFifth(new RealObject(symbol.Get(StringTable.GetString(-1373630187))).GetValue());
-                page.Symbol.SetSixth(new RealObject(symbol.Get(StringTable.GetString(-1373630204))).GetValue());
+                page.Symbol.SetMinX(new RealObject(symbol.Get(StringTable.GetString(-1373630127))).GetValue());
+                page.Symbol.SetMaxX(new RealObject(symbol.Get(StringTable.GetString(-1373630144))).GetValue());
+                page.Symbol.SetMinY(new RealObject(symbol.Get(StringTable.GetString(-1373630157))).GetValue());
+                page.Symbol.SetMaxY(new RealObject(symbol.Get(StringTable.GetString(-1373630174))).GetValue());
+                page.Symbol.SetMinZ(new RealObject(symbol.Get(StringTable.GetString(-1373630187))).GetValue());
+                page.Symbol.SetMaxZ(new RealObject(symbol.Get(StringTable.GetString(-1373630204))).GetValue());
             }
         }
 
