@@ -16,6 +16,4 @@ internal sealed class ArcExpression : EntryBase
     }
 
     internal int Write(StepGeometryWriter writer) => RecordWriter.Write(this, entries, writer);
-
-    internal int WriteRecord(StepGeometryWriter writer) => Write(writer);
 }

@@ -691,7 +691,7 @@ internal sealed class ParameterSetting : EntryBase
 		}
 		else if (target is ArcExpression)
 		{
-			num = ((ArcExpression)target).WriteRecord(stp);
+			num = ((ArcExpression)target).Write(stp);
 		}
 		else if (target is NurbsCurveEntity)
 		{
