@@ -17,8 +17,6 @@ internal sealed partial class BitReader
         this.reader = reader;
     }
 
-    internal void AttachReader(ValueReader reader) => Attach(reader);
-
     internal ValueReader GetReader() => reader;
 
     internal ValueReader GetValueReader() => reader;
@@ -45,6 +43,4 @@ internal sealed partial class BitReader
 
     /// <summary>A structure's version number: one byte from file version 10 on, two before.</summary>
     internal int ReadVersion() => version >= 10.0 ? reader.ReadByte() : reader.ReadInt16();
-
-    internal int ReadStructureVersion() => ReadVersion();
 }

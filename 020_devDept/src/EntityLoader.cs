@@ -21,7 +21,7 @@ internal sealed class EntityLoader
     {
         reader.GetReader();
         HeaderVersion infoComponentDbData = HeaderVersion.Read(reader);
-        int subType = reader.ReadStructureVersion();
+        int subType = reader.ReadVersion();
         // Only sub-types 1 and 2 are accepted. Any other value throws, with the value appended to
         // the message.
         if (subType != 1 && subType != 2)

@@ -71,13 +71,13 @@ internal sealed class Header
         Payload data;
         if (reader.GetVersion() >= 10.0)
         {
-            int currentMode = reader.ReadStructureVersion();
+            int currentMode = reader.ReadVersion();
             long currentStart = values.ReadInt64();
             return new Header(source, currentMode, currentStart, null, -1L);
         }
         if (reader.GetVersion() >= 9.0)
         {
-            mode = reader.ReadStructureVersion();
+            mode = reader.ReadVersion();
             // Version 9 modes must be 0, 1 or 2; mode 1 has no end value in the stream.
             if (mode < 0 || mode > 2)
             {

@@ -67,7 +67,7 @@ internal sealed class RecordHeader
 		expanded.Flip();
 		expanded.SetOwner(source.GetOwner());
 		BitReader expandedReader = reader.CreateSubReader();
-		expandedReader.AttachReader(expanded);
+		expandedReader.Attach(expanded);
 		int code = expanded.ReadInt32();
 		TerminatorRecord header = TerminatorRecord.Read(expandedReader);
 		int value = expanded.ReadByte();
