@@ -173,9 +173,9 @@ internal sealed class BoundaryResolver : ProcessorBase
                 if (index >= verticalSweeps.Count)
                     continue;
 
-                Vector33 start = new Vector33(horizontal.Current.PointAt(path.Current.Start));
+                Vector33 start = new Vector33(horizontal.Current.Evaluate(path.Current.Start));
                 AddBoundaryMarker(start, path.Current, start.X);
-                Vector33 end = new Vector33(horizontal.Current.PointAt(path.Current.End));
+                Vector33 end = new Vector33(horizontal.Current.Evaluate(path.Current.End));
                 AddBoundaryMarker(end, path.Current, end.X);
 
                 TryAddConnection(horizontal.Current, vertical.Current, path, verticalPath, Host.Crossing);
@@ -248,9 +248,9 @@ internal sealed class BoundaryResolver : ProcessorBase
                 if (index >= horizontalSweeps.Count)
                     continue;
 
-                Vector33 start = new Vector33(vertical.Current.PointAt(path.Current.Start));
+                Vector33 start = new Vector33(vertical.Current.Evaluate(path.Current.Start));
                 AddBoundaryMarker(start, path.Current, start.Y);
-                Vector33 end = new Vector33(vertical.Current.PointAt(path.Current.End));
+                Vector33 end = new Vector33(vertical.Current.Evaluate(path.Current.End));
                 AddBoundaryMarker(end, path.Current, end.Y);
 
                 if (TryAddConnection(horizontal.Current, vertical.Current, horizontalPath, path, Host.Crossing))
@@ -324,12 +324,12 @@ internal sealed class BoundaryResolver : ProcessorBase
     /// </summary>
     protected bool TryMatchAlongX(CircleSweep candidate, ref List<CutPath>.Enumerator match, CutPath path, CircleSweep owner)
     {
-        if (candidate.Origin.X >= owner.PointAt(path.Start).X && candidate.Origin.X <= owner.PointAt(path.End).X)
+        if (candidate.Origin.X >= owner.Evaluate(path.Start).X && candidate.Origin.X <= owner.Evaluate(path.End).X)
         {
             List<CutPath>.Enumerator candidatePath = candidate.Paths.GetEnumerator();
             while (candidatePath.MoveNext())
             {
-                if (candidate.PointAt(candidatePath.Current.Start).Y <= owner.Origin.Y && candidate.PointAt(candidatePath.Current.End).Y >= owner.Origin.Y)
+                if (candidate.Evaluate(candidatePath.Current.Start).Y <= owner.Origin.Y && candidate.Evaluate(candidatePath.Current.End).Y >= owner.Origin.Y)
                 {
                     match = candidatePath;
                     return true;
@@ -346,12 +346,12 @@ internal sealed class BoundaryResolver : ProcessorBase
     /// </summary>
     protected bool TryMatchAlongY(CircleSweep candidate, ref List<CutPath>.Enumerator match, CutPath path, CircleSweep owner)
     {
-        if (candidate.Origin.Y >= owner.PointAt(path.Start).Y && candidate.Origin.Y <= owner.PointAt(path.End).Y)
+        if (candidate.Origin.Y >= owner.Evaluate(path.Start).Y && candidate.Origin.Y <= owner.Evaluate(path.End).Y)
         {
             List<CutPath>.Enumerator candidatePath = candidate.Paths.GetEnumerator();
             while (candidatePath.MoveNext())
             {
-                if (candidate.PointAt(candidatePath.Current.Start).X <= owner.Origin.X && candidate.PointAt(candidatePath.Current.End).X >= owner.Origin.X)
+                if (candidate.Evaluate(candidatePath.Current.Start).X <= owner.Origin.X && candidate.Evaluate(candidatePath.Current.End).X >= owner.Origin.X)
                 {
                     match = candidatePath;
                     return true;

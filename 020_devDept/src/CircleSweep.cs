@@ -51,9 +51,6 @@ internal sealed class CircleSweep
     public List<CutPath> Cuts => Paths;
 
     /// <summary>The point at parameter t.</summary>
-    public Vector33 PointAt(double t) => Evaluate(t);
-
-    /// <summary>The point at parameter t.</summary>
     public Vector33 Evaluate(double t)
     {
         return new Vector33(Start.X + t * (End.X - Start.X), Start.Y + t * (End.Y - Start.Y), Start.Z + t * (End.Z - Start.Z));

@@ -18,16 +18,16 @@ internal sealed class TopologyUpdater : ProcessorBase
 		{
 			foreach (CutPath cut in sweep.Cuts)
 			{
-				double start = sweep.PointAt(cut.StartParameter).X;
-				double end = sweep.PointAt(cut.EndParameter).X;
+				double start = sweep.Evaluate(cut.StartParameter).X;
+				double end = sweep.Evaluate(cut.EndParameter).X;
 				// Only cuts with a positive X extent are processed. Zero-length and reversed cuts
 				// are skipped.
 				if (end - start > 0d)
 				{
 					cut.IsSplit = true;
-					Vector33 startPoint = new Vector33(sweep.PointAt(cut.StartParameter));
+					Vector33 startPoint = new Vector33(sweep.Evaluate(cut.StartParameter));
 					GraphNode startNode = AddVertex(startPoint, cut, startPoint.X);
-					Vector33 endPoint = new Vector33(sweep.PointAt(cut.EndParameter));
+					Vector33 endPoint = new Vector33(sweep.Evaluate(cut.EndParameter));
 					GraphNode endNode = AddVertex(endPoint, cut, endPoint.X);
 
 					// A lone segment is two half-edges whose Next and Previous point at each
@@ -47,17 +47,17 @@ internal sealed class TopologyUpdater : ProcessorBase
 						{
 							foreach (CutPath otherCut in other.Cuts)
 							{
-								double low = other.PointAt(otherCut.StartParameter).Y;
-								double high = other.PointAt(otherCut.EndParameter).Y;
+								double low = other.Evaluate(otherCut.StartParameter).Y;
+								double high = other.Evaluate(otherCut.EndParameter).Y;
 								if (low < sweep.Origin.Y && sweep.Origin.Y < high)
 								{
 									// A vertical cut gets its endpoints only once, even when
 									// several horizontal sweeps cross it.
 									if (!otherCut.IsSplit)
 									{
-										Vector33 lowPoint = new Vector33(other.PointAt(otherCut.StartParameter));
+										Vector33 lowPoint = new Vector33(other.Evaluate(otherCut.StartParameter));
 										AddVertex(lowPoint, otherCut, lowPoint.Y);
-										Vector33 highPoint = new Vector33(other.PointAt(otherCut.EndParameter));
+										Vector33 highPoint = new Vector33(other.Evaluate(otherCut.EndParameter));
 										AddVertex(highPoint, otherCut, highPoint.Y);
 										otherCut.IsSplit = true;
 									}
