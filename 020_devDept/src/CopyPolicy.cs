@@ -60,7 +60,7 @@ internal sealed class CopyPolicy
             exponentSum = 2 * upperExponent;
         }
         maxExponent = exponentSum + minExponent - 1;
-        if (MathHelper.hot(1 + exponentBits + digits, 2) == 1 && beta == 2)
+        if (MathHelper.Remainder(1 + exponentBits + digits, 2) == 1 && beta == 2)
         {
             maxExponent--;
         }

@@ -22,14 +22,6 @@ internal static class MathHelper
     }
 
     /// <summary>
-    /// The same as <see cref="Remainder"/>.
-    /// </summary>
-    public static int hot(int a, int b)
-    {
-        return a % b;
-    }
-
-    /// <summary>
     /// The size of a with the sign of b.
     /// </summary>
     public static double WithSignOf(double a, double b)
