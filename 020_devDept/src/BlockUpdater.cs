@@ -87,11 +87,11 @@ internal sealed class BlockUpdater
 		// works on the transposed product.
 		if (comparer.AreLettersEqual(trans, StringTable.GetString(-1373335999)))
 		{
-			MathHelper.AssignString(ref transposed, StringTable.GetString(-1373335763));
+			MathHelper.Assign(ref transposed, StringTable.GetString(-1373335763));
 		}
 		else
 		{
-			MathHelper.AssignString(ref transposed, StringTable.GetString(-1373335999));
+			MathHelper.Assign(ref transposed, StringTable.GetString(-1373335999));
 		}
 		if (comparer.AreLettersEqual(side, StringTable.GetString(-1373335991)))
 		{

@@ -215,11 +215,11 @@ internal sealed class LinearSolverFacade
             // This path is handed the opposite transpose flag to the one given.
             if (notran)
             {
-                MathHelper.SetOption(ref transt, StringTable.GetString(-1373335763));
+                MathHelper.Assign(ref transt, StringTable.GetString(-1373335763));
             }
             else
             {
-                MathHelper.SetOption(ref transt, StringTable.GetString(-1373335999));
+                MathHelper.Assign(ref transt, StringTable.GetString(-1373335999));
             }
             // This test is strict (nq > k), while the other path uses nq >= k.
             if (nq > k)

@@ -36,20 +36,4 @@ internal static class MathHelper
     {
         target = value;
     }
-
-    /// <summary>
-    /// The same as <see cref="Assign"/>.
-    /// </summary>
-    public static void AssignString(ref string target, string value)
-    {
-        target = value;
-    }
-
-    /// <summary>
-    /// The same as <see cref="Assign"/>.
-    /// </summary>
-    public static void SetOption(ref string target, string value)
-    {
-        target = value;
-    }
 }

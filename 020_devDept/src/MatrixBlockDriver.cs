@@ -233,11 +233,11 @@ internal sealed class MatrixBlockDriver
 
               if (notrans)
               {
-                  MathHelper.SetOption(ref transt, StringTable.GetString(-1373335763));
+                  MathHelper.Assign(ref transt, StringTable.GetString(-1373335763));
               }
               else
               {
-                  MathHelper.SetOption(ref transt, StringTable.GetString(-1373335999));
+                  MathHelper.Assign(ref transt, StringTable.GetString(-1373335999));
               }
 
               // The loop test follows the sign of the step, so one loop serves both directions.
