@@ -5,7 +5,7 @@ internal sealed class FaceSetNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new FaceSetNode(Dimension(), ArrayCopier.CopyArray(AttributeIds())), parent);
+        return CopyInto(new FaceSetNode(Dimension(), ArrayCopier.CopyArray(GetChildIds())), parent);
     }
 
     public static FaceSetNode Read(BitReader reader)

@@ -325,7 +325,7 @@ internal sealed class Importer : EntityReaderBase
     private void BuildRoot(int rootId, Dictionary<int, ICounted> finalMap)
     {
         ModelComponent model = (ModelComponent)finalMap[rootId];
-        int[] childIds = model.AttributeIds();
+        int[] childIds = model.GetChildIds();
         for (int i = 0; i < childIds.Length; i++)
         {
             ICounted childEntity;

@@ -7,7 +7,7 @@ internal sealed class MeshNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new MeshNode(Dimension(), ArrayCopier.CopyArray(FirstIndices()), ArrayCopier.CopyArray(AttributeIds())), parent);
+        return CopyInto(new MeshNode(Dimension(), ArrayCopier.CopyArray(FirstIndices()), ArrayCopier.CopyArray(GetChildIds())), parent);
     }
 
     public static MeshNode Read(BitReader reader) => new MeshNode(ModelSource.Read(reader));

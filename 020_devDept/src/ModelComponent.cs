@@ -18,8 +18,8 @@ internal abstract class ModelComponent : ICounted
     /// <summary>The object ids of the child nodes.</summary>
     public abstract int[] FirstIndices();
 
-    /// <summary>The object ids of the attributes.</summary>
-    public abstract int[] AttributeIds();
+    /// <summary>The object ids of the attributes: the child items the importer adds with <see cref="AddChild"/>.</summary>
+    public abstract int[] GetChildIds();
 
     /// <summary>A copy of the node and its children, under <paramref name="parent"/>.</summary>
     public abstract ModelComponent Clone(ModelComponent parent);

@@ -33,7 +33,7 @@ internal sealed class ModelRecord : ModelComponent
     public override int[] FirstIndices() => source.Dimensions();
 
     [System.Runtime.CompilerServices.SpecialName]
-    public override int[] AttributeIds() => source.HeaderShape();
+    public override int[] GetChildIds() => source.HeaderShape();
 
     public string GetLabel() => label;
 

@@ -7,7 +7,7 @@ internal sealed class PartNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new PartNode(Dimension(), ArrayCopier.CopyArray(FirstIndices()), ArrayCopier.CopyArray(AttributeIds())), parent);
+        return CopyInto(new PartNode(Dimension(), ArrayCopier.CopyArray(FirstIndices()), ArrayCopier.CopyArray(GetChildIds())), parent);
     }
 
     public static PartNode Read(BitReader reader) => new PartNode(ModelSource.Read(reader));

@@ -5,7 +5,7 @@ internal sealed class PolygonNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new PolygonNode(Dimension(), ArrayCopier.CopyArray(AttributeIds())), parent);
+        return CopyInto(new PolygonNode(Dimension(), ArrayCopier.CopyArray(GetChildIds())), parent);
     }
 
     public static PolygonNode Read(BitReader reader)

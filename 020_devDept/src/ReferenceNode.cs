@@ -8,7 +8,7 @@ internal sealed class ReferenceNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new ReferenceNode(Dimension(), FirstIndices()[0], ArrayCopier.CopyArray(AttributeIds())), parent);
+        return CopyInto(new ReferenceNode(Dimension(), FirstIndices()[0], ArrayCopier.CopyArray(GetChildIds())), parent);
     }
 
     public static ReferenceNode Read(BitReader reader)

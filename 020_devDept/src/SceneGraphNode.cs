@@ -22,7 +22,7 @@ internal abstract class SceneGraphNode : ModelComponent
 
     public override int[] FirstIndices() => childIds;
 
-    public override int[] AttributeIds() => attributeIds;
+    public override int[] GetChildIds() => attributeIds;
 
     /// <summary>
     /// Gives <paramref name="copy"/> this node's attributes and properties, puts it under

@@ -7,7 +7,7 @@ internal sealed class ShellNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new ShellNode(Dimension(), ArrayCopier.CopyArray(FirstIndices()), ArrayCopier.CopyArray(AttributeIds())), parent);
+        return CopyInto(new ShellNode(Dimension(), ArrayCopier.CopyArray(FirstIndices()), ArrayCopier.CopyArray(GetChildIds())), parent);
     }
 
     public static ShellNode Read(BitReader reader) => new ShellNode(ModelSource.Read(reader));

@@ -5,7 +5,7 @@ internal sealed class SolidBodyNode : SceneGraphNode
 
     public override ModelComponent Clone(ModelComponent parent)
     {
-        return CopyInto(new SolidBodyNode(Dimension(), ArrayCopier.CopyArray(AttributeIds())), parent);
+        return CopyInto(new SolidBodyNode(Dimension(), ArrayCopier.CopyArray(GetChildIds())), parent);
     }
 
     public static SolidBodyNode Read(BitReader reader)
