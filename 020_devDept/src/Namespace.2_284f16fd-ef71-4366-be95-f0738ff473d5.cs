@@ -31,7 +31,7 @@ internal sealed class PlaneAxesEntity : EntityBase
     public override void BuildChildren(ref int id, string layerName)
     {
         EntityBase tmpPoint0 = new OriginMarker(m_plane.Origin, layerName);
-        // Each child's index is taken before Translate advances id, so it is the id that child
+        // Each child's index is taken before AssignPosition advances id, so it is the id that child
         // receives. The order origin, Z, X must match Dismember and ReadData.
         m_pointIndex = id;
         tmpPoint0.AssignPosition(ref id);
