@@ -44,7 +44,7 @@ internal sealed class RegionMachiningPlanner
         }
         foreach (devDept.Eyeshot.Entities.Region region in regions)
         {
-            passes.AddRange(PocketPathBuilder.BuildPasses(region, devDept.Eyeshot.Milling.Machining.GetContourNormalAngles(region.ContourList, tolerance), tool, stepOver, secondaryOffset, z, true, !reverse, name, workUnit, progress, cancellationToken));
+            passes.AddRange(PocketPathBuilder.BuildPasses(region, devDept.Eyeshot.Milling.Machining.ContourNormalAngles(region.ContourList, tolerance), tool, stepOver, secondaryOffset, z, true, !reverse, name, workUnit, progress, cancellationToken));
         }
         return passes.ToArray();
     }

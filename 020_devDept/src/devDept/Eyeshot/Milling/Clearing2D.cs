@@ -62,7 +62,7 @@ namespace devDept.Eyeshot.Milling
 
 			// compute toolpath for inner regions
 			foreach (var region in innerRegions)
-				passes.AddRange(PocketPathBuilder.BuildPasses(region, Machining.GetContourNormalAngles(region.ContourList, tolerance), cutter, stepOver, RadialStockToLeave, 0, false, !reverse, "Computing passes at different depths", this, progress, ct));
+				passes.AddRange(PocketPathBuilder.BuildPasses(region, Machining.ContourNormalAngles(region.ContourList, tolerance), cutter, stepOver, RadialStockToLeave, 0, false, !reverse, "Computing passes at different depths", this, progress, ct));
 
 			ComputingPassesText = "Computing passes at different depths";
 			var allPasses = new MachiningPass[scanLinesLocation.Length][];

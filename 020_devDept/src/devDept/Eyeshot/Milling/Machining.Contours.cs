@@ -57,6 +57,9 @@ namespace devDept.Eyeshot.Milling
             }
         }
 
+        /// <summary>As <see cref="GetContourNormalAngles"/>.</summary>
+        internal static double[] ContourNormalAngles(IList<ICurve> contours, double tolerance) => GetContourNormalAngles(contours, tolerance);
+
         /// <summary>
         /// The plane region the clearing passes stay in: the boundary (the stock's outline) or, with
         /// none or when <paramref name="boxOnly"/>, the rectangle of the part's box, grown by the

@@ -113,7 +113,7 @@ namespace devDept.Eyeshot.Milling
         }
 
         /// <summary>For each contour, the angle (radians, from X) of its normal towards the region's inside at its start.</summary>
-        protected internal static double[] GetContourNormalAngles(IList<ICurve> contours, double tolerance)
+        protected static double[] GetContourNormalAngles(IList<ICurve> contours, double tolerance)
         {
             var angles = new double[contours.Count];
             for (int i = 0; i < contours.Count; i++)
