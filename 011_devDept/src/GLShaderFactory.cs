@@ -25,58 +25,58 @@ sealed class GLShaderFactory : ShaderFactoryBase
     {
         switch (type)
         {
-            case shaderType.Draw: return shaderContext.BuildTexturedShader<LightingShader>(false);
+            case shaderType.Draw: return shaderContext.GetDrawShader<LightingShader>(false);
             case shaderType.DrawAsTempMesh:
-            case shaderType.DrawAsTempMeshSimple: return shaderContext.BuildTexturedShader<LightingShader>(true);
+            case shaderType.DrawAsTempMeshSimple: return shaderContext.GetDrawShader<LightingShader>(true);
             case shaderType.DrawText2D: return shaderContext.BuildBackgroundShader();
             case shaderType.DrawPointCloud: return shaderContext.BuildReflectionShader();
             case shaderType.DrawPoint: return shaderContext.BuildShadowShader();
-            case shaderType.DrawSmoothSimple1: return shaderContext.BuildFullShader<StandardShader>(false, false, false, false, false, false, false);
-            case shaderType.DrawSmoothSimple2: return shaderContext.BuildFullShader<StandardShader>(false, false, false, false, false, true, false);
-            case shaderType.DrawSmoothSimple3: return shaderContext.BuildFullShader<StandardShader>(false, false, false, false, true, false, false);
-            case shaderType.DrawSmoothSimple4: return shaderContext.BuildFullShader<StandardShader>(false, false, false, false, true, true, false);
-            case shaderType.DrawSmoothSimple5: return shaderContext.BuildFullShader<StandardShader>(false, false, false, true, false, false, false);
-            case shaderType.DrawSmoothSimple6: return shaderContext.BuildFullShader<StandardShader>(false, false, false, true, false, true, false);
-            case shaderType.DrawSmoothSimple7: return shaderContext.BuildFullShader<StandardShader>(false, true, false, false, false, false, false);
-            case shaderType.DrawAsTempPointCloud: return shaderContext.BuildTransparentShader<LightingShader>();
+            case shaderType.DrawSmoothSimple1: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, false, false, false, false);
+            case shaderType.DrawSmoothSimple2: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, false, false, true, false);
+            case shaderType.DrawSmoothSimple3: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, false, true, false, false);
+            case shaderType.DrawSmoothSimple4: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, false, true, true, false);
+            case shaderType.DrawSmoothSimple5: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, true, false, false, false);
+            case shaderType.DrawSmoothSimple6: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, true, false, true, false);
+            case shaderType.DrawSmoothSimple7: return shaderContext.GetSmoothShader<StandardShader>(false, true, false, false, false, false, false);
+            case shaderType.DrawAsTempPointCloud: return shaderContext.GetTempPointCloudShader<LightingShader>();
 
-            case shaderType.DrawCurve: return shaderContext.BuildShadowOnlyShader<LightingShader>(false);
-            case shaderType.DrawCurveSimple1: return shaderContext.BuildLitShader<EnvironmentShader>(false, false, false, false, false, false);
-            case shaderType.DrawCurveSimple2: return shaderContext.BuildLitShader<ShaderIllumination>(false, false, false, true, false, true);
-            case shaderType.DrawCurveSimple3: return shaderContext.BuildLitShader<ShaderIllumination>(false, false, false, true, true, true);
+            case shaderType.DrawCurve: return shaderContext.GetCurveShader<LightingShader>(false);
+            case shaderType.DrawCurveSimple1: return shaderContext.GetCurveSimpleShader<EnvironmentShader>(false, false, false, false, false, false);
+            case shaderType.DrawCurveSimple2: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, false, false, true, false, true);
+            case shaderType.DrawCurveSimple3: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, false, false, true, true, true);
 
-            case shaderType.DrawSmoothTranspSimple1: return shaderContext.BuildFullShader<StandardShader>(true, false, false, false, true, false, true);
-            case shaderType.DrawSmoothTranspSimple2: return shaderContext.BuildFullShader<StandardShader>(true, false, false, false, false, true, true);
-            case shaderType.DrawSmoothTranspSimple3: return shaderContext.BuildFullShader<StandardShader>(true, false, false, true, false, false, false);
-            case shaderType.DrawSmoothTranspSimple4: return shaderContext.BuildFullShader<StandardShader>(true, false, false, true, false, true, false);
+            case shaderType.DrawSmoothTranspSimple1: return shaderContext.GetSmoothShader<StandardShader>(true, false, false, false, true, false, true);
+            case shaderType.DrawSmoothTranspSimple2: return shaderContext.GetSmoothShader<StandardShader>(true, false, false, false, false, true, true);
+            case shaderType.DrawSmoothTranspSimple3: return shaderContext.GetSmoothShader<StandardShader>(true, false, false, true, false, false, false);
+            case shaderType.DrawSmoothTranspSimple4: return shaderContext.GetSmoothShader<StandardShader>(true, false, false, true, false, true, false);
 
             // Transparent
-            case shaderType.TranspHidden: return shaderContext.BuildShadowedShader<LightingShader>(true, false, true, false, false, false);
-            case shaderType.DrawSmoothSelected: return shaderContext.BuildShadowedShader<LightingShader>(false, false, true, false, false, false);
-            case shaderType.DrawSmoothTranspSelected: return shaderContext.BuildShadowedShader<LightingShader>(false, false, true, false, true, true);
-            case shaderType.DrawSmoothTransp: return shaderContext.BuildShadowedShader<LightingShader>(false, false, true, false, true, false);
-            case shaderType.DrawSmoothTranspTempMesh: return shaderContext.BuildShadowedShader<LightingShader>(false, false, true, true, false, false);
+            case shaderType.TranspHidden: return shaderContext.GetTransparentShader<LightingShader>(true, false, true, false, false, false);
+            case shaderType.DrawSmoothSelected: return shaderContext.GetTransparentShader<LightingShader>(false, false, true, false, false, false);
+            case shaderType.DrawSmoothTranspSelected: return shaderContext.GetTransparentShader<LightingShader>(false, false, true, false, true, true);
+            case shaderType.DrawSmoothTransp: return shaderContext.GetTransparentShader<LightingShader>(false, false, true, false, true, false);
+            case shaderType.DrawSmoothTranspTempMesh: return shaderContext.GetTransparentShader<LightingShader>(false, false, true, true, false, false);
 
-            case shaderType.Curve_DrawTransp: return shaderContext.BuildLitShader<EnvironmentShader>(true, false, false, false, false, false);
-            case shaderType.DrawSmoothTransp1: return shaderContext.BuildFullShader<StandardShader>(true, true, false, false, true, false, true);
+            case shaderType.Curve_DrawTransp: return shaderContext.GetCurveSimpleShader<EnvironmentShader>(true, false, false, false, false, false);
+            case shaderType.DrawSmoothTransp1: return shaderContext.GetSmoothShader<StandardShader>(true, true, false, false, true, false, true);
 
             // Dashed
-            case shaderType.DrawCurveSimple4: return shaderContext.BuildLitShader<ShaderIllumination>(false, false, true, false, false, true);
+            case shaderType.DrawCurveSimple4: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, false, true, false, false, true);
             // Dotted
-            case shaderType.DrawCurve_d: return shaderContext.BuildShadowOnlyShader<LightingShader>(true);
+            case shaderType.DrawCurve_d: return shaderContext.GetCurveShader<LightingShader>(true);
             // Gaps
-            case shaderType.DrawCurveGap: return shaderContext.BuildLitShader<EnvironmentShader>(false, true, false, false, false, false);
-            case shaderType.DrawCurveGapSimple2: return shaderContext.BuildLitShader<ShaderIllumination>(false, true, false, true, false, true);
-            case shaderType.DrawCurveGapSimple3: return shaderContext.BuildLitShader<ShaderIllumination>(false, true, false, true, false, true);
+            case shaderType.DrawCurveGap: return shaderContext.GetCurveSimpleShader<EnvironmentShader>(false, true, false, false, false, false);
+            case shaderType.DrawCurveGapSimple2: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, true, false, true, false, true);
+            case shaderType.DrawCurveGapSimple3: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, true, false, true, false, true);
 
-            case shaderType.DrawSmoothTransp2: return shaderContext.BuildFullShader<StandardShader>(true, false, true, false, false, false, true);
-            case shaderType.DrawSmoothTransp3: return shaderContext.BuildFullShader<StandardShader>(true, false, true, false, false, true, true);
+            case shaderType.DrawSmoothTransp2: return shaderContext.GetSmoothShader<StandardShader>(true, false, true, false, false, false, true);
+            case shaderType.DrawSmoothTransp3: return shaderContext.GetSmoothShader<StandardShader>(true, false, true, false, false, true, true);
 
-            case shaderType.DrawSmoothTranspHidden: return shaderContext.BuildShadowedShader<LightingShader>(true, true, true, false, false, false);
-            case shaderType.CurveGap_DrawTransp: return shaderContext.BuildLitShader<EnvironmentShader>(true, true, false, false, false, false);
-            case shaderType._DrawSmoothTransp4: return shaderContext.BuildFullShader<StandardShader>(true, true, true, false, false, false, true);
+            case shaderType.DrawSmoothTranspHidden: return shaderContext.GetTransparentShader<LightingShader>(true, true, true, false, false, false);
+            case shaderType.CurveGap_DrawTransp: return shaderContext.GetCurveSimpleShader<EnvironmentShader>(true, true, false, false, false, false);
+            case shaderType._DrawSmoothTransp4: return shaderContext.GetSmoothShader<StandardShader>(true, true, true, false, false, false, true);
 
-            case shaderType.CurveGap_DrawTranspSimple3: return shaderContext.BuildLitShader<ShaderIllumination>(false, true, true, false, false, true);
+            case shaderType.CurveGap_DrawTranspSimple3: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, true, true, false, false, true);
 
             // hatch
             case shaderType.DrawSmoothHatch: return shaderContext.BuildPlainShader(true);
