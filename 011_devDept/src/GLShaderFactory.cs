@@ -28,9 +28,9 @@ sealed class GLShaderFactory : ShaderFactoryBase
             case shaderType.Draw: return shaderContext.GetDrawShader<LightingShader>(false);
             case shaderType.DrawAsTempMesh:
             case shaderType.DrawAsTempMeshSimple: return shaderContext.GetDrawShader<LightingShader>(true);
-            case shaderType.DrawText2D: return shaderContext.BuildBackgroundShader();
-            case shaderType.DrawPointCloud: return shaderContext.BuildReflectionShader();
-            case shaderType.DrawPoint: return shaderContext.BuildShadowShader();
+            case shaderType.DrawText2D: return shaderContext.GetText2DShader();
+            case shaderType.DrawPointCloud: return shaderContext.GetPointCloudShader();
+            case shaderType.DrawPoint: return shaderContext.GetPointShader();
             case shaderType.DrawSmoothSimple1: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, false, false, false, false);
             case shaderType.DrawSmoothSimple2: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, false, false, true, false);
             case shaderType.DrawSmoothSimple3: return shaderContext.GetSmoothShader<StandardShader>(false, false, false, false, true, false, false);
@@ -79,34 +79,34 @@ sealed class GLShaderFactory : ShaderFactoryBase
             case shaderType.CurveGap_DrawTranspSimple3: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, true, true, false, false, true);
 
             // hatch
-            case shaderType.DrawSmoothHatch: return shaderContext.BuildPlainShader(true);
-            case shaderType.DrawSmoothHatch1: return shaderContext.BuildPlainShader(false);
+            case shaderType.DrawSmoothHatch: return shaderContext.GetHatchShader(true);
+            case shaderType.DrawSmoothHatch1: return shaderContext.GetHatchShader(false);
 
             // surface vertex attribute coloring
-            case shaderType.DrawSmoothVertexColor: return shaderContext.BuildSampleShader();
-            case shaderType.DrawSmoothVertexColor_n: return shaderContext.BuildCountShader();
+            case shaderType.DrawSmoothVertexColor: return shaderContext.GetVertexColorShader();
+            case shaderType.DrawSmoothVertexColor_n: return shaderContext.GetVertexColorNormalsShader();
 
             // surface texture mapping
-            case shaderType.DrawTexture: return shaderContext.BuildDepthShader();
+            case shaderType.DrawTexture: return shaderContext.GetTextureShader();
 
             // surface transparent vertex attribute coloring
-            case shaderType.DrawSmoothVertexColorTransp: return shaderContext.BuildOutlineShader();
+            case shaderType.DrawSmoothVertexColorTransp: return shaderContext.GetVertexColorTransparentShader();
 
             // 2d text
-            case shaderType.DrawText2DVertexColor: return shaderContext.BuildEdgeShader();
-            case shaderType.DrawBlendedImage: return shaderContext.BuildHaloShader();
-            case shaderType.ImageAssistSmooth: return shaderContext.BuildCapShader();
+            case shaderType.DrawText2DVertexColor: return shaderContext.GetText2DVertexColorShader();
+            case shaderType.DrawBlendedImage: return shaderContext.GetBlendedImageShader();
+            case shaderType.ImageAssistSmooth: return shaderContext.GetImageAssistShader();
 
             // point vertex attribute coloring
-            case shaderType.DrawPointsVertexColor: return shaderContext.BuildSelectionShader();
-            case shaderType.DrawPointsVertexColorLayout: return shaderContext.BuildGridShader();
+            case shaderType.DrawPointsVertexColor: return shaderContext.GetPointsVertexColorShader();
+            case shaderType.DrawPointsVertexColorLayout: return shaderContext.GetPointsVertexColorLayoutShader();
 
             // 2d text
-            case shaderType.TempMeshText2D: return shaderContext.BuildOverlayShader();
+            case shaderType.TempMeshText2D: return shaderContext.GetTempMeshText2DShader();
 
-            case shaderType.DrawMeshPhong: return shaderContext.BuildPointShader(false, false);
-            case shaderType.DrawMeshPhongTranslucent: return shaderContext.BuildPointShader(true, false);
-            case shaderType.DrawMeshPhongInstanced: return shaderContext.BuildPointShader(false, true);
+            case shaderType.DrawMeshPhong: return shaderContext.GetPhongShader(false, false);
+            case shaderType.DrawMeshPhongTranslucent: return shaderContext.GetPhongShader(true, false);
+            case shaderType.DrawMeshPhongInstanced: return shaderContext.GetPhongShader(false, true);
 
             default: throw new NotImplementedException();
         }
