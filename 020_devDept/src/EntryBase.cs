@@ -145,16 +145,6 @@ internal abstract partial class EntryBase
         return null;
     }
 
-    internal static EntryBase Find(int id, Dictionary<int, EntryBase> entries) => Lookup(id, entries);
-
-    internal static EntryBase FindById(int id, Dictionary<int, EntryBase> entries) => Lookup(id, entries);
-
-    internal static EntryBase FindEntry(int id, Dictionary<int, EntryBase> entries) => Lookup(id, entries);
-
-    internal static EntryBase FindEntity(int id, Dictionary<int, EntryBase> entries) => Lookup(id, entries);
-
-    internal static EntryBase Resolve(int id, Dictionary<int, EntryBase> entries) => Lookup(id, entries);
-
     /// <summary>The entry of the table with the given id, which must be there.</summary>
     internal static EntryBase GetValueAssumeKeyExists(int id, Dictionary<int, EntryBase> entries) => entries[id];
 

@@ -25,14 +25,14 @@ internal class GlideNode : EntryBase
 
     internal override void Resolve(Dictionary<int, EntryBase> entries, bool flag)
     {
-        EntryBase found = EntryBase.Find(targetId, entries);
+        EntryBase found = EntryBase.Lookup(targetId, entries);
         if (found != null)
             target = found;
 
         references = new List<EntityReference>();
         foreach (int id in referenceIds)
         {
-            found = EntryBase.Find(id, entries);
+            found = EntryBase.Lookup(id, entries);
             if (found != null)
                 references.Add(found as EntityReference);
         }

@@ -71,8 +71,8 @@ internal sealed class LinkedReference : EntryBase
 				}
 			case ParseState.Linking:
 				{
-					Target = EntryBase.FindById(targetId, dictionary);
-					Owner = EntryBase.FindById(ownerId, dictionary) as KnobItem;
+					Target = EntryBase.Lookup(targetId, dictionary);
+					Owner = EntryBase.Lookup(ownerId, dictionary) as KnobItem;
 					if (Target == null || Owner == null)
 					{
 						break;

@@ -23,7 +23,7 @@ internal sealed class NamedBinding : ScopedEntry
 	/// </summary>
 	internal override void ResolveTarget(Dictionary<int, EntryBase> entries, bool strict)
 	{
-		EntryBase entry = EntryBase.FindById(scopeId, entries);
+		EntryBase entry = EntryBase.Lookup(scopeId, entries);
 		if (entry != null)
 		{
 			scope = entry as UnitsScope;

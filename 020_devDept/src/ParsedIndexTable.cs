@@ -245,7 +245,7 @@ internal sealed class ParsedIndexTable : EntryBase
           while (columnIndex <= lastColumn)
           {
             int entryId = idRow[columnIndex];
-            AssemblyNode node = EntryBase.Resolve(entryId, entries) as AssemblyNode;
+            AssemblyNode node = EntryBase.Lookup(entryId, entries) as AssemblyNode;
             nodeRow.Add(node);
             checked { ++columnIndex; }
           }

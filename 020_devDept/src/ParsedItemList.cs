@@ -64,7 +64,7 @@ internal sealed class ParsedItemList : EntryBase
         while (index <= lastIndex)
         {
           int entryId = this.itemIds[index];
-          EntryBase entry = EntryBase.Resolve(entryId, entries);
+          EntryBase entry = EntryBase.Lookup(entryId, entries);
           this.Items.Add(entry);
           checked { ++index; }
         }

@@ -487,7 +487,7 @@ internal sealed class GridLabel : EntryBase
                     {
                         // Ids that cannot be resolved or have the wrong type become null entries.
                         // The row keeps its position anyway.
-                        id = idRow[j]; row.Add(EntryBase.Resolve(id, entries) as AssemblyNode);
+                        id = idRow[j]; row.Add(EntryBase.Lookup(id, entries) as AssemblyNode);
                     }
                     items.Add(row);
                 }
@@ -1101,7 +1101,7 @@ internal sealed class RunLengthLabel : EntryBase
             case ParseState.Parsed:
                 items = new System.Collections.Generic.List<AssemblyNode>(); for (index = 0; index < itemIds.Count; index++)
                 {
-                    id = itemIds[index]; items.Add(EntryBase.Resolve(id, entries) as AssemblyNode);
+                    id = itemIds[index]; items.Add(EntryBase.Lookup(id, entries) as AssemblyNode);
                 }
 
                 if (items.Count > 0)

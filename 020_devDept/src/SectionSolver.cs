@@ -73,8 +73,8 @@ internal sealed class SectionSolver : EntryBase {
         this.State = ParseState.Parsed;
         return;
       case ParseState.Parsed:
-        this.Curve = FindEntity(this.curveId, entityDict) as AssemblyNode;
-        this.Frame = FindEntity(this.frameId, entityDict) as FrameMapper;
+        this.Curve = Lookup(this.curveId, entityDict) as AssemblyNode;
+        this.Frame = Lookup(this.frameId, entityDict) as FrameMapper;
         // Stays in Parsed if either entity is missing or of another type, so a later call can
         // retry after more entities load.
         if (this.Curve != null && this.Frame != null)

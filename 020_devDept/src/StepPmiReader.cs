@@ -495,14 +495,14 @@ internal sealed class StepPmiReader : EntityReaderBase
 		{
 			// The rim may name the target on either side; the first rim that links it to a datum
 			// gives the label.
-			if (item.FirstId == target.Id && EntryBase.Find(item.SecondId, entries) is BearingItem first)
+			if (item.FirstId == target.Id && EntryBase.Lookup(item.SecondId, entries) is BearingItem first)
 			{
 				text = first.Identifier;
 				break;
 			}
 			if (item.SecondId == target.Id)
 			{
-				object obj = EntryBase.Find(item.FirstId, entries);
+				object obj = EntryBase.Lookup(item.FirstId, entries);
 				if (obj is BearingItem)
 				{
 					text = ((BearingItem)obj).Identifier;
@@ -579,7 +579,7 @@ internal sealed class StepPmiReader : EntityReaderBase
 			Name = name,
 			DimensionType = GetDimensionType(name)
 		};
-		if (valueLinks.TryGetValue(id, out int value) && (EntryBase.Find(value, entries) is ConnectorItem connector))
+		if (valueLinks.TryGetValue(id, out int value) && (EntryBase.Lookup(value, entries) is ConnectorItem connector))
 		{
 			bool flag = true;
 			// The first value that is a plain number or a measure gives the nominal value; later
@@ -590,7 +590,7 @@ internal sealed class StepPmiReader : EntityReaderBase
 				{
 					break;
 				}
-				EntryBase entry = EntryBase.Find(item, entries);
+				EntryBase entry = EntryBase.Lookup(item, entries);
 				if (entry is ContainerItem)
 				{
 					dimension.NominalValue = ((ContainerItem)entry).Value;
@@ -607,7 +607,7 @@ internal sealed class StepPmiReader : EntityReaderBase
 		}
 		if (toleranceLinks.TryGetValue(id, out int value2))
 		{
-			EntryBase toleranceEntry = EntryBase.Find(value2, entries);
+			EntryBase toleranceEntry = EntryBase.Lookup(value2, entries);
 			if (toleranceEntry is HubItem)
 			{
 				HubItem hub = (HubItem)toleranceEntry;
@@ -656,7 +656,7 @@ internal sealed class StepPmiReader : EntityReaderBase
 
 	private void AddDatumReferences(System.Collections.Generic.List<devDept.Eyeshot.Translators.PmiDatumReference> references, int id)
 	{
-		EntryBase entry = EntryBase.Find(id, entries);
+		EntryBase entry = EntryBase.Lookup(id, entries);
 		if (entry is WheelItem)
 		{
 			// Precedence counts only the references actually added, so a skipped one leaves no
@@ -685,7 +685,7 @@ internal sealed class StepPmiReader : EntityReaderBase
 		IndexedLink link = entry as IndexedLink;
 		if (link != null)
 		{
-			if (!(EntryBase.Find(link.secondaryIndex, entries) is BearingItem linkedDatum))
+			if (!(EntryBase.Lookup(link.secondaryIndex, entries) is BearingItem linkedDatum))
 			{
 				return;
 			}
@@ -711,7 +711,7 @@ internal sealed class StepPmiReader : EntityReaderBase
 
 	private devDept.Eyeshot.Translators.PmiDatumReference CreateDatumReference(int id, int precedence)
 	{
-		if (EntryBase.Find(id, entries) is TireItem tire && EntryBase.Find(tire.DatumId, entries) is BearingItem datum)
+		if (EntryBase.Lookup(id, entries) is TireItem tire && EntryBase.Lookup(tire.DatumId, entries) is BearingItem datum)
 		{
 			return new devDept.Eyeshot.Translators.PmiDatumReference
 			{
@@ -727,7 +727,7 @@ internal sealed class StepPmiReader : EntityReaderBase
 	{
 		value = 0.0;
 		unit = null;
-		EntryBase entry = EntryBase.Find(id, entries);
+		EntryBase entry = EntryBase.Lookup(id, entries);
 		ContainerItem container = entry as ContainerItem;
 		if (container != null)
 		{

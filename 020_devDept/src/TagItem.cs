@@ -152,19 +152,19 @@ internal sealed class TagItem : EntryBase
 					// Each lookup is type-checked; a missing entry or one of another type leaves
 					// the field unchanged, except method, which is always overwritten (possibly
 					// with null).
-					var dimensionEntry = FindEntry(GetRank(), markers) as DimensionEntity;
+					var dimensionEntry = Lookup(GetRank(), markers) as DimensionEntity;
 					if (dimensionEntry != null)
 					{
 						dimension = dimensionEntry;
 					}
 
-					var resolver = FindEntry(GetParameterCount(), markers) as ReferenceResolver;
+					var resolver = Lookup(GetParameterCount(), markers) as ReferenceResolver;
 					if (resolver != null)
 					{
 						SetReturnType(resolver);
 					}
 
-					SetMethod(FindEntry(normalIndex, markers) as CurveItem);
+					SetMethod(Lookup(normalIndex, markers) as CurveItem);
 					creationState = ParseState.Created;
 
 					break;
