@@ -19,11 +19,6 @@ internal sealed partial class BitReader
 
     internal ValueReader GetReader() => reader;
 
-    internal ValueReader GetValueReader() => reader;
-
-    /// <summary>The buffer, to skip a block that is not read.</summary>
-    internal ValueReader GetBlockReader() => reader;
-
     internal void SetVersion(double version)
     {
         this.version = version;

@@ -35,7 +35,7 @@ internal sealed class FrameHeader {
     public static FrameHeader Parse ( BitReader reader , bool forceHeaderId ) {
         ulong flags;
         ParsedModel [ ] models;
-        ValueReader values = reader.GetValueReader ();
+        ValueReader values = reader.GetReader ();
         int headerId = -1;
         // The header id and the extra index list below are present only from version 10 on, or
         // when the caller forces them. Otherwise the id stays -1 and the list stays null.

@@ -10,7 +10,7 @@ internal sealed class HeaderVersion
     /// </summary>
     public static HeaderVersion Read(BitReader reader)
     {
-        var valueReader = reader.GetValueReader();
+        var valueReader = reader.GetReader();
         int version = reader.ReadVersion();
         if (version != 1 && version != 2)
             throw new System.ArgumentException(StringTable.GetString(-1373309320) + version);

@@ -32,7 +32,7 @@ internal sealed class LimitSpec
 	/// </summary>
 	public static LimitSpec ReadFrom(BitReader reader)
 	{
-		ValueReader values = reader.GetValueReader();
+		ValueReader values = reader.GetReader();
 		float start = values.ReadSingle();
 		float end = values.ReadSingle();
 		int precision = values.ReadInt32();

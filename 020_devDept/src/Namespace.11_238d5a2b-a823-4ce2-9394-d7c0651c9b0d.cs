@@ -17,7 +17,7 @@ internal sealed class ModelReader
         // Version 10 and later skip this block, 9.x reads it, and older files have none.
         if (reader.GetVersion() >= 10.0)
         {
-            reader.GetBlockReader().Skip();
+            reader.GetReader().Skip();
         }
         else if (reader.GetVersion() >= 9.0)
         {

@@ -35,7 +35,7 @@ internal sealed class SectionHeader
     /// </summary>
     public static SectionHeader Read(BitReader reader)
     {
-        var valueReader = reader.GetValueReader();
+        var valueReader = reader.GetReader();
         long header = valueReader.ReadInt64();
         var processInfo = Payload.Read(reader);
 
