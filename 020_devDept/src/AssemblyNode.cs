@@ -50,10 +50,4 @@ internal sealed partial class AssemblyNode : EntryBase
 
     /// <summary>The coordinates, x, y and z.</summary>
     internal double[] GetCoordinates() => point;
-
-    internal double[] GetPoint() => point;
-
-    internal double[] GetEntity() => point;
-
-    internal double[] GetTarget() => point;
 }

@@ -14,7 +14,7 @@ internal partial class DatumEntry
         if (contours.Count > 0)
         {
             foreach (AssemblyNode point in contours[0])
-                points.Add(AssemblyNode.WritePoint(point.GetPoint(), writer));
+                points.Add(AssemblyNode.WritePoint(point.GetCoordinates(), writer));
         }
         curveId = Emitter.Line(writer, "POLYLINE(''," + UnitsResolver.References(points) + ")");
     }
@@ -30,7 +30,7 @@ internal partial class DatumEntry
         {
             List<int> points = new List<int>();
             foreach (AssemblyNode point in contours[i])
-                points.Add(AssemblyNode.WritePoint(point.GetPoint(), writer));
+                points.Add(AssemblyNode.WritePoint(point.GetCoordinates(), writer));
             int loop = Emitter.Line(writer, "POLY_LOOP(''," + UnitsResolver.References(points) + ")");
             bounds.Add(Emitter.Line(writer, (i == 0 ? "FACE_OUTER_BOUND" : "FACE_BOUND") + "('',#" + loop + ",.T.)"));
         }

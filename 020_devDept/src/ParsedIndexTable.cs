@@ -283,7 +283,7 @@ internal sealed class ParsedIndexTable : EntryBase
       int columnIndex = 0;
       while (columnIndex < columns)
       {
-        int reference = AssemblyNode.WritePoint(this.cells[rowIndex][columnIndex].GetTarget(), writer);
+        int reference = AssemblyNode.WritePoint(this.cells[rowIndex][columnIndex].GetCoordinates(), writer);
         rowRefs.Add(reference);
         checked { ++columnIndex; }
       }

@@ -512,7 +512,7 @@ internal sealed class GridLabel : EntryBase
         {
             System.Collections.Generic.List<int> rowIds = new System.Collections.Generic.List<int>(); for (column = 0; column < columnCount; column++)
             {
-                id = AssemblyNode.WritePoint(items[row][column].GetEntity(), writer); rowIds.Add(id);
+                id = AssemblyNode.WritePoint(items[row][column].GetCoordinates(), writer); rowIds.Add(id);
             }
             ids.Add(rowIds);
         }
@@ -1133,7 +1133,7 @@ internal sealed class RunLengthLabel : EntryBase
     {
         System.Collections.Generic.List<int> ids; int count, index, id; ids = new System.Collections.Generic.List<int>(); for (count = this.items.Count, index = 0; index < count; index++)
         {
-            id = AssemblyNode.WritePoint(items[index].GetEntity(), writer); ids.Add(id);
+            id = AssemblyNode.WritePoint(items[index].GetCoordinates(), writer); ids.Add(id);
         }
 
         string tuple = string.Empty; StepTextUtil.AppendReferenceTuple(ids, ref tuple); text = text + tuple;

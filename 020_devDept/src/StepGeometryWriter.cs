@@ -390,7 +390,7 @@ internal sealed class StepGeometryWriter : EntityReaderBase
       switch (curve)
       {
         case AssemblyNode _:
-          cId = AssemblyNode.WritePoint((curve as AssemblyNode).GetPoint(), this);
+          cId = AssemblyNode.WritePoint((curve as AssemblyNode).GetCoordinates(), this);
           break;
         case CurveNode _:
           CurveNode curveNode = curve as CurveNode;
