@@ -8,7 +8,7 @@ internal sealed class EntityReference : EntryBase
 	private int handle = -1;
 
 	internal EntityReference(ObjectData data, Dictionary<int, EntryBase> blocksAddedByObjects, ref int nextEntityId, bool countOnly)
-		: base(data.Id, data.TypeName, string.Empty, blocksAddedByObjects, ref nextEntityId, countOnly)
+		: base(data.Index, data.Name, string.Empty, blocksAddedByObjects, ref nextEntityId, countOnly)
 	{
 		handle = data.GetInteger(0, 0);
 	}

@@ -14,7 +14,7 @@ internal class GlideNode : EntryBase
     private int targetId = -1;
 
     internal GlideNode(ObjectData data, Dictionary<int, EntryBase> entries, ref int counter, bool flag)
-        : base(data.RecordId, data.RecordType, string.Empty, entries, ref counter, flag)
+        : base(data.Index, data.Name, string.Empty, entries, ref counter, flag)
     {
         referenceIds = new List<int>();
         data.GetIntegers(0, ref referenceIds);
