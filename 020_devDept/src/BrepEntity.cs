@@ -24,7 +24,7 @@ internal sealed class BrepEntity : EntityBase
         this.edges = edges;
         this.faceGroups = faceGroups;
         edges.VertexList = vertices;
-        EntityCode = 186;
+        TypeNumber = 186;
     }
 
     public override void Layout(ref int pointer, string layer)
@@ -32,10 +32,10 @@ internal sealed class BrepEntity : EntityBase
         base.Layout(ref pointer, layer);
         vertices.Layout(ref pointer, layer);
         vertices.AssignPosition(ref pointer);
-        Children.Add(vertices);
+        OwnedEntities.Add(vertices);
         edges.Layout(ref pointer, layer);
         edges.AssignPosition(ref pointer);
-        Children.Add(edges);
+        OwnedEntities.Add(edges);
 
         shells.Clear();
         foreach (MirroredGroup[] faces in faceGroups)
@@ -46,14 +46,14 @@ internal sealed class BrepEntity : EntityBase
             {
                 faces[i].Layout(ref pointer, layer);
                 faces[i].AssignPosition(ref pointer);
-                Children.Add(faces[i]);
+                OwnedEntities.Add(faces[i]);
                 faceIndices[i] = faces[i].Index;
                 sameSense[i] = true;
             }
             var shell = new IndexedVisibilityLine(faceIndices, sameSense, layer);
             shell.Layout(ref pointer, layer);
             shell.AssignPosition(ref pointer);
-            Children.Add(shell);
+            OwnedEntities.Add(shell);
             shells.Add(shell);
         }
     }

@@ -4,7 +4,7 @@ internal sealed class ColoredMarker : KeyedEntity
     {
         EntityColor = cc;
         HasColor = true;
-        TypeName = StringTable.GetString(-1373255505);
+        TypeLabel = StringTable.GetString(-1373255505);
         DrawOrder = 3;
     }
 
@@ -15,6 +15,6 @@ internal sealed class ColoredMarker : KeyedEntity
     {
         EntityBase item = new ColorRecord2(EntityColor, slayer);
         item.AssignPosition(ref new_pos);
-        Children.Add(item);
+        OwnedEntities.Add(item);
     }
 }

@@ -20,7 +20,7 @@ internal sealed class EdgeCollection : EntityBase
     {
         this.indices = indices;
         this.curves = curves;
-        EntityCode = 504;
+        TypeNumber = 504;
         FormNumber = 1;
     }
 
@@ -31,7 +31,7 @@ internal sealed class EdgeCollection : EntityBase
         {
             curve.Layout(ref pointer, layer);
             curve.AssignPosition(ref pointer);
-            Children.Add(curve);
+            OwnedEntities.Add(curve);
         }
     }
 

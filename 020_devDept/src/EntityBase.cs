@@ -73,18 +73,6 @@ internal partial class EntityBase
         WriteColor = color;
     }
 
-    // The same fields under the names the entity classes use.
-
-    internal int TypeCode { get { return TypeNumber; } set { TypeNumber = value; } }
-    internal int IdCode { get { return TypeNumber; } set { TypeNumber = value; } }
-    internal int EntityType { get { return TypeNumber; } set { TypeNumber = value; } }
-    internal int EntityCode { get { return TypeNumber; } set { TypeNumber = value; } }
-    internal string TypeName { get { return TypeLabel; } set { TypeLabel = value; } }
-    internal string Tag { get { return TypeLabel; } set { TypeLabel = value; } }
-    internal string EntityLabel { get { return TypeLabel; } set { TypeLabel = value; } }
-    internal List<EntityBase> Children => OwnedEntities;
-    internal List<EntityBase> subEnts => OwnedEntities;
-
     /// <summary>The parameter record written so far.</summary>
     internal string ParameterData => parameters.ToString();
 

@@ -21,8 +21,8 @@ internal sealed class MirroredGroup : EntityBase
         this.leader = leader;
         this.items = items;
         reversed = setReverse;
-        EntityCode = 510;
-        TypeName = StringTable.GetString(-1373256378);
+        TypeNumber = 510;
+        TypeLabel = StringTable.GetString(-1373256378);
     }
 
     public MirroredGroup(int leaderOffset, int itemOffset, int itemCount, int variableFlags) : base(leaderOffset, itemCount, variableFlags, 0, true, false, itemOffset)
@@ -40,7 +40,7 @@ internal sealed class MirroredGroup : EntityBase
         startOffset = new_pos;
         leader.AssignPosition(ref new_pos);
         leader.SetStatus(StringTable.GetString(-1373268378));
-        Children.Add(leader);
+        OwnedEntities.Add(leader);
         int num = items.Length;
         childOffsets = new int[num];
         for (int i = 0; i < num; i++)
@@ -63,7 +63,7 @@ internal sealed class MirroredGroup : EntityBase
             childOffsets[i] = new_pos;
             item.AssignPosition(ref new_pos);
             item.SetStatus(StringTable.GetString(-1373268378));
-            Children.Add(item);
+            OwnedEntities.Add(item);
         }
     }
 

@@ -14,8 +14,8 @@ internal sealed class IndexedVisibilityLine : EntityBase
     {
         Indices = newCenterAndMid;
         Flags = isMovable;
-        IdCode = 514;
-        Tag = "DimLineArc";
+        TypeNumber = 514;
+        TypeLabel = "DimLineArc";
     }
     public IndexedVisibilityLine(int p_OrigID, int p_OrigEntityID, int p_OrigRootEntityID, int p_OrigLayerID, bool p_OrigVisibility, bool p_OrigSelected, int p_OrigMass)
         : base(p_OrigID, p_OrigEntityID, p_OrigRootEntityID, p_OrigLayerID, p_OrigVisibility, p_OrigSelected, p_OrigMass)

@@ -20,8 +20,8 @@ internal sealed class PlaneAxesEntity : EntityBase
         m_value = value;
         // Rotation is kept in degrees for writing; ReadData converts it back to radians.
         m_rotation = Utility.RadToDeg(rotation);
-        IdCode = 194;
-        Tag = "DimLinearRotated";
+        TypeNumber = 194;
+        TypeLabel = "DimLinearRotated";
         VersionBestCompatibility = 1;
     }
     public PlaneAxesEntity(int p_OrigID, int p_OrigMass)
@@ -35,17 +35,17 @@ internal sealed class PlaneAxesEntity : EntityBase
         // receives. The order origin, Z, X must match Dismember and ReadData.
         m_pointIndex = id;
         tmpPoint0.AssignPosition(ref id);
-        subEnts.Add(tmpPoint0);
+        OwnedEntities.Add(tmpPoint0);
         // Z axis direction
         EntityBase tmpPoint1 = new AxisVector(m_plane.AxisZ, layerName);
         pointAxisZIndex = id;
         tmpPoint1.AssignPosition(ref id);
-        subEnts.Add(tmpPoint1);
+        OwnedEntities.Add(tmpPoint1);
         // X axis direction
         EntityBase tmpPoint = new AxisVector(m_plane.AxisX, layerName);
         pointAxisXIndex = id;
         tmpPoint.AssignPosition(ref id);
-        subEnts.Add(tmpPoint);
+        OwnedEntities.Add(tmpPoint);
     }
     public override void Dismember(Dictionary<string, int> EntityNamesToIds)
     {

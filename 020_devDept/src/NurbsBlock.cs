@@ -22,7 +22,7 @@ internal sealed class NurbsBlock : EntityBase
         this.degreeV = degreeV;
         this.knotsV = knotsV;
         this.controlPoints = controlPoints;
-        EntityCode = 128;
+        TypeNumber = 128;
     }
 
     public override void StartParameters(Dictionary<string, int> layers)

@@ -9,8 +9,8 @@ internal sealed class OriginMarker : EntityBase
   public OriginMarker(devDept.Geometry.Point3D location, string name) : base(StringTable.GetString(-1373256674), false, name, Color.Black)
   {
     this.location = location;
-    this.TypeCode = (ushort) 116;
-    this.TypeName = StringTable.GetString(-1373255631);
+    this.TypeNumber = (ushort) 116;
+    this.TypeLabel = StringTable.GetString(-1373255631);
   }
 
   public OriginMarker(
@@ -20,8 +20,8 @@ internal sealed class OriginMarker : EntityBase
     Color color) : base(StringTable.GetString(-1373256674), visibility, name, color)
   {
     this.location = location;
-    this.TypeCode = (ushort) 116;
-    this.TypeName = StringTable.GetString(-1373255631);
+    this.TypeNumber = (ushort) 116;
+    this.TypeLabel = StringTable.GetString(-1373255631);
   }
 
   public OriginMarker(

@@ -16,7 +16,7 @@ internal abstract class PlacedSurfaceBlock : EntityBase
         : base(StringTable.GetString(-1373256674), false, layerName, System.Drawing.Color.Black)
     {
         this.plane = plane;
-        EntityCode = entityCode;
+        TypeNumber = entityCode;
         FormNumber = 1;
     }
 
@@ -29,7 +29,7 @@ internal abstract class PlacedSurfaceBlock : EntityBase
         foreach (EntityBase child in new[] { origin, axisZ, axisX })
         {
             child.AssignPosition(ref pointer);
-            Children.Add(child);
+            OwnedEntities.Add(child);
         }
     }
 }

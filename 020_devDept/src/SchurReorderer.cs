@@ -271,9 +271,9 @@ internal sealed class CoordinateLabel : EntityBase
     /// TypeCode 122 and the type name are fixed for every label. Both constructors must set them
     /// the same way.
     /// </summary>
-    public CoordinateLabel(EntityBase entity, devDept.Geometry.Point3D position, string name) : base(StringTable.GetString(-1373256674), false, name, System.Drawing.Color.Black) { target = entity; Position = position; TypeCode = 122; TypeName = StringTable.GetString(-1373255287); }
+    public CoordinateLabel(EntityBase entity, devDept.Geometry.Point3D position, string name) : base(StringTable.GetString(-1373256674), false, name, System.Drawing.Color.Black) { target = entity; Position = position; TypeNumber = 122; TypeLabel = StringTable.GetString(-1373255287); }
 
-    public CoordinateLabel(EntityBase entity, devDept.Geometry.Point3D position, bool visible, string name, System.Drawing.Color color) : base(StringTable.GetString(-1373256674), visible, name, color) { target = entity; Position = position; TypeCode = 122; TypeName = StringTable.GetString(-1373255287); }
+    public CoordinateLabel(EntityBase entity, devDept.Geometry.Point3D position, bool visible, string name, System.Drawing.Color color) : base(StringTable.GetString(-1373256674), visible, name, color) { target = entity; Position = position; TypeNumber = 122; TypeLabel = StringTable.GetString(-1373255287); }
 
     public CoordinateLabel(System.Int32 arg1, System.Int32 arg2, System.Int32 arg3, System.Int32 arg4, System.Boolean flag1, System.Boolean flag2, System.Int32 arg5) : base(arg1, arg2, arg3, arg4, flag1, flag2, arg5)
     {
@@ -302,7 +302,7 @@ internal sealed class CoordinateLabel : EntityBase
         Index = id;
         target.AssignPosition(ref id);
         target.SetStatus(StringTable.GetString(-1373268378));
-        Children.Add(target);
+        OwnedEntities.Add(target);
     }
 }
 internal sealed class ResourceLookup

@@ -532,8 +532,8 @@ internal sealed class CompositeCurveEntity : EntityBase
     {
         Segments = segments;
         IsClosed = isClosed;
-        EntityType = 508;
-        EntityLabel = StringTable.GetString(-1373350007);
+        TypeNumber = 508;
+        TypeLabel = StringTable.GetString(-1373350007);
     }
 
     /// <summary>
@@ -691,8 +691,8 @@ internal sealed class LineEntity : EntityBase
     {
         StartPoint = start;
         EndPoint = end;
-        EntityType = 110;
-        EntityLabel = StringTable.GetString(-1373255522);
+        TypeNumber = 110;
+        TypeLabel = StringTable.GetString(-1373255522);
     }
 
     public LineEntity(int index, int attributesReference, int matchingParDataSection, int successorDataSection, bool isSecClosed, bool isSecNodeUsageRelationship, int ownerHistoryReference) : base(index, attributesReference, matchingParDataSection, successorDataSection, isSecClosed, isSecNodeUsageRelationship, ownerHistoryReference)

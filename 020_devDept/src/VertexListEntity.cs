@@ -13,7 +13,7 @@ internal sealed class VertexListEntity : EntityBase
         : base(StringTable.GetString(-1373256674), false, layerName, System.Drawing.Color.Black)
     {
         this.vertices = vertices;
-        EntityCode = 502;
+        TypeNumber = 502;
         FormNumber = 1;
     }
 
