@@ -260,7 +260,7 @@ internal sealed class BoundaryResolver : ProcessorBase
                     {
                         // Finds the first crossing lying to the right of this vertical sweep, so
                         // the list stays sorted by X.
-                        if (horizontalPath.Current.Crossings[slot].Current.Origin.X > vertical.Current.Origin.X)
+                        if (horizontalPath.Current.Crossings[slot].Current.Start.X > vertical.Current.Start.X)
                             break;
                     }
                     horizontalPath.Current.Crossings.Insert(slot, vertical);
@@ -268,7 +268,7 @@ internal sealed class BoundaryResolver : ProcessorBase
                     slot = 0;
                     for (; slot < path.Current.Crossings.Count; slot++)
                     {
-                        if (path.Current.Crossings[slot].Current.Origin.Y > horizontal.Current.Origin.Y)
+                        if (path.Current.Crossings[slot].Current.Start.Y > horizontal.Current.Start.Y)
                             break;
                     }
                     path.Current.Crossings.Insert(slot, horizontal);
@@ -299,7 +299,7 @@ internal sealed class BoundaryResolver : ProcessorBase
                     int slot = 0;
                     for (; slot < horizontalPath.Current.Crossings.Count; slot++)
                     {
-                        if (horizontalPath.Current.Crossings[slot].Current.Origin.X > vertical.Current.Origin.X)
+                        if (horizontalPath.Current.Crossings[slot].Current.Start.X > vertical.Current.Start.X)
                             break;
                     }
                     horizontalPath.Current.Crossings.Insert(slot, vertical);
@@ -308,7 +308,7 @@ internal sealed class BoundaryResolver : ProcessorBase
                     slot = 0;
                     for (; slot < path.Current.Crossings.Count; slot++)
                     {
-                        if (path.Current.Crossings[slot].Current.Origin.Y > last.Origin.Y)
+                        if (path.Current.Crossings[slot].Current.Start.Y > last.Start.Y)
                             break;
                     }
                     path.Current.Crossings.Insert(slot, lastPosition);
@@ -324,12 +324,12 @@ internal sealed class BoundaryResolver : ProcessorBase
     /// </summary>
     protected bool TryMatchAlongX(CircleSweep candidate, ref List<CutPath>.Enumerator match, CutPath path, CircleSweep owner)
     {
-        if (candidate.Origin.X >= owner.Evaluate(path.Start).X && candidate.Origin.X <= owner.Evaluate(path.End).X)
+        if (candidate.Start.X >= owner.Evaluate(path.Start).X && candidate.Start.X <= owner.Evaluate(path.End).X)
         {
             List<CutPath>.Enumerator candidatePath = candidate.Paths.GetEnumerator();
             while (candidatePath.MoveNext())
             {
-                if (candidate.Evaluate(candidatePath.Current.Start).Y <= owner.Origin.Y && candidate.Evaluate(candidatePath.Current.End).Y >= owner.Origin.Y)
+                if (candidate.Evaluate(candidatePath.Current.Start).Y <= owner.Start.Y && candidate.Evaluate(candidatePath.Current.End).Y >= owner.Start.Y)
                 {
                     match = candidatePath;
                     return true;
@@ -346,12 +346,12 @@ internal sealed class BoundaryResolver : ProcessorBase
     /// </summary>
     protected bool TryMatchAlongY(CircleSweep candidate, ref List<CutPath>.Enumerator match, CutPath path, CircleSweep owner)
     {
-        if (candidate.Origin.Y >= owner.Evaluate(path.Start).Y && candidate.Origin.Y <= owner.Evaluate(path.End).Y)
+        if (candidate.Start.Y >= owner.Evaluate(path.Start).Y && candidate.Start.Y <= owner.Evaluate(path.End).Y)
         {
             List<CutPath>.Enumerator candidatePath = candidate.Paths.GetEnumerator();
             while (candidatePath.MoveNext())
             {
-                if (candidate.Evaluate(candidatePath.Current.Start).X <= owner.Origin.X && candidate.Evaluate(candidatePath.Current.End).X >= owner.Origin.X)
+                if (candidate.Evaluate(candidatePath.Current.Start).X <= owner.Start.X && candidate.Evaluate(candidatePath.Current.End).X >= owner.Start.X)
                 {
                     match = candidatePath;
                     return true;
@@ -412,7 +412,7 @@ internal sealed class BoundaryResolver : ProcessorBase
 
         // The node sits where the two sweeps meet: X comes from the vertical sweep, Y and Z from
         // the horizontal one.
-        Vector33 position = new Vector33(vertical.Origin.X, horizontal.Origin.Y, horizontal.Origin.Z);
+        Vector33 position = new Vector33(vertical.Start.X, horizontal.Start.Y, horizontal.Start.Z);
         GraphNode node = graph.AddNode();
         graph[node].Position = position;
         graph[node].Kind = kind;

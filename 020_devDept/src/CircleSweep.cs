@@ -36,19 +36,8 @@ internal sealed class CircleSweep
         }
     }
 
-    public Vector33 Origin => Start;
-
     /// <summary>The middle of the line (its height is the height the tool is pushed at).</summary>
     public Vector33 Center => new Vector33((Start.X + End.X) / 2, (Start.Y + End.Y) / 2, (Start.Z + End.Z) / 2);
-
-    public Vector33 StartPoint => Start;
-
-    public Vector33 EndPoint => End;
-
-    public Vector33 Direction => UnitDirection;
-
-    /// <summary>The cut paths (the same list as <see cref="Paths"/>).</summary>
-    public List<CutPath> Cuts => Paths;
 
     /// <summary>The point at parameter t.</summary>
     public Vector33 Evaluate(double t)

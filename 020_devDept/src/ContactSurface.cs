@@ -115,12 +115,12 @@ internal sealed class ContactSurface : FrameBase
   /// </summary>
   public bool FindContactPoints(CircleSweep sweep)
   {
-    this.normal.Assign(sweep.Direction.Perpendicular());
-    this.ReferencePoint.Assign(sweep.StartPoint);
+    this.normal.Assign(sweep.UnitDirection.Perpendicular());
+    this.ReferencePoint.Assign(sweep.Start);
     double sine = 0.0;
     // For a horizontal or vertical sweep the sine comes from the axis components; for any other
     // direction it stays at zero, so the samples fall on the axes.
-    if (sweep.StartPoint.Y == sweep.EndPoint.Y)
+    if (sweep.Start.Y == sweep.End.Y)
     {
       double termV = this.RadiusB * this.axisV.Y;
       double termU = this.RadiusA * this.axisU.Y;
@@ -128,7 +128,7 @@ internal sealed class ContactSurface : FrameBase
       double denominator = termU * termU + termV * termV;
       sine = Math.Sqrt(numerator / denominator);
     }
-    else if (sweep.StartPoint.X == sweep.EndPoint.X)
+    else if (sweep.Start.X == sweep.End.X)
     {
       double termV = this.RadiusB * this.axisV.X;
       double termU = this.RadiusA * this.axisU.X;

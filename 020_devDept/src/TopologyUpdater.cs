@@ -16,7 +16,7 @@ internal sealed class TopologyUpdater : ProcessorBase
 	{
 		foreach (CircleSweep sweep in HorizontalSweeps)
 		{
-			foreach (CutPath cut in sweep.Cuts)
+			foreach (CutPath cut in sweep.Paths)
 			{
 				double start = sweep.Evaluate(cut.StartParameter).X;
 				double end = sweep.Evaluate(cut.EndParameter).X;
@@ -43,13 +43,13 @@ internal sealed class TopologyUpdater : ProcessorBase
 					{
 						// The inequalities are strict, so a vertical sweep lying exactly at an
 						// endpoint does not count as a crossing.
-						if (start < other.Origin.X && other.Origin.X < end)
+						if (start < other.Start.X && other.Start.X < end)
 						{
-							foreach (CutPath otherCut in other.Cuts)
+							foreach (CutPath otherCut in other.Paths)
 							{
 								double low = other.Evaluate(otherCut.StartParameter).Y;
 								double high = other.Evaluate(otherCut.EndParameter).Y;
-								if (low < sweep.Origin.Y && sweep.Origin.Y < high)
+								if (low < sweep.Start.Y && sweep.Start.Y < high)
 								{
 									// A vertical cut gets its endpoints only once, even when
 									// several horizontal sweeps cross it.
@@ -63,7 +63,7 @@ internal sealed class TopologyUpdater : ProcessorBase
 									}
 
 									GraphNode probe = Mesh.CreateNode();
-									Vector33 crossing = new Vector33(other.Origin.X, sweep.Origin.Y, sweep.Origin.Z);
+									Vector33 crossing = new Vector33(other.Start.X, sweep.Start.Y, sweep.Start.Z);
 									ValueTuple<GraphNode, GraphNode> horizontal = FindBridgingPair(new ValueTuple<GraphNode, double>(probe, crossing.X), cut);
 									ValueTuple<GraphNode, GraphNode> vertical = FindBridgingPair(new ValueTuple<GraphNode, double>(probe, crossing.Y), otherCut);
 									InsertEdgeAtPoint(crossing, horizontal.Item2, horizontal.Item1, vertical.Item2, vertical.Item1, cut, otherCut);
