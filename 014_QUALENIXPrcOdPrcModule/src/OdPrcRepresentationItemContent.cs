@@ -56,7 +56,8 @@ public class OdPrcRepresentationItemContent : OdPrcBaseWithGraphics {
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdPrcRepresentationItemContent>(this);
 
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager op = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    op.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mTrans = op.GetCurrentTransaction();
+    if (mTrans != null) mTrans.AddObject(this);
   }
 
   public static OdPrcRepresentationItemContent cast(QUALENIX.Kernel.TD_RootIntegrated.OdRxObject pObj) {
