@@ -50,10 +50,9 @@ public class TD_PDF_PDFCMapDictionary : TD_PDF_PDFStreamDictionary {
   }
 
   /// <summary>
-  /// Declared new virtual, so a TD_PDF_PDFStreamDictionary reference gets the base id. This one is
-  /// reached only through this class or a subclass.
+  /// Overrides the base, so a TD_PDF_PDFStreamDictionary reference also reaches this one.
   /// </summary>
-  public new virtual TD_PDF_PDFTypeId type() {
+  public override TD_PDF_PDFTypeId type() {
     int ret = TD_PDFToolkit_GlobalsPINVOKE.TD_PDF_PDFCMapDictionary_type(swigCPtr);
     if (TD_PDFToolkit_GlobalsPINVOKE.SWIGPendingException.Pending) throw TD_PDFToolkit_GlobalsPINVOKE.SWIGPendingException.Retrieve();
     return (TD_PDF_PDFTypeId)ret;
