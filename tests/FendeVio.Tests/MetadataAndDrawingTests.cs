@@ -40,6 +40,18 @@ public class MetadataAndDrawingTests
     }
 
     [Fact]
+    public void Heads_and_sills_running_past_the_wall_jambs_get_edge_joints_at_their_outer_ends()
+    {
+        var metadata = Generate(SampleJob.Load());
+
+        // The sample's wall jambs interrupt neither head nor sill: panel 1's run from 0.25,
+        // panel 3's to 119.625.
+        var edges = metadata.Joints.Where(j => j.MeetEndAssemblyId is "EDGE_LEFT" or "EDGE_RIGHT").ToList();
+        Assert.Equal(4, edges.Count);
+        Assert.All(edges, j => Assert.Equal(j.MeetEndAssemblyId == "EDGE_LEFT" ? 0.25 : 119.625, j.CenterOfJoint.X, 6));
+    }
+
+    [Fact]
     public void Metadata_refuses_unknown_elevations_and_elevations_that_cannot_be_laid_out()
     {
         var job = SampleJob.Load();

@@ -102,10 +102,9 @@ internal class JointsNortetro
             {
                 if (shouldCreateEdgeJointLeft)
                 {
-                    // Side names the horizontal's end relative to the vertical it meets: the left
-                    // vertical sits on the horizontal's left, so its joint is recorded with
-                    // Side.Right.
-                    CreateEdgeJointForHorizontalSide(horizontal, Side.Right);
+                    // The edge joint's side names the horizontal's own end, so the left jamb's
+                    // edge joint is on the horizontal's left end.
+                    CreateEdgeJointForHorizontalSide(horizontal, Side.Left);
                 }
                 else
                 {
@@ -117,7 +116,7 @@ internal class JointsNortetro
             {
                 if (shouldCreateEdgeJointRight)
                 {
-                    CreateEdgeJointForHorizontalSide(horizontal, Side.Left);
+                    CreateEdgeJointForHorizontalSide(horizontal, Side.Right);
                 }
                 else
                 {
