@@ -49,6 +49,24 @@ public class HorizontalAndLiteGeneratorTests
     }
 
     [Fact]
+    public void A_sliding_window_panel_swinging_up_or_down_points_its_chevron_at_that_edge()
+    {
+        var job = SampleJob.Load();
+        job.OperableWindowTemplates.Add(new StandardPanelWindowTemplate
+        {
+            Id = "slider", Type = OperableWindowTemplateType.SlideableWithFixedPanels, Divide = Orientation.Vertical,
+            WindowPanels = { new WindowPanel { Swing = Side.Top }, new WindowPanel { Swing = Side.Bottom } },
+        });
+        job.Elevations[0].Commands.Add(new OperableWindowCommand { Id = "window", OperableWindowTemplateId = "slider", GlassLocationLabels = { "g1#2" } });
+
+        var metadata = MetadataAndDrawingTests.Generate(job);
+
+        // The lite runs from 32 to 93.75; each chevron's apex is its middle point.
+        var swings = Assert.Single(metadata.OperableWindows).SwingPaths;
+        Assert.Equal(new[] { 93.75, 32 }, swings.Select(p => Math.Round(p.Vertices[1].Y, 6)));
+    }
+
+    [Fact]
     public void A_continuous_head_receptor_that_the_wall_jambs_interrupt_stops_at_both_jambs()
     {
         var job = SampleJob.Load();

@@ -185,13 +185,13 @@ namespace FendeVio.Core.Metadata
                 }
                 else if (swing == Side.Top)
                 {
-                    var middlePoint = new Line(bottom.First(), bottom.Last()).MidPoint;
-                    points.AddRange(new Point3D[] { top.First(), middlePoint, top.Last() });
+                    var middlePoint = new Line(top.First(), top.Last()).MidPoint;
+                    points.AddRange(new Point3D[] { bottom.First(), middlePoint, bottom.Last() });
                 }
                 else if (swing == Side.Bottom)
                 {
-                    var middlePoint = new Line(top.First(), top.Last()).MidPoint;
-                    points.AddRange(new Point3D[] { bottom.First(), middlePoint, bottom.Last() });
+                    var middlePoint = new Line(bottom.First(), bottom.Last()).MidPoint;
+                    points.AddRange(new Point3D[] { top.First(), middlePoint, top.Last() });
                 }
                 // With no swing the point list stays empty, so no path is added.
                 if (swing != Side.None)
