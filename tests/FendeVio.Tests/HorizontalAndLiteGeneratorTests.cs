@@ -67,6 +67,20 @@ public class HorizontalAndLiteGeneratorTests
     }
 
     [Fact]
+    public void A_rake_across_a_horizontal_trims_that_horizontal_alone()
+    {
+        var job = SampleJob.Load();
+        // From 20 at the left to 96 at the right: it crosses panel 1's horizontal at 30.
+        job.Elevations[0].Commands.Add(new NewRakeCommand { Id = "rake", StartX = 0, StartY = 20, EndX = 120, EndY = 96 });
+
+        var horizontals = MetadataAndDrawingTests.Generate(job).Panels[0].Horizontals;
+
+        Assert.Equal(3, horizontals.Select(h => h.BackMemberFragments).Distinct().Count());
+        Assert.Equal(2.25, horizontals.Single(h => h.ParentCommandId == "SillHorizontal").BackMemberFragments.Single().Region.GetMaxY(), 6);
+        Assert.Equal(19.995, horizontals.Single(h => h.Y == 30).BackMemberFragments.Single().Region.GetMinX(), 3);
+    }
+
+    [Fact]
     public void A_continuous_head_receptor_that_the_wall_jambs_interrupt_stops_at_both_jambs()
     {
         var job = SampleJob.Load();

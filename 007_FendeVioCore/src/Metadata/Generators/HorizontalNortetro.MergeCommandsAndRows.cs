@@ -379,12 +379,12 @@ namespace FendeVio.Core.Metadata.Generators
                     }
                     if (!isRaked) continue;
                     // We set all the fragments for all the panels in a given column to the same regions so that no matter what panel we grab a fragment from, they will all be raked the same when we go to break up the verticals.
-                    var horizontalsWithSameXPosition = _metadata.Panels.SelectMany(p => p.Horizontals).Where(h => h.X == horizontal.X);
+                    var horizontalsWithSameXPosition = _metadata.Panels.SelectMany(p => p.Horizontals).Where(h => h.X == horizontal.X && h.Y == horizontal.Y);
                     foreach (var inlineHorizontal in horizontalsWithSameXPosition)
                     {
-                        // Every inline horizontal gets the same list instance, not a copy, so a
-                        // later change to one panel's fragments shows up in every horizontal in
-                        // that column.
+                        // Every inline horizontal (this one as listed under each of its panels)
+                        // gets the same list instance, not a copy, so a later change to one
+                        // panel's fragments shows up in every panel's copy.
                         inlineHorizontal.BackMemberFragments = horizontal.BackMemberFragments;
                     }
                 }
