@@ -81,6 +81,20 @@ public class HorizontalAndLiteGeneratorTests
     }
 
     [Fact]
+    public void A_sill_fragment_without_a_region_does_not_stop_the_trim_against_a_raked_head()
+    {
+        var job = SampleJob.Load();
+        job.Elevations[0].Commands.Add(new NewRakeCommand { Id = "rake", StartX = 0, StartY = 20, EndX = 120, EndY = 96 });
+        // With no profile on the sill nor on the system, each sill is a line fragment with no region.
+        job.FramingSystems[0].Assemblies.Single(a => a.Id == "PanelSill").Profile = 0;
+        job.FramingSystems[0].Profile = 0;
+
+        var horizontal = MetadataAndDrawingTests.Generate(job).Panels[0].Horizontals.Single(h => h.Y == 30);
+
+        Assert.Equal(19.995, horizontal.BackMemberFragments.Single().Region.GetMinX(), 3);
+    }
+
+    [Fact]
     public void A_continuous_head_receptor_that_the_wall_jambs_interrupt_stops_at_both_jambs()
     {
         var job = SampleJob.Load();

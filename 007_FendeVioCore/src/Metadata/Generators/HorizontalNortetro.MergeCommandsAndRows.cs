@@ -311,7 +311,7 @@ namespace FendeVio.Core.Metadata.Generators
                         var fragment = fragments[i];
                         var fragmentDebugIdentifier = fragment.DebugIdentifier;
                         var fragmentRegion = fragment.Region;
-                        if (fragmentRegion == null) return;
+                        if (fragmentRegion == null) continue;
                         var direction = (Vector3D)(fragment.Direction.Clone());
                         for (var j = 0; j < head.BackMemberFragments.Count; j++)
                         {
