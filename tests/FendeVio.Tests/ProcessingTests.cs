@@ -1,9 +1,13 @@
+using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using FendeVio.Core;
 using FendeVio.Core.Fabrication;
+using FendeVio.Core.Metadata;
+using FendeVio.Core.Metadata.Generators;
 using FendeVio.Core.Processing;
 using FendeVio.Models;
 using FendeVio.Models.Assemblies;
+using FendeVio.Models.Commands;
 using Xunit;
 
 namespace FendeVio.Tests;
@@ -38,6 +42,25 @@ public class ProcessingTests
         Assert.All(cuts.Where(c => c.PartNumber == "T100"), c => Assert.Equal(37.125, c.Length));
         Assert.Equal(new[] { 39.125, 37.125, 39.125 }, cuts.Where(c => c.PartNumber == "H100").Select(c => c.Length));
         Assert.DoesNotContain(errors.JobErrors, e => e.Severity == ErrorSeverity.Error);
+    }
+
+    [Fact]
+    public void A_door_leaf_part_with_an_exact_length_is_cut_once()
+    {
+        var job = SampleJob.Load();
+        var metadata = MetadataAndDrawingTests.Generate(job);
+        var stile = new DoorLeafAssembly { Type = AssemblyType.DoorVerticalStile_Left, AssemblyParts = { new AssemblyPart { PartNumber = "J100", Quantity = 1, ExactLength = 10 } } };
+        var leaf = new DoorLeaf { Hand = Hand.LH, Assemblies = { stile } };
+        var entrance = new MetaEntrance(new EntranceCommand { StartPanel = 1 }, new Entrance { DoorFrame = new DoorFrame { FrameType = DoorFrameType.Subframe }, DoorLeaf1 = leaf });
+        // A stile 2 wide and 80 high on panel 1.
+        var region = new Region(new LinearPath(new Point3D(4, 3), new Point3D(6, 3), new Point3D(6, 83), new Point3D(4, 83), new Point3D(4, 3)));
+        entrance.MetaDoorLeaf = new StandardDoor(leaf) { RegionWrappers = { new DoorRegionsWrapper(stile, region, 1) } };
+        metadata.Panels[0].Entrance = entrance;
+
+        var (cuts, _, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+
+        var cut = Assert.Single(cuts, c => c.Label.StartsWith("dr"));
+        Assert.Equal((10.0, 1), (cut.Length, cut.Quantity));
     }
 
     [Fact]

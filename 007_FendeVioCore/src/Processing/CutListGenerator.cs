@@ -1783,8 +1783,8 @@ public class CutListGenerator : ICutListGenerator
                         {
                             if (assemblyPart.ExactLength.HasValue)
                             {
-                                // From here on, length holds ExactLength for this part.
-                                // CreateCutForDoorLeaves then sees it as well.
+                                // From here on, length holds ExactLength for this part, which
+                                // is cut here alone.
                                 length = assemblyPart.ExactLength.Value;
                                 
                                 if (assemblyPart.SpacingPartEveryDistance > 0)
@@ -1802,9 +1802,11 @@ public class CutListGenerator : ICutListGenerator
                                     cuts.Add(cutItem);
                                 }
                             } 
-                            
-                            CreateCutForDoorLeaves(part, assemblyPart, length + (assemblyPart.LengthAdjustment ?? 0), label, cuts,
-                                miscParts, elevationId, componentAssembly.Type.ToString());
+                            else
+                            {
+                                CreateCutForDoorLeaves(part, assemblyPart, length + (assemblyPart.LengthAdjustment ?? 0), label, cuts,
+                                    miscParts, elevationId, componentAssembly.Type.ToString());
+                            }
                         }
                         else if(part.Handling == PartHandling.Length)
                         {
