@@ -45,11 +45,15 @@ public class ProcessingTests
     }
 
     [Fact]
-    public void A_door_leaf_part_with_an_exact_length_is_cut_once()
+    public void A_door_leaf_part_with_an_exact_length_is_cut_once_and_the_next_part_runs_the_member()
     {
         var job = SampleJob.Load();
         var metadata = MetadataAndDrawingTests.Generate(job);
-        var stile = new DoorLeafAssembly { Type = AssemblyType.DoorVerticalStile_Left, AssemblyParts = { new AssemblyPart { PartNumber = "J100", Quantity = 1, ExactLength = 10 } } };
+        var stile = new DoorLeafAssembly
+        {
+            Type = AssemblyType.DoorVerticalStile_Left,
+            AssemblyParts = { new AssemblyPart { PartNumber = "J100", Quantity = 1, ExactLength = 10 }, new AssemblyPart { PartNumber = "V100", Quantity = 1 } },
+        };
         var leaf = new DoorLeaf { Hand = Hand.LH, Assemblies = { stile } };
         var entrance = new MetaEntrance(new EntranceCommand { StartPanel = 1 }, new Entrance { DoorFrame = new DoorFrame { FrameType = DoorFrameType.Subframe }, DoorLeaf1 = leaf });
         // A stile 2 wide and 80 high on panel 1.
@@ -59,8 +63,7 @@ public class ProcessingTests
 
         var (cuts, _, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
 
-        var cut = Assert.Single(cuts, c => c.Label.StartsWith("dr"));
-        Assert.Equal((10.0, 1), (cut.Length, cut.Quantity));
+        Assert.Equal(new[] { ("J100", 10.0, 1), ("V100", 80.0, 1) }, cuts.Where(c => c.Label.StartsWith("dr")).Select(c => (c.PartNumber, c.Length, c.Quantity)));
     }
 
     [Fact]

@@ -1783,21 +1783,21 @@ public class CutListGenerator : ICutListGenerator
                         {
                             if (assemblyPart.ExactLength.HasValue)
                             {
-                                // From here on, length holds ExactLength for this part, which
-                                // is cut here alone.
-                                length = assemblyPart.ExactLength.Value;
+                                // The part is cut here alone, at its exact length; length
+                                // stays the component's for its other parts.
+                                var exactLength = assemblyPart.ExactLength.Value;
                                 
                                 if (assemblyPart.SpacingPartEveryDistance > 0)
                                 {
-                                    var quantity = GetQuantityForSpacedPart(assemblyPart, length) * assemblyPart.Quantity;
-                                    var spacedCutItem = CreateCutListItem(assemblyPart, part.PartNumber, length,
+                                    var quantity = GetQuantityForSpacedPart(assemblyPart, exactLength) * assemblyPart.Quantity;
+                                    var spacedCutItem = CreateCutListItem(assemblyPart, part.PartNumber, exactLength,
                                         label, elevationId);
                                     spacedCutItem.Quantity = quantity;
                                     cuts.Add(spacedCutItem);
                                 }
                                 else
                                 {
-                                    var cutItem = CreateCutListItem(assemblyPart, part.PartNumber, length,
+                                    var cutItem = CreateCutListItem(assemblyPart, part.PartNumber, exactLength,
                                         label, elevationId);
                                     cuts.Add(cutItem);
                                 }
