@@ -101,16 +101,15 @@ namespace devDept.CustomControls.Controls.Simulation
             Entity entityForSelection, string selectedItemType, int selectedItemIx, Brep? selectedBrep)
             : base(GetName(loadMode, selectedItemType, selectedItemIx, amountX, amountY, amountZ), null)
         {
-            // The amount setters call Update, which reads LoadMode and the selection fields; the
-            // item type and index are still unset during these calls, and the Text they produce is
-            // replaced on each later amount change.
+            // The amount setters call Update, which reads LoadMode and the selection fields, so
+            // these are set first.
             this.LoadMode = loadMode;
-            this.AmountX = amountX;
-            this.AmountY = amountY;
-            this.AmountZ = amountZ;
             this._selectedItemType = selectedItemType;
             this._selectedItemIx = selectedItemIx;
             this._selectedBrep = selectedBrep;
+            this.AmountX = amountX;
+            this.AmountY = amountY;
+            this.AmountZ = amountZ;
 
             switch (loadMode)
             {
