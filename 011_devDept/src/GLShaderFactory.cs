@@ -67,7 +67,7 @@ sealed class GLShaderFactory : ShaderFactoryBase
             // Gaps
             case shaderType.DrawCurveGap: return shaderContext.GetCurveSimpleShader<EnvironmentShader>(false, true, false, false, false, false);
             case shaderType.DrawCurveGapSimple2: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, true, false, true, false, true);
-            case shaderType.DrawCurveGapSimple3: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, true, false, true, false, true);
+            case shaderType.DrawCurveGapSimple3: return shaderContext.GetCurveSimpleShader<ShaderIllumination>(false, true, false, true, true, true);
 
             case shaderType.DrawSmoothTransp2: return shaderContext.GetSmoothShader<StandardShader>(true, false, true, false, false, false, true);
             case shaderType.DrawSmoothTransp3: return shaderContext.GetSmoothShader<StandardShader>(true, false, true, false, false, true, true);
