@@ -11,10 +11,9 @@ partial class User32Interop
     public static int GetHighInt(long a) { return (int)(a >> 32); }
 
     /// <summary>
-    /// Maps an angle in [-2π, 2π] onto the full ushort range, e.g. 0 becomes about 32767; the
-    /// ushort parameter makes negative input impossible here.
+    /// Maps an angle in [-2π, 2π] onto the full ushort range, e.g. 0 becomes about 32767.
     /// </summary>
-    public static ushort PackAngle(ushort a)
+    public static ushort PackAngle(double a)
     {            
         return (ushort)((a + 6.2831853) / 12.5663706 * ushort.MaxValue);
     }
