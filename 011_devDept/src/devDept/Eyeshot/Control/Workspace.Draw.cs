@@ -583,16 +583,16 @@ namespace devDept.Eyeshot.Control
 			// Standard pass even with Anaglyph3D set.
 			if (parameters.Viewport.Camera.Anaglyph3D && parameters.Viewport.Camera.ProjectionMode == projectionType.Orthographic)
 			{				
-                // The Right pass writes only red and alpha, the Left pass only green, blue and
+                // The Left pass writes only red and alpha, the Right pass only green, blue and
                 // alpha. The handler must tolerate being called twice.
                 SetLeftEyeColorMask();
 								
-				parameters.CameraEyePos = CameraEyePosType.Right;
+				parameters.CameraEyePos = CameraEyePosType.Left;
 				function(parameters);
 				
                 PrepareRightEyePass();
 				
-				parameters.CameraEyePos = CameraEyePosType.Left;
+				parameters.CameraEyePos = CameraEyePosType.Right;
 				function(parameters);
 
 				// Restores all color channels and the camera matrices after the second pass.
