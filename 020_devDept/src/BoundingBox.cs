@@ -34,8 +34,7 @@ internal sealed class BoundingBox
   }
 
   /// <summary>
-  /// The X center is recomputed on every call, while the Y center is cached after its first
-  /// calculation and can be set from outside.
+  /// Both centers are recomputed on every call, so they follow the current bounds.
   /// </summary>
   public double CenterX()
   {
@@ -49,13 +48,10 @@ internal sealed class BoundingBox
 
   public double CenterY()
   {
-    if (!this.cachedCenterY.HasValue)
-    {
-      if (Math.Abs(this.MinY - this.MaxY) < 0.1)
-        this.cachedCenterY = new double?(this.MinY);
-      else
-        this.cachedCenterY = new double?((this.MinY + this.MaxY) * 0.5);
-    }
+    if (Math.Abs(this.MinY - this.MaxY) < 0.1)
+      this.cachedCenterY = new double?(this.MinY);
+    else
+      this.cachedCenterY = new double?((this.MinY + this.MaxY) * 0.5);
     return this.cachedCenterY.Value;
   }
 

@@ -183,5 +183,16 @@ namespace devDept.Tests
                 Assert.Equal(2, other.Y, 9);
             }
         }
+
+        [Fact]
+        public void BoxCentresFollowTheBoxAsItGrows()
+        {
+            var box = new BoundingBox(0, 0, 2, 2);
+            Assert.Equal(1, box.CenterY());
+            box.ExpandToInclude(new BoundingBox(0, 0, 4, 6));
+            Assert.Equal(2, box.CenterX());
+            Assert.Equal(3, box.CenterY());
+        }
+
     }
 }
