@@ -790,9 +790,10 @@ internal sealed class CollisionHelper
 
         if (Segment2D.IntersectionAndT(segment0, segment1, out Point2D intersPt))
         {
-            // The endpoint tolerance is segment0's length for all four checks.
-            if (Point2D.AreEqual(intersPt, segment0.P0, segment0.Length) || Point2D.AreEqual(intersPt, segment0.P1, segment0.Length) ||
-                 Point2D.AreEqual(intersPt, segment1.P0, segment0.Length) || Point2D.AreEqual(intersPt, segment1.P1, segment0.Length))
+            // The endpoint tolerance is a billionth of segment0's length for all four checks.
+            double tolerance = segment0.Length * 1e-9;
+            if (Point2D.AreEqual(intersPt, segment0.P0, tolerance) || Point2D.AreEqual(intersPt, segment0.P1, tolerance) ||
+                 Point2D.AreEqual(intersPt, segment1.P0, tolerance) || Point2D.AreEqual(intersPt, segment1.P1, tolerance))
             {
                 coincidentEnds = true;
             }

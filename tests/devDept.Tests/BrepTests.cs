@@ -369,6 +369,16 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void SegmentsCrossingMidwayAreNotAContactAtTheirEnds()
+        {
+            // (0,0)-(10,0) and (5,-5)-(5,5) cross at (5,0), five away from every end.
+            var check = typeof(CollisionHelper).GetMethod("OpCoutermineous", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object[] args = { new[] { new Point2D(0, 0), new Point2D(10, 0) }, new[] { new Point2D(5, -5), new Point2D(5, 5) }, null };
+            Assert.True((bool)check.Invoke(null, args));
+            Assert.False((bool)args[2]);
+        }
+
+        [Fact]
         public void PointsInAPocketAndInAPrismAreClassifiedByTheirRays()
         {
             // A box 10x20x40 less a pocket x 0..5, y 5..19, z 38..40 cut from its top edge: the ray along x from a
