@@ -278,14 +278,12 @@ internal class CollisionTester : IDisposable
 		}
 		return facetHit || vertexHit || edgeHit;
 	}
-	public bool TestMesh(QueryPoint query, MeshModel mesh)
+	public bool TestMesh(QueryPoint query, MeshModel mesh, Point3D[] vertices)
 	{
 		bool result = false;
 		foreach (SpatialItem item in mesh.Triangles)
 		{
-			// The vertices argument is null here, so this path depends on TestTriangle and its
-			// overrides accepting a null vertex array.
-			if (query.IsBelow(item) && TestTriangle(query, item, null))
+			if (query.IsBelow(item) && TestTriangle(query, item, vertices))
 			{
 				result = true;
 			}

@@ -194,5 +194,15 @@ namespace devDept.Tests
             Assert.Equal(3, box.CenterY());
         }
 
+        [Fact]
+        public void AMeshDropsTheToolOntoItsFlatTriangle()
+        {
+            // A flat triangle at z 3 under a cutter of diameter 2 dropped at (2, 2).
+            var vertices = new[] { new Point3D(0, 0, 3), new Point3D(10, 0, 3), new Point3D(0, 10, 3) };
+            var query = new QueryPoint { X = 2, Y = 2, Z = -100 };
+            var mesh = new MeshModel(new[] { new SpatialItem(0, 1, 2, vertices) });
+            Assert.True(new CylinderBound(2, 20).TestMesh(query, mesh, vertices));
+            Assert.Equal(3, query.Z);
+        }
     }
 }
