@@ -139,7 +139,7 @@ internal sealed class Importer : EntityReaderBase
             {
                 ModelRecord model = ModelRecord.ReadFrom(stpFormatter);
                 m_reserveCache[model.Dimension()] = model;
-                if (keyName.Equals(rootKey.ToString()))
+                if (rootKey == null ? m_rootBrep == null : keyName.Equals(rootKey.ToString()))
                 {
                     m_rootBrep = model;
                 }
