@@ -66,9 +66,12 @@ internal sealed class MeshData {
         } else if (quantizationBits > 0) {
             quantization = SubdivisionInfo.Read(reader);
             if (reader.GetVersion() >= 10.0) {
-                // In this branch the Int32 array is read to advance the reader, but no vertices
-                // are produced from it, so values stays empty.
-                ArrayReader.ReadIntArray(reader, ElementType.Int32);
+                // From 10.0 onward the codes of each component are one Int32 array, as above.
+                for (int component = 0; component < componentCount; component++)
+                    components.Add(ArrayReader.ReadIntArray(reader, ElementType.Int32));
+                xCodes = components[0];
+                yCodes = components[1];
+                zCodes = components[2];
             } else {
                 xCodes = ArrayReader.ReadIntArray(reader, ElementType.Int16);
                 yCodes = ArrayReader.ReadIntArray(reader, ElementType.Int16);
@@ -76,14 +79,14 @@ internal sealed class MeshData {
                 // extraCodes is read to keep the stream position but is not turned into
                 // coordinates.
                 extraCodes = ArrayReader.ReadIntArray(reader, ElementType.Int16);
-                var xs = ArrayCopier.Dequantize(xCodes, quantization.GetXRange(), quantizationBits);
-                var ys = ArrayCopier.Dequantize(yCodes, quantization.GetYRange(), quantizationBits);
-                var zs = ArrayCopier.Dequantize(zCodes, quantization.GetZRange(), quantizationBits);
-                for (int index = 0; index < xs.Count; index++) {
-                    values.Add(xs[index]);
-                    values.Add(ys[index]);
-                    values.Add(zs[index]);
-                }
+            }
+            var xs = ArrayCopier.Dequantize(xCodes, quantization.GetXRange(), quantizationBits);
+            var ys = ArrayCopier.Dequantize(yCodes, quantization.GetYRange(), quantizationBits);
+            var zs = ArrayCopier.Dequantize(zCodes, quantization.GetZRange(), quantizationBits);
+            for (int index = 0; index < xs.Count; index++) {
+                values.Add(xs[index]);
+                values.Add(ys[index]);
+                values.Add(zs[index]);
             }
         } else {
             throw new ArgumentException(StringTable.GetString(-1373309640) + quantizationBits.ToString());

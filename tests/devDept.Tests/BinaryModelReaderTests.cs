@@ -72,6 +72,28 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void QuantizedCoordinatesOfVersion10ComeBackInTheirRanges()
+        {
+            var block = new MemoryStream();
+            var w = new BinaryWriter(block);
+            w.Write(2); w.Write((byte)3); w.Write((byte)8);
+            foreach (var range in new[] { (0f, 255f), (-1f, 1f), (10f, 20f) })
+            {
+                w.Write(range.Item1); w.Write(range.Item2); w.Write((byte)8);
+            }
+            foreach (var codes in new[] { new[] { 0, 255 }, new[] { 0, 255 }, new[] { 255, 0 } })
+            {
+                w.Write(codes.Length);
+                foreach (int code in codes) w.Write(code);
+            }
+            w.Write(0L);
+
+            IList<double> positions = MeshData.Read(Over(block.ToArray(), 10.0)).GetVertices();
+
+            Assert.Equal(new[] { 0.0, -1.0, 20.0, 255.0, 1.0, 10.0 }, positions);
+        }
+
+        [Fact]
         public void ImporterRefusesAFileOfAVersionItDoesNotRead()
         {
             byte[] header = System.Text.Encoding.ASCII.GetBytes("Version 7.0 JT".PadRight(80));
