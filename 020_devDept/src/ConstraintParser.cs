@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 
 /// <summary>
-/// Because string is immutable and text is a local parameter, each Insert builds a new string that
-/// never reaches the caller.
+/// Inserts value count times into text from index on, one place further each time; the new string
+/// is handed back through text.
 /// </summary>
 internal static class StringInserter
 {
-    public static void InsertRepeated(string text, int index, int count, string value)
+    public static void InsertRepeated(ref string text, int index, int count, string value)
     {
         for (; count > 0; count--)
         {

@@ -109,6 +109,14 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void InsertRepeatedHandsTheNewTextBack()
+        {
+            string text = "ab";
+            StringInserter.InsertRepeated(ref text, 1, 3, "-");
+            Assert.Equal("a---b", text);
+        }
+
+        [Fact]
         public void WritesANastranFileAndReadsItBack()
         {
             // A square plate of two triangles with one corner fixed and a force on the opposite one.
