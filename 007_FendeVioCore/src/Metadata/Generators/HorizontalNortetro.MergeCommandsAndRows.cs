@@ -379,8 +379,8 @@ namespace FendeVio.Core.Metadata.Generators
                     }
                     if (!isRaked) continue;
                     // We set all the fragments for all the panels in a given column to the same regions so that no matter what panel we grab a fragment from, they will all be raked the same when we go to break up the verticals.
-                    var horizontalsWithSameXPosition = _metadata.Panels.SelectMany(p => p.Horizontals).Where(h => h.X == horizontal.X && h.Y == horizontal.Y);
-                    foreach (var inlineHorizontal in horizontalsWithSameXPosition)
+                    var horizontalsWithSamePosition = _metadata.Panels.SelectMany(p => p.Horizontals).Where(h => h.X == horizontal.X && h.Y == horizontal.Y);
+                    foreach (var inlineHorizontal in horizontalsWithSamePosition)
                     {
                         // Every inline horizontal (this one as listed under each of its panels)
                         // gets the same list instance, not a copy, so a later change to one
