@@ -50,7 +50,8 @@ public class OdPrcOffsetSurface : OdPrcSurface {
     // keeps their function pointers, or the garbage collector could free them.
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager _or_getMemoryManager_result = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
-    _ = _or_getMemoryManager_result.GetCurrentTransaction();
+    QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction mTrans = _or_getMemoryManager_result.GetCurrentTransaction();
+    if (mTrans != null) mTrans.AddObject(this);
   }
 
   public virtual uint prcType() {
