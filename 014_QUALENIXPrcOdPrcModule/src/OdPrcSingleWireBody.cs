@@ -66,6 +66,7 @@ public class OdPrcSingleWireBody : OdPrcBody {
     QUALENIX.Kernel.TD_RootIntegrated.DelegateHolder.OnHoldSwigDirectorDelegates<OdPrcSingleWireBody>(this);
     QUALENIX.Kernel.TD_RootIntegrated.MemoryManager memoryManager = QUALENIX.Kernel.TD_RootIntegrated.MemoryManager.GetMemoryManager();
     QUALENIX.Kernel.TD_RootIntegrated.MemoryTransaction curr = memoryManager.GetCurrentTransaction();
+    if (curr != null) curr.AddObject(this);
   }
 
   public virtual uint prcType() {
