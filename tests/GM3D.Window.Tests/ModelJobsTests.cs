@@ -133,6 +133,27 @@ namespace GM3D.Window.Tests
         }
 
         [Fact]
+        public void DeleteModel_WithoutTheQuestion_DeletesTheSectionsAsItsWarningSays()
+        {
+            OpenTwoBoreholesOnASurface();
+            Answering(() => Ribbon("ribbonTab_MODELLAZIONE", "ribbonButton_Generamodello"));
+            Ribbon("ribbonTab_MODELLAZIONE", "ribbonToggleButton_Sezione");
+            Form_GM3D.model.SetView(devDept.Eyeshot.viewType.Top);
+            Answering(() =>
+            {
+                ClickModel(new Point3D(2, 20, 100));
+                ClickModel(new Point3D(48, 20, 100));
+            });
+            Assert.Single(CalcoliGM3D.List_Sezioni);
+
+            Answering(() => CalcoliGM3D.EliminaModello3D(false, true));
+
+            Assert.Equal(new[] { "ELIMINAZIONE SEZIONI IN CORSO" }, messages);
+            Assert.Empty(CalcoliGM3D.List_Sezioni);
+            Assert.Empty(CalcoliGM3D.Lista_Nomi_LayerSezioni);
+        }
+
+        [Fact]
         public void ExportToDxf_IsRefusedInTrial()
         {
             OpenTwoBoreholesOnASurface();

@@ -463,9 +463,8 @@ namespace GM3D
                 else
                 {
                     // When no question is asked, the user only sees this warning, and the sections
-                    // are kept.
+                    // are deleted as cancellaSezioni asks.
                     MessageBox.Show($"{ClassTranslate.Translate().Lr(1100015, "ELIMINAZIONE SEZIONI IN CORSO")}", "Attenzione!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    cancellaSezioni = false;
                 }
             }
 
