@@ -23,5 +23,17 @@ namespace GM3D.Window.Tests
             Assert.All(shownBefore, old => Assert.DoesNotContain(old, Form_GM3D.model.Entities));
             Assert.Empty(messages);
         }
+
+        [Fact]
+        public void RemovingNoPoints_KeepsThemAll_AndOneRemovedLeavesTheOthers()
+        {
+            var points = new List<Point3D> { new Point3D(0, 0, 99), new Point3D(50, 0, 101), new Point3D(0, 40, 100) };
+
+            new Class_Utility().RimuoviSetDiPunti3D(points, new List<Point3D>());
+            Assert.Equal(3, points.Count);
+
+            new Class_Utility().RimuoviSetDiPunti3D(points, new List<Point3D> { new Point3D(50, 0, 101) });
+            Assert.Equal(new[] { new Point3D(0, 0, 99), new Point3D(0, 40, 100) }, points);
+        }
     }
 }

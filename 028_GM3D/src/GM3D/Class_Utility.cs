@@ -63,6 +63,11 @@ namespace GM3D
             // Surviving points are collected here and written back at the end. This keeps the list
             // from being modified while the loop is still reading it.
             List<Point3D> tempList = new List<Point3D>();
+            // With nothing to remove the inner loop never runs and would keep no point.
+            if (PuntiDaRimuovere.Count == 0)
+            {
+                return;
+            }
             for (int i = 0; i < Punti.Count; i++)
             {
                 for (int j = 0; j < PuntiDaRimuovere.Count; j++)
