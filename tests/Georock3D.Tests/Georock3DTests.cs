@@ -48,4 +48,22 @@ public class Georock3DTests
         // Its height above the ground ends at 0 as well.
         Assert.Equal(0, core.Lista_ofList_Altezze_Y.Single().Last(), 6);
     }
+
+    [Fact]
+    public void BarrierPanelIsTiltedByAlfaAndStaysUprightAtNinety()
+    {
+        Core.SegmentoBarriera Seg(double x1, double y1, double z1, double x2, double y2, double z2, double alfa) =>
+            new Core.SegmentoBarriera { Piniziale = new Core.Coord { x = x1, y = y1, z = z1 }, PFinale = new Core.Coord { x = x2, y = y2, z = z2 }, Alfa = alfa, Altezza = 2 };
+        var core = new Core();
+        core.Barriere = new[] { new Core.TipoBarriera { NSegmenti = 2, SegmentiBarr = new[] { Seg(0, 0, 0, 10, 0, 0, 60), Seg(10, 0, 0, 10, 10, 5, 90) } } };
+        core.CostruisciTrBarriere();
+
+        // Alfa = 60 degrees from horizontal: the panel's top leans 30 degrees off vertical about its foot.
+        var d = core.TrBarriere[0].VertexC;
+        Assert.Equal(new[] { 0, -1, System.Math.Round(System.Math.Sqrt(3), 6) }, new[] { d.x, d.y, d.z }.Select(v => System.Math.Round(v, 6)));
+        Assert.Equal(10, core.TrBarriere[0].VertexB.x, 6);
+        // Alfa = 90: upright, its top straight above its foot.
+        var c = core.TrBarriere[3].VertexB;
+        Assert.Equal(new[] { 10.0, 10, 7 }, new[] { c.x, c.y, c.z }.Select(v => System.Math.Round(v, 6)));
+    }
 }

@@ -459,8 +459,8 @@ namespace Dormeto.Georock3D
                     d.z = a.z + Barriere[i].SegmentiBarr[j].Altezza;
                     alfa = azimut(b.y - a.y, b.x - a.x);
                     alfinRad = Barriere[i].SegmentiBarr[j].Alfa;
-                    // Alfa is taken as degrees from vertical and turned into radians from
-                    // horizontal. Example: Alfa = 70 gives 20 degrees, about 0.349 rad.
+                    // Alfa is in degrees from horizontal (90 = upright) and becomes the panel's tilt
+                    // from vertical in radians. Example: Alfa = 70 gives 20 degrees, about 0.349 rad.
                     alfinRad = (90.0d - alfinRad) * 3.141592654d / 180.0d;
                     Pinizio = a;
                     a.x = a.x - Pinizio.x;
@@ -475,27 +475,27 @@ namespace Dormeto.Georock3D
                     d.x = d.x - Pinizio.x;
                     d.y = d.y - Pinizio.y;
                     d.z = d.z - Pinizio.z;
-                    RuotaZ(a.x, a.y, a.z, alfa);
-                    RuotaZ(b.x, b.y, b.z, alfa);
-                    RuotaZ(c.x, c.y, c.z, alfa);
-                    RuotaZ(d.x, d.y, d.z, alfa);
+                    RuotaZ(ref a.x, ref a.y, ref a.z, alfa);
+                    RuotaZ(ref b.x, ref b.y, ref b.z, alfa);
+                    RuotaZ(ref c.x, ref c.y, ref c.z, alfa);
+                    RuotaZ(ref d.x, ref d.y, ref d.z, alfa);
                     azim = azimut(b.z - a.z, b.x - a.x);
-                    RuotaY(a.x, a.y, a.z, azim);
-                    RuotaY(b.x, b.y, b.z, azim);
-                    RuotaY(c.x, c.y, c.z, azim);
-                    RuotaY(d.x, d.y, d.z, azim);
-                    RuotaX(a.x, a.y, a.z, -alfinRad);
-                    RuotaX(b.x, b.y, b.z, -alfinRad);
-                    RuotaX(c.x, c.y, c.z, -alfinRad);
-                    RuotaX(d.x, d.y, d.z, -alfinRad);
-                    RuotaY(a.x, a.y, a.z, -azim);
-                    RuotaY(b.x, b.y, b.z, -azim);
-                    RuotaY(c.x, c.y, c.z, -azim);
-                    RuotaY(d.x, d.y, d.z, -azim);
-                    RuotaZ(a.x, a.y, a.z, -alfa);
-                    RuotaZ(b.x, b.y, b.z, -alfa);
-                    RuotaZ(c.x, c.y, c.z, -alfa);
-                    RuotaZ(d.x, d.y, d.z, -alfa);
+                    RuotaY(ref a.x, ref a.y, ref a.z, azim);
+                    RuotaY(ref b.x, ref b.y, ref b.z, azim);
+                    RuotaY(ref c.x, ref c.y, ref c.z, azim);
+                    RuotaY(ref d.x, ref d.y, ref d.z, azim);
+                    RuotaX(ref a.x, ref a.y, ref a.z, -alfinRad);
+                    RuotaX(ref b.x, ref b.y, ref b.z, -alfinRad);
+                    RuotaX(ref c.x, ref c.y, ref c.z, -alfinRad);
+                    RuotaX(ref d.x, ref d.y, ref d.z, -alfinRad);
+                    RuotaY(ref a.x, ref a.y, ref a.z, -azim);
+                    RuotaY(ref b.x, ref b.y, ref b.z, -azim);
+                    RuotaY(ref c.x, ref c.y, ref c.z, -azim);
+                    RuotaY(ref d.x, ref d.y, ref d.z, -azim);
+                    RuotaZ(ref a.x, ref a.y, ref a.z, -alfa);
+                    RuotaZ(ref b.x, ref b.y, ref b.z, -alfa);
+                    RuotaZ(ref c.x, ref c.y, ref c.z, -alfa);
+                    RuotaZ(ref d.x, ref d.y, ref d.z, -alfa);
                     a.x = a.x + Pinizio.x;
                     a.y = a.y + Pinizio.y;
                     a.z = a.z + Pinizio.z;
@@ -597,7 +597,7 @@ namespace Dormeto.Georock3D
 
             return azimutRet;
         }
-        public object RuotaX(double x, double Y, double z, double Alfa)
+        public object RuotaX(ref double x, ref double Y, ref double z, double Alfa)
         {
             object RuotaXRet = default;
             double xrot = x;
@@ -610,7 +610,7 @@ namespace Dormeto.Georock3D
 
             return RuotaXRet;
         }
-        public object RuotaZ(double x, double Y, double z, double Alfa)
+        public object RuotaZ(ref double x, ref double Y, ref double z, double Alfa)
         {
             object RuotaZRet = default;
             double xrot = x;
@@ -624,7 +624,7 @@ namespace Dormeto.Georock3D
             return RuotaZRet;
         }
 
-        public object RuotaY(double x, double Y, double z, double Alfa)
+        public object RuotaY(ref double x, ref double Y, ref double z, double Alfa)
         {
             object RuotaYRet = default;
             double xrot = x;
