@@ -456,7 +456,7 @@ namespace Dormeto.Georock3D
                 double q2 = y3 - x3 * m2;
 
                 // quasi parallele
-                if (Math.Abs(m - m2) < 0.001d)
+                if (Math.Abs(m - m2) < 0.001d && System.Diagnostics.Debugger.IsAttached)
                 {
                     System.Diagnostics.Debugger.Break();
                 }
