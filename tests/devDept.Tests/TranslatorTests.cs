@@ -153,6 +153,23 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void WritingANastranFileTwiceWritesTheSameForcesAndLeavesTheNodesUnloaded()
+        {
+            // A tetra's weight is an element load: the FORCE cards carry it, the nodes keep none.
+            var tetra = new FemMesh(new Point3D[] { new Node(0, 0, 0), new Node(1, 0, 0), new Node(0, 1, 0), new Node(0, 0, 1) },
+                new Element[] { new Tetra4(0, 1, 2, 3, Material.Aluminium) });
+            tetra.SetGravity(new Vector3D(0, 0, -9.81));
+            var document = new Document();
+            document.Entities.Add(tetra);
+
+            string Write() { var file = new MemoryStream(); new WriteNastran(document, file).DoWork(); return Encoding.ASCII.GetString(file.ToArray()); }
+            string first = Write();
+            Assert.Contains("FORCE,2,1,", first);
+            Assert.Equal(first, Write());
+            Assert.All(tetra.Vertices.Cast<Node>(), n => Assert.False(n.Loaded));
+        }
+
+        [Fact]
         public void WritesABoxAsAnIfcAdvancedBrepOfItsSixFacesAndEightCorners()
         {
             var document = new DesignDocument();

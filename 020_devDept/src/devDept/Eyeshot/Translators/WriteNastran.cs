@@ -115,8 +115,10 @@ namespace devDept.Eyeshot.Translators
 					// them into global IDs. For example, if the first mesh has 50 nodes, the
 					// second mesh starts at 51 and its local node 0 is written as grid 51.
 					int actualID = nodeIndex;
-					// Surface and traction loads are added into the node's own load array. A
-					// second export of the same document adds them again on top of the first sum.
+					// Surface and traction loads are added into a copy of the node's load array,
+					// and each node gets its own array back once its GRID card is written, so the
+					// model's loads stay as they were and every export writes the same forces.
+					double[][] ownLoads = mesh._vertices.Select(v => ((Node)v).load).ToArray();
 					foreach (Element el in mesh._elements)
 					{
 						if (el.distLoad != null || el.tLoad != null)
@@ -132,8 +134,8 @@ namespace devDept.Eyeshot.Translators
 								// entries 12 to 14.
 								int ii = i * el.NumberOfDofPerNode;
 
-								if (node.load == null)
-									node.load = new double[] { 0.0, 0.0, 0.0 };
+								if (node.load == ownLoads[nodeLogicIndex])
+									node.load = (double[])node.load?.Clone() ?? new double[] { 0.0, 0.0, 0.0 };
 
 
 								if (el.distLoad != null)
@@ -184,6 +186,7 @@ namespace devDept.Eyeshot.Translators
 							// set: FORCE,SID,G,CID,F,N1,N2,N3 with the forces in set 2.
 							nodeLoadsInput.Add($"FORCE,2,{nodeIndex},,1.0,{EyeshotNumberToString(node.Load[0])},{EyeshotNumberToString(node.Load[1])},{EyeshotNumberToString(node.Load[2])}");
 						}
+						node.load = ownLoads[nodeIndex - actualID];
 
 						if ((node is NodeBeam) && nodeBeam.MomentLoaded)
 						{
