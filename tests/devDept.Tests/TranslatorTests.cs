@@ -170,6 +170,24 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void ANastranNumberInExponentFormWithoutADotReadsBackAsWritten()
+        {
+            // 1E-05 gets its dot before the exponent (1.0E-05), not ".0" after it.
+            var steel = Material.StructuralSteel;
+            steel.CoeffOfThermalExp = 1e-5;
+            var document = new Document();
+            document.Entities.Add(new FemMesh(new Point3D[] { new Node(0, 0, 0), new Node(1, 0, 0), new Node(0, 1, 0) }, new Element[] { new Tria3(0, 1, 2, steel) }));
+            var file = new MemoryStream();
+            new WriteNastran(document, file).DoWork();
+            Assert.Contains(",1.0E-05", Encoding.ASCII.GetString(file.ToArray()));
+
+            var reader = new ReadNastran(new MemoryStream(file.ToArray()));
+            reader.DoWork();
+            Assert.True(reader.Result, reader.Log);
+            Assert.Equal(1e-5, ((FemMesh)Assert.Single(reader.Entities)).Elements[0].Material.CoeffOfThermalExp);
+        }
+
+        [Fact]
         public void WritesABoxAsAnIfcAdvancedBrepOfItsSixFacesAndEightCorners()
         {
             var document = new DesignDocument();

@@ -356,14 +356,14 @@ namespace devDept.Eyeshot.Translators
 		/// <summary>
 		/// Uses invariant culture so that commas from other locales never clash with the comma
 		/// field separator. Whole numbers get ".0" added, so 3 is written as "3.0", because a value
-		/// with no decimal point would be read as an integer. Exponent forms such as "1E+20" also
-		/// get ".0" appended.
+		/// with no decimal point would be read as an integer. Exponent forms such as "1E+20" get
+		/// ".0" before the exponent, as "1.0E+20".
 		/// </summary>
 		private string EyeshotNumberToString(double num)
 		{
 			string res = num.ToString(System.Globalization.CultureInfo.InvariantCulture);
 			if (!res.Contains('.'))
-				res += ".0";
+				res = res.Contains('E') ? res.Replace("E", ".0E") : res + ".0";
 			return res;
 		}
 	}
