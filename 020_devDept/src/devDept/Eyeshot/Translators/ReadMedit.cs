@@ -57,10 +57,10 @@ namespace devDept.Eyeshot.Translators
 					else if (words.Length == 5) // 5 word lines include element's nodes references and the element's reference
 					{
 						// Indices in the file are 1-based, hence the -1; a trailing "1" marks a
-						// tetra whose third and fourth nodes are swapped, e.g. "5 8 9 12 1" gives
-						// nodes 4, 7, 11, 8.
+						// tetra, whose nodes keep the file's order (positive volume, as Tetra4's),
+						// e.g. "5 8 9 12 1" gives nodes 4, 7, 8, 11.
 						if (words[4] == "1")
-							elements.Add(new Fem.Tetra4(int.Parse(words[0]) - 1, int.Parse(words[1]) - 1, int.Parse(words[3]) - 1, int.Parse(words[2]) - 1, Material.Aluminium));
+							elements.Add(new Fem.Tetra4(int.Parse(words[0]) - 1, int.Parse(words[1]) - 1, int.Parse(words[2]) - 1, int.Parse(words[3]) - 1, Material.Aluminium));
 						else if (words[0] == "Triangles")
 							elements.Add(new Fem.Tetra4(int.Parse(words[1]) - 1, int.Parse(words[2]) - 1, int.Parse(words[3]) - 1, int.Parse(words[4]) - 1, Material.Aluminium));
 					}
