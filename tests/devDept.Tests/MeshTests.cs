@@ -127,6 +127,16 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void CylindricalTextureOnASingleTriangle()
+        {
+            // One plain triangle has one face normal; each corner still gets its texture point.
+            var triangle = new Mesh(new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(0, 0, 1) }, new[] { new IndexTriangle(0, 1, 2) });
+            triangle.ApplyMaterial("Sand", textureMappingType.Cylindrical, 1, 1);
+            Assert.Equal(Mesh.natureType.RichPlain, triangle.MeshNature);
+            Assert.Equal(3, triangle.TextureCoords.Length);
+        }
+
+        [Fact]
         public void AlignMapsASectionPlaneOntoXZ()
         {
             // 028 draws a section in 2D with new Align3D(sectionPlane, Plane.XZ).

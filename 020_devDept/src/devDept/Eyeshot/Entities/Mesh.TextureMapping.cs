@@ -272,10 +272,10 @@ namespace devDept.Eyeshot.Entities
         private void MapCylindrical(float maxsize, float scaleX,float scaleY, Point3D center, Transformation transformation)
         {
             int textureIndex = 0;
-            // Seeds the culling direction from the normal at index 1, so this mapping assumes
-            // NormalCache holds at least two entries. Smooth triangles replace it per triangle,
-            // while plain triangles keep this one value for the whole mesh.
-            var cullingDirection = transformation * NormalCache[1];
+            // Seeds the culling direction from the normal at index 1, or at index 0 when a single
+            // triangle leaves only one. Smooth triangles replace it per triangle, while plain
+            // triangles keep this one value for the whole mesh.
+            var cullingDirection = transformation * NormalCache[NormalCache.Length > 1 ? 1 : 0];
             
             for (int i = 0; i < TriangleBuffer.Length; i++)
             {
