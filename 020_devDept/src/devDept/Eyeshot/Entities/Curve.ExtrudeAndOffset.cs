@@ -463,8 +463,10 @@ namespace devDept.Eyeshot.Entities
 		{
 			Vector3D secondDerivative = Evaluate(segment.Domain.Mid, 2)[2];
 			Vector3D toSegment = new Vector3D(PointAt(segment.Domain.Mid), segment.PointAt(segment.Domain.Mid));
-			// Too sharp when the segment lies on the convex side of the curve, or when the radius
-			// of curvature exceeds the offset distance.
+			// As an OffsetSegmentPredicate this returns true for a piece to keep: one on the convex
+			// side of the curve, or where the radius of curvature exceeds the offset distance. Only
+			// a piece on the concave side with a smaller radius, where the offset folds back, is too
+			// sharp and gives false.
 			if (Vector3D.AngleBetween(secondDerivative, toSegment) > Math.PI / 2.0 || 1.0 / Curvature(segment.Domain.Mid) > Math.Abs(distance))
 			{
 				return true;
