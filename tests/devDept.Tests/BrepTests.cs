@@ -266,6 +266,16 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void SectionJoinsItsPiecesWithinTheGivenTolerance()
+        {
+            // A box 0.0005 a side, under its own tolerance 0.001, cut halfway up with 1e-6: one closed square 0.002 round.
+            ICurve[] section = Brep.CreateBox(0.0005, 0.0005, 0.0005).Section(new Plane(new Point3D(0, 0, 0.00025), Vector3D.AxisZ), 1e-6);
+            Assert.Single(section);
+            Assert.True(section[0].IsClosed);
+            Assert.Equal(0.002, section[0].Length(), 9);
+        }
+
+        [Fact]
         public void BoxCutByAPlanarSurfaceKeepsTheSideAgainstItsNormal()
         {
             // A planar surface z = 12 facing +Z, larger than the box: the part below stays, 10 x 20 x 12 = 2400.

@@ -531,7 +531,7 @@ namespace devDept.Eyeshot.Entities
 			List<ICurve> enlargedCrvsList = enlargedCrvs.ToList();
 
 			// join section curves
-			return JoinCurveChains(section, ref movingCrvsList, ref enlargedCrvsList, tolerance);
+			return JoinCurveChains(section, ref movingCrvsList, ref enlargedCrvsList, tol);
 		}
 
 		/// <summary>
