@@ -76,5 +76,17 @@ namespace devDept.Tests
                 AssertClosedOfVolume(new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, tolerance), r * System.Math.PI * System.Math.PI);
             }
         }
+
+        [Fact]
+        public void ARegionSweptAlongALineAndATangentArcWithCornersAtBothEndsIsMitredAtEach()
+        {
+            // A rail 4 up, then 8 along X running on into a quarter arc r 3 up, then a line turning 45 degrees to (15, 0, 11):
+            // the line and the arc are swept as one piece cut at both corners. The disc r 1: pi times the rail's length, within 0.5 %.
+            var arc = new Arc(Plane.XZ, new Point3D(8, 0, 7), 3, -System.Math.PI / 2, 0);
+            var rail = new CompositeCurve(new Line(0, 0, 0, 0, 0, 4), new Line(0, 0, 4, 8, 0, 4), arc, new Line(11, 0, 7, 15, 0, 11));
+            Brep solid = new Region(new Circle(Plane.XY, Point3D.Origin, 1)).SweepAsBrep(rail, 0.005);
+            Assert.True(solid.IsClosed);
+            Assert.Equal(System.Math.PI * rail.Length(), solid.GetVolume(out _), 0.35);
+        }
     }
 }

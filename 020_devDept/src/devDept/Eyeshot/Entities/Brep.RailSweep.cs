@@ -360,7 +360,7 @@ namespace devDept.Eyeshot.Entities
                     devDept.Geometry.Utility.ComputeCornerCuts(pathCurves, endArcIndex, profile, inners, endArcSize, out lastArcStartLine, out lastArcEndLine, out devDept.Geometry.Plane endArcOtherPlane, out trimPlanes[1], out ICurve endArcProfile, out System.Collections.Generic.IList<ICurve> endArcInners, middlePath.IsClosed);
                     if ((trimPlanes[1] != null))
                     {
-                        lastArc = (Arc)pathCurves[(curveIndex + lastIndex)];
+                        lastArc = (Arc)pathCurves[endArcIndex];
                         endCurve = new CompositeCurve(new Arc(lastArc.Plane, lastArc.Center, lastArc.Radius, lastArc.Domain.Mid, lastArc.Domain.t1));
                         ((CompositeCurve)endCurve).CurveList.Add(lastArcEndLine);
                         if ((((CompositeCurve)endCurve).CurveList.Count > 1))
