@@ -112,4 +112,19 @@ public class HorizontalAndLiteGeneratorTests
         Assert.Equal(2.25, fragment.Region.GetMinX(), 6);
         Assert.Equal(117.625, fragment.Region.GetMaxX(), 6);
     }
+
+    [Fact]
+    public void A_transom_lite_over_a_door_header_takes_the_heads_daylight_bottom_as_its_top_bite()
+    {
+        var job = SampleJob.Load();
+        job.Entrances.Add(new Entrance { Id = "door", DoorFrame = new DoorFrame { FrameType = DoorFrameType.Storefront, Width = 36, Height = 80, DefaultProfile = 2 } });
+        job.Elevations[0].Commands.Clear();
+        job.Elevations[0].Commands.Add(new EntranceCommand { Id = "entrance", EntranceId = "door", StartPanel = 2, EndPanel = 2 });
+        job.FramingSystems[0].Assemblies.Single(a => a.Id == "PanelHead").DaylightBottom = 0.75;
+
+        var metadata = MetadataAndDrawingTests.Generate(job);
+
+        Assert.All(metadata.Lites, l => Assert.Equal(0.75, l.TopGlassBite));
+        Assert.Contains(metadata.Lites, l => l.BottomHorizontal.IsDoorHeader);
+    }
 }

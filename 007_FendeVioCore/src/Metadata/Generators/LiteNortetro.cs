@@ -1169,7 +1169,7 @@ public class LiteNortetro
                 topVerticalGlassBite = nextHorizontal.Profile / 2 - horizontalFrameAssembly.SiliconeWidth / 2;
             }
         }
-        else if (horizontalFrameAssembly != null && horizontalFrameAssembly.DaylightBottom.HasValue && !horizontal.IsDoorHeader)
+        else if (horizontalFrameAssembly != null && horizontalFrameAssembly.DaylightBottom.HasValue && !nextHorizontal.IsDoorHeader)
         {
             topVerticalGlassBite = horizontalFrameAssembly.DaylightBottom.Value;
         }
