@@ -56,8 +56,10 @@ namespace devDept.CustomControls
         /// </summary>
         public override bool Execute(T currentBody = null, skipActionType skipActionMode = skipActionType.useRegenMode)
         {
-            // A null face plane (missing face or non-planar face) makes the Offset call throw.
+            // A null face plane (missing face or non-planar face) leaves the plane unset and fails.
             Plane source = (FaceIndex == -1 ? Source : GetPlaneFromFace(currentBody, FaceIndex));
+            if (source == null)
+                return false;
 
             // Offset moves along the plane normal; for example Amount 10 from Top Plane gives a
             // plane at Z = 10.

@@ -78,4 +78,17 @@ public class FeatureHistoryTests
     Assert.Equal(6000 - (1 - Math.PI / 4) * 4 * edge.Curve.Length(), VolumeOf(fillet.Result), 0.1);
     Assert.Equal(6000, VolumeOf(box.Result), 6);
   }
+
+  // A plane offset from a face of the body before it: with no body before it, or from a face the body no longer
+  // has (a box has six), the plane is left unset and the feature fails, as a mirror with no plane does.
+  [Fact]
+  public void A_plane_offset_from_a_missing_face_fails_instead_of_throwing()
+  {
+    var box = new Imported<Brep>(Brep.CreateBox(10, 20, 5));
+    foreach (var plane in new[] { new PlaneParallel<Brep>(null, 0, 3), new PlaneParallel<Brep>(box, 6, 3) })
+    {
+      Assert.Null(plane.Plane);
+      Assert.False(plane.Execute());
+    }
+  }
 }
