@@ -28,8 +28,8 @@ namespace GM3D.Window.Tests
         {
             Directory.CreateDirectory(folder);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", folder);
-            // Mono's file dialogs open in the last folder kept in ~/.mono/mwf_config, or on its desktop
-            // view, where they hang here, when that folder is gone: this test's dialogs open in its own.
+            // Mono's file dialogs open in the last folder kept in ~/.mono/mwf_config or, when that folder
+            // is gone, on Mono's desktop view, where they hang here: this test's dialogs open in its folder.
             typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig")?.GetMethod("SetValue").Invoke(null, new object[] { "FileDialog", "LastFolder", folder });
             var licence = new RenbeRel.Class_WPActivation { version = "1.0.0.0", keysoft = licenceKey, KeyRegSoft_DTR = 30, pathExe = folder };
             licence.Initialize(licenceKey, 0, "It", "", "");
