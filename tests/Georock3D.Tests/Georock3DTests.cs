@@ -50,6 +50,21 @@ public class Georock3DTests
     }
 
     [Fact]
+    public void ChartedEnergyUsesTheMassOfTheSphere()
+    {
+        var core = new Core();
+        core.CostruisciMateriali("roccia", 0.5, 0.5, 0, 1);
+        core.CostruisciTrinagolo(0, 0, 0, 100, 0, 0, 100, 100, 0, 0, false, 0, 1, "");
+        core.CostruisciTrinagolo(0, 0, 0, 100, 100, 0, 0, 100, 0, 0, false, 0, 1, "");
+        core.CostruisciMasso(1, 50, 50, 10, 0, 0, 0, 0, 0, 0, 0, 1, 2700, 0, 1, "");
+        core.AvviaCalcolo();
+
+        // Diameter 1 and density 2700: mass 2700 * pi / 6, about 1414 kg; energy 0.5 m v^2 in kJ.
+        double v = core.Lista_ofList_Vel_Z.Single()[0];
+        Assert.Equal(0.5 * 2700 * System.Math.PI / 6 * v * v / 1000, core.Lista_ofList_Energia_Y.Single()[0], 4);
+    }
+
+    [Fact]
     public void BarrierPanelIsTiltedByAlfaAndStaysUprightAtNinety()
     {
         Core.SegmentoBarriera Seg(double x1, double y1, double z1, double x2, double y2, double z2, double alfa) =>

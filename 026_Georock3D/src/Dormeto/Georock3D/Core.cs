@@ -991,7 +991,7 @@ namespace Dormeto.Georock3D
 
                 DstTot = DstTot + Dst;
                 StrutturaEnergia[i].vertici[m].x = DstTot;
-                // Dividing by 1000 gives kJ. Example: 212,058 J is charted as 212.06.
+                // Dividing by 1000 gives kJ. Example: 70,686 J is charted as 70.69.
                 StrutturaEnergia[i].vertici[m].y = (float)(EnergiaCinetica(ref Traiettorie[i].Punti[m]) / 1000.0d);
                 StrutturaEnergia[i].Tag = Conversions.ToString(Traiettorie[i].Idmasso);
                 StrutturaEnergia[i].Colore = Traiettorie[i].Colore;
@@ -1039,15 +1039,15 @@ namespace Dormeto.Georock3D
             return ControlloImpattoRet;
         }
         /// <summary>
-        /// Returns 0.5 · Densita · 4π(Diametro/2)³ · |v|². Example: Diametro 1, Densita 2700 and
-        /// |v| = 10 give 0.5 · 4241 · 100, about 212,058.
+        /// Returns 0.5 · Densita · 4/3 π(Diametro/2)³ · |v|². Example: Diametro 1, Densita 2700 and
+        /// |v| = 10 give 0.5 · 1414 · 100, about 70,686.
         /// </summary>
         public double EnergiaCinetica(ref TipoMasso masso)
         {
             double EnergiaCineticaRet = default, Mis;
             double VT;
             VT = Conversions.ToDouble(Operators.AddObject(Operators.AddObject(Operators.ExponentObject(masso.Velocita.Comp_X, 2), Operators.ExponentObject(masso.Velocita.Comp_Y, 2)), Operators.ExponentObject(masso.Velocita.Comp_Z, 2)));
-            Mis = masso.Densita * 4d * System.Math.PI * Math.Pow(masso.Diametro / 2d, 3d);
+            Mis = masso.Densita * 4d / 3d * System.Math.PI * Math.Pow(masso.Diametro / 2d, 3d);
             EnergiaCineticaRet = 0.5d * Mis * VT;
             return EnergiaCineticaRet;
         }
