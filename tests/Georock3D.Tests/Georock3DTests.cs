@@ -65,6 +65,21 @@ public class Georock3DTests
     }
 
     [Fact]
+    public void RunStoppedByAnErrorOnTheFirstBlockKeepsItsPath()
+    {
+        // No material: the block's first bounce fails, which stops the run on its first block.
+        var core = new Core();
+        core.CostruisciTrinagolo(0, 0, 0, 100, 0, 0, 100, 100, 0, 0, false, 0, 1, "");
+        core.CostruisciTrinagolo(0, 0, 0, 100, 100, 0, 0, 100, 0, 0, false, 0, 1, "");
+        core.CostruisciMasso(1, 50, 50, 10, 0, 0, 0, 0, 0, 0, 0, 1, 2700, 0, 1, "");
+        core.AvviaCalcolo();
+
+        Assert.Equal(0, core.Lista_ofList_T_Z.Single().Last(), 9);
+        Assert.Empty(core.Lista_ofList_Energia_Y);
+        Assert.Empty(core.Lista_ofList_Altezze_Y);
+    }
+
+    [Fact]
     public void BarrierPanelIsTiltedByAlfaAndStaysUprightAtNinety()
     {
         Core.SegmentoBarriera Seg(double x1, double y1, double z1, double x2, double y2, double z2, double alfa) =>

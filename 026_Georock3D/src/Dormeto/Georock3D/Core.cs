@@ -802,10 +802,10 @@ namespace Dormeto.Georock3D
                 }
 
 
-                // StrutturaEnergia and StrutturaAltezze must not be null here. ElaboraEnergie and
-                // ElaboraAltezze size them on every block, but if the loop stopped on the first
-                // block they can still be null.
-                int Una = StrutturaEnergia.Length - 1;
+                // ElaboraEnergie and ElaboraAltezze size StrutturaEnergia and StrutturaAltezze on
+                // every block, but if the loop stopped on the first block they can still be null,
+                // and then no profile is charted.
+                int Una = (StrutturaEnergia?.Length ?? 0) - 1;
                 int Energ = 0;
                 while (Energ <= Una)
                 {
@@ -835,7 +835,7 @@ namespace Dormeto.Georock3D
                     Energ = checked(Energ + 1);
                 }
 
-                int Alt = StrutturaAltezze.Length - 1;
+                int Alt = (StrutturaAltezze?.Length ?? 0) - 1;
                 int Energa = 0;
                 while (Energa <= Alt)
                 {
