@@ -31,6 +31,24 @@ public class Georock3DTests
     }
 
     [Fact]
+    public void SectionAlongATriangleEdgeAddsNoPointOffTheGround()
+    {
+        // The ground z = 100 + 0.1 (x - 100) over the square 100..110; the section runs along
+        // the triangles' shared edge, the first edge of each, and starts and ends off the ground.
+        var sec = new Sec();
+        sec.ControlloDatiInputCostruzioneSezione();
+        sec.CostruisciTrinagolo(100, 100, 100, 110, 110, 101, 100, 110, 100, 0, false, 0, 0, "");
+        sec.CostruisciTrinagolo(100, 100, 100, 110, 110, 101, 110, 100, 101, 0, false, 0, 0, "");
+        sec.CoordinatePuntiSezione(98, 98, 99.8);
+        sec.CoordinatePuntiSezione(112, 112, 101.2);
+        sec.AvviaCalcoloSezione();
+
+        Assert.Equal(new[] { 100.0, 110.0 }, sec.Lista_Sezione_X.Select(x => System.Math.Round(x, 6)));
+        Assert.Equal(new[] { 100.0, 110.0 }, sec.Lista_Sezione_Y.Select(y => System.Math.Round(y, 6)));
+        Assert.Equal(new[] { 100.0, 101.0 }, sec.Lista_Sezione_Z.Select(z => System.Math.Round(z, 6)));
+    }
+
+    [Fact]
     public void DroppedBlockBouncesToRestOnTheGround()
     {
         var core = new Core();

@@ -307,13 +307,14 @@ namespace Dormeto.Georock3D
                     if (SEGMENT_INTERSECT(ref t.x, ref t.y, ref u.x, ref u.y, ref p1.x, ref p1.y, ref p2.x, ref p2.y))
                     {
                         // LINE_INTERSECTION returns true for parallel or vertical pairs and then
-                        // leaves Xi and Yi unchanged. The point is still added with whatever Xi
-                        // and Yi held before.
+                        // leaves Xi and Yi unchanged, so no point is added (NC is -1). The ends
+                        // of an edge lying along the segment come from the other two edges.
                         NC = (Int16)(LINE_INTERSECTION(ref t.x, ref t.y, ref u.x, ref u.y, ref p1.x, ref p1.y, ref p2.x, ref p2.y, ref Xi, ref Yi) ? -1 : 0);
 
                         dH = t.z - (b * (Xi - t.x) + a * (Yi - t.y)) / c;
 
-                        Gosub_AddPt(IDMat0, ref Np, Xi, Yi, dH, ref sz);
+                        if (NC == 0)
+                            Gosub_AddPt(IDMat0, ref Np, Xi, Yi, dH, ref sz);
                     }
 
                     if (SEGMENT_INTERSECT(ref u.x, ref u.y, ref v.x, ref v.y, ref p1.x, ref p1.y, ref p2.x, ref p2.y))
@@ -322,7 +323,8 @@ namespace Dormeto.Georock3D
 
                         dH = t.z - (b * (Xi - t.x) + a * (Yi - t.y)) / c;
 
-                        Gosub_AddPt(IDMat0, ref Np, Xi, Yi, dH, ref sz);
+                        if (NC == 0)
+                            Gosub_AddPt(IDMat0, ref Np, Xi, Yi, dH, ref sz);
                     }
 
                     if (SEGMENT_INTERSECT(ref t.x, ref t.y, ref v.x, ref v.y, ref p1.x, ref p1.y, ref p2.x, ref p2.y))
@@ -331,7 +333,8 @@ namespace Dormeto.Georock3D
 
                         dH = t.z - (b * (Xi - t.x) + a * (Yi - t.y)) / c;
 
-                        Gosub_AddPt(IDMat0, ref Np, Xi, Yi, dH, ref sz);
+                        if (NC == 0)
+                            Gosub_AddPt(IDMat0, ref Np, Xi, Yi, dH, ref sz);
                     }
 
                     // When the last stored point is within 0.1 in both x and y of section vertex
