@@ -49,6 +49,28 @@ public class Georock3DTests
     }
 
     [Fact]
+    public void SectionAcrossAVerticalStepKeepsFiniteHeights()
+    {
+        // Ground at z = 100 for x 100..105 and z = 90 for x 105..110, joined by a vertical wall
+        // at x = 105 whose two triangles come first.
+        var sec = new Sec();
+        sec.ControlloDatiInputCostruzioneSezione();
+        sec.CostruisciTrinagolo(105, 100, 100, 105, 100, 90, 105, 110, 90, 0, false, 0, 0, "");
+        sec.CostruisciTrinagolo(105, 100, 100, 105, 110, 90, 105, 110, 100, 0, false, 0, 0, "");
+        sec.CostruisciTrinagolo(100, 100, 100, 105, 100, 100, 105, 110, 100, 0, false, 0, 0, "");
+        sec.CostruisciTrinagolo(100, 100, 100, 105, 110, 100, 100, 110, 100, 0, false, 0, 0, "");
+        sec.CostruisciTrinagolo(105, 100, 90, 110, 100, 90, 110, 110, 90, 0, false, 0, 0, "");
+        sec.CostruisciTrinagolo(105, 100, 90, 110, 110, 90, 105, 110, 90, 0, false, 0, 0, "");
+        sec.CoordinatePuntiSezione(101, 105, 100);
+        sec.CoordinatePuntiSezione(109, 105, 90);
+        sec.AvviaCalcoloSezione();
+
+        // The step's top edge comes before its foot, so the step is charted at 100.
+        Assert.Equal(new[] { 101.0, 102.5, 105, 107.5, 109 }, sec.Lista_Sezione_X.Select(x => System.Math.Round(x, 6)));
+        Assert.Equal(new[] { 100.0, 100, 100, 90, 90 }, sec.Lista_Sezione_Z.Select(z => System.Math.Round(z, 6)));
+    }
+
+    [Fact]
     public void DroppedBlockBouncesToRestOnTheGround()
     {
         var core = new Core();

@@ -217,6 +217,11 @@ namespace Dormeto.Georock3D
                 // prendiamo i parametri del piano del triangolo
                 Gosub_PlaneEquaz(t, u, v, ref b, ref a, ref c);
 
+                // A vertical triangle (c = 0) has no single height at a point of its footprint;
+                // its edges are shared by the triangles beside it, which give those points.
+                if (c == 0d)
+                    continue;
+
                 var IDMat0 = tr[i2].IDMateriale;
 
                 // inserireisco il poligono isometrico nelle linee di taglio
