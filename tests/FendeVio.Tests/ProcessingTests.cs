@@ -67,6 +67,27 @@ public class ProcessingTests
     }
 
     [Fact]
+    public void An_under_head_filler_runs_from_its_jamb_run_start_to_the_bulkhead()
+    {
+        var job = SampleJob.Load();
+        var metadata = MetadataAndDrawingTests.Generate(job);
+        var frame = new DoorFrame
+        {
+            FrameType = DoorFrameType.Storefront, FillerAlongBulkheadSetting = FillerAlongBulkheadSettings.UnderHead, JambsAreClosedBack = true,
+            Assemblies = { new DoorFrameAssembly { Type = AssemblyType.DoorJambVertical_FillerFlat, AssemblyParts = { new AssemblyPart { PartNumber = "J100", Quantity = 1 } } } },
+        };
+        metadata.Panels[1].Entrance = new MetaEntrance(new EntranceCommand { StartPanel = 2, EndPanel = 2 }, new Entrance { DoorFrame = frame });
+        // The jamb left of panel 2 runs from 40 to 90, beside a bulkhead 50 high in panel 1.
+        metadata.Verticals[1].BackMemberRuns = new List<MullionRun> { new MullionRun(40, 90) };
+        metadata.Panels[0].BulkheadHeight = 50;
+        metadata.Panels[0].BottomCaulkJoint = 0;
+
+        var (cuts, _, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+
+        Assert.Equal(10.0, Assert.Single(cuts, c => c.Label == "v1-fill/1").Length);
+    }
+
+    [Fact]
     public void Stock_optimisation_packs_cuts_onto_bars_and_reports_cuts_longer_than_the_stock()
     {
         var (pipeline, errors) = SampleJob.CreatePipeline();

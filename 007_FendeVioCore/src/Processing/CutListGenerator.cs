@@ -2015,7 +2015,7 @@ public class CutListGenerator : ICutListGenerator
                                 else
                                 {
                                     AddCutsOrMiscPartsForRun(jobParts, cuts, miscParts, elevationId,
-                                        top, flatFillerAssembly.AssemblyParts,
+                                        top - run.Item1, flatFillerAssembly.AssemblyParts,
                                         flatFillerAssembly.Type.ToString(),
                                         $"v{doorJambVertIndex}-fill/{fillerCounter}");
 
