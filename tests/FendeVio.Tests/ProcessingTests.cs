@@ -67,6 +67,20 @@ public class ProcessingTests
     }
 
     [Fact]
+    public void A_length_splice_part_counts_its_quantity_at_each_splice()
+    {
+        var job = SampleJob.Load();
+        job.Elevations[0].Commands.Add(new SpliceCommand { Id = "splice", Type = SpliceType.Linear, SplicePosition = 60, Selection = { 1 } });
+        job.FramingSystems[0].Assemblies.Single(a => a.Type == AssemblyType.FancyMull3).SpliceParts.Add(new AssemblyPart { PartNumber = "G1", Quantity = 2, ExactLength = 6 });
+        var metadata = MetadataAndDrawingTests.Generate(job);
+
+        var (_, miscParts, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+
+        // One splice on vertical 1, two pieces of 6 at it.
+        Assert.Equal(new[] { (6.0, 2.0) }, miscParts.Where(m => m.PartNumber == "G1" && m.Length == 6).Select(m => (m.Length, m.Quantity)));
+    }
+
+    [Fact]
     public void An_under_head_filler_runs_from_its_jamb_run_start_to_the_bulkhead()
     {
         var job = SampleJob.Load();

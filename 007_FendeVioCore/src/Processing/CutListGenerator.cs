@@ -990,7 +990,7 @@ public class CutListGenerator : ICutListGenerator
                         spliceAssemblyPart.Quantity * spliceCount));
                 else
                     miscParts.Add(CreateLinealMiscPart(spliceAssemblyPart.PartNumber,
-                        spliceAssemblyPart.ExactLength.GetValueOrDefault(), spliceCount))
+                        spliceAssemblyPart.ExactLength.GetValueOrDefault(), spliceAssemblyPart.Quantity * spliceCount))
                         ;
             }
         }
