@@ -4,8 +4,10 @@ using FendeVio.Core.Drawing;
 using FendeVio.Core.Metadata;
 using FendeVio.Core.Metadata.Generators;
 using FendeVio.Models;
+using FendeVio.Models.Assemblies;
 using FendeVioExample;
 using Microsoft.Extensions.Logging.Abstractions;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace FendeVio.Tests;
@@ -49,6 +51,15 @@ public class MetadataAndDrawingTests
         var edges = metadata.Joints.Where(j => j.MeetEndAssemblyId is "EDGE_LEFT" or "EDGE_RIGHT").ToList();
         Assert.Equal(4, edges.Count);
         Assert.All(edges, j => Assert.Equal(j.MeetEndAssemblyId == "EDGE_LEFT" ? 0.25 : 119.625, j.CenterOfJoint.X, 6));
+    }
+
+    [Fact]
+    public void A_vertical_whose_assembly_has_no_profile_is_written_to_json_without_its_centre()
+    {
+        string json = JsonConvert.SerializeObject(new MetaVertical { X = 5 });
+
+        Assert.Contains("\"X\":5", json);
+        Assert.DoesNotContain("CenterX", json);
     }
 
     [Fact]

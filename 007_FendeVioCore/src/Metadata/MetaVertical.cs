@@ -165,6 +165,12 @@ namespace FendeVio.Core.Metadata
 		/// CenterX is calculated based on the X and the Double Profile.
 		/// </summary>
 		public double CenterX { get => X + (this.Profile / 2); set => X = value - (this.Profile / 2); }
+
+		/// <summary>
+		/// Newtonsoft calls this by name to write CenterX only when Profile can be read.
+		/// </summary>
+		public bool ShouldSerializeCenterX() => this.Assembly is AssemblyBaseWithProfile;
+
 		public double VerticalSceneX => X;
 		public Region CreateRegionFromTopBottomPoints(Region region, List<Point3D> topPoints, List<Point3D> bottomPoints) => Generators.RegionExtensions.CreateRegionFromTopBottomPoints(region, topPoints, bottomPoints);
 
