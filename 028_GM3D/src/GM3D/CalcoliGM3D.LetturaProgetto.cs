@@ -97,7 +97,7 @@ namespace GM3D
         {
             string folderPath = System.IO.Path.Combine(Application.StartupPath, "rels\\GM3D\\file_input\\Esempi_Stratigrafie\\Sondaggi\\");
 
-            var startInfo = new ProcessStartInfo(@"C:\DormeTo3d\Sondaggi", folderPath)
+            var startInfo = new ProcessStartInfo(folderPath)
             {
                 Verb = "explore",
                 UseShellExecute = true
