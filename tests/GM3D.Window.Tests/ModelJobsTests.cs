@@ -28,6 +28,31 @@ namespace GM3D.Window.Tests
         }
 
         [Fact]
+        public void OpenProject_WithCommaDecimals_KeepsTheDotsOfTheRasterPath()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("it-IT");
+                CalcoliGM3D.SeparatoreDecimale = false;
+                string raster = Path.Combine(folder, "raster.png");
+                using (var bitmap = new Bitmap(4, 4))
+                    bitmap.Save(raster, System.Drawing.Imaging.ImageFormat.Png);
+                string path = WriteProject(new[] { new Point3D(10, 10, 100), new Point3D(40, 30, 102) }, "0;0;99", "50;0;101", "0;40;100", "50;40;103");
+                File.AppendAllLines(path, new[] { "NumeroImmaginiRaster", "", "", raster, "", "0" });
+
+                OpenProject(path);
+
+                Assert.Empty(messages);
+                Assert.Equal(raster, Class_Raster.PercorsoFileImmagineRaster);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void AddBorehole_WithTwoLayers_ThroughItsPanel()
         {
             Menu("aggiungiSondaggioToolStripMenuItem1");

@@ -41,9 +41,13 @@ namespace GM3D
 
             for (int i = 0; i < righeTesto.Length; i++)
             {
-                // The separator swap runs on every line, labels included, so a label containing
-                // "." or "," would no longer match its expected text.
-                if (SeparatoreDecimale == true)
+                // The separator swap runs on every line but a file path, labels included, so a
+                // label containing "." or "," would no longer match its expected text.
+                if (righeTesto[i].IndexOfAny(new[] { '\\', '/' }) >= 0)
+                {
+                    // A file path (texture, raster, structure) keeps its dots and commas.
+                }
+                else if (SeparatoreDecimale == true)
                 {
                     righeTesto[i] = righeTesto[i].Replace(",", ".");
                 }
