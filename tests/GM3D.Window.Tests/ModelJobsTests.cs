@@ -53,6 +53,25 @@ namespace GM3D.Window.Tests
         }
 
         [Fact]
+        public void OpenManualProject_LoadsItsStructureOnce()
+        {
+            string stl = WriteFile("modello.stl", "solid m", "facet normal 0 0 1", "outer loop", "vertex 0 0 0", "vertex 1 0 0", "vertex 0 1 0", "endloop", "endfacet", "endsolid m");
+            // As the project writer lays a structure out: its label, then path, name, layer (named as
+            // the label) and insertion point, each under its own marker.
+            var lines = new List<string> { "GM3D", "1", "ModelloManuale", "", "NumeroSondaggi", "1", "", "Sondaggio1", "" };
+            lines.AddRange(Edp("S1", 10, 10, 100));
+            lines.AddRange(new[] { "", "NumeroStrati", "0", "", "NumeroSezioniManuali", "", "", "0", "NumeroStrutture", "1", "",
+                "Struttura1", "", "Percorso", stl, "", "Nome", "Modello_1", "", "Layer", "Struttura1", "", "Punto", "0;0;0" });
+
+            OpenProject(WriteFile("manuale.gm3d", lines.ToArray()));
+
+            Assert.Empty(messages);
+            Struttura loaded = Assert.Single(CalcoliGM3D.Lista_ModelliImportati);
+            Assert.Equal(stl, loaded.PercorsoFile);
+            Assert.Equal("Modello_1", loaded.NomeModello);
+        }
+
+        [Fact]
         public void AddBorehole_WithTwoLayers_ThroughItsPanel()
         {
             Menu("aggiungiSondaggioToolStripMenuItem1");

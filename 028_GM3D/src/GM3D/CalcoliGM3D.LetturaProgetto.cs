@@ -720,8 +720,9 @@ namespace GM3D
         }
 
         /// <summary>
-        /// Every field is read at a fixed offset from the count line, not from the matched label,
-        /// so every match reads the same first structure's data.
+        /// Each structure's fields are read at the offsets the first structure's have from the
+        /// count line, moved by the distance of its label from "Struttura1"; only the first line
+        /// matching its label is taken (its layer name is the same text).
         /// </summary>
         private static void LeggiStrutture(List<string> ListaTesto, int numVersione, int NumeroStrutture, int I_NumStrutture)
         {
@@ -735,10 +736,11 @@ namespace GM3D
                     {
                         if (ListaTesto[Linea] == numero_struttura)
                         {
-                            string percorso_file = ListaTesto[I_NumStrutture + 5];
-                            string Nodo_RootStruttura = ListaTesto[I_NumStrutture + 8];
-                            string Tipo_Struttura = ListaTesto[I_NumStrutture + 11];
-                            string[] Token_punto = ListaTesto[I_NumStrutture + 14].Split(';');
+                            int I_Struttura = I_NumStrutture + Linea - ListaTesto.IndexOf("Struttura1");
+                            string percorso_file = ListaTesto[I_Struttura + 5];
+                            string Nodo_RootStruttura = ListaTesto[I_Struttura + 8];
+                            string Tipo_Struttura = ListaTesto[I_Struttura + 11];
+                            string[] Token_punto = ListaTesto[I_Struttura + 14].Split(';');
                             // The stored offset is negated before import.
                             Point3D p1 = new Point3D(-Convert.ToDouble(Token_punto[0]), -Convert.ToDouble(Token_punto[1]), -Convert.ToDouble(Token_punto[2]));
                             // "$" in the saved path stands for "/".
@@ -753,7 +755,7 @@ namespace GM3D
                             }
                             else
                             {
-                                string Matrice_Rotazione = ListaTesto[I_NumStrutture + 17];
+                                string Matrice_Rotazione = ListaTesto[I_Struttura + 17];
                                 if (string.IsNullOrWhiteSpace(Matrice_Rotazione))
                                 {
                                     Classe_modello = SpostaModelloImportato.ImportazioneModelloGenerico(percorso_file, p1, Nodo_RootStruttura, Tipo_Struttura, false);
@@ -765,11 +767,11 @@ namespace GM3D
                                 // The line at +20 gives the matrix size as "rows;cols" and the
                                 // line at +21 gives its values row by row, e.g. "4;4" means 16
                                 // values.
-                                Matrice_Rotazione = ListaTesto[I_NumStrutture + 20];
+                                Matrice_Rotazione = ListaTesto[I_Struttura + 20];
                                 string[] Token_numero = Matrice_Rotazione.Split(';');
 
                                 double[,] M = new double[Convert.ToInt32(Token_numero[0]), Convert.ToInt32(Token_numero[1])];
-                                Matrice_Rotazione = ListaTesto[I_NumStrutture + 21];
+                                Matrice_Rotazione = ListaTesto[I_Struttura + 21];
 
                                 Token_numero = Matrice_Rotazione.Split(';');
                                 int cont = 0;
@@ -785,6 +787,7 @@ namespace GM3D
                                 // applied on import.
                                 Classe_modello.Modello.Transformation.Matrix = M;
                             }
+                            break;
                         }
                     }
                 }
