@@ -68,5 +68,36 @@ namespace GM3D.Window.Tests
             Assert.Equal(new[] { "Sabbia", "Argilla", "Sabbia", "Argilla" }, CalcoliGM3D.Lista_Strati_MM.Select(s => s.TipoStrato));
             Assert.Empty(messages);
         }
+
+        // The soil archive, Geology/Archive/param_<LANGUAGE>.ini beside the program, made when missing.
+        private static string[] ArchiveWrittenFor(string language)
+        {
+            string cartella = Application.StartupPath + @"\Geology";
+            var lingua = typeof(Dormeto.Translation.ClassTranslate).GetProperty("CurrentLanguage");
+            try
+            {
+                Directory.CreateDirectory(cartella + @"\Archive");
+                lingua.SetValue(Dormeto.Translation.ClassTranslate.Translate(), language);
+                return File.ReadAllLines(Class_Utility.CercaArchivioTerreni());
+            }
+            finally
+            {
+                lingua.SetValue(Dormeto.Translation.ClassTranslate.Translate(), "It");
+                Directory.Delete(cartella, true);
+            }
+        }
+
+        [Fact]
+        public void SoilArchive_MadeInEachLanguage_KeepsEachSectionOnItsLine()
+        {
+            foreach (string language in new[] { "En", "Fr", "It", "Es" })
+            {
+                string[] lines = ArchiveWrittenFor(language);
+                Assert.EndsWith("4", lines.Single(l => l.StartsWith("5_Litho=")));
+                Assert.Contains("[PROPERTIES]", lines);
+                Assert.Contains("[DEFORMO]", lines);
+                Assert.Contains("[DUCTILITA]", lines);
+            }
+        }
     }
 }

@@ -167,7 +167,7 @@ namespace GM3D
                                           @"2_Litho=Limestone\0\129\155\1" + "\n" +
                                           @"3_Litho=Sedimentary rock\0\128\0\2" + "\n" +
                                          @"4_Litho=Metamorphic rock\192\0\192\3" + "\n" +
-                                         @"5_Litho=Igneous rock\0\130\141\4" +
+                                         @"5_Litho=Igneous rock\0\130\141\4" + "\n" +
                                         "[PROPERTIES]\n" +
                                         "[STASURV]\n" +
                                         "[DEFORMO]\n" +
@@ -215,11 +215,11 @@ namespace GM3D
                                          @"2_Litho=Calcaire\0\129\155\1" + "\n" +
                                          @"3_Litho=Roche sédimentaire\0\128\0\2" + "\n" +
                                         @"4_Litho=Roche métamorphique\192\0\192\3" + "\n" +
-                                         @"5_Litho=Roche ignée\0\130\141\4" +
+                                         @"5_Litho=Roche ignée\0\130\141\4" + "\n" +
                                         "[PROPERTIES]\n" +
                                         "[STASURV]\n" +
-                                        "[DEFORMO]" +
-                                        "[DUCTILITA]" +
+                                        "[DEFORMO]\n" +
+                                        "[DUCTILITA]\n" +
                                         "[TIXO]\n" +
                                         "[NOTE]\n" +
                                         "[WATR]\n" +
@@ -263,7 +263,7 @@ namespace GM3D
                                         @"2_Litho=Calcare,0,129,155,1" + "\n" +
                                         @"3_Litho=Roccia sedimentaria,0,128,0,2" + "\n" +
                                         @"4_Litho=Roccia metamorfica,192,0,192,3" + "\n" +
-                                        @"5_Litho=Roccia ignea,0,130,141,4" +
+                                        @"5_Litho=Roccia ignea,0,130,141,4" + "\n" +
                                         "[PROPERTIES]\n" +
                                         "[STASURV]\n" +
                                         "[DEFORMO]\n" +
@@ -313,11 +313,11 @@ namespace GM3D
                                         @"2_Litho=Piedrapómez\0\129\155\1" + "\n" +
                                         @"3_Litho=Roca sedimentaria\0\128\0\2" + "\n" +
                                         @"4_Litho=Roca metamórfica\192\0\192\3" + "\n" +
-                                        @"5_Litho=Roca ígnea\0\130\141\4" +
+                                        @"5_Litho=Roca ígnea\0\130\141\4" + "\n" +
                                         "[PROPERTIES]\n" +
                                         "[STASURV]\n" +
-                                        "[DEFORMO]" +
-                                        "[DUCTILITA]" +
+                                        "[DEFORMO]\n" +
+                                        "[DUCTILITA]\n" +
                                         "[TIXO]\n" +
                                         "[NOTE]\n" +
                                         "[WATR]\n" +
