@@ -99,5 +99,13 @@ namespace GM3D.Window.Tests
                 Assert.Contains("[DUCTILITA]", lines);
             }
         }
+
+        [Fact]
+        public void SoilArchive_MadeInFrench_GivesEachSoilAllItsFields()
+        {
+            string[] soils = ArchiveWrittenFor("Fr").Where(l => l.Contains("_Soil=")).ToArray();
+
+            Assert.All(soils, l => Assert.Equal(14, l.Split('\\').Length));
+        }
     }
 }

@@ -186,7 +186,7 @@ namespace GM3D
                                          @"1_Soil=Sol végétal\20\50\15\0E\B1\5A\D\C2\D\1\SC\SC\50" + "\n" +
                                          @"2_Soil=Galets\75\75\75\0D\A7\58\D\C3\D\1\NC\WC\100" + "\n" +
                                          @"3_Soil=Gravier\213\199\165\0D\A7\58\D\C3\D\1\WC\WC\100" + "\n" +
-                                         @"4_Soil=Gravier fin\213\199\165\D82\56\D\C4\D\1\WGL\WC\100" + "\n" +
+                                         @"4_Soil=Gravier fin\213\199\165\0D\82\56\D\C4\D\1\WGL\WC\100" + "\n" +
                                          @"5_Soil=Gravier argileux\219\216\193\0E\8D\56\D\C5\D\1\WS\WC\100" + "\n" +
                                          @"6_Soil=Sable\219\216\154\0E\93\59\S\C2\D\2\SC\SC\100" + "\n" +
                                          @"7_Soil=Sable graveleux\243\216\154\0F\92\58\S\C3\D\2\WC\WC\100" + "\n" +
