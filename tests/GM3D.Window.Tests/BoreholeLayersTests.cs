@@ -69,8 +69,9 @@ namespace GM3D.Window.Tests
             Assert.Empty(messages);
         }
 
-        // The soil archive, Geology/Archive/param_<LANGUAGE>.ini beside the program, made when missing.
-        private static string[] ArchiveWrittenFor(string language)
+        // The soil archive, Geology/Archive/param_<LANGUAGE>.ini beside the program: the lines given
+        // (then read as the program reads them), else the one the program makes when it is missing.
+        private static string[] ArchiveWrittenFor(string language, params string[] archive)
         {
             string cartella = Application.StartupPath + @"\Geology";
             var lingua = typeof(Dormeto.Translation.ClassTranslate).GetProperty("CurrentLanguage");
@@ -78,6 +79,11 @@ namespace GM3D.Window.Tests
             {
                 Directory.CreateDirectory(cartella + @"\Archive");
                 lingua.SetValue(Dormeto.Translation.ClassTranslate.Translate(), language);
+                if (archive.Length > 0)
+                {
+                    File.WriteAllLines(cartella + @"\Archive\param_" + language.ToUpper() + ".ini", archive);
+                    CalcoliGM3D.LeggiTerreniDaCSV();
+                }
                 return File.ReadAllLines(Class_Utility.CercaArchivioTerreni());
             }
             finally
@@ -106,6 +112,16 @@ namespace GM3D.Window.Tests
             string[] soils = ArchiveWrittenFor("Fr").Where(l => l.Contains("_Soil=")).ToArray();
 
             Assert.All(soils, l => Assert.Equal(14, l.Split('\\').Length));
+        }
+
+        [Fact]
+        public void SoilArchive_WithAnUnreadableRow_IsReportedToTheUser()
+        {
+            Answering(() => ArchiveWrittenFor("It", "TipoStrato;gammaterreno;gammaterrenosaturo;Phiprimo;Cprimo;CoesioneNonDrenata;nu;ModuloElastico;ModuloEdometrico;Vs;ColoreStrato",
+                "Sabbia;18;20;32;0;0;0;20000;25000;250;-256", "Argilla;18;20;24;x;50;0;8000;10000;180;-65536"));
+
+            Assert.Equal(new[] { CalcoliGM3D.FileNonCorretto_Message }, messages);
+            Assert.Equal("Sabbia", Assert.Single(CalcoliGM3D.Lista_ArchivioTerreni).TipoStrato);
         }
     }
 }

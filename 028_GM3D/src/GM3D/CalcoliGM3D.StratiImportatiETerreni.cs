@@ -593,7 +593,10 @@ namespace GM3D
                     Lista_ArchivioTerreni.Add(terreno);
                 }
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show(CalcoliGM3D.FileNonCorretto_Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         /// <summary>
