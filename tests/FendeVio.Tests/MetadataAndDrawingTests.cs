@@ -54,6 +54,20 @@ public class MetadataAndDrawingTests
     }
 
     [Fact]
+    public void Wall_jambs_that_interrupt_a_continuous_sill_take_no_sill_receptor_trim()
+    {
+        var job = SampleJob.Load();
+        var framingSystem = job.FramingSystems[0];
+        framingSystem.HasContinuousSill = true;
+        framingSystem.WallJambsInterruptContinuousSill = true;
+        framingSystem.Assemblies.Add(new ReceptorAssembly { Id = "receptor", Type = AssemblyType.ReceptorTopSill, VerticalTrim = 0.5 });
+
+        var metadata = Generate(job);
+
+        Assert.Equal(new[] { 0, 0.5, 0.5, 0 }, metadata.Verticals.OrderBy(v => v.VerticalNumber).Select(v => v.BottomReceptorTrim));
+    }
+
+    [Fact]
     public void A_vertical_whose_assembly_has_no_profile_is_written_to_json_without_its_centre()
     {
         string json = JsonConvert.SerializeObject(new MetaVertical { X = 5 });

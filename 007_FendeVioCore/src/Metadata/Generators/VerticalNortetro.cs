@@ -67,14 +67,11 @@ public class VerticalNortetro
             vertical.BottomReceptorTrim = defaultBottomTrim;
             vertical.TopReceptorTrim = defaultTopTrim;
 
-            if (vertical.IsPartOfEntrance)
+            // The highest vertical number identifies the right jamb, so wall-jamb interrupts
+            // reach both ends of the elevation.
+            if ((vertical.IsPartOfEntrance && _framingSystem.DoorJambsInterruptContinuousSill) || ((_framingSystem.WallJambsInterruptContinuousSill && (vertical.VerticalNumber == 0 || vertical.VerticalNumber == _metadata.Verticals.Max(x => x.VerticalNumber)))))
             {
-                // The highest vertical number identifies the right jamb, so wall-jamb interrupts
-                // reach both ends of the elevation.
-                if (_framingSystem.DoorJambsInterruptContinuousSill || ((_framingSystem.WallJambsInterruptContinuousSill && (vertical.VerticalNumber == 0 || vertical.VerticalNumber == _metadata.Verticals.Max(x => x.VerticalNumber)))))
-                {
-                    vertical.BottomReceptorTrim = 0;
-                }
+                vertical.BottomReceptorTrim = 0;
             }
 
             // Entrance verticals that aren't door jambs never take a bottom receptor trim,
