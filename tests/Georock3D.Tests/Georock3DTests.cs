@@ -31,6 +31,21 @@ public class Georock3DTests
     }
 
     [Fact]
+    public void SectionFromTheOriginKeepsItsFirstPoint()
+    {
+        // A model in local coordinates: the section starts at the ground's corner (0, 0).
+        var sec = new Sec();
+        sec.ControlloDatiInputCostruzioneSezione();
+        Terreno(sec);
+        sec.CoordinatePuntiSezione(0, 0, 100);
+        sec.CoordinatePuntiSezione(8, 6, 100.8);
+        sec.AvviaCalcoloSezione();
+
+        Assert.Equal(new[] { 0.0, 8.0 }, sec.Lista_Sezione_X.Select(x => System.Math.Round(x, 6)));
+        Assert.Equal(new[] { 100.0, 100.8 }, sec.Lista_Sezione_Z.Select(z => System.Math.Round(z, 6)));
+    }
+
+    [Fact]
     public void SectionAlongATriangleEdgeAddsNoPointOffTheGround()
     {
         // The ground z = 100 + 0.1 (x - 100) over the square 100..110; the section runs along

@@ -355,7 +355,7 @@ namespace Dormeto.Georock3D
             // A point's progressive is the total length of all segments before the one it lies on,
             // plus its distance from that segment's start. For example, segments of 10 and 5 with
             // a point 3 along the second give t = 13.
-            for (int k = 0; k <= _loopTo3; k++)
+            for (int k = 1; k <= _loopTo3; k++)
             {
                 // calcoliamo le progressive in sequenza
                 dH = 0d;
@@ -382,9 +382,9 @@ namespace Dormeto.Georock3D
 
             // ordiniamo i punti in base alla progressiva
             int _loopTo4 = (int)(Np - 1L);
-            // This exchange sort puts indices 0..Np in ascending t order. It takes O(n²)
+            // This exchange sort puts indices 1..Np in ascending t order. It takes O(n²)
             // comparisons.
-            for (int k = 0; k <= _loopTo4; k++)
+            for (int k = 1; k <= _loopTo4; k++)
             {
                 int primo = (int)(k + 1L);
                 Nlin1 = Np;
@@ -546,13 +546,14 @@ namespace Dormeto.Georock3D
 
 
         /// <summary>
-        /// Points closer than 0.001 in both x and y to any stored point, including slot 0, are
-        /// dropped as duplicates. Otherwise the array grows by one and Np is advanced.
+        /// Points closer than 0.001 in both x and y to any real point stored so far (slot 0, the
+        /// placeholder, is left out) are dropped as duplicates. Otherwise the array grows by one
+        /// and Np is advanced.
         /// </summary>
         public void Gosub_AddPt(int IDMat, ref long Np, double XI, double YI, double Z, ref Coord[] sz)
         {
             bool Pnt = false; // diventa true quando viene trovato un punto doppione
-            for (int i = 0, ultimo = (int)Np; i <= ultimo; i++)
+            for (int i = 1, ultimo = (int)Np; i <= ultimo; i++)
             {
                 // questo è il controllo per non avere nessun punto ripetuto nella sezione
                 if ((Math.Abs(sz[i].x - XI) < 0.001) & (Math.Abs(sz[i].y - YI) < 0.001))
