@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using devDept.Eyeshot;
 using devDept.Eyeshot.Entities;
@@ -32,6 +33,27 @@ namespace devDept.Tests
             Assert.Equal(1, axis.Z, 6);
             // The shaft, fixed, stays.
             Assert.Equal(Point3D.Origin, shaft.Transformation * Point3D.Origin);
+        }
+
+        [Fact]
+        public void CoincidentMatePutsACircleOfTheCylindersRadiusOnItsSurface()
+        {
+            var shaft = new BlockReference(new Translation(0, 0, 0), "shaft") { IsFixed = true };
+            // The ring's circle faces down the shaft (the unflipped cylinder-circle mate wants the
+            // axes opposed) and already lies on its surface, 1 up the axis.
+            var ring = new BlockReference(new Translation(0, 0, 1) * new Rotation(Math.PI, Vector3D.AxisX), "ring");
+            var onShaft = new CylindricalConstraintData(shaft, Plane.XY, 2);
+            var onRing = new CircleConstraintData(ring, Plane.XY, 2);
+            var mates = new List<Mate> { new CoincidentMate(onShaft, onRing) };
+
+            var solver = new SketchSolver();
+            new MateIndex(mates).CollectConnected(solver, new List<BlockReference>(), new List<Mate>(), shaft);
+            Assert.Equal(solveFailureType.Success, solver.Solve());
+            ring.GetTransform().Write();
+
+            // A circle as wide as the cylinder lies on its surface only round its axis: it stays.
+            var center = ring.Transformation * Point3D.Origin;
+            Assert.Equal(0, Math.Sqrt(center.X * center.X + center.Y * center.Y), 6);
         }
 
         [Fact]

@@ -159,10 +159,10 @@ namespace devDept.Geometry.ConstraintSolver
 						}
 						ExpVector expVector21 = _component.ToAssembly(cylindrical.Center) / (Scalar)a;
 						ExpVector expVector22 = _component1.ToAssembly(circleConstraintDatum1.Center) / (Scalar)b;
-						// The distance from the circle centre to the cylinder axis minus both
-						// radii is driven to zero; for example radii 5 and 2 need the centre 7
-						// away from the axis.
-						ScalarEquations.Add((ExpVector.Cross(expVector21 - expVector22, expVector19).Length() - (Scalar)cylindrical.Radius - (Scalar)circleConstraintDatum1.Radius) * (Scalar)(a + b));
+						// The distance from the circle centre to the cylinder axis minus the
+						// difference of the radii is driven to zero; for example radii 5 and 2
+						// need the centre 3 away from the axis, and equal radii put it on the axis.
+						ScalarEquations.Add((ExpVector.Cross(expVector21 - expVector22, expVector19).Length() - (Scalar)cylindrical.Radius + (Scalar)circleConstraintDatum1.Radius) * (Scalar)(a + b));
 						return;
 					}
 					PointConstraintData pointConstraintDatum1 = relationSide as PointConstraintData;
