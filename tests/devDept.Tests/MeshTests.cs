@@ -137,6 +137,19 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void ATexturedMeshConvertedWithoutIndicesKeepsItsTextureCoordinates()
+        {
+            // The texture points of a rich mesh are held in TextureCoords, not in its vertices.
+            var triangle = new Mesh(new[] { new Point3D(0, 0, 0), new Point3D(1, 0, 0), new Point3D(0, 0, 1) }, new[] { new IndexTriangle(0, 1, 2) });
+            triangle.ApplyMaterial("Sand", textureMappingType.Cylindrical, 1, 1);
+            var rich = (RichTriangle)triangle.Triangles[0];
+
+            var fast = triangle.ConvertToFastMesh(false);
+            var uv = triangle.TextureCoords;
+            Assert.Equal(new[] { uv[rich.T1].X, uv[rich.T1].Y, uv[rich.T2].X, uv[rich.T2].Y, uv[rich.T3].X, uv[rich.T3].Y }, fast.TextureCoordsArray);
+        }
+
+        [Fact]
         public void AlignMapsASectionPlaneOntoXZ()
         {
             // 028 draws a section in 2D with new Align3D(sectionPlane, Plane.XZ).

@@ -1051,7 +1051,7 @@ namespace devDept.Eyeshot.Entities
 				// The type of the first vertex decides how every vertex is read. A mixed vertex
 				// array throws InvalidCastException at the casts below.
 				bool isPointRGB = _vertices[0] is PointRGB;
-				bool textured = _vertices[0] is PointNormalUv; // Vertexes have texture coordinates in vertexes.
+				bool textured = _vertices[0] is PointNormalUv || source.TextureCoords != null && (source.MeshNature == natureType.RichPlain || source.MeshNature == natureType.RichSmooth); // Texture coordinates in the vertexes, or in TextureCoords for rich triangles.
 
 				// Buffers are sized per triangle corner. Colors take 3 corners × 3 bytes = 9 and
 				// UVs take 3 × 2 = 6. For example, 100 triangles give 900 color bytes or 600 UV
