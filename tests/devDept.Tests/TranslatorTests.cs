@@ -170,6 +170,26 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void AShellMeshOfPlainNodesGetsAShellPropertyAndReadsBack()
+        {
+            // A plate of two triangles on ordinary nodes: its triangles point to a PSHELL, not a PSOLID.
+            var plate = new FemMesh(new Point3D[] { new Node(0, 0, 0), new Node(2, 0, 0), new Node(2, 2, 0), new Node(0, 2, 0) },
+                new Element[] { new Tria3(0, 1, 2, Material.StructuralSteel), new Tria3(0, 2, 3, Material.StructuralSteel) });
+            var document = new Document();
+            document.Entities.Add(plate);
+            var file = new MemoryStream();
+            new WriteNastran(document, file).DoWork();
+            string text = Encoding.ASCII.GetString(file.ToArray());
+            Assert.Contains("PSHELL,1,1,", text);
+            Assert.DoesNotContain("PSOLID", text);
+
+            var reader = new ReadNastran(new MemoryStream(file.ToArray()));
+            reader.DoWork();
+            Assert.True(reader.Result, reader.Log);
+            Assert.Equal(2, ((FemMesh)Assert.Single(reader.Entities)).Elements.Length);
+        }
+
+        [Fact]
         public void ANastranNumberInExponentFormWithoutADotReadsBackAsWritten()
         {
             // 1E-05 gets its dot before the exponent (1.0E-05), not ".0" after it.

@@ -207,12 +207,12 @@ namespace devDept.Eyeshot.Translators
 						{
 							var matIndex = fullMaterials.IndexOf(el.Material);
 
-							// Shell elements get a PSHELL only when the nodes are beam nodes.
-							// Otherwise they fall through to PSOLID.
-							if ((el is Tria3 || el is Tria6 || el is Quad4 || el is Quad8) && mesh.Vertices[0] is NodeBeam)
+							// Shell elements get a PSHELL with the material's thickness, whatever
+							// their nodes; other elements fall through to PROD or PSOLID.
+							if (el is Tria3 || el is Tria6 || el is Quad4 || el is Quad8)
 							{
 								//Add PSHELL
-								writer.WriteLine($"PSHELL,{elemIndex},{matIndex}");
+								writer.WriteLine($"PSHELL,{elemIndex},{matIndex},{EyeshotNumberToString(el.Material.ElementThickness)}");
 								// elemIndex counts property IDs, not elements, so the element
 								// cards below refer to elemIndex - 1. loadIndex is the element ID.
 								elemIndex++;
