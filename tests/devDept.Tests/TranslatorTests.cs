@@ -243,5 +243,16 @@ namespace devDept.Tests
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void AnIfcFileThatCannotBeSavedFailsTheExport()
+        {
+            var document = new DesignDocument();
+            document.Entities.Add(Brep.CreateBox(2, 3, 4));
+            // The folder does not exist, so the file cannot be written.
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "box.ifc");
+            Assert.Throws<EyeshotException>(() => new WriteIFC(document, path).DoWork());
+            Assert.False(File.Exists(path));
+        }
     }
 }

@@ -196,6 +196,7 @@ namespace devDept.Eyeshot.Translators
 					{
 						log.AppendLine("Error saving IFC file");
 						log.AppendLine(e.Message);
+						throw;
 					}
 				}
 			}
@@ -203,8 +204,8 @@ namespace devDept.Eyeshot.Translators
 			{
 				log.AppendLine(e.Message);
 
-				// Any failure outside the per-entity and save handlers is logged and rethrown as
-				// an EyeshotException with the original as inner exception.
+				// Any failure outside the per-entity handler, a failed save included, is logged and
+				// rethrown as an EyeshotException with the original as inner exception.
 				throw new EyeshotException(e.Message, e);
 			}
 			finally
