@@ -51,6 +51,29 @@ namespace devDept.Tests
         }
 
         [Fact]
+        public void AFaceOfTwoSurfacesCopiedIntoABooleanHasEachEdgeRenumberedOnce()
+        {
+            // A face carrying the surfaces of the first two faces of the box less the cylinder, copied with the solid's
+            // edges renumbered one on (0 -> 1, 1 -> 2, ..., the last -> 0): every trim of both takes its edge's new number.
+            Brep solid = BooleanOfBoxAndCylinder(Brep.Difference, out _);
+            Brep.Face source = (Brep.Face)solid.Faces[0].Clone();
+            source.SetParametric(new[] { solid.Faces[0].Parametric[0], solid.Faces[1].Parametric[0] });
+            Brep.Face copy = (Brep.Face)source.Clone();
+            var renumbered = new System.Collections.Generic.Dictionary<int, int>();
+            for (int i = 0; i < solid.Edges.Length; i++)
+                renumbered[i] = (i + 1) % solid.Edges.Length;
+            Brep.CopyFaceSurfaces(source, copy, false, renumbered, solid.RebuildTolerance);
+            for (int j = 0; j < 2; j++)
+            {
+                ICurve[] before = source.Parametric[j].Trimming.ContourList[0].GetIndividualCurves();
+                ICurve[] after = copy.Parametric[j].Trimming.ContourList[0].GetIndividualCurves();
+                Assert.Equal(before.Length, after.Length);
+                for (int k = 0; k < after.Length; k++)
+                    Assert.Equal(renumbered[before[k].EdgeIndex], after[k].EdgeIndex);
+            }
+        }
+
+        [Fact]
         public void UnionWithABoxThroughACylindersSideAndEndAddsThePartOutside()
         {
             // As the simulation sample's body (008 GetDrawing129): a cylinder of radius 30 along Y,

@@ -218,10 +218,10 @@ namespace devDept.Eyeshot.Entities
 				target.Parametric[srfIndex] = (Surface)source.Parametric[srfIndex].Clone();
 				if (flip)
 					target.Parametric[srfIndex].ReverseU();
-
-				if (m_PlanarEdgesToKeepB != null)
-					target.RemapEdgeIndices(m_PlanarEdgesToKeepB, rebuildTolerance, false);
 			}
+
+			if (m_PlanarEdgesToKeepB != null)
+				target.RemapEdgeIndices(m_PlanarEdgesToKeepB, rebuildTolerance, false);
 
 			target.LoopsModified = source.LoopsModified;
 		}
