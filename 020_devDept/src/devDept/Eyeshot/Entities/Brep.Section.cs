@@ -75,7 +75,7 @@ namespace devDept.Eyeshot.Entities
 					// Stored parameters replace a point inversion only when the flag is set and
 					// the stored owner is this very boundary edge object. Reference equality is
 					// used, so an equal but distinct edge still falls back to inversion.
-					if (endPointCurveA.StartPointWithIAoEOM && ReferenceEquals(endPointCurveA.startPointCurveOwner, trimCurveB.BoundaryEdge))
+					if (startPointCurveA.StartPointWithIAoEOM && ReferenceEquals(startPointCurveA.startPointCurveOwner, trimCurveB.BoundaryEdge))
 						uvCurve = new Point3D(startPointCurveA.u, startPointCurveA.v);
 					else
 						trimCurveB.BoundaryEdge.PointInversion(firstCurveClone.StartPoint, toleranceDefault, out uvCurve);
@@ -83,7 +83,7 @@ namespace devDept.Eyeshot.Entities
 					Point2D uvEnlargedCurve;
 					// The enlarged edge uses the s, t pair and the negated flag, so at most one of
 					// the two stored pairs is reused for a given point.
-					if (!endPointCurveA.StartPointWithIAoEOM && ReferenceEquals(endPointCurveA.startPointCurveOwner, enlargedTrimCurveB.BoundaryEdge))
+					if (!startPointCurveA.StartPointWithIAoEOM && ReferenceEquals(startPointCurveA.startPointCurveOwner, enlargedTrimCurveB.BoundaryEdge))
 						uvEnlargedCurve = new Point3D(startPointCurveA.s, startPointCurveA.t);
 					else
 						enlargedTrimCurveB.BoundaryEdge.PointInversion(firstCurveClone.StartPoint, toleranceDefault, out uvEnlargedCurve);
