@@ -257,12 +257,12 @@ namespace devDept.Eyeshot.Entities
 						{
 							splittingPointsSplitters.Add(firstCurveClone.StartPoint);
 
-							if (endPointCurveA.StartPointWithIAoEOM && ReferenceEquals(endPointCurveA.startPointCurveOwner, trimCurveB.BoundaryEdge))
+							if (startPointCurveA.StartPointWithIAoEOM && ReferenceEquals(startPointCurveA.startPointCurveOwner, trimCurveB.BoundaryEdge))
 								uvCurve = new Point3D(startPointCurveA.u, startPointCurveA.v);
 							else
 								trimCurveB.BoundaryEdge.PointInversion(firstCurveClone.StartPoint, toleranceDefault, out uvCurve);
 
-							if (!endPointCurveA.StartPointWithIAoEOM && ReferenceEquals(endPointCurveA.startPointCurveOwner, enlargedTrimCurveB.BoundaryEdge))
+							if (!startPointCurveA.StartPointWithIAoEOM && ReferenceEquals(startPointCurveA.startPointCurveOwner, enlargedTrimCurveB.BoundaryEdge))
 								uvEnlargedCurve = new Point3D(startPointCurveA.s, startPointCurveA.t);
 							else
 								enlargedTrimCurveB.BoundaryEdge.PointInversion(firstCurveClone.StartPoint, toleranceDefault, out uvEnlargedCurve);
