@@ -728,6 +728,7 @@ namespace GM3D
         {
             try
             {
+                int Linea_Struttura1 = ListaTesto.IndexOf("Struttura1");
                 for (int i = 0; i < NumeroStrutture; i++)
                 {
                     string numero_struttura = "Struttura" + (i + 1).ToString();
@@ -736,7 +737,7 @@ namespace GM3D
                     {
                         if (ListaTesto[Linea] == numero_struttura)
                         {
-                            int I_Struttura = I_NumStrutture + Linea - ListaTesto.IndexOf("Struttura1");
+                            int I_Struttura = I_NumStrutture + Linea - Linea_Struttura1;
                             string percorso_file = ListaTesto[I_Struttura + 5];
                             string Nodo_RootStruttura = ListaTesto[I_Struttura + 8];
                             string Tipo_Struttura = ListaTesto[I_Struttura + 11];
