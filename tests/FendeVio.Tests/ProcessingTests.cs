@@ -81,6 +81,23 @@ public class ProcessingTests
     }
 
     [Fact]
+    public void Spaced_exact_length_parts_leave_out_a_fragment_without_bottom_points()
+    {
+        var job = SampleJob.Load();
+        var mullion = job.FramingSystems[0].Assemblies.Single(a => a.Type == AssemblyType.FancyMull3);
+        mullion.AssemblyParts.Add(new AssemblyPart { PartNumber = "V100", Quantity = 1, ExactLength = 4, SpacingPartEveryDistance = 12, Member = MemberType.BackMember });
+        mullion.AssemblyParts.Add(new AssemblyPart { PartNumber = "G1", Quantity = 1, ExactLength = 4, SpacingPartEveryDistance = 12, Member = MemberType.BackMember });
+        var metadata = MetadataAndDrawingTests.Generate(job);
+        metadata.Verticals[1].BackMemberFragments.Single().BottomPoints.Clear();
+
+        var (cuts, miscParts, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+
+        // Only the other mullion, 95.5 high, is counted: ceil(95.5 / 12) + 1 = 9 parts.
+        Assert.Equal(9, cuts.Where(c => c.PartNumber == "V100" && c.Length == 4).Sum(c => c.Quantity));
+        Assert.Equal(new[] { 9.0 }, miscParts.Where(m => m.PartNumber == "G1" && m.Length == 4).Select(m => m.Quantity));
+    }
+
+    [Fact]
     public void An_under_head_filler_runs_from_its_jamb_run_start_to_the_bulkhead()
     {
         var job = SampleJob.Load();

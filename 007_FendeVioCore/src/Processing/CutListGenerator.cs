@@ -1128,6 +1128,8 @@ public class CutListGenerator : ICutListGenerator
 
                 foreach (var fragment in fragments)
                 {
+                    if (fragment.BottomPoints.Count == 0 || fragment.TopPoints.Count == 0) continue;
+
                     // get the min y of the bottom points
                     // and the max y of the top points for the length
                     // between them
@@ -1228,6 +1230,8 @@ public class CutListGenerator : ICutListGenerator
             {
                 foreach (var fragment in fragments)
                 {
+                    if (fragment.BottomPoints.Count == 0 || fragment.TopPoints.Count == 0) continue;
+
                     var yMin = fragment.BottomPoints.Min(p => p.Y);
                     var yMax = fragment.TopPoints.Max(p => p.Y) - yMin;
 
