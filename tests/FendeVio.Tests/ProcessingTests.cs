@@ -98,6 +98,21 @@ public class ProcessingTests
     }
 
     [Fact]
+    public void A_vertical_interior_adaptor_missing_from_the_job_parts_is_reported()
+    {
+        var job = SampleJob.Load();
+        var metadata = MetadataAndDrawingTests.Generate(job);
+        metadata.Verticals[1].GlazingOption = new GlazingOption { InteriorAdaptor = "A9" };
+        metadata.Verticals[1].AdaptorRuns = new List<MullionRun> { new MullionRun(2, 90) };
+        var errors = SampleJob.CreatePipeline().Errors;
+
+        var (cuts, _, _) = new CutListGenerator(errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+
+        Assert.DoesNotContain(cuts, c => c.PartNumber == "A9");
+        Assert.Contains(errors.JobErrors, e => e.Code == "JOB_001" && e.ElevationId == "e1" && (string)e.ExData[0] == "A9");
+    }
+
+    [Fact]
     public void An_under_head_filler_runs_from_its_jamb_run_start_to_the_bulkhead()
     {
         var job = SampleJob.Load();

@@ -872,8 +872,8 @@ public class CutListGenerator : ICutListGenerator
 
                 var length = interval.Item2 - interval.Item1;
 
-                // Generate Interior Adaptor part if specified
-                if (glazingOption.InteriorAdaptor != null)
+                // Generate Interior Adaptor part if specified and in the job parts
+                if (glazingOption.InteriorAdaptor != null && TryGetJobPart(jobParts, glazingOption.InteriorAdaptor, elevationMetadata.ElevationId, "Interior Adapter", out _))
                 {
                     var intAdaptItem = CreateCutListItem(AssemblyType.GlazingBead, glazingOption.InteriorAdaptor, length, $"v{verticalIndex}.int-adpt{i + 1}", elevationMetadata.ElevationId, metaVertical: metaVertical);
                     cuts.Add(intAdaptItem);
