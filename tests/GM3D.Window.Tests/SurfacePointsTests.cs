@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using devDept.Eyeshot.Entities;
 using devDept.Geometry;
 using Xunit;
 
@@ -34,6 +35,17 @@ namespace GM3D.Window.Tests
 
             new Class_Utility().RimuoviSetDiPunti3D(points, new List<Point3D> { new Point3D(50, 0, 101) });
             Assert.Equal(new[] { new Point3D(0, 0, 99), new Point3D(0, 40, 100) }, points);
+        }
+
+        [Fact]
+        public void RemovingATriangle_RemovesEachTriangleWithItsVertices()
+        {
+            var kept = new Triangle(new Point3D(0, 0, 99), new Point3D(50, 0, 101), new Point3D(50, 40, 100));
+            var triangles = new List<Triangle> { new Triangle(new Point3D(0, 0, 99), new Point3D(50, 0, 101), new Point3D(0, 40, 100)), kept };
+
+            new Class_Utility().EliminaTriangle_ListTriangle(triangles, new Triangle(new Point3D(0, 0, 99), new Point3D(50, 0, 101), new Point3D(0, 40, 100)));
+
+            Assert.Equal(new[] { kept }, triangles);
         }
     }
 }

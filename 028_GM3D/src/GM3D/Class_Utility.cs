@@ -555,12 +555,12 @@ namespace GM3D
         /// <param name="X_Triangle">il Triangle da eliminare</param>
         public void EliminaTriangle_ListTriangle(List<Triangle> ListaTriangle, Triangle X_Triangle)
         {
-            // A triangle is kept when its Vertices compare unequal to the chosen one, and every
-            // matching triangle is removed.
+            // A triangle is kept when its Vertices differ, point by point, from the chosen one's,
+            // and every matching triangle is removed.
             List<Triangle> ListaTriangleFINALE = new List<Triangle>();
             for (int i = 0; i < ListaTriangle.Count; i++)
             {
-                if (ListaTriangle[i].Vertices != X_Triangle.Vertices) ListaTriangleFINALE.Add(ListaTriangle[i]);
+                if (!ListaTriangle[i].Vertices.SequenceEqual(X_Triangle.Vertices)) ListaTriangleFINALE.Add(ListaTriangle[i]);
             }
             ListaTriangle.Clear();
             ListaTriangle.AddRange(ListaTriangleFINALE);
