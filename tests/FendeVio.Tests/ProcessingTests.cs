@@ -61,7 +61,7 @@ public class ProcessingTests
         entrance.MetaDoorLeaf = new StandardDoor(leaf) { RegionWrappers = { new DoorRegionsWrapper(stile, region, 1) } };
         metadata.Panels[0].Entrance = entrance;
 
-        var (cuts, _, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+        var (cuts, _) = SampleJob.PartLists(job, metadata);
 
         Assert.Equal(new[] { ("J100", 10.0, 1), ("V100", 80.0, 1) }, cuts.Where(c => c.Label.StartsWith("dr")).Select(c => (c.PartNumber, c.Length, c.Quantity)));
     }
@@ -74,7 +74,7 @@ public class ProcessingTests
         job.FramingSystems[0].Assemblies.Single(a => a.Type == AssemblyType.FancyMull3).SpliceParts.Add(new AssemblyPart { PartNumber = "G1", Quantity = 2, ExactLength = 6 });
         var metadata = MetadataAndDrawingTests.Generate(job);
 
-        var (_, miscParts, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+        var (_, miscParts) = SampleJob.PartLists(job, metadata);
 
         // One splice on vertical 1, two pieces of 6 at it.
         Assert.Equal(new[] { (6.0, 2.0) }, miscParts.Where(m => m.PartNumber == "G1" && m.Length == 6).Select(m => (m.Length, m.Quantity)));
@@ -90,7 +90,7 @@ public class ProcessingTests
         var metadata = MetadataAndDrawingTests.Generate(job);
         metadata.Verticals[1].BackMemberFragments.Single().BottomPoints.Clear();
 
-        var (cuts, miscParts, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+        var (cuts, miscParts) = SampleJob.PartLists(job, metadata);
 
         // Only the other mullion, 95.5 high, is counted: ceil(95.5 / 12) + 1 = 9 parts.
         Assert.Equal(9, cuts.Where(c => c.PartNumber == "V100" && c.Length == 4).Sum(c => c.Quantity));
@@ -106,7 +106,7 @@ public class ProcessingTests
         metadata.Verticals[1].AdaptorRuns = new List<MullionRun> { new MullionRun(2, 90) };
         var errors = SampleJob.CreatePipeline().Errors;
 
-        var (cuts, _, _) = new CutListGenerator(errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+        var (cuts, _) = SampleJob.PartLists(job, metadata, errors);
 
         Assert.DoesNotContain(cuts, c => c.PartNumber == "A9");
         Assert.Contains(errors.JobErrors, e => e.Code == "JOB_001" && e.ElevationId == "e1" && (string)e.ExData[0] == "A9");
@@ -128,7 +128,7 @@ public class ProcessingTests
         metadata.Panels[0].BulkheadHeight = 50;
         metadata.Panels[0].BottomCaulkJoint = 0;
 
-        var (cuts, _, _) = new CutListGenerator(SampleJob.CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+        var (cuts, _) = SampleJob.PartLists(job, metadata);
 
         Assert.Equal(10.0, Assert.Single(cuts, c => c.Label == "v1-fill/1").Length);
     }

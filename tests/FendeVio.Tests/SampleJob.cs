@@ -1,4 +1,5 @@
 using FendeVio.Core;
+using FendeVio.Core.Metadata;
 using FendeVioExample;
 using FendeVio.Core.Processing;
 using FendeVio.Core.Services;
@@ -20,6 +21,13 @@ internal static class SampleJob
         var engine = new JobProcessingEngine(events, errors, new CutListGenerator(errors), new OptimizerService(errors, events),
             new ErrorLogger(NullLogger.Instance), NullLogger<JobProcessingEngine>.Instance);
         return (new JobProcessingPipeline(engine, errors, NullLogger<JobProcessingPipeline>.Instance), errors);
+    }
+
+    /// <summary>The cut list and the misc parts that the generator makes from the metadata of the job's first elevation.</summary>
+    public static (List<CutListItem> Cuts, List<MiscPartListItem> MiscParts) PartLists(Job job, ElevationMetadata metadata, ErrorListService errors = null)
+    {
+        var (cuts, miscParts, _) = new CutListGenerator(errors ?? CreatePipeline().Errors).CreateElevationPartListsFromMetadata(job, job.Parts.ToDictionary(p => p.PartNumber), metadata, job.Elevations[0]);
+        return (cuts, miscParts);
     }
 
     public static JobDataCache Process(Job job, JobProcessingPipeline pipeline, IProgress<JobProcessingStageProgress> progress = null)
